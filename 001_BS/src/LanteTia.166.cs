@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using BS;
+
+public sealed partial class
+	LanteTia : TypeModel
+{
+
+	private static void Write(AckGetChapterReward a, ProtoWriter b)
+	{
+		// Subtypes are rejected because this writer only emits the fields declared on
+		// AckGetChapterReward, so a derived type's extra data would be silently lost.
+		if((object)a.GetType()!=typeof(AckGetChapterReward))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AckGetChapterReward), a.GetType());
+		ProtocolCode code = a.code;
+		// A code of 20710 writes no field 1 at all, so it never reaches the range check below even
+		// though it lies inside 20701–20738.
+		if((int)code != 20710)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			int value = (int)code;
+			// The field header is already written, so an out-of-range code throws with the output
+			// left partial.
+			if((value >= 0 && value <= 3)
+				|| (value >= 10 && value <= 21)
+				|| (value >= 10001 && value <= 10050)
+				|| (value >= 10101 && value <= 10112)
+				|| (value >= 20001 && value <= 20062)
+				|| (value >= 20101 && value <= 20112)
+				|| (value >= 20201 && value <= 20204)
+				|| (value >= 20521 && value <= 20526)
+				|| (value >= 20601 && value <= 20610)
+				|| (value >= 20701 && value <= 20738)
+				|| (value >= 20801 && value <= 20815)
+				|| (value >= 20901 && value <= 20928)
+				|| (value >= 21001 && value <= 21006)
+				|| (value >= 30000 && value <= 30017)
+				|| (value >= 31001 && value <= 31028)
+				|| (value >= 32001 && value <= 32010)
+				|| (value >= 33001 && value <= 33020)
+				|| (value >= 34001 && value <= 34018)
+				|| (value >= 34021 && value <= 34024)
+				|| (value >= 34027 && value <= 34045)
+				|| (value >= 35000 && value <= 35007)
+				|| (value >= 36000 && value <= 36009)
+				|| (value >= 37000 && value <= 37043)
+				|| (value >= 37100 && value <= 37101)
+				|| (value >= 38000 && value <= 38013)
+				|| (value >= 38100 && value <= 38107)
+				|| (value >= 39000 && value <= 39011)
+				|| (value >= 39100 && value <= 39107)
+				|| (value >= 39200 && value <= 39203)
+				|| (value >= 39300 && value <= 39307)
+				|| (value >= 39400 && value <= 39405)
+				|| value == 40001
+				|| (value >= 40100 && value <= 40105)
+				|| (value >= 40200 && value <= 40201)
+				|| (value >= 40300 && value <= 40301)
+				|| (value >= 40400 && value <= 40403)
+				|| (value >= 40500 && value <= 40511)
+				|| (value >= 40610 && value <= 40617)
+				|| (value >= 40700 && value <= 40701)
+				|| (value >= 40800 && value <= 40801)
+				|| (value >= 40900 && value <= 40901)
+				|| (value >= 41000 && value <= 41001)
+				|| (value >= 42001 && value <= 42008)
+				|| (value >= 42013 && value <= 42021)
+				|| (value >= 50001 && value <= 50015))
+			{
+				ProtoWriter.WriteInt32(value, b);
+			}
+			else
+			{
+				ProtoWriter.ThrowEnumException(b, code);
+			}
+		}
+		else
+		{
+		}
+		Reward reward = a.reward;
+		SubItemToken token;
+		if(reward == null)
+		{
+		}
+		else
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+			// The token brackets the nested message, so StartSubItem and EndSubItem must always
+			// pair around the inner Write.
+			token = ProtoWriter.StartSubItem(reward, b);
+			Write(reward, b);
+			ProtoWriter.EndSubItem(token, b);
+		}
+		Metric metric = a.metric;
+		if(metric == null)
+		{
+		}
+		else
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+			token = ProtoWriter.StartSubItem(metric, b);
+			Write(metric, b);
+			ProtoWriter.EndSubItem(token, b);
+		}
+		List<GambleRawList> raws = a.rawlist;
+		if(raws == null)
+		{
+		}
+		else
+		{
+			var e = raws;
+			// Each element becomes its own field 4 entry in list order; an empty or null list
+			// writes nothing.
+			foreach(GambleRawList c in e)
+			{
+			    ProtoWriter.WriteFieldHeader(4, WireType.String, b);
+			    token = ProtoWriter.StartSubItem(c, b);
+			    Write(c, b);
+			    ProtoWriter.EndSubItem(token, b);
+			}
+		}
+		List<ChapterInfo> infos = a.infos;
+		if(infos == null)
+		{
+		}
+		else
+		{
+			var d = infos;
+			foreach(ChapterInfo c in d)
+			{
+			    ProtoWriter.WriteFieldHeader(5, WireType.String, b);
+			    token = ProtoWriter.StartSubItem(c, b);
+			    Write(c, b);
+			    ProtoWriter.EndSubItem(token, b);
+			}
+		}
+		// Unknown fields carried on the message go after all known fields.
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+}

@@ -1,0 +1,6 @@
+using BS;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class LanteTia : TypeModel {
+}

@@ -1,0 +1,697 @@
+using ProtoBuf;
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Fills an AckStartChallenge from the fields of one protobuf message. Field 1 is the result
+    /// code, 2 the difficulty, 3 the stage and 4 the embedded metric. Any other field number is
+    /// kept as extension data. A non-null instance is updated in place and returned. A null
+    /// instance is created at the first field, or at the end if there are none. Fields may arrive
+    /// in any order and may repeat. For a repeated scalar field the last value wins, and a repeated
+    /// field 4 goes through the same merge path each time.
+    /// </summary>
+    private static global::BS.AckStartChallenge Read(global::BS.AckStartChallenge
+    instance, ProtoBuf.ProtoReader source)
+    {
+        global::BS.ProtocolCode tmp = default(global::BS.ProtocolCode);
+        int num;
+        // ReadFieldHeader returns 0 at the end of the message or sub-message being read, which
+        // ends the loop. Each header also records the wire type, and the Read calls below rely on
+        // that.
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                // The result code is field 1. Each occurrence goes through the full validation in
+                // the switch below.
+                case 1:
+                // The instance is only created once a field shows up. NoteObject registers the new
+                // object with the reader before any of its content is read, so the reader's object
+                // tracking sees it as the object under construction. The same check is repeated in
+                // every branch, because any field number may come first.
+                if ((object)instance == null)
+                    ProtoReader.NoteObject(instance = new global::BS.AckStartChallenge(), source);
+                // The result code is sent as a plain varint integer. This switch is what holds
+                // code to the listed ProtocolCode values, because a bare cast would accept any
+                // int. The order of the cases does not matter, because each case only maps its own
+                // value.
+                switch (source.ReadInt32())
+                {
+                    // Zero is an accepted code, so an explicit 0 on the wire is stored just like
+                    // any other listed value.
+                    case 0: tmp = (global::BS.ProtocolCode)0; break;
+                    case 1: tmp = (global::BS.ProtocolCode)1; break;
+                    case 2: tmp = (global::BS.ProtocolCode)2; break;
+                    case 3: tmp = (global::BS.ProtocolCode)3; break;
+                    case 10: tmp = (global::BS.ProtocolCode)10; break;
+                    case 11: tmp = (global::BS.ProtocolCode)11; break;
+                    case 12: tmp = (global::BS.ProtocolCode)12; break;
+                    case 13: tmp = (global::BS.ProtocolCode)13; break;
+                    case 14: tmp = (global::BS.ProtocolCode)14; break;
+                    case 15: tmp = (global::BS.ProtocolCode)15; break;
+                    case 16: tmp = (global::BS.ProtocolCode)16; break;
+                    case 17: tmp = (global::BS.ProtocolCode)17; break;
+                    case 18: tmp = (global::BS.ProtocolCode)18; break;
+                    case 19: tmp = (global::BS.ProtocolCode)19; break;
+                    case 20: tmp = (global::BS.ProtocolCode)20; break;
+                    case 21: tmp = (global::BS.ProtocolCode)21; break;
+                    case 10101: tmp = (global::BS.ProtocolCode)10101; break;
+                    case 10102: tmp = (global::BS.ProtocolCode)10102; break;
+                    case 10103: tmp = (global::BS.ProtocolCode)10103; break;
+                    case 10104: tmp = (global::BS.ProtocolCode)10104; break;
+                    case 10105: tmp = (global::BS.ProtocolCode)10105; break;
+                    case 10106: tmp = (global::BS.ProtocolCode)10106; break;
+                    case 10107: tmp = (global::BS.ProtocolCode)10107; break;
+                    case 10108: tmp = (global::BS.ProtocolCode)10108; break;
+                    case 10109: tmp = (global::BS.ProtocolCode)10109; break;
+                    case 10110: tmp = (global::BS.ProtocolCode)10110; break;
+                    case 10111: tmp = (global::BS.ProtocolCode)10111; break;
+                    case 10112: tmp = (global::BS.ProtocolCode)10112; break;
+                    case 10001: tmp = (global::BS.ProtocolCode)10001; break;
+                    case 10002: tmp = (global::BS.ProtocolCode)10002; break;
+                    case 10003: tmp = (global::BS.ProtocolCode)10003; break;
+                    case 10004: tmp = (global::BS.ProtocolCode)10004; break;
+                    case 10005: tmp = (global::BS.ProtocolCode)10005; break;
+                    case 10006: tmp = (global::BS.ProtocolCode)10006; break;
+                    case 10007: tmp = (global::BS.ProtocolCode)10007; break;
+                    case 10008: tmp = (global::BS.ProtocolCode)10008; break;
+                    case 10009: tmp = (global::BS.ProtocolCode)10009; break;
+                    case 10010: tmp = (global::BS.ProtocolCode)10010; break;
+                    case 10011: tmp = (global::BS.ProtocolCode)10011; break;
+                    case 10012: tmp = (global::BS.ProtocolCode)10012; break;
+                    case 10013: tmp = (global::BS.ProtocolCode)10013; break;
+                    case 10014: tmp = (global::BS.ProtocolCode)10014; break;
+                    case 10015: tmp = (global::BS.ProtocolCode)10015; break;
+                    case 10016: tmp = (global::BS.ProtocolCode)10016; break;
+                    case 10017: tmp = (global::BS.ProtocolCode)10017; break;
+                    case 10018: tmp = (global::BS.ProtocolCode)10018; break;
+                    case 10019: tmp = (global::BS.ProtocolCode)10019; break;
+                    case 10020: tmp = (global::BS.ProtocolCode)10020; break;
+                    case 10021: tmp = (global::BS.ProtocolCode)10021; break;
+                    case 10022: tmp = (global::BS.ProtocolCode)10022; break;
+                    case 10023: tmp = (global::BS.ProtocolCode)10023; break;
+                    case 10024: tmp = (global::BS.ProtocolCode)10024; break;
+                    case 10025: tmp = (global::BS.ProtocolCode)10025; break;
+                    case 10026: tmp = (global::BS.ProtocolCode)10026; break;
+                    case 10027: tmp = (global::BS.ProtocolCode)10027; break;
+                    case 10028: tmp = (global::BS.ProtocolCode)10028; break;
+                    case 10029: tmp = (global::BS.ProtocolCode)10029; break;
+                    case 10030: tmp = (global::BS.ProtocolCode)10030; break;
+                    case 10031: tmp = (global::BS.ProtocolCode)10031; break;
+                    case 10032: tmp = (global::BS.ProtocolCode)10032; break;
+                    case 10033: tmp = (global::BS.ProtocolCode)10033; break;
+                    case 10034: tmp = (global::BS.ProtocolCode)10034; break;
+                    case 10035: tmp = (global::BS.ProtocolCode)10035; break;
+                    case 10036: tmp = (global::BS.ProtocolCode)10036; break;
+                    case 10037: tmp = (global::BS.ProtocolCode)10037; break;
+                    case 10038: tmp = (global::BS.ProtocolCode)10038; break;
+                    case 10039: tmp = (global::BS.ProtocolCode)10039; break;
+                    case 10040: tmp = (global::BS.ProtocolCode)10040; break;
+                    case 10041: tmp = (global::BS.ProtocolCode)10041; break;
+                    case 10042: tmp = (global::BS.ProtocolCode)10042; break;
+                    case 10043: tmp = (global::BS.ProtocolCode)10043; break;
+                    case 10044: tmp = (global::BS.ProtocolCode)10044; break;
+                    case 10045: tmp = (global::BS.ProtocolCode)10045; break;
+                    case 10046: tmp = (global::BS.ProtocolCode)10046; break;
+                    case 10047: tmp = (global::BS.ProtocolCode)10047; break;
+                    case 10048: tmp = (global::BS.ProtocolCode)10048; break;
+                    case 10049: tmp = (global::BS.ProtocolCode)10049; break;
+                    case 10050: tmp = (global::BS.ProtocolCode)10050; break;
+                    case 20001: tmp = (global::BS.ProtocolCode)20001; break;
+                    case 20002: tmp = (global::BS.ProtocolCode)20002; break;
+                    case 20003: tmp = (global::BS.ProtocolCode)20003; break;
+                    case 20004: tmp = (global::BS.ProtocolCode)20004; break;
+                    case 20005: tmp = (global::BS.ProtocolCode)20005; break;
+                    case 20006: tmp = (global::BS.ProtocolCode)20006; break;
+                    case 20007: tmp = (global::BS.ProtocolCode)20007; break;
+                    case 20008: tmp = (global::BS.ProtocolCode)20008; break;
+                    case 20009: tmp = (global::BS.ProtocolCode)20009; break;
+                    case 20010: tmp = (global::BS.ProtocolCode)20010; break;
+                    case 20011: tmp = (global::BS.ProtocolCode)20011; break;
+                    case 20012: tmp = (global::BS.ProtocolCode)20012; break;
+                    case 20101: tmp = (global::BS.ProtocolCode)20101; break;
+                    case 20102: tmp = (global::BS.ProtocolCode)20102; break;
+                    case 20103: tmp = (global::BS.ProtocolCode)20103; break;
+                    case 20104: tmp = (global::BS.ProtocolCode)20104; break;
+                    case 20105: tmp = (global::BS.ProtocolCode)20105; break;
+                    case 20106: tmp = (global::BS.ProtocolCode)20106; break;
+                    case 20107: tmp = (global::BS.ProtocolCode)20107; break;
+                    case 20108: tmp = (global::BS.ProtocolCode)20108; break;
+                    case 20109: tmp = (global::BS.ProtocolCode)20109; break;
+                    case 20110: tmp = (global::BS.ProtocolCode)20110; break;
+                    case 20111: tmp = (global::BS.ProtocolCode)20111; break;
+                    case 20112: tmp = (global::BS.ProtocolCode)20112; break;
+                    case 20013: tmp = (global::BS.ProtocolCode)20013; break;
+                    case 20014: tmp = (global::BS.ProtocolCode)20014; break;
+                    case 20201: tmp = (global::BS.ProtocolCode)20201; break;
+                    case 20202: tmp = (global::BS.ProtocolCode)20202; break;
+                    case 20203: tmp = (global::BS.ProtocolCode)20203; break;
+                    case 20204: tmp = (global::BS.ProtocolCode)20204; break;
+                    case 20015: tmp = (global::BS.ProtocolCode)20015; break;
+                    case 20016: tmp = (global::BS.ProtocolCode)20016; break;
+                    case 20017: tmp = (global::BS.ProtocolCode)20017; break;
+                    case 20018: tmp = (global::BS.ProtocolCode)20018; break;
+                    case 20019: tmp = (global::BS.ProtocolCode)20019; break;
+                    case 20020: tmp = (global::BS.ProtocolCode)20020; break;
+                    case 20021: tmp = (global::BS.ProtocolCode)20021; break;
+                    case 20022: tmp = (global::BS.ProtocolCode)20022; break;
+                    case 20023: tmp = (global::BS.ProtocolCode)20023; break;
+                    case 20024: tmp = (global::BS.ProtocolCode)20024; break;
+                    case 20025: tmp = (global::BS.ProtocolCode)20025; break;
+                    case 20026: tmp = (global::BS.ProtocolCode)20026; break;
+                    case 20027: tmp = (global::BS.ProtocolCode)20027; break;
+                    case 20028: tmp = (global::BS.ProtocolCode)20028; break;
+                    case 20029: tmp = (global::BS.ProtocolCode)20029; break;
+                    case 20030: tmp = (global::BS.ProtocolCode)20030; break;
+                    case 20031: tmp = (global::BS.ProtocolCode)20031; break;
+                    case 20032: tmp = (global::BS.ProtocolCode)20032; break;
+                    case 20033: tmp = (global::BS.ProtocolCode)20033; break;
+                    case 20034: tmp = (global::BS.ProtocolCode)20034; break;
+                    case 20035: tmp = (global::BS.ProtocolCode)20035; break;
+                    case 20036: tmp = (global::BS.ProtocolCode)20036; break;
+                    case 20037: tmp = (global::BS.ProtocolCode)20037; break;
+                    case 20038: tmp = (global::BS.ProtocolCode)20038; break;
+                    case 20039: tmp = (global::BS.ProtocolCode)20039; break;
+                    case 20040: tmp = (global::BS.ProtocolCode)20040; break;
+                    case 20041: tmp = (global::BS.ProtocolCode)20041; break;
+                    case 20042: tmp = (global::BS.ProtocolCode)20042; break;
+                    case 20043: tmp = (global::BS.ProtocolCode)20043; break;
+                    case 20044: tmp = (global::BS.ProtocolCode)20044; break;
+                    case 20045: tmp = (global::BS.ProtocolCode)20045; break;
+                    case 20046: tmp = (global::BS.ProtocolCode)20046; break;
+                    case 20047: tmp = (global::BS.ProtocolCode)20047; break;
+                    case 20048: tmp = (global::BS.ProtocolCode)20048; break;
+                    case 20049: tmp = (global::BS.ProtocolCode)20049; break;
+                    case 20050: tmp = (global::BS.ProtocolCode)20050; break;
+                    case 20051: tmp = (global::BS.ProtocolCode)20051; break;
+                    case 20052: tmp = (global::BS.ProtocolCode)20052; break;
+                    case 20053: tmp = (global::BS.ProtocolCode)20053; break;
+                    case 20054: tmp = (global::BS.ProtocolCode)20054; break;
+                    case 20055: tmp = (global::BS.ProtocolCode)20055; break;
+                    case 20056: tmp = (global::BS.ProtocolCode)20056; break;
+                    case 20057: tmp = (global::BS.ProtocolCode)20057; break;
+                    case 20058: tmp = (global::BS.ProtocolCode)20058; break;
+                    case 20059: tmp = (global::BS.ProtocolCode)20059; break;
+                    case 20060: tmp = (global::BS.ProtocolCode)20060; break;
+                    case 20061: tmp = (global::BS.ProtocolCode)20061; break;
+                    case 20062: tmp = (global::BS.ProtocolCode)20062; break;
+                    case 20521: tmp = (global::BS.ProtocolCode)20521; break;
+                    case 20522: tmp = (global::BS.ProtocolCode)20522; break;
+                    case 20523: tmp = (global::BS.ProtocolCode)20523; break;
+                    case 20524: tmp = (global::BS.ProtocolCode)20524; break;
+                    case 20525: tmp = (global::BS.ProtocolCode)20525; break;
+                    case 20526: tmp = (global::BS.ProtocolCode)20526; break;
+                    case 20601: tmp = (global::BS.ProtocolCode)20601; break;
+                    case 20602: tmp = (global::BS.ProtocolCode)20602; break;
+                    case 20603: tmp = (global::BS.ProtocolCode)20603; break;
+                    case 20604: tmp = (global::BS.ProtocolCode)20604; break;
+                    case 20605: tmp = (global::BS.ProtocolCode)20605; break;
+                    case 20606: tmp = (global::BS.ProtocolCode)20606; break;
+                    case 20607: tmp = (global::BS.ProtocolCode)20607; break;
+                    case 20608: tmp = (global::BS.ProtocolCode)20608; break;
+                    case 20609: tmp = (global::BS.ProtocolCode)20609; break;
+                    case 20610: tmp = (global::BS.ProtocolCode)20610; break;
+                    case 20701: tmp = (global::BS.ProtocolCode)20701; break;
+                    case 20702: tmp = (global::BS.ProtocolCode)20702; break;
+                    case 20703: tmp = (global::BS.ProtocolCode)20703; break;
+                    case 20704: tmp = (global::BS.ProtocolCode)20704; break;
+                    case 20705: tmp = (global::BS.ProtocolCode)20705; break;
+                    case 20706: tmp = (global::BS.ProtocolCode)20706; break;
+                    case 20707: tmp = (global::BS.ProtocolCode)20707; break;
+                    case 20708: tmp = (global::BS.ProtocolCode)20708; break;
+                    case 20709: tmp = (global::BS.ProtocolCode)20709; break;
+                    case 20710: tmp = (global::BS.ProtocolCode)20710; break;
+                    case 20711: tmp = (global::BS.ProtocolCode)20711; break;
+                    case 20712: tmp = (global::BS.ProtocolCode)20712; break;
+                    case 20713: tmp = (global::BS.ProtocolCode)20713; break;
+                    case 20714: tmp = (global::BS.ProtocolCode)20714; break;
+                    case 20715: tmp = (global::BS.ProtocolCode)20715; break;
+                    case 20716: tmp = (global::BS.ProtocolCode)20716; break;
+                    case 20717: tmp = (global::BS.ProtocolCode)20717; break;
+                    case 20718: tmp = (global::BS.ProtocolCode)20718; break;
+                    case 20719: tmp = (global::BS.ProtocolCode)20719; break;
+                    case 20720: tmp = (global::BS.ProtocolCode)20720; break;
+                    case 20721: tmp = (global::BS.ProtocolCode)20721; break;
+                    case 20722: tmp = (global::BS.ProtocolCode)20722; break;
+                    case 20723: tmp = (global::BS.ProtocolCode)20723; break;
+                    case 20724: tmp = (global::BS.ProtocolCode)20724; break;
+                    case 20725: tmp = (global::BS.ProtocolCode)20725; break;
+                    case 20726: tmp = (global::BS.ProtocolCode)20726; break;
+                    case 20727: tmp = (global::BS.ProtocolCode)20727; break;
+                    case 20728: tmp = (global::BS.ProtocolCode)20728; break;
+                    case 20729: tmp = (global::BS.ProtocolCode)20729; break;
+                    case 20730: tmp = (global::BS.ProtocolCode)20730; break;
+                    case 20731: tmp = (global::BS.ProtocolCode)20731; break;
+                    case 20732: tmp = (global::BS.ProtocolCode)20732; break;
+                    case 20733: tmp = (global::BS.ProtocolCode)20733; break;
+                    case 20734: tmp = (global::BS.ProtocolCode)20734; break;
+                    case 20735: tmp = (global::BS.ProtocolCode)20735; break;
+                    case 20736: tmp = (global::BS.ProtocolCode)20736; break;
+                    case 20737: tmp = (global::BS.ProtocolCode)20737; break;
+                    case 20738: tmp = (global::BS.ProtocolCode)20738; break;
+                    case 20801: tmp = (global::BS.ProtocolCode)20801; break;
+                    case 20802: tmp = (global::BS.ProtocolCode)20802; break;
+                    case 20803: tmp = (global::BS.ProtocolCode)20803; break;
+                    case 20804: tmp = (global::BS.ProtocolCode)20804; break;
+                    case 20805: tmp = (global::BS.ProtocolCode)20805; break;
+                    case 20806: tmp = (global::BS.ProtocolCode)20806; break;
+                    case 20807: tmp = (global::BS.ProtocolCode)20807; break;
+                    case 20808: tmp = (global::BS.ProtocolCode)20808; break;
+                    case 20809: tmp = (global::BS.ProtocolCode)20809; break;
+                    case 20810: tmp = (global::BS.ProtocolCode)20810; break;
+                    case 20811: tmp = (global::BS.ProtocolCode)20811; break;
+                    case 20812: tmp = (global::BS.ProtocolCode)20812; break;
+                    case 20813: tmp = (global::BS.ProtocolCode)20813; break;
+                    case 20814: tmp = (global::BS.ProtocolCode)20814; break;
+                    case 20815: tmp = (global::BS.ProtocolCode)20815; break;
+                    case 30000: tmp = (global::BS.ProtocolCode)30000; break;
+                    case 20901: tmp = (global::BS.ProtocolCode)20901; break;
+                    case 20902: tmp = (global::BS.ProtocolCode)20902; break;
+                    case 20903: tmp = (global::BS.ProtocolCode)20903; break;
+                    case 20904: tmp = (global::BS.ProtocolCode)20904; break;
+                    case 20905: tmp = (global::BS.ProtocolCode)20905; break;
+                    case 20906: tmp = (global::BS.ProtocolCode)20906; break;
+                    case 20907: tmp = (global::BS.ProtocolCode)20907; break;
+                    case 20908: tmp = (global::BS.ProtocolCode)20908; break;
+                    case 20909: tmp = (global::BS.ProtocolCode)20909; break;
+                    case 20910: tmp = (global::BS.ProtocolCode)20910; break;
+                    case 20911: tmp = (global::BS.ProtocolCode)20911; break;
+                    case 20912: tmp = (global::BS.ProtocolCode)20912; break;
+                    case 20913: tmp = (global::BS.ProtocolCode)20913; break;
+                    case 20914: tmp = (global::BS.ProtocolCode)20914; break;
+                    case 20915: tmp = (global::BS.ProtocolCode)20915; break;
+                    case 20916: tmp = (global::BS.ProtocolCode)20916; break;
+                    case 20917: tmp = (global::BS.ProtocolCode)20917; break;
+                    case 20918: tmp = (global::BS.ProtocolCode)20918; break;
+                    case 20919: tmp = (global::BS.ProtocolCode)20919; break;
+                    case 20920: tmp = (global::BS.ProtocolCode)20920; break;
+                    case 20921: tmp = (global::BS.ProtocolCode)20921; break;
+                    case 20922: tmp = (global::BS.ProtocolCode)20922; break;
+                    case 20923: tmp = (global::BS.ProtocolCode)20923; break;
+                    case 20924: tmp = (global::BS.ProtocolCode)20924; break;
+                    case 20925: tmp = (global::BS.ProtocolCode)20925; break;
+                    case 20926: tmp = (global::BS.ProtocolCode)20926; break;
+                    case 20927: tmp = (global::BS.ProtocolCode)20927; break;
+                    case 20928: tmp = (global::BS.ProtocolCode)20928; break;
+                    case 21001: tmp = (global::BS.ProtocolCode)21001; break;
+                    case 21002: tmp = (global::BS.ProtocolCode)21002; break;
+                    case 21003: tmp = (global::BS.ProtocolCode)21003; break;
+                    case 21004: tmp = (global::BS.ProtocolCode)21004; break;
+                    case 21005: tmp = (global::BS.ProtocolCode)21005; break;
+                    case 21006: tmp = (global::BS.ProtocolCode)21006; break;
+                    case 30001: tmp = (global::BS.ProtocolCode)30001; break;
+                    case 30002: tmp = (global::BS.ProtocolCode)30002; break;
+                    case 30003: tmp = (global::BS.ProtocolCode)30003; break;
+                    case 30004: tmp = (global::BS.ProtocolCode)30004; break;
+                    case 30005: tmp = (global::BS.ProtocolCode)30005; break;
+                    case 30006: tmp = (global::BS.ProtocolCode)30006; break;
+                    case 30007: tmp = (global::BS.ProtocolCode)30007; break;
+                    case 30008: tmp = (global::BS.ProtocolCode)30008; break;
+                    case 30009: tmp = (global::BS.ProtocolCode)30009; break;
+                    case 30010: tmp = (global::BS.ProtocolCode)30010; break;
+                    case 30011: tmp = (global::BS.ProtocolCode)30011; break;
+                    case 30012: tmp = (global::BS.ProtocolCode)30012; break;
+                    case 30013: tmp = (global::BS.ProtocolCode)30013; break;
+                    case 30014: tmp = (global::BS.ProtocolCode)30014; break;
+                    case 30015: tmp = (global::BS.ProtocolCode)30015; break;
+                    case 30016: tmp = (global::BS.ProtocolCode)30016; break;
+                    case 30017: tmp = (global::BS.ProtocolCode)30017; break;
+                    case 31001: tmp = (global::BS.ProtocolCode)31001; break;
+                    case 31002: tmp = (global::BS.ProtocolCode)31002; break;
+                    case 31003: tmp = (global::BS.ProtocolCode)31003; break;
+                    case 31004: tmp = (global::BS.ProtocolCode)31004; break;
+                    case 31005: tmp = (global::BS.ProtocolCode)31005; break;
+                    case 31006: tmp = (global::BS.ProtocolCode)31006; break;
+                    case 31007: tmp = (global::BS.ProtocolCode)31007; break;
+                    case 31008: tmp = (global::BS.ProtocolCode)31008; break;
+                    case 31009: tmp = (global::BS.ProtocolCode)31009; break;
+                    case 31010: tmp = (global::BS.ProtocolCode)31010; break;
+                    case 31011: tmp = (global::BS.ProtocolCode)31011; break;
+                    case 31012: tmp = (global::BS.ProtocolCode)31012; break;
+                    case 31013: tmp = (global::BS.ProtocolCode)31013; break;
+                    case 31014: tmp = (global::BS.ProtocolCode)31014; break;
+                    case 31015: tmp = (global::BS.ProtocolCode)31015; break;
+                    case 31016: tmp = (global::BS.ProtocolCode)31016; break;
+                    case 31017: tmp = (global::BS.ProtocolCode)31017; break;
+                    case 31018: tmp = (global::BS.ProtocolCode)31018; break;
+                    case 31019: tmp = (global::BS.ProtocolCode)31019; break;
+                    case 31020: tmp = (global::BS.ProtocolCode)31020; break;
+                    case 31021: tmp = (global::BS.ProtocolCode)31021; break;
+                    case 31022: tmp = (global::BS.ProtocolCode)31022; break;
+                    case 31023: tmp = (global::BS.ProtocolCode)31023; break;
+                    case 31024: tmp = (global::BS.ProtocolCode)31024; break;
+                    case 31025: tmp = (global::BS.ProtocolCode)31025; break;
+                    case 31026: tmp = (global::BS.ProtocolCode)31026; break;
+                    case 31027: tmp = (global::BS.ProtocolCode)31027; break;
+                    case 31028: tmp = (global::BS.ProtocolCode)31028; break;
+                    case 32001: tmp = (global::BS.ProtocolCode)32001; break;
+                    case 32002: tmp = (global::BS.ProtocolCode)32002; break;
+                    case 32003: tmp = (global::BS.ProtocolCode)32003; break;
+                    case 32004: tmp = (global::BS.ProtocolCode)32004; break;
+                    case 32005: tmp = (global::BS.ProtocolCode)32005; break;
+                    case 32006: tmp = (global::BS.ProtocolCode)32006; break;
+                    case 32007: tmp = (global::BS.ProtocolCode)32007; break;
+                    case 32008: tmp = (global::BS.ProtocolCode)32008; break;
+                    case 32009: tmp = (global::BS.ProtocolCode)32009; break;
+                    case 32010: tmp = (global::BS.ProtocolCode)32010; break;
+                    case 33001: tmp = (global::BS.ProtocolCode)33001; break;
+                    case 33002: tmp = (global::BS.ProtocolCode)33002; break;
+                    case 33003: tmp = (global::BS.ProtocolCode)33003; break;
+                    case 33004: tmp = (global::BS.ProtocolCode)33004; break;
+                    case 33005: tmp = (global::BS.ProtocolCode)33005; break;
+                    case 33006: tmp = (global::BS.ProtocolCode)33006; break;
+                    case 33007: tmp = (global::BS.ProtocolCode)33007; break;
+                    case 33008: tmp = (global::BS.ProtocolCode)33008; break;
+                    case 33009: tmp = (global::BS.ProtocolCode)33009; break;
+                    case 33010: tmp = (global::BS.ProtocolCode)33010; break;
+                    case 33011: tmp = (global::BS.ProtocolCode)33011; break;
+                    case 33012: tmp = (global::BS.ProtocolCode)33012; break;
+                    case 33013: tmp = (global::BS.ProtocolCode)33013; break;
+                    case 33014: tmp = (global::BS.ProtocolCode)33014; break;
+                    case 33015: tmp = (global::BS.ProtocolCode)33015; break;
+                    case 33016: tmp = (global::BS.ProtocolCode)33016; break;
+                    case 33017: tmp = (global::BS.ProtocolCode)33017; break;
+                    case 33018: tmp = (global::BS.ProtocolCode)33018; break;
+                    case 33019: tmp = (global::BS.ProtocolCode)33019; break;
+                    case 33020: tmp = (global::BS.ProtocolCode)33020; break;
+                    case 34001: tmp = (global::BS.ProtocolCode)34001; break;
+                    case 34002: tmp = (global::BS.ProtocolCode)34002; break;
+                    case 34003: tmp = (global::BS.ProtocolCode)34003; break;
+                    case 34004: tmp = (global::BS.ProtocolCode)34004; break;
+                    case 34005: tmp = (global::BS.ProtocolCode)34005; break;
+                    case 34006: tmp = (global::BS.ProtocolCode)34006; break;
+                    case 34007: tmp = (global::BS.ProtocolCode)34007; break;
+                    case 34008: tmp = (global::BS.ProtocolCode)34008; break;
+                    case 34009: tmp = (global::BS.ProtocolCode)34009; break;
+                    case 34010: tmp = (global::BS.ProtocolCode)34010; break;
+                    case 34011: tmp = (global::BS.ProtocolCode)34011; break;
+                    case 34012: tmp = (global::BS.ProtocolCode)34012; break;
+                    case 34013: tmp = (global::BS.ProtocolCode)34013; break;
+                    case 34014: tmp = (global::BS.ProtocolCode)34014; break;
+                    case 34015: tmp = (global::BS.ProtocolCode)34015; break;
+                    case 34016: tmp = (global::BS.ProtocolCode)34016; break;
+                    case 34017: tmp = (global::BS.ProtocolCode)34017; break;
+                    case 34018: tmp = (global::BS.ProtocolCode)34018; break;
+                    case 34021: tmp = (global::BS.ProtocolCode)34021; break;
+                    case 34022: tmp = (global::BS.ProtocolCode)34022; break;
+                    case 34023: tmp = (global::BS.ProtocolCode)34023; break;
+                    case 34024: tmp = (global::BS.ProtocolCode)34024; break;
+                    case 34027: tmp = (global::BS.ProtocolCode)34027; break;
+                    case 34028: tmp = (global::BS.ProtocolCode)34028; break;
+                    case 34029: tmp = (global::BS.ProtocolCode)34029; break;
+                    case 34030: tmp = (global::BS.ProtocolCode)34030; break;
+                    case 34031: tmp = (global::BS.ProtocolCode)34031; break;
+                    case 34032: tmp = (global::BS.ProtocolCode)34032; break;
+                    case 34033: tmp = (global::BS.ProtocolCode)34033; break;
+                    case 34034: tmp = (global::BS.ProtocolCode)34034; break;
+                    case 34035: tmp = (global::BS.ProtocolCode)34035; break;
+                    case 34036: tmp = (global::BS.ProtocolCode)34036; break;
+                    case 34037: tmp = (global::BS.ProtocolCode)34037; break;
+                    case 34038: tmp = (global::BS.ProtocolCode)34038; break;
+                    case 34039: tmp = (global::BS.ProtocolCode)34039; break;
+                    case 34040: tmp = (global::BS.ProtocolCode)34040; break;
+                    case 34041: tmp = (global::BS.ProtocolCode)34041; break;
+                    case 34042: tmp = (global::BS.ProtocolCode)34042; break;
+                    case 34043: tmp = (global::BS.ProtocolCode)34043; break;
+                    case 34044: tmp = (global::BS.ProtocolCode)34044; break;
+                    case 34045: tmp = (global::BS.ProtocolCode)34045; break;
+                    case 35000: tmp = (global::BS.ProtocolCode)35000; break;
+                    case 35001: tmp = (global::BS.ProtocolCode)35001; break;
+                    case 35002: tmp = (global::BS.ProtocolCode)35002; break;
+                    case 35003: tmp = (global::BS.ProtocolCode)35003; break;
+                    case 35004: tmp = (global::BS.ProtocolCode)35004; break;
+                    case 35005: tmp = (global::BS.ProtocolCode)35005; break;
+                    case 35006: tmp = (global::BS.ProtocolCode)35006; break;
+                    case 35007: tmp = (global::BS.ProtocolCode)35007; break;
+                    case 36000: tmp = (global::BS.ProtocolCode)36000; break;
+                    case 36001: tmp = (global::BS.ProtocolCode)36001; break;
+                    case 36002: tmp = (global::BS.ProtocolCode)36002; break;
+                    case 36003: tmp = (global::BS.ProtocolCode)36003; break;
+                    case 36004: tmp = (global::BS.ProtocolCode)36004; break;
+                    case 36005: tmp = (global::BS.ProtocolCode)36005; break;
+                    case 36006: tmp = (global::BS.ProtocolCode)36006; break;
+                    case 36007: tmp = (global::BS.ProtocolCode)36007; break;
+                    case 36008: tmp = (global::BS.ProtocolCode)36008; break;
+                    case 36009: tmp = (global::BS.ProtocolCode)36009; break;
+                    case 37000: tmp = (global::BS.ProtocolCode)37000; break;
+                    case 37001: tmp = (global::BS.ProtocolCode)37001; break;
+                    case 37002: tmp = (global::BS.ProtocolCode)37002; break;
+                    case 37003: tmp = (global::BS.ProtocolCode)37003; break;
+                    case 37004: tmp = (global::BS.ProtocolCode)37004; break;
+                    case 37005: tmp = (global::BS.ProtocolCode)37005; break;
+                    case 37006: tmp = (global::BS.ProtocolCode)37006; break;
+                    case 37007: tmp = (global::BS.ProtocolCode)37007; break;
+                    case 37008: tmp = (global::BS.ProtocolCode)37008; break;
+                    case 37009: tmp = (global::BS.ProtocolCode)37009; break;
+                    case 37010: tmp = (global::BS.ProtocolCode)37010; break;
+                    case 37011: tmp = (global::BS.ProtocolCode)37011; break;
+                    case 37012: tmp = (global::BS.ProtocolCode)37012; break;
+                    case 37013: tmp = (global::BS.ProtocolCode)37013; break;
+                    case 37014: tmp = (global::BS.ProtocolCode)37014; break;
+                    case 37015: tmp = (global::BS.ProtocolCode)37015; break;
+                    case 37016: tmp = (global::BS.ProtocolCode)37016; break;
+                    case 37017: tmp = (global::BS.ProtocolCode)37017; break;
+                    case 37018: tmp = (global::BS.ProtocolCode)37018; break;
+                    case 37019: tmp = (global::BS.ProtocolCode)37019; break;
+                    case 37020: tmp = (global::BS.ProtocolCode)37020; break;
+                    case 37021: tmp = (global::BS.ProtocolCode)37021; break;
+                    case 37022: tmp = (global::BS.ProtocolCode)37022; break;
+                    case 37023: tmp = (global::BS.ProtocolCode)37023; break;
+                    case 37024: tmp = (global::BS.ProtocolCode)37024; break;
+                    case 37025: tmp = (global::BS.ProtocolCode)37025; break;
+                    case 37026: tmp = (global::BS.ProtocolCode)37026; break;
+                    case 37027: tmp = (global::BS.ProtocolCode)37027; break;
+                    case 37028: tmp = (global::BS.ProtocolCode)37028; break;
+                    case 37029: tmp = (global::BS.ProtocolCode)37029; break;
+                    case 37030: tmp = (global::BS.ProtocolCode)37030; break;
+                    case 37031: tmp = (global::BS.ProtocolCode)37031; break;
+                    case 37032: tmp = (global::BS.ProtocolCode)37032; break;
+                    case 37033: tmp = (global::BS.ProtocolCode)37033; break;
+                    case 37034: tmp = (global::BS.ProtocolCode)37034; break;
+                    case 37035: tmp = (global::BS.ProtocolCode)37035; break;
+                    case 37036: tmp = (global::BS.ProtocolCode)37036; break;
+                    case 37037: tmp = (global::BS.ProtocolCode)37037; break;
+                    case 37038: tmp = (global::BS.ProtocolCode)37038; break;
+                    case 37039: tmp = (global::BS.ProtocolCode)37039; break;
+                    case 37040: tmp = (global::BS.ProtocolCode)37040; break;
+                    case 37041: tmp = (global::BS.ProtocolCode)37041; break;
+                    case 37042: tmp = (global::BS.ProtocolCode)37042; break;
+                    case 37043: tmp = (global::BS.ProtocolCode)37043; break;
+                    case 37100: tmp = (global::BS.ProtocolCode)37100; break;
+                    case 37101: tmp = (global::BS.ProtocolCode)37101; break;
+                    case 38000: tmp = (global::BS.ProtocolCode)38000; break;
+                    case 38001: tmp = (global::BS.ProtocolCode)38001; break;
+                    case 38002: tmp = (global::BS.ProtocolCode)38002; break;
+                    case 38003: tmp = (global::BS.ProtocolCode)38003; break;
+                    case 38004: tmp = (global::BS.ProtocolCode)38004; break;
+                    case 38005: tmp = (global::BS.ProtocolCode)38005; break;
+                    case 38006: tmp = (global::BS.ProtocolCode)38006; break;
+                    case 38007: tmp = (global::BS.ProtocolCode)38007; break;
+                    case 38008: tmp = (global::BS.ProtocolCode)38008; break;
+                    case 38009: tmp = (global::BS.ProtocolCode)38009; break;
+                    case 38010: tmp = (global::BS.ProtocolCode)38010; break;
+                    case 38011: tmp = (global::BS.ProtocolCode)38011; break;
+                    case 38012: tmp = (global::BS.ProtocolCode)38012; break;
+                    case 38013: tmp = (global::BS.ProtocolCode)38013; break;
+                    case 38100: tmp = (global::BS.ProtocolCode)38100; break;
+                    case 38101: tmp = (global::BS.ProtocolCode)38101; break;
+                    case 38102: tmp = (global::BS.ProtocolCode)38102; break;
+                    case 38103: tmp = (global::BS.ProtocolCode)38103; break;
+                    case 38104: tmp = (global::BS.ProtocolCode)38104; break;
+                    case 38105: tmp = (global::BS.ProtocolCode)38105; break;
+                    case 38106: tmp = (global::BS.ProtocolCode)38106; break;
+                    case 38107: tmp = (global::BS.ProtocolCode)38107; break;
+                    case 39000: tmp = (global::BS.ProtocolCode)39000; break;
+                    case 39001: tmp = (global::BS.ProtocolCode)39001; break;
+                    case 39002: tmp = (global::BS.ProtocolCode)39002; break;
+                    case 39003: tmp = (global::BS.ProtocolCode)39003; break;
+                    case 39004: tmp = (global::BS.ProtocolCode)39004; break;
+                    case 39005: tmp = (global::BS.ProtocolCode)39005; break;
+                    case 39006: tmp = (global::BS.ProtocolCode)39006; break;
+                    case 39007: tmp = (global::BS.ProtocolCode)39007; break;
+                    case 39008: tmp = (global::BS.ProtocolCode)39008; break;
+                    case 39009: tmp = (global::BS.ProtocolCode)39009; break;
+                    case 39010: tmp = (global::BS.ProtocolCode)39010; break;
+                    case 39011: tmp = (global::BS.ProtocolCode)39011; break;
+                    case 39100: tmp = (global::BS.ProtocolCode)39100; break;
+                    case 39101: tmp = (global::BS.ProtocolCode)39101; break;
+                    case 39102: tmp = (global::BS.ProtocolCode)39102; break;
+                    case 39103: tmp = (global::BS.ProtocolCode)39103; break;
+                    case 39104: tmp = (global::BS.ProtocolCode)39104; break;
+                    case 39105: tmp = (global::BS.ProtocolCode)39105; break;
+                    case 39106: tmp = (global::BS.ProtocolCode)39106; break;
+                    case 39107: tmp = (global::BS.ProtocolCode)39107; break;
+                    case 39200: tmp = (global::BS.ProtocolCode)39200; break;
+                    case 39201: tmp = (global::BS.ProtocolCode)39201; break;
+                    case 39202: tmp = (global::BS.ProtocolCode)39202; break;
+                    case 39203: tmp = (global::BS.ProtocolCode)39203; break;
+                    case 39300: tmp = (global::BS.ProtocolCode)39300; break;
+                    case 39301: tmp = (global::BS.ProtocolCode)39301; break;
+                    case 39302: tmp = (global::BS.ProtocolCode)39302; break;
+                    case 39303: tmp = (global::BS.ProtocolCode)39303; break;
+                    case 39304: tmp = (global::BS.ProtocolCode)39304; break;
+                    case 39305: tmp = (global::BS.ProtocolCode)39305; break;
+                    case 39306: tmp = (global::BS.ProtocolCode)39306; break;
+                    case 39307: tmp = (global::BS.ProtocolCode)39307; break;
+                    case 39400: tmp = (global::BS.ProtocolCode)39400; break;
+                    case 39401: tmp = (global::BS.ProtocolCode)39401; break;
+                    case 39402: tmp = (global::BS.ProtocolCode)39402; break;
+                    case 39403: tmp = (global::BS.ProtocolCode)39403; break;
+                    case 39404: tmp = (global::BS.ProtocolCode)39404; break;
+                    case 39405: tmp = (global::BS.ProtocolCode)39405; break;
+                    case 40001: tmp = (global::BS.ProtocolCode)40001; break;
+                    case 40100: tmp = (global::BS.ProtocolCode)40100; break;
+                    case 40101: tmp = (global::BS.ProtocolCode)40101; break;
+                    case 40102: tmp = (global::BS.ProtocolCode)40102; break;
+                    case 40103: tmp = (global::BS.ProtocolCode)40103; break;
+                    case 40104: tmp = (global::BS.ProtocolCode)40104; break;
+                    case 40105: tmp = (global::BS.ProtocolCode)40105; break;
+                    case 40200: tmp = (global::BS.ProtocolCode)40200; break;
+                    case 40201: tmp = (global::BS.ProtocolCode)40201; break;
+                    case 40300: tmp = (global::BS.ProtocolCode)40300; break;
+                    case 40301: tmp = (global::BS.ProtocolCode)40301; break;
+                    case 40400: tmp = (global::BS.ProtocolCode)40400; break;
+                    case 40401: tmp = (global::BS.ProtocolCode)40401; break;
+                    case 40402: tmp = (global::BS.ProtocolCode)40402; break;
+                    case 40403: tmp = (global::BS.ProtocolCode)40403; break;
+                    case 40500: tmp = (global::BS.ProtocolCode)40500; break;
+                    case 40501: tmp = (global::BS.ProtocolCode)40501; break;
+                    case 40502: tmp = (global::BS.ProtocolCode)40502; break;
+                    case 40503: tmp = (global::BS.ProtocolCode)40503; break;
+                    case 40504: tmp = (global::BS.ProtocolCode)40504; break;
+                    case 40505: tmp = (global::BS.ProtocolCode)40505; break;
+                    case 40510: tmp = (global::BS.ProtocolCode)40510; break;
+                    case 40511: tmp = (global::BS.ProtocolCode)40511; break;
+                    case 40506: tmp = (global::BS.ProtocolCode)40506; break;
+                    case 40507: tmp = (global::BS.ProtocolCode)40507; break;
+                    case 40508: tmp = (global::BS.ProtocolCode)40508; break;
+                    case 40509: tmp = (global::BS.ProtocolCode)40509; break;
+                    case 40610: tmp = (global::BS.ProtocolCode)40610; break;
+                    case 40611: tmp = (global::BS.ProtocolCode)40611; break;
+                    case 40612: tmp = (global::BS.ProtocolCode)40612; break;
+                    case 40613: tmp = (global::BS.ProtocolCode)40613; break;
+                    case 40614: tmp = (global::BS.ProtocolCode)40614; break;
+                    case 40615: tmp = (global::BS.ProtocolCode)40615; break;
+                    case 40616: tmp = (global::BS.ProtocolCode)40616; break;
+                    case 40617: tmp = (global::BS.ProtocolCode)40617; break;
+                    case 40700: tmp = (global::BS.ProtocolCode)40700; break;
+                    case 40701: tmp = (global::BS.ProtocolCode)40701; break;
+                    case 40800: tmp = (global::BS.ProtocolCode)40800; break;
+                    case 40801: tmp = (global::BS.ProtocolCode)40801; break;
+                    case 40900: tmp = (global::BS.ProtocolCode)40900; break;
+                    case 40901: tmp = (global::BS.ProtocolCode)40901; break;
+                    case 41000: tmp = (global::BS.ProtocolCode)41000; break;
+                    case 41001: tmp = (global::BS.ProtocolCode)41001; break;
+                    case 42001: tmp = (global::BS.ProtocolCode)42001; break;
+                    case 42002: tmp = (global::BS.ProtocolCode)42002; break;
+                    case 42003: tmp = (global::BS.ProtocolCode)42003; break;
+                    case 42004: tmp = (global::BS.ProtocolCode)42004; break;
+                    case 42005: tmp = (global::BS.ProtocolCode)42005; break;
+                    case 42006: tmp = (global::BS.ProtocolCode)42006; break;
+                    case 42007: tmp = (global::BS.ProtocolCode)42007; break;
+                    case 42008: tmp = (global::BS.ProtocolCode)42008; break;
+                    case 42013: tmp = (global::BS.ProtocolCode)42013; break;
+                    case 42014: tmp = (global::BS.ProtocolCode)42014; break;
+                    case 42015: tmp = (global::BS.ProtocolCode)42015; break;
+                    case 42016: tmp = (global::BS.ProtocolCode)42016; break;
+                    case 42017: tmp = (global::BS.ProtocolCode)42017; break;
+                    case 42018: tmp = (global::BS.ProtocolCode)42018; break;
+                    case 42019: tmp = (global::BS.ProtocolCode)42019; break;
+                    case 42020: tmp = (global::BS.ProtocolCode)42020; break;
+                    case 42021: tmp = (global::BS.ProtocolCode)42021; break;
+                    case 50001: tmp = (global::BS.ProtocolCode)50001; break;
+                    case 50002: tmp = (global::BS.ProtocolCode)50002; break;
+                    case 50003: tmp = (global::BS.ProtocolCode)50003; break;
+                    case 50004: tmp = (global::BS.ProtocolCode)50004; break;
+                    case 50005: tmp = (global::BS.ProtocolCode)50005; break;
+                    case 50006: tmp = (global::BS.ProtocolCode)50006; break;
+                    case 50007: tmp = (global::BS.ProtocolCode)50007; break;
+                    case 50008: tmp = (global::BS.ProtocolCode)50008; break;
+                    case 50009: tmp = (global::BS.ProtocolCode)50009; break;
+                    case 50010: tmp = (global::BS.ProtocolCode)50010; break;
+                    case 50011: tmp = (global::BS.ProtocolCode)50011; break;
+                    case 50012: tmp = (global::BS.ProtocolCode)50012; break;
+                    case 50013: tmp = (global::BS.ProtocolCode)50013; break;
+                    case 50014: tmp = (global::BS.ProtocolCode)50014; break;
+                    case 50015: tmp = (global::BS.ProtocolCode)50015; break;
+                    default:
+                    // Any integer not listed above throws here, and the whole read fails. A partly
+                    // filled instance is never returned for an unknown result code. When a member
+                    // is added to ProtocolCode, it also needs a case in this switch, or messages
+                    // that carry it will be rejected.
+                    source.ThrowEnumException(typeof(global::BS.ProtocolCode), num);
+                    break;
+                }
+                // The value is stored only after it is known to be a listed code. For a repeated
+                // field 1, each occurrence replaces the previous one, so the last one wins.
+                instance.code = tmp;
+                break;
+                // Field 2 holds the difficulty as a varint integer.
+                case 2:
+                if ((object)instance == null)
+                    ProtoReader.NoteObject(instance = new global::BS.AckStartChallenge(), source);
+                // Any 32-bit value is accepted, including zero and negatives. This method puts no
+                // range on the difficulty. A value that does not fit in 32 bits fails inside
+                // ReadInt32 rather than being cut short.
+                int difficulty = source.ReadInt32();
+                // A repeated field 2 overwrites the earlier value, so the last one wins.
+                instance.difficulty = difficulty;
+                break;
+                // Field 3 holds the stage as a varint integer.
+                case 3:
+                if ((object)instance == null)
+                    ProtoReader.NoteObject(instance = new global::BS.AckStartChallenge(), source);
+                // As with difficulty, the stage is taken as any 32-bit integer, with no bounds
+                // checked here.
+                int stage = source.ReadInt32();
+                // Last occurrence wins when field 3 repeats.
+                instance.stage = stage;
+                break;
+                // Field 4 holds the metric as a length-prefixed sub-message, which has to be read
+                // between StartSubItem and EndSubItem.
+                case 4:
+                if ((object)instance == null)
+                    ProtoReader.NoteObject(instance = new global::BS.AckStartChallenge(), source);
+                // Reading the current value first is what allows field 4 to update an existing
+                // record in place rather than replace it.
+                BS.Metric obj = instance.metric;
+                // StartSubItem fixes where the length-prefixed metric ends, so the nested read
+                // stops at that boundary instead of running into the fields of this message that
+                // come after it.
+                var token = ProtoReader.StartSubItem(source);
+                // The current metric is handed to the nested read so that a second field 4 in the
+                // same message builds on the record already held rather than starting from
+                // nothing. A null argument is also possible here, when no metric has been set yet.
+                global::BS.Metric metric = Read(obj, source);
+                // EndSubItem must take the same token and must run right after the nested read.
+                // Only then does the outer loop resume at the byte after the metric. If it is
+                // moved or left out, the next field header is read from the wrong position.
+                ProtoReader.EndSubItem(token, source);
+                // A null result leaves the existing metric in place, so a metric is never cleared
+                // by this branch.
+                if ((object)metric != null)
+                    instance.metric = metric;
+                break;
+                default:
+                // Creating the instance here, before the extension data is appended, means there
+                // is always an object to attach the unknown field to.
+                if ((object)instance == null)
+                    ProtoReader.NoteObject(instance = new global::BS.AckStartChallenge(), source);
+                // A field number with no case above is kept on the instance rather than skipped,
+                // so writing the object back out can include it again. For this reason
+                // AckStartChallenge has to implement protobuf-net's IExtensible. This branch also
+                // creates the instance first, so that a message made only of unknown fields still
+                // has somewhere to keep them.
+                source.AppendExtensionData(instance);
+                break;
+            }
+        // An empty message, or one with no fields at all, still yields a new AckStartChallenge.
+        // The method therefore never returns null. Fields that never appeared keep their
+        // constructor defaults, or their earlier values when an instance was passed in.
+        if ((object)instance == null)
+            ProtoReader.NoteObject(instance = new global::BS.AckStartChallenge(), source);
+        // The returned reference is the same object that was passed in whenever instance was not
+        // null, so the caller's object has been changed in place.
+        return instance;
+    }
+}

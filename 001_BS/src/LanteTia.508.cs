@@ -1,0 +1,297 @@
+using BS; // schema namespace
+
+/// <summary>
+/// Serializer model whose Read methods decode each schema type field by field from the protobuf
+/// binary format.
+/// </summary>
+public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+{
+
+        /// <summary>
+        /// Reads one ReqAuthTest from the reader. obj is either an existing instance to merge into
+        /// or null; fields present on the wire overwrite its members and absent ones keep their
+        /// values. The returned instance is never null.
+        /// </summary>
+        private static global::BS.ReqAuthTest Read(global::BS.ReqAuthTest obj, ProtoBuf.ProtoReader reader)
+        {
+            // This is declared outside the loop and starts at the zero value of ProtocolCode. It
+            // is copied into obj.code only when field 1 is present, so a message without field 1
+            // leaves code as the instance already had it.
+            global::BS.ProtocolCode __pb__code = default(global::BS.ProtocolCode);
+            int num;
+            // ReadFieldHeader returns the field number, which is the tag shifted right by 3, and
+            // returns 0 once the message or stream ends, which stops the loop. For example, header
+            // byte 0x08 is 1 << 3 | 0, meaning field 1 with varint wire type.
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+
+                // These field numbers are the wire contract for ReqAuthTest: 1 is code, 2 is data,
+                // and anything else goes to extension data. Renumbering a case changes which bytes
+                // land in which member.
+                switch (num)
+                {
+                    default:
+                        // The instance is created lazily on the first field, so an obj passed in
+                        // by the caller is reused and filled rather than replaced. NoteObject
+                        // registers the new instance with the reader before any of its content is
+                        // read, which protobuf-net's reference tracking relies on.
+                        if (obj == null) { obj = new global::BS.ReqAuthTest(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                        // Field numbers with no case here are kept in obj's extension data instead
+                        // of being skipped, so their bytes stay attached to the instance.
+                        reader.AppendExtensionData(obj);
+                        break; // from switch
+                    case 1:
+                        // Created here as well because obj.code is written at the end of this case
+                        // and obj must exist by then.
+                        if (obj == null) { obj = new global::BS.ReqAuthTest(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                        // The raw number is read as a signed 32-bit integer and only becomes a
+                        // ProtocolCode after the checks below.
+                        int value = reader.ReadInt32();
+                        // Every case label must be a distinct constant, so two ProtocolCode
+                        // members sharing one numeric value would stop this switch from compiling.
+                        // A value that is defined in ProtocolCode but has no case of its own still
+                        // reaches the default branch and is accepted there.
+                        switch (value)
+                        {
+                            default:
+                                // Enum.IsDefined accepts only a value equal to a declared member,
+                                // so an undeclared number or a combination of members is rejected.
+                                // ThrowEnumException ends the read with an exception, so a
+                                // rejected value never reaches obj.code.
+                                if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), value)) __pb__code = (global::BS.ProtocolCode)value;
+                                else reader.ThrowEnumException(typeof(global::BS.ProtocolCode), value);
+                                break;
+                            // Each explicit case assigns exactly what the cast in the default
+                            // branch would. The listed members only skip the IsDefined lookup; the
+                            // result is the same either way.
+                            case (int)global::BS.ProtocolCode.COMMON_BEGIN: __pb__code = global::BS.ProtocolCode.COMMON_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.COMMON_HEARTBEAT: __pb__code = global::BS.ProtocolCode.COMMON_HEARTBEAT; break;
+                            case (int)global::BS.ProtocolCode.COMMON_END: __pb__code = global::BS.ProtocolCode.COMMON_END; break;
+                            case (int)global::BS.ProtocolCode.ACCOUNT_BEGIN: __pb__code = global::BS.ProtocolCode.ACCOUNT_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.ACCOUNT_END: __pb__code = global::BS.ProtocolCode.ACCOUNT_END; break;
+                            case (int)global::BS.ProtocolCode.SHOP_BEGIN: __pb__code = global::BS.ProtocolCode.SHOP_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.SHOP_END: __pb__code = global::BS.ProtocolCode.SHOP_END; break;
+                            case (int)global::BS.ProtocolCode.MAIL_BEGIN: __pb__code = global::BS.ProtocolCode.MAIL_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.MAIL_END: __pb__code = global::BS.ProtocolCode.MAIL_END; break;
+                            case (int)global::BS.ProtocolCode.RANK_BEGIN: __pb__code = global::BS.ProtocolCode.RANK_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.RANK_END: __pb__code = global::BS.ProtocolCode.RANK_END; break;
+                            case (int)global::BS.ProtocolCode.PLAYER_BEGIN: __pb__code = global::BS.ProtocolCode.PLAYER_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.PLAYER_END: __pb__code = global::BS.ProtocolCode.PLAYER_END; break;
+                            case (int)global::BS.ProtocolCode.PLAYER_SHORTAGE: __pb__code = global::BS.ProtocolCode.PLAYER_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.ITEM_SHORTAGE: __pb__code = global::BS.ProtocolCode.ITEM_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.FULLBAG_SHORTAGE: __pb__code = global::BS.ProtocolCode.FULLBAG_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.ARMSROOM_SHORTAGE: __pb__code = global::BS.ProtocolCode.ARMSROOM_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.AUTOBATTLE: __pb__code = global::BS.ProtocolCode.AUTOBATTLE; break;
+                            case (int)global::BS.ProtocolCode.ITEMBAG_FULL: __pb__code = global::BS.ProtocolCode.ITEMBAG_FULL; break;
+                            case (int)global::BS.ProtocolCode.TARGET_SHORTAGE: __pb__code = global::BS.ProtocolCode.TARGET_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.COMENT_BEGIN: __pb__code = global::BS.ProtocolCode.COMENT_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.COMENT_BACK: __pb__code = global::BS.ProtocolCode.COMENT_BACK; break;
+                            case (int)global::BS.ProtocolCode.COMENT_END: __pb__code = global::BS.ProtocolCode.COMENT_END; break;
+                            case (int)global::BS.ProtocolCode.TASK_BEGIN: __pb__code = global::BS.ProtocolCode.TASK_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.TASK_END: __pb__code = global::BS.ProtocolCode.TASK_END; break;
+                            case (int)global::BS.ProtocolCode.TASK_SHORTAGE: __pb__code = global::BS.ProtocolCode.TASK_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.TASK_NOT_COMPLETE: __pb__code = global::BS.ProtocolCode.TASK_NOT_COMPLETE; break;
+                            case (int)global::BS.ProtocolCode.TASK_AWARD_SHORTAGE: __pb__code = global::BS.ProtocolCode.TASK_AWARD_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.TASK_TACTIVELY_CANCEL: __pb__code = global::BS.ProtocolCode.TASK_TACTIVELY_CANCEL; break;
+                            case (int)global::BS.ProtocolCode.TASK_HAVE_ACCOMPLISH: __pb__code = global::BS.ProtocolCode.TASK_HAVE_ACCOMPLISH; break;
+                            case (int)global::BS.ProtocolCode.TASK_MONSTER_BE_KILLED: __pb__code = global::BS.ProtocolCode.TASK_MONSTER_BE_KILLED; break;
+                            case (int)global::BS.ProtocolCode.TASK_TEAMMATE_NOT_ARRIVE: __pb__code = global::BS.ProtocolCode.TASK_TEAMMATE_NOT_ARRIVE; break;
+                            case (int)global::BS.ProtocolCode.TASK_CONDITION_NOT_FIT: __pb__code = global::BS.ProtocolCode.TASK_CONDITION_NOT_FIT; break;
+                            case (int)global::BS.ProtocolCode.HOSTELRY_SHORTAGE: __pb__code = global::BS.ProtocolCode.HOSTELRY_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.BAG_SHORTAGE: __pb__code = global::BS.ProtocolCode.BAG_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.BAG_BEGIN: __pb__code = global::BS.ProtocolCode.BAG_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.BAG_END: __pb__code = global::BS.ProtocolCode.BAG_END; break;
+                            case (int)global::BS.ProtocolCode.EQUIPMENT_PUTON: __pb__code = global::BS.ProtocolCode.EQUIPMENT_PUTON; break;
+                            case (int)global::BS.ProtocolCode.EQUIPMENT_PUTOFF: __pb__code = global::BS.ProtocolCode.EQUIPMENT_PUTOFF; break;
+                            case (int)global::BS.ProtocolCode.EQUIPMENT_REPLACE: __pb__code = global::BS.ProtocolCode.EQUIPMENT_REPLACE; break;
+                            case (int)global::BS.ProtocolCode.EXPRESS_SEND_BEGIN: __pb__code = global::BS.ProtocolCode.EXPRESS_SEND_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.EXPRESS_SEND_END: __pb__code = global::BS.ProtocolCode.EXPRESS_SEND_END; break;
+                            case (int)global::BS.ProtocolCode.EXPRESS_RECEIVE_BEGIN: __pb__code = global::BS.ProtocolCode.EXPRESS_RECEIVE_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.EXPRESS_RECEIVE_END: __pb__code = global::BS.ProtocolCode.EXPRESS_RECEIVE_END; break;
+                            case (int)global::BS.ProtocolCode.EXPRESS_BACK_BEGIN: __pb__code = global::BS.ProtocolCode.EXPRESS_BACK_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.EXPRESS_BACK_END: __pb__code = global::BS.ProtocolCode.EXPRESS_BACK_END; break;
+                            case (int)global::BS.ProtocolCode.GUARDAREA_BEGIN: __pb__code = global::BS.ProtocolCode.GUARDAREA_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.GUARDAREA_END: __pb__code = global::BS.ProtocolCode.GUARDAREA_END; break;
+                            case (int)global::BS.ProtocolCode.GUARDAREA_SHORTAGE: __pb__code = global::BS.ProtocolCode.GUARDAREA_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.COMPOSE_BEGIN: __pb__code = global::BS.ProtocolCode.COMPOSE_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.COMPOSE_END: __pb__code = global::BS.ProtocolCode.COMPOSE_END; break;
+                            case (int)global::BS.ProtocolCode.COMPOSE_SHORTAGE: __pb__code = global::BS.ProtocolCode.COMPOSE_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.PICK_RARE_SHORTAGE: __pb__code = global::BS.ProtocolCode.PICK_RARE_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.PICK_RARE_OUT_OF_DATE: __pb__code = global::BS.ProtocolCode.PICK_RARE_OUT_OF_DATE; break;
+                            case (int)global::BS.ProtocolCode.FRIEND_BEGIN: __pb__code = global::BS.ProtocolCode.FRIEND_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.FRIEND_END: __pb__code = global::BS.ProtocolCode.FRIEND_END; break;
+                            case (int)global::BS.ProtocolCode.FRIEND_FULL: __pb__code = global::BS.ProtocolCode.FRIEND_FULL; break;
+                            case (int)global::BS.ProtocolCode.BLACK_BEGIN: __pb__code = global::BS.ProtocolCode.BLACK_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.BLACK_END: __pb__code = global::BS.ProtocolCode.BLACK_END; break;
+                            case (int)global::BS.ProtocolCode.BLACK_FULL: __pb__code = global::BS.ProtocolCode.BLACK_FULL; break;
+                            case (int)global::BS.ProtocolCode.SOCIAL_SHORTAGE: __pb__code = global::BS.ProtocolCode.SOCIAL_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.COUNTRY_BEGIN: __pb__code = global::BS.ProtocolCode.COUNTRY_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.COUNTRY_END: __pb__code = global::BS.ProtocolCode.COUNTRY_END; break;
+                            case (int)global::BS.ProtocolCode.COUNTRY_SHORTAGE: __pb__code = global::BS.ProtocolCode.COUNTRY_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.OFFICIAL_SHORTAGE: __pb__code = global::BS.ProtocolCode.OFFICIAL_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.SECRET_SHORTAGE: __pb__code = global::BS.ProtocolCode.SECRET_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.SECRET_FAIL_COST_SHORTAGE: __pb__code = global::BS.ProtocolCode.SECRET_FAIL_COST_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.CHAT_BEGIN: __pb__code = global::BS.ProtocolCode.CHAT_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.CHAT_END: __pb__code = global::BS.ProtocolCode.CHAT_END; break;
+                            case (int)global::BS.ProtocolCode.CHAT_NEW: __pb__code = global::BS.ProtocolCode.CHAT_NEW; break;
+                            case (int)global::BS.ProtocolCode.CHAT_FORBIDEN: __pb__code = global::BS.ProtocolCode.CHAT_FORBIDEN; break;
+                            case (int)global::BS.ProtocolCode.CHAT_FORBIDEN_NAME: __pb__code = global::BS.ProtocolCode.CHAT_FORBIDEN_NAME; break;
+                            case (int)global::BS.ProtocolCode.LBS_BEGIN: __pb__code = global::BS.ProtocolCode.LBS_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.LBS_END: __pb__code = global::BS.ProtocolCode.LBS_END; break;
+                            case (int)global::BS.ProtocolCode.PLAYER_LBS: __pb__code = global::BS.ProtocolCode.PLAYER_LBS; break;
+                            case (int)global::BS.ProtocolCode.PLAYER_MAP: __pb__code = global::BS.ProtocolCode.PLAYER_MAP; break;
+                            case (int)global::BS.ProtocolCode.PLAYER_EXIT: __pb__code = global::BS.ProtocolCode.PLAYER_EXIT; break;
+                            case (int)global::BS.ProtocolCode.PLAYER_BATTLECLOSE: __pb__code = global::BS.ProtocolCode.PLAYER_BATTLECLOSE; break;
+                            case (int)global::BS.ProtocolCode.EMAIL_BEGIN: __pb__code = global::BS.ProtocolCode.EMAIL_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.EMAIL_END: __pb__code = global::BS.ProtocolCode.EMAIL_END; break;
+                            case (int)global::BS.ProtocolCode.MAIL_SHORTAGE: __pb__code = global::BS.ProtocolCode.MAIL_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.INSTANPORAL_BEGIN: __pb__code = global::BS.ProtocolCode.INSTANPORAL_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.INSTANPORAL_END: __pb__code = global::BS.ProtocolCode.INSTANPORAL_END; break;
+                            case (int)global::BS.ProtocolCode.DAILY_SHORTAGE: __pb__code = global::BS.ProtocolCode.DAILY_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.DAILY_ERROR: __pb__code = global::BS.ProtocolCode.DAILY_ERROR; break;
+                            case (int)global::BS.ProtocolCode.FAIRY_CALL: __pb__code = global::BS.ProtocolCode.FAIRY_CALL; break;
+                            case (int)global::BS.ProtocolCode.FAIRY_REMOVE: __pb__code = global::BS.ProtocolCode.FAIRY_REMOVE; break;
+                            case (int)global::BS.ProtocolCode.FAIRY_CHANGE_STATE: __pb__code = global::BS.ProtocolCode.FAIRY_CHANGE_STATE; break;
+                            case (int)global::BS.ProtocolCode.LOGIN_BEGIN: __pb__code = global::BS.ProtocolCode.LOGIN_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.LOGIN_END: __pb__code = global::BS.ProtocolCode.LOGIN_END; break;
+                            case (int)global::BS.ProtocolCode.PLAYER_LOGIN: __pb__code = global::BS.ProtocolCode.PLAYER_LOGIN; break;
+                            case (int)global::BS.ProtocolCode.PLAYER_LOGIN_RESULT: __pb__code = global::BS.ProtocolCode.PLAYER_LOGIN_RESULT; break;
+                            case (int)global::BS.ProtocolCode.PLAYER_CREATE: __pb__code = global::BS.ProtocolCode.PLAYER_CREATE; break;
+                            case (int)global::BS.ProtocolCode.PLAYER_CREATE_RESULT: __pb__code = global::BS.ProtocolCode.PLAYER_CREATE_RESULT; break;
+                            case (int)global::BS.ProtocolCode.LOGIN_LOG_BEGIN: __pb__code = global::BS.ProtocolCode.LOGIN_LOG_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.LOGIN_LOG_END: __pb__code = global::BS.ProtocolCode.LOGIN_LOG_END; break;
+                            case (int)global::BS.ProtocolCode.MONEY_MONITOR_BEGIN: __pb__code = global::BS.ProtocolCode.MONEY_MONITOR_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.MONEY_MONITOR_END: __pb__code = global::BS.ProtocolCode.MONEY_MONITOR_END; break;
+                            case (int)global::BS.ProtocolCode.XXI_REG_INFO: __pb__code = global::BS.ProtocolCode.XXI_REG_INFO; break;
+                            case (int)global::BS.ProtocolCode.XXI_LEAVE_INFO: __pb__code = global::BS.ProtocolCode.XXI_LEAVE_INFO; break;
+                            case (int)global::BS.ProtocolCode.SYSTEM_ANNOUNCEMENT: __pb__code = global::BS.ProtocolCode.SYSTEM_ANNOUNCEMENT; break;
+                            case (int)global::BS.ProtocolCode.HEARTBEAT_ANNOUNCEMENT: __pb__code = global::BS.ProtocolCode.HEARTBEAT_ANNOUNCEMENT; break;
+                            case (int)global::BS.ProtocolCode.GM_COMMAND: __pb__code = global::BS.ProtocolCode.GM_COMMAND; break;
+                            case (int)global::BS.ProtocolCode.CARTOON_INFO: __pb__code = global::BS.ProtocolCode.CARTOON_INFO; break;
+                            case (int)global::BS.ProtocolCode.RLYSIGN_BEGIN: __pb__code = global::BS.ProtocolCode.RLYSIGN_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.RLYSIGN_END: __pb__code = global::BS.ProtocolCode.RLYSIGN_END; break;
+                            case (int)global::BS.ProtocolCode.RLYSIGN_SHORTAGE: __pb__code = global::BS.ProtocolCode.RLYSIGN_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.CHALLENGE_BEGIN: __pb__code = global::BS.ProtocolCode.CHALLENGE_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.CHALLENGE_END: __pb__code = global::BS.ProtocolCode.CHALLENGE_END; break;
+                            case (int)global::BS.ProtocolCode.CHALLENGE_SHORTAGE: __pb__code = global::BS.ProtocolCode.CHALLENGE_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.LEVELUP_BEGIN: __pb__code = global::BS.ProtocolCode.LEVELUP_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.LEVELUP_END: __pb__code = global::BS.ProtocolCode.LEVELUP_END; break;
+                            case (int)global::BS.ProtocolCode.LEVEL_CHANGE: __pb__code = global::BS.ProtocolCode.LEVEL_CHANGE; break;
+                            case (int)global::BS.ProtocolCode.ONLINE_GIFT_BEGIN: __pb__code = global::BS.ProtocolCode.ONLINE_GIFT_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.ONLINE_GIFT_END: __pb__code = global::BS.ProtocolCode.ONLINE_GIFT_END; break;
+                            case (int)global::BS.ProtocolCode.ONLINE_GIFT_PRIZEDRAW: __pb__code = global::BS.ProtocolCode.ONLINE_GIFT_PRIZEDRAW; break;
+                            case (int)global::BS.ProtocolCode.ONLINE_GIFT_GETGIFT: __pb__code = global::BS.ProtocolCode.ONLINE_GIFT_GETGIFT; break;
+                            case (int)global::BS.ProtocolCode.ONLINE_GIFT_GETGIFT_ROLLS: __pb__code = global::BS.ProtocolCode.ONLINE_GIFT_GETGIFT_ROLLS; break;
+                            case (int)global::BS.ProtocolCode.WISHBOX_BEGIN: __pb__code = global::BS.ProtocolCode.WISHBOX_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.WISHBOX_END: __pb__code = global::BS.ProtocolCode.WISHBOX_END; break;
+                            case (int)global::BS.ProtocolCode.LEVELGIFT_BEGIN: __pb__code = global::BS.ProtocolCode.LEVELGIFT_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.LEVELGIFT_END: __pb__code = global::BS.ProtocolCode.LEVELGIFT_END; break;
+                            case (int)global::BS.ProtocolCode.RIDE_BEGIN: __pb__code = global::BS.ProtocolCode.RIDE_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.RIDE_END: __pb__code = global::BS.ProtocolCode.RIDE_END; break;
+                            case (int)global::BS.ProtocolCode.RIDE_ADD: __pb__code = global::BS.ProtocolCode.RIDE_ADD; break;
+                            case (int)global::BS.ProtocolCode.RIDE_EXPIRE: __pb__code = global::BS.ProtocolCode.RIDE_EXPIRE; break;
+                            case (int)global::BS.ProtocolCode.GRAB_BEGIN: __pb__code = global::BS.ProtocolCode.GRAB_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.GRAB_END: __pb__code = global::BS.ProtocolCode.GRAB_END; break;
+                            case (int)global::BS.ProtocolCode.SUIT_BEGIN: __pb__code = global::BS.ProtocolCode.SUIT_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.SUIT_END: __pb__code = global::BS.ProtocolCode.SUIT_END; break;
+                            case (int)global::BS.ProtocolCode.LEGENDSUIT_BEGIN: __pb__code = global::BS.ProtocolCode.LEGENDSUIT_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.LEGENDSUIT_END: __pb__code = global::BS.ProtocolCode.LEGENDSUIT_END; break;
+                            case (int)global::BS.ProtocolCode.AUCTION_BEGIN: __pb__code = global::BS.ProtocolCode.AUCTION_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.AUCTION_END: __pb__code = global::BS.ProtocolCode.AUCTION_END; break;
+                            case (int)global::BS.ProtocolCode.AUCTION_SUCCESS: __pb__code = global::BS.ProtocolCode.AUCTION_SUCCESS; break;
+                            case (int)global::BS.ProtocolCode.AUCTION_FAILED: __pb__code = global::BS.ProtocolCode.AUCTION_FAILED; break;
+                            case (int)global::BS.ProtocolCode.AUCTION_USER_ITEM_SUCCESS: __pb__code = global::BS.ProtocolCode.AUCTION_USER_ITEM_SUCCESS; break;
+                            case (int)global::BS.ProtocolCode.AUCTION_USER_ITEM_FAILED: __pb__code = global::BS.ProtocolCode.AUCTION_USER_ITEM_FAILED; break;
+                            case (int)global::BS.ProtocolCode.TRAININGHALL_BEGIN: __pb__code = global::BS.ProtocolCode.TRAININGHALL_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.TRAININGHALL_END: __pb__code = global::BS.ProtocolCode.TRAININGHALL_END; break;
+                            case (int)global::BS.ProtocolCode.TRAININGHALL_SHORTAGE: __pb__code = global::BS.ProtocolCode.TRAININGHALL_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.TRAININGHALL_LOW_LEVEL: __pb__code = global::BS.ProtocolCode.TRAININGHALL_LOW_LEVEL; break;
+                            case (int)global::BS.ProtocolCode.TRAININGHALL_SLOT_FULL: __pb__code = global::BS.ProtocolCode.TRAININGHALL_SLOT_FULL; break;
+                            case (int)global::BS.ProtocolCode.TRAININGHALL_FIND_NO_PLAYER: __pb__code = global::BS.ProtocolCode.TRAININGHALL_FIND_NO_PLAYER; break;
+                            case (int)global::BS.ProtocolCode.TRAININGHALL_IS_TRAINING: __pb__code = global::BS.ProtocolCode.TRAININGHALL_IS_TRAINING; break;
+                            case (int)global::BS.ProtocolCode.ONLINEREWARD_BEGIN: __pb__code = global::BS.ProtocolCode.ONLINEREWARD_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.ONLINEREWARD_END: __pb__code = global::BS.ProtocolCode.ONLINEREWARD_END; break;
+                            case (int)global::BS.ProtocolCode.ONLINEREWARD_GETSELF: __pb__code = global::BS.ProtocolCode.ONLINEREWARD_GETSELF; break;
+                            case (int)global::BS.ProtocolCode.ONLINEREWARD_OPERATE_FAILED: __pb__code = global::BS.ProtocolCode.ONLINEREWARD_OPERATE_FAILED; break;
+                            case (int)global::BS.ProtocolCode.ONLINEREWARD_WAIT: __pb__code = global::BS.ProtocolCode.ONLINEREWARD_WAIT; break;
+                            case (int)global::BS.ProtocolCode.ONLINEREWARD_OVER: __pb__code = global::BS.ProtocolCode.ONLINEREWARD_OVER; break;
+                            case (int)global::BS.ProtocolCode.ONLINEREWARD_OPERATING: __pb__code = global::BS.ProtocolCode.ONLINEREWARD_OPERATING; break;
+                            case (int)global::BS.ProtocolCode.VIP_BEGIN: __pb__code = global::BS.ProtocolCode.VIP_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.VIP_END: __pb__code = global::BS.ProtocolCode.VIP_END; break;
+                            case (int)global::BS.ProtocolCode.PAY_BEGIN: __pb__code = global::BS.ProtocolCode.PAY_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.PAY_END: __pb__code = global::BS.ProtocolCode.PAY_END; break;
+                            case (int)global::BS.ProtocolCode.FIRSTWIN_BEGIN: __pb__code = global::BS.ProtocolCode.FIRSTWIN_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.FIRSTWIN_END: __pb__code = global::BS.ProtocolCode.FIRSTWIN_END; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_ANSWER_SUCCEED: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_ANSWER_SUCCEED; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_ANSWER_FAILED: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_ANSWER_FAILED; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_ENTER_FAILED: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_ENTER_FAILED; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_TREASURE_ASSAULT: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_TREASURE_ASSAULT; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_MONSTER_ASSAULT: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_MONSTER_ASSAULT; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_SUCCEED: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_SUCCEED; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_NO_MONSTER_LIVE: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_NO_MONSTER_LIVE; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_PLAYER_FAILED: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_PLAYER_FAILED; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_PLAYER_ALL_CONQUERS_QUEST: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_PLAYER_ALL_CONQUERS_QUEST; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_MONSTER_RECOVER: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_MONSTER_RECOVER; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_PLAYER_EXIT: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_PLAYER_EXIT; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_PLAYER_IN: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_PLAYER_IN; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_TIMEOUT: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_TIMEOUT; break;
+                            case (int)global::BS.ProtocolCode.MONSTERSIEGE_HIGHEST_ASSAULT: __pb__code = global::BS.ProtocolCode.MONSTERSIEGE_HIGHEST_ASSAULT; break;
+                            case (int)global::BS.ProtocolCode.TRAIN_BEGIN: __pb__code = global::BS.ProtocolCode.TRAIN_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.TRAIN_END: __pb__code = global::BS.ProtocolCode.TRAIN_END; break;
+                            case (int)global::BS.ProtocolCode.TRAIN_SHORTAGE: __pb__code = global::BS.ProtocolCode.TRAIN_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.TRAIN_CANTUPGRADE: __pb__code = global::BS.ProtocolCode.TRAIN_CANTUPGRADE; break;
+                            case (int)global::BS.ProtocolCode.TRAIN_FULLPOWER: __pb__code = global::BS.ProtocolCode.TRAIN_FULLPOWER; break;
+                            case (int)global::BS.ProtocolCode.MONSTERCAMP_BEGIN: __pb__code = global::BS.ProtocolCode.MONSTERCAMP_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.MONSTERCAMP_END: __pb__code = global::BS.ProtocolCode.MONSTERCAMP_END; break;
+                            case (int)global::BS.ProtocolCode.MONSTERCAMP_MIN_THREAT: __pb__code = global::BS.ProtocolCode.MONSTERCAMP_MIN_THREAT; break;
+                            case (int)global::BS.ProtocolCode.MONSTERCAMP_MAX_THREAT: __pb__code = global::BS.ProtocolCode.MONSTERCAMP_MAX_THREAT; break;
+                            case (int)global::BS.ProtocolCode.MONSTERCAMP_DAILY_CHANGE: __pb__code = global::BS.ProtocolCode.MONSTERCAMP_DAILY_CHANGE; break;
+                            case (int)global::BS.ProtocolCode.MONSTERCAMP_DAILY_REFRESH: __pb__code = global::BS.ProtocolCode.MONSTERCAMP_DAILY_REFRESH; break;
+                            case (int)global::BS.ProtocolCode.MONSTERCAMP_NOT_FOUND_MONSTER: __pb__code = global::BS.ProtocolCode.MONSTERCAMP_NOT_FOUND_MONSTER; break;
+                            case (int)global::BS.ProtocolCode.MONSTERCAMP_CHALLENGE_SUCCESS: __pb__code = global::BS.ProtocolCode.MONSTERCAMP_CHALLENGE_SUCCESS; break;
+                            case (int)global::BS.ProtocolCode.MONSTERCAMP_CHALLENGE_FAILED: __pb__code = global::BS.ProtocolCode.MONSTERCAMP_CHALLENGE_FAILED; break;
+                            case (int)global::BS.ProtocolCode.OPENBOX_BEGIN: __pb__code = global::BS.ProtocolCode.OPENBOX_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.OPENBOX_END: __pb__code = global::BS.ProtocolCode.OPENBOX_END; break;
+                            case (int)global::BS.ProtocolCode.OPENBOX_SHORTAGE: __pb__code = global::BS.ProtocolCode.OPENBOX_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.OPENBOX_NOT_IN_COOLDOWN: __pb__code = global::BS.ProtocolCode.OPENBOX_NOT_IN_COOLDOWN; break;
+                            case (int)global::BS.ProtocolCode.OPENBOX_FIGHTING: __pb__code = global::BS.ProtocolCode.OPENBOX_FIGHTING; break;
+                            case (int)global::BS.ProtocolCode.OPENBOX_AWARD_NO_ONLINE: __pb__code = global::BS.ProtocolCode.OPENBOX_AWARD_NO_ONLINE; break;
+                            case (int)global::BS.ProtocolCode.OPENBOX_WAIT_NEXT_ROUND: __pb__code = global::BS.ProtocolCode.OPENBOX_WAIT_NEXT_ROUND; break;
+                            case (int)global::BS.ProtocolCode.REALM_BEGIN: __pb__code = global::BS.ProtocolCode.REALM_BEGIN; break;
+                            case (int)global::BS.ProtocolCode.REALM_END: __pb__code = global::BS.ProtocolCode.REALM_END; break;
+                            case (int)global::BS.ProtocolCode.REALM_PLAYER_SHORTAGE: __pb__code = global::BS.ProtocolCode.REALM_PLAYER_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.REALM_SHORTAGE: __pb__code = global::BS.ProtocolCode.REALM_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.REALM_SETTLE: __pb__code = global::BS.ProtocolCode.REALM_SETTLE; break;
+                            case (int)global::BS.ProtocolCode.REALM_CHALLENGE: __pb__code = global::BS.ProtocolCode.REALM_CHALLENGE; break;
+                            case (int)global::BS.ProtocolCode.REALM_INFO_UPDATE: __pb__code = global::BS.ProtocolCode.REALM_INFO_UPDATE; break;
+                            case (int)global::BS.ProtocolCode.REALM_INDEX_UPDATE: __pb__code = global::BS.ProtocolCode.REALM_INDEX_UPDATE; break;
+                            case (int)global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_PARAMETER_SHORTAGE: __pb__code = global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_PARAMETER_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_VIP_LEVEL_SHORTAGE: __pb__code = global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_VIP_LEVEL_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_DATA_ACCESS_FAILED: __pb__code = global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_DATA_ACCESS_FAILED; break;
+                            case (int)global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_HAS_GOTTEN_THE_PAY: __pb__code = global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_HAS_GOTTEN_THE_PAY; break;
+                            case (int)global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_FEE_SHORTAGE: __pb__code = global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_FEE_SHORTAGE; break;
+                            case (int)global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_HAS_APPLY: __pb__code = global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_HAS_APPLY; break;
+                            case (int)global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_CLOSE: __pb__code = global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_CLOSE; break;
+                            case (int)global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_HAS_FULL: __pb__code = global::BS.ProtocolCode.LEVELGIFT_APPLY_OR_WITHDRAW_HAS_FULL; break;
+                        }
+                        // If field 1 appears more than once, each occurrence overwrites code, so
+                        // the last one wins, as protobuf requires for a scalar field.
+                        obj.code = __pb__code;
+                        break; // from switch
+                    case 2:
+                        // Created here as well because obj.data is written on the next line.
+                        if (obj == null) { obj = new global::BS.ReqAuthTest(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                        // As with code, a repeated field 2 overwrites data, so the last occurrence
+                        // wins. For example, the bytes 0x10 0x2A are header 16 = 2 << 3 | 0 (field
+                        // 2, varint) followed by 0x2A = 42, so data becomes 42.
+                        obj.data = reader.ReadInt32();
+                        break; // from switch
+                }
+
+            }
+            // A message with no fields at all still yields a new, registered instance rather than
+            // null.
+            if (obj == null) { obj = new global::BS.ReqAuthTest(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+            return obj;
+        }
+}

@@ -1,0 +1,93 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
+{
+	private static void Write(BS.ReqDeployAttackMinion a, ProtoWriter b)
+	{
+		// Only the exact type is accepted; a subclass throws rather than having its extra members
+		// dropped.
+		if (((object)(a).GetType() != (object)(typeof(BS.ReqDeployAttackMinion))))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqDeployAttackMinion), ((object)(a)).GetType());
+		}
+
+		var code = a.code;
+		// The code 34031 is treated as the default and omitted from the stream entirely.
+		if ((int)code != 34031)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			int value = (int)code;
+			// Only codes inside these ranges are written; any other value, negative ones included,
+			// throws.
+			bool known =
+				(value >= 0 && value <= 3) ||
+				(value >= 10 && value <= 21) ||
+				(value >= 10001 && value <= 10050) ||
+				(value >= 10101 && value <= 10112) ||
+				(value >= 20001 && value <= 20062) ||
+				(value >= 20101 && value <= 20112) ||
+				(value >= 20201 && value <= 20204) ||
+				(value >= 20521 && value <= 20526) ||
+				(value >= 20601 && value <= 20610) ||
+				(value >= 20701 && value <= 20738) ||
+				(value >= 20801 && value <= 20815) ||
+				(value >= 20901 && value <= 20928) ||
+				(value >= 21001 && value <= 21006) ||
+				(value >= 30000 && value <= 30017) ||
+				(value >= 31001 && value <= 31028) ||
+				(value >= 32001 && value <= 32010) ||
+				(value >= 33001 && value <= 33020) ||
+				(value >= 34001 && value <= 34018) ||
+				(value >= 34021 && value <= 34024) ||
+				(value >= 34027 && value <= 34045) ||
+				(value >= 35000 && value <= 35007) ||
+				(value >= 36000 && value <= 36009) ||
+				(value >= 37000 && value <= 37043) ||
+				(value >= 37100 && value <= 37101) ||
+				(value >= 38000 && value <= 38013) ||
+				(value >= 38100 && value <= 38107) ||
+				(value >= 39000 && value <= 39011) ||
+				(value >= 39100 && value <= 39107) ||
+				(value >= 39200 && value <= 39203) ||
+				(value >= 39300 && value <= 39307) ||
+				(value >= 39400 && value <= 39405) ||
+				value == 40001 ||
+				(value >= 40100 && value <= 40105) ||
+				(value >= 40200 && value <= 40201) ||
+				(value >= 40300 && value <= 40301) ||
+				(value >= 40400 && value <= 40403) ||
+				(value >= 40500 && value <= 40511) ||
+				(value >= 40610 && value <= 40617) ||
+				(value >= 40700 && value <= 40701) ||
+				(value >= 40800 && value <= 40801) ||
+				(value >= 40900 && value <= 40901) ||
+				(value >= 41000 && value <= 41001) ||
+				(value >= 42001 && value <= 42008) ||
+				(value >= 42013 && value <= 42021) ||
+				(value >= 50001 && value <= 50015);
+			if (known)
+			{
+				ProtoWriter.WriteInt32(value, b);
+			}
+			else
+			{
+				ProtoWriter.ThrowEnumException(b, code);
+			}
+		}
+		var groupindex = a.groupindex;
+		// A null list and an empty list both write nothing for field 2.
+		if (groupindex != null)
+		{
+			var list = groupindex;
+			foreach (var item in list)
+			{
+				// Each item carries its own header, so the repeated field is written unpacked.
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+				ProtoWriter.WriteInt32(item, b);
+			}
+		}
+		// Extension data goes after all known fields.
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+}

@@ -1,0 +1,81 @@
+#pragma warning disable CS1591
+using ProtoBuf.Meta;
+using ProtoBuf;
+using BS;
+
+public sealed partial class LanteTia : TypeModel
+{
+	/// <summary>
+	/// Inclusive [low, high] pairs, not sorted; a pair like {30000, 30000} admits one value.
+	/// </summary>
+	private static readonly int[][] EquipItemCodeRanges = new int[][]
+	{
+		new[] { 0, 3 }, new[] { 10, 21 },
+		new[] { 10101, 10112 }, new[] { 10001, 10050 },
+		new[] { 20001, 20012 }, new[] { 20101, 20112 }, new[] { 20013, 20014 },
+		new[] { 20201, 20204 }, new[] { 20015, 20062 }, new[] { 20521, 20526 },
+		new[] { 20601, 20610 }, new[] { 20701, 20738 }, new[] { 20801, 20815 },
+		new[] { 30000, 30000 }, new[] { 20901, 20928 }, new[] { 21001, 21006 },
+		new[] { 30001, 30017 }, new[] { 31001, 31028 }, new[] { 32001, 32010 },
+		new[] { 33001, 33020 }, new[] { 34001, 34018 }, new[] { 34021, 34024 },
+		new[] { 34027, 34045 }, new[] { 35000, 35007 }, new[] { 36000, 36009 },
+		new[] { 37000, 37043 }, new[] { 37100, 37101 }, new[] { 38000, 38013 },
+		new[] { 38100, 38107 }, new[] { 39000, 39011 }, new[] { 39100, 39107 },
+		new[] { 39200, 39203 }, new[] { 39300, 39307 }, new[] { 39400, 39405 },
+		new[] { 40001, 40001 }, new[] { 40100, 40105 }, new[] { 40200, 40201 },
+		new[] { 40300, 40301 }, new[] { 40400, 40403 }, new[] { 40500, 40511 },
+		new[] { 40610, 40617 }, new[] { 40700, 40701 }, new[] { 40800, 40801 },
+		new[] { 40900, 40901 }, new[] { 41000, 41001 }, new[] { 42001, 42008 },
+		new[] { 42013, 42021 }, new[] { 50001, 50015 }
+	};
+
+	private static bool IsKnownEquipItemCode(int value)
+	{
+		foreach (int[] range in EquipItemCodeRanges)
+		{
+			if (value >= range[0] && value <= range[1])
+			{
+				return true;
+			}
+		}
+		return false;
+	}
+
+	private static void Write(ReqEquipItem a, ProtoWriter b)
+	{
+		// Subtypes are rejected because only ReqEquipItem's own fields are written.
+		if (a.GetType() != typeof(ReqEquipItem))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(ReqEquipItem), a.GetType());
+		}
+		ProtocolCode code = a.code;
+		int codeValue = (int)code;
+		// A code of 20027 writes no field 1 at all, so a reader sees the field as absent and falls
+		// back to its default.
+		if (codeValue != 20027)
+		{
+			// The header goes out before the range check, so an unknown code throws with field 1's
+			// header already in the writer.
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			if (IsKnownEquipItemCode(codeValue))
+			{
+				ProtoWriter.WriteInt32(codeValue, b);
+			}
+			else
+			{
+				ProtoWriter.ThrowEnumException(b, code);
+			}
+		}
+		// Fields 2–4 are always written, even when zero.
+		long itemSeq = a.itemSeq;
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteInt64(itemSeq, b);
+		long charSeq = a.charSeq;
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+		ProtoWriter.WriteInt64(charSeq, b);
+		int slot = a.slot;
+		ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+		ProtoWriter.WriteInt32(slot, b);
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+}

@@ -1,0 +1,750 @@
+using ProtoBuf.Meta;
+using BS;
+
+public sealed partial class LanteTia : TypeModel {
+    #region Read ReqStartCampaign
+    /// <summary>
+    /// Reads one start-campaign request from the current message or sub-message and merges it into
+    /// `instance`. If `instance` is null, a new object is created as soon as the first field
+    /// arrives. If it is not null, only the fields present in the data are overwritten, and the
+    /// others keep the values the caller already had. Field numbers are 1 code, 2 difficulty, 3
+    /// stage, 4 friend id and 5 siege flag. All other numbers are kept as extension data.
+    /// </summary>
+    private static BS.ReqStartCampaign Read(BS.ReqStartCampaign instance, global::ProtoBuf.ProtoReader source) {
+        // The default value is needed only because the compiler cannot tell that the throwing call
+        // in the default branch never returns, so `_code` has to be definitely assigned. Every
+        // listed case overwrites it and every unlisted value throws, so this default never reaches
+        // `instance.code`. It is declared outside the loop, but a repeated field 1 still replaces
+        // it each time.
+        ProtocolCode _code = default(ProtocolCode);
+        int num;
+        // `ReadFieldHeader` returns the field number of the next field and 0 at the end of the
+        // current message, which ends the loop. Fields may arrive in any order and may repeat.
+        // Each branch handles one occurrence, and a later occurrence of the same field overwrites
+        // the earlier one.
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1:
+                    // Each branch repeats this null check because any field can be the first one
+                    // in the message. Whichever branch runs first creates and registers the
+                    // object, and all later branches see it as non-null.
+                    if (instance == null) {
+                        instance = new BS.ReqStartCampaign();
+                        // The new object is handed to the reader right after it is created and
+                        // before any value is read into it. The reader therefore knows this object
+                        // from its first field onward. Every branch below repeats this
+                        // create-and-register step, so whichever field comes first creates the
+                        // object, and the order of fields on the wire does not matter.
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    // `num` is reused. It held the field number and now holds the wire value. This
+                    // is harmless only because the `while` condition reads a fresh field header
+                    // before the outer switch looks at `num` again. Reading the value into a
+                    // separate variable would keep the two meanings apart. Example: code 10101
+                    // arrives as the varint bytes F5 4E, because 0x75 (117) plus 0x4E (78) × 128 =
+                    // 10101.
+                    num = source.ReadInt32();
+                    // These cases are the whitelist of codes this reader accepts. Their order
+                    // carries no meaning, since a C# switch matches by value, and the compiler
+                    // requires each value to appear once. When a member is added to or removed
+                    // from `ProtocolCode`, this list must change with it. Otherwise the new value
+                    // is rejected on read even though the enum has it.
+                    switch (num) {
+                        // Zero is listed explicitly, so a code of 0 on the wire is accepted like
+                        // any other known value. An absent field 1 is a different case: the
+                        // assignment below is skipped, and `code` keeps whatever the instance
+                        // already held.
+                        case (int) 0: _code = (BS.ProtocolCode)0; break;
+                        case (int) 1: _code = (BS.ProtocolCode)1; break;
+                        case (int) 2: _code = (BS.ProtocolCode)2; break;
+                        case (int) 3: _code = (BS.ProtocolCode)3; break;
+                        case (int) 10: _code = (BS.ProtocolCode)10; break;
+                        case (int) 11: _code = (BS.ProtocolCode)11; break;
+                        case (int) 12: _code = (BS.ProtocolCode)12; break;
+                        case (int) 13: _code = (BS.ProtocolCode)13; break;
+                        case (int) 14: _code = (BS.ProtocolCode)14; break;
+                        case (int) 15: _code = (BS.ProtocolCode)15; break;
+                        case (int) 16: _code = (BS.ProtocolCode)16; break;
+                        case (int) 17: _code = (BS.ProtocolCode)17; break;
+                        case (int) 18: _code = (BS.ProtocolCode)18; break;
+                        case (int) 19: _code = (BS.ProtocolCode)19; break;
+                        case (int) 20: _code = (BS.ProtocolCode)20; break;
+                        case (int) 21: _code = (BS.ProtocolCode)21; break;
+                        // The 10101 to 10112 block comes before 10001 to 10050 in this list.
+                        // Matching does not depend on order, so this is not a range check, and
+                        // nothing between 10050 and 10101 is accepted.
+                        case (int) 10101: _code = (BS.ProtocolCode)10101; break;
+                        case (int) 10102: _code = (BS.ProtocolCode)10102; break;
+                        case (int) 10103: _code = (BS.ProtocolCode)10103; break;
+                        case (int) 10104: _code = (BS.ProtocolCode)10104; break;
+                        case (int) 10105: _code = (BS.ProtocolCode)10105; break;
+                        case (int) 10106: _code = (BS.ProtocolCode)10106; break;
+                        case (int) 10107: _code = (BS.ProtocolCode)10107; break;
+                        case (int) 10108: _code = (BS.ProtocolCode)10108; break;
+                        case (int) 10109: _code = (BS.ProtocolCode)10109; break;
+                        case (int) 10110: _code = (BS.ProtocolCode)10110; break;
+                        case (int) 10111: _code = (BS.ProtocolCode)10111; break;
+                        case (int) 10112: _code = (BS.ProtocolCode)10112; break;
+                        case (int) 10001: _code = (BS.ProtocolCode)10001; break;
+                        case (int) 10002: _code = (BS.ProtocolCode)10002; break;
+                        case (int) 10003: _code = (BS.ProtocolCode)10003; break;
+                        case (int) 10004: _code = (BS.ProtocolCode)10004; break;
+                        case (int) 10005: _code = (BS.ProtocolCode)10005; break;
+                        case (int) 10006: _code = (BS.ProtocolCode)10006; break;
+                        case (int) 10007: _code = (BS.ProtocolCode)10007; break;
+                        case (int) 10008: _code = (BS.ProtocolCode)10008; break;
+                        case (int) 10009: _code = (BS.ProtocolCode)10009; break;
+                        case (int) 10010: _code = (BS.ProtocolCode)10010; break;
+                        case (int) 10011: _code = (BS.ProtocolCode)10011; break;
+                        case (int) 10012: _code = (BS.ProtocolCode)10012; break;
+                        case (int) 10013: _code = (BS.ProtocolCode)10013; break;
+                        case (int) 10014: _code = (BS.ProtocolCode)10014; break;
+                        case (int) 10015: _code = (BS.ProtocolCode)10015; break;
+                        case (int) 10016: _code = (BS.ProtocolCode)10016; break;
+                        case (int) 10017: _code = (BS.ProtocolCode)10017; break;
+                        case (int) 10018: _code = (BS.ProtocolCode)10018; break;
+                        case (int) 10019: _code = (BS.ProtocolCode)10019; break;
+                        case (int) 10020: _code = (BS.ProtocolCode)10020; break;
+                        case (int) 10021: _code = (BS.ProtocolCode)10021; break;
+                        case (int) 10022: _code = (BS.ProtocolCode)10022; break;
+                        case (int) 10023: _code = (BS.ProtocolCode)10023; break;
+                        case (int) 10024: _code = (BS.ProtocolCode)10024; break;
+                        case (int) 10025: _code = (BS.ProtocolCode)10025; break;
+                        case (int) 10026: _code = (BS.ProtocolCode)10026; break;
+                        case (int) 10027: _code = (BS.ProtocolCode)10027; break;
+                        case (int) 10028: _code = (BS.ProtocolCode)10028; break;
+                        case (int) 10029: _code = (BS.ProtocolCode)10029; break;
+                        case (int) 10030: _code = (BS.ProtocolCode)10030; break;
+                        case (int) 10031: _code = (BS.ProtocolCode)10031; break;
+                        case (int) 10032: _code = (BS.ProtocolCode)10032; break;
+                        case (int) 10033: _code = (BS.ProtocolCode)10033; break;
+                        case (int) 10034: _code = (BS.ProtocolCode)10034; break;
+                        case (int) 10035: _code = (BS.ProtocolCode)10035; break;
+                        case (int) 10036: _code = (BS.ProtocolCode)10036; break;
+                        case (int) 10037: _code = (BS.ProtocolCode)10037; break;
+                        case (int) 10038: _code = (BS.ProtocolCode)10038; break;
+                        case (int) 10039: _code = (BS.ProtocolCode)10039; break;
+                        case (int) 10040: _code = (BS.ProtocolCode)10040; break;
+                        case (int) 10041: _code = (BS.ProtocolCode)10041; break;
+                        case (int) 10042: _code = (BS.ProtocolCode)10042; break;
+                        case (int) 10043: _code = (BS.ProtocolCode)10043; break;
+                        case (int) 10044: _code = (BS.ProtocolCode)10044; break;
+                        case (int) 10045: _code = (BS.ProtocolCode)10045; break;
+                        case (int) 10046: _code = (BS.ProtocolCode)10046; break;
+                        case (int) 10047: _code = (BS.ProtocolCode)10047; break;
+                        case (int) 10048: _code = (BS.ProtocolCode)10048; break;
+                        case (int) 10049: _code = (BS.ProtocolCode)10049; break;
+                        case (int) 10050: _code = (BS.ProtocolCode)10050; break;
+                        case (int) 20001: _code = (BS.ProtocolCode)20001; break;
+                        case (int) 20002: _code = (BS.ProtocolCode)20002; break;
+                        case (int) 20003: _code = (BS.ProtocolCode)20003; break;
+                        case (int) 20004: _code = (BS.ProtocolCode)20004; break;
+                        case (int) 20005: _code = (BS.ProtocolCode)20005; break;
+                        case (int) 20006: _code = (BS.ProtocolCode)20006; break;
+                        case (int) 20007: _code = (BS.ProtocolCode)20007; break;
+                        case (int) 20008: _code = (BS.ProtocolCode)20008; break;
+                        case (int) 20009: _code = (BS.ProtocolCode)20009; break;
+                        case (int) 20010: _code = (BS.ProtocolCode)20010; break;
+                        case (int) 20011: _code = (BS.ProtocolCode)20011; break;
+                        case (int) 20012: _code = (BS.ProtocolCode)20012; break;
+                        case (int) 20101: _code = (BS.ProtocolCode)20101; break;
+                        case (int) 20102: _code = (BS.ProtocolCode)20102; break;
+                        case (int) 20103: _code = (BS.ProtocolCode)20103; break;
+                        case (int) 20104: _code = (BS.ProtocolCode)20104; break;
+                        case (int) 20105: _code = (BS.ProtocolCode)20105; break;
+                        case (int) 20106: _code = (BS.ProtocolCode)20106; break;
+                        case (int) 20107: _code = (BS.ProtocolCode)20107; break;
+                        case (int) 20108: _code = (BS.ProtocolCode)20108; break;
+                        case (int) 20109: _code = (BS.ProtocolCode)20109; break;
+                        case (int) 20110: _code = (BS.ProtocolCode)20110; break;
+                        case (int) 20111: _code = (BS.ProtocolCode)20111; break;
+                        case (int) 20112: _code = (BS.ProtocolCode)20112; break;
+                        // 20013 and 20014 follow the 201xx block, and 20015 onward follows the
+                        // 202xx block. Any value can only be found by searching the whole list, so
+                        // take care not to add a duplicate case.
+                        case (int) 20013: _code = (BS.ProtocolCode)20013; break;
+                        case (int) 20014: _code = (BS.ProtocolCode)20014; break;
+                        case (int) 20201: _code = (BS.ProtocolCode)20201; break;
+                        case (int) 20202: _code = (BS.ProtocolCode)20202; break;
+                        case (int) 20203: _code = (BS.ProtocolCode)20203; break;
+                        case (int) 20204: _code = (BS.ProtocolCode)20204; break;
+                        case (int) 20015: _code = (BS.ProtocolCode)20015; break;
+                        case (int) 20016: _code = (BS.ProtocolCode)20016; break;
+                        case (int) 20017: _code = (BS.ProtocolCode)20017; break;
+                        case (int) 20018: _code = (BS.ProtocolCode)20018; break;
+                        case (int) 20019: _code = (BS.ProtocolCode)20019; break;
+                        case (int) 20020: _code = (BS.ProtocolCode)20020; break;
+                        case (int) 20021: _code = (BS.ProtocolCode)20021; break;
+                        case (int) 20022: _code = (BS.ProtocolCode)20022; break;
+                        case (int) 20023: _code = (BS.ProtocolCode)20023; break;
+                        case (int) 20024: _code = (BS.ProtocolCode)20024; break;
+                        case (int) 20025: _code = (BS.ProtocolCode)20025; break;
+                        case (int) 20026: _code = (BS.ProtocolCode)20026; break;
+                        case (int) 20027: _code = (BS.ProtocolCode)20027; break;
+                        case (int) 20028: _code = (BS.ProtocolCode)20028; break;
+                        case (int) 20029: _code = (BS.ProtocolCode)20029; break;
+                        case (int) 20030: _code = (BS.ProtocolCode)20030; break;
+                        case (int) 20031: _code = (BS.ProtocolCode)20031; break;
+                        case (int) 20032: _code = (BS.ProtocolCode)20032; break;
+                        case (int) 20033: _code = (BS.ProtocolCode)20033; break;
+                        case (int) 20034: _code = (BS.ProtocolCode)20034; break;
+                        case (int) 20035: _code = (BS.ProtocolCode)20035; break;
+                        case (int) 20036: _code = (BS.ProtocolCode)20036; break;
+                        case (int) 20037: _code = (BS.ProtocolCode)20037; break;
+                        case (int) 20038: _code = (BS.ProtocolCode)20038; break;
+                        case (int) 20039: _code = (BS.ProtocolCode)20039; break;
+                        case (int) 20040: _code = (BS.ProtocolCode)20040; break;
+                        case (int) 20041: _code = (BS.ProtocolCode)20041; break;
+                        case (int) 20042: _code = (BS.ProtocolCode)20042; break;
+                        case (int) 20043: _code = (BS.ProtocolCode)20043; break;
+                        case (int) 20044: _code = (BS.ProtocolCode)20044; break;
+                        case (int) 20045: _code = (BS.ProtocolCode)20045; break;
+                        case (int) 20046: _code = (BS.ProtocolCode)20046; break;
+                        case (int) 20047: _code = (BS.ProtocolCode)20047; break;
+                        case (int) 20048: _code = (BS.ProtocolCode)20048; break;
+                        case (int) 20049: _code = (BS.ProtocolCode)20049; break;
+                        case (int) 20050: _code = (BS.ProtocolCode)20050; break;
+                        case (int) 20051: _code = (BS.ProtocolCode)20051; break;
+                        case (int) 20052: _code = (BS.ProtocolCode)20052; break;
+                        case (int) 20053: _code = (BS.ProtocolCode)20053; break;
+                        case (int) 20054: _code = (BS.ProtocolCode)20054; break;
+                        case (int) 20055: _code = (BS.ProtocolCode)20055; break;
+                        case (int) 20056: _code = (BS.ProtocolCode)20056; break;
+                        case (int) 20057: _code = (BS.ProtocolCode)20057; break;
+                        case (int) 20058: _code = (BS.ProtocolCode)20058; break;
+                        case (int) 20059: _code = (BS.ProtocolCode)20059; break;
+                        case (int) 20060: _code = (BS.ProtocolCode)20060; break;
+                        case (int) 20061: _code = (BS.ProtocolCode)20061; break;
+                        case (int) 20062: _code = (BS.ProtocolCode)20062; break;
+                        case (int) 20521: _code = (BS.ProtocolCode)20521; break;
+                        case (int) 20522: _code = (BS.ProtocolCode)20522; break;
+                        case (int) 20523: _code = (BS.ProtocolCode)20523; break;
+                        case (int) 20524: _code = (BS.ProtocolCode)20524; break;
+                        case (int) 20525: _code = (BS.ProtocolCode)20525; break;
+                        case (int) 20526: _code = (BS.ProtocolCode)20526; break;
+                        case (int) 20601: _code = (BS.ProtocolCode)20601; break;
+                        case (int) 20602: _code = (BS.ProtocolCode)20602; break;
+                        case (int) 20603: _code = (BS.ProtocolCode)20603; break;
+                        case (int) 20604: _code = (BS.ProtocolCode)20604; break;
+                        case (int) 20605: _code = (BS.ProtocolCode)20605; break;
+                        case (int) 20606: _code = (BS.ProtocolCode)20606; break;
+                        case (int) 20607: _code = (BS.ProtocolCode)20607; break;
+                        case (int) 20608: _code = (BS.ProtocolCode)20608; break;
+                        case (int) 20609: _code = (BS.ProtocolCode)20609; break;
+                        case (int) 20610: _code = (BS.ProtocolCode)20610; break;
+                        case (int) 20701: _code = (BS.ProtocolCode)20701; break;
+                        case (int) 20702: _code = (BS.ProtocolCode)20702; break;
+                        case (int) 20703: _code = (BS.ProtocolCode)20703; break;
+                        case (int) 20704: _code = (BS.ProtocolCode)20704; break;
+                        case (int) 20705: _code = (BS.ProtocolCode)20705; break;
+                        case (int) 20706: _code = (BS.ProtocolCode)20706; break;
+                        case (int) 20707: _code = (BS.ProtocolCode)20707; break;
+                        case (int) 20708: _code = (BS.ProtocolCode)20708; break;
+                        case (int) 20709: _code = (BS.ProtocolCode)20709; break;
+                        case (int) 20710: _code = (BS.ProtocolCode)20710; break;
+                        case (int) 20711: _code = (BS.ProtocolCode)20711; break;
+                        case (int) 20712: _code = (BS.ProtocolCode)20712; break;
+                        case (int) 20713: _code = (BS.ProtocolCode)20713; break;
+                        case (int) 20714: _code = (BS.ProtocolCode)20714; break;
+                        case (int) 20715: _code = (BS.ProtocolCode)20715; break;
+                        case (int) 20716: _code = (BS.ProtocolCode)20716; break;
+                        case (int) 20717: _code = (BS.ProtocolCode)20717; break;
+                        case (int) 20718: _code = (BS.ProtocolCode)20718; break;
+                        case (int) 20719: _code = (BS.ProtocolCode)20719; break;
+                        case (int) 20720: _code = (BS.ProtocolCode)20720; break;
+                        case (int) 20721: _code = (BS.ProtocolCode)20721; break;
+                        case (int) 20722: _code = (BS.ProtocolCode)20722; break;
+                        case (int) 20723: _code = (BS.ProtocolCode)20723; break;
+                        case (int) 20724: _code = (BS.ProtocolCode)20724; break;
+                        case (int) 20725: _code = (BS.ProtocolCode)20725; break;
+                        case (int) 20726: _code = (BS.ProtocolCode)20726; break;
+                        case (int) 20727: _code = (BS.ProtocolCode)20727; break;
+                        case (int) 20728: _code = (BS.ProtocolCode)20728; break;
+                        case (int) 20729: _code = (BS.ProtocolCode)20729; break;
+                        case (int) 20730: _code = (BS.ProtocolCode)20730; break;
+                        case (int) 20731: _code = (BS.ProtocolCode)20731; break;
+                        case (int) 20732: _code = (BS.ProtocolCode)20732; break;
+                        case (int) 20733: _code = (BS.ProtocolCode)20733; break;
+                        case (int) 20734: _code = (BS.ProtocolCode)20734; break;
+                        case (int) 20735: _code = (BS.ProtocolCode)20735; break;
+                        case (int) 20736: _code = (BS.ProtocolCode)20736; break;
+                        case (int) 20737: _code = (BS.ProtocolCode)20737; break;
+                        case (int) 20738: _code = (BS.ProtocolCode)20738; break;
+                        case (int) 20801: _code = (BS.ProtocolCode)20801; break;
+                        case (int) 20802: _code = (BS.ProtocolCode)20802; break;
+                        case (int) 20803: _code = (BS.ProtocolCode)20803; break;
+                        case (int) 20804: _code = (BS.ProtocolCode)20804; break;
+                        case (int) 20805: _code = (BS.ProtocolCode)20805; break;
+                        case (int) 20806: _code = (BS.ProtocolCode)20806; break;
+                        case (int) 20807: _code = (BS.ProtocolCode)20807; break;
+                        case (int) 20808: _code = (BS.ProtocolCode)20808; break;
+                        case (int) 20809: _code = (BS.ProtocolCode)20809; break;
+                        case (int) 20810: _code = (BS.ProtocolCode)20810; break;
+                        case (int) 20811: _code = (BS.ProtocolCode)20811; break;
+                        case (int) 20812: _code = (BS.ProtocolCode)20812; break;
+                        case (int) 20813: _code = (BS.ProtocolCode)20813; break;
+                        case (int) 20814: _code = (BS.ProtocolCode)20814; break;
+                        case (int) 20815: _code = (BS.ProtocolCode)20815; break;
+                        // 30000 is listed in the middle of the 20xxx codes. It is still accepted,
+                        // because the list is not sorted.
+                        case (int) 30000: _code = (BS.ProtocolCode)30000; break;
+                        case (int) 20901: _code = (BS.ProtocolCode)20901; break;
+                        case (int) 20902: _code = (BS.ProtocolCode)20902; break;
+                        case (int) 20903: _code = (BS.ProtocolCode)20903; break;
+                        case (int) 20904: _code = (BS.ProtocolCode)20904; break;
+                        case (int) 20905: _code = (BS.ProtocolCode)20905; break;
+                        case (int) 20906: _code = (BS.ProtocolCode)20906; break;
+                        case (int) 20907: _code = (BS.ProtocolCode)20907; break;
+                        case (int) 20908: _code = (BS.ProtocolCode)20908; break;
+                        case (int) 20909: _code = (BS.ProtocolCode)20909; break;
+                        case (int) 20910: _code = (BS.ProtocolCode)20910; break;
+                        case (int) 20911: _code = (BS.ProtocolCode)20911; break;
+                        case (int) 20912: _code = (BS.ProtocolCode)20912; break;
+                        case (int) 20913: _code = (BS.ProtocolCode)20913; break;
+                        case (int) 20914: _code = (BS.ProtocolCode)20914; break;
+                        case (int) 20915: _code = (BS.ProtocolCode)20915; break;
+                        case (int) 20916: _code = (BS.ProtocolCode)20916; break;
+                        case (int) 20917: _code = (BS.ProtocolCode)20917; break;
+                        case (int) 20918: _code = (BS.ProtocolCode)20918; break;
+                        case (int) 20919: _code = (BS.ProtocolCode)20919; break;
+                        case (int) 20920: _code = (BS.ProtocolCode)20920; break;
+                        case (int) 20921: _code = (BS.ProtocolCode)20921; break;
+                        case (int) 20922: _code = (BS.ProtocolCode)20922; break;
+                        case (int) 20923: _code = (BS.ProtocolCode)20923; break;
+                        case (int) 20924: _code = (BS.ProtocolCode)20924; break;
+                        case (int) 20925: _code = (BS.ProtocolCode)20925; break;
+                        case (int) 20926: _code = (BS.ProtocolCode)20926; break;
+                        case (int) 20927: _code = (BS.ProtocolCode)20927; break;
+                        case (int) 20928: _code = (BS.ProtocolCode)20928; break;
+                        case (int) 21001: _code = (BS.ProtocolCode)21001; break;
+                        case (int) 21002: _code = (BS.ProtocolCode)21002; break;
+                        case (int) 21003: _code = (BS.ProtocolCode)21003; break;
+                        case (int) 21004: _code = (BS.ProtocolCode)21004; break;
+                        case (int) 21005: _code = (BS.ProtocolCode)21005; break;
+                        case (int) 21006: _code = (BS.ProtocolCode)21006; break;
+                        case (int) 30001: _code = (BS.ProtocolCode)30001; break;
+                        case (int) 30002: _code = (BS.ProtocolCode)30002; break;
+                        case (int) 30003: _code = (BS.ProtocolCode)30003; break;
+                        case (int) 30004: _code = (BS.ProtocolCode)30004; break;
+                        case (int) 30005: _code = (BS.ProtocolCode)30005; break;
+                        case (int) 30006: _code = (BS.ProtocolCode)30006; break;
+                        case (int) 30007: _code = (BS.ProtocolCode)30007; break;
+                        case (int) 30008: _code = (BS.ProtocolCode)30008; break;
+                        case (int) 30009: _code = (BS.ProtocolCode)30009; break;
+                        case (int) 30010: _code = (BS.ProtocolCode)30010; break;
+                        case (int) 30011: _code = (BS.ProtocolCode)30011; break;
+                        case (int) 30012: _code = (BS.ProtocolCode)30012; break;
+                        case (int) 30013: _code = (BS.ProtocolCode)30013; break;
+                        case (int) 30014: _code = (BS.ProtocolCode)30014; break;
+                        case (int) 30015: _code = (BS.ProtocolCode)30015; break;
+                        case (int) 30016: _code = (BS.ProtocolCode)30016; break;
+                        case (int) 30017: _code = (BS.ProtocolCode)30017; break;
+                        case (int) 31001: _code = (BS.ProtocolCode)31001; break;
+                        case (int) 31002: _code = (BS.ProtocolCode)31002; break;
+                        case (int) 31003: _code = (BS.ProtocolCode)31003; break;
+                        case (int) 31004: _code = (BS.ProtocolCode)31004; break;
+                        case (int) 31005: _code = (BS.ProtocolCode)31005; break;
+                        case (int) 31006: _code = (BS.ProtocolCode)31006; break;
+                        case (int) 31007: _code = (BS.ProtocolCode)31007; break;
+                        case (int) 31008: _code = (BS.ProtocolCode)31008; break;
+                        case (int) 31009: _code = (BS.ProtocolCode)31009; break;
+                        case (int) 31010: _code = (BS.ProtocolCode)31010; break;
+                        case (int) 31011: _code = (BS.ProtocolCode)31011; break;
+                        case (int) 31012: _code = (BS.ProtocolCode)31012; break;
+                        case (int) 31013: _code = (BS.ProtocolCode)31013; break;
+                        case (int) 31014: _code = (BS.ProtocolCode)31014; break;
+                        case (int) 31015: _code = (BS.ProtocolCode)31015; break;
+                        case (int) 31016: _code = (BS.ProtocolCode)31016; break;
+                        case (int) 31017: _code = (BS.ProtocolCode)31017; break;
+                        case (int) 31018: _code = (BS.ProtocolCode)31018; break;
+                        case (int) 31019: _code = (BS.ProtocolCode)31019; break;
+                        case (int) 31020: _code = (BS.ProtocolCode)31020; break;
+                        case (int) 31021: _code = (BS.ProtocolCode)31021; break;
+                        case (int) 31022: _code = (BS.ProtocolCode)31022; break;
+                        case (int) 31023: _code = (BS.ProtocolCode)31023; break;
+                        case (int) 31024: _code = (BS.ProtocolCode)31024; break;
+                        case (int) 31025: _code = (BS.ProtocolCode)31025; break;
+                        case (int) 31026: _code = (BS.ProtocolCode)31026; break;
+                        case (int) 31027: _code = (BS.ProtocolCode)31027; break;
+                        case (int) 31028: _code = (BS.ProtocolCode)31028; break;
+                        case (int) 32001: _code = (BS.ProtocolCode)32001; break;
+                        case (int) 32002: _code = (BS.ProtocolCode)32002; break;
+                        case (int) 32003: _code = (BS.ProtocolCode)32003; break;
+                        case (int) 32004: _code = (BS.ProtocolCode)32004; break;
+                        case (int) 32005: _code = (BS.ProtocolCode)32005; break;
+                        case (int) 32006: _code = (BS.ProtocolCode)32006; break;
+                        case (int) 32007: _code = (BS.ProtocolCode)32007; break;
+                        case (int) 32008: _code = (BS.ProtocolCode)32008; break;
+                        case (int) 32009: _code = (BS.ProtocolCode)32009; break;
+                        case (int) 32010: _code = (BS.ProtocolCode)32010; break;
+                        case (int) 33001: _code = (BS.ProtocolCode)33001; break;
+                        case (int) 33002: _code = (BS.ProtocolCode)33002; break;
+                        case (int) 33003: _code = (BS.ProtocolCode)33003; break;
+                        case (int) 33004: _code = (BS.ProtocolCode)33004; break;
+                        case (int) 33005: _code = (BS.ProtocolCode)33005; break;
+                        case (int) 33006: _code = (BS.ProtocolCode)33006; break;
+                        case (int) 33007: _code = (BS.ProtocolCode)33007; break;
+                        case (int) 33008: _code = (BS.ProtocolCode)33008; break;
+                        case (int) 33009: _code = (BS.ProtocolCode)33009; break;
+                        case (int) 33010: _code = (BS.ProtocolCode)33010; break;
+                        case (int) 33011: _code = (BS.ProtocolCode)33011; break;
+                        case (int) 33012: _code = (BS.ProtocolCode)33012; break;
+                        case (int) 33013: _code = (BS.ProtocolCode)33013; break;
+                        case (int) 33014: _code = (BS.ProtocolCode)33014; break;
+                        case (int) 33015: _code = (BS.ProtocolCode)33015; break;
+                        case (int) 33016: _code = (BS.ProtocolCode)33016; break;
+                        case (int) 33017: _code = (BS.ProtocolCode)33017; break;
+                        case (int) 33018: _code = (BS.ProtocolCode)33018; break;
+                        case (int) 33019: _code = (BS.ProtocolCode)33019; break;
+                        case (int) 33020: _code = (BS.ProtocolCode)33020; break;
+                        case (int) 34001: _code = (BS.ProtocolCode)34001; break;
+                        case (int) 34002: _code = (BS.ProtocolCode)34002; break;
+                        case (int) 34003: _code = (BS.ProtocolCode)34003; break;
+                        case (int) 34004: _code = (BS.ProtocolCode)34004; break;
+                        case (int) 34005: _code = (BS.ProtocolCode)34005; break;
+                        case (int) 34006: _code = (BS.ProtocolCode)34006; break;
+                        case (int) 34007: _code = (BS.ProtocolCode)34007; break;
+                        case (int) 34008: _code = (BS.ProtocolCode)34008; break;
+                        case (int) 34009: _code = (BS.ProtocolCode)34009; break;
+                        case (int) 34010: _code = (BS.ProtocolCode)34010; break;
+                        case (int) 34011: _code = (BS.ProtocolCode)34011; break;
+                        case (int) 34012: _code = (BS.ProtocolCode)34012; break;
+                        case (int) 34013: _code = (BS.ProtocolCode)34013; break;
+                        case (int) 34014: _code = (BS.ProtocolCode)34014; break;
+                        case (int) 34015: _code = (BS.ProtocolCode)34015; break;
+                        case (int) 34016: _code = (BS.ProtocolCode)34016; break;
+                        case (int) 34017: _code = (BS.ProtocolCode)34017; break;
+                        case (int) 34018: _code = (BS.ProtocolCode)34018; break;
+                        // 34019, 34020, 34025 and 34026 are not listed, so they are rejected even
+                        // though the codes around them are accepted.
+                        case (int) 34021: _code = (BS.ProtocolCode)34021; break;
+                        case (int) 34022: _code = (BS.ProtocolCode)34022; break;
+                        case (int) 34023: _code = (BS.ProtocolCode)34023; break;
+                        case (int) 34024: _code = (BS.ProtocolCode)34024; break;
+                        case (int) 34027: _code = (BS.ProtocolCode)34027; break;
+                        case (int) 34028: _code = (BS.ProtocolCode)34028; break;
+                        case (int) 34029: _code = (BS.ProtocolCode)34029; break;
+                        case (int) 34030: _code = (BS.ProtocolCode)34030; break;
+                        case (int) 34031: _code = (BS.ProtocolCode)34031; break;
+                        case (int) 34032: _code = (BS.ProtocolCode)34032; break;
+                        case (int) 34033: _code = (BS.ProtocolCode)34033; break;
+                        case (int) 34034: _code = (BS.ProtocolCode)34034; break;
+                        case (int) 34035: _code = (BS.ProtocolCode)34035; break;
+                        case (int) 34036: _code = (BS.ProtocolCode)34036; break;
+                        case (int) 34037: _code = (BS.ProtocolCode)34037; break;
+                        case (int) 34038: _code = (BS.ProtocolCode)34038; break;
+                        case (int) 34039: _code = (BS.ProtocolCode)34039; break;
+                        case (int) 34040: _code = (BS.ProtocolCode)34040; break;
+                        case (int) 34041: _code = (BS.ProtocolCode)34041; break;
+                        case (int) 34042: _code = (BS.ProtocolCode)34042; break;
+                        case (int) 34043: _code = (BS.ProtocolCode)34043; break;
+                        case (int) 34044: _code = (BS.ProtocolCode)34044; break;
+                        case (int) 34045: _code = (BS.ProtocolCode)34045; break;
+                        case (int) 35000: _code = (BS.ProtocolCode)35000; break;
+                        case (int) 35001: _code = (BS.ProtocolCode)35001; break;
+                        case (int) 35002: _code = (BS.ProtocolCode)35002; break;
+                        case (int) 35003: _code = (BS.ProtocolCode)35003; break;
+                        case (int) 35004: _code = (BS.ProtocolCode)35004; break;
+                        case (int) 35005: _code = (BS.ProtocolCode)35005; break;
+                        case (int) 35006: _code = (BS.ProtocolCode)35006; break;
+                        case (int) 35007: _code = (BS.ProtocolCode)35007; break;
+                        case (int) 36000: _code = (BS.ProtocolCode)36000; break;
+                        case (int) 36001: _code = (BS.ProtocolCode)36001; break;
+                        case (int) 36002: _code = (BS.ProtocolCode)36002; break;
+                        case (int) 36003: _code = (BS.ProtocolCode)36003; break;
+                        case (int) 36004: _code = (BS.ProtocolCode)36004; break;
+                        case (int) 36005: _code = (BS.ProtocolCode)36005; break;
+                        case (int) 36006: _code = (BS.ProtocolCode)36006; break;
+                        case (int) 36007: _code = (BS.ProtocolCode)36007; break;
+                        case (int) 36008: _code = (BS.ProtocolCode)36008; break;
+                        case (int) 36009: _code = (BS.ProtocolCode)36009; break;
+                        case (int) 37000: _code = (BS.ProtocolCode)37000; break;
+                        case (int) 37001: _code = (BS.ProtocolCode)37001; break;
+                        case (int) 37002: _code = (BS.ProtocolCode)37002; break;
+                        case (int) 37003: _code = (BS.ProtocolCode)37003; break;
+                        case (int) 37004: _code = (BS.ProtocolCode)37004; break;
+                        case (int) 37005: _code = (BS.ProtocolCode)37005; break;
+                        case (int) 37006: _code = (BS.ProtocolCode)37006; break;
+                        case (int) 37007: _code = (BS.ProtocolCode)37007; break;
+                        case (int) 37008: _code = (BS.ProtocolCode)37008; break;
+                        case (int) 37009: _code = (BS.ProtocolCode)37009; break;
+                        case (int) 37010: _code = (BS.ProtocolCode)37010; break;
+                        case (int) 37011: _code = (BS.ProtocolCode)37011; break;
+                        case (int) 37012: _code = (BS.ProtocolCode)37012; break;
+                        case (int) 37013: _code = (BS.ProtocolCode)37013; break;
+                        case (int) 37014: _code = (BS.ProtocolCode)37014; break;
+                        case (int) 37015: _code = (BS.ProtocolCode)37015; break;
+                        case (int) 37016: _code = (BS.ProtocolCode)37016; break;
+                        case (int) 37017: _code = (BS.ProtocolCode)37017; break;
+                        case (int) 37018: _code = (BS.ProtocolCode)37018; break;
+                        case (int) 37019: _code = (BS.ProtocolCode)37019; break;
+                        case (int) 37020: _code = (BS.ProtocolCode)37020; break;
+                        case (int) 37021: _code = (BS.ProtocolCode)37021; break;
+                        case (int) 37022: _code = (BS.ProtocolCode)37022; break;
+                        case (int) 37023: _code = (BS.ProtocolCode)37023; break;
+                        case (int) 37024: _code = (BS.ProtocolCode)37024; break;
+                        case (int) 37025: _code = (BS.ProtocolCode)37025; break;
+                        case (int) 37026: _code = (BS.ProtocolCode)37026; break;
+                        case (int) 37027: _code = (BS.ProtocolCode)37027; break;
+                        case (int) 37028: _code = (BS.ProtocolCode)37028; break;
+                        case (int) 37029: _code = (BS.ProtocolCode)37029; break;
+                        case (int) 37030: _code = (BS.ProtocolCode)37030; break;
+                        case (int) 37031: _code = (BS.ProtocolCode)37031; break;
+                        case (int) 37032: _code = (BS.ProtocolCode)37032; break;
+                        case (int) 37033: _code = (BS.ProtocolCode)37033; break;
+                        case (int) 37034: _code = (BS.ProtocolCode)37034; break;
+                        case (int) 37035: _code = (BS.ProtocolCode)37035; break;
+                        case (int) 37036: _code = (BS.ProtocolCode)37036; break;
+                        case (int) 37037: _code = (BS.ProtocolCode)37037; break;
+                        case (int) 37038: _code = (BS.ProtocolCode)37038; break;
+                        case (int) 37039: _code = (BS.ProtocolCode)37039; break;
+                        case (int) 37040: _code = (BS.ProtocolCode)37040; break;
+                        case (int) 37041: _code = (BS.ProtocolCode)37041; break;
+                        case (int) 37042: _code = (BS.ProtocolCode)37042; break;
+                        case (int) 37043: _code = (BS.ProtocolCode)37043; break;
+                        case (int) 37100: _code = (BS.ProtocolCode)37100; break;
+                        case (int) 37101: _code = (BS.ProtocolCode)37101; break;
+                        case (int) 38000: _code = (BS.ProtocolCode)38000; break;
+                        case (int) 38001: _code = (BS.ProtocolCode)38001; break;
+                        case (int) 38002: _code = (BS.ProtocolCode)38002; break;
+                        case (int) 38003: _code = (BS.ProtocolCode)38003; break;
+                        case (int) 38004: _code = (BS.ProtocolCode)38004; break;
+                        case (int) 38005: _code = (BS.ProtocolCode)38005; break;
+                        case (int) 38006: _code = (BS.ProtocolCode)38006; break;
+                        case (int) 38007: _code = (BS.ProtocolCode)38007; break;
+                        case (int) 38008: _code = (BS.ProtocolCode)38008; break;
+                        case (int) 38009: _code = (BS.ProtocolCode)38009; break;
+                        case (int) 38010: _code = (BS.ProtocolCode)38010; break;
+                        case (int) 38011: _code = (BS.ProtocolCode)38011; break;
+                        case (int) 38012: _code = (BS.ProtocolCode)38012; break;
+                        case (int) 38013: _code = (BS.ProtocolCode)38013; break;
+                        case (int) 38100: _code = (BS.ProtocolCode)38100; break;
+                        case (int) 38101: _code = (BS.ProtocolCode)38101; break;
+                        case (int) 38102: _code = (BS.ProtocolCode)38102; break;
+                        case (int) 38103: _code = (BS.ProtocolCode)38103; break;
+                        case (int) 38104: _code = (BS.ProtocolCode)38104; break;
+                        case (int) 38105: _code = (BS.ProtocolCode)38105; break;
+                        case (int) 38106: _code = (BS.ProtocolCode)38106; break;
+                        case (int) 38107: _code = (BS.ProtocolCode)38107; break;
+                        case (int) 39000: _code = (BS.ProtocolCode)39000; break;
+                        case (int) 39001: _code = (BS.ProtocolCode)39001; break;
+                        case (int) 39002: _code = (BS.ProtocolCode)39002; break;
+                        case (int) 39003: _code = (BS.ProtocolCode)39003; break;
+                        case (int) 39004: _code = (BS.ProtocolCode)39004; break;
+                        case (int) 39005: _code = (BS.ProtocolCode)39005; break;
+                        case (int) 39006: _code = (BS.ProtocolCode)39006; break;
+                        case (int) 39007: _code = (BS.ProtocolCode)39007; break;
+                        case (int) 39008: _code = (BS.ProtocolCode)39008; break;
+                        case (int) 39009: _code = (BS.ProtocolCode)39009; break;
+                        case (int) 39010: _code = (BS.ProtocolCode)39010; break;
+                        case (int) 39011: _code = (BS.ProtocolCode)39011; break;
+                        case (int) 39100: _code = (BS.ProtocolCode)39100; break;
+                        case (int) 39101: _code = (BS.ProtocolCode)39101; break;
+                        case (int) 39102: _code = (BS.ProtocolCode)39102; break;
+                        case (int) 39103: _code = (BS.ProtocolCode)39103; break;
+                        case (int) 39104: _code = (BS.ProtocolCode)39104; break;
+                        case (int) 39105: _code = (BS.ProtocolCode)39105; break;
+                        case (int) 39106: _code = (BS.ProtocolCode)39106; break;
+                        case (int) 39107: _code = (BS.ProtocolCode)39107; break;
+                        case (int) 39200: _code = (BS.ProtocolCode)39200; break;
+                        case (int) 39201: _code = (BS.ProtocolCode)39201; break;
+                        case (int) 39202: _code = (BS.ProtocolCode)39202; break;
+                        case (int) 39203: _code = (BS.ProtocolCode)39203; break;
+                        case (int) 39300: _code = (BS.ProtocolCode)39300; break;
+                        case (int) 39301: _code = (BS.ProtocolCode)39301; break;
+                        case (int) 39302: _code = (BS.ProtocolCode)39302; break;
+                        case (int) 39303: _code = (BS.ProtocolCode)39303; break;
+                        case (int) 39304: _code = (BS.ProtocolCode)39304; break;
+                        case (int) 39305: _code = (BS.ProtocolCode)39305; break;
+                        case (int) 39306: _code = (BS.ProtocolCode)39306; break;
+                        case (int) 39307: _code = (BS.ProtocolCode)39307; break;
+                        case (int) 39400: _code = (BS.ProtocolCode)39400; break;
+                        case (int) 39401: _code = (BS.ProtocolCode)39401; break;
+                        case (int) 39402: _code = (BS.ProtocolCode)39402; break;
+                        case (int) 39403: _code = (BS.ProtocolCode)39403; break;
+                        case (int) 39404: _code = (BS.ProtocolCode)39404; break;
+                        case (int) 39405: _code = (BS.ProtocolCode)39405; break;
+                        case (int) 40001: _code = (BS.ProtocolCode)40001; break;
+                        case (int) 40100: _code = (BS.ProtocolCode)40100; break;
+                        case (int) 40101: _code = (BS.ProtocolCode)40101; break;
+                        case (int) 40102: _code = (BS.ProtocolCode)40102; break;
+                        case (int) 40103: _code = (BS.ProtocolCode)40103; break;
+                        case (int) 40104: _code = (BS.ProtocolCode)40104; break;
+                        case (int) 40105: _code = (BS.ProtocolCode)40105; break;
+                        case (int) 40200: _code = (BS.ProtocolCode)40200; break;
+                        case (int) 40201: _code = (BS.ProtocolCode)40201; break;
+                        case (int) 40300: _code = (BS.ProtocolCode)40300; break;
+                        case (int) 40301: _code = (BS.ProtocolCode)40301; break;
+                        case (int) 40400: _code = (BS.ProtocolCode)40400; break;
+                        case (int) 40401: _code = (BS.ProtocolCode)40401; break;
+                        case (int) 40402: _code = (BS.ProtocolCode)40402; break;
+                        case (int) 40403: _code = (BS.ProtocolCode)40403; break;
+                        case (int) 40500: _code = (BS.ProtocolCode)40500; break;
+                        case (int) 40501: _code = (BS.ProtocolCode)40501; break;
+                        case (int) 40502: _code = (BS.ProtocolCode)40502; break;
+                        case (int) 40503: _code = (BS.ProtocolCode)40503; break;
+                        case (int) 40504: _code = (BS.ProtocolCode)40504; break;
+                        case (int) 40505: _code = (BS.ProtocolCode)40505; break;
+                        case (int) 40510: _code = (BS.ProtocolCode)40510; break;
+                        case (int) 40511: _code = (BS.ProtocolCode)40511; break;
+                        // 40506 to 40509 come after 40510 and 40511. All six values from 40506 to
+                        // 40511 are accepted, whatever their order here.
+                        case (int) 40506: _code = (BS.ProtocolCode)40506; break;
+                        case (int) 40507: _code = (BS.ProtocolCode)40507; break;
+                        case (int) 40508: _code = (BS.ProtocolCode)40508; break;
+                        case (int) 40509: _code = (BS.ProtocolCode)40509; break;
+                        case (int) 40610: _code = (BS.ProtocolCode)40610; break;
+                        case (int) 40611: _code = (BS.ProtocolCode)40611; break;
+                        case (int) 40612: _code = (BS.ProtocolCode)40612; break;
+                        case (int) 40613: _code = (BS.ProtocolCode)40613; break;
+                        case (int) 40614: _code = (BS.ProtocolCode)40614; break;
+                        case (int) 40615: _code = (BS.ProtocolCode)40615; break;
+                        case (int) 40616: _code = (BS.ProtocolCode)40616; break;
+                        case (int) 40617: _code = (BS.ProtocolCode)40617; break;
+                        case (int) 40700: _code = (BS.ProtocolCode)40700; break;
+                        case (int) 40701: _code = (BS.ProtocolCode)40701; break;
+                        case (int) 40800: _code = (BS.ProtocolCode)40800; break;
+                        case (int) 40801: _code = (BS.ProtocolCode)40801; break;
+                        case (int) 40900: _code = (BS.ProtocolCode)40900; break;
+                        case (int) 40901: _code = (BS.ProtocolCode)40901; break;
+                        case (int) 41000: _code = (BS.ProtocolCode)41000; break;
+                        case (int) 41001: _code = (BS.ProtocolCode)41001; break;
+                        case (int) 42001: _code = (BS.ProtocolCode)42001; break;
+                        case (int) 42002: _code = (BS.ProtocolCode)42002; break;
+                        case (int) 42003: _code = (BS.ProtocolCode)42003; break;
+                        case (int) 42004: _code = (BS.ProtocolCode)42004; break;
+                        case (int) 42005: _code = (BS.ProtocolCode)42005; break;
+                        case (int) 42006: _code = (BS.ProtocolCode)42006; break;
+                        case (int) 42007: _code = (BS.ProtocolCode)42007; break;
+                        case (int) 42008: _code = (BS.ProtocolCode)42008; break;
+                        // 42009 to 42012 are missing between 42008 and 42013, so they throw like
+                        // any other unknown code.
+                        case (int) 42013: _code = (BS.ProtocolCode)42013; break;
+                        case (int) 42014: _code = (BS.ProtocolCode)42014; break;
+                        case (int) 42015: _code = (BS.ProtocolCode)42015; break;
+                        case (int) 42016: _code = (BS.ProtocolCode)42016; break;
+                        case (int) 42017: _code = (BS.ProtocolCode)42017; break;
+                        case (int) 42018: _code = (BS.ProtocolCode)42018; break;
+                        case (int) 42019: _code = (BS.ProtocolCode)42019; break;
+                        case (int) 42020: _code = (BS.ProtocolCode)42020; break;
+                        case (int) 42021: _code = (BS.ProtocolCode)42021; break;
+                        case (int) 50001: _code = (BS.ProtocolCode)50001; break;
+                        case (int) 50002: _code = (BS.ProtocolCode)50002; break;
+                        case (int) 50003: _code = (BS.ProtocolCode)50003; break;
+                        case (int) 50004: _code = (BS.ProtocolCode)50004; break;
+                        case (int) 50005: _code = (BS.ProtocolCode)50005; break;
+                        case (int) 50006: _code = (BS.ProtocolCode)50006; break;
+                        case (int) 50007: _code = (BS.ProtocolCode)50007; break;
+                        case (int) 50008: _code = (BS.ProtocolCode)50008; break;
+                        case (int) 50009: _code = (BS.ProtocolCode)50009; break;
+                        case (int) 50010: _code = (BS.ProtocolCode)50010; break;
+                        case (int) 50011: _code = (BS.ProtocolCode)50011; break;
+                        case (int) 50012: _code = (BS.ProtocolCode)50012; break;
+                        case (int) 50013: _code = (BS.ProtocolCode)50013; break;
+                        case (int) 50014: _code = (BS.ProtocolCode)50014; break;
+                        // 50015 is the highest accepted code. Anything larger, including values
+                        // near the int limit, falls to the default branch.
+                        case (int) 50015: _code = (BS.ProtocolCode)50015; break;
+                        // Any value not listed above stops the read with an exception: negative
+                        // numbers, numbers above 50015, and the gaps inside the ranges, such as
+                        // 34019, 34020, 34025, 34026 and 42009 to 42012. The `break` after the
+                        // call only satisfies the compiler, because the call throws. A client that
+                        // sends a code added to the enum later is rejected here until a matching
+                        // case is added.
+                        default: source.ThrowEnumException(typeof(BS.ProtocolCode), num); break;
+                    }
+                    // The code is written to the object only after the switch has accepted it, so
+                    // a rejected value never lands in `instance.code`. Fields read earlier in the
+                    // same message have already been stored, though. When a caller passes in its
+                    // own instance and the read throws here, that object keeps those earlier
+                    // values. If field 1 appears more than once, the last accepted value wins.
+                    instance.code = _code;
+                    break;
+                case 2:
+                    // This works like the check in field 1, for the case where difficulty is the
+                    // first field on the wire.
+                    if (instance == null) {
+                        instance = new BS.ReqStartCampaign();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    // The value is read as a signed 32-bit varint with no range check. Zero and
+                    // negative difficulties are stored as they are. In protobuf encoding a
+                    // negative int32 takes ten bytes on the wire, for example, -1 is ten bytes.
+                    // Example of a normal value: tag byte 0x10 followed by 0x03 stores difficulty
+                    // 3.
+                    num = source.ReadInt32();
+                    instance.difficulty = num;
+                    break;
+                case 3:
+                    // This works like the check in field 1, for the case where stage is the first
+                    // field on the wire.
+                    if (instance == null) {
+                        instance = new BS.ReqStartCampaign();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    // The same rules apply as for difficulty: any int32 is accepted and stored
+                    // unchanged, and validating it is up to whoever handles the request. Example:
+                    // tag byte 0x18 followed by 0x07 stores stage 7. If stage is sent twice, first
+                    // as 3 and then as 7, the stored value is 7.
+                    num = source.ReadInt32();
+                    instance.stage = num;
+                    break;
+                case 4:
+                    // This works like the check in field 1, for the case where friend id is the
+                    // first field on the wire.
+                    if (instance == null) {
+                        instance = new BS.ReqStartCampaign();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    // Friend id is a 64-bit field, so it is read with `ReadInt64` rather than
+                    // `ReadInt32`. Reading it as 32-bit would cut off large ids. No value is
+                    // treated specially: 0 and negative ids are stored exactly as received. Its
+                    // tag byte is 0x20.
+                    long _friendId;
+			        _friendId = source.ReadInt64();
+                    instance.friendId = _friendId;
+                    break;
+                case 5:
+                    // This works like the check in field 1, for the case where the siege flag is
+                    // the first field on the wire.
+                    if (instance == null) {
+                        instance = new BS.ReqStartCampaign();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    bool _issiege;
+			        // A protobuf bool is a varint, and any non-zero value reads as true. The usual
+			        // encoding is tag byte 0x28 followed by 0x01. If field 5 is absent, `issiege`
+			        // is left untouched, which for a fresh instance means false.
+			        _issiege = (source.ReadBoolean());
+                    instance.issiege = _issiege;
+                    break;
+                default:
+                    // The instance must exist before the extension data can be attached to it,
+                    // even when an unknown field is the very first field in the message.
+                    if (instance == null) {
+                        instance = new BS.ReqStartCampaign();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    // Unknown field numbers, such as a field 6 sent by a newer client, are not
+                    // dropped. Their raw bytes are stored on the instance so they can be written
+                    // back out when the object is serialized again. This depends on
+                    // `ReqStartCampaign` accepting extension data, so the instance must exist
+                    // before this call, which is why the null check comes first.
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        // An empty message, or one that ends before any field, still produces a new instance with
+        // default field values. The method therefore never returns null, and callers need no null
+        // check for zero-length input. The new object is registered with the reader in the same
+        // way as in the field branches.
+        if (instance == null) {
+            instance = new BS.ReqStartCampaign();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        // The result is either the object the caller passed in, now updated, or a newly created
+        // one. It is never null, because every path above makes sure an instance exists.
+        return instance;
+    }
+    #endregion
+}

@@ -1,0 +1,644 @@
+using BS;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+#pragma warning disable CS0162 // Unreachable code detected
+
+#pragma warning disable CS1591 // No XML warning
+
+public sealed partial class LanteTia : TypeModel
+{
+	/// <summary>
+	/// Writes one AckDeleteMail body in a fixed order. Field 1 (the code) comes first, and only
+	/// when it differs from ProtocolCode.AckDeleteMail. Then comes one field 2 entry per sequence
+	/// number, then any extension data the instance carries. The type check compares the exact
+	/// runtime type, not assignability. A subclass instance is therefore rejected through
+	/// TypeModel.ThrowUnexpectedSubtype before anything reaches the writer. This method knows only
+	/// the members declared on AckDeleteMail, so any members a subclass adds would never be
+	/// written. The instance must not be null: GetType is called on it before any other check and
+	/// would throw NullReferenceException. When code equals ProtocolCode.AckDeleteMail, field 1 is
+	/// left out entirely, and a reader sees the field as absent. Changing the member in that
+	/// comparison changes which code disappears from the wire. The field 1 header is written before
+	/// the switch, so every branch that returns must follow it with exactly one value.
+	/// </summary>
+	private static void Write(AckDeleteMail a, ProtoWriter b) { { if(((Object)a).GetType()!=typeof(AckDeleteMail)) TypeModel.ThrowUnexpectedSubtype(typeof(AckDeleteMail), ((Object)a).GetType()); }
+	{ ProtocolCode f = a.code; if(f!=ProtocolCode.AckDeleteMail) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); switch(f)
+	{ case ProtocolCode.FeelStone: ProtoWriter.WriteInt32((Int32)0, b); break;
+	// Each wire number is a literal in its own case rather than the enum's underlying value.
+	// Renumbering the enum therefore leaves the output unchanged, and the literal is the number
+	// the server reads. Codes from 0 to 127 fit in one varint byte. With the 0x08 header for field
+	// 1, these first codes cost two bytes in total.
+	case ProtocolCode.WalkTerrain: ProtoWriter.WriteInt32((Int32)1, b); break;
+	case ProtocolCode.FeelSkyBox: ProtoWriter.WriteInt32((Int32)2, b); break;
+	case ProtocolCode.NTFCanAddFriend: ProtoWriter.WriteInt32((Int32)3, b); break;
+	// The numbering jumps from 3 to 10 here. No case writes 4 through 9, so this method never
+	// produces those values for field 1.
+	case ProtocolCode.QueryAllPlayers: ProtoWriter.WriteInt32((Int32)10, b); break;
+	case ProtocolCode.UpdateBossBlood: ProtoWriter.WriteInt32((Int32)11, b); break;
+	case ProtocolCode.UpdateBossFrozen: ProtoWriter.WriteInt32((Int32)12, b); break;
+	case ProtocolCode.MoveBehavior: ProtoWriter.WriteInt32((Int32)13, b); break;
+	case ProtocolCode.SpeedReferEvents: ProtoWriter.WriteInt32((Int32)14, b); break;
+	case ProtocolCode.PlayMovement: ProtoWriter.WriteInt32((Int32)15, b); break;
+	case ProtocolCode.SyncPosition: ProtoWriter.WriteInt32((Int32)16, b); break;
+	case ProtocolCode.NTFPlayAnimationState: ProtoWriter.WriteInt32((Int32)17, b); break;
+	case ProtocolCode.NTFCancelAnimationState: ProtoWriter.WriteInt32((Int32)18, b); break;
+	case ProtocolCode.BkGraph: ProtoWriter.WriteInt32((Int32)19, b); break;
+	case ProtocolCode.TargetBehavior: ProtoWriter.WriteInt32((Int32)20, b); break;
+	case ProtocolCode.SetLockTarget: ProtoWriter.WriteInt32((Int32)21, b); break;
+	// From 10101 upward, a code no longer fits in one varint byte. Values from 128 to 16383 take
+	// two bytes, so 10101 costs two bytes plus the one-byte header.
+	case ProtocolCode.AssetProtocol: ProtoWriter.WriteInt32((Int32)10101, b); break;
+	case ProtocolCode.InventoryItemProtocol: ProtoWriter.WriteInt32((Int32)10102, b); break;
+	case ProtocolCode.AddAssetProtocol: ProtoWriter.WriteInt32((Int32)10103, b); break;
+	case ProtocolCode.RemoveAssetProtocol: ProtoWriter.WriteInt32((Int32)10104, b); break;
+	case ProtocolCode.GrabAssetProtocol: ProtoWriter.WriteInt32((Int32)10105, b); break;
+	case ProtocolCode.SwitchAssetProtocol: ProtoWriter.WriteInt32((Int32)10106, b); break;
+	case ProtocolCode.MergeAssetProtocol: ProtoWriter.WriteInt32((Int32)10107, b); break;
+	case ProtocolCode.MoveAssetProtocol: ProtoWriter.WriteInt32((Int32)10108, b); break;
+	case ProtocolCode.SplitAssetProtocol: ProtoWriter.WriteInt32((Int32)10109, b); break;
+	case ProtocolCode.SynAssetProtocol: ProtoWriter.WriteInt32((Int32)10110, b); break;
+	case ProtocolCode.SynAssetResProtocol: ProtoWriter.WriteInt32((Int32)10111, b); break;
+	case ProtocolCode.ReqAssetModifyResultNoteProtocol: ProtoWriter.WriteInt32((Int32)10112, b); break;
+	// The 10001 block is listed after the 10101 block. A switch matches by value, so case order
+	// carries no meaning and a new case can go anywhere. What matters is that its literal is the
+	// number the server uses.
+	case ProtocolCode.EquipmentProtocol: ProtoWriter.WriteInt32((Int32)10001, b); break;
+	case ProtocolCode.EquipRefineProtocol: ProtoWriter.WriteInt32((Int32)10002, b); break;
+	case ProtocolCode.EquipMountHoleProtocol: ProtoWriter.WriteInt32((Int32)10003, b); break;
+	case ProtocolCode.EquipRemoveGemProtocol: ProtoWriter.WriteInt32((Int32)10004, b); break;
+	case ProtocolCode.EquipInheritProtocol: ProtoWriter.WriteInt32((Int32)10005, b); break;
+	case ProtocolCode.EquipLevelUpProtocol: ProtoWriter.WriteInt32((Int32)10006, b); break;
+	case ProtocolCode.EquipLevelUpAckProtocol: ProtoWriter.WriteInt32((Int32)10007, b); break;
+	case ProtocolCode.EquipmentLevelUpProtocol: ProtoWriter.WriteInt32((Int32)10008, b); break;
+	case ProtocolCode.QueryEquipBackFillProtocol: ProtoWriter.WriteInt32((Int32)10009, b); break;
+	case ProtocolCode.AckQueryEquipBackFillProtocol: ProtoWriter.WriteInt32((Int32)10010, b); break;
+	case ProtocolCode.AckAdaptLevelEquipItemCount: ProtoWriter.WriteInt32((Int32)10011, b); break;
+	case ProtocolCode.QueryEquipRecoverProtocol: ProtoWriter.WriteInt32((Int32)10012, b); break;
+	case ProtocolCode.AckQueryEquipRecoverProtocol: ProtoWriter.WriteInt32((Int32)10013, b); break;
+	case ProtocolCode.EquipRecoverProtocol: ProtoWriter.WriteInt32((Int32)10014, b); break;
+	case ProtocolCode.EquipSmeltProtocol: ProtoWriter.WriteInt32((Int32)10015, b); break;
+	case ProtocolCode.EquipRandomItemProtocol: ProtoWriter.WriteInt32((Int32)10016, b); break;
+	case ProtocolCode.PetEquipRequestMakeProtocol: ProtoWriter.WriteInt32((Int32)10017, b); break;
+	case ProtocolCode.CallBackEquipProtocol: ProtoWriter.WriteInt32((Int32)10018, b); break;
+	case ProtocolCode.AckCallBackPropProtocol: ProtoWriter.WriteInt32((Int32)10019, b); break;
+	case ProtocolCode.AckCallBackResultProtocol: ProtoWriter.WriteInt32((Int32)10020, b); break;
+	case ProtocolCode.CallBackPropListProtocol: ProtoWriter.WriteInt32((Int32)10021, b); break;
+	case ProtocolCode.EquipOpenHoleProtocol: ProtoWriter.WriteInt32((Int32)10022, b); break;
+	case ProtocolCode.EquipSmeltNoItemProtocol: ProtoWriter.WriteInt32((Int32)10023, b); break;
+	case ProtocolCode.EquipLoveExpProtocol: ProtoWriter.WriteInt32((Int32)10024, b); break;
+	case ProtocolCode.QueryChangeResetEquipNatureLockProtocol: ProtoWriter.WriteInt32((Int32)10025, b); break;
+	case ProtocolCode.AckChangeResetEquipNatureLockProtocol: ProtoWriter.WriteInt32((Int32)10026, b); break;
+	case ProtocolCode.ChangeResetEquipNatureLockProtocol: ProtoWriter.WriteInt32((Int32)10027, b); break;
+	case ProtocolCode.PerifNatureObtainRewardProtocol: ProtoWriter.WriteInt32((Int32)10028, b); break;
+	case ProtocolCode.EquipObatinGemProtocol: ProtoWriter.WriteInt32((Int32)10029, b); break;
+	case ProtocolCode.GemGainProtocol: ProtoWriter.WriteInt32((Int32)10030, b); break;
+	case ProtocolCode.CraftWorkProtocol: ProtoWriter.WriteInt32((Int32)10031, b); break;
+	case ProtocolCode.QueryPetEquipLifeProtocol: ProtoWriter.WriteInt32((Int32)10032, b); break;
+	case ProtocolCode.PetEquipLifeProtocol: ProtoWriter.WriteInt32((Int32)10033, b); break;
+	case ProtocolCode.EquipStudyMasterSkillProtocol: ProtoWriter.WriteInt32((Int32)10034, b); break;
+	case ProtocolCode.AckEquipStudyMasterSkillProtocol: ProtoWriter.WriteInt32((Int32)10035, b); break;
+	case ProtocolCode.ReqExchangeStoneEquipMasterSkillProtocol: ProtoWriter.WriteInt32((Int32)10036, b); break;
+	case ProtocolCode.AckExchangeStoneEquipMasterSkillProtocol: ProtoWriter.WriteInt32((Int32)10037, b); break;
+	case ProtocolCode.NTFAddMasterSkillProtocol: ProtoWriter.WriteInt32((Int32)10038, b); break;
+	case ProtocolCode.NTFRemoveMasterSkillProtocol: ProtoWriter.WriteInt32((Int32)10039, b); break;
+	case ProtocolCode.ReqOneKeySynthesisEquipProtocol: ProtoWriter.WriteInt32((Int32)10040, b); break;
+	case ProtocolCode.AckOneKeySynthesisEquipProtocol: ProtoWriter.WriteInt32((Int32)10041, b); break;
+	case ProtocolCode.ReqOneKeySynthesisEquipMasterProtocol: ProtoWriter.WriteInt32((Int32)10042, b); break;
+	case ProtocolCode.AckOneKeySynthesisEquipMasterProtocol: ProtoWriter.WriteInt32((Int32)10043, b); break;
+	case ProtocolCode.ReqReplaceMasterSkillProtocol: ProtoWriter.WriteInt32((Int32)10044, b); break;
+	case ProtocolCode.AckReplaceMasterSkillProtocol: ProtoWriter.WriteInt32((Int32)10045, b); break;
+	case ProtocolCode.NTFUpdateFeatureProtocol: ProtoWriter.WriteInt32((Int32)10046, b); break;
+	case ProtocolCode.NTFRepeatSkillUpgrowProtocol: ProtoWriter.WriteInt32((Int32)10047, b); break;
+	case ProtocolCode.ReqRefresfSkillCoolDownProtocol: ProtoWriter.WriteInt32((Int32)10048, b); break;
+	case ProtocolCode.AckRefresfSkillCoolDownProtocol: ProtoWriter.WriteInt32((Int32)10049, b); break;
+	case ProtocolCode.ReqSynEquipNatureLevelProtocol: ProtoWriter.WriteInt32((Int32)10050, b); break;
+	// From 16384 upward, codes take three varint bytes. 20001 and every later code here, up to
+	// 50015, stay below 2097152, so none needs a fourth byte.
+	case ProtocolCode.SkillProtocol: ProtoWriter.WriteInt32((Int32)20001, b); break;
+	case ProtocolCode.NTFLearnSkillProtocol: ProtoWriter.WriteInt32((Int32)20002, b); break;
+	case ProtocolCode.QuerySkillListProtocol: ProtoWriter.WriteInt32((Int32)20003, b); break;
+	case ProtocolCode.AckSkillListProtocol: ProtoWriter.WriteInt32((Int32)20004, b); break;
+	case ProtocolCode.ReqMultiSkillCD: ProtoWriter.WriteInt32((Int32)20005, b); break;
+	case ProtocolCode.AckMultiSkillCD: ProtoWriter.WriteInt32((Int32)20006, b); break;
+	case ProtocolCode.ReqLearnSkillProtocol: ProtoWriter.WriteInt32((Int32)20007, b); break;
+	case ProtocolCode.ReqForgetSkillProtocol: ProtoWriter.WriteInt32((Int32)20008, b); break;
+	case ProtocolCode.AckLearnSkillProtocol: ProtoWriter.WriteInt32((Int32)20009, b); break;
+	case ProtocolCode.AckForgetSkillProtocol: ProtoWriter.WriteInt32((Int32)20010, b); break;
+	case ProtocolCode.NTFForgotSkillProtocol: ProtoWriter.WriteInt32((Int32)20011, b); break;
+	case ProtocolCode.NTFForgotSkillListProtocol: ProtoWriter.WriteInt32((Int32)20012, b); break;
+	case ProtocolCode.ReqSkillExtensionProtocol: ProtoWriter.WriteInt32((Int32)20101, b); break;
+	case ProtocolCode.AckSkillExtensionProtocol: ProtoWriter.WriteInt32((Int32)20102, b); break;
+	case ProtocolCode.ReqSkillCombineConfigProtocol: ProtoWriter.WriteInt32((Int32)20103, b); break;
+	case ProtocolCode.AckReqSkillCombineConfigProtocol: ProtoWriter.WriteInt32((Int32)20104, b); break;
+	case ProtocolCode.AckQuerySkillListProtocol: ProtoWriter.WriteInt32((Int32)20105, b); break;
+	case ProtocolCode.NtfUnlockSkillProtocol: ProtoWriter.WriteInt32((Int32)20106, b); break;
+	case ProtocolCode.SubmitTaskList: ProtoWriter.WriteInt32((Int32)20107, b); break;
+	case ProtocolCode.SubmitSkillData: ProtoWriter.WriteInt32((Int32)20108, b); break;
+	case ProtocolCode.SubmitSkillBarData: ProtoWriter.WriteInt32((Int32)20109, b); break;
+	case ProtocolCode.UpdataSkillEffect: ProtoWriter.WriteInt32((Int32)20110, b); break;
+	case ProtocolCode.ReqSkillProList: ProtoWriter.WriteInt32((Int32)20111, b); break;
+	case ProtocolCode.AckSkillProList: ProtoWriter.WriteInt32((Int32)20112, b); break;
+	// 20013 and 20014 sit after 20112 instead of next to 20001 through 20012. The literal fixes
+	// the value written, not the position of the case.
+	case ProtocolCode.ReqStudySkillProtocol: ProtoWriter.WriteInt32((Int32)20013, b); break;
+	case ProtocolCode.AckStudySkillProtocol: ProtoWriter.WriteInt32((Int32)20014, b); break;
+	case ProtocolCode.ReqCreateTeamProtocol: ProtoWriter.WriteInt32((Int32)20201, b); break;
+	case ProtocolCode.ReqAddTeamProtocol: ProtoWriter.WriteInt32((Int32)20202, b); break;
+	case ProtocolCode.NTFInviteAddTeamProtocol: ProtoWriter.WriteInt32((Int32)20203, b); break;
+	case ProtocolCode.NTFAddTeamProtocol: ProtoWriter.WriteInt32((Int32)20204, b); break;
+	// The 200xx run resumes at 20015 after the 2020x team codes, again out of numeric order.
+	case ProtocolCode.NTFJoinTeamRequestProtocol: ProtoWriter.WriteInt32((Int32)20015, b); break;
+	case ProtocolCode.ReqJoinTeamApplyProtocol: ProtoWriter.WriteInt32((Int32)20016, b); break;
+	case ProtocolCode.NTFJobChangeProtocol: ProtoWriter.WriteInt32((Int32)20017, b); break;
+	case ProtocolCode.ReqLeaveTeamProtocol: ProtoWriter.WriteInt32((Int32)20018, b); break;
+	case ProtocolCode.AckLeaveTeamProtocol: ProtoWriter.WriteInt32((Int32)20019, b); break;
+	case ProtocolCode.NTFLeaveTeamProtocol: ProtoWriter.WriteInt32((Int32)20020, b); break;
+	case ProtocolCode.NTFKickMemberProtocol: ProtoWriter.WriteInt32((Int32)20021, b); break;
+	case ProtocolCode.NTFChangeLeaderProtocol: ProtoWriter.WriteInt32((Int32)20022, b); break;
+	case ProtocolCode.ReqUpdateTeamProtocol: ProtoWriter.WriteInt32((Int32)20023, b); break;
+	case ProtocolCode.NTFUpdateTeamProtocol: ProtoWriter.WriteInt32((Int32)20024, b); break;
+	case ProtocolCode.NTFMemberHeroIdProtocol: ProtoWriter.WriteInt32((Int32)20025, b); break;
+	case ProtocolCode.NTFMemberMapIdProtocol: ProtoWriter.WriteInt32((Int32)20026, b); break;
+	case ProtocolCode.NTFMemberLvProtocol: ProtoWriter.WriteInt32((Int32)20027, b); break;
+	case ProtocolCode.NTFMemberNameProtocol: ProtoWriter.WriteInt32((Int32)20028, b); break;
+	case ProtocolCode.NTFMemberPosProtocol: ProtoWriter.WriteInt32((Int32)20029, b); break;
+	case ProtocolCode.NTFMemberWorldMapIdProtocol: ProtoWriter.WriteInt32((Int32)20030, b); break;
+	case ProtocolCode.ReqOnLineSettingProtocol: ProtoWriter.WriteInt32((Int32)20031, b); break;
+	case ProtocolCode.NTFOnLineSettingProtocol: ProtoWriter.WriteInt32((Int32)20032, b); break;
+	case ProtocolCode.ReqNoAutoJoinProtocol: ProtoWriter.WriteInt32((Int32)20033, b); break;
+	case ProtocolCode.ReqNoApplyProtocol: ProtoWriter.WriteInt32((Int32)20034, b); break;
+	case ProtocolCode.ReqAutoAppointmentProtocol: ProtoWriter.WriteInt32((Int32)20035, b); break;
+	case ProtocolCode.ReqManualAppointmentProtocol: ProtoWriter.WriteInt32((Int32)20036, b); break;
+	case ProtocolCode.AckNoAutoJoinProtocol: ProtoWriter.WriteInt32((Int32)20037, b); break;
+	case ProtocolCode.AckNoApplyProtocol: ProtoWriter.WriteInt32((Int32)20038, b); break;
+	case ProtocolCode.AckAutoAppointmentProtocol: ProtoWriter.WriteInt32((Int32)20039, b); break;
+	case ProtocolCode.AckManualAppointmentProtocol: ProtoWriter.WriteInt32((Int32)20040, b); break;
+	case ProtocolCode.NTFNoAutoJoinProtocol: ProtoWriter.WriteInt32((Int32)20041, b); break;
+	case ProtocolCode.NTFNoApplyProtocol: ProtoWriter.WriteInt32((Int32)20042, b); break;
+	case ProtocolCode.NTFAutoAppointmentProtocol: ProtoWriter.WriteInt32((Int32)20043, b); break;
+	case ProtocolCode.NTFManualAppointmentProtocol: ProtoWriter.WriteInt32((Int32)20044, b); break;
+	case ProtocolCode.NTFMemberFaceIdProtocol: ProtoWriter.WriteInt32((Int32)20045, b); break;
+	case ProtocolCode.NTFMemberGenderProtocol: ProtoWriter.WriteInt32((Int32)20046, b); break;
+	case ProtocolCode.NTFVolitionChangeProtocol: ProtoWriter.WriteInt32((Int32)20047, b); break;
+	case ProtocolCode.NTFTeamTelsProtocol: ProtoWriter.WriteInt32((Int32)20048, b); break;
+	case ProtocolCode.NTFMemberMinLvProtocol: ProtoWriter.WriteInt32((Int32)20049, b); break;
+	case ProtocolCode.NTFMemberMaxLvProtocol: ProtoWriter.WriteInt32((Int32)20050, b); break;
+	case ProtocolCode.NTFMemberMinPTProtocol: ProtoWriter.WriteInt32((Int32)20051, b); break;
+	case ProtocolCode.NTFMemberMaxPTProtocol: ProtoWriter.WriteInt32((Int32)20052, b); break;
+	case ProtocolCode.NTFMemberMinDonateProtocol: ProtoWriter.WriteInt32((Int32)20053, b); break;
+	case ProtocolCode.NTFMemberMaxDonateProtocol: ProtoWriter.WriteInt32((Int32)20054, b); break;
+	case ProtocolCode.NTFMemberMinPeaceBreakLvProtocol: ProtoWriter.WriteInt32((Int32)20055, b); break;
+	case ProtocolCode.NTFMemberMaxPeaceBreakLvProtocol: ProtoWriter.WriteInt32((Int32)20056, b); break;
+	case ProtocolCode.NTFMemberMinTeamCount: ProtoWriter.WriteInt32((Int32)20057, b); break;
+	case ProtocolCode.NTFMemberMaxTeamCount: ProtoWriter.WriteInt32((Int32)20058, b); break;
+	case ProtocolCode.NTFMemberIntention: ProtoWriter.WriteInt32((Int32)20059, b); break;
+	case ProtocolCode.NTFFissionCellListChange: ProtoWriter.WriteInt32((Int32)20060, b); break;
+	case ProtocolCode.NTFMemberMainLineProgress: ProtoWriter.WriteInt32((Int32)20061, b); break;
+	case ProtocolCode.NTFMemberTacticCount: ProtoWriter.WriteInt32((Int32)20062, b); break;
+	case ProtocolCode.ReqTeamTeleportProtocol: ProtoWriter.WriteInt32((Int32)20521, b); break;
+	case ProtocolCode.AckTeamTeleportProtocol: ProtoWriter.WriteInt32((Int32)20522, b); break;
+	case ProtocolCode.NTFTeamEntityChange: ProtoWriter.WriteInt32((Int32)20523, b); break;
+	case ProtocolCode.NTFQueueEntityNear: ProtoWriter.WriteInt32((Int32)20524, b); break;
+	case ProtocolCode.ReqQueueEntityList: ProtoWriter.WriteInt32((Int32)20525, b); break;
+	case ProtocolCode.AckQueueEntityList: ProtoWriter.WriteInt32((Int32)20526, b); break;
+	case ProtocolCode.ReqRangeFlagList: ProtoWriter.WriteInt32((Int32)20601, b); break;
+	case ProtocolCode.AckRangeFlagList: ProtoWriter.WriteInt32((Int32)20602, b); break;
+	case ProtocolCode.ReqRangeFlagEntityList: ProtoWriter.WriteInt32((Int32)20603, b); break;
+	case ProtocolCode.AckRangeFlagEntityList: ProtoWriter.WriteInt32((Int32)20604, b); break;
+	case ProtocolCode.ReqCancelRangeFlagEvent: ProtoWriter.WriteInt32((Int32)20605, b); break;
+	case ProtocolCode.QueryFlagListFail: ProtoWriter.WriteInt32((Int32)20606, b); break;
+	case ProtocolCode.NTFTeamRangeFlagChange: ProtoWriter.WriteInt32((Int32)20607, b); break;
+	case ProtocolCode.ReqCallAllFlagback: ProtoWriter.WriteInt32((Int32)20608, b); break;
+	case ProtocolCode.AckCallAllFlagback: ProtoWriter.WriteInt32((Int32)20609, b); break;
+	case ProtocolCode.AckCallAllFlagbackFail: ProtoWriter.WriteInt32((Int32)20610, b); break;
+	case ProtocolCode.ReqOperateVote: ProtoWriter.WriteInt32((Int32)20701, b); break;
+	case ProtocolCode.AckOperateVote: ProtoWriter.WriteInt32((Int32)20702, b); break;
+	case ProtocolCode.ReqQuerySingleVote: ProtoWriter.WriteInt32((Int32)20703, b); break;
+	case ProtocolCode.AckQuerySingleVote: ProtoWriter.WriteInt32((Int32)20704, b); break;
+	case ProtocolCode.ReqStartVote: ProtoWriter.WriteInt32((Int32)20705, b); break;
+	case ProtocolCode.NTFStartVote: ProtoWriter.WriteInt32((Int32)20706, b); break;
+	case ProtocolCode.ReqChangeTeamLeader: ProtoWriter.WriteInt32((Int32)20707, b); break;
+	case ProtocolCode.NTFExitSelfTeam: ProtoWriter.WriteInt32((Int32)20708, b); break;
+	case ProtocolCode.NTFMemberMasterSkillList: ProtoWriter.WriteInt32((Int32)20709, b); break;
+	case ProtocolCode.NTFTeamMainLineState: ProtoWriter.WriteInt32((Int32)20710, b); break;
+	case ProtocolCode.NTFTeamCaptainAutoCollectState: ProtoWriter.WriteInt32((Int32)20711, b); break;
+	case ProtocolCode.NTFTeamExit: ProtoWriter.WriteInt32((Int32)20712, b); break;
+	case ProtocolCode.ReqTeamTacticSetting: ProtoWriter.WriteInt32((Int32)20713, b); break;
+	case ProtocolCode.AckTeamTacticSetting: ProtoWriter.WriteInt32((Int32)20714, b); break;
+	case ProtocolCode.NTFMemberCurrentRidePet: ProtoWriter.WriteInt32((Int32)20715, b); break;
+	case ProtocolCode.ReqSetFightState: ProtoWriter.WriteInt32((Int32)20716, b); break;
+	case ProtocolCode.NTFFightState: ProtoWriter.WriteInt32((Int32)20717, b); break;
+	case ProtocolCode.NTFMemberFightState: ProtoWriter.WriteInt32((Int32)20718, b); break;
+	case ProtocolCode.ReqChangeFollowMode: ProtoWriter.WriteInt32((Int32)20719, b); break;
+	case ProtocolCode.NTFChangeFollowMode: ProtoWriter.WriteInt32((Int32)20720, b); break;
+	case ProtocolCode.NTFMemberHPChange: ProtoWriter.WriteInt32((Int32)20721, b); break;
+	case ProtocolCode.NTFMemberMPChange: ProtoWriter.WriteInt32((Int32)20722, b); break;
+	case ProtocolCode.NTFMemberVPChange: ProtoWriter.WriteInt32((Int32)20723, b); break;
+	case ProtocolCode.NTFMemberJoinTeam: ProtoWriter.WriteInt32((Int32)20724, b); break;
+	case ProtocolCode.NTFMemberLeaveTeam: ProtoWriter.WriteInt32((Int32)20725, b); break;
+	case ProtocolCode.NTFMemberOnOffLine: ProtoWriter.WriteInt32((Int32)20726, b); break;
+	case ProtocolCode.AddRidingPetStates: ProtoWriter.WriteInt32((Int32)20727, b); break;
+	case ProtocolCode.NTFLeaveRidingPetStates: ProtoWriter.WriteInt32((Int32)20728, b); break;
+	case ProtocolCode.NTFPingStageStarEntityList: ProtoWriter.WriteInt32((Int32)20729, b); break;
+	case ProtocolCode.NTFPingStageDemonEntityList: ProtoWriter.WriteInt32((Int32)20730, b); break;
+	case ProtocolCode.NTFPingStageCrystalEntityList: ProtoWriter.WriteInt32((Int32)20731, b); break;
+	case ProtocolCode.NTFDataMapExitEntityList: ProtoWriter.WriteInt32((Int32)20732, b); break;
+	case ProtocolCode.NTFPunishEntityList: ProtoWriter.WriteInt32((Int32)20733, b); break;
+	case ProtocolCode.ReqFusionApply: ProtoWriter.WriteInt32((Int32)20734, b); break;
+	case ProtocolCode.AckFusionApply: ProtoWriter.WriteInt32((Int32)20735, b); break;
+	case ProtocolCode.ReqReplyFusionApply: ProtoWriter.WriteInt32((Int32)20736, b); break;
+	case ProtocolCode.AckReplyFusionApply: ProtoWriter.WriteInt32((Int32)20737, b); break;
+	case ProtocolCode.NTFSelectFusionPet: ProtoWriter.WriteInt32((Int32)20738, b); break;
+	case ProtocolCode.RecruitMemberNoteProtocol: ProtoWriter.WriteInt32((Int32)20801, b); break;
+	case ProtocolCode.RequestRecruitMemberProtocol: ProtoWriter.WriteInt32((Int32)20802, b); break;
+	case ProtocolCode.AckRecruitMemberProtocol: ProtoWriter.WriteInt32((Int32)20803, b); break;
+	case ProtocolCode.QueryNearPlayerProtocol: ProtoWriter.WriteInt32((Int32)20804, b); break;
+	case ProtocolCode.AckNearPlayerProtocol: ProtoWriter.WriteInt32((Int32)20805, b); break;
+	case ProtocolCode.AckDeleteMail: ProtoWriter.WriteInt32((Int32)20806, b); break;
+	case ProtocolCode.ReqStudyCrewSkillProtocol: ProtoWriter.WriteInt32((Int32)20807, b); break;
+	case ProtocolCode.AckStudyCrewSkillProtocol: ProtoWriter.WriteInt32((Int32)20808, b); break;
+	case ProtocolCode.ReqStudyMasterSkillByBook: ProtoWriter.WriteInt32((Int32)20809, b); break;
+	case ProtocolCode.AckStudyMasterSkillByBook: ProtoWriter.WriteInt32((Int32)20810, b); break;
+	case ProtocolCode.ReqLeaveVoiceRoom: ProtoWriter.WriteInt32((Int32)20811, b); break;
+	case ProtocolCode.AckLeaveVoiceRoom: ProtoWriter.WriteInt32((Int32)20812, b); break;
+	case ProtocolCode.NTFChangeEntityName: ProtoWriter.WriteInt32((Int32)20813, b); break;
+	case ProtocolCode.ReqEntityChangeName: ProtoWriter.WriteInt32((Int32)20814, b); break;
+	case ProtocolCode.AckEntityChangeName: ProtoWriter.WriteInt32((Int32)20815, b); break;
+	// AckClientError writes 30000, although it sits among the 208xx and 209xx codes.
+	case ProtocolCode.AckClientError: ProtoWriter.WriteInt32((Int32)30000, b); break;
+	case ProtocolCode.ReqQueryTreasureHuntInfo: ProtoWriter.WriteInt32((Int32)20901, b); break;
+	case ProtocolCode.AckQueryTreasureHuntInfo: ProtoWriter.WriteInt32((Int32)20902, b); break;
+	case ProtocolCode.ReqSetTempClue: ProtoWriter.WriteInt32((Int32)20903, b); break;
+	case ProtocolCode.AckSetTempClue: ProtoWriter.WriteInt32((Int32)20904, b); break;
+	case ProtocolCode.ReqMergeTempClue: ProtoWriter.WriteInt32((Int32)20905, b); break;
+	case ProtocolCode.AckMergeTempClue: ProtoWriter.WriteInt32((Int32)20906, b); break;
+	case ProtocolCode.ReqEraseTempClue: ProtoWriter.WriteInt32((Int32)20907, b); break;
+	case ProtocolCode.AckEraseTempClue: ProtoWriter.WriteInt32((Int32)20908, b); break;
+	case ProtocolCode.ReqResetRecordClue: ProtoWriter.WriteInt32((Int32)20909, b); break;
+	case ProtocolCode.AckResetRecordClue: ProtoWriter.WriteInt32((Int32)20910, b); break;
+	case ProtocolCode.ReqResetTempClue: ProtoWriter.WriteInt32((Int32)20911, b); break;
+	case ProtocolCode.AckResetTempClue: ProtoWriter.WriteInt32((Int32)20912, b); break;
+	case ProtocolCode.ReqSeekMaze: ProtoWriter.WriteInt32((Int32)20913, b); break;
+	case ProtocolCode.AckSeekMaze: ProtoWriter.WriteInt32((Int32)20914, b); break;
+	case ProtocolCode.ReqUpdateMapList: ProtoWriter.WriteInt32((Int32)20915, b); break;
+	case ProtocolCode.AckUpdateMapList: ProtoWriter.WriteInt32((Int32)20916, b); break;
+	case ProtocolCode.ReqMapInfo: ProtoWriter.WriteInt32((Int32)20917, b); break;
+	case ProtocolCode.AckMapInfo: ProtoWriter.WriteInt32((Int32)20918, b); break;
+	case ProtocolCode.ReqMapCluePoint: ProtoWriter.WriteInt32((Int32)20919, b); break;
+	case ProtocolCode.AckMapCluePoint: ProtoWriter.WriteInt32((Int32)20920, b); break;
+	case ProtocolCode.ReqClueTransport: ProtoWriter.WriteInt32((Int32)20921, b); break;
+	case ProtocolCode.AckClueTransport: ProtoWriter.WriteInt32((Int32)20922, b); break;
+	case ProtocolCode.ReqFinishSeek: ProtoWriter.WriteInt32((Int32)20923, b); break;
+	case ProtocolCode.AckFinishSeek: ProtoWriter.WriteInt32((Int32)20924, b); break;
+	case ProtocolCode.NtyClueAward: ProtoWriter.WriteInt32((Int32)20925, b); break;
+	case ProtocolCode.ReqPackageMapGrid: ProtoWriter.WriteInt32((Int32)20926, b); break;
+	case ProtocolCode.AckPackageMapGrid: ProtoWriter.WriteInt32((Int32)20927, b); break;
+	case ProtocolCode.ReqFinishTalk: ProtoWriter.WriteInt32((Int32)20928, b); break;
+	case ProtocolCode.QueryScriptListRequest: ProtoWriter.WriteInt32((Int32)21001, b); break;
+	case ProtocolCode.QueryScriptListResponse: ProtoWriter.WriteInt32((Int32)21002, b); break;
+	case ProtocolCode.QueryScriptListChanged: ProtoWriter.WriteInt32((Int32)21003, b); break;
+	case ProtocolCode.QueryScriptContentRequest: ProtoWriter.WriteInt32((Int32)21004, b); break;
+	case ProtocolCode.QueryScriptContentResponse: ProtoWriter.WriteInt32((Int32)21005, b); break;
+	case ProtocolCode.TestProtocol: ProtoWriter.WriteInt32((Int32)21006, b); break;
+	case ProtocolCode.SNSTestProtocol: ProtoWriter.WriteInt32((Int32)30001, b); break;
+	case ProtocolCode.SNSEnterRequest: ProtoWriter.WriteInt32((Int32)30002, b); break;
+	case ProtocolCode.SNSEnterSuccess: ProtoWriter.WriteInt32((Int32)30003, b); break;
+	case ProtocolCode.SNSEnterFail: ProtoWriter.WriteInt32((Int32)30004, b); break;
+	case ProtocolCode.SNSHasNewMessage: ProtoWriter.WriteInt32((Int32)30005, b); break;
+	case ProtocolCode.SNSMessageRequest: ProtoWriter.WriteInt32((Int32)30006, b); break;
+	case ProtocolCode.SNSMessageNotice: ProtoWriter.WriteInt32((Int32)30007, b); break;
+	case ProtocolCode.SNSCollect: ProtoWriter.WriteInt32((Int32)30008, b); break;
+	case ProtocolCode.SNSLight: ProtoWriter.WriteInt32((Int32)30009, b); break;
+	case ProtocolCode.SNSUnLight: ProtoWriter.WriteInt32((Int32)30010, b); break;
+	case ProtocolCode.SNSHasNewMail: ProtoWriter.WriteInt32((Int32)30011, b); break;
+	case ProtocolCode.SNSMailQueryRequest: ProtoWriter.WriteInt32((Int32)30012, b); break;
+	case ProtocolCode.SNSMailQueryResult: ProtoWriter.WriteInt32((Int32)30013, b); break;
+	case ProtocolCode.SNSMailSend: ProtoWriter.WriteInt32((Int32)30014, b); break;
+	case ProtocolCode.SNSMailDeleteRequest: ProtoWriter.WriteInt32((Int32)30015, b); break;
+	case ProtocolCode.SNSMailQueryUnreadRequest: ProtoWriter.WriteInt32((Int32)30016, b); break;
+	case ProtocolCode.SNSBookQueryDetail: ProtoWriter.WriteInt32((Int32)30017, b); break;
+	case ProtocolCode.SNSStrategyLocationSearch: ProtoWriter.WriteInt32((Int32)31001, b); break;
+	case ProtocolCode.SNSStrategyApply: ProtoWriter.WriteInt32((Int32)31002, b); break;
+	case ProtocolCode.SNSGetStrategyDetail: ProtoWriter.WriteInt32((Int32)31003, b); break;
+	case ProtocolCode.SNSBookDetailResponse: ProtoWriter.WriteInt32((Int32)31004, b); break;
+	case ProtocolCode.SNSGetBookResult: ProtoWriter.WriteInt32((Int32)31005, b); break;
+	case ProtocolCode.SNSSearchCustomerChapterList: ProtoWriter.WriteInt32((Int32)31006, b); break;
+	case ProtocolCode.SNSChapterListResponse: ProtoWriter.WriteInt32((Int32)31007, b); break;
+	case ProtocolCode.SNSBookListRequest: ProtoWriter.WriteInt32((Int32)31008, b); break;
+	case ProtocolCode.SNSBookListResponse: ProtoWriter.WriteInt32((Int32)31009, b); break;
+	case ProtocolCode.SNSGetResearchDetail: ProtoWriter.WriteInt32((Int32)31010, b); break;
+	case ProtocolCode.SNSResearchConfirm: ProtoWriter.WriteInt32((Int32)31011, b); break;
+	case ProtocolCode.SNSGetNewResearch: ProtoWriter.WriteInt32((Int32)31012, b); break;
+	case ProtocolCode.SNSSearchCustomerBookList: ProtoWriter.WriteInt32((Int32)31013, b); break;
+	case ProtocolCode.SNSLocationSaveRequest: ProtoWriter.WriteInt32((Int32)31014, b); break;
+	case ProtocolCode.SNSLocationEditRequest: ProtoWriter.WriteInt32((Int32)31015, b); break;
+	case ProtocolCode.SNSLocationListRequest: ProtoWriter.WriteInt32((Int32)31016, b); break;
+	case ProtocolCode.SNSLocationInitRequest: ProtoWriter.WriteInt32((Int32)31017, b); break;
+	case ProtocolCode.SNSLocationInitNotice: ProtoWriter.WriteInt32((Int32)31018, b); break;
+	case ProtocolCode.ReqSNSTraceInfo: ProtoWriter.WriteInt32((Int32)31019, b); break;
+	case ProtocolCode.NtyStrategyFocusUpdate: ProtoWriter.WriteInt32((Int32)31020, b); break;
+	case ProtocolCode.NtyMainStrategyNumUpdate: ProtoWriter.WriteInt32((Int32)31021, b); break;
+	case ProtocolCode.NtyResearchGetResultSucceed: ProtoWriter.WriteInt32((Int32)31022, b); break;
+	case ProtocolCode.NtyResearchGetResultWrong: ProtoWriter.WriteInt32((Int32)31023, b); break;
+	case ProtocolCode.AckSNSTraceInfo: ProtoWriter.WriteInt32((Int32)31024, b); break;
+	case ProtocolCode.NtyUnlockChapter: ProtoWriter.WriteInt32((Int32)31025, b); break;
+	case ProtocolCode.NtyRead: ProtoWriter.WriteInt32((Int32)31026, b); break;
+	case ProtocolCode.ReqLocationConfirm: ProtoWriter.WriteInt32((Int32)31027, b); break;
+	case ProtocolCode.ReqSkippedLocation: ProtoWriter.WriteInt32((Int32)31028, b); break;
+	case ProtocolCode.SNSQuestionnaireSubmit: ProtoWriter.WriteInt32((Int32)32001, b); break;
+	case ProtocolCode.SNSQuestionnaireQuery: ProtoWriter.WriteInt32((Int32)32002, b); break;
+	case ProtocolCode.SNSQuestionnaireQueryResult: ProtoWriter.WriteInt32((Int32)32003, b); break;
+	case ProtocolCode.ReqActivityCount: ProtoWriter.WriteInt32((Int32)32004, b); break;
+	case ProtocolCode.AckActivityCount: ProtoWriter.WriteInt32((Int32)32005, b); break;
+	case ProtocolCode.ReqAllActivity: ProtoWriter.WriteInt32((Int32)32006, b); break;
+	case ProtocolCode.AckAllActivity: ProtoWriter.WriteInt32((Int32)32007, b); break;
+	case ProtocolCode.NTFAddActivityCount: ProtoWriter.WriteInt32((Int32)32008, b); break;
+	case ProtocolCode.NTFSyncActivityStatus: ProtoWriter.WriteInt32((Int32)32009, b); break;
+	case ProtocolCode.NTFRemainActivityTime: ProtoWriter.WriteInt32((Int32)32010, b); break;
+	case ProtocolCode.ReqCounselorPlayer: ProtoWriter.WriteInt32((Int32)33001, b); break;
+	case ProtocolCode.AckCounselorPlayer: ProtoWriter.WriteInt32((Int32)33002, b); break;
+	case ProtocolCode.ReqSubmitTutorError: ProtoWriter.WriteInt32((Int32)33003, b); break;
+	case ProtocolCode.ReqUpdateStudentData: ProtoWriter.WriteInt32((Int32)33004, b); break;
+	case ProtocolCode.ReqUpdateCounselorData: ProtoWriter.WriteInt32((Int32)33005, b); break;
+	case ProtocolCode.NTFRewardTaskConfig: ProtoWriter.WriteInt32((Int32)33006, b); break;
+	case ProtocolCode.ReqRewardCounselorEnterTask: ProtoWriter.WriteInt32((Int32)33007, b); break;
+	case ProtocolCode.AckRewardCounselorEnterTask: ProtoWriter.WriteInt32((Int32)33008, b); break;
+	case ProtocolCode.ReqRewardCounselorSubmitTask: ProtoWriter.WriteInt32((Int32)33009, b); break;
+	case ProtocolCode.AckRewardCounselorSubmitTask: ProtoWriter.WriteInt32((Int32)33010, b); break;
+	case ProtocolCode.ReqQueryRewardCounselorConfig: ProtoWriter.WriteInt32((Int32)33011, b); break;
+	case ProtocolCode.AckQueryRewardCounselorConfig: ProtoWriter.WriteInt32((Int32)33012, b); break;
+	case ProtocolCode.ReqTextOfTask: ProtoWriter.WriteInt32((Int32)33013, b); break;
+	case ProtocolCode.AckTextOfTask: ProtoWriter.WriteInt32((Int32)33014, b); break;
+	case ProtocolCode.NTFTutorCountScore: ProtoWriter.WriteInt32((Int32)33015, b); break;
+	case ProtocolCode.NTFMentorCountScore: ProtoWriter.WriteInt32((Int32)33016, b); break;
+	case ProtocolCode.NTFIsCounselorRisk: ProtoWriter.WriteInt32((Int32)33017, b); break;
+	case ProtocolCode.NTFStudyCrewSkill: ProtoWriter.WriteInt32((Int32)33018, b); break;
+	case ProtocolCode.NTFMasterSkillVolition: ProtoWriter.WriteInt32((Int32)33019, b); break;
+	case ProtocolCode.NTFMasterSkillFrost: ProtoWriter.WriteInt32((Int32)33020, b); break;
+	case ProtocolCode.AckMentorQualification: ProtoWriter.WriteInt32((Int32)34001, b); break;
+	case ProtocolCode.ReqMentorQualification: ProtoWriter.WriteInt32((Int32)34002, b); break;
+	case ProtocolCode.ReqRegisterMentor: ProtoWriter.WriteInt32((Int32)34003, b); break;
+	case ProtocolCode.AckRegisterMentor: ProtoWriter.WriteInt32((Int32)34004, b); break;
+	case ProtocolCode.ReqRecruitPupilList: ProtoWriter.WriteInt32((Int32)34005, b); break;
+	case ProtocolCode.AckRecruitPupilList: ProtoWriter.WriteInt32((Int32)34006, b); break;
+	case ProtocolCode.ReqSupportPupil: ProtoWriter.WriteInt32((Int32)34007, b); break;
+	case ProtocolCode.AckSupportPupil: ProtoWriter.WriteInt32((Int32)34008, b); break;
+	case ProtocolCode.ReqRevokePupil: ProtoWriter.WriteInt32((Int32)34009, b); break;
+	case ProtocolCode.AckRevokePupil: ProtoWriter.WriteInt32((Int32)34010, b); break;
+	case ProtocolCode.ReqWantedMentor: ProtoWriter.WriteInt32((Int32)34011, b); break;
+	case ProtocolCode.AckWantedMentor: ProtoWriter.WriteInt32((Int32)34012, b); break;
+	case ProtocolCode.NTFMentorReward: ProtoWriter.WriteInt32((Int32)34013, b); break;
+	case ProtocolCode.ReqGetMentorReward: ProtoWriter.WriteInt32((Int32)34014, b); break;
+	case ProtocolCode.AckGetMentorReward: ProtoWriter.WriteInt32((Int32)34015, b); break;
+	case ProtocolCode.ReqCancelAllPupil: ProtoWriter.WriteInt32((Int32)34016, b); break;
+	case ProtocolCode.AckCancelAllPupil: ProtoWriter.WriteInt32((Int32)34017, b); break;
+	case ProtocolCode.NTFUpdateMentorPlayer: ProtoWriter.WriteInt32((Int32)34018, b); break;
+	// The mentor codes skip 34019 and 34020 here, and 34025 and 34026 further on. This method
+	// never writes those numbers as field 1.
+	case ProtocolCode.ReqReportPlayer: ProtoWriter.WriteInt32((Int32)34021, b); break;
+	case ProtocolCode.AckReportPlayer: ProtoWriter.WriteInt32((Int32)34022, b); break;
+	case ProtocolCode.ReqReportCurrMessage: ProtoWriter.WriteInt32((Int32)34023, b); break;
+	case ProtocolCode.AckReportCurrMessage: ProtoWriter.WriteInt32((Int32)34024, b); break;
+	case ProtocolCode.ReqApplyPupil: ProtoWriter.WriteInt32((Int32)34027, b); break;
+	case ProtocolCode.AckApplyPupil: ProtoWriter.WriteInt32((Int32)34028, b); break;
+	case ProtocolCode.ReqApproveApplyPupil: ProtoWriter.WriteInt32((Int32)34029, b); break;
+	case ProtocolCode.AckApproveApplyPupil: ProtoWriter.WriteInt32((Int32)34030, b); break;
+	case ProtocolCode.NTFMentorSearchPupilOfApply: ProtoWriter.WriteInt32((Int32)34031, b); break;
+	case ProtocolCode.NTFSingleApplyPupil: ProtoWriter.WriteInt32((Int32)34032, b); break;
+	case ProtocolCode.ReqPunishPupil: ProtoWriter.WriteInt32((Int32)34033, b); break;
+	case ProtocolCode.AckPunishPupil: ProtoWriter.WriteInt32((Int32)34034, b); break;
+	case ProtocolCode.ReqApprovePunish: ProtoWriter.WriteInt32((Int32)34035, b); break;
+	case ProtocolCode.AckApprovePunish: ProtoWriter.WriteInt32((Int32)34036, b); break;
+	case ProtocolCode.ReqApprovePunishAll: ProtoWriter.WriteInt32((Int32)34037, b); break;
+	case ProtocolCode.AckApprovePunishAll: ProtoWriter.WriteInt32((Int32)34038, b); break;
+	case ProtocolCode.NTFMentorPunishMess: ProtoWriter.WriteInt32((Int32)34039, b); break;
+	case ProtocolCode.NTFPupilBeDeletedState: ProtoWriter.WriteInt32((Int32)34040, b); break;
+	case ProtocolCode.NTFUpdateMentorApplyCount: ProtoWriter.WriteInt32((Int32)34041, b); break;
+	case ProtocolCode.NTFUpdateMentorCancelCount: ProtoWriter.WriteInt32((Int32)34042, b); break;
+	case ProtocolCode.ReqTeamMembersInfo: ProtoWriter.WriteInt32((Int32)34043, b); break;
+	case ProtocolCode.AckTeamMembersInfo: ProtoWriter.WriteInt32((Int32)34044, b); break;
+	case ProtocolCode.NTFApplyPupilSucceed: ProtoWriter.WriteInt32((Int32)34045, b); break;
+	case ProtocolCode.ReqCommercialInfoGetAll: ProtoWriter.WriteInt32((Int32)35000, b); break;
+	case ProtocolCode.AckCommercialInfoGetAll: ProtoWriter.WriteInt32((Int32)35001, b); break;
+	case ProtocolCode.ReqCommercialInfoMyself: ProtoWriter.WriteInt32((Int32)35002, b); break;
+	case ProtocolCode.AckCommercialInfoMyself: ProtoWriter.WriteInt32((Int32)35003, b); break;
+	case ProtocolCode.ReqSetCommercialOpenStatus: ProtoWriter.WriteInt32((Int32)35004, b); break;
+	case ProtocolCode.CommercialOpenStatusChanged: ProtoWriter.WriteInt32((Int32)35005, b); break;
+	case ProtocolCode.ReqSetCommercialQuoteList: ProtoWriter.WriteInt32((Int32)35006, b); break;
+	case ProtocolCode.AckCommercialInfoUpdate: ProtoWriter.WriteInt32((Int32)35007, b); break;
+	case ProtocolCode.ReqQueryMyPropBill: ProtoWriter.WriteInt32((Int32)36000, b); break;
+	case ProtocolCode.AckQueryMyPropBill: ProtoWriter.WriteInt32((Int32)36001, b); break;
+	case ProtocolCode.ReqQueryMyItems: ProtoWriter.WriteInt32((Int32)36002, b); break;
+	case ProtocolCode.AckQueryMyItems: ProtoWriter.WriteInt32((Int32)36003, b); break;
+	case ProtocolCode.ReqCreateMyOrder: ProtoWriter.WriteInt32((Int32)36004, b); break;
+	case ProtocolCode.AckCreateMyOrder: ProtoWriter.WriteInt32((Int32)36005, b); break;
+	case ProtocolCode.ReqSubmitBussiness: ProtoWriter.WriteInt32((Int32)36006, b); break;
+	case ProtocolCode.AckSubmitBussiness: ProtoWriter.WriteInt32((Int32)36007, b); break;
+	case ProtocolCode.ReqCancelOrder: ProtoWriter.WriteInt32((Int32)36008, b); break;
+	case ProtocolCode.AckCancelOrder: ProtoWriter.WriteInt32((Int32)36009, b); break;
+	case ProtocolCode.ReqOrderList: ProtoWriter.WriteInt32((Int32)37000, b); break;
+	case ProtocolCode.AckOrderList: ProtoWriter.WriteInt32((Int32)37001, b); break;
+	case ProtocolCode.ReqMyOrder: ProtoWriter.WriteInt32((Int32)37002, b); break;
+	case ProtocolCode.AckMyOrder: ProtoWriter.WriteInt32((Int32)37003, b); break;
+	case ProtocolCode.ReqSubmit: ProtoWriter.WriteInt32((Int32)37004, b); break;
+	case ProtocolCode.AckSubmit: ProtoWriter.WriteInt32((Int32)37005, b); break;
+	case ProtocolCode.ReqMyItems: ProtoWriter.WriteInt32((Int32)37006, b); break;
+	case ProtocolCode.AckMyItems: ProtoWriter.WriteInt32((Int32)37007, b); break;
+	case ProtocolCode.AckMyNookInfo: ProtoWriter.WriteInt32((Int32)37008, b); break;
+	case ProtocolCode.ReqNookNPCTrade: ProtoWriter.WriteInt32((Int32)37009, b); break;
+	case ProtocolCode.AckNookNPCTrade: ProtoWriter.WriteInt32((Int32)37010, b); break;
+	case ProtocolCode.ReqOpenNookNPCTrade: ProtoWriter.WriteInt32((Int32)37011, b); break;
+	case ProtocolCode.AckOpenNookNPCTrade: ProtoWriter.WriteInt32((Int32)37012, b); break;
+	case ProtocolCode.ReqStallNPCTrade: ProtoWriter.WriteInt32((Int32)37013, b); break;
+	case ProtocolCode.AckStallNPCTrade: ProtoWriter.WriteInt32((Int32)37014, b); break;
+	case ProtocolCode.ReqOpenStallNPCTrade: ProtoWriter.WriteInt32((Int32)37015, b); break;
+	case ProtocolCode.AckOpenStallNPCTrade: ProtoWriter.WriteInt32((Int32)37016, b); break;
+	case ProtocolCode.ReqHandBookNpcTrade: ProtoWriter.WriteInt32((Int32)37017, b); break;
+	case ProtocolCode.AckHandBookNpcTrade: ProtoWriter.WriteInt32((Int32)37018, b); break;
+	case ProtocolCode.ReqOpenHandBookNpcTrade: ProtoWriter.WriteInt32((Int32)37019, b); break;
+	case ProtocolCode.AckOpenHandBookNpcTrade: ProtoWriter.WriteInt32((Int32)37020, b); break;
+	case ProtocolCode.ReqUpgradeInfomation: ProtoWriter.WriteInt32((Int32)37021, b); break;
+	case ProtocolCode.AckUpgradeInfomation: ProtoWriter.WriteInt32((Int32)37022, b); break;
+	case ProtocolCode.ReqUpgradeNPCTrade: ProtoWriter.WriteInt32((Int32)37023, b); break;
+	case ProtocolCode.AckUpgradeNPCTrade: ProtoWriter.WriteInt32((Int32)37024, b); break;
+	case ProtocolCode.ReqOpenUpgradeNPCTrade: ProtoWriter.WriteInt32((Int32)37025, b); break;
+	case ProtocolCode.AckOpenUpgradeNPCTrade: ProtoWriter.WriteInt32((Int32)37026, b); break;
+	case ProtocolCode.PreferenceOrderRequest: ProtoWriter.WriteInt32((Int32)37027, b); break;
+	case ProtocolCode.PreferenceOrderResponse: ProtoWriter.WriteInt32((Int32)37028, b); break;
+	case ProtocolCode.NotifyPropGiftConfirmAck: ProtoWriter.WriteInt32((Int32)37029, b); break;
+	case ProtocolCode.NotifyConvertDelivery: ProtoWriter.WriteInt32((Int32)37030, b); break;
+	case ProtocolCode.ConvertDeliveryCoinRequest: ProtoWriter.WriteInt32((Int32)37031, b); break;
+	case ProtocolCode.ConvertDeliveryCoinResponse: ProtoWriter.WriteInt32((Int32)37032, b); break;
+	case ProtocolCode.BindPhoneBillMyord: ProtoWriter.WriteInt32((Int32)37033, b); break;
+	case ProtocolCode.BindPhoneBillSucceed: ProtoWriter.WriteInt32((Int32)37034, b); break;
+	case ProtocolCode.BindPhoneBillMyordWrong: ProtoWriter.WriteInt32((Int32)37035, b); break;
+	case ProtocolCode.AckMyProcessBill: ProtoWriter.WriteInt32((Int32)37036, b); break;
+	case ProtocolCode.ReqItemPopularity: ProtoWriter.WriteInt32((Int32)37037, b); break;
+	case ProtocolCode.AckItemPopularity: ProtoWriter.WriteInt32((Int32)37038, b); break;
+	case ProtocolCode.NTFEquipRepairSuccess: ProtoWriter.WriteInt32((Int32)37039, b); break;
+	case ProtocolCode.NTFEquipRepairFailed: ProtoWriter.WriteInt32((Int32)37040, b); break;
+	case ProtocolCode.NTFUsedItemSuccess: ProtoWriter.WriteInt32((Int32)37041, b); break;
+	case ProtocolCode.NTFUsedItemFailed: ProtoWriter.WriteInt32((Int32)37042, b); break;
+	case ProtocolCode.NTFUsedItemTimer: ProtoWriter.WriteInt32((Int32)37043, b); break;
+	case ProtocolCode.AckStallBooth: ProtoWriter.WriteInt32((Int32)37100, b); break;
+	case ProtocolCode.ReqStallBooth: ProtoWriter.WriteInt32((Int32)37101, b); break;
+	case ProtocolCode.ReqMailOfMine: ProtoWriter.WriteInt32((Int32)38000, b); break;
+	case ProtocolCode.AckMailOfMine: ProtoWriter.WriteInt32((Int32)38001, b); break;
+	case ProtocolCode.ReqMail: ProtoWriter.WriteInt32((Int32)38002, b); break;
+	case ProtocolCode.AckMail: ProtoWriter.WriteInt32((Int32)38003, b); break;
+	case ProtocolCode.ReqDeleteMail: ProtoWriter.WriteInt32((Int32)38004, b); break;
+	case ProtocolCode.AskAnnexProcessBySys: ProtoWriter.WriteInt32((Int32)38005, b); break;
+	case ProtocolCode.RequestSendTaskCreateMail: ProtoWriter.WriteInt32((Int32)38006, b); break;
+	case ProtocolCode.RequestSendTaskCommitMail: ProtoWriter.WriteInt32((Int32)38007, b); break;
+	case ProtocolCode.RequestSendTaskCreateMailFail: ProtoWriter.WriteInt32((Int32)38008, b); break;
+	case ProtocolCode.RequestSendTaskCommitMailFail: ProtoWriter.WriteInt32((Int32)38009, b); break;
+	case ProtocolCode.CTCMessage: ProtoWriter.WriteInt32((Int32)38010, b); break;
+	case ProtocolCode.CTCMessageFailed: ProtoWriter.WriteInt32((Int32)38011, b); break;
+	case ProtocolCode.SendToSystemAskAnnexProcessBySys: ProtoWriter.WriteInt32((Int32)38012, b); break;
+	case ProtocolCode.SendToSystemAskAnnexProcessBySysFail: ProtoWriter.WriteInt32((Int32)38013, b); break;
+	case ProtocolCode.ReqSendTaskCreateMail: ProtoWriter.WriteInt32((Int32)38100, b); break;
+	case ProtocolCode.AckSendTaskCreateMail: ProtoWriter.WriteInt32((Int32)38101, b); break;
+	case ProtocolCode.ReqSendTaskCommitMail: ProtoWriter.WriteInt32((Int32)38102, b); break;
+	case ProtocolCode.AckSendTaskCommitMail: ProtoWriter.WriteInt32((Int32)38103, b); break;
+	case ProtocolCode.ReqAskAnnexProcessBySys: ProtoWriter.WriteInt32((Int32)38104, b); break;
+	case ProtocolCode.AckAskAnnexProcessBySys: ProtoWriter.WriteInt32((Int32)38105, b); break;
+	case ProtocolCode.NTFReceiveAnnexSuccessed: ProtoWriter.WriteInt32((Int32)38106, b); break;
+	case ProtocolCode.NTFCommitNotice: ProtoWriter.WriteInt32((Int32)38107, b); break;
+	case ProtocolCode.NTFCreateMail: ProtoWriter.WriteInt32((Int32)39000, b); break;
+	case ProtocolCode.NTFCreateMailSucceed: ProtoWriter.WriteInt32((Int32)39001, b); break;
+	case ProtocolCode.NTFDeleteMail: ProtoWriter.WriteInt32((Int32)39002, b); break;
+	case ProtocolCode.NTFAnnexProcessBySys: ProtoWriter.WriteInt32((Int32)39003, b); break;
+	case ProtocolCode.NTFRequestSendTaskCreateMailFail: ProtoWriter.WriteInt32((Int32)39004, b); break;
+	case ProtocolCode.NTFRequestSendTaskCommitMailFail: ProtoWriter.WriteInt32((Int32)39005, b); break;
+	case ProtocolCode.NTFSendTaskCreateMail: ProtoWriter.WriteInt32((Int32)39006, b); break;
+	case ProtocolCode.NTFSendTaskCommitMail: ProtoWriter.WriteInt32((Int32)39007, b); break;
+	case ProtocolCode.NTFCTCMessage: ProtoWriter.WriteInt32((Int32)39008, b); break;
+	case ProtocolCode.NTFCTCMessageFailed: ProtoWriter.WriteInt32((Int32)39009, b); break;
+	case ProtocolCode.NTFSendToSystemAskAnnexProcessBySys: ProtoWriter.WriteInt32((Int32)39010, b); break;
+	case ProtocolCode.NTFSendToSystemAskAnnexProcessBySysFail: ProtoWriter.WriteInt32((Int32)39011, b); break;
+	case ProtocolCode.ChatMessageBase: ProtoWriter.WriteInt32((Int32)39100, b); break;
+	case ProtocolCode.NTFTextChatMessage: ProtoWriter.WriteInt32((Int32)39101, b); break;
+	case ProtocolCode.ReqTextChatMessage: ProtoWriter.WriteInt32((Int32)39102, b); break;
+	case ProtocolCode.SystemMessage: ProtoWriter.WriteInt32((Int32)39103, b); break;
+	case ProtocolCode.QuestionsMessage: ProtoWriter.WriteInt32((Int32)39104, b); break;
+	case ProtocolCode.ReqQuestionsMessage: ProtoWriter.WriteInt32((Int32)39105, b); break;
+	case ProtocolCode.NTFReminderMessage: ProtoWriter.WriteInt32((Int32)39106, b); break;
+	case ProtocolCode.NTFSystemChatMessage: ProtoWriter.WriteInt32((Int32)39107, b); break;
+	case ProtocolCode.NTFPrivateMessage: ProtoWriter.WriteInt32((Int32)39200, b); break;
+	case ProtocolCode.ReqPrivateMessage: ProtoWriter.WriteInt32((Int32)39201, b); break;
+	case ProtocolCode.NTFPrivateSendSuccess: ProtoWriter.WriteInt32((Int32)39202, b); break;
+	case ProtocolCode.ReqChatBlock: ProtoWriter.WriteInt32((Int32)39203, b); break;
+	case ProtocolCode.ReqAddBlackList: ProtoWriter.WriteInt32((Int32)39300, b); break;
+	case ProtocolCode.NTFBlackListAdd: ProtoWriter.WriteInt32((Int32)39301, b); break;
+	case ProtocolCode.ReqRemoveBlackList: ProtoWriter.WriteInt32((Int32)39302, b); break;
+	case ProtocolCode.NTFBlackListRemove: ProtoWriter.WriteInt32((Int32)39303, b); break;
+	case ProtocolCode.NTFBlackListInit: ProtoWriter.WriteInt32((Int32)39304, b); break;
+	case ProtocolCode.ReqAtBlackList: ProtoWriter.WriteInt32((Int32)39305, b); break;
+	case ProtocolCode.NTFAtBlackList: ProtoWriter.WriteInt32((Int32)39306, b); break;
+	case ProtocolCode.NTFAtBlackListRemove: ProtoWriter.WriteInt32((Int32)39307, b); break;
+	case ProtocolCode.NTFVoiceMessage: ProtoWriter.WriteInt32((Int32)39400, b); break;
+	case ProtocolCode.ReqVoiceMessage: ProtoWriter.WriteInt32((Int32)39401, b); break;
+	case ProtocolCode.NTFDeleteVoiceMessage: ProtoWriter.WriteInt32((Int32)39402, b); break;
+	case ProtocolCode.ReqDeleteVoiceMessage: ProtoWriter.WriteInt32((Int32)39403, b); break;
+	case ProtocolCode.NTFVoiceMessageLighting: ProtoWriter.WriteInt32((Int32)39404, b); break;
+	case ProtocolCode.ReqVoiceLighting: ProtoWriter.WriteInt32((Int32)39405, b); break;
+	case ProtocolCode.NTFChatRoomKicked: ProtoWriter.WriteInt32((Int32)40001, b); break;
+	case ProtocolCode.ReqCreateChatroom: ProtoWriter.WriteInt32((Int32)40100, b); break;
+	case ProtocolCode.NTFChatroomList: ProtoWriter.WriteInt32((Int32)40101, b); break;
+	case ProtocolCode.NTFCreateChatroom: ProtoWriter.WriteInt32((Int32)40102, b); break;
+	case ProtocolCode.ReqQueryChatroomList: ProtoWriter.WriteInt32((Int32)40103, b); break;
+	case ProtocolCode.NTFAddChatRoomList: ProtoWriter.WriteInt32((Int32)40104, b); break;
+	case ProtocolCode.NTFChatroomIDChange: ProtoWriter.WriteInt32((Int32)40105, b); break;
+	case ProtocolCode.ReqChatRoomJoin: ProtoWriter.WriteInt32((Int32)40200, b); break;
+	case ProtocolCode.NTFChatRoomJoin: ProtoWriter.WriteInt32((Int32)40201, b); break;
+	case ProtocolCode.ReqChatRoomLeave: ProtoWriter.WriteInt32((Int32)40300, b); break;
+	case ProtocolCode.NTFChatRoomLeave: ProtoWriter.WriteInt32((Int32)40301, b); break;
+	case ProtocolCode.ReqChatRoomMemberList: ProtoWriter.WriteInt32((Int32)40400, b); break;
+	case ProtocolCode.NTFChatRoomMemberList: ProtoWriter.WriteInt32((Int32)40401, b); break;
+	case ProtocolCode.NTFClearChatRoomMemberList: ProtoWriter.WriteInt32((Int32)40402, b); break;
+	case ProtocolCode.NTFChatRoomMemberChange: ProtoWriter.WriteInt32((Int32)40403, b); break;
+	case ProtocolCode.NTFChatRoomOnOrOffLine: ProtoWriter.WriteInt32((Int32)40500, b); break;
+	case ProtocolCode.ReqUpdateChatRoomInfo: ProtoWriter.WriteInt32((Int32)40501, b); break;
+	case ProtocolCode.NTFChatRoomIconUpdate: ProtoWriter.WriteInt32((Int32)40502, b); break;
+	case ProtocolCode.NTFRoomDirtyFlagChanged: ProtoWriter.WriteInt32((Int32)40503, b); break;
+	case ProtocolCode.NTFRoomTemporalMemberCount: ProtoWriter.WriteInt32((Int32)40504, b); break;
+	case ProtocolCode.NTFRoomOwnerChanged: ProtoWriter.WriteInt32((Int32)40505, b); break;
+	case ProtocolCode.ReqRoomBind: ProtoWriter.WriteInt32((Int32)40510, b); break;
+	case ProtocolCode.NTFRoomBindResult: ProtoWriter.WriteInt32((Int32)40511, b); break;
+	// 40506 through 40509 follow 40510 and 40511 in this list. The switch selects by member, so
+	// this order has no effect on the output.
+	case ProtocolCode.ReqBindRoomIcon: ProtoWriter.WriteInt32((Int32)40506, b); break;
+	case ProtocolCode.NTFBindRoomIconResult: ProtoWriter.WriteInt32((Int32)40507, b); break;
+	case ProtocolCode.ReqUpdateRoomInfo: ProtoWriter.WriteInt32((Int32)40508, b); break;
+	case ProtocolCode.NTFUpdateRoomInfo: ProtoWriter.WriteInt32((Int32)40509, b); break;
+	case ProtocolCode.NTFMountVideoStatus: ProtoWriter.WriteInt32((Int32)40610, b); break;
+	case ProtocolCode.NTFMountAudioStatus: ProtoWriter.WriteInt32((Int32)40611, b); break;
+	case ProtocolCode.ReqMountVideo: ProtoWriter.WriteInt32((Int32)40612, b); break;
+	case ProtocolCode.NTFMountVideoResult: ProtoWriter.WriteInt32((Int32)40613, b); break;
+	case ProtocolCode.ReqUnMountVideo: ProtoWriter.WriteInt32((Int32)40614, b); break;
+	case ProtocolCode.NTFUnMuntVideo: ProtoWriter.WriteInt32((Int32)40615, b); break;
+	case ProtocolCode.NTFUnmountVideoResult: ProtoWriter.WriteInt32((Int32)40616, b); break;
+	case ProtocolCode.NTFMountAudioResult: ProtoWriter.WriteInt32((Int32)40617, b); break;
+	case ProtocolCode.ReqCloseVideoStatus: ProtoWriter.WriteInt32((Int32)40700, b); break;
+	case ProtocolCode.NTFCloseVideoStatus: ProtoWriter.WriteInt32((Int32)40701, b); break;
+	case ProtocolCode.ReqMikeStatus: ProtoWriter.WriteInt32((Int32)40800, b); break;
+	case ProtocolCode.NTFMikeStatus: ProtoWriter.WriteInt32((Int32)40801, b); break;
+	case ProtocolCode.ReqTransfer: ProtoWriter.WriteInt32((Int32)40900, b); break;
+	case ProtocolCode.AckTransfer: ProtoWriter.WriteInt32((Int32)40901, b); break;
+	case ProtocolCode.NtfActivityData: ProtoWriter.WriteInt32((Int32)41000, b); break;
+	case ProtocolCode.ReqActivityJoin: ProtoWriter.WriteInt32((Int32)41001, b); break;
+	case ProtocolCode.NtfTableUpLoad: ProtoWriter.WriteInt32((Int32)42001, b); break;
+	case ProtocolCode.NtfExamineUpLoad: ProtoWriter.WriteInt32((Int32)42002, b); break;
+	case ProtocolCode.ReqAnswerTest: ProtoWriter.WriteInt32((Int32)42003, b); break;
+	case ProtocolCode.AckAnswerTest: ProtoWriter.WriteInt32((Int32)42004, b); break;
+	case ProtocolCode.ReqUseModel: ProtoWriter.WriteInt32((Int32)42005, b); break;
+	case ProtocolCode.AckUseModel: ProtoWriter.WriteInt32((Int32)42006, b); break;
+	case ProtocolCode.ReqActOver: ProtoWriter.WriteInt32((Int32)42007, b); break;
+	case ProtocolCode.AckActOver: ProtoWriter.WriteInt32((Int32)42008, b); break;
+	case ProtocolCode.NtfUseModelEffect: ProtoWriter.WriteInt32((Int32)42013, b); break;
+	case ProtocolCode.NtfScoreAddToClient: ProtoWriter.WriteInt32((Int32)42014, b); break;
+	case ProtocolCode.NtfStudentDataUpload: ProtoWriter.WriteInt32((Int32)42015, b); break;
+	case ProtocolCode.NtfTeacherDataUpload: ProtoWriter.WriteInt32((Int32)42016, b); break;
+	case ProtocolCode.NtfScoreDataUpload: ProtoWriter.WriteInt32((Int32)42017, b); break;
+	case ProtocolCode.NtfContinueGood: ProtoWriter.WriteInt32((Int32)42018, b); break;
+	case ProtocolCode.NtfOpenBlackScreen: ProtoWriter.WriteInt32((Int32)42019, b); break;
+	case ProtocolCode.NtfLandformChange: ProtoWriter.WriteInt32((Int32)42020, b); break;
+	case ProtocolCode.NtfHPUpDown: ProtoWriter.WriteInt32((Int32)42021, b); break;
+	case ProtocolCode.AckStaticInitialize: ProtoWriter.WriteInt32((Int32)50001, b); break;
+	case ProtocolCode.AckStaticSummon: ProtoWriter.WriteInt32((Int32)50002, b); break;
+	case ProtocolCode.AckStaticPet: ProtoWriter.WriteInt32((Int32)50003, b); break;
+	case ProtocolCode.AckStaticChangeAOI: ProtoWriter.WriteInt32((Int32)50004, b); break;
+	case ProtocolCode.AckStaticNpcDeath: ProtoWriter.WriteInt32((Int32)50005, b); break;
+	case ProtocolCode.ReqSummonAi: ProtoWriter.WriteInt32((Int32)50006, b); break;
+	case ProtocolCode.AckCommonRaceOver: ProtoWriter.WriteInt32((Int32)50007, b); break;
+	case ProtocolCode.ReqCommonRaceOver: ProtoWriter.WriteInt32((Int32)50008, b); break;
+	case ProtocolCode.AckCommonSubmitAnswer: ProtoWriter.WriteInt32((Int32)50009, b); break;
+	case ProtocolCode.ReqCommonSubmitAnswer: ProtoWriter.WriteInt32((Int32)50010, b); break;
+	case ProtocolCode.ReqCommonSubmitRaceTime: ProtoWriter.WriteInt32((Int32)50011, b); break;
+	case ProtocolCode.AckCommonModel: ProtoWriter.WriteInt32((Int32)50012, b); break;
+	case ProtocolCode.ReqCommonModel: ProtoWriter.WriteInt32((Int32)50013, b); break;
+	case ProtocolCode.ReqModifyRaceTime: ProtoWriter.WriteInt32((Int32)50014, b); break;
+	case ProtocolCode.NtyTalkEmoji: ProtoWriter.WriteInt32((Int32)50015, b); break;
+	// Any ProtocolCode value without a case above ends in ProtoWriter.ThrowEnumException. An
+	// integer cast to the enum that matches no named member is one example. The field 1 header has
+	// already been written by then, so the exception interrupts the message mid-field. The bytes
+	// written so far do not form a complete message.
+	default: ProtoWriter.ThrowEnumException(b, (Object)f); break; }} }
+	{ List<long> g = a.seqs; if(g!=null) foreach(long h in g) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+	// Each sequence number goes out as its own field 2 entry with a Variant header, not as one
+	// packed block. The list order and any duplicates therefore reach the wire exactly as held. A
+	// null list and an empty list both write nothing and cannot be told apart afterwards. For
+	// example, seqs holding 5 and 300 produce the bytes 0x10 0x05 0x10 0xAC 0x02. Here 0x10 is
+	// field 2 with wire type Variant, and 300 needs two varint bytes. WriteInt64 encodes a
+	// negative value as a ten-byte varint, so -1 costs eleven bytes including its header. The list
+	// must not change while this loop runs, because List enumeration throws
+	// InvalidOperationException after a modification.
+	ProtoWriter.WriteInt64(h, b); } }
+	// Extension data comes last, after every known field. Unknown fields kept from an earlier read
+	// of this object therefore go back out behind fields 1 and 2. The cast requires AckDeleteMail
+	// to implement IExtensible. If it did not, this line would throw InvalidCastException after
+	// the known fields were already written.
+	ProtoWriter.AppendExtensionData((IExtensible)a, b); }
+}

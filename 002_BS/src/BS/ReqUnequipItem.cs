@@ -1,0 +1,36 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace BS {
+    /// <summary>
+    /// Request to remove one item, identified only by itemSeq; no character is sent.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqUnequipItem")]
+    public class ReqUnequipItem : global::ProtoBuf.IExtensible {
+        private BS.ProtocolCode _code = BS.ProtocolCode.REQ_UnequipItem;
+        private long _itemSeq;
+        private global::ProtoBuf.IExtension extensionObject;
+		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(BS.ProtocolCode.REQ_UnequipItem)]
+		public BS.ProtocolCode code
+		{
+			get { return _code; }
+			set { _code = value; }
+		}
+
+		/// <summary>
+		/// Required, so an itemSeq of 0 is written rather than dropped.
+		/// </summary>
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"itemSeq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long itemSeq
+		{
+			get { return _itemSeq; }
+			set { _itemSeq = value; }
+		}
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	}
+}

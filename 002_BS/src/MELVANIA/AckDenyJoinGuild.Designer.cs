@@ -1,0 +1,32 @@
+#pragma warning disable CS1591, CS0612, CS3021
+
+namespace MELVANIA
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AckDenyJoinGuild")]
+  public partial class AckDenyJoinGuild : global::ProtoBuf.IExtensible
+  {
+    private ProtocolCode _code = ProtocolCode.ACK_DenyJoinGuild;
+    [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(ProtocolCode.ACK_DenyJoinGuild)]
+    public ProtocolCode code
+    {
+      get { return _code; }
+      set { _code = value; }
+    }
+    
+    private GuildMember _member;
+    [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name=@"member", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public GuildMember member
+    {
+      get { return _member; }
+      set { _member = value; }
+    }
+      
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS3021

@@ -1,0 +1,31 @@
+#pragma warning disable CS1591, CS0612, CS3021
+
+namespace MELVANIA
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqAcceptJoinGuild")]
+  public partial class ReqAcceptJoinGuild : global::ProtoBuf.IExtensible
+  {
+    private ProtocolCode _code = ProtocolCode.REQ_AcceptJoinGuild;
+    [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(ProtocolCode.REQ_AcceptJoinGuild)]
+    public ProtocolCode code
+    {
+      get { return _code; }
+      set { _code = value; }
+    }
+    
+    private long _applicantId;
+    [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name=@"applicantId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public long applicantId
+    {
+      get { return _applicantId; }
+      set { _applicantId = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS3021

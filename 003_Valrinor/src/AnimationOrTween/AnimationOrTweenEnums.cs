@@ -1,0 +1,21 @@
+namespace AnimationOrTween {
+	public enum Direction {
+		Reverse = -1,
+		Toggle = 0,
+		Forward = 1,
+	}
+
+	public enum DisableCondition {
+		/// <summary>
+		/// These values match Direction: -1 is Reverse and 1 is Forward.
+		/// </summary>
+		DisableAfterReverse = -1,
+		DoNotDisable = 0,
+		DisableAfterForward = 1,
+	}
+
+	public enum EnableCondition {
+		DoNothing = 0,
+		EnableThenPlay = 1,
+	}
+}

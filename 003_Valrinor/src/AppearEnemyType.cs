@@ -1,0 +1,12 @@
+using UnityEngine;
+
+/// <summary>
+/// Normal is 0, so an unset field reads as Normal.
+/// </summary>
+public enum AppearEnemyType
+{
+	Normal,
+	PHYSICAL_IMMUNE,
+	MAGICAL_IMMUNE,
+	Boss
+}

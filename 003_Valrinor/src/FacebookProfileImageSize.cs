@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Names are lowercase, so ToString yields lowercase text.
+/// </summary>
+public enum FacebookProfileImageSize {
+	large,
+	normal,
+	small,
+	square
+}

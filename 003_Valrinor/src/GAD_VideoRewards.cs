@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public enum GADBannerSize {
+	BANNER = 1,
+	SMART_BANNER = 2,
+	FULL_BANNER = 3,
+	LEADERBOARD = 4,
+	MEDIUM_RECTANGLE = 5
+}
+
+/// <summary>
+/// RESOLUTION_SUCCESS is 0, so an unset value reads as success.
+/// </summary>
+public enum GADInAppResolution {
+	RESOLUTION_SUCCESS = 0,
+	RESOLUTION_FAILURE = 1,
+	RESOLUTION_INVALID_PRODUCT = 2,
+	RESOLUTION_CANCELLED = 3
+}

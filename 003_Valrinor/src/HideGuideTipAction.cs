@@ -1,0 +1,11 @@
+using UnityEngine;
+
+[AddComponentMenu("LorneVo/Event Action/Event Action - Hide Guide Tip")]
+public class HideGuideTipAction : EventAction {
+	
+	public override void BeginAction() {
+		base.BeginAction();
+		
+		GUIEventPanel.GuideTip.Close();
+	}
+}
