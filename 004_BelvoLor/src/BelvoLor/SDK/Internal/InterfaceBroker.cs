@@ -53,7 +53,7 @@ namespace BelvoLor.SDK.Internal
 			InterfaceBroker.AsynchronousRequest(NZJson.ObjectToJson(new List<object> { uri, args }), callback);
 		}
 
-		public static SKResult<T> SynchronousRequest<T>(string uri, Func<Dictionary<string, object>> initializer, Func<int, string, Dictionary<string, object>, T> responseHandler, Action<SKResult> exceptionHandler)
+		public static SKResult<T> SynchronousRequest<T>(string uri, Func<Dictionary<string, object>> initializer, Func<int, string, Dictionary<string, object>, T> responseHandler, Action<SKResult> exceptionHandler = null)
 		{
 			SKResult<T> ret = new SKResult<T>();
 			string response = InterfaceBroker.SynchronousRequest(uri, initializer());
@@ -83,7 +83,7 @@ namespace BelvoLor.SDK.Internal
 			return ret;
 		}
 
-		public static SKResult SynchronousRequest(string uri, Func<Dictionary<string, object>> initializer, Action<SKResult> exceptionHandler)
+		public static SKResult SynchronousRequest(string uri, Func<Dictionary<string, object>> initializer, Action<SKResult> exceptionHandler = null)
 		{
 			// The null response handler means only the code and description are read, so a
 			// response without contents still succeeds.
