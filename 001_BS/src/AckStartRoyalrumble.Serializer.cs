@@ -1159,7 +1159,7 @@ public sealed partial class LanteTia : TypeModel
 																						protocolCode = ProtocolCode.ERROR_INVALID_LOGIN_STATE;
 																						break;
 																					case 34013:
-																						protocolCode = ProtocolCode.ERROR_INVALID_TUTORIAL;
+																						protocolCode = ProtocolCode.ERROR_INVALID_TUTORIAL__v34013;
 																						break;
 																					case 34014:
 																						protocolCode = ProtocolCode.ERROR_INVALID_INVITE_FRIEND_CODE;

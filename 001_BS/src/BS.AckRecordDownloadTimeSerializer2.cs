@@ -81,7 +81,7 @@ public sealed partial class LanteTia : TypeModel
                         code = ProtocolCode.CODE_ERROR;
                         break;
                     case 1:
-                        code = ProtocolCode.GM_COMMAND;
+                        code = ProtocolCode.GM_COMMAND__v1;
                         break;
                     case 2:
                         code = ProtocolCode.CODE_CHAT;
@@ -90,7 +90,7 @@ public sealed partial class LanteTia : TypeModel
                         code = ProtocolCode.SERVER_TIME;
                         break;
                     case 10:
-                        code = ProtocolCode.LOGIN;
+                        code = ProtocolCode.LOGIN__v10;
                         break;
                     case 11:
                         code = ProtocolCode.LOGIN_OVERRIDE;
@@ -981,10 +981,10 @@ public sealed partial class LanteTia : TypeModel
                         code = ProtocolCode.ANSWER_FRIEND_MSG_TO_ONEONE;
                         break;
                     case 31009:
-                        code = ProtocolCode.REQ_ADD_FRIEND;
+                        code = ProtocolCode.REQ_ADD_FRIEND__v31009;
                         break;
                     case 31010:
-                        code = ProtocolCode.ACK_ADD_FRIEND;
+                        code = ProtocolCode.ACK_ADD_FRIEND__v31010;
                         break;
                     case 31011:
                         code = ProtocolCode.RES_IMPROVE_USERINFO_TO_ONEONE;

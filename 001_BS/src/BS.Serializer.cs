@@ -17,7 +17,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         {
             // The tag is field number shifted left by three, or'd with the wire type: (1 << 3) | 0
             // = 0x08. It is written before the value is checked against the known codes below.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((int)__pbn__code)
             {
                 // These cases list every code value this writer accepts. A new code added to the

@@ -46,14 +46,14 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.ClientLoginDone:
 			case ProtocolCode.ReqClientLogout:
 			case ProtocolCode.ResClientLogout:
-			case ProtocolCode.ReqCreateRoom:
+			case ProtocolCode.ReqCreateRoom__v16:
 			case ProtocolCode.ResCreateRoom:
 			case ProtocolCode.ReqDestroyRoom:
 			case ProtocolCode.ResDestroyRoom:
 			case ProtocolCode.ReqEnterRoom:
 			case ProtocolCode.ResEnterRoom:
-			case ProtocolCode.ReqLeaveRoom:
-			case ProtocolCode.ResLeaveRoom:
+			case ProtocolCode.ReqLeaveRoom__v10101:
+			case ProtocolCode.ResLeaveRoom__v10102:
 			case ProtocolCode.ReqReadyToggleRoom:
 			case ProtocolCode.ResReadyToggleRoom:
 			case ProtocolCode.NotifyToggleReady:
@@ -70,9 +70,9 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.ResRoomStart:
 			case ProtocolCode.ReqRoomLoaded:
 			case ProtocolCode.ResRoomLoaded:
-			case ProtocolCode.ReqRoomChat:
+			case ProtocolCode.ReqRoomChat__v10007:
 			case ProtocolCode.NotifyRoomChat:
-			case ProtocolCode.ReqChat:
+			case ProtocolCode.ReqChat__v10009:
 			case ProtocolCode.NotifyChat:
 			case ProtocolCode.ReqGlobalChat:
 			case ProtocolCode.NotifyGlobalChat:
@@ -100,7 +100,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.ReqFriendRefuse:
 			case ProtocolCode.ResFriendRefuse:
 			case ProtocolCode.NotifyFriendRefuse:
-			case ProtocolCode.ReqFriendList:
+			case ProtocolCode.ReqFriendList__v10037:
 			case ProtocolCode.ResFriendList:
 			case ProtocolCode.ReqFriendInfo:
 			case ProtocolCode.ResFriendInfo:
@@ -138,7 +138,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.NotifyClient2GameData:
 			case ProtocolCode.RoomStatusReady:
 			case ProtocolCode.RoomStatusConfirm:
-			case ProtocolCode.ReqPlayerList:
+			case ProtocolCode.ReqPlayerList__v20013:
 			case ProtocolCode.ResPlayerList:
 			case ProtocolCode.ReqGetOtherPlayerBase:
 			case ProtocolCode.ReqGetOtherPlayerProperty:
@@ -204,8 +204,8 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.ResAcceptMail:
 			case ProtocolCode.ReqUpdateMail:
 			case ProtocolCode.ResUpdateMail:
-			case ProtocolCode.ReqDeleteMail:
-			case ProtocolCode.ResDeleteMail:
+			case ProtocolCode.ReqDeleteMail__v20607:
+			case ProtocolCode.ResDeleteMail__v20608:
 			case ProtocolCode.NotifyMail:
 			case ProtocolCode.NotifyDyeMail:
 			case ProtocolCode.ReqBotRevive:
@@ -262,19 +262,19 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.ResSendKissWords:
 			case ProtocolCode.NotifySendKissWordsStatus:
 			case ProtocolCode.NotifySendKissWordsStatusToSameCamp:
-			case ProtocolCode.ReqAddFriend:
-			case ProtocolCode.ResAddFriend:
+			case ProtocolCode.ReqAddFriend__v20901:
+			case ProtocolCode.ResAddFriend__v20902:
 			case ProtocolCode.NotifyAddFriend:
-			case ProtocolCode.ReqDelFriend:
+			case ProtocolCode.ReqDelFriend__v20904:
 			case ProtocolCode.ResDelFriend:
 			case ProtocolCode.NotifyDelFreind:
 			case ProtocolCode.ReqCheckFriend:
 			case ProtocolCode.ResCheckFriend:
 			case ProtocolCode.NotifyCheckFriend:
-			case ProtocolCode.ReqGetFriendList:
-			case ProtocolCode.ResGetFriendList:
+			case ProtocolCode.ReqGetFriendList__v20910:
+			case ProtocolCode.ResGetFriendList__v20911:
 			case ProtocolCode.NotifyFriendList:
-			case ProtocolCode.ReqFollow:
+			case ProtocolCode.ReqFollow__v20913:
 			case ProtocolCode.ResFollow:
 			case ProtocolCode.NotifyFollow:
 			case ProtocolCode.ReqCheckFollow:
@@ -283,7 +283,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.ReqFollowList:
 			case ProtocolCode.ResFollowList:
 			case ProtocolCode.NotifyFollowList:
-			case ProtocolCode.ReqBlack:
+			case ProtocolCode.ReqBlack__v20922:
 			case ProtocolCode.ResBlack:
 			case ProtocolCode.NotifyBlack:
 			case ProtocolCode.ReqCheckBlack:
@@ -306,12 +306,12 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.ResLogBehaviour:
 			case ProtocolCode.ReqLogMatch:
 			case ProtocolCode.ResLogMatch:
-			case ProtocolCode.ReqHeartbeat:
+			case ProtocolCode.ReqHeartbeat__v30011:
 			case ProtocolCode.ResHeartbeat:
 			case ProtocolCode.ReqESL:
 			case ProtocolCode.ResESL:
-			case ProtocolCode.ResTest:
-			case ProtocolCode.ReqChangeName:
+			case ProtocolCode.ResTest__v30015:
+			case ProtocolCode.ReqChangeName__v30016:
 			case ProtocolCode.ResChangeName:
 			case ProtocolCode.ReqGetPersonColorFreeToggleStatus:
 			case ProtocolCode.ResGetPersonColorFreeToggleStatus:
@@ -418,14 +418,14 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.ResStandbyMinionRespon:
 			case ProtocolCode.ReqSubmitMuWorldResult:
 			case ProtocolCode.ResSubmitMuWorldResult:
-			case ProtocolCode.ReqCompleteTask:
+			case ProtocolCode.ReqCompleteTask__v35006:
 			case ProtocolCode.ResCompleteTask:
-			case ProtocolCode.ReqRedeemCode:
+			case ProtocolCode.ReqRedeemCode__v36000:
 			case ProtocolCode.ResRedeemCode:
 			case ProtocolCode.ReqPurchaseDiamond:
 			case ProtocolCode.ResPurchaseDiamond:
-			case ProtocolCode.ReqPurchaseItem:
-			case ProtocolCode.ResPurchaseItem:
+			case ProtocolCode.ReqPurchaseItem__v36004:
+			case ProtocolCode.ResPurchaseItem__v36005:
 			case ProtocolCode.ReqSignIn:
 			case ProtocolCode.ResSignIn:
 			case ProtocolCode.NotifySignIn:
@@ -438,7 +438,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.ResSpinWheel:
 			case ProtocolCode.ReqGetPlayerChest:
 			case ProtocolCode.ResGetPlayerChest:
-			case ProtocolCode.ReqOpenChest:
+			case ProtocolCode.ReqOpenChest__v37008:
 			case ProtocolCode.ResOpenChest:
 			case ProtocolCode.ReqWorldChest:
 			case ProtocolCode.ResWorldChest:
@@ -555,8 +555,8 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.NotifyCampCheer:
 			case ProtocolCode.ReqMyAssignmentData:
 			case ProtocolCode.ResMyAssignmentData:
-			case ProtocolCode.ReqSync:
-			case ProtocolCode.NotifySync:
+			case ProtocolCode.ReqSync__v40504:
+			case ProtocolCode.NotifySync__v40505:
 			case ProtocolCode.ReqGetAssignmentData:
 			case ProtocolCode.ResGetAssignmentData:
 			case ProtocolCode.ReqRepairSkill:
@@ -579,7 +579,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.ResShareTaskReward:
 			case ProtocolCode.ReqGetRockClimbingInfo:
 			case ProtocolCode.ResGetRockClimbingInfo:
-			case ProtocolCode.ReqSendHeartbeat:
+			case ProtocolCode.ReqSendHeartbeat__v42001:
 			case ProtocolCode.ResSendHeartbeat:
 			case ProtocolCode.ReqSendSavelifeList:
 			case ProtocolCode.ResSendSavelifeList:
@@ -596,10 +596,10 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.ResAgainQueryGameStatus:
 			case ProtocolCode.NotifyGameEnd:
 			case ProtocolCode.NotifyNotFoundGoback:
-			case ProtocolCode.ReqLogin:
-			case ProtocolCode.ResLogin:
-			case ProtocolCode.ReqLogout:
-			case ProtocolCode.ResLogout:
+			case ProtocolCode.ReqLogin__v50001:
+			case ProtocolCode.ResLogin__v50002:
+			case ProtocolCode.ReqLogout__v50003:
+			case ProtocolCode.ResLogout__v50004:
 			case ProtocolCode.ReqLoginHeartbeat:
 			case ProtocolCode.ResLoginHeartbeat:
 			case ProtocolCode.ReqPlayerDisplay:

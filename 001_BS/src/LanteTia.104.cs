@@ -9,7 +9,7 @@ using BS;
 /// ProtocolCode that must be one of the listed values. Field 2 is a repeated int32 that may arrive
 /// packed or unpacked. Every other field number is kept as extension data rather than dropped.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Consumes fields until the reader reports the end of the current message. Pass null for a to

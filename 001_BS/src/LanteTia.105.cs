@@ -26,10 +26,10 @@ public sealed partial class LanteTia: TypeModel {
     // including 0, is written out explicitly.
     if ((int) code != 34002)
     {
-      // The tag must come before the value, and WireType.Varint has to match the WriteInt32 call
+      // The tag must come before the value, and WireType.Variant has to match the WriteInt32 call
       // in each case. For field 1 the tag byte is (1 << 3) | 0 = 0x08. With a different wire type
       // here, the reader would parse the following bytes as the wrong kind of data.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       // Each case writes back exactly the number it matched, so the switch changes no values. Its
       // only effect is to accept the defined codes and send every other value to the throwing
       // default. A code added to BS.ProtocolCode gets serialized only once a matching case is

@@ -66,10 +66,10 @@ public sealed partial class LanteTia : TypeModel
                     case global::BS.ProtocolCode.Blank:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                    case global::BS.ProtocolCode.ReqLogin:
+                    case global::BS.ProtocolCode.ReqLogin__v2:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                    case global::BS.ProtocolCode.AckLogin:
+                    case global::BS.ProtocolCode.AckLogin__v3:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                     // HelpMenu jumps from the login pair to 10. Wire values 4 to 9 are not used by
@@ -308,7 +308,7 @@ public sealed partial class LanteTia : TypeModel
                     case global::BS.ProtocolCode.ReqBattleStart:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20001, dest);
                     break;
-                    case global::BS.ProtocolCode.AckBattleStart:
+                    case global::BS.ProtocolCode.AckBattleStart__v20002:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20002, dest);
                     break;
                     case global::BS.ProtocolCode.ReqBattleEnd:
@@ -428,7 +428,7 @@ public sealed partial class LanteTia : TypeModel
                     case global::BS.ProtocolCode.AckUseProgressBar:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20022, dest);
                     break;
-                    case global::BS.ProtocolCode.ReqInspire:
+                    case global::BS.ProtocolCode.ReqInspire__v20023:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20023, dest);
                     break;
                     case global::BS.ProtocolCode.AckInspire:
@@ -579,7 +579,7 @@ public sealed partial class LanteTia : TypeModel
                     case global::BS.ProtocolCode.AckArenaEnemy:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20602, dest);
                     break;
-                    case global::BS.ProtocolCode.ReqArenaRefresh:
+                    case global::BS.ProtocolCode.ReqArenaRefresh__v20603:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20603, dest);
                     break;
                     case global::BS.ProtocolCode.AckArenaRefresh:
@@ -597,7 +597,7 @@ public sealed partial class LanteTia : TypeModel
                     case global::BS.ProtocolCode.AckArenaDeploy:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20608, dest);
                     break;
-                    case global::BS.ProtocolCode.ReqArenaStart:
+                    case global::BS.ProtocolCode.ReqArenaStart__v20609:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20609, dest);
                     break;
                     case global::BS.ProtocolCode.AckArenaStart:
@@ -1324,7 +1324,7 @@ public sealed partial class LanteTia : TypeModel
                     case global::BS.ProtocolCode.AckTeamMine:
                     global::ProtoBuf.ProtoWriter.WriteInt32(37004, dest);
                     break;
-                    case global::BS.ProtocolCode.ReqTeamInfo:
+                    case global::BS.ProtocolCode.ReqTeamInfo__v37005:
                     global::ProtoBuf.ProtoWriter.WriteInt32(37005, dest);
                     break;
                     case global::BS.ProtocolCode.AckTeamInfo:
@@ -1341,7 +1341,7 @@ public sealed partial class LanteTia : TypeModel
                     case global::BS.ProtocolCode.AckTeamChangeLeader:
                     global::ProtoBuf.ProtoWriter.WriteInt32(37009, dest);
                     break;
-                    case global::BS.ProtocolCode.ReqTeamOut:
+                    case global::BS.ProtocolCode.ReqTeamOut__v37010:
                     global::ProtoBuf.ProtoWriter.WriteInt32(37010, dest);
                     break;
                     case global::BS.ProtocolCode.AckTeamOut:
@@ -1610,7 +1610,7 @@ public sealed partial class LanteTia : TypeModel
                     case global::BS.ProtocolCode.AckApproveDeal:
                     global::ProtoBuf.ProtoWriter.WriteInt32(39305, dest);
                     break;
-                    case global::BS.ProtocolCode.ReqKickMember:
+                    case global::BS.ProtocolCode.ReqKickMember__v39306:
                     global::ProtoBuf.ProtoWriter.WriteInt32(39306, dest);
                     break;
                     case global::BS.ProtocolCode.AckKickMember:
@@ -1645,10 +1645,10 @@ public sealed partial class LanteTia : TypeModel
                     case global::BS.ProtocolCode.AckSignInShow:
                     global::ProtoBuf.ProtoWriter.WriteInt32(40101, dest);
                     break;
-                    case global::BS.ProtocolCode.ReqSignIn:
+                    case global::BS.ProtocolCode.ReqSignIn__v40102:
                     global::ProtoBuf.ProtoWriter.WriteInt32(40102, dest);
                     break;
-                    case global::BS.ProtocolCode.AckSignIn:
+                    case global::BS.ProtocolCode.AckSignIn__v40103:
                     global::ProtoBuf.ProtoWriter.WriteInt32(40103, dest);
                     break;
                     case global::BS.ProtocolCode.ReqLogSignIn:
@@ -1868,10 +1868,10 @@ public sealed partial class LanteTia : TypeModel
                     // ReqPing and AckPing, 50014 and 50015, are the highest values in the table.
                     // Every code therefore fits in three varint bytes, and no case needs more than
                     // a four-byte field 1.
-                    case global::BS.ProtocolCode.ReqPing:
+                    case global::BS.ProtocolCode.ReqPing__v50014:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50014, dest);
                     break;
-                    case global::BS.ProtocolCode.AckPing:
+                    case global::BS.ProtocolCode.AckPing__v50015:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50015, dest);
                     break;
                     // Any ProtocolCode value with no case above lands here, and ThrowEnumException

@@ -65,7 +65,7 @@ public sealed partial class LanteTia : TypeModel {
                         // The chest codes (10101 to 10112) are listed ahead of the minion codes
                         // (10001 to 10050) even though they are numerically higher. Placement here
                         // does not matter.
-                        case 10101: _code = ProtocolCode.ChestOpen; break;
+                        case 10101: _code = ProtocolCode.ChestOpen__v10101; break;
                         case 10102: _code = ProtocolCode.ChestClose; break;
                         case 10103: _code = ProtocolCode.ChestTake; break;
                         case 10104: _code = ProtocolCode.ChestPut; break;

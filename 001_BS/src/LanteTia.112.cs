@@ -15,7 +15,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // the code as 36001.
         if ((int)__typed.code != DefaultAckDoneDayOfWeekCode)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // A code outside BS.ProtocolCode throws instead of being written.
             if (System.Enum.IsDefined(typeof(BS.ProtocolCode), __typed.code))
                 ProtoWriter.WriteInt32((int)__typed.code, dest);
@@ -28,14 +28,14 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             {
                 // Each element gets its own header, so the list is not packed; a null or empty
                 // list writes nothing.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(item, dest);
             }
 
         if (__typed.dayofweekreset != null)
             foreach (var item in __typed.dayofweekreset)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(item, dest);
             }
 
@@ -60,7 +60,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         if (__typed.cooldown != null)
             foreach (var item in __typed.cooldown)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(item, dest);
             }
 

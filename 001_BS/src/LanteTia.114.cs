@@ -8,7 +8,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived instance throws instead of being written as
         // its base, which would silently drop its extra members.
-        if(((object)((global::BS.AckDoneInfinity)a).GetType()) != typeof(global::BS.AckDoneInfinity)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckDoneInfinity), ((object)((global::BS.AckDoneInfinity)a).GetType()));
+        if(((object)((global::BS.AckDoneInfinity)a).GetType()) != typeof(global::BS.AckDoneInfinity)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckDoneInfinity), (((global::BS.AckDoneInfinity)a).GetType()));
         int code = (int)((global::BS.AckDoneInfinity)a).code;
         // 20722 is the default code and is left off the wire entirely, so a reader sees no field 1
         // and uses its own default. Any other code is written even when it is 0.

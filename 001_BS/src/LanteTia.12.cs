@@ -65,18 +65,18 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				// code in both runs costs three bytes together with the header.
 				case ProtocolCode.REQ_REG: ProtoBuf.ProtoWriter.WriteInt32(10101, writer); break;
 				case ProtocolCode.ACK_REG: ProtoBuf.ProtoWriter.WriteInt32(10102, writer); break;
-				case ProtocolCode.REQ_LOGIN: ProtoBuf.ProtoWriter.WriteInt32(10103, writer); break;
-				case ProtocolCode.ACK_LOGIN: ProtoBuf.ProtoWriter.WriteInt32(10104, writer); break;
+				case ProtocolCode.REQ_LOGIN__v10103: ProtoBuf.ProtoWriter.WriteInt32(10103, writer); break;
+				case ProtocolCode.ACK_LOGIN__v10104: ProtoBuf.ProtoWriter.WriteInt32(10104, writer); break;
 				case ProtocolCode.REQ_LOGIN_SDW: ProtoBuf.ProtoWriter.WriteInt32(10105, writer); break;
 				case ProtocolCode.ACK_LOGIN_SDW: ProtoBuf.ProtoWriter.WriteInt32(10106, writer); break;
 				case ProtocolCode.REQ_LOGIN_IDCARD_REAL: ProtoBuf.ProtoWriter.WriteInt32(10107, writer); break;
 				case ProtocolCode.ACK_LOGIN_IDCARD_REAL: ProtoBuf.ProtoWriter.WriteInt32(10108, writer); break;
 				case ProtocolCode.REQ_LOGIN_VCODE: ProtoBuf.ProtoWriter.WriteInt32(10109, writer); break;
 				case ProtocolCode.ACK_LOGIN_VCODE: ProtoBuf.ProtoWriter.WriteInt32(10110, writer); break;
-				case ProtocolCode.REQ_LOGIN_SDK: ProtoBuf.ProtoWriter.WriteInt32(10111, writer); break;
+				case ProtocolCode.REQ_LOGIN_SDK__v10111: ProtoBuf.ProtoWriter.WriteInt32(10111, writer); break;
 				case ProtocolCode.ACK_LOGIN_SDK: ProtoBuf.ProtoWriter.WriteInt32(10112, writer); break;
-				case ProtocolCode.REQ_LOGOUT: ProtoBuf.ProtoWriter.WriteInt32(10001, writer); break;
-				case ProtocolCode.ACK_LOGOUT: ProtoBuf.ProtoWriter.WriteInt32(10002, writer); break;
+				case ProtocolCode.REQ_LOGOUT__v10001: ProtoBuf.ProtoWriter.WriteInt32(10001, writer); break;
+				case ProtocolCode.ACK_LOGOUT__v10002: ProtoBuf.ProtoWriter.WriteInt32(10002, writer); break;
 				case ProtocolCode.REQ_RANK_HERO: ProtoBuf.ProtoWriter.WriteInt32(10003, writer); break;
 				case ProtocolCode.ACK_RANK_HERO: ProtoBuf.ProtoWriter.WriteInt32(10004, writer); break;
 				case ProtocolCode.REQ_RANK_FRIEND: ProtoBuf.ProtoWriter.WriteInt32(10005, writer); break;
@@ -85,8 +85,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.ACK_QUERY_ACCOUNT_CHARACTER: ProtoBuf.ProtoWriter.WriteInt32(10008, writer); break;
 				case ProtocolCode.REQ_QUERY_GAME_CFG: ProtoBuf.ProtoWriter.WriteInt32(10009, writer); break;
 				case ProtocolCode.ACK_QUERY_GAME_CFG: ProtoBuf.ProtoWriter.WriteInt32(10010, writer); break;
-				case ProtocolCode.REQ_CREATE_CHARACTER: ProtoBuf.ProtoWriter.WriteInt32(10011, writer); break;
-				case ProtocolCode.ACK_CREATE_CHARACTER: ProtoBuf.ProtoWriter.WriteInt32(10012, writer); break;
+				case ProtocolCode.REQ_CREATE_CHARACTER__v10011: ProtoBuf.ProtoWriter.WriteInt32(10011, writer); break;
+				case ProtocolCode.ACK_CREATE_CHARACTER__v10012: ProtoBuf.ProtoWriter.WriteInt32(10012, writer); break;
 				case ProtocolCode.REQ_START_GAME: ProtoBuf.ProtoWriter.WriteInt32(10013, writer); break;
 				case ProtocolCode.ACK_START_GAME: ProtoBuf.ProtoWriter.WriteInt32(10014, writer); break;
 				case ProtocolCode.REQ_SAVE_ACCOUNT_TOKEN: ProtoBuf.ProtoWriter.WriteInt32(10015, writer); break;
@@ -125,14 +125,14 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.ACK_TLOG_HATE: ProtoBuf.ProtoWriter.WriteInt32(10045, writer); break;
 				case ProtocolCode.REQ_COUNTER_CLAIM: ProtoBuf.ProtoWriter.WriteInt32(10046, writer); break;
 				case ProtocolCode.ACK_COUNTER_CLAIM: ProtoBuf.ProtoWriter.WriteInt32(10047, writer); break;
-				case ProtocolCode.REQ_USER_INFO: ProtoBuf.ProtoWriter.WriteInt32(10048, writer); break;
-				case ProtocolCode.ACK_USER_INFO: ProtoBuf.ProtoWriter.WriteInt32(10049, writer); break;
+				case ProtocolCode.REQ_USER_INFO__v10048: ProtoBuf.ProtoWriter.WriteInt32(10048, writer); break;
+				case ProtocolCode.ACK_USER_INFO__v10049: ProtoBuf.ProtoWriter.WriteInt32(10049, writer); break;
 				case ProtocolCode.NTF_TAENT_EMIT_INFO: ProtoBuf.ProtoWriter.WriteInt32(10050, writer); break;
 				// From here on every wire number is above 16383, so each takes three varint bytes.
 				// For example, 20001 is 156 × 128 + 33, and 156 is 1 × 128 + 28. That gives A1 9C
 				// 01, or 08 A1 9C 01 with the header.
 				case ProtocolCode.NTF_NOTIFY: ProtoBuf.ProtoWriter.WriteInt32(20001, writer); break;
-				case ProtocolCode.REQ_CHANGE_NAME: ProtoBuf.ProtoWriter.WriteInt32(20002, writer); break;
+				case ProtocolCode.REQ_CHANGE_NAME__v20002: ProtoBuf.ProtoWriter.WriteInt32(20002, writer); break;
 				case ProtocolCode.ACK_CHANGE_NAME: ProtoBuf.ProtoWriter.WriteInt32(20003, writer); break;
 				case ProtocolCode.REQ_CHANGE_AGE: ProtoBuf.ProtoWriter.WriteInt32(20004, writer); break;
 				case ProtocolCode.ACK_CHANGE_AGE: ProtoBuf.ProtoWriter.WriteInt32(20005, writer); break;
@@ -155,7 +155,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.ACK_DISMANTLING: ProtoBuf.ProtoWriter.WriteInt32(20107, writer); break;
 				case ProtocolCode.REQ_PAY_INFO: ProtoBuf.ProtoWriter.WriteInt32(20108, writer); break;
 				case ProtocolCode.ACK_PAY_INFO: ProtoBuf.ProtoWriter.WriteInt32(20109, writer); break;
-				case ProtocolCode.REQ_ACTIVITY_INFO: ProtoBuf.ProtoWriter.WriteInt32(20110, writer); break;
+				case ProtocolCode.REQ_ACTIVITY_INFO__v20110: ProtoBuf.ProtoWriter.WriteInt32(20110, writer); break;
 				case ProtocolCode.ACK_ACTIVITY_INFO: ProtoBuf.ProtoWriter.WriteInt32(20111, writer); break;
 				case ProtocolCode.REQ_REWARD_ACHIEVE: ProtoBuf.ProtoWriter.WriteInt32(20112, writer); break;
 				// ACK_REWARD_ACHIEVE writes 20013 right after a 20112, and the next run continues
@@ -357,7 +357,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.ACK_ADVENTURE_NEW_QUERY_TEAM: ProtoBuf.ProtoWriter.WriteInt32(31016, writer); break;
 				case ProtocolCode.NTF_ADVENTURE_TEAM_CHANGED: ProtoBuf.ProtoWriter.WriteInt32(31017, writer); break;
 				case ProtocolCode.NTF_ADVENTURE_TEAM_DISBAND: ProtoBuf.ProtoWriter.WriteInt32(31018, writer); break;
-				case ProtocolCode.REQ_ACHIEVEMENT_INFO: ProtoBuf.ProtoWriter.WriteInt32(31019, writer); break;
+				case ProtocolCode.REQ_ACHIEVEMENT_INFO__v31019: ProtoBuf.ProtoWriter.WriteInt32(31019, writer); break;
 				case ProtocolCode.ACK_ACHIEVEMENT_INFO: ProtoBuf.ProtoWriter.WriteInt32(31020, writer); break;
 				case ProtocolCode.REQ_ACHIEVEMENT_FIRST_REWARD: ProtoBuf.ProtoWriter.WriteInt32(31021, writer); break;
 				case ProtocolCode.ACK_ACHIEVEMENT_FIRST_REWARD: ProtoBuf.ProtoWriter.WriteInt32(31022, writer); break;
@@ -453,8 +453,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.ACK_OPEN_CARDS_BUY: ProtoBuf.ProtoWriter.WriteInt32(36004, writer); break;
 				case ProtocolCode.REQ_OPEN_CARDS_CLAIM: ProtoBuf.ProtoWriter.WriteInt32(36005, writer); break;
 				case ProtocolCode.ACK_OPEN_CARDS_CLAIM: ProtoBuf.ProtoWriter.WriteInt32(36006, writer); break;
-				case ProtocolCode.REQ_ARENA_INFO: ProtoBuf.ProtoWriter.WriteInt32(36007, writer); break;
-				case ProtocolCode.ACK_ARENA_INFO: ProtoBuf.ProtoWriter.WriteInt32(36008, writer); break;
+				case ProtocolCode.REQ_ARENA_INFO__v36007: ProtoBuf.ProtoWriter.WriteInt32(36007, writer); break;
+				case ProtocolCode.ACK_ARENA_INFO__v36008: ProtoBuf.ProtoWriter.WriteInt32(36008, writer); break;
 				case ProtocolCode.REQ_ARENA_FLUSH: ProtoBuf.ProtoWriter.WriteInt32(36009, writer); break;
 				case ProtocolCode.ACK_ARENA_FLUSH: ProtoBuf.ProtoWriter.WriteInt32(37000, writer); break;
 				case ProtocolCode.REQ_ARENA_CHALLENGE_ENEMY: ProtoBuf.ProtoWriter.WriteInt32(37001, writer); break;
@@ -562,7 +562,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.REQ_MIRROR_HIDE: ProtoBuf.ProtoWriter.WriteInt32(39403, writer); break;
 				case ProtocolCode.ACK_MIRROR_HIDE: ProtoBuf.ProtoWriter.WriteInt32(39404, writer); break;
 				case ProtocolCode.ACK_MIRROR_OPEN: ProtoBuf.ProtoWriter.WriteInt32(39405, writer); break;
-				case ProtocolCode.ERROR_CODE: ProtoBuf.ProtoWriter.WriteInt32(40001, writer); break;
+				case ProtocolCode.ERROR_CODE__v40001: ProtoBuf.ProtoWriter.WriteInt32(40001, writer); break;
 				case ProtocolCode.REQ_MALL_SHOP: ProtoBuf.ProtoWriter.WriteInt32(40100, writer); break;
 				case ProtocolCode.ACK_MALL_SHOP: ProtoBuf.ProtoWriter.WriteInt32(40101, writer); break;
 				case ProtocolCode.REQ_MALL_SHOP_BUY: ProtoBuf.ProtoWriter.WriteInt32(40102, writer); break;
@@ -571,8 +571,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.ACK_SHOP_UPDATE_REMIND: ProtoBuf.ProtoWriter.WriteInt32(40105, writer); break;
 				case ProtocolCode.REQ_SHOP_HORN: ProtoBuf.ProtoWriter.WriteInt32(40200, writer); break;
 				case ProtocolCode.ACK_SHOP_HORN: ProtoBuf.ProtoWriter.WriteInt32(40201, writer); break;
-				case ProtocolCode.REQ_SHOP_BUY: ProtoBuf.ProtoWriter.WriteInt32(40300, writer); break;
-				case ProtocolCode.ACK_SHOP_BUY: ProtoBuf.ProtoWriter.WriteInt32(40301, writer); break;
+				case ProtocolCode.REQ_SHOP_BUY__v40300: ProtoBuf.ProtoWriter.WriteInt32(40300, writer); break;
+				case ProtocolCode.ACK_SHOP_BUY__v40301: ProtoBuf.ProtoWriter.WriteInt32(40301, writer); break;
 				case ProtocolCode.REQ_SHOP_UPDATE_COUNT: ProtoBuf.ProtoWriter.WriteInt32(40400, writer); break;
 				case ProtocolCode.ACK_SHOP_UPDATE_COUNT: ProtoBuf.ProtoWriter.WriteInt32(40401, writer); break;
 				case ProtocolCode.REQ_SHOP_FRESH: ProtoBuf.ProtoWriter.WriteInt32(40402, writer); break;
@@ -585,7 +585,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.ACK_USE_MOUNT: ProtoBuf.ProtoWriter.WriteInt32(40505, writer); break;
 				// REQ_CHANGE_MOUNT and ACK_CHANGE_MOUNT (40510, 40511) are listed before 40506 to
 				// 40509. Only the value matters, not where the case sits.
-				case ProtocolCode.REQ_CHANGE_MOUNT: ProtoBuf.ProtoWriter.WriteInt32(40510, writer); break;
+				case ProtocolCode.REQ_CHANGE_MOUNT__v40510: ProtoBuf.ProtoWriter.WriteInt32(40510, writer); break;
 				case ProtocolCode.ACK_CHANGE_MOUNT: ProtoBuf.ProtoWriter.WriteInt32(40511, writer); break;
 				case ProtocolCode.REQ_UNLOCK_MOUNT: ProtoBuf.ProtoWriter.WriteInt32(40506, writer); break;
 				case ProtocolCode.ACK_UNLOCK_MOUNT: ProtoBuf.ProtoWriter.WriteInt32(40507, writer); break;

@@ -37,7 +37,7 @@ public sealed partial class LanteTia : TypeModel
                 // before the switch. If the value is not one of the listed members, the exception
                 // from the default branch leaves dest holding this header with no value after it,
                 // so that partial output has to be discarded.
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Every case writes the same number that (int)value would give. The switch only
                 // decides which values are let through. A value that is not a named member, such
                 // as an arbitrary integer cast to ProtocolCode, reaches the default branch and
@@ -1786,40 +1786,40 @@ public sealed partial class LanteTia : TypeModel
             // costs two bytes; for example, field 2 with value 0 is 0x10 0x00, so seven zero
             // fields add 14 bytes. A reader therefore always finds these fields present.
             int diff = obj.difficulty;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(diff, dest);
         }
         {
             int stage = obj.stage;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(stage, dest);
         }
         {
             // count is a plain int32 varint, not zigzag-encoded. A negative count is written as
             // ten bytes, and the same holds for every int field in this method.
             int count = obj.count;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(count, dest);
         }
         {
             // resetcount is written even when zero. Its header byte is (5 << 3) | 0 = 0x28.
             int resetcount = obj.resetcount;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(resetcount, dest);
         }
         {
             int open = obj.open;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(open, dest);
         }
         {
             int star = obj.star;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(star, dest);
         }
         {
             int hiddenstar = obj.hiddenstar;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(hiddenstar, dest);
         }
         // A null reward writes nothing for field 9, so the reader sees the field as absent. A
@@ -1880,7 +1880,7 @@ public sealed partial class LanteTia : TypeModel
         {
             // Field 13 is written even when zero. Its header byte is (13 << 3) | 0 = 0x68.
             long takeHeroEndCool = obj.takeHeroEndCool;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             // WriteInt64 keeps all 64 bits, so values outside the int range are written intact.
             // For example, 300 encodes as 0xAC 0x02, and any negative value takes ten bytes.
             ProtoWriter.WriteInt64(takeHeroEndCool, dest);
@@ -1888,7 +1888,7 @@ public sealed partial class LanteTia : TypeModel
         {
             // goldmulti is always written, zero included. Its header byte is (14 << 3) | 0 = 0x70.
             int goldmulti = obj.goldmulti;
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(goldmulti, dest);
         }
         // This follows the same rules as deltas: one entry per element in list order, and nothing

@@ -148,7 +148,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
           case global::BS.ProtocolCode.ClaimGold:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)10007, writer);
             break;
-          case global::BS.ProtocolCode.EquipItem:
+          case global::BS.ProtocolCode.EquipItem__v10008:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)10008, writer);
             break;
           case global::BS.ProtocolCode.UnEquipItem:
@@ -368,7 +368,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
           case global::BS.ProtocolCode.GetMails:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)20202, writer);
             break;
-          case global::BS.ProtocolCode.ReadMail:
+          case global::BS.ProtocolCode.ReadMail__v20203:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)20203, writer);
             break;
           case global::BS.ProtocolCode.ClaimMailItems:
@@ -475,7 +475,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
           case global::BS.ProtocolCode.GetFriendApplicationsResult:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)20047, writer);
             break;
-          case global::BS.ProtocolCode.DeleteFriend:
+          case global::BS.ProtocolCode.DeleteFriend__v20048:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)20048, writer);
             break;
           case global::BS.ProtocolCode.AddFriend:
@@ -844,22 +844,22 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
           case global::BS.ProtocolCode.EncodeConnectionKey:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)30002, writer);
             break;
-          case global::BS.ProtocolCode.Login:
+          case global::BS.ProtocolCode.Login__v30003:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)30003, writer);
             break;
-          case global::BS.ProtocolCode.Logout:
+          case global::BS.ProtocolCode.Logout__v30004:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)30004, writer);
             break;
           case global::BS.ProtocolCode.OtherLogin:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)30005, writer);
             break;
-          case global::BS.ProtocolCode.CreatePlayer:
+          case global::BS.ProtocolCode.CreatePlayer__v30006:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)30006, writer);
             break;
           case global::BS.ProtocolCode.OtherLogouted:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)30007, writer);
             break;
-          case global::BS.ProtocolCode.ServerShutdown:
+          case global::BS.ProtocolCode.ServerShutdown__v30008:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)30008, writer);
             break;
           case global::BS.ProtocolCode.ServerInMaintenance:
@@ -871,7 +871,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
           case global::BS.ProtocolCode.WeChatClosed:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)30011, writer);
             break;
-          case global::BS.ProtocolCode.ServerTime:
+          case global::BS.ProtocolCode.ServerTime__v30012:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)30012, writer);
             break;
           case global::BS.ProtocolCode.ServerMessage:
@@ -945,7 +945,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
           case global::BS.ProtocolCode.LackingGold:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)31018, writer);
             break;
-          case global::BS.ProtocolCode.KickOut:
+          case global::BS.ProtocolCode.KickOut__v31019:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)31019, writer);
             break;
           case global::BS.ProtocolCode.LackingLiangshi:
@@ -1320,7 +1320,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
           case global::BS.ProtocolCode.CrystalPointsBelowRequirement:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)37023, writer);
             break;
-          case global::BS.ProtocolCode.NotEnoughMoney:
+          case global::BS.ProtocolCode.NotEnoughMoney__v37024:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)37024, writer);
             break;
           case global::BS.ProtocolCode.NotEnoughflashcoins:

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// Project BS.LanteTia
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
 	// BS.AckEndChallenge
 	// BS.AckEndChallenge
@@ -623,7 +623,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 						case 50007: __enum_code = global::BS.ProtocolCode.JJC_NOT_IN_TOP10; break;
 						case 50008: __enum_code = global::BS.ProtocolCode.JJC_MEDAL_SHOP_COIN_NOT_ENOUGH; break;
 						case 50009: __enum_code = global::BS.ProtocolCode.JJC_HANGUP_PAUSE; break;
-						case 50010: __enum_code = global::BS.ProtocolCode.GM_FORBID; break;
+						case 50010: __enum_code = global::BS.ProtocolCode.GM_FORBID__v50010; break;
 						case 50011: __enum_code = global::BS.ProtocolCode.JJC_COIN_LACK; break;
 						case 50012: __enum_code = global::BS.ProtocolCode.JJC_CLICK_FREQUENTLY; break;
 						case 50013: __enum_code = global::BS.ProtocolCode.JJC_SEASON; break;

@@ -377,7 +377,7 @@ public sealed partial class LanteTia : TypeModel
                             value = BS.ProtocolCode.SendGift;
                             break;
                         case 20018:
-                            value = BS.ProtocolCode.SendMail;
+                            value = BS.ProtocolCode.SendMail__v20018;
                             break;
                         case 20019:
                             value = BS.ProtocolCode.AcceptGift;
@@ -398,7 +398,7 @@ public sealed partial class LanteTia : TypeModel
                             value = BS.ProtocolCode.PurchaseShopFieldItem;
                             break;
                         case 20025:
-                            value = BS.ProtocolCode.GetReward;
+                            value = BS.ProtocolCode.GetReward__v20025;
                             break;
                         case 20026:
                             value = BS.ProtocolCode.ChocoBall_VSCombat_StartRound;

@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// ProtoBuf serializers.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Serializes one AckEndExpDungeon as protobuf fields 1 to 4, in ascending order, and then
@@ -31,7 +31,7 @@ public sealed class LanteTia : TypeModel
 		// The header goes out before the switch picks a number. If the switch throws on an
 		// unmapped code, dest already ends in a field-1 header with no value after it. The header
 		// byte is (1 << 3) | 0 = 0x08.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// Each member is mapped to an explicit wire number here. The enum's own numeric value is
 		// never cast and written. The wire numbers are therefore independent of how ProtocolCode
 		// is declared or reordered in C#. A new member needs its own case, otherwise it reaches
@@ -1261,7 +1261,7 @@ public sealed class LanteTia : TypeModel
 		// Renumbering the phase enum therefore changes what readers decode. A negative value goes
 		// out as a ten-byte varint, as protobuf int32 encoding requires. The header byte is (2 <<
 		// 3) | 0 = 0x10.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32((int)obj.phase, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32((int)obj.phase, dest);
 		// The reward is written only when it is non-null. A null reward leaves field 3 out
 		// entirely and writes no empty message. StartSubItem and EndSubItem bracket the nested
 		// Write so that the length prefix covers exactly the reward's bytes. The token from

@@ -29,7 +29,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             // The key for field 1 is (1 << 3) | 0 = 8, a single byte. It is written before the
             // switch, so an unmapped code throws after this byte is already in dest. Output from a
             // call that threw must be discarded rather than sent.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Each member is mapped to its wire number by hand instead of by a cast, so the bytes
             // depend only on the numbers in these cases, not on how the enum is declared. Case
             // order has no effect on the output, but changing a number changes the protocol for
@@ -841,12 +841,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 case BS.ProtocolCode.CommandPartyRotateFormationAck:
                     ProtoWriter.WriteInt32((int)21006, dest);
                     break;
-                case BS.ProtocolCode.AckBattleResult:
+                case BS.ProtocolCode.AckBattleResult__v30001:
                     // The 30001 to 30017 numbers below are separate from the 10xxx members with
                     // similar names; each member keeps its own number.
                     ProtoWriter.WriteInt32((int)30001, dest);
                     break;
-                case BS.ProtocolCode.AckBattleStart:
+                case BS.ProtocolCode.AckBattleStart__v30002:
                     ProtoWriter.WriteInt32((int)30002, dest);
                     break;
                 case BS.ProtocolCode.AckBattleBag:
@@ -1217,7 +1217,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 case BS.ProtocolCode.NotifyPartyBanRemove:
                     ProtoWriter.WriteInt32((int)35007, dest);
                     break;
-                case BS.ProtocolCode.AckCreateGuild:
+                case BS.ProtocolCode.AckCreateGuild__v36000:
                     ProtoWriter.WriteInt32((int)36000, dest);
                     break;
                 case BS.ProtocolCode.AckInviteUser:
@@ -1241,7 +1241,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 case BS.ProtocolCode.AckSendItemToSlimeHouse:
                     ProtoWriter.WriteInt32((int)36007, dest);
                     break;
-                case BS.ProtocolCode.AckGuildLeave:
+                case BS.ProtocolCode.AckGuildLeave__v36008:
                     ProtoWriter.WriteInt32((int)36008, dest);
                     break;
                 case BS.ProtocolCode.NotifyJoinSSGuildApproval:
@@ -1472,7 +1472,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 case BS.ProtocolCode.AckMatchFailMake:
                     ProtoWriter.WriteInt32((int)39006, dest);
                     break;
-                case BS.ProtocolCode.AckEnter:
+                case BS.ProtocolCode.AckEnter__v39007:
                     ProtoWriter.WriteInt32((int)39007, dest);
                     break;
                 case BS.ProtocolCode.AckEntranceExit:
@@ -1487,7 +1487,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 case BS.ProtocolCode.AckPvpWaitCancelMatch:
                     ProtoWriter.WriteInt32((int)39011, dest);
                     break;
-                case BS.ProtocolCode.NotifyMatchFound:
+                case BS.ProtocolCode.NotifyMatchFound__v39100:
                     ProtoWriter.WriteInt32((int)39100, dest);
                     break;
                 case BS.ProtocolCode.NotifyPvPEnter:
@@ -1604,7 +1604,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 case BS.ProtocolCode.AckChannelEnter:
                     ProtoWriter.WriteInt32((int)40400, dest);
                     break;
-                case BS.ProtocolCode.AckChannelChange:
+                case BS.ProtocolCode.AckChannelChange__v40401:
                     ProtoWriter.WriteInt32((int)40401, dest);
                     break;
                 case BS.ProtocolCode.AckRelationAdd:

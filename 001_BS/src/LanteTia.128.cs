@@ -2,7 +2,7 @@
 /// Serializer model for the BS message types. The method shown reads one AckEndExpedition from
 /// protobuf wire data into a new or existing instance.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads fields until the reader reports the end of the current message. If obj is non-null,

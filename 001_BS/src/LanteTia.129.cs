@@ -50,7 +50,7 @@ public sealed partial class LanteTia : TypeModel
                 case global::BS.ProtocolCode.Disconnect:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case global::BS.ProtocolCode.Ping:
+                case global::BS.ProtocolCode.Ping__v1:
                     ProtoWriter.WriteInt32(1, b);
                     break;
                 case global::BS.ProtocolCode.AckLogin:
@@ -393,7 +393,7 @@ public sealed partial class LanteTia : TypeModel
                 case global::BS.ProtocolCode.AckAttackNormalSpace:
                     ProtoWriter.WriteInt32(20015, b);
                     break;
-                case global::BS.ProtocolCode.AckAttackCharacter:
+                case global::BS.ProtocolCode.AckAttackCharacter__v20016:
                     ProtoWriter.WriteInt32(20016, b);
                     break;
                 case global::BS.ProtocolCode.AckAttackCharacterProcess:
@@ -616,7 +616,7 @@ public sealed partial class LanteTia : TypeModel
                 case global::BS.ProtocolCode.AckUpdateQuestInventory:
                     ProtoWriter.WriteInt32(20710, b);
                     break;
-                case global::BS.ProtocolCode.AckQuestReward:
+                case global::BS.ProtocolCode.AckQuestReward__v20711:
                     ProtoWriter.WriteInt32(20711, b);
                     break;
                 case global::BS.ProtocolCode.AckCarriablePalleteTradeComplete:
@@ -755,7 +755,7 @@ public sealed partial class LanteTia : TypeModel
                 case global::BS.ProtocolCode.AckBattleListenerLostGold:
                     ProtoWriter.WriteInt32(20901, b);
                     break;
-                case global::BS.ProtocolCode.AckBattleStart:
+                case global::BS.ProtocolCode.AckBattleStart__v20902:
                     ProtoWriter.WriteInt32(20902, b);
                     break;
                 case global::BS.ProtocolCode.AckBattleStartForContents:

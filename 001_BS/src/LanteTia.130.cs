@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// A TypeModel with typed Read methods per message type. This method reads AckEndTransform and
 /// calls the overloads for SoulShop, Character, Resource and Metric.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one AckEndTransform from the current message or sub-record into obj, creating the
@@ -305,7 +305,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.AnnounceNotice;
                                 break;
                             case 20002:
-                                protocolCode = BS.ProtocolCode.ForceLogout;
+                                protocolCode = BS.ProtocolCode.ForceLogout__v20002;
                                 break;
                             case 20003:
                                 protocolCode = BS.ProtocolCode.ForceLogoutAndDelete;
@@ -317,10 +317,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.CutGKLoginAck;
                                 break;
                             case 20006:
-                                protocolCode = BS.ProtocolCode.AckLogin;
+                                protocolCode = BS.ProtocolCode.AckLogin__v20006;
                                 break;
                             case 20007:
-                                protocolCode = BS.ProtocolCode.AckLogout;
+                                protocolCode = BS.ProtocolCode.AckLogout__v20007;
                                 break;
                             case 20008:
                                 protocolCode = BS.ProtocolCode.AnnounceTimeNoticeful;
@@ -361,7 +361,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.AuthTimeAck;
                                 break;
                             case 20108:
-                                protocolCode = BS.ProtocolCode.Ping;
+                                protocolCode = BS.ProtocolCode.Ping__v20108;
                                 break;
                             case 20109:
                                 protocolCode = BS.ProtocolCode.PingAck;
@@ -424,10 +424,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.AuthChk;
                                 break;
                             case 20023:
-                                protocolCode = BS.ProtocolCode.LoginAck;
+                                protocolCode = BS.ProtocolCode.LoginAck__v20023;
                                 break;
                             case 20024:
-                                protocolCode = BS.ProtocolCode.LoginReq;
+                                protocolCode = BS.ProtocolCode.LoginReq__v20024;
                                 break;
                             case 20025:
                                 protocolCode = BS.ProtocolCode.AIUpdatePacket;
@@ -584,10 +584,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.ChatTeamAck;
                                 break;
                             case 20607:
-                                protocolCode = BS.ProtocolCode.ChatWhisper;
+                                protocolCode = BS.ProtocolCode.ChatWhisper__v20607;
                                 break;
                             case 20608:
-                                protocolCode = BS.ProtocolCode.ChatWhisperAck;
+                                protocolCode = BS.ProtocolCode.ChatWhisperAck__v20608;
                                 break;
                             case 20609:
                                 protocolCode = BS.ProtocolCode.NoticeChat;
@@ -600,19 +600,19 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.CharDataLog;
                                 break;
                             case 20702:
-                                protocolCode = BS.ProtocolCode.FriendAdd;
+                                protocolCode = BS.ProtocolCode.FriendAdd__v20702;
                                 break;
                             case 20703:
                                 protocolCode = BS.ProtocolCode.FriendAddAck;
                                 break;
                             case 20704:
-                                protocolCode = BS.ProtocolCode.FriendInfo;
+                                protocolCode = BS.ProtocolCode.FriendInfo__v20704;
                                 break;
                             case 20705:
-                                protocolCode = BS.ProtocolCode.FriendList;
+                                protocolCode = BS.ProtocolCode.FriendList__v20705;
                                 break;
                             case 20706:
-                                protocolCode = BS.ProtocolCode.FriendRemove;
+                                protocolCode = BS.ProtocolCode.FriendRemove__v20706;
                                 break;
                             case 20707:
                                 protocolCode = BS.ProtocolCode.FriendRemove2;
@@ -636,7 +636,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.MailChargeItemAck;
                                 break;
                             case 20714:
-                                protocolCode = BS.ProtocolCode.MailDelete;
+                                protocolCode = BS.ProtocolCode.MailDelete__v20714;
                                 break;
                             case 20715:
                                 protocolCode = BS.ProtocolCode.MailDeleteAck;
@@ -645,10 +645,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.MailInfo;
                                 break;
                             case 20717:
-                                protocolCode = BS.ProtocolCode.MailList;
+                                protocolCode = BS.ProtocolCode.MailList__v20717;
                                 break;
                             case 20718:
-                                protocolCode = BS.ProtocolCode.MailRead;
+                                protocolCode = BS.ProtocolCode.MailRead__v20718;
                                 break;
                             case 20719:
                                 protocolCode = BS.ProtocolCode.MailReadAck;
@@ -730,7 +730,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.GuildDismiss;
                                 break;
                             case 20807:
-                                protocolCode = BS.ProtocolCode.GuildInfo;
+                                protocolCode = BS.ProtocolCode.GuildInfo__v20807;
                                 break;
                             case 20808:
                                 protocolCode = BS.ProtocolCode.GuildInfoAll;
@@ -751,7 +751,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.GuildRankModifyAck;
                                 break;
                             case 20814:
-                                protocolCode = BS.ProtocolCode.GuildRequest;
+                                protocolCode = BS.ProtocolCode.GuildRequest__v20814;
                                 break;
                             case 20815:
                                 protocolCode = BS.ProtocolCode.GuildRequestAck;
@@ -1099,7 +1099,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                                 break;
                             // Values 34001 to 34018 form a block. 34019 and 34020 are not listed.
                             case 34001:
-                                protocolCode = BS.ProtocolCode.AcceptQuest;
+                                protocolCode = BS.ProtocolCode.AcceptQuest__v34001;
                                 break;
                             case 34002:
                                 protocolCode = BS.ProtocolCode.ChangeAcceptSeq;
@@ -1426,7 +1426,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.StartRanking;
                                 break;
                             case 38001:
-                                protocolCode = BS.ProtocolCode.RankingList;
+                                protocolCode = BS.ProtocolCode.RankingList__v38001;
                                 break;
                             case 38002:
                                 protocolCode = BS.ProtocolCode.RankingListEntryCount;

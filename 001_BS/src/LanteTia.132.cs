@@ -67,7 +67,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(10), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.LevelUp):
+        case  (int)(global::BS.ProtocolCode.LevelUp__v11):
             {
                 ProtoWriter.WriteInt32((int)(11), writer);
                 break;
@@ -122,7 +122,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(21), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.User):
+        case  (int)(global::BS.ProtocolCode.User__v10101):
             {
                 // From here on every literal is at least 128 and needs two varint bytes. Worked
                 // example: 10101 = 78 * 128 + 117, which encodes as 0xF5 0x4E.
@@ -186,7 +186,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(10112), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.Guild):
+        case  (int)(global::BS.ProtocolCode.Guild__v10001):
             {
                 // The guild block restarts at 10001, below the 101xx numbers listed above it.
                 // Listing order and numeric order differ in several places in this switch, and
@@ -199,7 +199,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(10002), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.GuildChat):
+        case  (int)(global::BS.ProtocolCode.GuildChat__v10003):
             {
                 ProtoWriter.WriteInt32((int)(10003), writer);
                 break;
@@ -439,7 +439,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(10050), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.Battle):
+        case  (int)(global::BS.ProtocolCode.Battle__v20001):
             {
                 // 20001 is the first literal at or above 16384 (2^14), so from here on every code
                 // takes three varint bytes. Worked example: 20001 = 1 * 16384 + 28 * 128 + 33,
@@ -452,7 +452,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(20002), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.BattleResult):
+        case  (int)(global::BS.ProtocolCode.BattleResult__v20003):
             {
                 ProtoWriter.WriteInt32((int)(20003), writer);
                 break;
@@ -1367,7 +1367,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(30001), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.ShopCash):
+        case  (int)(global::BS.ProtocolCode.ShopCash__v30002):
             {
                 ProtoWriter.WriteInt32((int)(30002), writer);
                 break;
@@ -1637,7 +1637,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(32010), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.Friend):
+        case  (int)(global::BS.ProtocolCode.Friend__v33001):
             {
                 ProtoWriter.WriteInt32((int)(33001), writer);
                 break;
@@ -1647,12 +1647,12 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(33002), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.FriendAdd):
+        case  (int)(global::BS.ProtocolCode.FriendAdd__v33003):
             {
                 ProtoWriter.WriteInt32((int)(33003), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.FriendDelete):
+        case  (int)(global::BS.ProtocolCode.FriendDelete__v33004):
             {
                 ProtoWriter.WriteInt32((int)(33004), writer);
                 break;
@@ -1662,7 +1662,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(33005), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.FriendRequest):
+        case  (int)(global::BS.ProtocolCode.FriendRequest__v33006):
             {
                 ProtoWriter.WriteInt32((int)(33006), writer);
                 break;
@@ -1687,7 +1687,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(33010), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.FriendRequestList):
+        case  (int)(global::BS.ProtocolCode.FriendRequestList__v33011):
             {
                 ProtoWriter.WriteInt32((int)(33011), writer);
                 break;
@@ -1722,7 +1722,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(33017), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.FriendRequestCancel):
+        case  (int)(global::BS.ProtocolCode.FriendRequestCancel__v33018):
             {
                 ProtoWriter.WriteInt32((int)(33018), writer);
                 break;
@@ -1817,7 +1817,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(34016), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.UseItem):
+        case  (int)(global::BS.ProtocolCode.UseItem__v34017):
             {
                 ProtoWriter.WriteInt32((int)(34017), writer);
                 break;
@@ -2551,7 +2551,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(39402), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.CharacterLevelUp):
+        case  (int)(global::BS.ProtocolCode.CharacterLevelUp__v39403):
             {
                 ProtoWriter.WriteInt32((int)(39403), writer);
                 break;
@@ -2783,7 +2783,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoWriter.WriteInt32((int)(41001), writer);
                 break;
             }
-        case  (int)(global::BS.ProtocolCode.NoticePopup):
+        case  (int)(global::BS.ProtocolCode.NoticePopup__v42001):
             {
                 ProtoWriter.WriteInt32((int)(42001), writer);
                 break;

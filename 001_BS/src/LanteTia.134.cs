@@ -49,7 +49,7 @@ public sealed partial class LanteTia
             // Varint length grows with the value. 0 to 127 takes one byte, 128 to 16383 takes two,
             // and 16384 to 2097151 takes three. In this table, codes 0 to 21 take one byte after
             // the header, 10001 to 10112 take two, and everything from 20001 up takes three.
-            case ProtocolCode.REQ_USER_LOGIN : 
+            case ProtocolCode.REQ_USER_LOGIN__v1 : 
                 ProtoWriter.WriteInt32((int)(1),b);
             break;
             case ProtocolCode.REQ_RANDOM_KEY : 
@@ -1185,7 +1185,7 @@ public sealed partial class LanteTia
             case ProtocolCode.REQ_SYSTEM_RELAY_RATING_ROOM_GAME_RESULT : 
                 ProtoWriter.WriteInt32((int)(34045),b);
             break;
-            case ProtocolCode.REQ_GUILD_CREATE : 
+            case ProtocolCode.REQ_GUILD_CREATE__v35000 : 
                 ProtoWriter.WriteInt32((int)(35000),b);
             break;
             case ProtocolCode.REQ_GUILD_CHARTERLIST : 
@@ -1197,19 +1197,19 @@ public sealed partial class LanteTia
             case ProtocolCode.REQ_GUILD_CHARTERLIST_EXCEPT : 
                 ProtoWriter.WriteInt32((int)(35003),b);
             break;
-            case ProtocolCode.REQ_GUILD_JOIN : 
+            case ProtocolCode.REQ_GUILD_JOIN__v35004 : 
                 ProtoWriter.WriteInt32((int)(35004),b);
             break;
-            case ProtocolCode.REQ_GUILD_INFO : 
+            case ProtocolCode.REQ_GUILD_INFO__v35005 : 
                 ProtoWriter.WriteInt32((int)(35005),b);
             break;
             case ProtocolCode.REQ_GUILD_CHANGE : 
                 ProtoWriter.WriteInt32((int)(35006),b);
             break;
-            case ProtocolCode.REQ_GUILD_SEARCH : 
+            case ProtocolCode.REQ_GUILD_SEARCH__v35007 : 
                 ProtoWriter.WriteInt32((int)(35007),b);
             break;
-            case ProtocolCode.REQ_GUILDWAR_INFO : 
+            case ProtocolCode.REQ_GUILDWAR_INFO__v36000 : 
                 ProtoWriter.WriteInt32((int)(36000),b);
             break;
             case ProtocolCode.REQ_GUILDWAR_INVITE : 

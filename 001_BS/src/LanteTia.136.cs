@@ -9,7 +9,7 @@ public sealed partial class LanteTia : TypeModel
     /// Each row is an inclusive {low, high} pair. Rows need not be sorted or disjoint, because any
     /// single match is enough.
     /// </summary>
-    private static readonly int[,] KnownProtocolCodeRanges =
+    private static readonly int[,] KnownProtocolCodeRanges_LanteTia_136 =
     {
         { 0, 3 }, { 10, 21 }, { 10101, 10112 }, { 10001, 10050 },
         { 20001, 20012 }, { 20101, 20112 }, { 20013, 20014 }, { 20201, 20204 },
@@ -26,11 +26,11 @@ public sealed partial class LanteTia : TypeModel
         { 42013, 42021 }, { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode(int code)
+    private static bool IsKnownProtocolCode_LanteTia_136(int code)
     {
-        for (int i = 0; i < KnownProtocolCodeRanges.GetLength(0); i++)
+        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_136.GetLength(0); i++)
         {
-            if (code >= KnownProtocolCodeRanges[i, 0] && code <= KnownProtocolCodeRanges[i, 1])
+            if (code >= KnownProtocolCodeRanges_LanteTia_136[i, 0] && code <= KnownProtocolCodeRanges_LanteTia_136[i, 1])
                 return true;
         }
         return false;
@@ -48,11 +48,11 @@ public sealed partial class LanteTia : TypeModel
         // whenever field 1 is absent.
         if ((int)val != 20040)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             global::BS.ProtocolCode tmp;
             tmp = (global::BS.ProtocolCode)val;
             // Codes outside every range throw here, after the field 1 header has already gone out.
-            if (IsKnownProtocolCode((int)tmp)) { ProtoWriter.WriteInt32((int)tmp, b); }
+            if (IsKnownProtocolCode_LanteTia_136((int)tmp)) { ProtoWriter.WriteInt32((int)tmp, b); }
             else { ProtoWriter.ThrowEnumException(b, tmp); }
             
         }

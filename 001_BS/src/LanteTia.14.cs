@@ -932,7 +932,7 @@ public sealed partial class LanteTia : TypeModel {
                 case BS.ProtocolCode.TEAM_EXIT:
                     ProtoWriter.WriteInt32(31007, dest);
                     break;
-                case BS.ProtocolCode.TEAM_INVITE:
+                case BS.ProtocolCode.TEAM_INVITE__v31008:
                     ProtoWriter.WriteInt32(31008, dest);
                     break;
                 case BS.ProtocolCode.TEAM_AGREEINVITE:

@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net type model that reads BS messages field by field, without
 /// reflection-based serialization.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Decodes one AckEvolveHero. Field 1 is the reply's protocol code, fields 2, 3 and 4 are
@@ -65,7 +65,7 @@ public sealed class LanteTia : TypeModel
                         tmpprotocolCode = BS.ProtocolCode.ACK_LOGIN_BY_ACCOUNT;
                         break;
                     case 10:
-                        tmpprotocolCode = BS.ProtocolCode.ACK_LOGIN;
+                        tmpprotocolCode = BS.ProtocolCode.ACK_LOGIN__v10;
                         break;
                     case 11:
                         tmpprotocolCode = BS.ProtocolCode.ACK_CREATE_CHARACTER;

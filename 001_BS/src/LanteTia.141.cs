@@ -1778,7 +1778,7 @@ public sealed partial class LanteTia : TypeModel {
 				break;
 			// The connection and server-state members write 50001 to 50015, the largest numbers in
 			// this switch. Each still takes three varint bytes.
-			case ProtocolCode.CheckClientVersion:
+			case ProtocolCode.CheckClientVersion__v50001:
 				ProtoWriter.WriteInt32(50001, b);
 				break;
 			case ProtocolCode.ServerMaintenance:

@@ -57,7 +57,7 @@ ProtoBuf.Meta.TypeModel
             {
                 // The header goes out before the range check, so an unknown code throws with a
                 // partial field already in the output.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 if (IsKnownAckExpandBaseCode(value))
                     ProtoBuf.ProtoWriter.WriteInt32(value, b);
                 else
@@ -68,7 +68,7 @@ ProtoBuf.Meta.TypeModel
         {
             int x = a.expand;
             // Expand is always written, even when zero.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(x, b);
         }
         // resource

@@ -122,7 +122,7 @@ switch (codeValue) {
             obj.code =  BS.ProtocolCode.NO_PLATFORM_INFOMATION;
             break;
           case 10111:
-            obj.code =  BS.ProtocolCode.ACCOUNT_BLOCKED;
+            obj.code =  BS.ProtocolCode.ACCOUNT_BLOCKED__v10111;
             break;
           case 10112:
             obj.code =  BS.ProtocolCode.DEVICE_BLOCKED;
@@ -281,7 +281,7 @@ switch (codeValue) {
           // 20001–20012 are the MERCENARY_ codes. Their PARTNER_ neighbours 20013 onward appear
           // further down, after the PET_ block.
           case 20001:
-            obj.code =  BS.ProtocolCode.MERCENARY_NOT_EXIST;
+            obj.code =  BS.ProtocolCode.MERCENARY_NOT_EXIST__v20001;
             break;
           case 20002:
             obj.code =  BS.ProtocolCode.MERCENARY_NOT_IN_SAME_TEAM;
@@ -838,7 +838,7 @@ switch (codeValue) {
             obj.code =  BS.ProtocolCode.RECONNECTING_YOU;
             break;
           case 21006:
-            obj.code =  BS.ProtocolCode.NOT_EXIST;
+            obj.code =  BS.ProtocolCode.NOT_EXIST__v21006;
             break;
           // 30001–30017 follow 30000 numerically. The next listed value is 31001, so 30018–31000
           // throw.
@@ -1091,7 +1091,7 @@ switch (codeValue) {
             obj.code =  BS.ProtocolCode.NOT_OWNER;
             break;
           case 34008:
-            obj.code =  BS.ProtocolCode.PARAM_ERROR;
+            obj.code =  BS.ProtocolCode.PARAM_ERROR__v34008;
             break;
           case 34009:
             obj.code =  BS.ProtocolCode.LEVEL_UNREACHE;

@@ -1,4 +1,4 @@
-using MELVANIA;
+using BS;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// reflection. The field numbers and the enum-to-number table below are the contract with whatever
 /// reads these messages. Changing either means changing the reader at the same time.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Writes one AckFindUser in order: field 1, the protocol code as a varint, only when it
@@ -152,7 +152,7 @@ public sealed class LanteTia : TypeModel
                 case ProtocolCode.SYSTEM_DATETIME:
                     ProtoWriter.WriteInt32(10003, b);
                     break;
-                case ProtocolCode.SYSTEM_ERROR:
+                case ProtocolCode.SYSTEM_ERROR__v10004:
                     ProtoWriter.WriteInt32(10004, b);
                     break;
                 case ProtocolCode.SYSTEM_COMMAND:

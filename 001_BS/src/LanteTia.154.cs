@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Each static Write overload encodes one message type straight to a ProtoWriter. A nested message
 /// is encoded by calling the overload for its own type, as the events loop below does.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Encodes one AckGetAccumulationEvents reply. Fields go out in ascending order: field 1, the
@@ -44,7 +44,7 @@ public sealed class LanteTia : TypeModel
 			// The output of a failed call is therefore a truncated message and must be thrown
 			// away, not sent or resumed. The header byte is (1 << 3) | 0 = 0x08, which means field
 			// number 1 with the varint wire type.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The switch accepts only the listed codes. Each one is written as the same integer it
 			// was cast from, so the wire carries the enum's numeric value, never a position or
 			// index. A code added to the enum but not listed here falls to the default branch and

@@ -4,7 +4,7 @@
 /// literal wire numbers rather than by casting, so only the numbers listed in a chain are accepted
 /// and any other number stops the read.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one BS.AckGetAccumulationReward from source and returns it. When instance is null, a

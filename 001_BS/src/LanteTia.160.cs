@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     private static void Write(AckGetArenaReward a, ProtoWriter b)
     {

@@ -61,7 +61,7 @@ public sealed partial class LanteTia : TypeModel
               code = global::BS.ProtocolCode.Protocol_Code_Empty;
               break;
             case 1:
-              code = global::BS.ProtocolCode.AckCreateCharacter;
+              code = global::BS.ProtocolCode.AckCreateCharacter__v1;
               break;
             case 2:
               code = global::BS.ProtocolCode.AckLoginIndie;
@@ -215,7 +215,7 @@ public sealed partial class LanteTia : TypeModel
               code = global::BS.ProtocolCode.AckGameStartReady;
               break;
             case 10024:
-              code = global::BS.ProtocolCode.AckGameStart;
+              code = global::BS.ProtocolCode.AckGameStart__v10024;
               break;
             case 10025:
               code = global::BS.ProtocolCode.AckGetRoomUserList;
@@ -1040,7 +1040,7 @@ public sealed partial class LanteTia : TypeModel
               code = global::BS.ProtocolCode.AckPrintCsvLog;
               break;
             case 33010:
-              code = global::BS.ProtocolCode.AckEcho;
+              code = global::BS.ProtocolCode.AckEcho__v33010;
               break;
             case 33011:
               code = global::BS.ProtocolCode.AckPopUpStoreRead;
@@ -1067,7 +1067,7 @@ public sealed partial class LanteTia : TypeModel
               code = global::BS.ProtocolCode.AckSetRecord;
               break;
             case 33019:
-              code = global::BS.ProtocolCode.AckRemoveCharacter;
+              code = global::BS.ProtocolCode.AckRemoveCharacter__v33019;
               break;
             case 33020:
               code = global::BS.ProtocolCode.AckSetUserAccountInfo;

@@ -2,7 +2,7 @@
 /// Holds the protobuf write routines for the message types of this protocol, one static Write
 /// overload per type. The exact-type check in each Write ties that routine to a single class.
 /// </summary>
-public sealed class LanteTia:ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia:ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Writes one BS.AckGetAttend in protobuf wire format, in this order. First comes field 1, the

@@ -3,7 +3,7 @@
 /// wire values. The bytes it produces are set here, not by the shape of the C# types, so renaming
 /// or reordering members in those types leaves the output unchanged.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes a reward-claim reply as field 1 (result code, varint), field 2 (reward,
@@ -30,7 +30,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
             // type is (1 << 3) | 0 = 8, a single byte 08. If the switch below throws, that header
             // is already in the output with no value after it, so the output of a failed call must
             // be thrown away and not sent.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Each member is mapped to an explicit wire number and not to its enum value. The
             // other side only ever sees these numbers, so changing one changes the meaning of the
             // reply. Adding a member to the enum without a case here makes every reply that

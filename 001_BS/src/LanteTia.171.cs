@@ -44,7 +44,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
               code = BS.ProtocolCode.CONNECT;
               break;
             case 2:
-              code = BS.ProtocolCode.DISCONNECT;
+              code = BS.ProtocolCode.DISCONNECT__v2;
               break;
             case 3:
               code = BS.ProtocolCode.REQ_HAND_SHAKE;
@@ -56,10 +56,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
               code = BS.ProtocolCode.ACK_REGIST;
               break;
             case 12:
-              code = BS.ProtocolCode.REQ_LOGIN;
+              code = BS.ProtocolCode.REQ_LOGIN__v12;
               break;
             case 13:
-              code = BS.ProtocolCode.ACK_LOGIN;
+              code = BS.ProtocolCode.ACK_LOGIN__v13;
               break;
             case 14:
               code = BS.ProtocolCode.WITHDRAW_USER;
@@ -966,7 +966,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
               code = BS.ProtocolCode.ADD_SHIP_MAIL;
               break;
             case 32002:
-              code = BS.ProtocolCode.REQ_GET_MAIL_LIST;
+              code = BS.ProtocolCode.REQ_GET_MAIL_LIST__v32002;
               break;
             case 32003:
               code = BS.ProtocolCode.ACK_GET_MAIL_LIST;
@@ -978,19 +978,19 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
               code = BS.ProtocolCode.ACK_GET_MAIL_ITEM_LIST;
               break;
             case 32006:
-              code = BS.ProtocolCode.REQ_OPEN_MAIL;
+              code = BS.ProtocolCode.REQ_OPEN_MAIL__v32006;
               break;
             case 32007:
-              code = BS.ProtocolCode.ACK_OPEN_MAIL;
+              code = BS.ProtocolCode.ACK_OPEN_MAIL__v32007;
               break;
             case 32008:
-              code = BS.ProtocolCode.REQ_GET_MAIL_ITEM;
+              code = BS.ProtocolCode.REQ_GET_MAIL_ITEM__v32008;
               break;
             case 32009:
-              code = BS.ProtocolCode.ACK_GET_MAIL_ITEM;
+              code = BS.ProtocolCode.ACK_GET_MAIL_ITEM__v32009;
               break;
             case 32010:
-              code = BS.ProtocolCode.DELETE_MAIL;
+              code = BS.ProtocolCode.DELETE_MAIL__v32010;
               break;
             case 33001:
               code = BS.ProtocolCode.REQ_UPGRADE_FACILITY;
@@ -1736,10 +1736,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
               code = BS.ProtocolCode.ACK_KULOBOO_OPES_TO_INVENTORY;
               break;
             case 50001:
-              code = BS.ProtocolCode.REQ_GACHA;
+              code = BS.ProtocolCode.REQ_GACHA__v50001;
               break;
             case 50002:
-              code = BS.ProtocolCode.ACK_GACHA;
+              code = BS.ProtocolCode.ACK_GACHA__v50002;
               break;
             case 50003:
               code = BS.ProtocolCode.REQ_BOX_MISSION_PROGRESS;

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 	/// <summary>
 	/// Writes one BS.AckGetDarkArenaTargetCharacters into b in a fixed order: the code as field 1,
 	/// then each lineup as field 2, then any stored extension data. A null a throws
@@ -24,7 +24,7 @@ public sealed class LanteTia : TypeModel {
 			// Field 1, varint wire type, gives the tag byte (1 << 3) | 0 = 0x08. The header goes
 			// out before the switch, so if the default case throws, the header is already in b and
 			// the partial output must be discarded.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// Wire numbers come from this table, not from the enum's underlying values.
 			// Renumbering or reordering the enum members does not change the output, but changing
 			// a number here changes the wire format, and the reading side must map it back the

@@ -49,8 +49,8 @@ public sealed partial class LanteTia : TypeModel {
                         // appears, code keeps whatever the instance already held.
                         case 0: value.code = BS.ProtocolCode.SUCCESS; break;
                         case 1: value.code = BS.ProtocolCode.FAIL; break;
-                        case 2: value.code = BS.ProtocolCode.PARAM_ERROR; break;
-                        case 3: value.code = BS.ProtocolCode.SERVER_ERROR; break;
+                        case 2: value.code = BS.ProtocolCode.PARAM_ERROR__v2; break;
+                        case 3: value.code = BS.ProtocolCode.SERVER_ERROR__v3; break;
                         // The 10 to 21 block follows 0 to 3 directly; values 4 to 9 have no case
                         // and throw.
                         case 10: value.code = BS.ProtocolCode.LOGIN_ILLEGAL; break;
@@ -343,7 +343,7 @@ public sealed partial class LanteTia : TypeModel {
                         case 31005: value.code = BS.ProtocolCode.TASK_LIVENESS_VALUE_NOT_ENOUGH; break;
                         case 31006: value.code = BS.ProtocolCode.TASK_LIVENESS_AWARD_NOT_EXIST; break;
                         case 31007: value.code = BS.ProtocolCode.TASK_STAR_AWARD_ALREADY_GOT; break;
-                        case 31008: value.code = BS.ProtocolCode.TASK_NOT_COMPLETE; break;
+                        case 31008: value.code = BS.ProtocolCode.TASK_NOT_COMPLETE__v31008; break;
                         case 31009: value.code = BS.ProtocolCode.TASK_CHAPTER_NOT_UNLOCK; break;
                         case 31010: value.code = BS.ProtocolCode.GUIDE_HAS_BEEN_ERROR; break;
                         case 31011: value.code = BS.ProtocolCode.GUIDE_GOODS_LIMIT; break;

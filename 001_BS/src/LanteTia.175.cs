@@ -1,6 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// If an instance is passed in, it is merged into: fields absent from the message keep their

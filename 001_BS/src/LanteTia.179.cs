@@ -37,7 +37,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // in dest when the default throws, and that output must be discarded rather than sent.
             // Size of the whole field: 2 bytes for wire numbers 0–127, 3 bytes for 128–16383 (for
             // example 10101), and 4 bytes for 16384 and above (for example 20001 or 50015).
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Each case maps one enum member to a fixed wire number, and that number is what the
             // other side reads. A member's number must not change once messages carrying it exist.
             // The mapping must also stay one-to-one, or a reader could not tell two codes apart.

@@ -3,7 +3,7 @@
 /// wire layout is fixed in this file. A change to a message class's fields does not change what is
 /// sent until the matching Write here is changed too.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one AckGetJoinGuild as field 1 (the code, as a varint), then field 2 (each member,
@@ -152,7 +152,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32(10104, b);
                         break;
                     }
-                case global::BS.ProtocolCode.UserNotExist:
+                case global::BS.ProtocolCode.UserNotExist__v10105:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(10105, b);
                         break;
@@ -201,7 +201,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32(10001, b);
                         break;
                     }
-                case global::BS.ProtocolCode.AuthError:
+                case global::BS.ProtocolCode.AuthError__v10002:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(10002, b);
                         break;
@@ -2841,7 +2841,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32(42016, b);
                         break;
                     }
-                case global::BS.ProtocolCode.BroadcastMsg:
+                case global::BS.ProtocolCode.BroadcastMsg__v42017:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(42017, b);
                         break;

@@ -53,7 +53,7 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.Client:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case global::BS.ProtocolCode.Server:
+				case global::BS.ProtocolCode.Server__v2:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
 				case global::BS.ProtocolCode.Self:
@@ -99,7 +99,7 @@ public sealed partial class LanteTia : TypeModel {
 					break;
 				// The request range starts at 10101, above the matching replies that begin at
 				// 10001 further down. Order of the cases is not order of the numbers.
-				case global::BS.ProtocolCode.ReqAccountLogin:
+				case global::BS.ProtocolCode.ReqAccountLogin__v10101:
 					ProtoWriter.WriteInt32(10101, dest);
 					break;
 				case global::BS.ProtocolCode.ReqSubAccountLogin:
@@ -108,7 +108,7 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.ReqGuestAccountLogin:
 					ProtoWriter.WriteInt32(10103, dest);
 					break;
-				case global::BS.ProtocolCode.ReqReLogin:
+				case global::BS.ProtocolCode.ReqReLogin__v10104:
 					ProtoWriter.WriteInt32(10104, dest);
 					break;
 				case global::BS.ProtocolCode.ReqCurrentServerLogin:
@@ -296,7 +296,7 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.AckStageCutScene:
 					ProtoWriter.WriteInt32(20003, dest);
 					break;
-				case global::BS.ProtocolCode.AckStageStart:
+				case global::BS.ProtocolCode.AckStageStart__v20004:
 					ProtoWriter.WriteInt32(20004, dest);
 					break;
 				case global::BS.ProtocolCode.AckStageWavePass:
@@ -320,7 +320,7 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.AckStageBreakPass:
 					ProtoWriter.WriteInt32(20011, dest);
 					break;
-				case global::BS.ProtocolCode.AckStageClear:
+				case global::BS.ProtocolCode.AckStageClear__v20012:
 					ProtoWriter.WriteInt32(20012, dest);
 					break;
 				// Numbering jumps from 20012 to 20101 here, then drops back to 20013 at
@@ -560,7 +560,7 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.AckPartyCreate:
 					ProtoWriter.WriteInt32(20604, dest);
 					break;
-				case global::BS.ProtocolCode.ReqPartyJoin:
+				case global::BS.ProtocolCode.ReqPartyJoin__v20605:
 					ProtoWriter.WriteInt32(20605, dest);
 					break;
 				case global::BS.ProtocolCode.AckPartyJoin:
@@ -600,7 +600,7 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.AckPartyReady:
 					ProtoWriter.WriteInt32(20707, dest);
 					break;
-				case global::BS.ProtocolCode.ReqPartyStart:
+				case global::BS.ProtocolCode.ReqPartyStart__v20708:
 					ProtoWriter.WriteInt32(20708, dest);
 					break;
 				case global::BS.ProtocolCode.ReqPartyGuest:
@@ -827,19 +827,19 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.AckBoardNotice:
 					ProtoWriter.WriteInt32(20928, dest);
 					break;
-				case global::BS.ProtocolCode.ReqMail:
+				case global::BS.ProtocolCode.ReqMail__v21001:
 					ProtoWriter.WriteInt32(21001, dest);
 					break;
-				case global::BS.ProtocolCode.AckMail:
+				case global::BS.ProtocolCode.AckMail__v21002:
 					ProtoWriter.WriteInt32(21002, dest);
 					break;
-				case global::BS.ProtocolCode.ReqMailRead:
+				case global::BS.ProtocolCode.ReqMailRead__v21003:
 					ProtoWriter.WriteInt32(21003, dest);
 					break;
-				case global::BS.ProtocolCode.AckMailRead:
+				case global::BS.ProtocolCode.AckMailRead__v21004:
 					ProtoWriter.WriteInt32(21004, dest);
 					break;
-				case global::BS.ProtocolCode.ReqGetMailReward:
+				case global::BS.ProtocolCode.ReqGetMailReward__v21005:
 					ProtoWriter.WriteInt32(21005, dest);
 					break;
 				// This is the number sent when a reply carries its own message code.
@@ -1003,10 +1003,10 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.AckCutSceneComplete:
 					ProtoWriter.WriteInt32(32006, dest);
 					break;
-				case global::BS.ProtocolCode.ReqStoryMissionInfo:
+				case global::BS.ProtocolCode.ReqStoryMissionInfo__v32007:
 					ProtoWriter.WriteInt32(32007, dest);
 					break;
-				case global::BS.ProtocolCode.AckStoryMissionInfo:
+				case global::BS.ProtocolCode.AckStoryMissionInfo__v32008:
 					ProtoWriter.WriteInt32(32008, dest);
 					break;
 				case global::BS.ProtocolCode.ReqStoryMissionComplete:
@@ -1393,7 +1393,7 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.AckBingoMainSync:
 					ProtoWriter.WriteInt32(37101, dest);
 					break;
-				case global::BS.ProtocolCode.ReqDailyDungeonInfo:
+				case global::BS.ProtocolCode.ReqDailyDungeonInfo__v38000:
 					ProtoWriter.WriteInt32(38000, dest);
 					break;
 				case global::BS.ProtocolCode.AckDailyDungeonInfo:
@@ -1459,7 +1459,7 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.AckFieldBossPace:
 					ProtoWriter.WriteInt32(38107, dest);
 					break;
-				case global::BS.ProtocolCode.AckEventQuestInfo:
+				case global::BS.ProtocolCode.AckEventQuestInfo__v39000:
 					ProtoWriter.WriteInt32(39000, dest);
 					break;
 				case global::BS.ProtocolCode.AckEventQuestList:
@@ -1573,7 +1573,7 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.AckRaidPace:
 					ProtoWriter.WriteInt32(39405, dest);
 					break;
-				case global::BS.ProtocolCode.AckPlayerInfo:
+				case global::BS.ProtocolCode.AckPlayerInfo__v40001:
 					ProtoWriter.WriteInt32(40001, dest);
 					break;
 				case global::BS.ProtocolCode.ReqSetting:
@@ -1618,10 +1618,10 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.AckNoticeCheck:
 					ProtoWriter.WriteInt32(40403, dest);
 					break;
-				case global::BS.ProtocolCode.ReqTowerInfo:
+				case global::BS.ProtocolCode.ReqTowerInfo__v40500:
 					ProtoWriter.WriteInt32(40500, dest);
 					break;
-				case global::BS.ProtocolCode.AckTowerInfo:
+				case global::BS.ProtocolCode.AckTowerInfo__v40501:
 					ProtoWriter.WriteInt32(40501, dest);
 					break;
 				case global::BS.ProtocolCode.ReqTowerRoom:
@@ -1687,7 +1687,7 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.AckStaminaRecovery:
 					ProtoWriter.WriteInt32(40701, dest);
 					break;
-				case global::BS.ProtocolCode.ReqRankList:
+				case global::BS.ProtocolCode.ReqRankList__v40800:
 					ProtoWriter.WriteInt32(40800, dest);
 					break;
 				case global::BS.ProtocolCode.AckRankList:
@@ -1761,10 +1761,10 @@ public sealed partial class LanteTia : TypeModel {
 				case global::BS.ProtocolCode.AckRuneMasteryActivate:
 					ProtoWriter.WriteInt32(50001, dest);
 					break;
-				case global::BS.ProtocolCode.ReqGacha:
+				case global::BS.ProtocolCode.ReqGacha__v50002:
 					ProtoWriter.WriteInt32(50002, dest);
 					break;
-				case global::BS.ProtocolCode.AckGacha:
+				case global::BS.ProtocolCode.AckGacha__v50003:
 					ProtoWriter.WriteInt32(50003, dest);
 					break;
 				case global::BS.ProtocolCode.ReqGachaPurchase:

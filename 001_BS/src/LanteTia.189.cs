@@ -306,7 +306,7 @@ public sealed partial class LanteTia : TypeModel
 					val = ProtocolCode.CS_REQ_START;
 					break;
 				case 20009:
-					val = ProtocolCode.CS_KEEPALIVE;
+					val = ProtocolCode.CS_KEEPALIVE__v20009;
 					break;
 				case 20010:
 					val = ProtocolCode.CS_MENU_CANCEL;
@@ -833,7 +833,7 @@ public sealed partial class LanteTia : TypeModel
 					val = ProtocolCode.CS_MOVE_UPDATE;
 					break;
 				case 30002:
-					val = ProtocolCode.CS_USE_ITEM;
+					val = ProtocolCode.CS_USE_ITEM__v30002;
 					break;
 				case 30003:
 					val = ProtocolCode.CS_GATHER_ITEM;
@@ -968,7 +968,7 @@ public sealed partial class LanteTia : TypeModel
 					val = ProtocolCode.CS_MAIL_CHECK;
 					break;
 				case 32002:
-					val = ProtocolCode.CS_MAIL_GET;
+					val = ProtocolCode.CS_MAIL_GET__v32002;
 					break;
 				case 32003:
 					val = ProtocolCode.CS_MAIL_READ;
@@ -989,7 +989,7 @@ public sealed partial class LanteTia : TypeModel
 					val = ProtocolCode.CS_MAIL_VIEW_SEND;
 					break;
 				case 32009:
-					val = ProtocolCode.CS_MAIL_DELETE;
+					val = ProtocolCode.CS_MAIL_DELETE__v32009;
 					break;
 				case 32010:
 					val = ProtocolCode.CS_REQ_MAIL_TO_ITEM;

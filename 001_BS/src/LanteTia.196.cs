@@ -1193,10 +1193,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 case BS.ProtocolCode.ProtocolLoginBegin:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(35000)), dest);
                     break;
-                case BS.ProtocolCode.C2SLogin:
+                case BS.ProtocolCode.C2SLogin__v35001:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(35001)), dest);
                     break;
-                case BS.ProtocolCode.S2CLogin:
+                case BS.ProtocolCode.S2CLogin__v35002:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(35002)), dest);
                     break;
                 case BS.ProtocolCode.S2C2CLogin:
@@ -1453,7 +1453,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 case BS.ProtocolCode.ProtocolTableBegin:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(39000)), dest);
                     break;
-                case BS.ProtocolCode.C2SInvite:
+                case BS.ProtocolCode.C2SInvite__v39001:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(39001)), dest);
                     break;
                 case BS.ProtocolCode.S2CInvite:
@@ -1471,7 +1471,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 case BS.ProtocolCode.S2CInviteMonitor:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(39006)), dest);
                     break;
-                case BS.ProtocolCode.C2SInviteResult:
+                case BS.ProtocolCode.C2SInviteResult__v39007:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(39007)), dest);
                     break;
                 case BS.ProtocolCode.S2CInviteResult:

@@ -2,8 +2,6 @@ using BS;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-using Vector3 = BS.Vector3;
-using Quaternion = BS.Quaternion;
 
 
 public sealed partial class LanteTia : TypeModel

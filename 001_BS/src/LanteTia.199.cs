@@ -276,7 +276,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 // From here every value is at least 16384, so each takes three varint bytes.
                 // ACK_HEART_BEAT's 20001 = 1 * 16384 + 28 * 128 + 33, which gives A1 9C 01 after
                 // the 08 header.
-                case BS.ProtocolCode.ACK_HEART_BEAT:
+                case BS.ProtocolCode.ACK_HEART_BEAT__v20001:
                 ProtoBuf.ProtoWriter.WriteInt32(20001, b);
                 break;
                 case BS.ProtocolCode.ACK_SIGN_IN:
@@ -291,7 +291,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ACK_SIGN_ON_SEARCH_FRIEND_ID:
                 ProtoBuf.ProtoWriter.WriteInt32(20005, b);
                 break;
-                case BS.ProtocolCode.ACK_CHANGE_NAME:
+                case BS.ProtocolCode.ACK_CHANGE_NAME__v20006:
                 ProtoBuf.ProtoWriter.WriteInt32(20006, b);
                 break;
                 case BS.ProtocolCode.ACK_GET_STAGES:
@@ -407,7 +407,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ACK_LET_ME_KNOW_SUBLISTS:
                 ProtoBuf.ProtoWriter.WriteInt32(20025, b);
                 break;
-                case BS.ProtocolCode.ACK_ADD_FRIEND:
+                case BS.ProtocolCode.ACK_ADD_FRIEND__v20026:
                 ProtoBuf.ProtoWriter.WriteInt32(20026, b);
                 break;
                 case BS.ProtocolCode.ACK_REMOVE_FRIEND:

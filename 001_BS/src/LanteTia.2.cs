@@ -65,12 +65,12 @@ public sealed partial class LanteTia : TypeModel
             ProtoWriter.WriteInt32(0, b);
             break;
           }
-        case BS.ProtocolCode.ERROR:
+        case BS.ProtocolCode.ERROR__v1:
           {
             ProtoWriter.WriteInt32(1, b);
             break;
           }
-        case BS.ProtocolCode.OK:
+        case BS.ProtocolCode.OK__v2:
           {
             ProtoWriter.WriteInt32(2, b);
             break;
@@ -128,7 +128,7 @@ public sealed partial class LanteTia : TypeModel
             ProtoWriter.WriteInt32(18, b);
             break;
           }
-        case BS.ProtocolCode.ACCOUNT_PASSWORD_INVALID:
+        case BS.ProtocolCode.ACCOUNT_PASSWORD_INVALID__v19:
           {
             ProtoWriter.WriteInt32(19, b);
             break;

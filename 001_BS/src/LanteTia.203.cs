@@ -26,7 +26,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // The field 1 tag is (1 << 3) | 0 = 0x08, wire type varint, and the reader must expect
             // varint for this field. The tag is written before the value is checked. When the
             // switch throws, dest already ends with this tag and no value after it.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // This is the list of accepted codes. Every label falls through to the same write. Any
             // value not listed reaches default and throws, including an integer cast to the enum
             // with no matching label. A code added to the enum must also be added here, or sending
@@ -35,7 +35,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // to a named member's value will not compile.
             switch(obj.code) {
                 case BS.ProtocolCode.NONE:
-                case BS.ProtocolCode.SUCCESS:
+                case BS.ProtocolCode.SUCCESS__v1:
                 case BS.ProtocolCode.AUTH_FAILURE_ABUSER:
                 case BS.ProtocolCode.AUTH_FAILURE_ACCT_TRANSFERRED:
                 case BS.ProtocolCode.AUTH_FAILURE_WIPEOUT_ACCOUNT:

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// turns the compact binary wire form of an AckAddSystemItem back into an object. It keeps fields
 /// it does not recognise, and it rejects a result code that has no case in its table.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
     /// <summary>
     /// Reads one AckAddSystemItem from the current message or sub-item. If value is non-null,
     /// fields are read into that instance, and fields absent from the stream keep their earlier
@@ -82,8 +82,8 @@ public sealed class LanteTia : TypeModel {
                         // This block runs 10001 to 10050 without gaps; 10051 to 10100 have no case
                         // and are rejected.
                         case 10001: __pbn__code = BS.ProtocolCode.REQ_LOGIN_OTHER; break;
-                        case 10002: __pbn__code = BS.ProtocolCode.REQ_DISCONNECT; break;
-                        case 10003: __pbn__code = BS.ProtocolCode.REQ_PING; break;
+                        case 10002: __pbn__code = BS.ProtocolCode.REQ_DISCONNECT__v10002; break;
+                        case 10003: __pbn__code = BS.ProtocolCode.REQ_PING__v10003; break;
                         case 10004: __pbn__code = BS.ProtocolCode.REQ_TEST_TIME; break;
                         case 10005: __pbn__code = BS.ProtocolCode.REQ_ROLE_INFO; break;
                         case 10006: __pbn__code = BS.ProtocolCode.REQ_CHANGE_MAP; break;
@@ -102,7 +102,7 @@ public sealed class LanteTia : TypeModel {
                         case 10019: __pbn__code = BS.ProtocolCode.REQ_PLAYER_RETURN_SCENE; break;
                         case 10020: __pbn__code = BS.ProtocolCode.ACK_LOGIN_OTHER; break;
                         case 10021: __pbn__code = BS.ProtocolCode.ACK_DISCONNECT; break;
-                        case 10022: __pbn__code = BS.ProtocolCode.ACK_PING; break;
+                        case 10022: __pbn__code = BS.ProtocolCode.ACK_PING__v10022; break;
                         case 10023: __pbn__code = BS.ProtocolCode.ACK_TEST_TIME; break;
                         case 10024: __pbn__code = BS.ProtocolCode.ACK_ROLE_INFO; break;
                         case 10025: __pbn__code = BS.ProtocolCode.ACK_CHANGE_MAP; break;
@@ -134,17 +134,17 @@ public sealed class LanteTia : TypeModel {
                         // The table lists 20001 to 20012 here, then 20101 to 20112. The run from
                         // 20013 resumes further down.
                         case 20001: __pbn__code = BS.ProtocolCode.REQ_GET_ROLE_LIST; break;
-                        case 20002: __pbn__code = BS.ProtocolCode.REQ_CREATE_ROLE; break;
+                        case 20002: __pbn__code = BS.ProtocolCode.REQ_CREATE_ROLE__v20002; break;
                         case 20003: __pbn__code = BS.ProtocolCode.REQ_TEST_IN_GAME; break;
                         case 20004: __pbn__code = BS.ProtocolCode.ACK_GET_ROLE_LIST; break;
-                        case 20005: __pbn__code = BS.ProtocolCode.ACK_CREATE_ROLE; break;
+                        case 20005: __pbn__code = BS.ProtocolCode.ACK_CREATE_ROLE__v20005; break;
                         case 20006: __pbn__code = BS.ProtocolCode.ACK_TEST_IN_GAME; break;
                         case 20007: __pbn__code = BS.ProtocolCode.REQ_ADDITION_INFO; break;
                         case 20008: __pbn__code = BS.ProtocolCode.ACK_ADDITION_INFO; break;
                         case 20009: __pbn__code = BS.ProtocolCode.REQ_ROLE_PLAYER; break;
                         case 20010: __pbn__code = BS.ProtocolCode.ACK_ROLE_PLAYER; break;
-                        case 20011: __pbn__code = BS.ProtocolCode.REQ_ENTER_GAME; break;
-                        case 20012: __pbn__code = BS.ProtocolCode.ACK_ENTER_GAME; break;
+                        case 20011: __pbn__code = BS.ProtocolCode.REQ_ENTER_GAME__v20011; break;
+                        case 20012: __pbn__code = BS.ProtocolCode.ACK_ENTER_GAME__v20012; break;
                         case 20101: __pbn__code = BS.ProtocolCode.GAME_REQ_TEST_TIME; break;
                         case 20102: __pbn__code = BS.ProtocolCode.GAME_REQ_PING; break;
                         case 20103: __pbn__code = BS.ProtocolCode.GAME_REQ_KEEP_ALIVE; break;
@@ -406,7 +406,7 @@ public sealed class LanteTia : TypeModel {
                         case 34006: __pbn__code = BS.ProtocolCode.ACK_COUNTRY_TOOL_SHOP; break;
                         case 34007: __pbn__code = BS.ProtocolCode.ACK_COUNTRY_ABOUT_CARD; break;
                         case 34008: __pbn__code = BS.ProtocolCode.ACK_GET_COUNTRY_INFO; break;
-                        case 34009: __pbn__code = BS.ProtocolCode.ACK_CHANGE_NAME; break;
+                        case 34009: __pbn__code = BS.ProtocolCode.ACK_CHANGE_NAME__v34009; break;
                         case 34010: __pbn__code = BS.ProtocolCode.ACK_UPDATE_NEW_STATE; break;
                         case 34011: __pbn__code = BS.ProtocolCode.REQ_ENTER_CAMP; break;
                         case 34012: __pbn__code = BS.ProtocolCode.ACK_ENTER_CAMP; break;
@@ -632,7 +632,7 @@ public sealed class LanteTia : TypeModel {
                         case 50001: __pbn__code = BS.ProtocolCode.QUEST_REQUEST; break;
                         case 50002: __pbn__code = BS.ProtocolCode.QUEST_SINGLE_REQUEST; break;
                         case 50003: __pbn__code = BS.ProtocolCode.QUEST_FETCH_REQUEST; break;
-                        case 50004: __pbn__code = BS.ProtocolCode.ACK_QUEST; break;
+                        case 50004: __pbn__code = BS.ProtocolCode.ACK_QUEST__v50004; break;
                         case 50005: __pbn__code = BS.ProtocolCode.ACK_QUEST_OVER; break;
                         case 50006: __pbn__code = BS.ProtocolCode.REQ_QUEST_START; break;
                         case 50007: __pbn__code = BS.ProtocolCode.REQ_QUEST_END; break;

@@ -16,7 +16,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // 40611. Any other value goes out as field 1.
         if ((int)val != 40611)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             int code = (int)val;
             // Only codes in these ranges are encoded. Anything else throws instead of sending a
             // number the client cannot map to a name.

@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	private static BS.AckGetSpecialRewardList Read(BS.AckGetSpecialRewardList a, ProtoReader b)
 	{

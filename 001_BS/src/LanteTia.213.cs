@@ -19,7 +19,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 // The header goes out before the code is checked. If the code is unknown, the
                 // exception in the default branch comes after this header is already in the
                 // output.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 // Only known codes may be written. A code added to the protocol must also be
                 // listed here, or writing it will throw. The order of the cases does not matter,
                 // and 40101 is listed even though the check above never lets it reach this point.

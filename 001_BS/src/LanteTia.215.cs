@@ -3,7 +3,7 @@
 /// wire numbers, never member names. Every number in this class has to stay in step with whatever
 /// reads the bytes back, and renaming a member is harmless while renumbering is not.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one AckGetTagSkill as fields 1 to 6 in ascending order, then any extension data the

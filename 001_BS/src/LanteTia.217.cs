@@ -9,7 +9,7 @@ using ProtoBuf;
 /// Write overloads like the one below, and each must agree with whatever decodes the bytes on the
 /// other side.
 /// </summary>
-public sealed class @LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class @LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one AckGetTimeRewardInfo as protobuf fields 1 (code), 2 (count), 3 (rewardtime) and 4

@@ -77,9 +77,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                                 case 14: _code = global::BS.ProtocolCode.ACCOUNT_EXIST; break;
                                 case 15: _code = global::BS.ProtocolCode.ROLE_EXIST; break;
                                 case 16: _code = global::BS.ProtocolCode.NO_ACCESS; break;
-                                case 17: _code = global::BS.ProtocolCode.INVALID_REQUEST; break;
+                                case 17: _code = global::BS.ProtocolCode.INVALID_REQUEST__v17; break;
                                 case 18: _code = global::BS.ProtocolCode.TASK_NOT_FOUND; break;
-                                case 19: _code = global::BS.ProtocolCode.INVALID_PASSWORD; break;
+                                case 19: _code = global::BS.ProtocolCode.INVALID_PASSWORD__v19; break;
                                 case 20: _code = global::BS.ProtocolCode.ILLEGAL; break;
                                 case 21: _code = global::BS.ProtocolCode.SERVER_IS_INITIALING; break;
                                 case 10101: _code = global::BS.ProtocolCode.ROLE_FULL; break;
@@ -178,7 +178,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                                 case 20016: _code = global::BS.ProtocolCode.ALREADY_LOCK_CELL; break;
                                 case 20017: _code = global::BS.ProtocolCode.ALREADY_UNLOCK_CELL; break;
                                 case 20018: _code = global::BS.ProtocolCode.NOT_ENOUGH_DIAMOND; break;
-                                case 20019: _code = global::BS.ProtocolCode.NOT_ENOUGH_GOLD; break;
+                                case 20019: _code = global::BS.ProtocolCode.NOT_ENOUGH_GOLD__v20019; break;
                                 case 20020: _code = global::BS.ProtocolCode.ALREADY_USE; break;
                                 case 20021: _code = global::BS.ProtocolCode.COMMANDER_MATCH_ERROR; break;
                                 case 20022: _code = global::BS.ProtocolCode.COMMANDER_TYPE_ERROR; break;
@@ -227,7 +227,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                                 case 20523: _code = global::BS.ProtocolCode.ALREADY_BUY_GOLD; break;
                                 case 20524: _code = global::BS.ProtocolCode.BOTH_YOU_AND_OTHER_UNION_IN_ATTACK_PREPARE; break;
                                 case 20525: _code = global::BS.ProtocolCode.BOTH_YOU_AND_OTHER_UNION_NOT_IN_ATTACK_PREPARE; break;
-                                case 20526: _code = global::BS.ProtocolCode.TIME_OUT; break;
+                                case 20526: _code = global::BS.ProtocolCode.TIME_OUT__v20526; break;
                                 case 20601: _code = global::BS.ProtocolCode.NAME_EMPTY; break;
                                 case 20602: _code = global::BS.ProtocolCode.NAME_USED; break;
                                 case 20603: _code = global::BS.ProtocolCode.NAME_NO_CHANGE; break;

@@ -1,4 +1,4 @@
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// This writes fields 1 to 4 in ascending field number, followed by any retained extension
 	/// data.

@@ -151,12 +151,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             case BS.ProtocolCode.DUMMY_BEGIN_REQ_LIVE_SERVER: ProtoBuf.ProtoWriter.WriteInt32((int)20014, b); break;
             case BS.ProtocolCode.DUMMY_END_REQ_LIVE_SERVER: ProtoBuf.ProtoWriter.WriteInt32((int)20201, b); break;
             case BS.ProtocolCode.DUMMY_BEGIN_REQ_GUILD_SERVER: ProtoBuf.ProtoWriter.WriteInt32((int)20202, b); break;
-            case BS.ProtocolCode.REQ_GUILD_INFO: ProtoBuf.ProtoWriter.WriteInt32((int)20203, b); break;
+            case BS.ProtocolCode.REQ_GUILD_INFO__v20203: ProtoBuf.ProtoWriter.WriteInt32((int)20203, b); break;
             case BS.ProtocolCode.DUMMY_END_REQ_GUILD_SERVER: ProtoBuf.ProtoWriter.WriteInt32((int)20204, b); break;
             case BS.ProtocolCode.DUMMY_BEGIN_REQ_RANK_SERVER: ProtoBuf.ProtoWriter.WriteInt32((int)20015, b); break;
             case BS.ProtocolCode.REQ_RANK_PVP_LIST: ProtoBuf.ProtoWriter.WriteInt32((int)20016, b); break;
             case BS.ProtocolCode.REQ_RANK_MY: ProtoBuf.ProtoWriter.WriteInt32((int)20017, b); break;
-            case BS.ProtocolCode.REQ_RANK_FRIEND: ProtoBuf.ProtoWriter.WriteInt32((int)20018, b); break;
+            case BS.ProtocolCode.REQ_RANK_FRIEND__v20018: ProtoBuf.ProtoWriter.WriteInt32((int)20018, b); break;
             case BS.ProtocolCode.REQ_RANK_REGISTER_PVP_INFO: ProtoBuf.ProtoWriter.WriteInt32((int)20019, b); break;
             case BS.ProtocolCode.REQ_RANK_INQUIRY_PVP_INFO: ProtoBuf.ProtoWriter.WriteInt32((int)20020, b); break;
             case BS.ProtocolCode.REQ_RANK_ACTION_FRIEND: ProtoBuf.ProtoWriter.WriteInt32((int)20021, b); break;
@@ -203,7 +203,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             case BS.ProtocolCode.DUMMY_END_REQ_PRESENT_SERVER: ProtoBuf.ProtoWriter.WriteInt32((int)20060, b); break;
             case BS.ProtocolCode.DUMMY_BEGIN_REQ_ANALYTICS_SERVER: ProtoBuf.ProtoWriter.WriteInt32((int)20061, b); break;
             case BS.ProtocolCode.DUMMY_END_REQ_ANALYTICS_SERVER: ProtoBuf.ProtoWriter.WriteInt32((int)20062, b); break;
-            case BS.ProtocolCode.COMMON_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)20521, b); break;
+            case BS.ProtocolCode.COMMON_ERROR__v20521: ProtoBuf.ProtoWriter.WriteInt32((int)20521, b); break;
             case BS.ProtocolCode.COLLECTION_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)20522, b); break;
             case BS.ProtocolCode.PRODUCT_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)20523, b); break;
             case BS.ProtocolCode.GUILD_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)20524, b); break;

@@ -72,7 +72,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             else if (val687 == global::BS.ProtocolCode.PACKET_EXCEPTION) { global::ProtoBuf.ProtoWriter.WriteInt32((int)17, b); }
             else if (val687 == global::BS.ProtocolCode.INVALID_CONFIG_VERSION) { global::ProtoBuf.ProtoWriter.WriteInt32((int)18, b); }
             else if (val687 == global::BS.ProtocolCode.FORCED_RELOGIN) { global::ProtoBuf.ProtoWriter.WriteInt32((int)19, b); }
-            else if (val687 == global::BS.ProtocolCode.WARNING) { global::ProtoBuf.ProtoWriter.WriteInt32((int)20, b); }
+            else if (val687 == global::BS.ProtocolCode.WARNING__v20) { global::ProtoBuf.ProtoWriter.WriteInt32((int)20, b); }
             else if (val687 == global::BS.ProtocolCode.SEARCHED_USER) { global::ProtoBuf.ProtoWriter.WriteInt32((int)21, b); }
             else if (val687 == global::BS.ProtocolCode.ACK_SELECT_CHARACTER_INVALID_STATE) { global::ProtoBuf.ProtoWriter.WriteInt32((int)10101, b); }
             else if (val687 == global::BS.ProtocolCode.ACK_SELECT_CHARACTER_INVALID_USER_DATA) { global::ProtoBuf.ProtoWriter.WriteInt32((int)10102, b); }
@@ -137,7 +137,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             else if (val687 == global::BS.ProtocolCode.INVALID_GUILD_BOSS) { global::ProtoBuf.ProtoWriter.WriteInt32((int)10049, b); }
             else if (val687 == global::BS.ProtocolCode.INVALID_GUILD_WORLD_BOSS_RANK_INFO) { global::ProtoBuf.ProtoWriter.WriteInt32((int)10050, b); }
             else if (val687 == global::BS.ProtocolCode.ACK_WELCOME_INVALID_STATE) { global::ProtoBuf.ProtoWriter.WriteInt32((int)20001, b); }
-            else if (val687 == global::BS.ProtocolCode.INVALID_GUILD_ID) { global::ProtoBuf.ProtoWriter.WriteInt32((int)20002, b); }
+            else if (val687 == global::BS.ProtocolCode.INVALID_GUILD_ID__v20002) { global::ProtoBuf.ProtoWriter.WriteInt32((int)20002, b); }
             else if (val687 == global::BS.ProtocolCode.INVALID_GUILD_ACCESS) { global::ProtoBuf.ProtoWriter.WriteInt32((int)20003, b); }
             else if (val687 == global::BS.ProtocolCode.INVALID_INVITED_CHARACTER) { global::ProtoBuf.ProtoWriter.WriteInt32((int)20004, b); }
             else if (val687 == global::BS.ProtocolCode.INVALID_CITIZENS) { global::ProtoBuf.ProtoWriter.WriteInt32((int)20005, b); }
@@ -325,7 +325,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             else if (val687 == global::BS.ProtocolCode.INVALID_ITEM_ENCHANT_INFO) { global::ProtoBuf.ProtoWriter.WriteInt32((int)30005, b); }
             else if (val687 == global::BS.ProtocolCode.INVALID_ITEM_FORGE_OPTION) { global::ProtoBuf.ProtoWriter.WriteInt32((int)30006, b); }
             else if (val687 == global::BS.ProtocolCode.INVALID_ITEM_EQUIP_LEVEL) { global::ProtoBuf.ProtoWriter.WriteInt32((int)30007, b); }
-            else if (val687 == global::BS.ProtocolCode.NOT_EXIST_ITEM) { global::ProtoBuf.ProtoWriter.WriteInt32((int)30008, b); }
+            else if (val687 == global::BS.ProtocolCode.NOT_EXIST_ITEM__v30008) { global::ProtoBuf.ProtoWriter.WriteInt32((int)30008, b); }
             else if (val687 == global::BS.ProtocolCode.EXCEPTION_ITEM_EXPLODE) { global::ProtoBuf.ProtoWriter.WriteInt32((int)30009, b); }
             else if (val687 == global::BS.ProtocolCode.INVALID_QUERY_RESULT_EXCEPTION) { global::ProtoBuf.ProtoWriter.WriteInt32((int)30010, b); }
             else if (val687 == global::BS.ProtocolCode.NOT_EXIST_CHARACTER_RESOURCE) { global::ProtoBuf.ProtoWriter.WriteInt32((int)30011, b); }
@@ -335,7 +335,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             else if (val687 == global::BS.ProtocolCode.INVALID_ITEM_INVENTORY_TYPE) { global::ProtoBuf.ProtoWriter.WriteInt32((int)30015, b); }
             else if (val687 == global::BS.ProtocolCode.INVALID_INVENTORY_SWAP_POSITION) { global::ProtoBuf.ProtoWriter.WriteInt32((int)30016, b); }
             else if (val687 == global::BS.ProtocolCode.INVALID_INVENTORY_SWAP_ITEM_INFO) { global::ProtoBuf.ProtoWriter.WriteInt32((int)30017, b); }
-            else if (val687 == global::BS.ProtocolCode.INVALID_ITEM_ID) { global::ProtoBuf.ProtoWriter.WriteInt32((int)31001, b); }
+            else if (val687 == global::BS.ProtocolCode.INVALID_ITEM_ID__v31001) { global::ProtoBuf.ProtoWriter.WriteInt32((int)31001, b); }
             else if (val687 == global::BS.ProtocolCode.INVALID_ITEM_NAME) { global::ProtoBuf.ProtoWriter.WriteInt32((int)31002, b); }
             else if (val687 == global::BS.ProtocolCode.INVALID_ITEM_TYPE) { global::ProtoBuf.ProtoWriter.WriteInt32((int)31003, b); }
             else if (val687 == global::BS.ProtocolCode.INVALID_ITEM_GRADE) { global::ProtoBuf.ProtoWriter.WriteInt32((int)31004, b); }

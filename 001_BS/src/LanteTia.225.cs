@@ -35,11 +35,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             // throw.
             case 0: code = BS.ProtocolCode.Ok; break;
             case 1: code = BS.ProtocolCode.Auth; break;
-            case 2: code = BS.ProtocolCode.Invalid; break;
+            case 2: code = BS.ProtocolCode.Invalid__v2; break;
             case 3: code = BS.ProtocolCode.Internal; break;
             case 10: code = BS.ProtocolCode.DuplicateNickname; break;
             case 11: code = BS.ProtocolCode.DuplicateCode; break;
-            case 12: code = BS.ProtocolCode.InvalidCode; break;
+            case 12: code = BS.ProtocolCode.InvalidCode__v12; break;
             case 13: code = BS.ProtocolCode.ExpiredCode; break;
             case 14: code = BS.ProtocolCode.EmailRequired; break;
             case 15: code = BS.ProtocolCode.EmailRequiredCode; break;
@@ -425,7 +425,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             case 34042: code = BS.ProtocolCode.SeasonRewardInvalidClearContinentCount; break;
             case 34043: code = BS.ProtocolCode.SeasonRewardInvalidClearMonsterCount; break;
             case 34044: code = BS.ProtocolCode.SeasonRewardInvalidClearElementCount; break;
-            case 34045: code = BS.ProtocolCode.SeasonRewardAlreadyRewarded; break;
+            case 34045: code = BS.ProtocolCode.SeasonRewardAlreadyRewarded__v34045; break;
             case 35000: code = BS.ProtocolCode.SecretMailUnknown; break;
             case 35001: code = BS.ProtocolCode.SecretMailAlreadyConfirmed; break;
             case 35002: code = BS.ProtocolCode.SecretMailAlreadyExpired; break;

@@ -1,5 +1,5 @@
 using System;
-using MELVANIA;
+using BS;
 using ProtoBuf;
 using ProtoBuf.Meta;
 

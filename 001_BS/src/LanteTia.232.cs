@@ -91,7 +91,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.HttpResponse;
                                 break;
                             case 12:
-                                protocolCode = BS.ProtocolCode.Ping;
+                                protocolCode = BS.ProtocolCode.Ping__v12;
                                 break;
                             case 13:
                                 protocolCode = BS.ProtocolCode.ReqFriendRecomList;
@@ -129,7 +129,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.RespTourneyCreateResult;
                                 break;
                             case 10103:
-                                protocolCode = BS.ProtocolCode.ReqRoomList;
+                                protocolCode = BS.ProtocolCode.ReqRoomList__v10103;
                                 break;
                             case 10104:
                                 protocolCode = BS.ProtocolCode.RespRoomList;
@@ -167,7 +167,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.Po;
                                 break;
                             case 10003:
-                                protocolCode = BS.ProtocolCode.ReqGetRank;
+                                protocolCode = BS.ProtocolCode.ReqGetRank__v10003;
                                 break;
                             case 10004:
                                 protocolCode = BS.ProtocolCode.RespGetRank;
@@ -862,7 +862,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                                 break;
                             // 21001 through 21006; everything from 21007 up to 29999 throws.
                             case 21001:
-                                protocolCode = BS.ProtocolCode.ReqGetFriendList;
+                                protocolCode = BS.ProtocolCode.ReqGetFriendList__v21001;
                                 break;
                             case 21002:
                                 protocolCode = BS.ProtocolCode.RespGetFriendList;
@@ -911,7 +911,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.RespSearchAndInvite;
                                 break;
                             case 30011:
-                                protocolCode = BS.ProtocolCode.ReqFriendState;
+                                protocolCode = BS.ProtocolCode.ReqFriendState__v30011;
                                 break;
                             case 30012:
                                 protocolCode = BS.ProtocolCode.RespFriendState;
@@ -1710,7 +1710,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.ExceedLimit;
                                 break;
                             case 40509:
-                                protocolCode = BS.ProtocolCode.InvalidToken;
+                                protocolCode = BS.ProtocolCode.InvalidToken__v40509;
                                 break;
                             // 40610 through 40617; 40512 through 40609 have no case.
                             case 40610:
@@ -1842,7 +1842,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                                 protocolCode = BS.ProtocolCode.ServerForceClosed;
                                 break;
                             case 50008:
-                                protocolCode = BS.ProtocolCode.ServerMaintenance;
+                                protocolCode = BS.ProtocolCode.ServerMaintenance__v50008;
                                 break;
                             case 50009:
                                 protocolCode = BS.ProtocolCode.ServerMaintenance_WithEndTime;

@@ -2,7 +2,7 @@
 /// Hand-written protobuf-net serializer that maps wire values onto MELVANIA types without
 /// reflection.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Reads one AckInfoDayOfWeek. Field 1 is the request code, field 2 is the nested
 	/// DayOfWeekInfo, and any other field number is kept as extension data. Fields may arrive in
@@ -358,11 +358,11 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 				// Values 20001 to 20012 are contiguous. The numbering continues at 20013 further
 				// down, after the 20101 run.
 				case 20001: {
-					val7 = MELVANIA.ProtocolCode.Login;
+					val7 = MELVANIA.ProtocolCode.Login__v20001;
 					break;
 				}
 				case 20002: {
-					val7 = MELVANIA.ProtocolCode.Logout;
+					val7 = MELVANIA.ProtocolCode.Logout__v20002;
 					break;
 				}
 				case 20003: {
@@ -1609,11 +1609,11 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 				}
 				// 36000 to 36009 is contiguous.
 				case 36000: {
-					val7 = MELVANIA.ProtocolCode.ReportInfo;
+					val7 = MELVANIA.ProtocolCode.ReportInfo__v36000;
 					break;
 				}
 				case 36001: {
-					val7 = MELVANIA.ProtocolCode.ReportType;
+					val7 = MELVANIA.ProtocolCode.ReportType__v36001;
 					break;
 				}
 				case 36002: {

@@ -145,7 +145,7 @@ public sealed partial class LanteTia : TypeModel
 			case BS.ProtocolCode.WRONG_DIRECTION:
 				ProtoWriter.WriteInt32(10006, b);
 				break;
-			case BS.ProtocolCode.NOT_ENOUGH_GOLD:
+			case BS.ProtocolCode.NOT_ENOUGH_GOLD__v10007:
 				ProtoWriter.WriteInt32(10007, b);
 				break;
 			case BS.ProtocolCode.INVALID_ABISITY:

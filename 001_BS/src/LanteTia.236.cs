@@ -7,7 +7,7 @@ using BS;
 /// type and value mapping for each field. Any change to a tag number, a wire type or an enum
 /// mapping here changes the bytes on the wire, so the decoding side has to change with it.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one AckInitTakenFriend in this order: field 1 (code), field 2 (friend), field 3
@@ -43,7 +43,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				// it decode as REQ_SUCCESS_ATTACK.
 				case ProtocolCode.NONE: ProtoWriter.WriteInt32((int)0, dest); break;
 				case ProtocolCode.REQ_INIT_INFO: ProtoWriter.WriteInt32((int)1, dest); break;
-				case ProtocolCode.REQ_LOGIN: ProtoWriter.WriteInt32((int)2, dest); break;
+				case ProtocolCode.REQ_LOGIN__v2: ProtoWriter.WriteInt32((int)2, dest); break;
 				case ProtocolCode.REQ_ENTER_GAME: ProtoWriter.WriteInt32((int)3, dest); break;
 				case ProtocolCode.REQ_CREATE_ROLE: ProtoWriter.WriteInt32((int)10, dest); break;
 				case ProtocolCode.REQ_MOTIFY_ROLE_INFO: ProtoWriter.WriteInt32((int)11, dest); break;
@@ -61,10 +61,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				// F5 4E: the header (1 << 3 | 0), then 117 with the continuation bit set, then 78.
 				// Codes from 128 to 16383 take two value bytes. Codes of 16384 and above, which is
 				// every code from 20001 up, take three.
-				case ProtocolCode.REQ_HEART_BEAT: ProtoWriter.WriteInt32((int)10101, dest); break;
+				case ProtocolCode.REQ_HEART_BEAT__v10101: ProtoWriter.WriteInt32((int)10101, dest); break;
 				case ProtocolCode.REQ_USE_ITEM: ProtoWriter.WriteInt32((int)10102, dest); break;
 				case ProtocolCode.REQ_USE_SKILL: ProtoWriter.WriteInt32((int)10103, dest); break;
-				case ProtocolCode.REQ_CHAT: ProtoWriter.WriteInt32((int)10104, dest); break;
+				case ProtocolCode.REQ_CHAT__v10104: ProtoWriter.WriteInt32((int)10104, dest); break;
 				case ProtocolCode.REQ_BACKTO_LAND: ProtoWriter.WriteInt32((int)10105, dest); break;
 				case ProtocolCode.REQ_FLY_LAND: ProtoWriter.WriteInt32((int)10106, dest); break;
 				case ProtocolCode.REQ_AWAKEN_ROLE: ProtoWriter.WriteInt32((int)10107, dest); break;
@@ -128,21 +128,21 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.REQ_PLAYER_POS: ProtoWriter.WriteInt32((int)20003, dest); break;
 				case ProtocolCode.REQ_TOWN_SKILL: ProtoWriter.WriteInt32((int)20004, dest); break;
 				case ProtocolCode.REQ_PLAYER_DIE: ProtoWriter.WriteInt32((int)20005, dest); break;
-				case ProtocolCode.REQ_MOVE: ProtoWriter.WriteInt32((int)20006, dest); break;
+				case ProtocolCode.REQ_MOVE__v20006: ProtoWriter.WriteInt32((int)20006, dest); break;
 				case ProtocolCode.REQ_BATTLE_AI_MODE: ProtoWriter.WriteInt32((int)20007, dest); break;
 				case ProtocolCode.REQ_SEARCH_LEAGUE_BY_NAME: ProtoWriter.WriteInt32((int)20008, dest); break;
 				case ProtocolCode.REQ_CLOSE_ALL_DUNGEON: ProtoWriter.WriteInt32((int)20009, dest); break;
 				case ProtocolCode.REQ_DELAY_SAVE_CHARACTER: ProtoWriter.WriteInt32((int)20010, dest); break;
 				case ProtocolCode.REQ_INCREASE_XP: ProtoWriter.WriteInt32((int)20011, dest); break;
 				case ProtocolCode.REQ_INCREASE_SILVER: ProtoWriter.WriteInt32((int)20012, dest); break;
-				case ProtocolCode.REQ_CREATE_GUILD: ProtoWriter.WriteInt32((int)20101, dest); break;
+				case ProtocolCode.REQ_CREATE_GUILD__v20101: ProtoWriter.WriteInt32((int)20101, dest); break;
 				case ProtocolCode.REQ_JOIN_GUILD: ProtoWriter.WriteInt32((int)20102, dest); break;
 				case ProtocolCode.REQ_PLAYER_TO_GUILD: ProtoWriter.WriteInt32((int)20103, dest); break;
 				case ProtocolCode.REQ_GUILD_EDIT: ProtoWriter.WriteInt32((int)20104, dest); break;
 				case ProtocolCode.REQ_GUILD_OP: ProtoWriter.WriteInt32((int)20105, dest); break;
-				case ProtocolCode.REQ_GUILD_INFO: ProtoWriter.WriteInt32((int)20106, dest); break;
+				case ProtocolCode.REQ_GUILD_INFO__v20106: ProtoWriter.WriteInt32((int)20106, dest); break;
 				case ProtocolCode.REQ_GUILD_MEMBER_INFO: ProtoWriter.WriteInt32((int)20107, dest); break;
-				case ProtocolCode.REQ_GUILD_JOIN_INFO: ProtoWriter.WriteInt32((int)20108, dest); break;
+				case ProtocolCode.REQ_GUILD_JOIN_INFO__v20108: ProtoWriter.WriteInt32((int)20108, dest); break;
 				case ProtocolCode.REQ_GUILD_JOIN_OP: ProtoWriter.WriteInt32((int)20109, dest); break;
 				case ProtocolCode.REQ_GUILD_MEMBER_OP: ProtoWriter.WriteInt32((int)20110, dest); break;
 				case ProtocolCode.REQ_GUILD_MEMBER_OP_INFO: ProtoWriter.WriteInt32((int)20111, dest); break;
@@ -152,7 +152,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				// what reach the wire.
 				case ProtocolCode.REQ_TEAM_OP: ProtoWriter.WriteInt32((int)20013, dest); break;
 				case ProtocolCode.REQ_LEAGUE_OP: ProtoWriter.WriteInt32((int)20014, dest); break;
-				case ProtocolCode.REQ_ADD_FRIEND: ProtoWriter.WriteInt32((int)20201, dest); break;
+				case ProtocolCode.REQ_ADD_FRIEND__v20201: ProtoWriter.WriteInt32((int)20201, dest); break;
 				case ProtocolCode.REQ_ADD_EMAIL: ProtoWriter.WriteInt32((int)20202, dest); break;
 				case ProtocolCode.REQ_SEARCH_USER_PAGE: ProtoWriter.WriteInt32((int)20203, dest); break;
 				case ProtocolCode.REQ_EMAIL_TAKEN: ProtoWriter.WriteInt32((int)20204, dest); break;
@@ -304,12 +304,12 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.REQ_CANCEL_HUNTING: ProtoWriter.WriteInt32((int)20926, dest); break;
 				case ProtocolCode.REQ_FAST_ENTER_HUNTING: ProtoWriter.WriteInt32((int)20927, dest); break;
 				case ProtocolCode.REQ_HUNTING_TASK_INFO: ProtoWriter.WriteInt32((int)20928, dest); break;
-				case ProtocolCode.REQ_SELL_ITEM: ProtoWriter.WriteInt32((int)21001, dest); break;
-				case ProtocolCode.REQ_BUY_ITEM: ProtoWriter.WriteInt32((int)21002, dest); break;
+				case ProtocolCode.REQ_SELL_ITEM__v21001: ProtoWriter.WriteInt32((int)21001, dest); break;
+				case ProtocolCode.REQ_BUY_ITEM__v21002: ProtoWriter.WriteInt32((int)21002, dest); break;
 				case ProtocolCode.REQ_CLEAR_BUY_INFO: ProtoWriter.WriteInt32((int)21003, dest); break;
 				case ProtocolCode.REQ_ON_BAG_ITEM: ProtoWriter.WriteInt32((int)21004, dest); break;
 				case ProtocolCode.REQ_OPEN_PACK: ProtoWriter.WriteInt32((int)21005, dest); break;
-				case ProtocolCode.REQ_SHOP_ITEM: ProtoWriter.WriteInt32((int)21006, dest); break;
+				case ProtocolCode.REQ_SHOP_ITEM__v21006: ProtoWriter.WriteInt32((int)21006, dest); break;
 				case ProtocolCode.REQ_APPLY_BREAK_INSTANCE: ProtoWriter.WriteInt32((int)30001, dest); break;
 				case ProtocolCode.REQ_JOIN_BREAK_INSTANCE: ProtoWriter.WriteInt32((int)30002, dest); break;
 				case ProtocolCode.REQ_CANCLE_BREAK_INSTANCE: ProtoWriter.WriteInt32((int)30003, dest); break;
@@ -416,7 +416,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.REQ_UNLOCK_EQ_HOLE: ProtoWriter.WriteInt32((int)34033, dest); break;
 				case ProtocolCode.REQ_POPUP_HUNTING_READY_TIP_PANEL: ProtoWriter.WriteInt32((int)34034, dest); break;
 				case ProtocolCode.REQ_SOUL_BEAD_FUNC: ProtoWriter.WriteInt32((int)34035, dest); break;
-				case ProtocolCode.REQ_ADD_RUNE: ProtoWriter.WriteInt32((int)34036, dest); break;
+				case ProtocolCode.REQ_ADD_RUNE__v34036: ProtoWriter.WriteInt32((int)34036, dest); break;
 				case ProtocolCode.REQ_REMOVE_RUNE: ProtoWriter.WriteInt32((int)34037, dest); break;
 				case ProtocolCode.REQ_LEARN_SKILL_RUNE: ProtoWriter.WriteInt32((int)34038, dest); break;
 				case ProtocolCode.REQ_REFRESH_ELEMENT_STONE: ProtoWriter.WriteInt32((int)34039, dest); break;
@@ -448,7 +448,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.REQ_OPEN_MIJI: ProtoWriter.WriteInt32((int)37001, dest); break;
 				case ProtocolCode.REQ_RESET_PLAY_COUNT: ProtoWriter.WriteInt32((int)37002, dest); break;
 				case ProtocolCode.REQ_CHARGE_OPEN_MENU: ProtoWriter.WriteInt32((int)37003, dest); break;
-				case ProtocolCode.REQ_CHARGE: ProtoWriter.WriteInt32((int)37004, dest); break;
+				case ProtocolCode.REQ_CHARGE__v37004: ProtoWriter.WriteInt32((int)37004, dest); break;
 				case ProtocolCode.REQ_WITHDRWARL: ProtoWriter.WriteInt32((int)37005, dest); break;
 				// NTF_ members share this table with the REQ_ members. Any ProtocolCode member can
 				// travel in field 1 as long as it has a case here.
@@ -512,7 +512,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.NTF_GA_ACTIVELY_UPDATED: ProtoWriter.WriteInt32((int)38103, dest); break;
 				case ProtocolCode.REQ_FACTION_VOTE: ProtoWriter.WriteInt32((int)38104, dest); break;
 				case ProtocolCode.REQ_GM_ATTACK: ProtoWriter.WriteInt32((int)38105, dest); break;
-				case ProtocolCode.REQ_CHANGE_NAME: ProtoWriter.WriteInt32((int)38106, dest); break;
+				case ProtocolCode.REQ_CHANGE_NAME__v38106: ProtoWriter.WriteInt32((int)38106, dest); break;
 				case ProtocolCode.REQ_CHANGE_FACTION: ProtoWriter.WriteInt32((int)38107, dest); break;
 				case ProtocolCode.REQ_EXCHANGE_MERIT_TO_SILVER: ProtoWriter.WriteInt32((int)39000, dest); break;
 				case ProtocolCode.REQ_EXCHANGE_CONTRIBUTION_TO_SILVER: ProtoWriter.WriteInt32((int)39001, dest); break;
@@ -535,7 +535,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.REQ_MASTER_LIST: ProtoWriter.WriteInt32((int)39106, dest); break;
 				case ProtocolCode.REQ_REMOVE_MASTER: ProtoWriter.WriteInt32((int)39107, dest); break;
 				case ProtocolCode.REQ_CREATE_ROLE_INFO: ProtoWriter.WriteInt32((int)39200, dest); break;
-				case ProtocolCode.REQ_GUIDE_FINISH: ProtoWriter.WriteInt32((int)39201, dest); break;
+				case ProtocolCode.REQ_GUIDE_FINISH__v39201: ProtoWriter.WriteInt32((int)39201, dest); break;
 				case ProtocolCode.REQ_SHOW_COURSE_VIEW: ProtoWriter.WriteInt32((int)39202, dest); break;
 				case ProtocolCode.REQ_CREATE_PLAYER_INFO: ProtoWriter.WriteInt32((int)39203, dest); break;
 				case ProtocolCode.REQ_SHOW_ACTIVITY_COUNT_CHANGE: ProtoWriter.WriteInt32((int)39300, dest); break;
@@ -569,7 +569,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.REQ_INQURE_XHDZ_ACTIVITY_POLL_INFO: ProtoWriter.WriteInt32((int)40403, dest); break;
 				case ProtocolCode.REQ_INQUIRE_XINF_ACTIVITY: ProtoWriter.WriteInt32((int)40500, dest); break;
 				case ProtocolCode.REQ_USER_SIGNT: ProtoWriter.WriteInt32((int)40501, dest); break;
-				case ProtocolCode.REQ_USER_TIP: ProtoWriter.WriteInt32((int)40502, dest); break;
+				case ProtocolCode.REQ_USER_TIP__v40502: ProtoWriter.WriteInt32((int)40502, dest); break;
 				case ProtocolCode.REQ_USER_SUBMIT_QUESTION: ProtoWriter.WriteInt32((int)40503, dest); break;
 				case ProtocolCode.REQ_USER_PRIVATE_QUESTION: ProtoWriter.WriteInt32((int)40504, dest); break;
 				case ProtocolCode.REQ_USER_GET_AWARD: ProtoWriter.WriteInt32((int)40505, dest); break;
@@ -599,7 +599,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case ProtocolCode.REQ_DO_CHANT: ProtoWriter.WriteInt32((int)41001, dest); break;
 				case ProtocolCode.REQ_MEETING_NTFINFO: ProtoWriter.WriteInt32((int)42001, dest); break;
 				case ProtocolCode.REQ_START_CHANGE_FACE: ProtoWriter.WriteInt32((int)42002, dest); break;
-				case ProtocolCode.REQ_CHANGE_FACE: ProtoWriter.WriteInt32((int)42003, dest); break;
+				case ProtocolCode.REQ_CHANGE_FACE__v42003: ProtoWriter.WriteInt32((int)42003, dest); break;
 				case ProtocolCode.REQ_INQUIRE_TIME: ProtoWriter.WriteInt32((int)42004, dest); break;
 				case ProtocolCode.REQ_JOIN_MEETING: ProtoWriter.WriteInt32((int)42005, dest); break;
 				case ProtocolCode.REQ_CHOOSE_FACE: ProtoWriter.WriteInt32((int)42006, dest); break;

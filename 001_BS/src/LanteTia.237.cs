@@ -275,7 +275,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             case 20737: enumValue = BS.ProtocolCode.ArtifactOpDistinBad; break;
                             case 20738: enumValue = BS.ProtocolCode.ArtifactSpeEffectViolated; break;
                             case 20801: enumValue = BS.ProtocolCode.ItemInvalid; break;
-                            case 20802: enumValue = BS.ProtocolCode.ItemNotExist; break;
+                            case 20802: enumValue = BS.ProtocolCode.ItemNotExist__v20802; break;
                             case 20803: enumValue = BS.ProtocolCode.ItemCanNotMerge; break;
                             case 20804: enumValue = BS.ProtocolCode.ItemCanNotPick; break;
                             case 20805: enumValue = BS.ProtocolCode.ItemCanNotDrop; break;
@@ -331,7 +331,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             case 30002: enumValue = BS.ProtocolCode.GuildMasterCantQuit; break;
                             case 30003: enumValue = BS.ProtocolCode.GuildInvalid; break;
                             case 30004: enumValue = BS.ProtocolCode.GuildExist; break;
-                            case 30005: enumValue = BS.ProtocolCode.GuildNotExist; break;
+                            case 30005: enumValue = BS.ProtocolCode.GuildNotExist__v30005; break;
                             case 30006: enumValue = BS.ProtocolCode.GuildMoneyNotEnough; break;
                             case 30007: enumValue = BS.ProtocolCode.GuildLvlLimit; break;
                             case 30008: enumValue = BS.ProtocolCode.GuildAuthNotAllowed; break;
@@ -430,7 +430,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             case 34028: enumValue = BS.ProtocolCode.YD52OneDay; break;
                             case 34029: enumValue = BS.ProtocolCode.YD52Limit; break;
                             case 34030: enumValue = BS.ProtocolCode.NotEnoughLv; break;
-                            case 34031: enumValue = BS.ProtocolCode.AwardReceived; break;
+                            case 34031: enumValue = BS.ProtocolCode.AwardReceived__v34031; break;
                             case 34032: enumValue = BS.ProtocolCode.ShareCodeUsed; break;
                             case 34033: enumValue = BS.ProtocolCode.ShareSameCode; break;
                             case 34034: enumValue = BS.ProtocolCode.NotCompleteBack; break;

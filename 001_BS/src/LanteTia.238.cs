@@ -13,7 +13,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 		// written.
 		if ((int)code != 20928)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), code))
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)code, dest);
@@ -25,7 +25,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 		}
 		int count = obj.count;
 		// Count is written even when zero.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(count, dest);
 		global::BS.Reward reward = obj.reward;
 		if (reward != null)

@@ -88,7 +88,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(10105, b);
       else if (c == BS.ProtocolCode.SCORELIST)
         ProtoBuf.ProtoWriter.WriteInt32(10106, b);
-      else if (c == BS.ProtocolCode.USER_INFO)
+      else if (c == BS.ProtocolCode.USER_INFO__v10107)
         ProtoBuf.ProtoWriter.WriteInt32(10107, b);
       else if (c == BS.ProtocolCode.DEPRECATED_1)
         ProtoBuf.ProtoWriter.WriteInt32(10108, b);
@@ -716,7 +716,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(34001, b);
       else if (c == BS.ProtocolCode.MAINTENANCE_NOTICE)
         ProtoBuf.ProtoWriter.WriteInt32(34002, b);
-      else if (c == BS.ProtocolCode.UPDATE_NOTICE)
+      else if (c == BS.ProtocolCode.UPDATE_NOTICE__v34003)
         ProtoBuf.ProtoWriter.WriteInt32(34003, b);
       else if (c == BS.ProtocolCode.SERVERTIME_NOTICE)
         ProtoBuf.ProtoWriter.WriteInt32(34004, b);

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     private static BS.AckJoinPublicGuild Read(BS.AckJoinPublicGuild obj, ProtoBuf.ProtoReader source)
     {

@@ -27,7 +27,7 @@ public sealed partial class LanteTia : TypeModel
             // Field 1 with wire type Varint gives the tag byte (1 << 3) | 0 = 0x08. The header
             // goes out before the switch checks the value, so on the throwing default path the
             // stream already holds a tag with no value after it.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Wire numbers are taken from this table by member name, not from the enum's own
             // numeric values. Reordering or renumbering the C# enum does not change the bytes, but
             // every member needs a case here or writing it throws. Case order has no effect on the

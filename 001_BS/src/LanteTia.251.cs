@@ -96,7 +96,7 @@ public sealed partial class LanteTia : TypeModel
 				break;
 			// A message holding only AckLogin and nothing else encodes as 08 F5 4E. 10101 = 78 ×
 			// 128 + 117, so the low group 117 | 0x80 = 0xF5 comes first, followed by 78 = 0x4E.
-			case ProtocolCode.AckLogin:
+			case ProtocolCode.AckLogin__v10101:
 				ProtoWriter.WriteInt32(10101, writer);
 				break;
 			case ProtocolCode.AckCustomizeInfo:
@@ -111,13 +111,13 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.AckFblessVerify:
 				ProtoWriter.WriteInt32(10105, writer);
 				break;
-			case ProtocolCode.AckSelectCharacter:
+			case ProtocolCode.AckSelectCharacter__v10106:
 				ProtoWriter.WriteInt32(10106, writer);
 				break;
 			case ProtocolCode.AckLogoutStep:
 				ProtoWriter.WriteInt32(10107, writer);
 				break;
-			case ProtocolCode.AckLogout:
+			case ProtocolCode.AckLogout__v10108:
 				ProtoWriter.WriteInt32(10108, writer);
 				break;
 			case ProtocolCode.AckSrpVerify:

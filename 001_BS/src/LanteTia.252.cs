@@ -9,7 +9,7 @@ using ProtoBuf.Serializers;
 /// contract: an optional target to merge into, a reader positioned at the message's first field
 /// header, and the populated object as the result.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 
     /// <summary>

@@ -49,7 +49,7 @@ public sealed partial class LanteTia : TypeModel
                 break;
             // Small numbers fit in one varint byte, so HEARTBEAT goes out as 08 01. Values from
             // 128 to 16383 take two bytes, and values from 16384 to 2097151 take three.
-            case ProtocolCode.HEARTBEAT:
+            case ProtocolCode.HEARTBEAT__v1:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             case ProtocolCode.SERVER_LOGOUT:
@@ -64,7 +64,7 @@ public sealed partial class LanteTia : TypeModel
             case ProtocolCode.VERIFY_DEVICE_ID_ACK:
                 ProtoWriter.WriteInt32(11, dest);
                 break;
-            case ProtocolCode.LOGIN_REQ:
+            case ProtocolCode.LOGIN_REQ__v12:
                 ProtoWriter.WriteInt32(12, dest);
                 break;
             case ProtocolCode.LOGIN_ACK:
@@ -375,7 +375,7 @@ public sealed partial class LanteTia : TypeModel
             case ProtocolCode.GROUP_APPLY_QUOTE_ACK:
                 ProtoWriter.WriteInt32(20204, dest);
                 break;
-            case ProtocolCode.GROUP_CREATE_REQ:
+            case ProtocolCode.GROUP_CREATE_REQ__v20015:
                 ProtoWriter.WriteInt32(20015, dest);
                 break;
             case ProtocolCode.GROUP_CREATE_ACK:
@@ -399,7 +399,7 @@ public sealed partial class LanteTia : TypeModel
             case ProtocolCode.GROUP_APPLY_JUDGE_ACK:
                 ProtoWriter.WriteInt32(20022, dest);
                 break;
-            case ProtocolCode.GROUP_INFO_REQ:
+            case ProtocolCode.GROUP_INFO_REQ__v20023:
                 ProtoWriter.WriteInt32(20023, dest);
                 break;
             case ProtocolCode.GROUP_INFO_ACK:
@@ -423,7 +423,7 @@ public sealed partial class LanteTia : TypeModel
             case ProtocolCode.GROUP_MEMBER_LIST_ACK:
                 ProtoWriter.WriteInt32(20030, dest);
                 break;
-            case ProtocolCode.GROUP_SEARCH_REQ:
+            case ProtocolCode.GROUP_SEARCH_REQ__v20031:
                 ProtoWriter.WriteInt32(20031, dest);
                 break;
             case ProtocolCode.GROUP_SEARCH_ACK:
@@ -435,7 +435,7 @@ public sealed partial class LanteTia : TypeModel
             case ProtocolCode.GROUP_ACID_ACK:
                 ProtoWriter.WriteInt32(20034, dest);
                 break;
-            case ProtocolCode.GROUP_QUIT_REQ:
+            case ProtocolCode.GROUP_QUIT_REQ__v20035:
                 ProtoWriter.WriteInt32(20035, dest);
                 break;
             case ProtocolCode.GROUP_QUIT_ACK:
@@ -501,7 +501,7 @@ public sealed partial class LanteTia : TypeModel
             case ProtocolCode.GROUP_BUDDY_DETAILS_ACK:
                 ProtoWriter.WriteInt32(20056, dest);
                 break;
-            case ProtocolCode.GROUP_KICK_OUT_REQ:
+            case ProtocolCode.GROUP_KICK_OUT_REQ__v20057:
                 ProtoWriter.WriteInt32(20057, dest);
                 break;
             case ProtocolCode.GROUP_KICK_OUT_ACK:
@@ -1607,7 +1607,7 @@ public sealed partial class LanteTia : TypeModel
             case ProtocolCode.MAIL_LIST_ACK:
                 ProtoWriter.WriteInt32(40501, dest);
                 break;
-            case ProtocolCode.MAIL_READ_REQ:
+            case ProtocolCode.MAIL_READ_REQ__v40502:
                 ProtoWriter.WriteInt32(40502, dest);
                 break;
             case ProtocolCode.MAIL_READ_ACK:

@@ -131,7 +131,7 @@ public sealed partial class LanteTia : TypeModel {
         case BS.ProtocolCode.ACK_SYNC: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)20001, b); break;
         case BS.ProtocolCode.ACK_OP_FAILED: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)20002, b); break;
         case BS.ProtocolCode.ACK_WAIT_TIME: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)20003, b); break;
-        case BS.ProtocolCode.ACK_NOTICE: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)20004, b); break;
+        case BS.ProtocolCode.ACK_NOTICE__v20004: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)20004, b); break;
         case BS.ProtocolCode.ACK_SPAWN_WORLD: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)20005, b); break;
         case BS.ProtocolCode.ACK_DESPAWN_WORLD: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)20006, b); break;
         case BS.ProtocolCode.ACK_SPAWN_PAWN: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)20007, b); break;
@@ -327,7 +327,7 @@ public sealed partial class LanteTia : TypeModel {
         case BS.ProtocolCode.ACK_CH_WARNING: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)30004, b); break;
         case BS.ProtocolCode.ACK_CH_BAN: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)30005, b); break;
         case BS.ProtocolCode.ACK_CHAT_REPORT: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)30006, b); break;
-        case BS.ProtocolCode.ACK_PING: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)30007, b); break;
+        case BS.ProtocolCode.ACK_PING__v30007: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)30007, b); break;
         case BS.ProtocolCode.ACK_PONG: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)30008, b); break;
         case BS.ProtocolCode.ACK_PARTY_CHAT: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)30009, b); break;
         case BS.ProtocolCode.ACK_WHISPER: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)30010, b); break;
@@ -337,7 +337,7 @@ public sealed partial class LanteTia : TypeModel {
         case BS.ProtocolCode.ACK_CHAT_PUBLIC: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)30014, b); break;
         case BS.ProtocolCode.ACK_CH_CHAT: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)30015, b); break;
         case BS.ProtocolCode.ACK_CH_ANNOUNCE: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)30016, b); break;
-        case BS.ProtocolCode.ACK_VERSION: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)30017, b); break;
+        case BS.ProtocolCode.ACK_VERSION__v30017: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)30017, b); break;
         case BS.ProtocolCode.ACK_STORE_LIST: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)31001, b); break;
         case BS.ProtocolCode.ACK_STORE_OPEN_TRADE: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)31002, b); break;
         case BS.ProtocolCode.ACK_STORE_COMPLETE_TRADE: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)31003, b); break;
@@ -400,7 +400,7 @@ public sealed partial class LanteTia : TypeModel {
         case BS.ProtocolCode.ACK_DELETE_CHARACTER: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)34002, b); break;
         case BS.ProtocolCode.ACK_NEW_CHARACTER: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)34003, b); break;
         case BS.ProtocolCode.ACK_SET_CHARACTER_OFF: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)34004, b); break;
-        case BS.ProtocolCode.ACK_SELECT_CHARACTER: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)34005, b); break;
+        case BS.ProtocolCode.ACK_SELECT_CHARACTER__v34005: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)34005, b); break;
         case BS.ProtocolCode.ACK_FIXED_CHARACTER: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)34006, b); break;
         case BS.ProtocolCode.ACK_FURMATION_CHAR: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)34007, b); break;
         case BS.ProtocolCode.ACK_FURMATION_ON: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)34008, b); break;
@@ -543,8 +543,8 @@ public sealed partial class LanteTia : TypeModel {
         case BS.ProtocolCode.ACK_SEND_INVITATION_FRIEND: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)39102, b); break;
         case BS.ProtocolCode.ACK_REQUEST_INVITE_FRIEND: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)39103, b); break;
         case BS.ProtocolCode.ACK_REQUEST_CANCEL_FRIEND: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)39104, b); break;
-        case BS.ProtocolCode.ACK_ADD_FRIEND: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)39105, b); break;
-        case BS.ProtocolCode.ACK_REMOVE_FRIEND: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)39106, b); break;
+        case BS.ProtocolCode.ACK_ADD_FRIEND__v39105: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)39105, b); break;
+        case BS.ProtocolCode.ACK_REMOVE_FRIEND__v39106: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)39106, b); break;
         case BS.ProtocolCode.ACK_KICK_FRIEND: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)39107, b); break;
         case BS.ProtocolCode.ACK_INVITE_PARTY_FRIEND: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)39200, b); break;
         case BS.ProtocolCode.ACK_ACCEPT_PARTY_INVITATION: ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32((int)39201, b); break;

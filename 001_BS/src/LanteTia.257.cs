@@ -2,7 +2,7 @@
 /// Only the AckMinionUpgrade reader of this TypeModel appears here. It calls same-named Read
 /// overloads for the nested Minion and Resource types.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Deserializes one AckMinionUpgrade from the reader's current position. When instance is null,
@@ -346,7 +346,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 
                         case 10030:
 
-                            _code = global::BS.ProtocolCode.S_GET_GIFT;
+                            _code = global::BS.ProtocolCode.S_GET_GIFT__v10030;
                             break;
 
                         case 10031:

@@ -858,7 +858,7 @@ public sealed partial class LanteTia : TypeModel
         case BS.ProtocolCode.RequestExpeditionMissionStart:
           ProtoWriter.WriteInt32(30007, dest);
           break;
-        case BS.ProtocolCode.AckExpeditionMissionStart:
+        case BS.ProtocolCode.AckExpeditionMissionStart__v30008:
           ProtoWriter.WriteInt32(30008, dest);
           break;
         case BS.ProtocolCode.RequestExpeditionMissionReward:
@@ -1258,7 +1258,7 @@ public sealed partial class LanteTia : TypeModel
         case BS.ProtocolCode.AckGuildChatHistory:
           ProtoWriter.WriteInt32(37004, dest);
           break;
-        case BS.ProtocolCode.NotifyGuildChat:
+        case BS.ProtocolCode.NotifyGuildChat__v37005:
           ProtoWriter.WriteInt32(37005, dest);
           break;
         case BS.ProtocolCode.RequestWhisperChat:
@@ -1384,7 +1384,7 @@ public sealed partial class LanteTia : TypeModel
         case BS.ProtocolCode.RequestUpdateCharacter:
           ProtoWriter.WriteInt32(38000, dest);
           break;
-        case BS.ProtocolCode.AckUpdateCharacter:
+        case BS.ProtocolCode.AckUpdateCharacter__v38001:
           ProtoWriter.WriteInt32(38001, dest);
           break;
         case BS.ProtocolCode.NotifyUpdateMultiCharaParam:
@@ -1411,10 +1411,10 @@ public sealed partial class LanteTia : TypeModel
         case BS.ProtocolCode.AckItemBooster:
           ProtoWriter.WriteInt32(38009, dest);
           break;
-        case BS.ProtocolCode.AckChangeName:
+        case BS.ProtocolCode.AckChangeName__v38010:
           ProtoWriter.WriteInt32(38010, dest);
           break;
-        case BS.ProtocolCode.AckMyInfo:
+        case BS.ProtocolCode.AckMyInfo__v38011:
           ProtoWriter.WriteInt32(38011, dest);
           break;
         case BS.ProtocolCode.RequestCheckCanChangeName:

@@ -8,7 +8,7 @@ using ProtoBuf.Serializers;
 /// writes only the body of one message. It writes no header or length for the object it is given;
 /// those come from the caller, the same way this method wraps info, reward and metric below.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 /// <summary>
 /// Writes BS.AckPlaySuddenAttack as up to four fields, then any extension data: 1 code as a varint,
@@ -37,7 +37,7 @@ if(__code != global::BS.ProtocolCode.VOTE_PAUSE_NTF)
 // Field 1 with wire type Varint encodes as the single tag byte 0x08. The header is written before
 // the switch picks a number. If the default branch throws, the tag is already in the output with
 // no value after it.
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 // Each member maps to an explicit wire number rather than a cast of the enum. The number sent
 // therefore depends only on this table, not on the enum's underlying values. The numbers do not
 // rise steadily down the list, so look entries up by member name, and treat every number as fixed
@@ -55,10 +55,10 @@ case global::BS.ProtocolCode.PING_NAK: ProtoWriter.WriteInt32((int)3, writer); b
 case global::BS.ProtocolCode.VERIFY_REQ: ProtoWriter.WriteInt32((int)10, writer); break;
 case global::BS.ProtocolCode.VERIFY_ACK: ProtoWriter.WriteInt32((int)11, writer); break;
 case global::BS.ProtocolCode.VERIFY_NAK: ProtoWriter.WriteInt32((int)12, writer); break;
-case global::BS.ProtocolCode.LOGIN_REQ: ProtoWriter.WriteInt32((int)13, writer); break;
-case global::BS.ProtocolCode.LOGIN_ACK: ProtoWriter.WriteInt32((int)14, writer); break;
+case global::BS.ProtocolCode.LOGIN_REQ__v13: ProtoWriter.WriteInt32((int)13, writer); break;
+case global::BS.ProtocolCode.LOGIN_ACK__v14: ProtoWriter.WriteInt32((int)14, writer); break;
 case global::BS.ProtocolCode.LOGIN_NAK: ProtoWriter.WriteInt32((int)15, writer); break;
-case global::BS.ProtocolCode.LOGOUT_REQ: ProtoWriter.WriteInt32((int)16, writer); break;
+case global::BS.ProtocolCode.LOGOUT_REQ__v16: ProtoWriter.WriteInt32((int)16, writer); break;
 case global::BS.ProtocolCode.LOGOUT_ACK: ProtoWriter.WriteInt32((int)17, writer); break;
 case global::BS.ProtocolCode.LOGOUT_NAK: ProtoWriter.WriteInt32((int)18, writer); break;
 case global::BS.ProtocolCode.RESERVED1: ProtoWriter.WriteInt32((int)19, writer); break;
@@ -402,7 +402,7 @@ case global::BS.ProtocolCode.ONE_MOVE_REQ: ProtoWriter.WriteInt32((int)34005, wr
 case global::BS.ProtocolCode.ASSIST_ACK: ProtoWriter.WriteInt32((int)34006, writer); break;
 case global::BS.ProtocolCode.BOMB_INSTALL_ACK: ProtoWriter.WriteInt32((int)34007, writer); break;
 case global::BS.ProtocolCode.BOMB_EXPLOSION_NTF: ProtoWriter.WriteInt32((int)34008, writer); break;
-case global::BS.ProtocolCode.MOVE_REQ: ProtoWriter.WriteInt32((int)34009, writer); break;
+case global::BS.ProtocolCode.MOVE_REQ__v34009: ProtoWriter.WriteInt32((int)34009, writer); break;
 case global::BS.ProtocolCode.TAKED_OBJECT_FORCED_RELEASE_NTF: ProtoWriter.WriteInt32((int)34010, writer); break;
 case global::BS.ProtocolCode.USE_EQP_REQ: ProtoWriter.WriteInt32((int)34011, writer); break;
 case global::BS.ProtocolCode.HACK_TOTEM_RECOVERY_REQ: ProtoWriter.WriteInt32((int)34012, writer); break;
@@ -508,8 +508,8 @@ case global::BS.ProtocolCode.DELETE_MEMO_NTF: ProtoWriter.WriteInt32((int)38004,
 case global::BS.ProtocolCode.CREATE_FRIEND_REQ: ProtoWriter.WriteInt32((int)38005, writer); break;
 case global::BS.ProtocolCode.CREATE_FRIEND_ACK: ProtoWriter.WriteInt32((int)38006, writer); break;
 case global::BS.ProtocolCode.CREATE_FRIEND_NAK: ProtoWriter.WriteInt32((int)38007, writer); break;
-case global::BS.ProtocolCode.DELETE_FRIEND_REQ: ProtoWriter.WriteInt32((int)38008, writer); break;
-case global::BS.ProtocolCode.DELETE_FRIEND_ACK: ProtoWriter.WriteInt32((int)38009, writer); break;
+case global::BS.ProtocolCode.DELETE_FRIEND_REQ__v38008: ProtoWriter.WriteInt32((int)38008, writer); break;
+case global::BS.ProtocolCode.DELETE_FRIEND_ACK__v38009: ProtoWriter.WriteInt32((int)38009, writer); break;
 case global::BS.ProtocolCode.DELETE_FRIEND_NAK: ProtoWriter.WriteInt32((int)38010, writer); break;
 case global::BS.ProtocolCode.UPDATE_LOGLDBD_NTF: ProtoWriter.WriteInt32((int)38011, writer); break;
 case global::BS.ProtocolCode.LEVEL_UP_LDBD_NTF: ProtoWriter.WriteInt32((int)38012, writer); break;

@@ -46,11 +46,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
           case 0: code = BS.ProtocolCode.CS_CONNECT; break;
           case 1: code = BS.ProtocolCode.CS_DISCONNECT; break;
           case 2: code = BS.ProtocolCode.CS_RECONNECT; break;
-          case 3: code = BS.ProtocolCode.CS_HEARTBEAT; break;
+          case 3: code = BS.ProtocolCode.CS_HEARTBEAT__v3; break;
           case 10: code = BS.ProtocolCode.CS_LOGIN; break;
           case 11: code = BS.ProtocolCode.CS_LOGIN_TEST; break;
           case 12: code = BS.ProtocolCode.CS_LOGIN_WAIT_UNLOCK; break;
-          case 13: code = BS.ProtocolCode.CS_LOGOUT; break;
+          case 13: code = BS.ProtocolCode.CS_LOGOUT__v13; break;
           case 14: code = BS.ProtocolCode.CS_CHANGENICK; break;
           case 15: code = BS.ProtocolCode.CS_GUESTLOGIN; break;
           case 16: code = BS.ProtocolCode.CS_CHANGECONNECT; break;
@@ -132,7 +132,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
           case 20006: code = BS.ProtocolCode.CS_REQ_SUCCESS; break;
           case 20007: code = BS.ProtocolCode.CS_REQ_ENEMY_LEVEL; break;
           case 20008: code = BS.ProtocolCode.CS_REQ_TUTORIALGETMORE; break;
-          case 20009: code = BS.ProtocolCode.CS_REQ_BOSS_REWARD; break;
+          case 20009: code = BS.ProtocolCode.CS_REQ_BOSS_REWARD__v20009; break;
           case 20010: code = BS.ProtocolCode.CS_REQ_ALL_REWARD; break;
           case 20011: code = BS.ProtocolCode.CS_REQ_DUNGEONMOVE; break;
           case 20012: code = BS.ProtocolCode.CS_REQ_TUTORIALMOVE; break;
@@ -372,7 +372,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
           case 33005: code = BS.ProtocolCode.CS_TREASURE_REWARD; break;
           case 33006: code = BS.ProtocolCode.CS_SHUFFLE_EXCHANGE; break;
           case 33007: code = BS.ProtocolCode.CS_CARD_REPLACE; break;
-          case 33008: code = BS.ProtocolCode.CS_PLAYER_INFO; break;
+          case 33008: code = BS.ProtocolCode.CS_PLAYER_INFO__v33008; break;
           case 33009: code = BS.ProtocolCode.CS_TREASURE_PAYMENT; break;
           case 33010: code = BS.ProtocolCode.CS_TREASURE_SHUFFLE_PAYMENT; break;
           case 33011: code = BS.ProtocolCode.CS_TREASURE_ITEM_LIST; break;

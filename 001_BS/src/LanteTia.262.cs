@@ -6,7 +6,7 @@ using BS;
 /// Sealed, and derived from ProtoBuf.Meta.TypeModel. The static Read below is the field-by-field
 /// reader for AckPreparePurchase; its enum handling depends on the case table it contains.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills an AckPreparePurchase from the reader. Field 1 is a result code that must match one of

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// the library can call them in place of reflection-based handling. The class is sealed, so its
 /// behaviour comes only from this file and TypeModel.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Deserializes one AckProcessPromotionItem. When instance is null, an object is created on

@@ -93,7 +93,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             code = global::BS.ProtocolCode.ACK_SELECT_CHARACTER;
                             break;
                         case 13:
-                            code = global::BS.ProtocolCode.ACK_CREATE_CHARACTER;
+                            code = global::BS.ProtocolCode.ACK_CREATE_CHARACTER__v13;
                             break;
                         case 14:
                             code = global::BS.ProtocolCode.ACK_INIT_CHARACTER;
@@ -1043,7 +1043,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             code = global::BS.ProtocolCode.ACK_SYNC_GOODS_BUY_INFO;
                             break;
                         case 33005:
-                            code = global::BS.ProtocolCode.ACK_USE_ITEM;
+                            code = global::BS.ProtocolCode.ACK_USE_ITEM__v33005;
                             break;
                         case 33006:
                             code = global::BS.ProtocolCode.ACK_DECOMPOSE_ITEMS;
@@ -1121,7 +1121,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             code = global::BS.ProtocolCode.ACK_INTELLIGENT_WHISPER;
                             break;
                         case 34011:
-                            code = global::BS.ProtocolCode.ACK_QA_RESULT;
+                            code = global::BS.ProtocolCode.ACK_QA_RESULT__v34011;
                             break;
                         case 34012:
                             code = global::BS.ProtocolCode.ACK_SPEAK_RESULT;
@@ -1178,7 +1178,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             code = global::BS.ProtocolCode.ACK_EXIT_VS_SCENE;
                             break;
                         case 34034:
-                            code = global::BS.ProtocolCode.ACK_PLAYER_INFO;
+                            code = global::BS.ProtocolCode.ACK_PLAYER_INFO__v34034;
                             break;
                         case 34035:
                             code = global::BS.ProtocolCode.ACK_LEVEL_CHANGE;
@@ -1268,7 +1268,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             code = global::BS.ProtocolCode.ACK_RANKING_LIST_DAYONLINE;
                             break;
                         case 37000:
-                            code = global::BS.ProtocolCode.ACK_CREATE_GUILD;
+                            code = global::BS.ProtocolCode.ACK_CREATE_GUILD__v37000;
                             break;
                         case 37001:
                             code = global::BS.ProtocolCode.ACK_UPDATE_GUILD_INFO;

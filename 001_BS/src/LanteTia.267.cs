@@ -1875,7 +1875,7 @@ public sealed partial class LanteTia : TypeModel
                         // block is used up. Example: bytes 18 05 18 07 give 5 then 7, and bytes 1A
                         // 03 01 02 03 give 1, 2, 3. An empty packed block adds nothing.
                         if (reader.WireType != WireType.String) { int field = reader.FieldNumber; do { list.Add(reader.ReadInt64()); } while (reader.TryReadFieldHeader(field)); }
-                        else { SubItemToken stk = ProtoReader.StartSubItem(reader); while (ProtoReader.HasSubValue(WireType.Varint, reader)) list.Add(reader.ReadInt64()); ProtoReader.EndSubItem(stk, reader); }
+                        else { SubItemToken stk = ProtoReader.StartSubItem(reader); while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt64()); ProtoReader.EndSubItem(stk, reader); }
                     }
                     break;
                 case 4:

@@ -41,7 +41,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // from 16384 upward, such as 20001 or 50015, take three.
         switch (val)
         {
-            case global::BS.ProtocolCode.REQ_TUTORIAL:
+            case global::BS.ProtocolCode.REQ_TUTORIAL__v0:
 				// Zero is written out explicitly here. The default check above compares against a
 				// different member, so REQ_TUTORIAL still costs two bytes, 08 00, and is never
 				// dropped as a default.
@@ -62,7 +62,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 				// emits.
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
 				break;
-			case global::BS.ProtocolCode.REQ_LOGIN:
+			case global::BS.ProtocolCode.REQ_LOGIN__v11:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
 				break;
 			case global::BS.ProtocolCode.REQ_LOGIN_BW:
@@ -151,10 +151,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 			case global::BS.ProtocolCode.REQ_STAGE_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10006, dest);
 				break;
-			case global::BS.ProtocolCode.REQ_BATTLE_START:
+			case global::BS.ProtocolCode.REQ_BATTLE_START__v10007:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10007, dest);
 				break;
-			case global::BS.ProtocolCode.REQ_BATTLE_END:
+			case global::BS.ProtocolCode.REQ_BATTLE_END__v10008:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10008, dest);
 				break;
 			case global::BS.ProtocolCode.REQ_REBIRTH:
@@ -571,16 +571,16 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 			case global::BS.ProtocolCode.REQ_DRAWPLAY_EP_SHOP_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20610, dest);
 				break;
-			case global::BS.ProtocolCode.REQ_GUILD_CREATE:
+			case global::BS.ProtocolCode.REQ_GUILD_CREATE__v20701:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20701, dest);
 				break;
-			case global::BS.ProtocolCode.REQ_GUILD_LIST:
+			case global::BS.ProtocolCode.REQ_GUILD_LIST__v20702:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20702, dest);
 				break;
 			case global::BS.ProtocolCode.REQ_GUILD_FIND:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20703, dest);
 				break;
-			case global::BS.ProtocolCode.REQ_GUILD_INFO:
+			case global::BS.ProtocolCode.REQ_GUILD_INFO__v20704:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20704, dest);
 				break;
 			case global::BS.ProtocolCode.REQ_GUILD_JOIN_REQUEST:
@@ -592,7 +592,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 			case global::BS.ProtocolCode.REQ_GUILD_JOIN_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20707, dest);
 				break;
-			case global::BS.ProtocolCode.REQ_GUILD_LEAVE:
+			case global::BS.ProtocolCode.REQ_GUILD_LEAVE__v20708:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20708, dest);
 				break;
 			case global::BS.ProtocolCode.REQ_GUILD_KICK:
@@ -619,7 +619,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 			case global::BS.ProtocolCode.REQ_GUILD_MISSION_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20716, dest);
 				break;
-			case global::BS.ProtocolCode.REQ_GUILD_MEMBER_INFO:
+			case global::BS.ProtocolCode.REQ_GUILD_MEMBER_INFO__v20717:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20717, dest);
 				break;
 			case global::BS.ProtocolCode.REQ_GUILD_SORT:
@@ -1116,12 +1116,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 			case global::BS.ProtocolCode.REQ_CACHING_CANCEL_MONSTER_PARTY_GUILD_MILEAGE_RAID_EVENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)34018, dest);
 				break;
-			case global::BS.ProtocolCode.REQ_PING:
+			case global::BS.ProtocolCode.REQ_PING__v34021:
 				// The numbers skip from 34018 to 34021 here. 34019 and 34020 are produced by no
 				// member.
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)34021, dest);
 				break;
-			case global::BS.ProtocolCode.REQ_PING_CHECK:
+			case global::BS.ProtocolCode.REQ_PING_CHECK__v34022:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)34022, dest);
 				break;
 			case global::BS.ProtocolCode.REQ_PING_WRITE:
@@ -1762,7 +1762,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 			case global::BS.ProtocolCode.RES_ALIVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)50004, dest);
 				break;
-			case global::BS.ProtocolCode.RES_SERVER_TIME:
+			case global::BS.ProtocolCode.RES_SERVER_TIME__v50005:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)50005, dest);
 				break;
 			case global::BS.ProtocolCode.RES_COPY_RIGHT:
@@ -1829,10 +1829,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 			case global::BS.Platform.Mobile_Web:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 				break;
-			case global::BS.Platform.Web:
+			case global::BS.Platform.Web__v3:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 				break;
-			case global::BS.Platform.Amazon:
+			case global::BS.Platform.Amazon__v4:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 				break;
 			case global::BS.Platform.Visit:

@@ -10,7 +10,7 @@ public sealed partial class LanteTia: TypeModel
     /// <summary>
     /// Each row is an inclusive {low, high} pair, e.g. 20805 is known via {20801, 20815}.
     /// </summary>
-    private static readonly int[,] ProtocolCodeRanges =
+    private static readonly int[,] ProtocolCodeRanges_LanteTia_272 =
     {
         { 0, 3 }, { 10, 21 },
         { 10001, 10050 }, { 10101, 10112 },
@@ -30,11 +30,11 @@ public sealed partial class LanteTia: TypeModel
         { 42013, 42021 }, { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode(int value)
+    private static bool IsKnownProtocolCode_LanteTia_272(int value)
     {
-        for (int i = 0; i < ProtocolCodeRanges.GetLength(0); i++)
+        for (int i = 0; i < ProtocolCodeRanges_LanteTia_272.GetLength(0); i++)
         {
-            if (value >= ProtocolCodeRanges[i, 0] && value <= ProtocolCodeRanges[i, 1])
+            if (value >= ProtocolCodeRanges_LanteTia_272[i, 0] && value <= ProtocolCodeRanges_LanteTia_272[i, 1])
             {
                 return true;
             }
@@ -58,8 +58,8 @@ public sealed partial class LanteTia: TypeModel
         {
             // The header goes out before the range check, so an unknown code throws after field
             // 1's header is written.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
-            if (IsKnownProtocolCode((int)f))
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            if (IsKnownProtocolCode_LanteTia_272((int)f))
             {
                 ProtoWriter.WriteInt32((int)f, b);
             }
@@ -77,7 +77,7 @@ public sealed partial class LanteTia: TypeModel
             // nothing.
             foreach (long h in g1)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteInt64((long)h, b);
             }
         }

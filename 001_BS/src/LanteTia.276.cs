@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Reads fields until the end of the message, merging into obj. obj is created on first use, so

@@ -2,7 +2,7 @@
 /// Holds static writers that put each message's fields straight into a ProtoWriter. The writer
 /// below emits field 1, then every field 2, then any kept extension data, in that order.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Encodes one AckRecipeInfo into b. The instance a must not be null, or GetType on the next
 	/// line throws NullReferenceException before anything is written. This method writes no tag or
@@ -283,7 +283,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 				case BS.ProtocolCode.EmperorChar: 
 				ProtoBuf.ProtoWriter.WriteInt32(20001,b);
 				break;
-				case BS.ProtocolCode.ReqSendChat: 
+				case BS.ProtocolCode.ReqSendChat__v20002: 
 				ProtoBuf.ProtoWriter.WriteInt32(20002,b);
 				break;
 				case BS.ProtocolCode.AckReceiveChat: 
@@ -340,7 +340,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 				case BS.ProtocolCode.AckKeyRunToUnity: 
 				ProtoBuf.ProtoWriter.WriteInt32(20108,b);
 				break;
-				case BS.ProtocolCode.AckDash: 
+				case BS.ProtocolCode.AckDash__v20109: 
 				ProtoBuf.ProtoWriter.WriteInt32(20109,b);
 				break;
 				case BS.ProtocolCode.AckHunterRotation: 
@@ -374,7 +374,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32(20204,b);
 				break;
 				// The 20015 to 20062 run continues from here, after the 202xx cases.
-				case BS.ProtocolCode.StartGame: 
+				case BS.ProtocolCode.StartGame__v20015: 
 				ProtoBuf.ProtoWriter.WriteInt32(20015,b);
 				break;
 				case BS.ProtocolCode.BreakGame: 
@@ -383,7 +383,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 				case BS.ProtocolCode.AddMember: 
 				ProtoBuf.ProtoWriter.WriteInt32(20017,b);
 				break;
-				case BS.ProtocolCode.CharacterInfo: 
+				case BS.ProtocolCode.CharacterInfo__v20018: 
 				ProtoBuf.ProtoWriter.WriteInt32(20018,b);
 				break;
 				case BS.ProtocolCode.MonsterInfo: 
@@ -572,7 +572,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 				case BS.ProtocolCode.AckSpawnInfo: 
 				ProtoBuf.ProtoWriter.WriteInt32(20702,b);
 				break;
-				case BS.ProtocolCode.ReqJump: 
+				case BS.ProtocolCode.ReqJump__v20703: 
 				ProtoBuf.ProtoWriter.WriteInt32(20703,b);
 				break;
 				case BS.ProtocolCode.AckSetLookAt: 
@@ -739,7 +739,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 				case BS.ProtocolCode.AckDialog: 
 				ProtoBuf.ProtoWriter.WriteInt32(20903,b);
 				break;
-				case BS.ProtocolCode.AckDialogState: 
+				case BS.ProtocolCode.AckDialogState__v20904: 
 				ProtoBuf.ProtoWriter.WriteInt32(20904,b);
 				break;
 				case BS.ProtocolCode.AckNoDialog: 
@@ -885,7 +885,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 				case BS.ProtocolCode.AckFishingFailPenalty: 
 				ProtoBuf.ProtoWriter.WriteInt32(30017,b);
 				break;
-				case BS.ProtocolCode.ReqAttack: 
+				case BS.ProtocolCode.ReqAttack__v31001: 
 				ProtoBuf.ProtoWriter.WriteInt32(31001,b);
 				break;
 				case BS.ProtocolCode.ReqHit: 
@@ -897,7 +897,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 				case BS.ProtocolCode.ReqCasting: 
 				ProtoBuf.ProtoWriter.WriteInt32(31004,b);
 				break;
-				case BS.ProtocolCode.AckAttack: 
+				case BS.ProtocolCode.AckAttack__v31005: 
 				ProtoBuf.ProtoWriter.WriteInt32(31005,b);
 				break;
 				case BS.ProtocolCode.AckHit: 
@@ -1634,7 +1634,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 				break;
 				// ReqPoint's 40506 comes after 40510 and 40511 in the switch. The 40506 to 40509
 				// group continues just below it.
-				case BS.ProtocolCode.ReqPoint: 
+				case BS.ProtocolCode.ReqPoint__v40506: 
 				ProtoBuf.ProtoWriter.WriteInt32(40506,b);
 				break;
 				case BS.ProtocolCode.AckHPBarInfomations: 
@@ -1688,10 +1688,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 				case BS.ProtocolCode.AckResetParty: 
 				ProtoBuf.ProtoWriter.WriteInt32(40901,b);
 				break;
-				case BS.ProtocolCode.ReqPerformance: 
+				case BS.ProtocolCode.ReqPerformance__v41000: 
 				ProtoBuf.ProtoWriter.WriteInt32(41000,b);
 				break;
-				case BS.ProtocolCode.AckPerformance: 
+				case BS.ProtocolCode.AckPerformance__v41001: 
 				ProtoBuf.ProtoWriter.WriteInt32(41001,b);
 				break;
 				case BS.ProtocolCode.ReqPurchasedItemState: 

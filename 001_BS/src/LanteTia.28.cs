@@ -27,7 +27,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     // The field header goes out before the value is checked. If the code is
                     // rejected below, the output already holds a header for field 1 with no value
                     // after it.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                     global::BS.ProtocolCode c = val;
                     // Only the listed codes are written. Any other integer cast into ProtocolCode
                     // ends in ThrowEnumException. A code added to the enum must also be added to

@@ -64,13 +64,13 @@ public sealed partial class LanteTia : TypeModel
 				case BS.ProtocolCode.BLACK_IN_BLACK_LIST:
 					ProtoBuf.ProtoWriter.WriteInt32(14, b);
 					break;
-				case BS.ProtocolCode.BLACK_FULL:
+				case BS.ProtocolCode.BLACK_FULL__v15:
 					ProtoBuf.ProtoWriter.WriteInt32(15, b);
 					break;
 				case BS.ProtocolCode.APPLY_FRIEND_FULL:
 					ProtoBuf.ProtoWriter.WriteInt32(16, b);
 					break;
-				case BS.ProtocolCode.FRIEND_FULL:
+				case BS.ProtocolCode.FRIEND_FULL__v17:
 					ProtoBuf.ProtoWriter.WriteInt32(17, b);
 					break;
 				case BS.ProtocolCode.FRIEND_NOT_NEARBY:
@@ -79,7 +79,7 @@ public sealed partial class LanteTia : TypeModel
 				case BS.ProtocolCode.GUILDID_IS_ZERO:
 					ProtoBuf.ProtoWriter.WriteInt32(19, b);
 					break;
-				case BS.ProtocolCode.NOT_ENOUGH_RESOURCE:
+				case BS.ProtocolCode.NOT_ENOUGH_RESOURCE__v20:
 					ProtoBuf.ProtoWriter.WriteInt32(20, b);
 					break;
 				case BS.ProtocolCode.INVENTORY_FULL:
@@ -356,7 +356,7 @@ public sealed partial class LanteTia : TypeModel
 				// JOIN_FAILED and USER_JOIN_SUCCESS carry on the 200xx numbering where the
 				// create-room codes stopped at 20012, even though they are listed after the 201xx
 				// cases.
-				case BS.ProtocolCode.JOIN_FAILED:
+				case BS.ProtocolCode.JOIN_FAILED__v20013:
 					ProtoBuf.ProtoWriter.WriteInt32(20013, b);
 					break;
 				case BS.ProtocolCode.USER_JOIN_SUCCESS:
@@ -403,7 +403,7 @@ public sealed partial class LanteTia : TypeModel
 				case BS.ProtocolCode.MCS_QUIT:
 					ProtoBuf.ProtoWriter.WriteInt32(20023, b);
 					break;
-				case BS.ProtocolCode.HEART:
+				case BS.ProtocolCode.HEART__v20024:
 					ProtoBuf.ProtoWriter.WriteInt32(20024, b);
 					break;
 				case BS.ProtocolCode.NEXT_TURN:
@@ -436,7 +436,7 @@ public sealed partial class LanteTia : TypeModel
 				case BS.ProtocolCode.EMOJI_CD:
 					ProtoBuf.ProtoWriter.WriteInt32(20034, b);
 					break;
-				case BS.ProtocolCode.START_GAME:
+				case BS.ProtocolCode.START_GAME__v20035:
 					ProtoBuf.ProtoWriter.WriteInt32(20035, b);
 					break;
 				case BS.ProtocolCode.DELETE_ROOM:
@@ -737,13 +737,13 @@ public sealed partial class LanteTia : TypeModel
 				case BS.ProtocolCode.MAIL_SEND_SUCCESS:
 					ProtoBuf.ProtoWriter.WriteInt32(20901, b);
 					break;
-				case BS.ProtocolCode.MAIL_SEND_FAIL:
+				case BS.ProtocolCode.MAIL_SEND_FAIL__v20902:
 					ProtoBuf.ProtoWriter.WriteInt32(20902, b);
 					break;
 				case BS.ProtocolCode.MAIL_RECV_SUCCESS:
 					ProtoBuf.ProtoWriter.WriteInt32(20903, b);
 					break;
-				case BS.ProtocolCode.MAIL_RECV_FAIL:
+				case BS.ProtocolCode.MAIL_RECV_FAIL__v20904:
 					ProtoBuf.ProtoWriter.WriteInt32(20904, b);
 					break;
 				case BS.ProtocolCode.MAIL_OPEN_SUCCESS:
@@ -916,7 +916,7 @@ public sealed partial class LanteTia : TypeModel
 				case BS.ProtocolCode.GUILD_DISBANDED:
 					ProtoBuf.ProtoWriter.WriteInt32(31009, b);
 					break;
-				case BS.ProtocolCode.GUILD_QUIT:
+				case BS.ProtocolCode.GUILD_QUIT__v31010:
 					ProtoBuf.ProtoWriter.WriteInt32(31010, b);
 					break;
 				case BS.ProtocolCode.GUILD_REFUSE_ME:

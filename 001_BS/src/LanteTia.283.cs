@@ -25,7 +25,7 @@ public sealed partial class LanteTia : TypeModel {
 		// tag (1 << 3) | 0 = 0x08 for field 1 as a varint, then 0 as a one-byte varint. The header
 		// is written before the switch, so it is already in b by the time the value is checked
 		// against the known list.
-		if((int)c != 13) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		if((int)c != 13) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// Each case writes exactly its own label, so the number on the wire always equals
 			// (int)c. The switch adds no translation; its job is to let only listed codes through.
 			// An enum member added to ProtocolCode without a matching case here reaches the

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// protobuf wire format. The peer decodes the bytes by field number and by the integer values
 /// written, so those numbers are the contract, not the C# member names.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Writes an AckRecordLoadTime as field 1 (the protocol code, as a varint), followed by any
@@ -61,7 +61,7 @@ public sealed class LanteTia : TypeModel
                 case BS.ProtocolCode.ENTER_REGION_COMPLETE: ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
                 case BS.ProtocolCode.UPDATE_DATA: ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
                 case BS.ProtocolCode.UPDATE_DATA_COMPLETE: ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
-                case BS.ProtocolCode.NEW_SESSION: ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+                case BS.ProtocolCode.NEW_SESSION__v20: ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
                 case BS.ProtocolCode.SKY_PIA_FINISHED: ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
                 // From here the numbers are five digits. Values from 128 to 16383 take two varint
                 // bytes, for example 10101 becomes F5 4E (117 | 0x80, then 78).
@@ -176,7 +176,7 @@ public sealed class LanteTia : TypeModel
                 case BS.ProtocolCode.BACK_GMS2: ProtoBuf.ProtoWriter.WriteInt32(20023, writer); break;
                 case BS.ProtocolCode.NOT_GETFIRSTPOKe: ProtoBuf.ProtoWriter.WriteInt32(20024, writer); break;
                 case BS.ProtocolCode.DUMMY_VERIFY: ProtoBuf.ProtoWriter.WriteInt32(20025, writer); break;
-                case BS.ProtocolCode.WRONG_INFO: ProtoBuf.ProtoWriter.WriteInt32(20026, writer); break;
+                case BS.ProtocolCode.WRONG_INFO__v20026: ProtoBuf.ProtoWriter.WriteInt32(20026, writer); break;
                 case BS.ProtocolCode.BACK_SV01: ProtoBuf.ProtoWriter.WriteInt32(20027, writer); break;
                 case BS.ProtocolCode.END_DUMMY: ProtoBuf.ProtoWriter.WriteInt32(20028, writer); break;
                 case BS.ProtocolCode.QUESTION_DP03: ProtoBuf.ProtoWriter.WriteInt32(20029, writer); break;
@@ -264,7 +264,7 @@ public sealed class LanteTia : TypeModel
                 case BS.ProtocolCode.REQ_BICYCLING_FORBATTLE_COUNTER_BID: ProtoBuf.ProtoWriter.WriteInt32(20732, writer); break;
                 case BS.ProtocolCode.REQ_BICYCLING_BID_COUNTER_BID: ProtoBuf.ProtoWriter.WriteInt32(20733, writer); break;
                 case BS.ProtocolCode.REQ_BICYCLING_BID_COUNTER_BID_FORBATTLE: ProtoBuf.ProtoWriter.WriteInt32(20734, writer); break;
-                case BS.ProtocolCode.REQ_BICYCLING_BID_FORBATTLE_COUNTER: ProtoBuf.ProtoWriter.WriteInt32(20735, writer); break;
+                case BS.ProtocolCode.REQ_BICYCLING_BID_FORBATTLE_COUNTER__v20735: ProtoBuf.ProtoWriter.WriteInt32(20735, writer); break;
                 case BS.ProtocolCode.REQ_BICYCLING_COUNTER_BID_COUNTER: ProtoBuf.ProtoWriter.WriteInt32(20736, writer); break;
                 case BS.ProtocolCode.REQ_BICYCLING_COUNTER_BID_COUNTER_FORBATTLE: ProtoBuf.ProtoWriter.WriteInt32(20737, writer); break;
                 case BS.ProtocolCode.REQ_BICYCLING_FORBATTLE_COUNTER_BID_COUNTER: ProtoBuf.ProtoWriter.WriteInt32(20738, writer); break;
@@ -295,7 +295,7 @@ public sealed class LanteTia : TypeModel
                 case BS.ProtocolCode.REQ_WAIT_CHANGE_DUMMY: ProtoBuf.ProtoWriter.WriteInt32(20906, writer); break;
                 case BS.ProtocolCode.UNDER_15: ProtoBuf.ProtoWriter.WriteInt32(20907, writer); break;
                 case BS.ProtocolCode.REQ_LEN_SHAKE: ProtoBuf.ProtoWriter.WriteInt32(20908, writer); break;
-                case BS.ProtocolCode.REQ_CHECK_NICK: ProtoBuf.ProtoWriter.WriteInt32(20909, writer); break;
+                case BS.ProtocolCode.REQ_CHECK_NICK__v20909: ProtoBuf.ProtoWriter.WriteInt32(20909, writer); break;
                 case BS.ProtocolCode.OVER_MATCH: ProtoBuf.ProtoWriter.WriteInt32(20910, writer); break;
                 case BS.ProtocolCode.ENT_BIK: ProtoBuf.ProtoWriter.WriteInt32(20911, writer); break;
                 case BS.ProtocolCode.REQ_DACHISTORY: ProtoBuf.ProtoWriter.WriteInt32(20912, writer); break;
@@ -626,7 +626,7 @@ public sealed class LanteTia : TypeModel
                 // 40900 and 40901 are followed by 41000 and 41001.
                 case BS.ProtocolCode.SENDLOG: ProtoBuf.ProtoWriter.WriteInt32(40900, writer); break;
                 case BS.ProtocolCode.SENDLOG_LR: ProtoBuf.ProtoWriter.WriteInt32(40901, writer); break;
-                case BS.ProtocolCode.KEEP_ALIVE: ProtoBuf.ProtoWriter.WriteInt32(41000, writer); break;
+                case BS.ProtocolCode.KEEP_ALIVE__v41000: ProtoBuf.ProtoWriter.WriteInt32(41000, writer); break;
                 case BS.ProtocolCode.ANNOUNCE_ISVALID: ProtoBuf.ProtoWriter.WriteInt32(41001, writer); break;
                 // 42001 to 42008 are contiguous. 42009 to 42012 are skipped, and the run resumes
                 // at 42013.

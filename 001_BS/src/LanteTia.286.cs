@@ -24,7 +24,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		// Version and has no extension data comes out as zero bytes. A reader that finds no field
 		// 1 has to assume Version. If either side picks a different default, a Version code would
 		// read back as some other value, such as Undefine.
-		if (protocolCode != ProtocolCode.Version)
+		if (protocolCode != ProtocolCode.Version__v15)
 		{
 			// The header must come before the value. Field 1 with WireType.Variant makes the
 			// header a single byte, (1 << 3) | 0 = 0x08. The int32 that follows is a varint: 0 to
@@ -47,10 +47,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			case ProtocolCode.ReqLogin:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case ProtocolCode.ReqHandshake:
+			case ProtocolCode.ReqHandshake__v2:
 				ProtoWriter.WriteInt32(2, b);
 				break;
-			case ProtocolCode.Heartbeat:
+			case ProtocolCode.Heartbeat__v3:
 				ProtoWriter.WriteInt32(3, b);
 				break;
 			case ProtocolCode.GateRedirectS2C:
@@ -68,7 +68,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			case ProtocolCode.Freeze:
 				ProtoWriter.WriteInt32(14, b);
 				break;
-			case ProtocolCode.Version:
+			case ProtocolCode.Version__v15:
 				ProtoWriter.WriteInt32(15, b);
 				break;
 			case ProtocolCode.ServerException:
@@ -91,13 +91,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				break;
 			// The numbering jumps from 21 to the 10000 range and is not dense; there are gaps such
 			// as 34019 and 34020. A new member must take a number that is not already mapped here.
-			case ProtocolCode.login:
+			case ProtocolCode.login__v10101:
 				ProtoWriter.WriteInt32(10101, b);
 				break;
 			case ProtocolCode.ReqSetName:
 				ProtoWriter.WriteInt32(10102, b);
 				break;
-			case ProtocolCode.ReqSignOut:
+			case ProtocolCode.ReqSignOut__v10103:
 				ProtoWriter.WriteInt32(10103, b);
 				break;
 			case ProtocolCode.ReqInitPlayerData:
@@ -106,7 +106,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			case ProtocolCode.ReqActivationCode:
 				ProtoWriter.WriteInt32(10105, b);
 				break;
-			case ProtocolCode.ReqPing:
+			case ProtocolCode.ReqPing__v10106:
 				ProtoWriter.WriteInt32(10106, b);
 				break;
 			case ProtocolCode.Reweardgiftbag:
@@ -127,7 +127,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			case ProtocolCode.ReqResetPlanningCoefficient:
 				ProtoWriter.WriteInt32(10112, b);
 				break;
-			case ProtocolCode.ReqMailList:
+			case ProtocolCode.ReqMailList__v10001:
 				ProtoWriter.WriteInt32(10001, b);
 				break;
 			case ProtocolCode.ReqReadMail:
@@ -277,7 +277,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			case ProtocolCode.ReqCustomLevelRecover:
 				ProtoWriter.WriteInt32(10050, b);
 				break;
-			case ProtocolCode.AckMailList:
+			case ProtocolCode.AckMailList__v20001:
 				ProtoWriter.WriteInt32(20001, b);
 				break;
 			case ProtocolCode.AckReadMail:
@@ -304,7 +304,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			case ProtocolCode.AckImportRecieveMail:
 				ProtoWriter.WriteInt32(20009, b);
 				break;
-			case ProtocolCode.AckChangeNickName:
+			case ProtocolCode.AckChangeNickName__v20010:
 				ProtoWriter.WriteInt32(20010, b);
 				break;
 			case ProtocolCode.AckTestMail:
@@ -349,7 +349,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			case ProtocolCode.AckPushPerformanceMatrixCrystal:
 				ProtoWriter.WriteInt32(20112, b);
 				break;
-			case ProtocolCode.AckLogin:
+			case ProtocolCode.AckLogin__v20013:
 				ProtoWriter.WriteInt32(20013, b);
 				break;
 			case ProtocolCode.AckSetName:
@@ -406,7 +406,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			case ProtocolCode.AckAddPixieTestData:
 				ProtoWriter.WriteInt32(20027, b);
 				break;
-			case ProtocolCode.AckAddMail:
+			case ProtocolCode.AckAddMail__v20028:
 				ProtoWriter.WriteInt32(20028, b);
 				break;
 			case ProtocolCode.AckDelMailTest:

@@ -1,5 +1,4 @@
 using ProtoBuf;
-using BufferExtension;
 using BS;
 
 public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel

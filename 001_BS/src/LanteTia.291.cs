@@ -1,4 +1,4 @@
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads field headers until the reader reports none left; a null instance is created on the

@@ -46,9 +46,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             switch (value)
             {
                 case 0: obj = BS.ProtocolCode.Default; break;
-                case 1: obj = BS.ProtocolCode.Request; break;
+                case 1: obj = BS.ProtocolCode.Request__v1; break;
                 case 2: obj = BS.ProtocolCode.Response; break;
-                case 3: obj = BS.ProtocolCode.Error; break;
+                case 3: obj = BS.ProtocolCode.Error__v3; break;
                 // Codes 10 to 21 are contiguous. Codes 4 to 9 are not listed and throw.
                 case 10: obj = BS.ProtocolCode.AckItemDefaultType; break;
                 case 11: obj = BS.ProtocolCode.AckItemTimeType; break;

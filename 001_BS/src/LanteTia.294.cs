@@ -50,7 +50,7 @@ public sealed partial class LanteTia : TypeModel
 					// 08 00.
 					ProtoWriter.WriteInt32(0, b);
 					break;
-				case global::BS.ProtocolCode.SYSTEM_ERROR:
+				case global::BS.ProtocolCode.SYSTEM_ERROR__v1:
 					ProtoWriter.WriteInt32(1, b);
 					break;
 				case global::BS.ProtocolCode.ACCOUNT_LOGIN:
@@ -724,7 +724,7 @@ public sealed partial class LanteTia : TypeModel
 				case global::BS.ProtocolCode.ACTIVITY_BUY_CURRENCY_TYPE_MISTACHED:
 					ProtoWriter.WriteInt32(20810, b);
 					break;
-				case global::BS.ProtocolCode.NOT_EQUIPED_ITEM:
+				case global::BS.ProtocolCode.NOT_EQUIPED_ITEM__v20811:
 					ProtoWriter.WriteInt32(20811, b);
 					break;
 				case global::BS.ProtocolCode.EQUIPED_ITEM_CANNT_SELL:
@@ -768,7 +768,7 @@ public sealed partial class LanteTia : TypeModel
 				case global::BS.ProtocolCode.INVALID_EQUIP_LEVEL:
 					ProtoWriter.WriteInt32(20908, b);
 					break;
-				case global::BS.ProtocolCode.PLAYER_NOT_FOUND:
+				case global::BS.ProtocolCode.PLAYER_NOT_FOUND__v20909:
 					ProtoWriter.WriteInt32(20909, b);
 					break;
 				case global::BS.ProtocolCode.PLAYER_NICK_NOT_FOUND:

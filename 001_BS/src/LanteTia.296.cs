@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// Serialization model built on protobuf-net's TypeModel. The Read method below is private and
 /// static, so only code inside this class can call it.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Reads one AckRefreshMaterialProductList from source. If instance is passed in, the fields
@@ -801,7 +801,7 @@ public sealed class LanteTia : TypeModel
                         empty = BS.ProtocolCode.AckRequestPutDownPMReserve;
                         break;
                     case 20922:
-                        empty = BS.ProtocolCode.AckUpdateResource;
+                        empty = BS.ProtocolCode.AckUpdateResource__v20922;
                         break;
                     case 20923:
                         empty = BS.ProtocolCode.AckCreateResource;
@@ -1447,7 +1447,7 @@ public sealed class LanteTia : TypeModel
                         empty = BS.ProtocolCode.ReqRefreshProductList;
                         break;
                     case 38107:
-                        empty = BS.ProtocolCode.AckRefreshProductList;
+                        empty = BS.ProtocolCode.AckRefreshProductList__v38107;
                         break;
                     case 39000:
                         empty = BS.ProtocolCode.ReportCreateMaterial;

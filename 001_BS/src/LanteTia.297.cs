@@ -64,7 +64,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case global::BS.ProtocolCode.ReqEnterZone:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                     break;
-                case global::BS.ProtocolCode.ReqHeartBeat:
+                case global::BS.ProtocolCode.ReqHeartBeat__v14:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                     break;
                 case global::BS.ProtocolCode.ReqUpLoad:
@@ -112,7 +112,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case global::BS.ProtocolCode.AckEnterZone:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10107, writer);
                     break;
-                case global::BS.ProtocolCode.AckHeartBeat:
+                case global::BS.ProtocolCode.AckHeartBeat__v10108:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10108, writer);
                     break;
                 case global::BS.ProtocolCode.AckDeleteVar:
@@ -834,7 +834,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case global::BS.ProtocolCode.BeginType_4M:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)30001, writer);
                     break;
-                case global::BS.ProtocolCode.AckRegister:
+                case global::BS.ProtocolCode.AckRegister__v30002:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)30002, writer);
                     break;
                 case global::BS.ProtocolCode.AckSuggestion:
@@ -1178,7 +1178,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case global::BS.ProtocolCode.ReqSmsOpenClickUrll:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)34044, writer);
                     break;
-                case global::BS.ProtocolCode.ReqReLogin:
+                case global::BS.ProtocolCode.ReqReLogin__v34045:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)34045, writer);
                     break;
                 case global::BS.ProtocolCode.BeginType_CenterServer:
@@ -1274,7 +1274,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case global::BS.ProtocolCode.ReqGameUpdateScore:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37012, writer);
                     break;
-                case global::BS.ProtocolCode.ReqSetFilter:
+                case global::BS.ProtocolCode.ReqSetFilter__v37013:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37013, writer);
                     break;
                 case global::BS.ProtocolCode.ReqRemove:
@@ -1313,7 +1313,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case global::BS.ProtocolCode.ReqStopAutoGame:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37025, writer);
                     break;
-                case global::BS.ProtocolCode.ReqKickUser:
+                case global::BS.ProtocolCode.ReqKickUser__v37026:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37026, writer);
                     break;
                 case global::BS.ProtocolCode.ReqUserLog:
@@ -1361,7 +1361,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case global::BS.ProtocolCode.RetReqBlockUserBal:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37041, writer);
                     break;
-                case global::BS.ProtocolCode.ReqEnterRoom:
+                case global::BS.ProtocolCode.ReqEnterRoom__v37042:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37042, writer);
                     break;
                 case global::BS.ProtocolCode.RetReqSetRobotLvBySceneid:

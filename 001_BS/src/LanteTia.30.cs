@@ -30,7 +30,7 @@ public sealed partial class LanteTia : TypeModel {
             // written before the value is checked. So when ThrowEnumException fires, the writer
             // already holds a tag with no value after it, and the output of a failed call must be
             // discarded rather than sent.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // Every case writes exactly (int)a.code, so the listed cases only decide which values
             // skip the Enum.IsDefined check in the default branch. They change no bytes. The
             // varint takes one byte for 0 to 127 and two for 128 to 16383; 300, for example, goes
@@ -41,10 +41,10 @@ public sealed partial class LanteTia : TypeModel {
                     // through Enum.IsDefined. A new case has to cast its own label, or the wire
                     // value stops matching a.code.
                     case global::BS.ProtocolCode.None : ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.None, b); break;
-                    case global::BS.ProtocolCode.Heartbeat : ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.Heartbeat, b); break;
-                    case global::BS.ProtocolCode.Echo : ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.Echo, b); break;
+                    case global::BS.ProtocolCode.Heartbeat__v1 : ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.Heartbeat__v1, b); break;
+                    case global::BS.ProtocolCode.Echo__v2 : ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.Echo__v2, b); break;
                     case global::BS.ProtocolCode.Exception : ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.Exception, b); break;
-                    case global::BS.ProtocolCode.Logout : ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.Logout, b); break;
+                    case global::BS.ProtocolCode.Logout__v10 : ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.Logout__v10, b); break;
                     case global::BS.ProtocolCode.Email : ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.Email, b); break;
                     case global::BS.ProtocolCode.Stc_Test_Msg : ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.Stc_Test_Msg, b); break;
                     case global::BS.ProtocolCode.Stc_Test_Push : ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.Stc_Test_Push, b); break;

@@ -1562,7 +1562,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 protocolCode = BS.ProtocolCode.RESET_RESTRICT_TIME;
                 break;
               case 40100:
-                protocolCode = BS.ProtocolCode.PING;
+                protocolCode = BS.ProtocolCode.PING__v40100;
                 break;
               case 40101:
                 protocolCode = BS.ProtocolCode.PING_INVALID_COUNT;

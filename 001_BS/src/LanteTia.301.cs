@@ -3,7 +3,7 @@
 /// the AckReinforceHero one is shown, and a Character one is called from it. The overloads are
 /// chosen by the static type of the first argument.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads AckReinforceHero fields from reader into obj, creating and registering a new instance

@@ -2,7 +2,7 @@
 /// Type model holding per-message read routines that decode from a ProtoReader. This overload is
 /// private and static, so it is reached only from inside this class.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads one AckRejectFriend from source, filling obj when one is passed and creating one
     /// otherwise. The result is non-null on every path that does not throw. The method throws when

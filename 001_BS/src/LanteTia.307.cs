@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// 序列化适配器, 该类由ProtoGen自动生成
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Reads one AckRemoveFriend from the reader and returns it. If a non-null instance is passed

@@ -48,7 +48,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.MtPvp: ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
                 case BS.ProtocolCode.AtkBomb: ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
                 case BS.ProtocolCode.AckErr: ProtoBuf.ProtoWriter.WriteInt32(10, b); break;
-                case BS.ProtocolCode.AckLogin: ProtoBuf.ProtoWriter.WriteInt32(11, b); break;
+                case BS.ProtocolCode.AckLogin__v11: ProtoBuf.ProtoWriter.WriteInt32(11, b); break;
                 case BS.ProtocolCode.ReqCurrency: ProtoBuf.ProtoWriter.WriteInt32(12, b); break;
                 case BS.ProtocolCode.AckCurrency: ProtoBuf.ProtoWriter.WriteInt32(13, b); break;
                 case BS.ProtocolCode.ReqSync: ProtoBuf.ProtoWriter.WriteInt32(14, b); break;
@@ -196,7 +196,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AckTalentTrain: ProtoBuf.ProtoWriter.WriteInt32(20053, b); break;
                 case BS.ProtocolCode.ReqTalentTrainConfirm: ProtoBuf.ProtoWriter.WriteInt32(20054, b); break;
                 case BS.ProtocolCode.AckTalentTrainConfirm: ProtoBuf.ProtoWriter.WriteInt32(20055, b); break;
-                case BS.ProtocolCode.ReqTalentInfo: ProtoBuf.ProtoWriter.WriteInt32(20056, b); break;
+                case BS.ProtocolCode.ReqTalentInfo__v20056: ProtoBuf.ProtoWriter.WriteInt32(20056, b); break;
                 case BS.ProtocolCode.AckTalentInfo: ProtoBuf.ProtoWriter.WriteInt32(20057, b); break;
                 case BS.ProtocolCode.ReqBeginningMigrate: ProtoBuf.ProtoWriter.WriteInt32(20058, b); break;
                 case BS.ProtocolCode.AckBeginningMigrate: ProtoBuf.ProtoWriter.WriteInt32(20059, b); break;

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Field numbers and wire types here must match what the reading side expects for the same message.
 /// Changing either one breaks exchange with peers that already use them.
 /// </summary>
-public sealed class LanteTia: TypeModel {
+public sealed partial class LanteTia: TypeModel {
     /// <summary>
     /// Writes one AckResetInfinity as field 1 (code, varint, skipped when it equals the default)
     /// and then field 2 (stage, varint, always present), followed by any kept extension fields. a
@@ -134,7 +134,7 @@ public sealed class LanteTia: TypeModel {
                 case global::BS.ProtocolCode.ReqAddRoomAdmin: ProtoBuf.ProtoWriter.WriteInt32(20001, b); break;
                 case global::BS.ProtocolCode.ReqAddShield: ProtoBuf.ProtoWriter.WriteInt32(20002, b); break;
                 case global::BS.ProtocolCode.ReqBanspeakById: ProtoBuf.ProtoWriter.WriteInt32(20003, b); break;
-                case global::BS.ProtocolCode.ReqChat: ProtoBuf.ProtoWriter.WriteInt32(20004, b); break;
+                case global::BS.ProtocolCode.ReqChat__v20004: ProtoBuf.ProtoWriter.WriteInt32(20004, b); break;
                 case global::BS.ProtocolCode.ReqCloseRoom: ProtoBuf.ProtoWriter.WriteInt32(20005, b); break;
                 case global::BS.ProtocolCode.ReqHistories: ProtoBuf.ProtoWriter.WriteInt32(20006, b); break;
                 case global::BS.ProtocolCode.ReqKick: ProtoBuf.ProtoWriter.WriteInt32(20007, b); break;
@@ -157,8 +157,8 @@ public sealed class LanteTia: TypeModel {
                 case global::BS.ProtocolCode.StatusSilent: ProtoBuf.ProtoWriter.WriteInt32(20112, b); break;
                 // ReqCreateRoom and ReqJoinRoom carry the 200xx request numbering on from 20012,
                 // even though they are listed after the 201xx status block.
-                case global::BS.ProtocolCode.ReqCreateRoom: ProtoBuf.ProtoWriter.WriteInt32(20013, b); break;
-                case global::BS.ProtocolCode.ReqJoinRoom: ProtoBuf.ProtoWriter.WriteInt32(20014, b); break;
+                case global::BS.ProtocolCode.ReqCreateRoom__v20013: ProtoBuf.ProtoWriter.WriteInt32(20013, b); break;
+                case global::BS.ProtocolCode.ReqJoinRoom__v20014: ProtoBuf.ProtoWriter.WriteInt32(20014, b); break;
                 case global::BS.ProtocolCode.StatusCreateRoom: ProtoBuf.ProtoWriter.WriteInt32(20201, b); break;
                 case global::BS.ProtocolCode.StatusJoinRoom: ProtoBuf.ProtoWriter.WriteInt32(20202, b); break;
                 case global::BS.ProtocolCode.StatusCreateRoomFailed: ProtoBuf.ProtoWriter.WriteInt32(20203, b); break;

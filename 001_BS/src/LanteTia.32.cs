@@ -32,7 +32,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // The header for field 1 (tag byte 0x08: field 1, wire type varint) goes out before
             // the code is looked up. An unknown code therefore throws with this header already in
             // the output, and nothing written so far is undone by this method.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // Each code is mapped to a fixed wire number by this chain rather than by casting the
             // enum to int, so the number on the wire depends only on this list. For example, Head
             // is sent as 0, AckHeartbeat as 10101 and AckAuthTest as 50002. The branches are not
@@ -59,9 +59,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             else if (c == global::BS.ProtocolCode.AckIdioms) ProtoBuf.ProtoWriter.WriteInt32((int)17, b);
             else if (c == global::BS.ProtocolCode.AckEras) ProtoBuf.ProtoWriter.WriteInt32((int)18, b);
             else if (c == global::BS.ProtocolCode.AckEvent) ProtoBuf.ProtoWriter.WriteInt32((int)19, b);
-            else if (c == global::BS.ProtocolCode.AuthFailed) ProtoBuf.ProtoWriter.WriteInt32((int)20, b);
-            else if (c == global::BS.ProtocolCode.ReqHeartbeat) ProtoBuf.ProtoWriter.WriteInt32((int)21, b);
-            else if (c == global::BS.ProtocolCode.AckHeartbeat) ProtoBuf.ProtoWriter.WriteInt32((int)10101, b);
+            else if (c == global::BS.ProtocolCode.AuthFailed__v20) ProtoBuf.ProtoWriter.WriteInt32((int)20, b);
+            else if (c == global::BS.ProtocolCode.ReqHeartbeat__v21) ProtoBuf.ProtoWriter.WriteInt32((int)21, b);
+            else if (c == global::BS.ProtocolCode.AckHeartbeat__v10101) ProtoBuf.ProtoWriter.WriteInt32((int)10101, b);
             else if (c == global::BS.ProtocolCode.Disconnect_TimeOut) ProtoBuf.ProtoWriter.WriteInt32((int)10102, b);
             else if (c == global::BS.ProtocolCode.Disconnect_KickedOut) ProtoBuf.ProtoWriter.WriteInt32((int)10103, b);
             else if (c == global::BS.ProtocolCode.Disconnect_OtherPlace) ProtoBuf.ProtoWriter.WriteInt32((int)10104, b);
@@ -232,7 +232,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             else if (c == global::BS.ProtocolCode.Lobby_ShortGateMoveState) ProtoBuf.ProtoWriter.WriteInt32((int)20713, b);
             else if (c == global::BS.ProtocolCode.Tutorial_Start) ProtoBuf.ProtoWriter.WriteInt32((int)20714, b);
             else if (c == global::BS.ProtocolCode.Tutorial_MusBattleResult) ProtoBuf.ProtoWriter.WriteInt32((int)20715, b);
-            else if (c == global::BS.ProtocolCode.Tutorial_End) ProtoBuf.ProtoWriter.WriteInt32((int)20716, b);
+            else if (c == global::BS.ProtocolCode.Tutorial_End__v20716) ProtoBuf.ProtoWriter.WriteInt32((int)20716, b);
             else if (c == global::BS.ProtocolCode.Lobby_Itembox) ProtoBuf.ProtoWriter.WriteInt32((int)20717, b);
             else if (c == global::BS.ProtocolCode.Lobby_ReqItemUse) ProtoBuf.ProtoWriter.WriteInt32((int)20718, b);
             else if (c == global::BS.ProtocolCode.MessageBox_Open) ProtoBuf.ProtoWriter.WriteInt32((int)20719, b);
@@ -627,7 +627,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         int e = a.data;
         // Field 2 header, tag byte 0x10 (field 2, wire type varint). It must come directly before
         // the value written on the next line.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         // WriteInt32 uses plain varint encoding, not zigzag encoding. Non-negative values cost 1
         // to 5 bytes: 0 is 0x00, 1 is 0x01 and 300 is 0xAC 0x02. A negative value is sign-extended
         // to 64 bits and always takes 10 bytes. With code Head and data 300, the whole message is

@@ -1,4 +1,4 @@
-using MELVANIA;
+using BS;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;

@@ -65,10 +65,10 @@ public sealed partial class LanteTia : TypeModel
                         code = BS.ProtocolCode.Unknown;
                         break;
                     case 1:
-                        code = BS.ProtocolCode.ReqPing;
+                        code = BS.ProtocolCode.ReqPing__v1;
                         break;
                     case 2:
-                        code = BS.ProtocolCode.AckPing;
+                        code = BS.ProtocolCode.AckPing__v2;
                         break;
                     case 3:
                         code = BS.ProtocolCode.AckMsg;
@@ -307,7 +307,7 @@ public sealed partial class LanteTia : TypeModel
                         code = BS.ProtocolCode.AckQueryUserCard;
                         break;
                     case 20003:
-                        code = BS.ProtocolCode.ReqEquipCard;
+                        code = BS.ProtocolCode.ReqEquipCard__v20003;
                         break;
                     case 20004:
                         code = BS.ProtocolCode.AckEquipCard;
@@ -583,7 +583,7 @@ public sealed partial class LanteTia : TypeModel
                         code = BS.ProtocolCode.AckLockBook;
                         break;
                     case 20609:
-                        code = BS.ProtocolCode.ReqReadBook;
+                        code = BS.ProtocolCode.ReqReadBook__v20609;
                         break;
                     case 20610:
                         code = BS.ProtocolCode.AckReadBook;
@@ -595,13 +595,13 @@ public sealed partial class LanteTia : TypeModel
                         code = BS.ProtocolCode.AckQueryUserWeapon;
                         break;
                     case 20703:
-                        code = BS.ProtocolCode.ReqEquipWeapon;
+                        code = BS.ProtocolCode.ReqEquipWeapon__v20703;
                         break;
                     case 20704:
                         code = BS.ProtocolCode.AckEquipWeapon;
                         break;
                     case 20705:
-                        code = BS.ProtocolCode.ReqUnequipWeapon;
+                        code = BS.ProtocolCode.ReqUnequipWeapon__v20705;
                         break;
                     case 20706:
                         code = BS.ProtocolCode.AckUnequipWeapon;
@@ -839,10 +839,10 @@ public sealed partial class LanteTia : TypeModel
                         break;
                     // 21001–21006 are the only 210xx values mapped.
                     case 21001:
-                        code = BS.ProtocolCode.ReqBattleResult;
+                        code = BS.ProtocolCode.ReqBattleResult__v21001;
                         break;
                     case 21002:
-                        code = BS.ProtocolCode.AckBattleResult;
+                        code = BS.ProtocolCode.AckBattleResult__v21002;
                         break;
                     case 21003:
                         code = BS.ProtocolCode.ReqBattleResultDeal;
@@ -1096,10 +1096,10 @@ public sealed partial class LanteTia : TypeModel
                         code = BS.ProtocolCode.AckRewardMission;
                         break;
                     case 34005:
-                        code = BS.ProtocolCode.ReqRewardAchievement;
+                        code = BS.ProtocolCode.ReqRewardAchievement__v34005;
                         break;
                     case 34006:
-                        code = BS.ProtocolCode.AckRewardAchievement;
+                        code = BS.ProtocolCode.AckRewardAchievement__v34006;
                         break;
                     case 34007:
                         code = BS.ProtocolCode.ReqRewardDailyMission;
@@ -1221,13 +1221,13 @@ public sealed partial class LanteTia : TypeModel
                         code = BS.ProtocolCode.ReqDeleteFriend;
                         break;
                     case 35003:
-                        code = BS.ProtocolCode.AckDeleteFriend;
+                        code = BS.ProtocolCode.AckDeleteFriend__v35003;
                         break;
                     case 35004:
-                        code = BS.ProtocolCode.ReqSearchFriend;
+                        code = BS.ProtocolCode.ReqSearchFriend__v35004;
                         break;
                     case 35005:
-                        code = BS.ProtocolCode.AckSearchFriend;
+                        code = BS.ProtocolCode.AckSearchFriend__v35005;
                         break;
                     case 35006:
                         code = BS.ProtocolCode.ReqHandleFriendRequest;
@@ -1242,10 +1242,10 @@ public sealed partial class LanteTia : TypeModel
                         code = BS.ProtocolCode.AckQueryGuildInfo;
                         break;
                     case 36002:
-                        code = BS.ProtocolCode.ReqCreateGuild;
+                        code = BS.ProtocolCode.ReqCreateGuild__v36002;
                         break;
                     case 36003:
-                        code = BS.ProtocolCode.AckCreateGuild;
+                        code = BS.ProtocolCode.AckCreateGuild__v36003;
                         break;
                     case 36004:
                         code = BS.ProtocolCode.ReqApplyToGuild;
@@ -1278,7 +1278,7 @@ public sealed partial class LanteTia : TypeModel
                         code = BS.ProtocolCode.AckCancelDailyMission;
                         break;
                     case 37004:
-                        code = BS.ProtocolCode.ReqGetGuildInfo;
+                        code = BS.ProtocolCode.ReqGetGuildInfo__v37004;
                         break;
                     case 37005:
                         code = BS.ProtocolCode.AckGetGuildInfo;
@@ -1368,10 +1368,10 @@ public sealed partial class LanteTia : TypeModel
                         code = BS.ProtocolCode.AckCancelH1MemberOffStatus;
                         break;
                     case 37034:
-                        code = BS.ProtocolCode.ReqPartyInvite;
+                        code = BS.ProtocolCode.ReqPartyInvite__v37034;
                         break;
                     case 37035:
-                        code = BS.ProtocolCode.AckPartyInvite;
+                        code = BS.ProtocolCode.AckPartyInvite__v37035;
                         break;
                     case 37036:
                         code = BS.ProtocolCode.ReqPartyInviteApprove;
@@ -1392,7 +1392,7 @@ public sealed partial class LanteTia : TypeModel
                         code = BS.ProtocolCode.AckCheckGuildUsers;
                         break;
                     case 37042:
-                        code = BS.ProtocolCode.AckPartyInviteResult;
+                        code = BS.ProtocolCode.AckPartyInviteResult__v37042;
                         break;
                     case 37043:
                         code = BS.ProtocolCode.ReqSearchFreeGuild;
@@ -1470,7 +1470,7 @@ public sealed partial class LanteTia : TypeModel
                         code = BS.ProtocolCode.AckReinforcementLegendQuestEnter;
                         break;
                     case 39000:
-                        code = BS.ProtocolCode.ReqGuildContribution;
+                        code = BS.ProtocolCode.ReqGuildContribution__v39000;
                         break;
                     case 39001:
                         code = BS.ProtocolCode.AckGuildContribution;
@@ -1769,10 +1769,10 @@ public sealed partial class LanteTia : TypeModel
                         break;
                     // 50015 is the highest number accepted anywhere in this switch.
                     case 50001:
-                        code = BS.ProtocolCode.ReqPurchase;
+                        code = BS.ProtocolCode.ReqPurchase__v50001;
                         break;
                     case 50002:
-                        code = BS.ProtocolCode.AckPurchase;
+                        code = BS.ProtocolCode.AckPurchase__v50002;
                         break;
                     case 50003:
                         code = BS.ProtocolCode.ReqPurchaseStateLive;

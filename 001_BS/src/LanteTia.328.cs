@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// values written here fully determine the bytes produced, so changing any of them changes what the
 /// other side decodes.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Writes fields 1 to 10 in ascending order, then any retained extension fields. Fields 2 to 10
@@ -101,7 +101,7 @@ public sealed class LanteTia : TypeModel
 			case ProtocolCode.InitializeAccountRequest:
 				ProtoWriter.WriteInt32(21, b);
 				break;
-			case ProtocolCode.Hello:
+			case ProtocolCode.Hello__v10101:
 				ProtoWriter.WriteInt32(10101, b);
 				break;
 			case ProtocolCode.LoginToCoC:
@@ -244,7 +244,7 @@ public sealed class LanteTia : TypeModel
 			case ProtocolCode.ClearRelationship:
 				ProtoWriter.WriteInt32(10035, b);
 				break;
-			case ProtocolCode.KeepAlive:
+			case ProtocolCode.KeepAlive__v10036:
 				ProtoWriter.WriteInt32(10036, b);
 				break;
 			case ProtocolCode.LeagueUp:
@@ -445,7 +445,7 @@ public sealed class LanteTia : TypeModel
 			case ProtocolCode.StartPayment:
 				ProtoWriter.WriteInt32(20035, b);
 				break;
-			case ProtocolCode.AlertMessage:
+			case ProtocolCode.AlertMessage__v20036:
 				ProtoWriter.WriteInt32(20036, b);
 				break;
 			case ProtocolCode.ReplaySaveComplete:
@@ -670,7 +670,7 @@ public sealed class LanteTia : TypeModel
 			case ProtocolCode.MailDelivered:
 				ProtoWriter.WriteInt32(20732, b);
 				break;
-			case ProtocolCode.MailReceived:
+			case ProtocolCode.MailReceived__v20733:
 				ProtoWriter.WriteInt32(20733, b);
 				break;
 			case ProtocolCode.ShowProducedUnitModifierDialog:
@@ -941,13 +941,13 @@ public sealed class LanteTia : TypeModel
 			case ProtocolCode.GlobalChatSubscribe:
 				ProtoWriter.WriteInt32(31016, b);
 				break;
-			case ProtocolCode.RoomCreate:
+			case ProtocolCode.RoomCreate__v31017:
 				ProtoWriter.WriteInt32(31017, b);
 				break;
-			case ProtocolCode.RoomLeave:
+			case ProtocolCode.RoomLeave__v31018:
 				ProtoWriter.WriteInt32(31018, b);
 				break;
-			case ProtocolCode.RoomChat:
+			case ProtocolCode.RoomChat__v31019:
 				ProtoWriter.WriteInt32(31019, b);
 				break;
 			case ProtocolCode.ContentUpdateMessage:
@@ -1767,10 +1767,10 @@ public sealed class LanteTia : TypeModel
 			case ProtocolCode.ChangeNameRequest:
 				ProtoWriter.WriteInt32(50004, b);
 				break;
-			case ProtocolCode.BattleResult:
+			case ProtocolCode.BattleResult__v50005:
 				ProtoWriter.WriteInt32(50005, b);
 				break;
-			case ProtocolCode.BattleEnd:
+			case ProtocolCode.BattleEnd__v50006:
 				ProtoWriter.WriteInt32(50006, b);
 				break;
 			case ProtocolCode.CreateAllianceRequest:

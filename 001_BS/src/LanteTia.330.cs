@@ -10,7 +10,7 @@ using ProtoBuf.Meta;
 /// numbers and enum wire values written here are the contract with the reading side, and any change
 /// to them must be made there as well.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Writes one AckSaveTutorialIndex in this order: field 1 (code, as a varint) unless it holds
@@ -224,7 +224,7 @@ public sealed class LanteTia : TypeModel
 				ProtoWriter.WriteInt32(10006, b);
 				break;
 			}
-			case ProtocolCode.CreateRoom:
+			case ProtocolCode.CreateRoom__v10007:
 			{
 				ProtoWriter.WriteInt32(10007, b);
 				break;
@@ -324,7 +324,7 @@ public sealed class LanteTia : TypeModel
 				ProtoWriter.WriteInt32(10026, b);
 				break;
 			}
-			case ProtocolCode.DealCard:
+			case ProtocolCode.DealCard__v10027:
 			{
 				ProtoWriter.WriteInt32(10027, b);
 				break;
@@ -394,7 +394,7 @@ public sealed class LanteTia : TypeModel
 				ProtoWriter.WriteInt32(10040, b);
 				break;
 			}
-			case ProtocolCode.StartGame:
+			case ProtocolCode.StartGame__v10041:
 			{
 				ProtoWriter.WriteInt32(10041, b);
 				break;
@@ -1443,7 +1443,7 @@ public sealed class LanteTia : TypeModel
 				ProtoWriter.WriteInt32(30016, b);
 				break;
 			}
-			case ProtocolCode.SwitchAccount:
+			case ProtocolCode.SwitchAccount__v30017:
 			{
 				ProtoWriter.WriteInt32(30017, b);
 				break;
@@ -2305,7 +2305,7 @@ public sealed class LanteTia : TypeModel
 				ProtoWriter.WriteInt32(38007, b);
 				break;
 			}
-			case ProtocolCode.ReloadConfig:
+			case ProtocolCode.ReloadConfig__v38008:
 			{
 				ProtoWriter.WriteInt32(38008, b);
 				break;

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// This type model holds hand-written read routines for message types, so decoding needs no
 /// reflection over attributes at run time.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 	/// <summary>
 	/// Reads one AckSellGear from the current position of reader. If obj is non-null it is filled
 	/// in place, and fields absent from the stream keep their existing values. If obj is null a new
@@ -36,7 +36,7 @@ public sealed class LanteTia : TypeModel {
 					// 0 is an explicit value here. A message with field 1 absent never enters this
 					// switch, so code keeps whatever obj already held rather than being set to
 					// this member.
-					case 0: _code = ProtocolCode.CS_LOGIN; break;
+					case 0: _code = ProtocolCode.CS_LOGIN__v0; break;
 					case 1: _code = ProtocolCode.SC_LOGIN; break;
 					case 2: _code = ProtocolCode.CS_FIGHT; break;
 					case 3: _code = ProtocolCode.SC_FIGHT; break;
@@ -394,7 +394,7 @@ public sealed class LanteTia : TypeModel {
 					case 34007: _code = ProtocolCode.SC_DEL_MAIL; break;
 					case 34008: _code = ProtocolCode.CS_DEL_MAIL; break;
 					case 34009: _code = ProtocolCode.SC_REJECT_MAIL; break;
-					case 34010: _code = ProtocolCode.CS_REJECT_MAIL; break;
+					case 34010: _code = ProtocolCode.CS_REJECT_MAIL__v34010; break;
 					case 34011: _code = ProtocolCode.SC_CHANGE_STATE_MAIL; break;
 					case 34012: _code = ProtocolCode.CS_CHANGE_STATE_MAIL; break;
 					case 34013: _code = ProtocolCode.SC_GET_REWAED_MAIL; break;
@@ -403,7 +403,7 @@ public sealed class LanteTia : TypeModel {
 					case 34016: _code = ProtocolCode.CS_APPmaBARITY; break;
 					case 34017: _code = ProtocolCode.SC_INFO_MAIL; break;
 					case 34018: _code = ProtocolCode.CS_INFO_MAIL; break;
-					case 34021: _code = ProtocolCode.SC_NEW_MAIL; break;
+					case 34021: _code = ProtocolCode.SC_NEW_MAIL__v34021; break;
 					case 34022: _code = ProtocolCode.CS_NEW_MAIL; break;
 					case 34023: _code = ProtocolCode.SC_GENERAL_LIST_MAIL; break;
 					case 34024: _code = ProtocolCode.CS_GENERAL_LIST_MAIL; break;
@@ -528,8 +528,8 @@ public sealed class LanteTia : TypeModel {
 					case 39101: _code = ProtocolCode.CS_ADD_GIFT; break;
 					case 39102: _code = ProtocolCode.SC_DEL_GIFT; break;
 					case 39103: _code = ProtocolCode.CS_DEL_GIFT; break;
-					case 39104: _code = ProtocolCode.SC_LIST_GIFT; break;
-					case 39105: _code = ProtocolCode.CS_LIST_GIFT; break;
+					case 39104: _code = ProtocolCode.SC_LIST_GIFT__v39104; break;
+					case 39105: _code = ProtocolCode.CS_LIST_GIFT__v39105; break;
 					case 39106: _code = ProtocolCode.SC_UPDATE_GIFT; break;
 					case 39107: _code = ProtocolCode.CS_UPDATE_GIFT; break;
 					case 39200: _code = ProtocolCode.SC_AUTHORITY_GOODS; break;

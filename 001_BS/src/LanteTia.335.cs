@@ -23,7 +23,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 				// before the switch picks a value. If the switch then throws, dest already holds a
 				// key with no value after it, and the output must be discarded rather than
 				// finished.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				// Each enum member is mapped to a fixed wire number here, so the enum's own
 				// underlying values never reach the wire; the numbers in this switch are the
 				// contract with the reader. The cases are not in numeric order and the numbers
@@ -661,7 +661,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 		foreach(System.Int64 _self in obj.seqs) {
 			// Every sequence number gets its own key, 0x18 (field 3, wire type 0). The numbers are
 			// written one field each, not as a single packed block.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			// Int64 values are plain varints, so sizes vary. 0 is one byte, and 300 is AC 02,
 			// making the field 18 AC 02. A negative value is written in two's complement and
 			// always takes ten bytes plus the key.

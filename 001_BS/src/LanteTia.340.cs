@@ -2,7 +2,7 @@
 /// This is a type model that reads messages from a protobuf-net ProtoReader. The shown Read method
 /// handles AckSendFailLogs.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// This reads one AckSendFailLogs message from source into obj, creating the instance if obj is
@@ -1640,7 +1640,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     code = BS.ProtocolCode.WAIT_AUTHORIZE_PHONE;
                     break;
                 case 40403:
-                    code = BS.ProtocolCode.AUTHORIZATION_FAILED;
+                    code = BS.ProtocolCode.AUTHORIZATION_FAILED__v40403;
                     break;
                 case 40500:
                     code = BS.ProtocolCode.PLEASE_SET_MANAGER_PHONE;

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// Serializer for BS.AckSendGroupChat. Each branch of the code mapping below fixes its own wire
 /// number, so a reader on the other end must use the same member-to-number table.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Writes field 1 (the protocol code, as a varint), then field 2 once per chat entry, then any
@@ -33,7 +33,7 @@ public sealed class LanteTia : TypeModel
 			// The tag byte is (1 << 3) | 0 = 0x08. It goes into dest before the code is mapped, so
 			// if the mapping throws, dest already holds a header with no value and should be
 			// discarded.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// The number written for each member is a literal in its branch, not the enum's
 			// position in this list. Adding a member means adding a branch with its number;
 			// reordering branches does not change the output.
@@ -555,7 +555,7 @@ public sealed class LanteTia : TypeModel
 			{
 				ProtoWriter.WriteInt32(20032, dest);
 			}
-			else if (protocolCode == BS.ProtocolCode.REQ_AddFriend)
+			else if (protocolCode == BS.ProtocolCode.REQ_AddFriend__v20033)
 			{
 				ProtoWriter.WriteInt32(20033, dest);
 			}
@@ -611,11 +611,11 @@ public sealed class LanteTia : TypeModel
 			{
 				ProtoWriter.WriteInt32(20046, dest);
 			}
-			else if (protocolCode == BS.ProtocolCode.REQ_DeleteMail)
+			else if (protocolCode == BS.ProtocolCode.REQ_DeleteMail__v20047)
 			{
 				ProtoWriter.WriteInt32(20047, dest);
 			}
-			else if (protocolCode == BS.ProtocolCode.ACK_DeleteMail)
+			else if (protocolCode == BS.ProtocolCode.ACK_DeleteMail__v20048)
 			{
 				ProtoWriter.WriteInt32(20048, dest);
 			}
@@ -627,11 +627,11 @@ public sealed class LanteTia : TypeModel
 			{
 				ProtoWriter.WriteInt32(20050, dest);
 			}
-			else if (protocolCode == BS.ProtocolCode.REQ_ReadMail)
+			else if (protocolCode == BS.ProtocolCode.REQ_ReadMail__v20051)
 			{
 				ProtoWriter.WriteInt32(20051, dest);
 			}
-			else if (protocolCode == BS.ProtocolCode.ACK_ReadMail)
+			else if (protocolCode == BS.ProtocolCode.ACK_ReadMail__v20052)
 			{
 				ProtoWriter.WriteInt32(20052, dest);
 			}
@@ -1103,7 +1103,7 @@ public sealed class LanteTia : TypeModel
 				// C2H_REQ_SEND_GROUP_CHAT further up.
 				ProtoWriter.WriteInt32(30001, dest);
 			}
-			else if (protocolCode == BS.ProtocolCode.ACK_GuildInfo)
+			else if (protocolCode == BS.ProtocolCode.ACK_GuildInfo__v30002)
 			{
 				ProtoWriter.WriteInt32(30002, dest);
 			}
@@ -1369,11 +1369,11 @@ public sealed class LanteTia : TypeModel
 			{
 				ProtoWriter.WriteInt32(33012, dest);
 			}
-			else if (protocolCode == BS.ProtocolCode.REQ_Leave)
+			else if (protocolCode == BS.ProtocolCode.REQ_Leave__v33013)
 			{
 				ProtoWriter.WriteInt32(33013, dest);
 			}
-			else if (protocolCode == BS.ProtocolCode.ACK_Leave)
+			else if (protocolCode == BS.ProtocolCode.ACK_Leave__v33014)
 			{
 				ProtoWriter.WriteInt32(33014, dest);
 			}
@@ -1800,7 +1800,7 @@ public sealed class LanteTia : TypeModel
 			{
 				ProtoWriter.WriteInt32(37039, dest);
 			}
-			else if (protocolCode == BS.ProtocolCode.REQ_QUIT_UNION)
+			else if (protocolCode == BS.ProtocolCode.REQ_QUIT_UNION__v37040)
 			{
 				ProtoWriter.WriteInt32(37040, dest);
 			}
@@ -2207,7 +2207,7 @@ public sealed class LanteTia : TypeModel
 			{
 				ProtoWriter.WriteInt32(40617, dest);
 			}
-			else if (protocolCode == BS.ProtocolCode.REQ_OPEN_CHEST)
+			else if (protocolCode == BS.ProtocolCode.REQ_OPEN_CHEST__v40700)
 			{
 				ProtoWriter.WriteInt32(40700, dest);
 			}

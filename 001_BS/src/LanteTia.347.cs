@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// field, through protobuf-net's ProtoWriter. The field numbers and wire types written here are the
 /// contract with whatever reads the bytes, so changing one changes the format on the wire.
 /// </summary>
-public sealed class LanteTia
+public sealed partial class LanteTia
         : ProtoBuf.Meta.TypeModel
 {
    

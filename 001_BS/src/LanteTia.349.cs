@@ -79,7 +79,7 @@ public sealed partial class LanteTia : TypeModel {
         }
         var state = obj.code;
         if ((int)state != AckSendVIPChatDefaultCode) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if (IsAckSendVIPChatCode((int)state)) {
                 ProtoWriter.WriteInt32((int)state, writer);
             } else {

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// A type model whose Read methods decode a message field by field from a ProtoReader.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one AckBuyArenaStamina from the reader's current position to the end of the message.
@@ -134,7 +134,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
               obj1 = BS.ProtocolCode.Compress;
               break;
             case 12:
-              obj1 = BS.ProtocolCode.Client;
+              obj1 = BS.ProtocolCode.Client__v12;
               break;
             case 13:
               obj1 = BS.ProtocolCode.Www;
@@ -143,13 +143,13 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
               obj1 = BS.ProtocolCode.ReturnVal;
               break;
             case 15:
-              obj1 = BS.ProtocolCode.Connect;
+              obj1 = BS.ProtocolCode.Connect__v15;
               break;
             case 16:
               obj1 = BS.ProtocolCode.Stop;
               break;
             case 17:
-              obj1 = BS.ProtocolCode.Disconnect;
+              obj1 = BS.ProtocolCode.Disconnect__v17;
               break;
             case 18:
               obj1 = BS.ProtocolCode.Redirect;
@@ -158,7 +158,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
               obj1 = BS.ProtocolCode.Sync;
               break;
             case 20:
-              obj1 = BS.ProtocolCode.PingPong;
+              obj1 = BS.ProtocolCode.PingPong__v20;
               break;
             case 21:
               obj1 = BS.ProtocolCode.ReqQuit;
@@ -434,7 +434,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
               obj1 = BS.ProtocolCode.ReqStamina;
               break;
             case 20202:
-              obj1 = BS.ProtocolCode.AckStamina;
+              obj1 = BS.ProtocolCode.AckStamina__v20202;
               break;
             case 20203:
               obj1 = BS.ProtocolCode.ReqBuyStamina;
@@ -491,10 +491,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
               obj1 = BS.ProtocolCode.AckJoinCluster;
               break;
             case 20031:
-              obj1 = BS.ProtocolCode.ReqLeaveCluster;
+              obj1 = BS.ProtocolCode.ReqLeaveCluster__v20031;
               break;
             case 20032:
-              obj1 = BS.ProtocolCode.AckLeaveCluster;
+              obj1 = BS.ProtocolCode.AckLeaveCluster__v20032;
               break;
             case 20033:
               obj1 = BS.ProtocolCode.ReqDestroyMob;
@@ -605,7 +605,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
               obj1 = BS.ProtocolCode.SyncRedDotDataList;
               break;
             case 20601:
-              obj1 = BS.ProtocolCode.ReqItemData;
+              obj1 = BS.ProtocolCode.ReqItemData__v20601;
               break;
             case 20602:
               obj1 = BS.ProtocolCode.AckItemData;
@@ -749,10 +749,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
               obj1 = BS.ProtocolCode.AckUnlockDarkZoneCharSkill;
               break;
             case 20801:
-              obj1 = BS.ProtocolCode.ReqCraft;
+              obj1 = BS.ProtocolCode.ReqCraft__v20801;
               break;
             case 20802:
-              obj1 = BS.ProtocolCode.AckCraft;
+              obj1 = BS.ProtocolCode.AckCraft__v20802;
               break;
             case 20803:
               obj1 = BS.ProtocolCode.ReqCraftStorage;
@@ -895,7 +895,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
               obj1 = BS.ProtocolCode.AckFriendResolve;
               break;
             case 21005:
-              obj1 = BS.ProtocolCode.ReqFriendApply;
+              obj1 = BS.ProtocolCode.ReqFriendApply__v21005;
               break;
             case 21006:
               obj1 = BS.ProtocolCode.AckFriendApply;
@@ -1756,19 +1756,19 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
               obj1 = BS.ProtocolCode.ReqDesertMessenger;
               break;
             case 42003:
-              obj1 = BS.ProtocolCode.NtfMailList;
+              obj1 = BS.ProtocolCode.NtfMailList__v42003;
               break;
             case 42004:
-              obj1 = BS.ProtocolCode.ReqReadMail;
+              obj1 = BS.ProtocolCode.ReqReadMail__v42004;
               break;
             case 42005:
-              obj1 = BS.ProtocolCode.AckReadMail;
+              obj1 = BS.ProtocolCode.AckReadMail__v42005;
               break;
             case 42006:
-              obj1 = BS.ProtocolCode.ReqDeleteMail;
+              obj1 = BS.ProtocolCode.ReqDeleteMail__v42006;
               break;
             case 42007:
-              obj1 = BS.ProtocolCode.AckDeleteMail;
+              obj1 = BS.ProtocolCode.AckDeleteMail__v42007;
               break;
             case 42008:
               obj1 = BS.ProtocolCode.ReqExtractMailReward;

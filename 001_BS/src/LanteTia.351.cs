@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     private static BS.AckSendWhisper Read(BS.AckSendWhisper obj, global::ProtoBuf.ProtoReader source)
     {

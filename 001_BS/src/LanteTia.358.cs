@@ -1,7 +1,7 @@
 using System;
 
 public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
-    private static global::MELVANIA.AckSetDayOfWeek Read(global::MELVANIA.AckSetDayOfWeek instance, global::ProtoBuf.ProtoReader source)
+    private static global::BS.AckSetDayOfWeek Read(global::BS.AckSetDayOfWeek instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
         // A header of zero ends the message.
@@ -10,7 +10,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             if (num != 1) {
                 if (num != 2) {
                     if (instance == null) {
-                        global::MELVANIA.AckSetDayOfWeek x = new global::MELVANIA.AckSetDayOfWeek();
+                        global::BS.AckSetDayOfWeek x = new global::BS.AckSetDayOfWeek();
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         instance = x;
                     }
@@ -20,7 +20,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 if (instance == null) {
-                    global::MELVANIA.AckSetDayOfWeek x2 = new global::MELVANIA.AckSetDayOfWeek();
+                    global::BS.AckSetDayOfWeek x2 = new global::BS.AckSetDayOfWeek();
                     ProtoBuf.ProtoReader.NoteObject(x2, source);
                     instance = x2;
                 }
@@ -30,21 +30,21 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             if (instance == null) {
-                global::MELVANIA.AckSetDayOfWeek x3 = new global::MELVANIA.AckSetDayOfWeek();
+                global::BS.AckSetDayOfWeek x3 = new global::BS.AckSetDayOfWeek();
                 ProtoBuf.ProtoReader.NoteObject(x3, source);
                 instance = x3;
             }
             num2 = source.ReadInt32();
             // An undefined status code throws rather than being stored as an out-of-range enum
             // value.
-            if (!Enum.IsDefined(typeof(global::MELVANIA.ProtocolCode), num2)) {
-                source.ThrowEnumException(typeof(global::MELVANIA.ProtocolCode), num2);
+            if (!Enum.IsDefined(typeof(global::BS.ProtocolCode), num2)) {
+                source.ThrowEnumException(typeof(global::BS.ProtocolCode), num2);
             }
-            instance.code = (global::MELVANIA.ProtocolCode)num2;
+            instance.code = (global::BS.ProtocolCode)num2;
         }
         // An empty message still yields a new default instance, never null.
         if (instance == null) {
-            global::MELVANIA.AckSetDayOfWeek x4 = new global::MELVANIA.AckSetDayOfWeek();
+            global::BS.AckSetDayOfWeek x4 = new global::BS.AckSetDayOfWeek();
             ProtoBuf.ProtoReader.NoteObject(x4, source);
             instance = x4;
         }

@@ -1,6 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class LanteTia : TypeModel { private const int DefaultCode = 10040;
+public sealed partial class LanteTia : TypeModel { private const int DefaultCode = 10040;
 
 /// <summary>
 /// Inclusive low/high pairs, so the length must stay even; a pair such as 40001, 40001 admits that

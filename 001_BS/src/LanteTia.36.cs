@@ -54,7 +54,7 @@ public sealed partial class LanteTia : TypeModel
                     case /* 2 */ global::BS.ProtocolCode.AckLogin:
                             ProtoWriter.WriteInt32(2, dest);
                             break;
-                    case /* 3 */ global::BS.ProtocolCode.AckLogout:
+                    case /* 3 */ global::BS.ProtocolCode.AckLogout__v3:
                             ProtoWriter.WriteInt32(3, dest);
                             break;
                     case /* 10 */ global::BS.ProtocolCode.ReqSnsEventSet:
@@ -90,10 +90,10 @@ public sealed partial class LanteTia : TypeModel
                     case /* 20 */ global::BS.ProtocolCode.ReqHeartBeat:
                             ProtoWriter.WriteInt32(20, dest);
                             break;
-                    case /* 21 */ global::BS.ProtocolCode.AckHeartBeat:
+                    case /* 21 */ global::BS.ProtocolCode.AckHeartBeat__v21:
                             ProtoWriter.WriteInt32(21, dest);
                             break;
-                    case /* 10101 */ global::BS.ProtocolCode.ReqChangeNickName:
+                    case /* 10101 */ global::BS.ProtocolCode.ReqChangeNickName__v10101:
                             ProtoWriter.WriteInt32(10101, dest);
                             break;
                     case /* 10102 */ global::BS.ProtocolCode.AckChangeNickName:
@@ -131,10 +131,10 @@ public sealed partial class LanteTia : TypeModel
                             break;
                     // The 10001 to 10050 group comes after the 10101 to 10112 group. This has no
                     // effect, because each case is matched by value, not position.
-                    case /* 10001 */ global::BS.ProtocolCode.ReqQuestInfo:
+                    case /* 10001 */ global::BS.ProtocolCode.ReqQuestInfo__v10001:
                             ProtoWriter.WriteInt32(10001, dest);
                             break;
-                    case /* 10002 */ global::BS.ProtocolCode.AckQuestInfo:
+                    case /* 10002 */ global::BS.ProtocolCode.AckQuestInfo__v10002:
                             ProtoWriter.WriteInt32(10002, dest);
                             break;
                     case /* 10003 */ global::BS.ProtocolCode.ReqEventQuestInfo:
@@ -209,7 +209,7 @@ public sealed partial class LanteTia : TypeModel
                     case /* 10026 */ global::BS.ProtocolCode.AckStageOpen:
                             ProtoWriter.WriteInt32(10026, dest);
                             break;
-                    case /* 10027 */ global::BS.ProtocolCode.ReqStageClear:
+                    case /* 10027 */ global::BS.ProtocolCode.ReqStageClear__v10027:
                             ProtoWriter.WriteInt32(10027, dest);
                             break;
                     case /* 10028 */ global::BS.ProtocolCode.AckStageClear:
@@ -322,13 +322,13 @@ public sealed partial class LanteTia : TypeModel
                     case /* 20101 */ global::BS.ProtocolCode.ReqSkillUp:
                             ProtoWriter.WriteInt32(20101, dest);
                             break;
-                    case /* 20102 */ global::BS.ProtocolCode.AckSkillUp:
+                    case /* 20102 */ global::BS.ProtocolCode.AckSkillUp__v20102:
                             ProtoWriter.WriteInt32(20102, dest);
                             break;
-                    case /* 20103 */ global::BS.ProtocolCode.ReqLearnSkill:
+                    case /* 20103 */ global::BS.ProtocolCode.ReqLearnSkill__v20103:
                             ProtoWriter.WriteInt32(20103, dest);
                             break;
-                    case /* 20104 */ global::BS.ProtocolCode.AckLearnSkill:
+                    case /* 20104 */ global::BS.ProtocolCode.AckLearnSkill__v20104:
                             ProtoWriter.WriteInt32(20104, dest);
                             break;
                     case /* 20105 */ global::BS.ProtocolCode.ReqPVPSkillKeyQuickSetting:
@@ -965,7 +965,7 @@ public sealed partial class LanteTia : TypeModel
                             break;
                     // ReqBuyBooster (31021) is written in full as 08 AD F2 01. Check: 45 + 114 *
                     // 128 + 1 * 16384 = 31021, with continuation bits set on the first two bytes.
-                    case /* 31021 */ global::BS.ProtocolCode.ReqBuyBooster:
+                    case /* 31021 */ global::BS.ProtocolCode.ReqBuyBooster__v31021:
                             ProtoWriter.WriteInt32(31021, dest);
                             break;
                     case /* 31022 */ global::BS.ProtocolCode.AckBuyBooster:
@@ -1079,10 +1079,10 @@ public sealed partial class LanteTia : TypeModel
                     case /* 33020 */ global::BS.ProtocolCode.AckSwordOptionUnLock:
                             ProtoWriter.WriteInt32(33020, dest);
                             break;
-                    case /* 34001 */ global::BS.ProtocolCode.ReqGuildCreate:
+                    case /* 34001 */ global::BS.ProtocolCode.ReqGuildCreate__v34001:
                             ProtoWriter.WriteInt32(34001, dest);
                             break;
-                    case /* 34002 */ global::BS.ProtocolCode.AckGuildCreate:
+                    case /* 34002 */ global::BS.ProtocolCode.AckGuildCreate__v34002:
                             ProtoWriter.WriteInt32(34002, dest);
                             break;
                     case /* 34003 */ global::BS.ProtocolCode.ReqGuildChangeInfo:
@@ -1091,10 +1091,10 @@ public sealed partial class LanteTia : TypeModel
                     case /* 34004 */ global::BS.ProtocolCode.AckGuildChangeInfo:
                             ProtoWriter.WriteInt32(34004, dest);
                             break;
-                    case /* 34005 */ global::BS.ProtocolCode.ReqGuildSearch:
+                    case /* 34005 */ global::BS.ProtocolCode.ReqGuildSearch__v34005:
                             ProtoWriter.WriteInt32(34005, dest);
                             break;
-                    case /* 34006 */ global::BS.ProtocolCode.AckGuildSearch:
+                    case /* 34006 */ global::BS.ProtocolCode.AckGuildSearch__v34006:
                             ProtoWriter.WriteInt32(34006, dest);
                             break;
                     case /* 34007 */ global::BS.ProtocolCode.ReqGuildRecomendInfo:
@@ -1135,13 +1135,13 @@ public sealed partial class LanteTia : TypeModel
                             break;
                     // The numbering jumps from 34018 to 34021. Values 34019 and 34020 have no
                     // case, so they reach the default and throw.
-                    case /* 34021 */ global::BS.ProtocolCode.ReqGuildExit:
+                    case /* 34021 */ global::BS.ProtocolCode.ReqGuildExit__v34021:
                             ProtoWriter.WriteInt32(34021, dest);
                             break;
                     case /* 34022 */ global::BS.ProtocolCode.AckGuildExit:
                             ProtoWriter.WriteInt32(34022, dest);
                             break;
-                    case /* 34023 */ global::BS.ProtocolCode.ReqGuildKick:
+                    case /* 34023 */ global::BS.ProtocolCode.ReqGuildKick__v34023:
                             ProtoWriter.WriteInt32(34023, dest);
                             break;
                     case /* 34024 */ global::BS.ProtocolCode.AckGuildKick:
@@ -1217,7 +1217,7 @@ public sealed partial class LanteTia : TypeModel
                     case /* 35002 */ global::BS.ProtocolCode.ReqPvpBattle:
                             ProtoWriter.WriteInt32(35002, dest);
                             break;
-                    case /* 35003 */ global::BS.ProtocolCode.AckPvpBattle:
+                    case /* 35003 */ global::BS.ProtocolCode.AckPvpBattle__v35003:
                             ProtoWriter.WriteInt32(35003, dest);
                             break;
                     case /* 35004 */ global::BS.ProtocolCode.AckNewlyManagerFail:
@@ -1399,7 +1399,7 @@ public sealed partial class LanteTia : TypeModel
                             break;
                     // The numbering jumps from 37043 to 37100. Values in between reach the
                     // default.
-                    case /* 37100 */ global::BS.ProtocolCode.ReqPvpMatch:
+                    case /* 37100 */ global::BS.ProtocolCode.ReqPvpMatch__v37100:
                             ProtoWriter.WriteInt32(37100, dest);
                             break;
                     case /* 37101 */ global::BS.ProtocolCode.AckPvpMatch:
@@ -1619,7 +1619,7 @@ public sealed partial class LanteTia : TypeModel
                     case /* 40301 */ global::BS.ProtocolCode.AckGachaAttendanceDirection:
                             ProtoWriter.WriteInt32(40301, dest);
                             break;
-                    case /* 40400 */ global::BS.ProtocolCode.ReqGacha:
+                    case /* 40400 */ global::BS.ProtocolCode.ReqGacha__v40400:
                             ProtoWriter.WriteInt32(40400, dest);
                             break;
                     case /* 40401 */ global::BS.ProtocolCode.AckGacha:
@@ -1753,10 +1753,10 @@ public sealed partial class LanteTia : TypeModel
                     case /* 42015 */ global::BS.ProtocolCode.ReqMaintenanceTime:
                             ProtoWriter.WriteInt32(42015, dest);
                             break;
-                    case /* 42016 */ global::BS.ProtocolCode.AckMaintenanceTime:
+                    case /* 42016 */ global::BS.ProtocolCode.AckMaintenanceTime__v42016:
                             ProtoWriter.WriteInt32(42016, dest);
                             break;
-                    case /* 42017 */ global::BS.ProtocolCode.ReqVersionCheck:
+                    case /* 42017 */ global::BS.ProtocolCode.ReqVersionCheck__v42017:
                             ProtoWriter.WriteInt32(42017, dest);
                             break;
                     case /* 42018 */ global::BS.ProtocolCode.AckVersionCheck:

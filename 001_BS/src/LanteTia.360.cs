@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// Serializer model built on protobuf-net's TypeModel, holding hand-written routines that write
 /// messages to the protobuf wire format without reflection over their members.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Writes one BS.AckSetGuildPrivacy to b, in this order: field 1 (the result code) only when it
@@ -49,7 +49,7 @@ public sealed class LanteTia : TypeModel
 			case BS.ProtocolCode.Error:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case BS.ProtocolCode.Success:
+			case BS.ProtocolCode.Success__v1:
 				ProtoWriter.WriteInt32(1, b);
 				break;
 			// This is the request code of the same operation and maps to 2. It is not the skipped

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// by reflection at run time. Every field number and wire type here must match the ones the reading
 /// side expects for the same message, or values will be misread or skipped.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 	/// <summary>
 	/// Writes one AckSetIcon in a fixed order: field 1 (code), then field 2 (icon), then any
 	/// extension data. Field 1 is optional and field 2 is always present. The caller owns the
@@ -28,7 +28,7 @@ public sealed class LanteTia : TypeModel {
 			// The tag is (1 << 3) | 0 = 0x08 for field 1 with the varint wire type. It is written
 			// before the switch checks the value, which is why a rejected code leaves a header
 			// with no value after it.
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			// This switch is an allow-list. Each listed value writes back exactly the number it
 			// matched, so the wire value always equals the enum's integer value. A new
 			// ProtocolCode member that has no case here falls through to the throw below. Values
@@ -625,7 +625,7 @@ public sealed class LanteTia : TypeModel {
 		int e = a.icon;
 		// The tag is (2 << 3) | 0 = 0x10. Unlike code, icon has no skipped default value, so this
 		// field is written even when icon is 0, as 10 00.
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 		// This uses standard int32 varint encoding. Icon 5 becomes 10 05, and icon 300 becomes 10
 		// AC 02. A negative icon is sign-extended to 64 bits and takes ten bytes, so -1 becomes 10
 		// followed by FF nine times and then 01.

@@ -10,7 +10,7 @@ public sealed partial class LanteTia : TypeModel
     /// Each pair is an inclusive {low, high} range. A code outside every range makes the writer
     /// throw.
     /// </summary>
-    private static readonly int[][] KnownProtocolCodeRanges =
+    private static readonly int[][] KnownProtocolCodeRanges_LanteTia_363 =
     {
         new[] { 0, 3 }, new[] { 10, 21 },
         new[] { 10001, 10050 }, new[] { 10101, 10112 },
@@ -32,9 +32,9 @@ public sealed partial class LanteTia : TypeModel
         new[] { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode(int value)
+    private static bool IsKnownProtocolCode_LanteTia_363(int value)
     {
-        foreach (int[] range in KnownProtocolCodeRanges)
+        foreach (int[] range in KnownProtocolCodeRanges_LanteTia_363)
         {
             if (value >= range[0] && value <= range[1]) return true;
         }
@@ -51,8 +51,8 @@ public sealed partial class LanteTia : TypeModel
         // 39403 back. It lies in 39400–39405, so it is a known code that is simply skipped.
         if ((int)code != DefaultAckSetPushBlocksCode)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-            if (IsKnownProtocolCode((int)code))
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            if (IsKnownProtocolCode_LanteTia_363((int)code))
             {
                 ProtoWriter.WriteInt32((int)code, writer);
             }

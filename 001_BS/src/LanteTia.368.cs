@@ -3,7 +3,7 @@
 /// The field numbers and wire types used here must match the ones the reading side expects for the
 /// same message.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes only the body fields of one AckShout. No length prefix or outer framing is added
@@ -33,7 +33,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 			// The header goes out before the switch checks the value. When a code is rejected, the
 			// exception comes after field 1's header has already reached the writer, with no value
 			// after it. The header byte is (1 << 3) | 0 = 0x08: field 1, varint.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// Every case writes the same integer as its label, so the wire value is exactly the
 			// enum's underlying number. Renumbering a ProtocolCode member changes what goes on the
 			// wire, and peers that still use the old number will read a different code. The cases

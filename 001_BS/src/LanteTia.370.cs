@@ -15,7 +15,7 @@ global::BS.ProtocolCode code = obj.code;
         // field 1 as that value.
         if(code != (global::BS.ProtocolCode)33014)
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Undefined codes throw instead of being written, so the notice never carries an
             // unknown code.
             if(Enum.IsDefined(typeof(global::BS.ProtocolCode), code))
@@ -29,7 +29,7 @@ int val = obj.gem;
         // Zero amounts are left out, and a reader takes them back as zero.
         if(val != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
 
@@ -37,7 +37,7 @@ int val = obj.gem;
 val = obj.centum;
         if(val != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
 
@@ -45,7 +45,7 @@ val = obj.centum;
 val = obj.gold;
         if(val != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
 
@@ -53,7 +53,7 @@ val = obj.gold;
 val = obj.iron;
         if(val != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
 
@@ -61,7 +61,7 @@ val = obj.iron;
 val = obj.food;
         if(val != default(int))
         {
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using BS;
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Fills an AckShowDarkArenaReward from a protobuf stream and returns it. If a non-null

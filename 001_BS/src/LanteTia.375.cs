@@ -112,10 +112,10 @@ public sealed partial class LanteTia : TypeModel
                 case BS.ProtocolCode.AUTH_VALID_CHECK: 
                     ProtoBuf.ProtoWriter.WriteInt32(10105, dest);
                     break;
-                case BS.ProtocolCode.CONNECT: 
+                case BS.ProtocolCode.CONNECT__v10106: 
                     ProtoBuf.ProtoWriter.WriteInt32(10106, dest);
                     break;
-                case BS.ProtocolCode.DISCONNECT: 
+                case BS.ProtocolCode.DISCONNECT__v10107: 
                     ProtoBuf.ProtoWriter.WriteInt32(10107, dest);
                     break;
                 case BS.ProtocolCode.DISCONNECT_SERVER_ERROR: 
@@ -332,13 +332,13 @@ public sealed partial class LanteTia : TypeModel
                 case BS.ProtocolCode.GET_MAIL_ITEM: 
                     ProtoBuf.ProtoWriter.WriteInt32(20102, dest);
                     break;
-                case BS.ProtocolCode.DELETE_MAIL: 
+                case BS.ProtocolCode.DELETE_MAIL__v20103: 
                     ProtoBuf.ProtoWriter.WriteInt32(20103, dest);
                     break;
                 case BS.ProtocolCode.NOTIFY_MAIL_RECVED: 
                     ProtoBuf.ProtoWriter.WriteInt32(20104, dest);
                     break;
-                case BS.ProtocolCode.REQUEST_MAIL_LIST: 
+                case BS.ProtocolCode.REQUEST_MAIL_LIST__v20105: 
                     ProtoBuf.ProtoWriter.WriteInt32(20105, dest);
                     break;
                 case BS.ProtocolCode.ADD_EQUIP_ITEM_PARAM: 
@@ -1125,7 +1125,7 @@ public sealed partial class LanteTia : TypeModel
                 case BS.ProtocolCode.ACK_REGION_WAR_TOWER_RESULT: 
                     ProtoBuf.ProtoWriter.WriteInt32(34014, dest);
                     break;
-                case BS.ProtocolCode.LOGIN_TOKEN: 
+                case BS.ProtocolCode.LOGIN_TOKEN__v34015: 
                     ProtoBuf.ProtoWriter.WriteInt32(34015, dest);
                     break;
                 case BS.ProtocolCode.ACK_TRIBE_WAR_CANCLE_WARN: 
@@ -1227,7 +1227,7 @@ public sealed partial class LanteTia : TypeModel
                 case BS.ProtocolCode.NOTIFY_DUNGEON_EFFECT: 
                     ProtoBuf.ProtoWriter.WriteInt32(35005, dest);
                     break;
-                case BS.ProtocolCode.REQ_BATTLE: 
+                case BS.ProtocolCode.REQ_BATTLE__v35006: 
                     ProtoBuf.ProtoWriter.WriteInt32(35006, dest);
                     break;
                 case BS.ProtocolCode.RES_BATTLE: 
@@ -1297,7 +1297,7 @@ public sealed partial class LanteTia : TypeModel
                 case BS.ProtocolCode.RES_INIT_TIMING_ATTACK: 
                     ProtoBuf.ProtoWriter.WriteInt32(37008, dest);
                     break;
-                case BS.ProtocolCode.NOTIFY_TIMING_ATTACK_READY: 
+                case BS.ProtocolCode.NOTIFY_TIMING_ATTACK_READY__v37009: 
                     ProtoBuf.ProtoWriter.WriteInt32(37009, dest);
                     break;
                 case BS.ProtocolCode.NOTIFY_TIMING_ATTACK_CHAT: 
@@ -1306,7 +1306,7 @@ public sealed partial class LanteTia : TypeModel
                 case BS.ProtocolCode.NOTIFY_TIMING_ATTACK_START: 
                     ProtoBuf.ProtoWriter.WriteInt32(37011, dest);
                     break;
-                case BS.ProtocolCode.NOTIFY_TIMING_ATTACK_END: 
+                case BS.ProtocolCode.NOTIFY_TIMING_ATTACK_END__v37012: 
                     ProtoBuf.ProtoWriter.WriteInt32(37012, dest);
                     break;
                 case BS.ProtocolCode.NOTIFY_TIMING_ATTACK_RANKING: 
@@ -1763,7 +1763,7 @@ public sealed partial class LanteTia : TypeModel
                 case BS.ProtocolCode.GUILD_SHOP_LIST: 
                     ProtoBuf.ProtoWriter.WriteInt32(42013, dest);
                     break;
-                case BS.ProtocolCode.GUILD_SHOP_BUY: 
+                case BS.ProtocolCode.GUILD_SHOP_BUY__v42014: 
                     ProtoBuf.ProtoWriter.WriteInt32(42014, dest);
                     break;
                 case BS.ProtocolCode.PUNISHMENT_UPDATE: 

@@ -35,10 +35,10 @@ int codeValue = source.ReadInt32();
 // 30000 sits between the 208xx and 209xx blocks. Order has no effect on the lookup, so cases can
 // be moved or regrouped freely. The compiler rejects a wire value that is listed twice.
 switch(codeValue) {
-			case 0: _code = global::BS.ProtocolCode.SC_LOGIN; break;
+			case 0: _code = global::BS.ProtocolCode.SC_LOGIN__v0; break;
 			case 1: _code = global::BS.ProtocolCode.SC_LOGIN_CHECK; break;
 			case 2: _code = global::BS.ProtocolCode.SC_INIT; break;
-			case 3: _code = global::BS.ProtocolCode.SC_ERROR; break;
+			case 3: _code = global::BS.ProtocolCode.SC_ERROR__v3; break;
 			case 10: _code = global::BS.ProtocolCode.CS_LOGIN; break;
 			case 11: _code = global::BS.ProtocolCode.CS_LOGIN_CHECK; break;
 			case 12: _code = global::BS.ProtocolCode.CS_INIT; break;
@@ -59,7 +59,7 @@ switch(codeValue) {
 			case 10106: _code = global::BS.ProtocolCode.CS_ROLE_TEST_IAP; break;
 			case 10107: _code = global::BS.ProtocolCode.CS_ROLE_EQUIP_ESSENCE; break;
 			case 10108: _code = global::BS.ProtocolCode.CS_CONFIG; break;
-			case 10109: _code = global::BS.ProtocolCode.CS_ROLE_LIST; break;
+			case 10109: _code = global::BS.ProtocolCode.CS_ROLE_LIST__v10109; break;
 			case 10110: _code = global::BS.ProtocolCode.CS_ROLE_STATISTIC; break;
 			case 10111: _code = global::BS.ProtocolCode.CS_ROLE_DELETE; break;
 			case 10112: _code = global::BS.ProtocolCode.CS_ROLE_RECOVER; break;
@@ -68,7 +68,7 @@ switch(codeValue) {
 			case 10003: _code = global::BS.ProtocolCode.SC_ACCOUNT_UPDATE; break;
 			case 10004: _code = global::BS.ProtocolCode.SC_ROLE_SELFIE; break;
 			case 10005: _code = global::BS.ProtocolCode.SC_ROLE_SELECT; break;
-			case 10006: _code = global::BS.ProtocolCode.SC_ROLE_INFO; break;
+			case 10006: _code = global::BS.ProtocolCode.SC_ROLE_INFO__v10006; break;
 			case 10007: _code = global::BS.ProtocolCode.SC_ROLE_TEST_IAP; break;
 			case 10008: _code = global::BS.ProtocolCode.SC_ROLE_EQUIP_ESSENCE; break;
 			case 10009: _code = global::BS.ProtocolCode.SC_CONFIG; break;
@@ -503,7 +503,7 @@ switch(codeValue) {
 			case 39003: _code = global::BS.ProtocolCode.SC_INIT_OPTIONS_RESULT; break;
 			case 39004: _code = global::BS.ProtocolCode.CS_UPDATE_OPTIONS; break;
 			case 39005: _code = global::BS.ProtocolCode.SC_UPDATE_OPTIONS_RESULT; break;
-			case 39006: _code = global::BS.ProtocolCode.CS_GET_ONLINE_REWARD; break;
+			case 39006: _code = global::BS.ProtocolCode.CS_GET_ONLINE_REWARD__v39006; break;
 			case 39007: _code = global::BS.ProtocolCode.SC_GET_ONLINE_REWARD_RESULT; break;
 			case 39008: _code = global::BS.ProtocolCode.CS_GET_PLAYER_REWARD_INFO; break;
 			case 39009: _code = global::BS.ProtocolCode.SC_GET_PLAYER_REWARD_INFO_RESULT; break;

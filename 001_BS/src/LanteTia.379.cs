@@ -441,7 +441,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                     case global::BS.ProtocolCode.AddBonusPointToFriend:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)20031, dest);
                         break;
-                    case global::BS.ProtocolCode.IncreaseFriendContestPlayCount:
+                    case global::BS.ProtocolCode.IncreaseFriendContestPlayCount__v20032:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)20032, dest);
                         break;
                     case global::BS.ProtocolCode.FriendContestAddPoint:
@@ -738,7 +738,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                     case global::BS.ProtocolCode.SofeSummon:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)20814, dest);
                         break;
-                    case global::BS.ProtocolCode.Login:
+                    case global::BS.ProtocolCode.Login__v20815:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)20815, dest);
                         break;
                     case global::BS.ProtocolCode.AddTemporaryFriend:
@@ -1025,7 +1025,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                     case global::BS.ProtocolCode.DebutCampaignRankingIncreaseRescueCount:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)33004, dest);
                         break;
-                    case global::BS.ProtocolCode.DebutCampaignRankingRescue:
+                    case global::BS.ProtocolCode.DebutCampaignRankingRescue__v33005:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)33005, dest);
                         break;
                     case global::BS.ProtocolCode.DebutCampaignRankingFriendPromise:

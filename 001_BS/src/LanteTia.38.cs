@@ -29,7 +29,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
           // tag goes out before the switch picks a value. So when the default branch throws, dest
           // already holds a tag with no value after it, and output from a write that failed this
           // way must be thrown away.
-          ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Each member's wire number is fixed by hand here instead of by casting the enum to
             // int. The bytes therefore depend only on this table, not on the numeric values the
             // members have in C#. Renumbering a member in the enum leaves the wire unchanged, but

@@ -2,7 +2,7 @@
 /// Serializer model whose static Read overloads each deserialize one message type. The overload
 /// used for a nested message is chosen by the static type of the value passed in.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads one AckStartDarkArena from the reader's current range. When instance is non-null, wire
     /// fields are applied on top of it: scalars overwrite, sub-messages merge, and the list

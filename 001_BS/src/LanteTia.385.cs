@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// The instance may be null and is created on the first field, so this always returns an

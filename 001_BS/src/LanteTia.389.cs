@@ -108,7 +108,7 @@ public sealed partial class LanteTia : TypeModel
                 {
                     // Codes 0 to 3 form the first block. 4 to 9 have no case and throw.
                     case 0:
-                        val = BS.ProtocolCode.LoginReq;
+                        val = BS.ProtocolCode.LoginReq__v0;
                         break;
                     case 1:
                         val = BS.ProtocolCode.LoginRsp;
@@ -354,7 +354,7 @@ public sealed partial class LanteTia : TypeModel
                         val = BS.ProtocolCode.BuildRsp;
                         break;
                     case 20003:
-                        val = BS.ProtocolCode.HeroSkillReq;
+                        val = BS.ProtocolCode.HeroSkillReq__v20003;
                         break;
                     case 20004:
                         val = BS.ProtocolCode.HeroSkillRsp;
@@ -963,7 +963,7 @@ public sealed partial class LanteTia : TypeModel
                         val = BS.ProtocolCode.ChatReq;
                         break;
                     case 31002:
-                        val = BS.ProtocolCode.ChatPush;
+                        val = BS.ProtocolCode.ChatPush__v31002;
                         break;
                     case 31003:
                         val = BS.ProtocolCode.ChatDoubleEggPoolInfoReq;

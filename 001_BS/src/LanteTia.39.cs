@@ -3,7 +3,7 @@ using BS;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     private static BS.AckBuyDarkArenaStamina Read(BS.AckBuyDarkArenaStamina a, ProtoBuf.ProtoReader b)
     {

@@ -28,7 +28,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
       // The field header goes out before the value is checked. If the switch below reaches its
       // default branch, the exception leaves this header in dest with no value after it. Output
       // from a write that threw here must be discarded rather than sent.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // The (int) casts compare by number rather than by member name. Every int a ProtocolCode can
       // hold therefore reaches either a case or the default branch.
       global::BS.ProtocolCode val = valCode;
@@ -1781,7 +1781,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     // is written as a 64-bit two's-complement varint with no zigzag step, so it always takes the
     // full 10 bytes after the header.
     long valendtime = instance.endtime;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt64(valendtime, dest);
     // Field 3 is a repeated message written unpacked. Each element gets its own header, 0x1A ((3
     // << 3) | 2), followed by a length-prefixed body. A null list and an empty list both write

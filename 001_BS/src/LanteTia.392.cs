@@ -24,7 +24,7 @@ public sealed partial class LanteTia : TypeModel
         // comparison into a plain reference test on the two Type instances. A null obj fails one
         // step earlier, with NullReferenceException from GetType, so obj must not be null.
         if ((object)obj.GetType() != (object)typeof(global::BS.AckStartTransform))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckStartTransform), (object)obj.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckStartTransform), obj.GetType());
         // Read once into a local so the skip test and the switch see the same value.
         global::BS.ProtocolCode code = obj.code;
         // This member is the field's default, so field 1 is left out entirely and the reader falls
@@ -37,7 +37,7 @@ public sealed partial class LanteTia : TypeModel
             // Header for field 1 with wire type Varint. The key is (1 << 3) | 0 = 8, written as
             // the single byte 0x08. It goes out before the switch picks a value. If the switch
             // then throws, the writer is left holding a key with no value after it.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Each enum member maps to its wire number through an explicit case. So the wire value
             // depends neither on the member's underlying integer nor on the order of declaration.
             // The cases are not in numeric order. Moving a case changes nothing, while changing a

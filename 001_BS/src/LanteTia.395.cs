@@ -82,7 +82,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             code = global::BS.ProtocolCode.ACKSIGNIN;
                             break;
                         case 3:
-                            code = global::BS.ProtocolCode.HEART;
+                            code = global::BS.ProtocolCode.HEART__v3;
                             break;
                         case 10:
                             code = global::BS.ProtocolCode.ASKSTARTMIRROR;

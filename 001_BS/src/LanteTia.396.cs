@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// overload. Each overload emits fields in a fixed order and with fixed field numbers, so any
 /// reader must use the same numbers and wire types.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Writes an AckSuggestArena as field 1 (code, varint), then field 2 (users, repeated
@@ -35,7 +35,7 @@ public sealed class LanteTia : TypeModel
                 // The header is written before the switch picks a value. When the default branch
                 // throws, dest already holds this header, and the failed call leaves a partly
                 // written message behind.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // The wire number comes from this table, not from the enum's underlying value, so
                 // each member is pinned to its number here. A member added to ProtocolCode without
                 // a case below reaches the default branch and throws. Case order has no effect on
@@ -698,7 +698,7 @@ public sealed class LanteTia : TypeModel
             global::System.Int64 _tmpvalue = instance.ranktime;
 
                 // Tag byte 0x20, which is field 4 shifted left by three with wire type 0.
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             // Written as a plain varint, not zigzag. A non-negative value takes one byte per 7
             // bits, and any negative value takes the full ten bytes.
             ProtoWriter.WriteInt64(_tmpvalue, dest);

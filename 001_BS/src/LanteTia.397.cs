@@ -13,7 +13,7 @@ public sealed partial class LanteTia: ProtoBuf.Meta.TypeModel {
 		// field 1 as that value.
 		if (((ProtocolCode)(value.code) != ProtocolCode.RES_SUG_DARKARENA))
 		{
-			ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(ProtoBuf.WireType.Varint), writer);
+			ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(ProtoBuf.WireType.Variant), writer);
 			val1 = (ProtocolCode)(value.code);
 			// An undefined code throws instead of writing a number other readers cannot map.
 			if (Enum.IsDefined(typeof(ProtocolCode), val1))
@@ -56,7 +56,7 @@ public sealed partial class LanteTia: ProtoBuf.Meta.TypeModel {
 		// A ranktime of zero is not written.
 		if (((long)(value.ranktime) != default(long)))
 		{
-			ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)(ProtoBuf.WireType.Varint), writer);
+			ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)(ProtoBuf.WireType.Variant), writer);
 			ProtoWriter.WriteInt64(((long)(value.ranktime)), writer);
 		}
 		// Unknown fields kept from reading are written back out.

@@ -50,9 +50,9 @@ public sealed partial class LanteTia : TypeModel
                         ProtoWriter.WriteInt32((int)0, writer); break;
                     case global::BS.ProtocolCode.RegisterAck:
                         ProtoWriter.WriteInt32((int)1, writer); break;
-                    case global::BS.ProtocolCode.LoginReq:
+                    case global::BS.ProtocolCode.LoginReq__v2:
                         ProtoWriter.WriteInt32((int)2, writer); break;
-                    case global::BS.ProtocolCode.LoginAck:
+                    case global::BS.ProtocolCode.LoginAck__v3:
                         ProtoWriter.WriteInt32((int)3, writer); break;
                     case global::BS.ProtocolCode.CreateCharReq:
                         ProtoWriter.WriteInt32((int)10, writer); break;
@@ -112,7 +112,7 @@ public sealed partial class LanteTia : TypeModel
                         ProtoWriter.WriteInt32((int)10001, writer); break;
                     case global::BS.ProtocolCode.FightStartAck:
                         ProtoWriter.WriteInt32((int)10002, writer); break;
-                    case global::BS.ProtocolCode.FightFinishReq:
+                    case global::BS.ProtocolCode.FightFinishReq__v10003:
                         ProtoWriter.WriteInt32((int)10003, writer); break;
                     case global::BS.ProtocolCode.FightFinishAck:
                         ProtoWriter.WriteInt32((int)10004, writer); break;
@@ -493,7 +493,7 @@ public sealed partial class LanteTia : TypeModel
                         ProtoWriter.WriteInt32((int)20803, writer); break;
                     case global::BS.ProtocolCode.GetMailAck:
                         ProtoWriter.WriteInt32((int)20804, writer); break;
-                    case global::BS.ProtocolCode.DelMailReq:
+                    case global::BS.ProtocolCode.DelMailReq__v20805:
                         ProtoWriter.WriteInt32((int)20805, writer); break;
                     case global::BS.ProtocolCode.DelMailAck:
                         ProtoWriter.WriteInt32((int)20806, writer); break;
@@ -589,7 +589,7 @@ public sealed partial class LanteTia : TypeModel
                         ProtoWriter.WriteInt32((int)21001, writer); break;
                     case global::BS.ProtocolCode.ListAskFriend:
                         ProtoWriter.WriteInt32((int)21002, writer); break;
-                    case global::BS.ProtocolCode.AcceptFriend:
+                    case global::BS.ProtocolCode.AcceptFriend__v21003:
                         ProtoWriter.WriteInt32((int)21003, writer); break;
                     case global::BS.ProtocolCode.DelFriend:
                         ProtoWriter.WriteInt32((int)21004, writer); break;
@@ -850,7 +850,7 @@ public sealed partial class LanteTia : TypeModel
                         ProtoWriter.WriteInt32((int)35002, writer); break;
                     case global::BS.ProtocolCode.FailedSendMsg:
                         ProtoWriter.WriteInt32((int)35003, writer); break;
-                    case global::BS.ProtocolCode.NotLogin:
+                    case global::BS.ProtocolCode.NotLogin__v35004:
                         ProtoWriter.WriteInt32((int)35004, writer); break;
                     case global::BS.ProtocolCode.FailedLoginGate:
                         ProtoWriter.WriteInt32((int)35005, writer); break;
@@ -923,7 +923,7 @@ public sealed partial class LanteTia : TypeModel
                         ProtoWriter.WriteInt32((int)37019, writer); break;
                     case global::BS.ProtocolCode.WatchError:
                         ProtoWriter.WriteInt32((int)37020, writer); break;
-                    case global::BS.ProtocolCode.NotInTeam:
+                    case global::BS.ProtocolCode.NotInTeam__v37021:
                         ProtoWriter.WriteInt32((int)37021, writer); break;
                     case global::BS.ProtocolCode.SouvernirEnough:
                         ProtoWriter.WriteInt32((int)37022, writer); break;

@@ -11,7 +11,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             // missing field 1 as that value.
             if (__typed != global::BS.ProtocolCode.AckSweepDayOfWeek)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // The field header is already written, so an unknown code throws after leaving a
                 // partial field in dest.
                 if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), __typed))

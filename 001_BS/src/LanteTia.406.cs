@@ -1,6 +1,6 @@
 using System;
 
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes the fields in ascending number order (1 code, 2 item, 3 character), then any

@@ -41,7 +41,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                         }
                         break;
 
-                    case ((int)global::BS.ProtocolCode.ATTACK): {
+                    case ((int)global::BS.ProtocolCode.ATTACK__v2): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         }
                         break;
@@ -54,7 +54,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     // Wire numbers 10 to 21, still one varint byte each. No case writes 4 through
                     // 9, so a reader that sees those numbers in field 1 did not get them from this
                     // method.
-                    case ((int)global::BS.ProtocolCode.PING): {
+                    case ((int)global::BS.ProtocolCode.PING__v10): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         }
                         break;
@@ -74,12 +74,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                         }
                         break;
 
-                    case ((int)global::BS.ProtocolCode.REGISTER): {
+                    case ((int)global::BS.ProtocolCode.REGISTER__v14): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         }
                         break;
 
-                    case ((int)global::BS.ProtocolCode.EXIT): {
+                    case ((int)global::BS.ProtocolCode.EXIT__v15): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         }
                         break;
@@ -263,7 +263,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                         }
                         break;
 
-                    case ((int)global::BS.ProtocolCode.MSG): {
+                    case ((int)global::BS.ProtocolCode.MSG__v10018): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(10018, writer);
                         }
                         break;
@@ -298,7 +298,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                         }
                         break;
 
-                    case ((int)global::BS.ProtocolCode.STATE): {
+                    case ((int)global::BS.ProtocolCode.STATE__v10025): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(10025, writer);
                         }
                         break;
@@ -431,12 +431,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     // Wire numbers 20001 to 20012. From here on every number is at least 16384 and
                     // takes three varint bytes. ACK_LOGIN writes 20001 as A1 9C 01, so field 1 is
                     // four bytes including its header.
-                    case ((int)global::BS.ProtocolCode.ACK_LOGIN): {
+                    case ((int)global::BS.ProtocolCode.ACK_LOGIN__v20001): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(20001, writer);
                         }
                         break;
 
-                    case ((int)global::BS.ProtocolCode.ACK_MOVE): {
+                    case ((int)global::BS.ProtocolCode.ACK_MOVE__v20002): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(20002, writer);
                         }
                         break;
@@ -451,7 +451,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                         }
                         break;
 
-                    case ((int)global::BS.ProtocolCode.ACK_RELIVE): {
+                    case ((int)global::BS.ProtocolCode.ACK_RELIVE__v20005): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(20005, writer);
                         }
                         break;
@@ -461,7 +461,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                         }
                         break;
 
-                    case ((int)global::BS.ProtocolCode.ACK_EXIT): {
+                    case ((int)global::BS.ProtocolCode.ACK_EXIT__v20007): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(20007, writer);
                         }
                         break;
@@ -1336,7 +1336,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                         }
                         break;
 
-                    case ((int)global::BS.ProtocolCode.ACK_MARKET_BUY): {
+                    case ((int)global::BS.ProtocolCode.ACK_MARKET_BUY__v21003): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(21003, writer);
                         }
                         break;
@@ -2189,7 +2189,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                         }
                         break;
 
-                    case ((int)global::BS.ProtocolCode.ACK_TOWER_INFO): {
+                    case ((int)global::BS.ProtocolCode.ACK_TOWER_INFO__v37029): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(37029, writer);
                         }
                         break;
@@ -2593,7 +2593,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 
                     // Wire number 40001 stands alone. No other case writes a number from 40002 to
                     // 40099.
-                    case ((int)global::BS.ProtocolCode.REQUEST_ACHIEVEMENT): {
+                    case ((int)global::BS.ProtocolCode.REQUEST_ACHIEVEMENT__v40001): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(40001, writer);
                         }
                         break;
@@ -2805,7 +2805,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                         }
                         break;
 
-                    case ((int)global::BS.ProtocolCode.ACK_REQUEST_INVITE_FRIEND): {
+                    case ((int)global::BS.ProtocolCode.ACK_REQUEST_INVITE_FRIEND__v40901): {
                             global::ProtoBuf.ProtoWriter.WriteInt32(40901, writer);
                         }
                         break;

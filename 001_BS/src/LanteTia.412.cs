@@ -443,7 +443,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 						case 36006: value = BS.ProtocolCode.C_S_REQ_CONFIRM_DECISION; break;
 						case 36007: value = BS.ProtocolCode.S_C_ACK_CONFIRM_DECISION; break;
 						case 36008: value = BS.ProtocolCode.C_S_REQ_READY; break;
-						case 36009: value = BS.ProtocolCode.S_C_ACK_READY; break;
+						case 36009: value = BS.ProtocolCode.S_C_ACK_READY__v36009; break;
 						case 37000: value = BS.ProtocolCode.C_S_REQ_COUNT_LOADING; break;
 						case 37001: value = BS.ProtocolCode.S_C_ACK_COUNT_LOADING; break;
 						case 37002: value = BS.ProtocolCode.S_C_NTF_CHARACTER_RECORD; break;

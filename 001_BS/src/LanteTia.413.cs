@@ -1,4 +1,4 @@
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Fills one AckUpdateEntry from the reader and returns it. The instance may be null on entry,
@@ -1830,7 +1830,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 					// HasSubValue returns false once the packed block is exhausted. It also fixes
 					// each element's wire type as Varint, so packed values are always decoded as
 					// varints here.
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 					{
 						// Varint int64 values are taken as-is, without zigzag decoding. A negative
 						// sequence number is therefore expected as a plain two's-complement

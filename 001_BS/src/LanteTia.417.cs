@@ -64,7 +64,7 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 1:
                                 {
-                                    code = global::BS.ProtocolCode.Invalid;
+                                    code = global::BS.ProtocolCode.Invalid__v1;
                                     break;
                                 }
                             case 2:
@@ -143,12 +143,12 @@ public sealed partial class LanteTia :TypeModel
                             // to 10000 is accepted.
                             case 10101:
                                 {
-                                    code = global::BS.ProtocolCode.ReqLogin;
+                                    code = global::BS.ProtocolCode.ReqLogin__v10101;
                                     break;
                                 }
                             case 10102:
                                 {
-                                    code = global::BS.ProtocolCode.AckLogin;
+                                    code = global::BS.ProtocolCode.AckLogin__v10102;
                                     break;
                                 }
                             case 10103:
@@ -204,12 +204,12 @@ public sealed partial class LanteTia :TypeModel
                             // 10001 to 10050 are accepted without gaps.
                             case 10001:
                                 {
-                                    code = global::BS.ProtocolCode.ReqCreateAccount;
+                                    code = global::BS.ProtocolCode.ReqCreateAccount__v10001;
                                     break;
                                 }
                             case 10002:
                                 {
-                                    code = global::BS.ProtocolCode.AckCreateAccount;
+                                    code = global::BS.ProtocolCode.AckCreateAccount__v10002;
                                     break;
                                 }
                             case 10003:
@@ -234,7 +234,7 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 10007:
                                 {
-                                    code = global::BS.ProtocolCode.ReqPlayerData;
+                                    code = global::BS.ProtocolCode.ReqPlayerData__v10007;
                                     break;
                                 }
                             case 10008:
@@ -629,7 +629,7 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 20018:
                                 {
-                                    code = global::BS.ProtocolCode.AckBattleResult;
+                                    code = global::BS.ProtocolCode.AckBattleResult__v20018;
                                     break;
                                 }
                             case 20019:
@@ -1399,12 +1399,12 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 30004:
                                 {
-                                    code = global::BS.ProtocolCode.ReqSellItem;
+                                    code = global::BS.ProtocolCode.ReqSellItem__v30004;
                                     break;
                                 }
                             case 30005:
                                 {
-                                    code = global::BS.ProtocolCode.AckSellItem;
+                                    code = global::BS.ProtocolCode.AckSellItem__v30005;
                                     break;
                                 }
                             case 30006:
@@ -1835,7 +1835,7 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 34016:
                                 {
-                                    code = global::BS.ProtocolCode.AckReconnect;
+                                    code = global::BS.ProtocolCode.AckReconnect__v34016;
                                     break;
                                 }
                             case 34017:
@@ -2040,7 +2040,7 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 36006:
                                 {
-                                    code = global::BS.ProtocolCode.ReqReconnect;
+                                    code = global::BS.ProtocolCode.ReqReconnect__v36006;
                                     break;
                                 }
                             case 36007:
@@ -2050,7 +2050,7 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 36008:
                                 {
-                                    code = global::BS.ProtocolCode.Request;
+                                    code = global::BS.ProtocolCode.Request__v36008;
                                     break;
                                 }
                             case 36009:
@@ -2096,12 +2096,12 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 37007:
                                 {
-                                    code = global::BS.ProtocolCode.ReqAttack;
+                                    code = global::BS.ProtocolCode.ReqAttack__v37007;
                                     break;
                                 }
                             case 37008:
                                 {
-                                    code = global::BS.ProtocolCode.AckAttack;
+                                    code = global::BS.ProtocolCode.AckAttack__v37008;
                                     break;
                                 }
                             case 37009:
@@ -2369,7 +2369,7 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 38101:
                                 {
-                                    code = global::BS.ProtocolCode.ReqAddSkill;
+                                    code = global::BS.ProtocolCode.ReqAddSkill__v38101;
                                     break;
                                 }
                             case 38102:
@@ -2597,7 +2597,7 @@ public sealed partial class LanteTia :TypeModel
                             // 40001 is the only value accepted between 40000 and 40099.
                             case 40001:
                                 {
-                                    code = global::BS.ProtocolCode.ReqMail;
+                                    code = global::BS.ProtocolCode.ReqMail__v40001;
                                     break;
                                 }
                             case 40100:
@@ -2612,7 +2612,7 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 40102:
                                 {
-                                    code = global::BS.ProtocolCode.ReqClanChange;
+                                    code = global::BS.ProtocolCode.ReqClanChange__v40102;
                                     break;
                                 }
                             case 40103:
@@ -2652,7 +2652,7 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 40400:
                                 {
-                                    code = global::BS.ProtocolCode.ReqClanInfo;
+                                    code = global::BS.ProtocolCode.ReqClanInfo__v40400;
                                     break;
                                 }
                             case 40401:
@@ -2662,12 +2662,12 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 40402:
                                 {
-                                    code = global::BS.ProtocolCode.ReqClanJoin;
+                                    code = global::BS.ProtocolCode.ReqClanJoin__v40402;
                                     break;
                                 }
                             case 40403:
                                 {
-                                    code = global::BS.ProtocolCode.AckClanJoin;
+                                    code = global::BS.ProtocolCode.AckClanJoin__v40403;
                                     break;
                                 }
                             case 40500:
@@ -2795,7 +2795,7 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 40900:
                                 {
-                                    code = global::BS.ProtocolCode.ChatMessage;
+                                    code = global::BS.ProtocolCode.ChatMessage__v40900;
                                     break;
                                 }
                             case 40901:
@@ -2816,12 +2816,12 @@ public sealed partial class LanteTia :TypeModel
                             // 42001 to 42008 are accepted.
                             case 42001:
                                 {
-                                    code = global::BS.ProtocolCode.ReqFriendList;
+                                    code = global::BS.ProtocolCode.ReqFriendList__v42001;
                                     break;
                                 }
                             case 42002:
                                 {
-                                    code = global::BS.ProtocolCode.AckFriendList;
+                                    code = global::BS.ProtocolCode.AckFriendList__v42002;
                                     break;
                                 }
                             case 42003:
@@ -2836,7 +2836,7 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 42005:
                                 {
-                                    code = global::BS.ProtocolCode.ReqFriendSearch;
+                                    code = global::BS.ProtocolCode.ReqFriendSearch__v42005;
                                     break;
                                 }
                             case 42006:
@@ -2846,23 +2846,23 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 42007:
                                 {
-                                    code = global::BS.ProtocolCode.ReqFriendRequest;
+                                    code = global::BS.ProtocolCode.ReqFriendRequest__v42007;
                                     break;
                                 }
                             case 42008:
                                 {
-                                    code = global::BS.ProtocolCode.AckFriendRequest;
+                                    code = global::BS.ProtocolCode.AckFriendRequest__v42008;
                                     break;
                                 }
                             // 42009 to 42012 have no case and throw. 42013 to 42021 are accepted.
                             case 42013:
                                 {
-                                    code = global::BS.ProtocolCode.ReqFriendReject;
+                                    code = global::BS.ProtocolCode.ReqFriendReject__v42013;
                                     break;
                                 }
                             case 42014:
                                 {
-                                    code = global::BS.ProtocolCode.AckFriendReject;
+                                    code = global::BS.ProtocolCode.AckFriendReject__v42014;
                                     break;
                                 }
                             case 42015:
@@ -2877,12 +2877,12 @@ public sealed partial class LanteTia :TypeModel
                                 }
                             case 42017:
                                 {
-                                    code = global::BS.ProtocolCode.ReqFriendDelete;
+                                    code = global::BS.ProtocolCode.ReqFriendDelete__v42017;
                                     break;
                                 }
                             case 42018:
                                 {
-                                    code = global::BS.ProtocolCode.AckFriendDelete;
+                                    code = global::BS.ProtocolCode.AckFriendDelete__v42018;
                                     break;
                                 }
                             case 42019:

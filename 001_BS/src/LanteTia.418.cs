@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 using BS;
 
 
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes the body of one AckUpgradeCompleteBuilding: fields 1 to 6 in ascending order, then
@@ -117,19 +117,19 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 // goes out as 08 F5 4E: the low seven bits 117 = 0x75 with the continuation bit
                 // give 0xF5, then 10101 >> 7 = 78 = 0x4E. In this block each Req is odd and its
                 // Ack is the next even number.
-                case (BS.ProtocolCode.ReqCreateAccount): 
+                case (BS.ProtocolCode.ReqCreateAccount__v10101): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10101, dest);
                     break;
-                case (BS.ProtocolCode.AckCreateAccount): 
+                case (BS.ProtocolCode.AckCreateAccount__v10102): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10102, dest);
                     break;
-                case (BS.ProtocolCode.ReqLogin): 
+                case (BS.ProtocolCode.ReqLogin__v10103): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10103, dest);
                     break;
-                case (BS.ProtocolCode.AckLogin): 
+                case (BS.ProtocolCode.AckLogin__v10104): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10104, dest);
                     break;
@@ -141,7 +141,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10106, dest);
                     break;
-                case (BS.ProtocolCode.ReqCreateUser): 
+                case (BS.ProtocolCode.ReqCreateUser__v10107): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10107, dest);
                     break;
@@ -149,11 +149,11 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10108, dest);
                     break;
-                case (BS.ProtocolCode.ReqLogout): 
+                case (BS.ProtocolCode.ReqLogout__v10109): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10109, dest);
                     break;
-                case (BS.ProtocolCode.AckLogout): 
+                case (BS.ProtocolCode.AckLogout__v10110): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10110, dest);
                     break;
@@ -297,11 +297,11 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10032, dest);
                     break;
-                case (BS.ProtocolCode.ReqUpgradeBuilding): 
+                case (BS.ProtocolCode.ReqUpgradeBuilding__v10033): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10033, dest);
                     break;
-                case (BS.ProtocolCode.AckUpgradeBuilding): 
+                case (BS.ProtocolCode.AckUpgradeBuilding__v10034): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10034, dest);
                     break;
@@ -345,7 +345,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10044, dest);
                     break;
-                case (BS.ProtocolCode.ReqUpdatePlayer): 
+                case (BS.ProtocolCode.ReqUpdatePlayer__v10045): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(10045, dest);
                     break;
@@ -977,15 +977,15 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     break;
                 // ReqSpawnCharacter is 30000, while the character codes after it start again at
                 // 20901. 30000 goes out as 08 B0 EA 01, because 30000 = 16384 + 106 × 128 + 48.
-                case (BS.ProtocolCode.ReqSpawnCharacter): 
+                case (BS.ProtocolCode.ReqSpawnCharacter__v30000): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(30000, dest);
                     break;
-                case (BS.ProtocolCode.ReqAttackCharacter): 
+                case (BS.ProtocolCode.ReqAttackCharacter__v20901): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(20901, dest);
                     break;
-                case (BS.ProtocolCode.AckAttackCharacter): 
+                case (BS.ProtocolCode.AckAttackCharacter__v20902): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(20902, dest);
                     break;
@@ -1097,7 +1097,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(21001, dest);
                     break;
-                case (BS.ProtocolCode.AckAttackMonster): 
+                case (BS.ProtocolCode.AckAttackMonster__v21002): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(21002, dest);
                     break;
@@ -1302,15 +1302,15 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(31028, dest);
                     break;
-                case (BS.ProtocolCode.ReqUseSkill): 
+                case (BS.ProtocolCode.ReqUseSkill__v32001): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(32001, dest);
                     break;
-                case (BS.ProtocolCode.AckUseSkill): 
+                case (BS.ProtocolCode.AckUseSkill__v32002): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(32002, dest);
                     break;
-                case (BS.ProtocolCode.ReqCancelSkillCasting): 
+                case (BS.ProtocolCode.ReqCancelSkillCasting__v32003): 
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(32003, dest);
                     break;

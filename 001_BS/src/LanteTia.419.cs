@@ -79,13 +79,13 @@ public sealed partial class LanteTia : TypeModel
                         case 10005: pcode = BS.ProtocolCode.TieBreakBattleFinished; break;
                         case 10006: pcode = BS.ProtocolCode.BattleFinished; break;
                         case 10007: pcode = BS.ProtocolCode.BattleNotFinished; break;
-                        case 10008: pcode = BS.ProtocolCode.Sync; break;
+                        case 10008: pcode = BS.ProtocolCode.Sync__v10008; break;
                         case 10009: pcode = BS.ProtocolCode.BattleStateError; break;
                         case 10010: pcode = BS.ProtocolCode.ActionIdError; break;
                         case 10011: pcode = BS.ProtocolCode.TargetExists; break;
                         case 10012: pcode = BS.ProtocolCode.TargetNotExists; break;
                         case 10013: pcode = BS.ProtocolCode.ActorNotExists; break;
-                        case 10014: pcode = BS.ProtocolCode.ServerError; break;
+                        case 10014: pcode = BS.ProtocolCode.ServerError__v10014; break;
                         case 10015: pcode = BS.ProtocolCode.NotCombination; break;
                         case 10016: pcode = BS.ProtocolCode.WrongAxis; break;
                         case 10017: pcode = BS.ProtocolCode.BattleTimeExceed; break;
@@ -353,7 +353,7 @@ public sealed partial class LanteTia : TypeModel
                         case 31022: pcode = BS.ProtocolCode.NannyNormal; break;
                         case 31023: pcode = BS.ProtocolCode.NannyCanNotLevelUp; break;
                         case 31024: pcode = BS.ProtocolCode.WorldTreeEnergyNotEnough; break;
-                        case 31025: pcode = BS.ProtocolCode.CountNotEnough; break;
+                        case 31025: pcode = BS.ProtocolCode.CountNotEnough__v31025; break;
                         case 31026: pcode = BS.ProtocolCode.DiscountCountCountNotEnough; break;
                         case 31027: pcode = BS.ProtocolCode.CannotSale; break;
                         case 31028: pcode = BS.ProtocolCode.CannotBuy; break;
@@ -497,7 +497,7 @@ public sealed partial class LanteTia : TypeModel
                         case 38002: pcode = BS.ProtocolCode.SaleMatchDetailMiss; break;
                         case 38003: pcode = BS.ProtocolCode.CannotBuySoulStone; break;
                         case 38004: pcode = BS.ProtocolCode.SellSoulStoneFail; break;
-                        case 38005: pcode = BS.ProtocolCode.GoldNotEnough; break;
+                        case 38005: pcode = BS.ProtocolCode.GoldNotEnough__v38005; break;
                         case 38006: pcode = BS.ProtocolCode.CrystalNotEnough2; break;
                         case 38007: pcode = BS.ProtocolCode.SoulStoneNotEnough; break;
                         case 38008: pcode = BS.ProtocolCode.SlotError; break;
@@ -557,7 +557,7 @@ public sealed partial class LanteTia : TypeModel
                         case 40101: pcode = BS.ProtocolCode.ActivityError; break;
                         case 40102: pcode = BS.ProtocolCode.UserRequestIdMiss; break;
                         case 40103: pcode = BS.ProtocolCode.UserNotRequest; break;
-                        case 40104: pcode = BS.ProtocolCode.TeamNotExist; break;
+                        case 40104: pcode = BS.ProtocolCode.TeamNotExist__v40104; break;
                         case 40105: pcode = BS.ProtocolCode.TeamIsFull; break;
                         case 40200: pcode = BS.ProtocolCode.ServerIDNotExist; break;
                         case 40201: pcode = BS.ProtocolCode.RoleCountNotEnough; break;
@@ -585,7 +585,7 @@ public sealed partial class LanteTia : TypeModel
                         case 40611: pcode = BS.ProtocolCode.FriendExceedLimit; break;
                         case 40612: pcode = BS.ProtocolCode.FriendFull; break;
                         case 40613: pcode = BS.ProtocolCode.FriendApplyCountExceedLimit; break;
-                        case 40614: pcode = BS.ProtocolCode.AlreadyFriend; break;
+                        case 40614: pcode = BS.ProtocolCode.AlreadyFriend__v40614; break;
                         case 40615: pcode = BS.ProtocolCode.AlreadyApplyFriend; break;
                         case 40616: pcode = BS.ProtocolCode.NotFriend; break;
                         case 40617: pcode = BS.ProtocolCode.LastFriend; break;

@@ -73,15 +73,15 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         case 10102: item = BS.ProtocolCode.REQUEST_UPGRADE_INVENTORY; break;
                         case 10103: item = BS.ProtocolCode.REQUEST_OPEN_BOX; break;
                         case 10104: item = BS.ProtocolCode.REQUEST_SHOPPING; break;
-                        case 10105: item = BS.ProtocolCode.REQUEST_USE_ITEM; break;
+                        case 10105: item = BS.ProtocolCode.REQUEST_USE_ITEM__v10105; break;
                         case 10106: item = BS.ProtocolCode.REQUEST_EQUIP_ITEM; break;
-                        case 10107: item = BS.ProtocolCode.REQUEST_SALE_ITEM; break;
+                        case 10107: item = BS.ProtocolCode.REQUEST_SALE_ITEM__v10107; break;
                         case 10108: item = BS.ProtocolCode.REQUEST_HERO_UPGRADE; break;
                         case 10109: item = BS.ProtocolCode.REQUEST_MALL_GOODS; break;
                         case 10110: item = BS.ProtocolCode.REQUEST_REFRESH_GOLD; break;
                         case 10111: item = BS.ProtocolCode.REQUEST_GET_BLESSING; break;
                         case 10112: item = BS.ProtocolCode.REQUEST_DAILY_MISSION; break;
-                        case 10001: item = BS.ProtocolCode.REQUEST_LOGIN; break;
+                        case 10001: item = BS.ProtocolCode.REQUEST_LOGIN__v10001; break;
                         case 10002: item = BS.ProtocolCode.REQUEST_NEW_USER; break;
                         case 10003: item = BS.ProtocolCode.REQUEST_GET_USERINFO; break;
                         case 10004: item = BS.ProtocolCode.REQUEST_GET_WINCOUNT; break;
@@ -131,7 +131,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         case 10048: item = BS.ProtocolCode.REQUEST_ADD_TIAN_USERINFO; break;
                         case 10049: item = BS.ProtocolCode.REQUEST_GET_TIAN_USERINFO; break;
                         case 10050: item = BS.ProtocolCode.REQUEST_NEW_TIAN_ADD_TIMES; break;
-                        case 20001: item = BS.ProtocolCode.ACK_LOGIN; break;
+                        case 20001: item = BS.ProtocolCode.ACK_LOGIN__v20001; break;
                         case 20002: item = BS.ProtocolCode.ACK_GET_USERINFO; break;
                         case 20003: item = BS.ProtocolCode.ACK_GET_WINCOUNT; break;
                         case 20004: item = BS.ProtocolCode.ACK_GET_EQUIPMENT; break;
@@ -555,7 +555,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         case 39403: item = BS.ProtocolCode.ACK_PVP_ROUND_SKIP; break;
                         case 39404: item = BS.ProtocolCode.ACK_PVP_ROUND_SURRENDER; break;
                         case 39405: item = BS.ProtocolCode.ACK_PVP_ROUND_RESULT; break;
-                        case 40001: item = BS.ProtocolCode.ACK_HEARTBEAT; break;
+                        case 40001: item = BS.ProtocolCode.ACK_HEARTBEAT__v40001; break;
                         case 40100: item = BS.ProtocolCode.ACK_ORDINARY_DATA; break;
                         case 40101: item = BS.ProtocolCode.ACK_ORDINARY_USER; break;
                         case 40102: item = BS.ProtocolCode.ACK_ORDINARY_CARD; break;
@@ -565,7 +565,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         case 40200: item = BS.ProtocolCode.ACK_PVP_SEND_MESSAGE; break;
                         case 40201: item = BS.ProtocolCode.ACK_PVP_RECEIVE_MESSAGE; break;
                         case 40300: item = BS.ProtocolCode.ACK_NEW_MAIL; break;
-                        case 40301: item = BS.ProtocolCode.ACK_READ_MAIL; break;
+                        case 40301: item = BS.ProtocolCode.ACK_READ_MAIL__v40301; break;
                         case 40401: item = BS.ProtocolCode.PVP_BUFF_ATKPLUS; break;
                         // Here 40400 follows 40401, which is harmless because a switch on
                         // constants matches by value, not by position.

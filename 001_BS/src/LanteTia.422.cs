@@ -17,7 +17,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // written only for other codes.
         if((int)code != 39203)
         {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // Only the listed codes are accepted. A new ProtocolCode member must be added here, or any
         // message carrying it will fail to serialize.
         switch ((int)code)
@@ -109,19 +109,19 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // The five counts (fields 2 to 6) are always written, even when zero. A negative count is
         // sign-extended to a 10-byte varint, so -1 costs 10 bytes where 1 costs 1.
         int value = a.tanker;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(value, b);
         int value0 = a.warrior;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt32(value0, b);
         int value1 = a.magician;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32(value1, b);
         int value2 = a.ranger;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(value2, b);
         int value3 = a.healer;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoWriter.WriteInt32(value3, b);
         global::BS.Resource value4 = a.resource;
         // A null resource omits field 7 entirely, so a reader finds no resource block.

@@ -9,7 +9,7 @@ using ProtoBuf.Serializers;
 /// of their first argument, so each nested call below binds to the overload for the declared type
 /// of that member.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes the members of one AckUseCoupon to dest in the order 1, 3, 4, 5, followed by any

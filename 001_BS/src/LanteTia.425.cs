@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// overloads call one another for nested messages, as the reward, metric and play-record reads
 /// below show.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Reads one AckUseCoupon from the current message or sub-item. Field 1 is the result code, 3

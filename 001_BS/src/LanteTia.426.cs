@@ -27,7 +27,7 @@ public sealed partial class LanteTia : TypeModel
 			// Tag byte is (1 << 3) | 0 = 0x08. The header goes out before the value is checked, so
 			// an unknown code throws with this header already in the stream, leaving the output
 			// partial.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			// Lists every code that may be sent; the order does not matter (30000 sits among the
 			// 20xxx codes). 20606 is absent because the outer switch already handled it. A new
 			// enum member must be added here, or writing it throws.

@@ -2,7 +2,7 @@
 /// Serializer model for the BS message types. This part holds the AckUseMaterial reader. The class
 /// is sealed, so no subclass can add to these read methods.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     #region Read
     /// <summary>
@@ -49,10 +49,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 {
                     // Wire values 0 to 3 map one to one. 4 to 9 have no case and are rejected.
                     case 0:
-                        code = global::BS.ProtocolCode.AckLogin;
+                        code = global::BS.ProtocolCode.AckLogin__v0;
                         break;
                     case 1:
-                        code = global::BS.ProtocolCode.AckLogout;
+                        code = global::BS.ProtocolCode.AckLogout__v1;
                         break;
                     case 2:
                         code = global::BS.ProtocolCode.AckRestoreStore;
@@ -106,7 +106,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                         code = global::BS.ProtocolCode.AckAcceptFriend;
                         break;
                     case 10103:
-                        code = global::BS.ProtocolCode.AckDelFriend;
+                        code = global::BS.ProtocolCode.AckDelFriend__v10103;
                         break;
                     case 10104:
                         code = global::BS.ProtocolCode.AckSearchUser;
@@ -583,7 +583,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                         code = global::BS.ProtocolCode.AckShopList;
                         break;
                     case 20702:
-                        code = global::BS.ProtocolCode.AckBuyShopItem;
+                        code = global::BS.ProtocolCode.AckBuyShopItem__v20702;
                         break;
                     case 20703:
                         code = global::BS.ProtocolCode.AckUserShopTradeList;
@@ -746,7 +746,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                         break;
                     // 20901 to 20928, contiguous.
                     case 20901:
-                        code = global::BS.ProtocolCode.AckGameStart;
+                        code = global::BS.ProtocolCode.AckGameStart__v20901;
                         break;
                     case 20902:
                         code = global::BS.ProtocolCode.AckGameInProgress;
@@ -1416,10 +1416,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                         code = global::BS.ProtocolCode.AckQuestRerollTime;
                         break;
                     case 38005:
-                        code = global::BS.ProtocolCode.AckQuestReward;
+                        code = global::BS.ProtocolCode.AckQuestReward__v38005;
                         break;
                     case 38006:
-                        code = global::BS.ProtocolCode.AckQuestInfo;
+                        code = global::BS.ProtocolCode.AckQuestInfo__v38006;
                         break;
                     case 38007:
                         code = global::BS.ProtocolCode.AckQuestClear;
@@ -1681,7 +1681,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                         code = global::BS.ProtocolCode.AckSongInfo;
                         break;
                     case 40611:
-                        code = global::BS.ProtocolCode.AckCharge;
+                        code = global::BS.ProtocolCode.AckCharge__v40611;
                         break;
                     case 40612:
                         code = global::BS.ProtocolCode.AckQuickReadyGo;

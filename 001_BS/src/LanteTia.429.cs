@@ -47,8 +47,8 @@ public sealed partial class LanteTia : TypeModel
 						// switch at all.
 						case 0: valsdf = global::BS.ProtocolCode.None; break;
 						case 1: valsdf = global::BS.ProtocolCode.AckFailed; break;
-						case 2: valsdf = global::BS.ProtocolCode.ReqLogin; break;
-						case 3: valsdf = global::BS.ProtocolCode.AckLogin; break;
+						case 2: valsdf = global::BS.ProtocolCode.ReqLogin__v2; break;
+						case 3: valsdf = global::BS.ProtocolCode.AckLogin__v3; break;
 						case 10: valsdf = global::BS.ProtocolCode.ReqCheckName; break;
 						case 11: valsdf = global::BS.ProtocolCode.AckCheckName; break;
 						case 12: valsdf = global::BS.ProtocolCode.ReqRegister; break;
@@ -217,7 +217,7 @@ public sealed partial class LanteTia : TypeModel
 						case 20525: valsdf = global::BS.ProtocolCode.ReqRecommendExchangeProp; break;
 						case 20526: valsdf = global::BS.ProtocolCode.AckRecommendExchangeProp; break;
 						case 20601: valsdf = global::BS.ProtocolCode.ReqMission; break;
-						case 20602: valsdf = global::BS.ProtocolCode.AckMission; break;
+						case 20602: valsdf = global::BS.ProtocolCode.AckMission__v20602; break;
 						case 20603: valsdf = global::BS.ProtocolCode.ReqTakeMission; break;
 						case 20604: valsdf = global::BS.ProtocolCode.AckTakeMission; break;
 						case 20605: valsdf = global::BS.ProtocolCode.ReqSkipMission; break;
@@ -226,19 +226,19 @@ public sealed partial class LanteTia : TypeModel
 						case 20608: valsdf = global::BS.ProtocolCode.AckSkipMissionReward; break;
 						case 20609: valsdf = global::BS.ProtocolCode.ReqExchangeMission; break;
 						case 20610: valsdf = global::BS.ProtocolCode.AckExchangeMission; break;
-						case 20701: valsdf = global::BS.ProtocolCode.ReqMailList; break;
-						case 20702: valsdf = global::BS.ProtocolCode.AckMailList; break;
-						case 20703: valsdf = global::BS.ProtocolCode.ReqDelMail; break;
-						case 20704: valsdf = global::BS.ProtocolCode.AckDelMail; break;
-						case 20705: valsdf = global::BS.ProtocolCode.ReqMailState; break;
-						case 20706: valsdf = global::BS.ProtocolCode.AckMailState; break;
-						case 20707: valsdf = global::BS.ProtocolCode.ReqMailContent; break;
-						case 20708: valsdf = global::BS.ProtocolCode.AckMailContent; break;
-						case 20709: valsdf = global::BS.ProtocolCode.ReqSendMail; break;
-						case 20710: valsdf = global::BS.ProtocolCode.AckSendMail; break;
+						case 20701: valsdf = global::BS.ProtocolCode.ReqMailList__v20701; break;
+						case 20702: valsdf = global::BS.ProtocolCode.AckMailList__v20702; break;
+						case 20703: valsdf = global::BS.ProtocolCode.ReqDelMail__v20703; break;
+						case 20704: valsdf = global::BS.ProtocolCode.AckDelMail__v20704; break;
+						case 20705: valsdf = global::BS.ProtocolCode.ReqMailState__v20705; break;
+						case 20706: valsdf = global::BS.ProtocolCode.AckMailState__v20706; break;
+						case 20707: valsdf = global::BS.ProtocolCode.ReqMailContent__v20707; break;
+						case 20708: valsdf = global::BS.ProtocolCode.AckMailContent__v20708; break;
+						case 20709: valsdf = global::BS.ProtocolCode.ReqSendMail__v20709; break;
+						case 20710: valsdf = global::BS.ProtocolCode.AckSendMail__v20710; break;
 						case 20711: valsdf = global::BS.ProtocolCode.ReqClaimAttachment; break;
 						case 20712: valsdf = global::BS.ProtocolCode.AckClaimAttachment; break;
-						case 20713: valsdf = global::BS.ProtocolCode.ReqMailRead; break;
+						case 20713: valsdf = global::BS.ProtocolCode.ReqMailRead__v20713; break;
 						case 20714: valsdf = global::BS.ProtocolCode.AckMailRead; break;
 						case 20715: valsdf = global::BS.ProtocolCode.ReqMailListNew; break;
 						case 20716: valsdf = global::BS.ProtocolCode.AckMailListNew; break;
@@ -405,22 +405,22 @@ public sealed partial class LanteTia : TypeModel
 						case 34012: valsdf = global::BS.ProtocolCode.AckFriendInviteH5; break;
 						case 34013: valsdf = global::BS.ProtocolCode.ReqFriendInviteBind; break;
 						case 34014: valsdf = global::BS.ProtocolCode.AckFriendInviteBind; break;
-						case 34015: valsdf = global::BS.ProtocolCode.ReqSearchFriend; break;
-						case 34016: valsdf = global::BS.ProtocolCode.AckSearchFriend; break;
+						case 34015: valsdf = global::BS.ProtocolCode.ReqSearchFriend__v34015; break;
+						case 34016: valsdf = global::BS.ProtocolCode.AckSearchFriend__v34016; break;
 						case 34017: valsdf = global::BS.ProtocolCode.ReqApplyAddFriend; break;
 						case 34018: valsdf = global::BS.ProtocolCode.AckApplyAddFriend; break;
 						// 34019 and 34020 have no case, so those values reach the default branch
 						// and are rejected.
 						case 34021: valsdf = global::BS.ProtocolCode.ReqOperatApplyAddFriend; break;
 						case 34022: valsdf = global::BS.ProtocolCode.AckOperatApplyAddFriend; break;
-						case 34023: valsdf = global::BS.ProtocolCode.ReqFriendApplyList; break;
+						case 34023: valsdf = global::BS.ProtocolCode.ReqFriendApplyList__v34023; break;
 						case 34024: valsdf = global::BS.ProtocolCode.AckFriendApplyList; break;
 						// 34025 and 34026 are also absent, so those values are rejected like any
 						// other unlisted number.
-						case 34027: valsdf = global::BS.ProtocolCode.ReqFriendRequestList; break;
-						case 34028: valsdf = global::BS.ProtocolCode.AckFriendRequestList; break;
-						case 34029: valsdf = global::BS.ProtocolCode.ReqDeleteFriend; break;
-						case 34030: valsdf = global::BS.ProtocolCode.AckDeleteFriend; break;
+						case 34027: valsdf = global::BS.ProtocolCode.ReqFriendRequestList__v34027; break;
+						case 34028: valsdf = global::BS.ProtocolCode.AckFriendRequestList__v34028; break;
+						case 34029: valsdf = global::BS.ProtocolCode.ReqDeleteFriend__v34029; break;
+						case 34030: valsdf = global::BS.ProtocolCode.AckDeleteFriend__v34030; break;
 						case 34031: valsdf = global::BS.ProtocolCode.ReqDeleteFriendApply; break;
 						case 34032: valsdf = global::BS.ProtocolCode.AckDeleteFriendApply; break;
 						case 34033: valsdf = global::BS.ProtocolCode.ReqGetFriendCash; break;
@@ -561,7 +561,7 @@ public sealed partial class LanteTia : TypeModel
 						case 39401: valsdf = global::BS.ProtocolCode.AckReportPost; break;
 						case 39402: valsdf = global::BS.ProtocolCode.ReqReportReply; break;
 						case 39403: valsdf = global::BS.ProtocolCode.AckReportReply; break;
-						case 39404: valsdf = global::BS.ProtocolCode.ReqReportUser; break;
+						case 39404: valsdf = global::BS.ProtocolCode.ReqReportUser__v39404; break;
 						case 39405: valsdf = global::BS.ProtocolCode.AckReportUser; break;
 						case 40001: valsdf = global::BS.ProtocolCode.ReqOpenShop; break;
 						case 40100: valsdf = global::BS.ProtocolCode.ReqShopUserInfo; break;
@@ -625,7 +625,7 @@ public sealed partial class LanteTia : TypeModel
 						case 42021: valsdf = global::BS.ProtocolCode.AckNoviceCurrencyEnd; break;
 						case 50001: valsdf = global::BS.ProtocolCode.ReqHeroes; break;
 						case 50002: valsdf = global::BS.ProtocolCode.AckHeroes; break;
-						case 50003: valsdf = global::BS.ProtocolCode.ReqHeroInfo; break;
+						case 50003: valsdf = global::BS.ProtocolCode.ReqHeroInfo__v50003; break;
 						case 50004: valsdf = global::BS.ProtocolCode.AckHeroInfo; break;
 						case 50005: valsdf = global::BS.ProtocolCode.ReqHeroChange; break;
 						case 50006: valsdf = global::BS.ProtocolCode.AckHeroChange; break;

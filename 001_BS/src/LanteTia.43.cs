@@ -285,7 +285,7 @@ public sealed partial class LanteTia : TypeModel
                         case 20901: code = global::BS.ProtocolCode.SeasonTitleReceived; break;
                         case 20902: code = global::BS.ProtocolCode.SeasonTitleError; break;
                         case 20903: code = global::BS.ProtocolCode.ArenaRanking; break;
-                        case 20904: code = global::BS.ProtocolCode.ItemNotEnough; break;
+                        case 20904: code = global::BS.ProtocolCode.ItemNotEnough__v20904; break;
                         case 20905: code = global::BS.ProtocolCode.AwardClosed; break;
                         case 20906: code = global::BS.ProtocolCode.NotYetArrived; break;
                         case 20907: code = global::BS.ProtocolCode.AwardReceived; break;
@@ -305,7 +305,7 @@ public sealed partial class LanteTia : TypeModel
                         case 20921: code = global::BS.ProtocolCode.PassExpWeeklyObtained; break;
                         case 20922: code = global::BS.ProtocolCode.ShapeShiftInvalidStatus; break;
                         case 20923: code = global::BS.ProtocolCode.ShapeShiftInvalidTarget; break;
-                        case 20924: code = global::BS.ProtocolCode.ActivityNotOpen; break;
+                        case 20924: code = global::BS.ProtocolCode.ActivityNotOpen__v20924; break;
                         case 20925: code = global::BS.ProtocolCode.NoviceUserPopupNotExist; break;
                         case 20926: code = global::BS.ProtocolCode.NoviceUserPopupAlreadyOpened; break;
                         case 20927: code = global::BS.ProtocolCode.OutmodeShowChanged; break;
@@ -373,7 +373,7 @@ public sealed partial class LanteTia : TypeModel
                         case 32010: code = global::BS.ProtocolCode.AutoBattleSpeedLimit; break;
                         case 33001: code = global::BS.ProtocolCode.ShopNotExist; break;
                         case 33002: code = global::BS.ProtocolCode.ShopConfigError; break;
-                        case 33003: code = global::BS.ProtocolCode.User; break;
+                        case 33003: code = global::BS.ProtocolCode.User__v33003; break;
                         case 33004: code = global::BS.ProtocolCode.UserNotAllow; break;
                         case 33005: code = global::BS.ProtocolCode.WeekOrMonthLimit; break;
                         case 33006: code = global::BS.ProtocolCode.InCd; break;
@@ -567,7 +567,7 @@ public sealed partial class LanteTia : TypeModel
                         case 40105: code = global::BS.ProtocolCode.CabinPointNotEnough; break;
                         case 40200: code = global::BS.ProtocolCode.ForgeError; break;
                         case 40201: code = global::BS.ProtocolCode.ForgeOpen; break;
-                        case 40300: code = global::BS.ProtocolCode.EquipError; break;
+                        case 40300: code = global::BS.ProtocolCode.EquipError__v40300; break;
                         case 40301: code = global::BS.ProtocolCode.EquipAlreadyEquip; break;
                         case 40400: code = global::BS.ProtocolCode.ReportError; break;
                         case 40401: code = global::BS.ProtocolCode.OutdatedData; break;

@@ -382,7 +382,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         case 33012: code = BS.ProtocolCode.RESPONSE_OF_LEAVE_GUILD; break;
                         case 33013: code = BS.ProtocolCode.RESPONSE_OF_FREE_GUILD_CHAT; break;
                         case 33014: code = BS.ProtocolCode.RESPONSE_OF_PROFILE_IMAGE_INFO; break;
-                        case 33015: code = BS.ProtocolCode.SEARCH_GUILD; break;
+                        case 33015: code = BS.ProtocolCode.SEARCH_GUILD__v33015; break;
                         case 33016: code = BS.ProtocolCode.REQUEST_GUILD_LEVEL_UP; break;
                         case 33017: code = BS.ProtocolCode.CHAT_CHANNEL_ADD; break;
                         case 33018: code = BS.ProtocolCode.CHAT_CHANNEL_CREATE; break;

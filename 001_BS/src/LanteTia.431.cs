@@ -2,7 +2,7 @@
 /// Serializer model that writes messages straight through ProtoWriter. This file holds only the
 /// writer for AckViewModeShop.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes the fields of a into b: the code as field 1 and the success flag as field 2, then any

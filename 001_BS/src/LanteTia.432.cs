@@ -74,7 +74,7 @@ public sealed partial class LanteTia : TypeModel {
         // written.
         if ((((object)(a).GetType()) != ((object)typeof(BS.AckViewSiegeDefenseLog))))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckViewSiegeDefenseLog), ((object)(a).GetType()));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckViewSiegeDefenseLog), ((a).GetType()));
         }
         BS.ProtocolCode __f_code = a.code;
         // The default code is left off the wire entirely, so a reader gets it back as the field's

@@ -38,7 +38,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(reader);
                         // Passing null makes the nested Read create a fresh CodeCount for every
                         // element.
-                        BS.CodeCount deserialized = Read(null, reader);
+                        BS.CodeCount deserialized = Read((BS.CodeCount)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         list1.Add(deserialized);
                     }
@@ -53,7 +53,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     {
                         List<BS.CodeCount> list2 = list;
                         token = ProtoReader.StartSubItem(reader);
-                        BS.CodeCount deserialized = Read(null, reader);
+                        BS.CodeCount deserialized = Read((BS.CodeCount)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         list2.Add(deserialized);
                     }
@@ -68,7 +68,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     {
                         List<BS.CodeCount> list3 = list;
                         token = ProtoReader.StartSubItem(reader);
-                        BS.CodeCount deserialized = Read(null, reader);
+                        BS.CodeCount deserialized = Read((BS.CodeCount)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         list3.Add(deserialized);
                     }
@@ -83,7 +83,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     {
                         List<BS.CodeCount> list4 = list;
                         token = ProtoReader.StartSubItem(reader);
-                        BS.CodeCount deserialized = Read(null, reader);
+                        BS.CodeCount deserialized = Read((BS.CodeCount)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         list4.Add(deserialized);
                     }
@@ -98,7 +98,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     {
                         List<BS.CodeCount> list5 = list;
                         token = ProtoReader.StartSubItem(reader);
-                        BS.CodeCount deserialized = Read(null, reader);
+                        BS.CodeCount deserialized = Read((BS.CodeCount)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         list5.Add(deserialized);
                     }
@@ -115,7 +115,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     {
                         List<BS.RewardSoulStone> list5 = folStoneList;
                         token = ProtoReader.StartSubItem(reader);
-                        BS.RewardSoulStone deserialized = Read(null, reader);
+                        BS.RewardSoulStone deserialized = Read((BS.RewardSoulStone)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         list5.Add(deserialized);
                     }
@@ -291,38 +291,38 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // members.
         int num = obj.month;
         // Varint tag = (field << 3) | 0. For month = 12 the bytes are 0x08 0x0C.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = obj.basiccount;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         // basicrcv (field 3) and otherrcv (field 8) are 64-bit. Read must use ReadInt64 for those
         // two field numbers, or values above int range fail to read.
         long num2 = obj.basicrcv;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(num2, writer);
         num = obj.newshow;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = obj.newcount;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = obj.returnshow;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         num = obj.returncount;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         long num3 = obj.otherrcv;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt64(num3, writer);
         bool flag = obj.todaybasic;
         // Booleans go out as varint 0 or 1. For todayother = true, field 10 is written as 0x50
         // 0x01.
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(flag, writer);
         bool flag1 = obj.todayother;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(flag1, writer);
         // Kept unknown fields are written after the known ones, in the order they were read.
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -406,7 +406,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
         // The field header is written before the value is checked. An undefined AttendType
         // therefore throws after the header is already in the output.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj)
         {
             // Wire values are mapped case by case instead of cast, so renumbering the enum members

@@ -42,9 +42,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         case 0: value = global::BS.ProtocolCode.Announce; break;
                         case 1: value = global::BS.ProtocolCode.AuthenticateConnect; break;
                         case 2: value = global::BS.ProtocolCode.AuthenticateResult; break;
-                        case 3: value = global::BS.ProtocolCode.Heartbeat; break;
+                        case 3: value = global::BS.ProtocolCode.Heartbeat__v3; break;
                         // The numbering jumps from 3 to 10, so 4 through 9 are rejected.
-                        case 10: value = global::BS.ProtocolCode.CSLogin; break;
+                        case 10: value = global::BS.ProtocolCode.CSLogin__v10; break;
                         case 11: value = global::BS.ProtocolCode.CSLoginSuccess; break;
                         case 12: value = global::BS.ProtocolCode.CSLoginFailure; break;
                         case 13: value = global::BS.ProtocolCode.CSLogout; break;
@@ -58,7 +58,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         case 21: value = global::BS.ProtocolCode.CSGetAccountLevel; break;
                         // The 10101 to 10112 block is listed ahead of the lower 10001 to 10050
                         // block. Both blocks are accepted regardless of position.
-                        case 10101: value = global::BS.ProtocolCode.KeepAlive; break;
+                        case 10101: value = global::BS.ProtocolCode.KeepAlive__v10101; break;
                         case 10102: value = global::BS.ProtocolCode.NotifyServerMigrationStart; break;
                         case 10103: value = global::BS.ProtocolCode.NotifyServerMigrationEnd; break;
                         case 10104: value = global::BS.ProtocolCode.NotifyServerStart; break;
@@ -155,7 +155,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         // Only 20201 to 20204 exist in the 202xx range. Anything from 20205 up to
                         // 20520 throws.
                         case 20201: value = global::BS.ProtocolCode.TryEnterWorldUnion; break;
-                        case 20202: value = global::BS.ProtocolCode.EnteringWorld; break;
+                        case 20202: value = global::BS.ProtocolCode.EnteringWorld__v20202; break;
                         case 20203: value = global::BS.ProtocolCode.FailToEnterWorld; break;
                         case 20204: value = global::BS.ProtocolCode.QuitWorldUnion; break;
                         case 20015: value = global::BS.ProtocolCode.AskMemberUserInfo; break;
@@ -164,7 +164,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         case 20018: value = global::BS.ProtocolCode.ReplyInvite; break;
                         case 20019: value = global::BS.ProtocolCode.ReplyApply; break;
                         case 20020: value = global::BS.ProtocolCode.UserDefSetChange; break;
-                        case 20021: value = global::BS.ProtocolCode.LeaveTeam; break;
+                        case 20021: value = global::BS.ProtocolCode.LeaveTeam__v20021; break;
                         case 20022: value = global::BS.ProtocolCode.CreateTeam; break;
                         case 20023: value = global::BS.ProtocolCode.UpdateTempTeamMatId; break;
                         case 20024: value = global::BS.ProtocolCode.RecruitPersonBegin; break;
@@ -227,8 +227,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         case 20703: value = global::BS.ProtocolCode.GUILD_DISSOLVE; break;
                         case 20704: value = global::BS.ProtocolCode.GUILD_JOIN_ANSWER; break;
                         case 20705: value = global::BS.ProtocolCode.GUILD_JOIN_FAVOR; break;
-                        case 20706: value = global::BS.ProtocolCode.GUILD_KICK_MEMBER; break;
-                        case 20707: value = global::BS.ProtocolCode.GUILD_LEAVE; break;
+                        case 20706: value = global::BS.ProtocolCode.GUILD_KICK_MEMBER__v20706; break;
+                        case 20707: value = global::BS.ProtocolCode.GUILD_LEAVE__v20707; break;
                         case 20708: value = global::BS.ProtocolCode.GUILD_OP; break;
                         case 20709: value = global::BS.ProtocolCode.GUILD_POSITION; break;
                         case 20710: value = global::BS.ProtocolCode.GUILD_REMARK_SET; break;
@@ -269,7 +269,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         case 20807: value = global::BS.ProtocolCode.ShareRequest; break;
                         case 20808: value = global::BS.ProtocolCode.ShareResponse; break;
                         case 20809: value = global::BS.ProtocolCode.CSGetRelationInfo; break;
-                        case 20810: value = global::BS.ProtocolCode.VisitHome; break;
+                        case 20810: value = global::BS.ProtocolCode.VisitHome__v20810; break;
                         case 20811: value = global::BS.ProtocolCode.FriendBonus; break;
                         case 20812: value = global::BS.ProtocolCode.GetOtherGood; break;
                         case 20813: value = global::BS.ProtocolCode.FurnitureDataChanged; break;
@@ -283,7 +283,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         case 20903: value = global::BS.ProtocolCode.AskUserSocialStatus; break;
                         case 20904: value = global::BS.ProtocolCode.BlockRequest; break;
                         case 20905: value = global::BS.ProtocolCode.BlockResponse; break;
-                        case 20906: value = global::BS.ProtocolCode.AddToBlackList; break;
+                        case 20906: value = global::BS.ProtocolCode.AddToBlackList__v20906; break;
                         case 20907: value = global::BS.ProtocolCode.CreateTeamFriends; break;
                         case 20908: value = global::BS.ProtocolCode.ChangeTeamFriends; break;
                         case 20909: value = global::BS.ProtocolCode.DelTeamFriends; break;
@@ -305,7 +305,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         case 20925: value = global::BS.ProtocolCode.LBugMsg; break;
                         case 20926: value = global::BS.ProtocolCode.AddPlayGuide; break;
                         case 20927: value = global::BS.ProtocolCode.RemoveFriendRequest; break;
-                        case 20928: value = global::BS.ProtocolCode.RemoveFriend; break;
+                        case 20928: value = global::BS.ProtocolCode.RemoveFriend__v20928; break;
                         case 21001: value = global::BS.ProtocolCode.NotifyChatMsg; break;
                         case 21002: value = global::BS.ProtocolCode.SendChatMsg; break;
                         case 21003: value = global::BS.ProtocolCode.SendChatMsgParam; break;

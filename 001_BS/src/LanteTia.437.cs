@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// A protobuf-net TypeModel whose writer makes explicit ProtoWriter calls per field. The wire
 /// numbers for ProtocolCode are spelled out case by case below rather than taken from the enum.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one BCChannelChat in field order: 1 is code (varint, left out only for Battle_60020),
@@ -238,7 +238,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                                 case BS.ProtocolCode.Chat_MultiServerKick:
                                     ProtoBuf.ProtoWriter.WriteInt32(10035, writer);
                                     break;
-                                case BS.ProtocolCode.Chat_Notice:
+                                case BS.ProtocolCode.Chat_Notice__v10036:
                                     ProtoBuf.ProtoWriter.WriteInt32(10036, writer);
                                     break;
                                 case BS.ProtocolCode.Chat_BattleIng:

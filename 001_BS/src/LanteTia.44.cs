@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one BS.AckBuyModeProduct as protocol-buffer fields 1 to 5, then any extension data.
@@ -202,7 +202,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AckMarkListClear:
                     ProtoBuf.ProtoWriter.WriteInt32(10025, protoWriter);
                     break;
-                case BS.ProtocolCode.AckCheckVersion:
+                case BS.ProtocolCode.AckCheckVersion__v10026:
                     ProtoBuf.ProtoWriter.WriteInt32(10026, protoWriter);
                     break;
                 case BS.ProtocolCode.AckBuyCrystal:
@@ -282,10 +282,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     break;
                 // The 20001 block is split. 20001-20012 are here, 20013-20014 come after the 20112
                 // entries, and 20015-20062 come after the 20204 entries.
-                case BS.ProtocolCode.AckLogin:
+                case BS.ProtocolCode.AckLogin__v20001:
                     ProtoBuf.ProtoWriter.WriteInt32(20001, protoWriter);
                     break;
-                case BS.ProtocolCode.AckLogout:
+                case BS.ProtocolCode.AckLogout__v20002:
                     ProtoBuf.ProtoWriter.WriteInt32(20002, protoWriter);
                     break;
                 case BS.ProtocolCode.AckReloadInfo:
@@ -387,7 +387,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AckLevelUp:
                     ProtoBuf.ProtoWriter.WriteInt32(20017, protoWriter);
                     break;
-                case BS.ProtocolCode.AckEquip:
+                case BS.ProtocolCode.AckEquip__v20018:
                     ProtoBuf.ProtoWriter.WriteInt32(20018, protoWriter);
                     break;
                 case BS.ProtocolCode.AckSynthesis:
@@ -423,7 +423,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AckInventoryCharacter:
                     ProtoBuf.ProtoWriter.WriteInt32(20029, protoWriter);
                     break;
-                case BS.ProtocolCode.AckChangeName:
+                case BS.ProtocolCode.AckChangeName__v20030:
                     ProtoBuf.ProtoWriter.WriteInt32(20030, protoWriter);
                     break;
                 case BS.ProtocolCode.AckBuy:
@@ -539,7 +539,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AckSaveBigPicture:
                     ProtoBuf.ProtoWriter.WriteInt32(20525, protoWriter);
                     break;
-                case BS.ProtocolCode.AckCreateRaid:
+                case BS.ProtocolCode.AckCreateRaid__v20526:
                     ProtoBuf.ProtoWriter.WriteInt32(20526, protoWriter);
                     break;
                 case BS.ProtocolCode.AckRequestPvpFriendlyMatch:
@@ -738,7 +738,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AckAuthenticate:
                     ProtoBuf.ProtoWriter.WriteInt32(30000, protoWriter);
                     break;
-                case BS.ProtocolCode.AckSendMail:
+                case BS.ProtocolCode.AckSendMail__v20901:
                     ProtoBuf.ProtoWriter.WriteInt32(20901, protoWriter);
                     break;
                 case BS.ProtocolCode.AckListMail:
@@ -747,7 +747,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AckMarkMail:
                     ProtoBuf.ProtoWriter.WriteInt32(20903, protoWriter);
                     break;
-                case BS.ProtocolCode.AckDeleteMail:
+                case BS.ProtocolCode.AckDeleteMail__v20904:
                     ProtoBuf.ProtoWriter.WriteInt32(20904, protoWriter);
                     break;
                 case BS.ProtocolCode.AckDeleteAllReadMail:
@@ -765,13 +765,13 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AckListFriend:
                     ProtoBuf.ProtoWriter.WriteInt32(20909, protoWriter);
                     break;
-                case BS.ProtocolCode.AckSearchFriend:
+                case BS.ProtocolCode.AckSearchFriend__v20910:
                     ProtoBuf.ProtoWriter.WriteInt32(20910, protoWriter);
                     break;
                 case BS.ProtocolCode.AckListRecommendFriend:
                     ProtoBuf.ProtoWriter.WriteInt32(20911, protoWriter);
                     break;
-                case BS.ProtocolCode.AckFriendRequest:
+                case BS.ProtocolCode.AckFriendRequest__v20912:
                     ProtoBuf.ProtoWriter.WriteInt32(20912, protoWriter);
                     break;
                 case BS.ProtocolCode.AckListFriendRequest:
@@ -822,13 +822,13 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AckGiftInvite:
                     ProtoBuf.ProtoWriter.WriteInt32(20928, protoWriter);
                     break;
-                case BS.ProtocolCode.AckGuildList:
+                case BS.ProtocolCode.AckGuildList__v21001:
                     ProtoBuf.ProtoWriter.WriteInt32(21001, protoWriter);
                     break;
-                case BS.ProtocolCode.AckGuildCreate:
+                case BS.ProtocolCode.AckGuildCreate__v21002:
                     ProtoBuf.ProtoWriter.WriteInt32(21002, protoWriter);
                     break;
-                case BS.ProtocolCode.AckGuildDetail:
+                case BS.ProtocolCode.AckGuildDetail__v21003:
                     ProtoBuf.ProtoWriter.WriteInt32(21003, protoWriter);
                     break;
                 case BS.ProtocolCode.AckGuildSearch:
@@ -1254,7 +1254,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AckFriend:
                     ProtoBuf.ProtoWriter.WriteInt32(37001, protoWriter);
                     break;
-                case BS.ProtocolCode.AckAddFriend:
+                case BS.ProtocolCode.AckAddFriend__v37002:
                     ProtoBuf.ProtoWriter.WriteInt32(37002, protoWriter);
                     break;
                 case BS.ProtocolCode.AckConfirmFriend:
@@ -1320,7 +1320,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AckDeleteHeart:
                     ProtoBuf.ProtoWriter.WriteInt32(37023, protoWriter);
                     break;
-                case BS.ProtocolCode.AckRecommendFriend:
+                case BS.ProtocolCode.AckRecommendFriend__v37024:
                     ProtoBuf.ProtoWriter.WriteInt32(37024, protoWriter);
                     break;
                 case BS.ProtocolCode.AckSearchFriendInfoWithUid:
@@ -1362,7 +1362,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AckHarvestingDeliverCostume:
                     ProtoBuf.ProtoWriter.WriteInt32(37037, protoWriter);
                     break;
-                case BS.ProtocolCode.AckMsg:
+                case BS.ProtocolCode.AckMsg__v37038:
                     ProtoBuf.ProtoWriter.WriteInt32(37038, protoWriter);
                     break;
                 case BS.ProtocolCode.AckFollower:
@@ -1715,7 +1715,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AckDetailGuildMember:
                     ProtoBuf.ProtoWriter.WriteInt32(42004, protoWriter);
                     break;
-                case BS.ProtocolCode.AckApplyGuild:
+                case BS.ProtocolCode.AckApplyGuild__v42005:
                     ProtoBuf.ProtoWriter.WriteInt32(42005, protoWriter);
                     break;
                 case BS.ProtocolCode.AckCancelApplyGuild:
@@ -1729,13 +1729,13 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     break;
                 // 42009 to 42012 are assigned to no code in this table. The list goes from 42008
                 // to 42013.
-                case BS.ProtocolCode.AckJoinGuild:
+                case BS.ProtocolCode.AckJoinGuild__v42013:
                     ProtoBuf.ProtoWriter.WriteInt32(42013, protoWriter);
                     break;
-                case BS.ProtocolCode.AckCreateGuild:
+                case BS.ProtocolCode.AckCreateGuild__v42014:
                     ProtoBuf.ProtoWriter.WriteInt32(42014, protoWriter);
                     break;
-                case BS.ProtocolCode.AckLeaveGuild:
+                case BS.ProtocolCode.AckLeaveGuild__v42015:
                     ProtoBuf.ProtoWriter.WriteInt32(42015, protoWriter);
                     break;
                 case BS.ProtocolCode.AckEditGuildIntro:

@@ -54,7 +54,7 @@ public sealed partial class LanteTia : TypeModel {
 					case 13: __pbn__code = global::BS.ProtocolCode.ARE_ALREADY_OCCUPIED; break;
 					case 14: __pbn__code = global::BS.ProtocolCode.NICKNAME_INVALID; break;
 					case 15: __pbn__code = global::BS.ProtocolCode.NICKNAME_EXISTS; break;
-					case 16: __pbn__code = global::BS.ProtocolCode.INTERNAL_ERROR; break;
+					case 16: __pbn__code = global::BS.ProtocolCode.INTERNAL_ERROR__v16; break;
 					case 17: __pbn__code = global::BS.ProtocolCode.INVALID_SKIN; break;
 					case 18: __pbn__code = global::BS.ProtocolCode.CLIENT_CHECK_IN_FAILED; break;
 					case 19: __pbn__code = global::BS.ProtocolCode.NO_AVAILABLE_SERVER; break;
@@ -550,7 +550,7 @@ public sealed partial class LanteTia : TypeModel {
 					case 39404: __pbn__code = global::BS.ProtocolCode.ENTER_TOO_MANY_TIME; break;
 					case 39405: __pbn__code = global::BS.ProtocolCode.SUSPECTED_OF_CHEATING_DATA; break;
 					case 40001: __pbn__code = global::BS.ProtocolCode.NEED_VIP_LEVEL; break;
-					case 40100: __pbn__code = global::BS.ProtocolCode.ITEM_NOT_ENOUGH; break;
+					case 40100: __pbn__code = global::BS.ProtocolCode.ITEM_NOT_ENOUGH__v40100; break;
 					case 40101: __pbn__code = global::BS.ProtocolCode.ITEM_NO_EXIST; break;
 					case 40102: __pbn__code = global::BS.ProtocolCode.NO_EMPTY_POS; break;
 					case 40103: __pbn__code = global::BS.ProtocolCode.UNEXPECT_SERIY; break;

@@ -1195,12 +1195,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     break;
                 }
                 // This block covers 20901 to 20928 without gaps.
-                case (int) (global::BS.ProtocolCode.BattleInfo):
+                case (int) (global::BS.ProtocolCode.BattleInfo__v20901):
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) 20901, dest);
                     break;
                 }
-                case (int) (global::BS.ProtocolCode.BattleReady):
+                case (int) (global::BS.ProtocolCode.BattleReady__v20902):
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) 20902, dest);
                     break;

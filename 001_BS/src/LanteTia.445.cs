@@ -2,7 +2,7 @@
 /// A TypeModel whose Read method decodes BCMailNotification directly from the wire, with each field
 /// and each accepted code spelled out.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one BCMailNotification from the reader's current position. Field 1 is the message
@@ -259,7 +259,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
                         case 20734: fieldNumber_code = global::BS.ProtocolCode.access_notify_ad_switch_changed; break;
                         case 20735: fieldNumber_code = global::BS.ProtocolCode.access_set_ad_switch_request; break;
                         case 20736: fieldNumber_code = global::BS.ProtocolCode.access_set_ad_switch_response; break;
-                        case 20737: fieldNumber_code = global::BS.ProtocolCode.access_notify_ad_switch_changed; break;
+                        case 20737: fieldNumber_code = global::BS.ProtocolCode.access_notify_ad_switch_changed__v20737; break;
                         case 20738: fieldNumber_code = global::BS.ProtocolCode.access_reset_pwd; break;
                         case 20801: fieldNumber_code = global::BS.ProtocolCode.access_group_control_get_group_list_request; break;
                         case 20802: fieldNumber_code = global::BS.ProtocolCode.access_group_control_get_group_list_response; break;

@@ -404,8 +404,8 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 
 
 
-				case global::BS.ProtocolCode.ACTIVE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ACTIVE, dest);
+				case global::BS.ProtocolCode.ACTIVE__v10034:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ACTIVE__v10034, dest);
 					break;
 
 
@@ -1088,8 +1088,8 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 
 
 
-				case global::BS.ProtocolCode.LOGIN:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.LOGIN, dest);
+				case global::BS.ProtocolCode.LOGIN__v20704:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.LOGIN__v20704, dest);
 					break;
 
 
@@ -1262,8 +1262,8 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 
 
 
-				case global::BS.ProtocolCode.GUILD_DISBAND:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.GUILD_DISBAND, dest);
+				case global::BS.ProtocolCode.GUILD_DISBAND__v20733:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.GUILD_DISBAND__v20733, dest);
 					break;
 
 

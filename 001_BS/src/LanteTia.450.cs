@@ -25,7 +25,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		// default and throws, dest already holds a field-1 header with no value after it. That
 		// partial output cannot be decoded as a whole message. Field 1 with wire type Varint
 		// encodes as the single header byte 0x08, since (1 << 3) | 0 = 8.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// This switch acts as an allow-list. Each case writes the same number as its enum value,
 		// so the wire value is the enum's integer. Case order has no effect, and a duplicate label
 		// would fail to compile. Size on the wire grows with the value. 0 to 127 take one varint

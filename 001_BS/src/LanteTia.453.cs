@@ -43,11 +43,11 @@ public sealed partial class LanteTia : TypeModel
 					// example, 10101–10112 come before 10001–10050, 20013 comes after 20112, 30000
 					// sits between 20815 and 20901, and 40510–40511 come before 40506. Each value
 					// may appear only once, since a duplicate case label does not compile.
-					case 0  :       sharedEnumVar = ProtocolCode.Login; break;
+					case 0  :       sharedEnumVar = ProtocolCode.Login__v0; break;
 					case 1  :       sharedEnumVar = ProtocolCode.Register; break;
 					case 2  :       sharedEnumVar = ProtocolCode.AccessBSNet; break;
 					case 3  :       sharedEnumVar = ProtocolCode.UpdatePlayerInfo; break;
-					case 10  :      sharedEnumVar = ProtocolCode.Disconnect; break;
+					case 10  :      sharedEnumVar = ProtocolCode.Disconnect__v10; break;
 					case 11  :      sharedEnumVar = ProtocolCode.UpdateEquips; break;
 					case 12  :      sharedEnumVar = ProtocolCode.UpdateDepot; break;
 					case 13  :      sharedEnumVar = ProtocolCode.Chat; break;
@@ -559,7 +559,7 @@ public sealed partial class LanteTia : TypeModel
 					case 40105  :   sharedEnumVar = ProtocolCode.TranceSceneAni; break;
 					case 40200  :   sharedEnumVar = ProtocolCode.KartStart; break;
 					case 40201  :   sharedEnumVar = ProtocolCode.KartKill; break;
-					case 40300  :   sharedEnumVar = ProtocolCode.ArenaStart; break;
+					case 40300  :   sharedEnumVar = ProtocolCode.ArenaStart__v40300; break;
 					case 40301  :   sharedEnumVar = ProtocolCode.ArenaKill; break;
 					case 40400  :   sharedEnumVar = ProtocolCode.CampStart; break;
 					case 40401  :   sharedEnumVar = ProtocolCode.CampProgress; break;

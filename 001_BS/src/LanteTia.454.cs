@@ -8,7 +8,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
         var val = obj.code;
         // Chaos is the default, so it is never written; a missing field 1 reads back as Chaos.
         if(val != global::BS.ProtocolCode.Chaos) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             var tmp = val;
             // Values outside the enum throw instead of going out as raw integers.
             if(global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), tmp)) { global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest); }

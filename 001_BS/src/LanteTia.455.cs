@@ -79,7 +79,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 							actual = global::BS.ProtocolCode.PlayerChat;
 							break;
 						case 17:
-							actual = global::BS.ProtocolCode.PlayerMove;
+							actual = global::BS.ProtocolCode.PlayerMove__v17;
 							break;
 						case 18:
 							actual = global::BS.ProtocolCode.PlayerHit;
@@ -567,7 +567,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 							actual = global::BS.ProtocolCode.ItemPick;
 							break;
 						case 20702:
-							actual = global::BS.ProtocolCode.ItemUse;
+							actual = global::BS.ProtocolCode.ItemUse__v20702;
 							break;
 						case 20703:
 							actual = global::BS.ProtocolCode.ItemDrop;
@@ -725,7 +725,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 						// 30000 is listed among the 20xxx codes; matching is by value, so this
 						// placement changes nothing.
 						case 30000:
-							actual = global::BS.ProtocolCode.ServerInfo;
+							actual = global::BS.ProtocolCode.ServerInfo__v30000;
 							break;
 						case 20901:
 							actual = global::BS.ProtocolCode.BeastAcacia;
@@ -1052,7 +1052,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 							actual = global::BS.ProtocolCode.FieldWorldTimer;
 							break;
 						case 33020:
-							actual = global::BS.ProtocolCode.Tips;
+							actual = global::BS.ProtocolCode.Tips__v33020;
 							break;
 						case 34001:
 							actual = global::BS.ProtocolCode.WiresCreate;
@@ -1193,10 +1193,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 							actual = global::BS.ProtocolCode.ChestRepair;
 							break;
 						case 35004:
-							actual = global::BS.ProtocolCode.ChestOpen;
+							actual = global::BS.ProtocolCode.ChestOpen__v35004;
 							break;
 						case 35005:
-							actual = global::BS.ProtocolCode.ChestClose;
+							actual = global::BS.ProtocolCode.ChestClose__v35005;
 							break;
 						case 35006:
 							actual = global::BS.ProtocolCode.ChestDestroy;
@@ -1683,7 +1683,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 							actual = global::BS.ProtocolCode.WebHit;
 							break;
 						case 42001:
-							actual = global::BS.ProtocolCode.PartyCreate;
+							actual = global::BS.ProtocolCode.PartyCreate__v42001;
 							break;
 						case 42002:
 							actual = global::BS.ProtocolCode.PartyHit;

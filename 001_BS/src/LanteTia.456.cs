@@ -15,30 +15,30 @@ public sealed partial class LanteTia : TypeModel {
         { long value = obj.seq;
             // For fields 1 to 15 the header is one byte: field 1 as varint is (1 << 3) | 0 = 0x08.
             // For example, seq = 300 encodes as 08 AC 02.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer); }
         { int value = obj.code;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.zone;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.x;
             // x and z are plain varints without zigzag, so a negative coordinate such as -1 takes
             // 10 bytes rather than 1.
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.z;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.rotate;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.level;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { BuildingState value = obj.state;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             // The state is mapped to fixed wire numbers case by case. Renumbering or reordering
             // the enum members therefore does not change the encoding, but a new member needs a
             // case here and in Read or it throws. For example, Work goes out as header 0x40 ((8 <<
@@ -73,7 +73,7 @@ public sealed partial class LanteTia : TypeModel {
         { ulong value = obj.endtime;
             // endtime is an unsigned 64-bit varint, so values at or above 2^63 take the full 10
             // bytes. It is always written, even when zero.
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(value, writer); }
         // Unknown fields kept from a read are written after the known ones, so a round trip can
         // reorder fields. Protobuf readers accept fields in any order.
@@ -234,28 +234,28 @@ public sealed partial class LanteTia : TypeModel {
         if((obj.GetType() != typeof(BuildingBattle)))
             ThrowUnexpectedSubtype(typeof(BuildingBattle), obj.GetType());
         { long value = obj.seq;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer); }
         { int value = obj.code;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.zone;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.x;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.z;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.rotate;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.level;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { BuildingState value = obj.state;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             switch(value) {
                 case BuildingState.Building:
                     ProtoWriter.WriteInt32((int)0, writer);
@@ -281,14 +281,14 @@ public sealed partial class LanteTia : TypeModel {
             }
             }
         { ulong value = obj.endtime;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(value, writer); }
         { int value = obj.hp;
             // hp is field 10 here, while BuildingHP carries hp as field 2.
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.output;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -449,10 +449,10 @@ public sealed partial class LanteTia : TypeModel {
         if((obj.GetType() != typeof(BuildingHP)))
             ThrowUnexpectedSubtype(typeof(BuildingHP), obj.GetType());
         { long value = obj.seq;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer); }
         { int value = obj.hp;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -503,19 +503,19 @@ public sealed partial class LanteTia : TypeModel {
         if((obj.GetType() != typeof(BuildingPos)))
             ThrowUnexpectedSubtype(typeof(BuildingPos), obj.GetType());
         { long value = obj.seq;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer); }
         { int value = obj.zone;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.x;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.z;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.rotate;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -589,7 +589,7 @@ public sealed partial class LanteTia : TypeModel {
     /// Writes the state as field 1 with the same fixed wire values 0 to 5 used inside Building.
     /// </summary>
     private static void Write(BuildingState obj, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj) {
             case BuildingState.Building:
                 ProtoWriter.WriteInt32((int)0, writer);
@@ -649,63 +649,63 @@ public sealed partial class LanteTia : TypeModel {
         { bool value = obj.killboss;
             // A bool is a varint of 1 or 0 after a one-byte header, so every always-written flag
             // costs two bytes.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value, writer); }
         { bool value = obj.killall;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value, writer); }
         { bool value = obj.killtag;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value, writer); }
         { bool value = obj.surviveall;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value, writer); }
         { bool value = obj.surviveleader;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value, writer); }
         { bool value = obj.survivenum;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value, writer); }
         { bool value = obj.breakall;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value, writer); }
         { bool value = obj.breaktag;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value, writer); }
         { int value = obj.skill;
             // skill is always written, even as 0, unlike the counts that follow.
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer); }
         { int value = obj.killbosscount;
             // Fields 10 to 14 are written only when non-zero or true, unlike fields 1 to 9, which
             // are always written. A reader merging into an existing instance therefore keeps that
             // instance's old value whenever one of these is zero or false here.
             if((value != default(int))) {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
         { int value = obj.killnormalcount;
             if((value != default(int))) {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
         { bool value = obj.findtag;
             if(value) {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(value, writer);
             }
         }
         { bool value = obj.guardtag;
             if(value) {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(value, writer);
             }
         }
         { bool value = obj.survivetime;
             if(value) {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(value, writer);
             }
         }

@@ -258,39 +258,39 @@ public sealed partial class LanteTia:TypeModel {
             // seq is 64-bit on the wire on both sides. Reading it with ReadInt32 would fail for
             // values above the int range.
             long value = obj.seq;
-            ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
             ProtoWriter.WriteInt64(value,writer);
         }
         {
             int value = obj.hp;
             // A negative int32 is sign-extended to 64 bits as a varint. An hp of -1 takes 10 bytes
             // on the wire, while values from 0 to 127 take one.
-            ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         {
             int value = obj.cooltime0;
-            ProtoWriter.WriteFieldHeader(3,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         {
             int value = obj.cooltime1;
-            ProtoWriter.WriteFieldHeader(4,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(4,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         {
             int value = obj.cooltime2;
-            ProtoWriter.WriteFieldHeader(5,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(5,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         {
             int value = obj.cooltime3;
-            ProtoWriter.WriteFieldHeader(6,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(6,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         {
             int value = obj.cooltime4;
-            ProtoWriter.WriteFieldHeader(7,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(7,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         // Unknown fields kept on read are written after the known ones. An object passed through
@@ -392,17 +392,17 @@ public sealed partial class LanteTia:TypeModel {
         if (obj.GetType()!=typeof(global::BS.CharacterBattlePoint)) TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.CharacterBattlePoint),obj.GetType());
         {
             long value = obj.seq;
-            ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
             ProtoWriter.WriteInt64(value,writer);
         }
         {
             int value = obj.heropoint;
-            ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         {
             int value = obj.equippoint;
-            ProtoWriter.WriteFieldHeader(3,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         ProtoWriter.AppendExtensionData(obj,writer);
@@ -467,40 +467,40 @@ public sealed partial class LanteTia:TypeModel {
         if (obj.GetType()!=typeof(global::BS.CharacterSimple)) TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.CharacterSimple),obj.GetType());
         {
             int value = obj.code;
-            ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         {
             int value = obj.level;
-            ProtoWriter.WriteFieldHeader(3,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         {
             int value = obj.rank;
-            ProtoWriter.WriteFieldHeader(4,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(4,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         {
             int value = obj.heropoint;
-            ProtoWriter.WriteFieldHeader(6,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(6,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         {
             int value = obj.equippoint;
-            ProtoWriter.WriteFieldHeader(7,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(7,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         {
             // Rarity is range-checked on write as well. A value cast into the enum outside 0 to 15
             // throws here instead of being sent.
             global::BS.Rarity value = obj.rarity;
-            ProtoWriter.WriteFieldHeader(8,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(8,WireType.Variant,writer);
             if ((int)value<0||(int)value>15) ProtoWriter.ThrowEnumException(writer,value);
             else ProtoWriter.WriteInt32((int)value,writer);
         }
         {
             int value = obj.stars;
-            ProtoWriter.WriteFieldHeader(9,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(9,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         ProtoWriter.AppendExtensionData(obj,writer);
@@ -602,7 +602,7 @@ public sealed partial class LanteTia:TypeModel {
         if (obj.GetType()!=typeof(global::BS.CharacterUpdate)) TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.CharacterUpdate),obj.GetType());
         {
             long value = obj.seq;
-            ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
             ProtoWriter.WriteInt64(value,writer);
         }
         {
@@ -615,7 +615,7 @@ public sealed partial class LanteTia:TypeModel {
         }
         {
             int value = obj.value;
-            ProtoWriter.WriteFieldHeader(3,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);
             ProtoWriter.WriteInt32(value,writer);
         }
         ProtoWriter.AppendExtensionData(obj,writer);
@@ -691,14 +691,14 @@ public sealed partial class LanteTia:TypeModel {
         {
             long value = obj.sendTime;
             if (value!=0) {
-                ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
                 ProtoWriter.WriteInt64(value,writer);
             }
         }
         {
             long value = obj.senderID;
             if (value!=0) {
-                ProtoWriter.WriteFieldHeader(3,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);
                 ProtoWriter.WriteInt64(value,writer);
             }
         }
@@ -712,35 +712,35 @@ public sealed partial class LanteTia:TypeModel {
         {
             int value = obj.senderIcon;
             if (value!=0) {
-                ProtoWriter.WriteFieldHeader(5,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(5,WireType.Variant,writer);
                 ProtoWriter.WriteInt32(value,writer);
             }
         }
         {
             int value = obj.senderLevel;
             if (value!=0) {
-                ProtoWriter.WriteFieldHeader(6,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(6,WireType.Variant,writer);
                 ProtoWriter.WriteInt32(value,writer);
             }
         }
         {
             long value = obj.senderCreationTime;
             if (value!=0) {
-                ProtoWriter.WriteFieldHeader(7,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(7,WireType.Variant,writer);
                 ProtoWriter.WriteInt64(value,writer);
             }
         }
         {
             long value = obj.senderGuildID;
             if (value!=0) {
-                ProtoWriter.WriteFieldHeader(8,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(8,WireType.Variant,writer);
                 ProtoWriter.WriteInt64(value,writer);
             }
         }
         {
             int value = obj.senderGuildIcon;
             if (value!=0) {
-                ProtoWriter.WriteFieldHeader(9,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(9,WireType.Variant,writer);
                 ProtoWriter.WriteInt32(value,writer);
             }
         }
@@ -755,7 +755,7 @@ public sealed partial class LanteTia:TypeModel {
             // Only true is written. False is carried by the field's absence.
             bool value = obj.senderPB;
             if (value) {
-                ProtoWriter.WriteFieldHeader(11,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(11,WireType.Variant,writer);
                 ProtoWriter.WriteBoolean(value,writer);
             }
         }

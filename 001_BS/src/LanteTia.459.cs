@@ -92,7 +92,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::BS.ClassType obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
             case global::BS.ClassType.Normal:
@@ -155,11 +155,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // is rejected.
         if((object)obj.GetType() != typeof(global::BS.CodeCount)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.CodeCount), obj.GetType());
         int tmp1 = obj.code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
 
         int tmp2 = obj.count;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
 
         int tmp3 = obj.param;
@@ -167,7 +167,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // a fresh instance keeps whatever its constructor set.
         if(tmp3 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
         }
         // Extension data captured on read is written after the known fields, so fields this code
@@ -219,7 +219,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
         if((object)obj.GetType() != typeof(global::BS.ConditionalReward)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ConditionalReward), obj.GetType());
         global::BS.RewardCondition tmp1 = obj.conditionType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // RewardCondition uses wire values 1 to 4 in the order of these cases, so None is sent as
         // 1, not 0.
         switch (tmp1)
@@ -242,11 +242,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         }
 
         int tmp2 = obj.conditionValue;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
 
         global::BS.RewardType tmp3 = obj.type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         // RewardType uses wire values 1 to 27 in the order of these cases, starting with None as
         // 1. A new member needs the next free number in both this switch and the one in Read.
         switch (tmp3)
@@ -338,11 +338,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         }
 
         int tmp4 = obj.code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
 
         int tmp5 = obj.amount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 
@@ -525,7 +525,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         }
         // resettime is written even when zero.
         long tmp2 = obj.resettime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(tmp2, writer);
 
         // Field 3 uses the same per-element layout as field 1.
@@ -539,7 +539,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         }
         bool tmp4 = obj.allmisionreward;
         // A bool goes out as a varint 0 or 1.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp4, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 
@@ -619,11 +619,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
         if((object)obj.GetType() != typeof(global::BS.DailyMissionInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.DailyMissionInfo), obj.GetType());
         int tmp1 = obj.code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
 
         bool tmp2 = obj.rewarded;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp2, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 

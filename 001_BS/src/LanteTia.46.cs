@@ -94,8 +94,8 @@ public sealed partial class LanteTia : TypeModel
                     ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ClientAreaMax, dest);
                     break;
 
-                case global::BS.ProtocolCode.ReqLogin:
-                    ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ReqLogin, dest);
+                case global::BS.ProtocolCode.ReqLogin__v20:
+                    ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ReqLogin__v20, dest);
                     break;
 
                 case global::BS.ProtocolCode.ReqPing:
@@ -122,8 +122,8 @@ public sealed partial class LanteTia : TypeModel
                     ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ReqStopEvent, dest);
                     break;
 
-                case global::BS.ProtocolCode.ReqHeartBeat:
-                    ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ReqHeartBeat, dest);
+                case global::BS.ProtocolCode.ReqHeartBeat__v10106:
+                    ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ReqHeartBeat__v10106, dest);
                     break;
 
                 case global::BS.ProtocolCode.ReqPositionEvent:
@@ -150,8 +150,8 @@ public sealed partial class LanteTia : TypeModel
                     ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ReqChangeChannel, dest);
                     break;
 
-                case global::BS.ProtocolCode.AckLogin:
-                    ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.AckLogin, dest);
+                case global::BS.ProtocolCode.AckLogin__v10001:
+                    ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.AckLogin__v10001, dest);
                     break;
 
                 case global::BS.ProtocolCode.AckPing:
@@ -270,8 +270,8 @@ public sealed partial class LanteTia : TypeModel
                     ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EvtReqMapInfo, dest);
                     break;
 
-                case global::BS.ProtocolCode.ReqCreateCharacter:
-                    ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ReqCreateCharacter, dest);
+                case global::BS.ProtocolCode.ReqCreateCharacter__v10031:
+                    ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ReqCreateCharacter__v10031, dest);
                     break;
 
                 case global::BS.ProtocolCode.ReqDeleteCharacter:
@@ -1658,8 +1658,8 @@ public sealed partial class LanteTia : TypeModel
                     ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EvtNewMail, dest);
                     break;
 
-                case global::BS.ProtocolCode.ReqFriendList:
-                    ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ReqFriendList, dest);
+                case global::BS.ProtocolCode.ReqFriendList__v37011:
+                    ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ReqFriendList__v37011, dest);
                     break;
 
                 case global::BS.ProtocolCode.ReqFriendRequest:
@@ -1686,8 +1686,8 @@ public sealed partial class LanteTia : TypeModel
                     ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ReqFriendMemo, dest);
                     break;
 
-                case global::BS.ProtocolCode.AckFriendList:
-                    ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.AckFriendList, dest);
+                case global::BS.ProtocolCode.AckFriendList__v37018:
+                    ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.AckFriendList__v37018, dest);
                     break;
 
                 case global::BS.ProtocolCode.AckFriendRequest:

@@ -20,7 +20,7 @@ public sealed partial class LanteTia : TypeModel
         if (val1 != 0L) {
             // The header is (field << 3) | wire type. For field 1 as a varint that is the single
             // byte 8.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val1, writer);
         }
 
@@ -32,7 +32,7 @@ public sealed partial class LanteTia : TypeModel
 
         int val3 = obj.icon;
         if (val3 != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // A negative int is written as a sign-extended 64-bit varint, so -1 costs ten bytes.
             // Values from 0 to 127 cost one byte.
             ProtoWriter.WriteInt32(val3, writer);
@@ -40,55 +40,55 @@ public sealed partial class LanteTia : TypeModel
 
         int val4 = obj.level;
         if (val4 != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val4, writer);
         }
 
         int val5 = obj.rank;
         if (val5 != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val5, writer);
         }
 
         int val6 = obj.best;
         if (val6 != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val6, writer);
         }
 
         int val7 = obj.total;
         if (val7 != 0) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val7, writer);
         }
 
         int val8 = obj.win;
         if (val8 != 0) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val8, writer);
         }
 
         int val9 = obj.stamina;
         if (val9 != 0) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val9, writer);
         }
 
         long val10 = obj.cooltime;
         if (val10 != 0L) {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val10, writer);
         }
 
         long val11 = obj.playtime;
         if (val11 != 0L) {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val11, writer);
         }
 
         int val12 = obj.chargenum;
         if (val12 != 0) {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val12, writer);
         }
 
@@ -104,13 +104,13 @@ public sealed partial class LanteTia : TypeModel
 
         int val14 = obj.totalDefensePower;
         if (val14 != 0) {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val14, writer);
         }
 
         long val15 = obj.guildID;
         if (val15 != 0L) {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val15, writer);
         }
 
@@ -118,7 +118,7 @@ public sealed partial class LanteTia : TypeModel
         // From field 16 on, the header takes two bytes, because 16 << 3 = 128 no longer fits in
         // one varint byte. Field 17 as a string gives (17 << 3) | 2 = 138, also two bytes.
         if (val16 != 0) {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val16, writer);
         }
 
@@ -358,7 +358,7 @@ public sealed partial class LanteTia : TypeModel
         if (val1 != null) {
             int index1 = 0;
             for (int count1 = val1.Count; index1 < count1; ++index1) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val1[index1], writer);
             }
         }
@@ -367,7 +367,7 @@ public sealed partial class LanteTia : TypeModel
         if (val2 != null) {
             int index2 = 0;
             for (int count2 = val2.Count; index2 < count2; ++index2) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(val2[index2], writer);
             }
         }
@@ -415,7 +415,7 @@ public sealed partial class LanteTia : TypeModel
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                         // HasSubValue turns false once the packed length is used up. EndSubItem
                         // then returns the reader to the enclosing message.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)){
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)){
                             val1.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subItemToken, reader);
@@ -443,7 +443,7 @@ public sealed partial class LanteTia : TypeModel
                     }
                     else {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)){
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)){
                             val2.Add(reader.ReadBoolean());
                         }
                         ProtoReader.EndSubItem(subItemToken, reader);
@@ -481,7 +481,7 @@ public sealed partial class LanteTia : TypeModel
         if (val1 != null) {
             int index1 = 0;
             for (int count1 = val1.Count; index1 < count1; ++index1) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val1[index1], writer);
             }
         }
@@ -490,7 +490,7 @@ public sealed partial class LanteTia : TypeModel
         if (val2 != null) {
             int index2 = 0;
             for (int count2 = val2.Count; index2 < count2; ++index2) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val2[index2], writer);
             }
         }
@@ -499,7 +499,7 @@ public sealed partial class LanteTia : TypeModel
         if (val3 != null) {
             int index3 = 0;
             for (int count3 = val3.Count; index3 < count3; ++index3) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val3[index3], writer);
             }
         }
@@ -510,7 +510,7 @@ public sealed partial class LanteTia : TypeModel
         if (val4 != null) {
             int index4 = 0;
             for (int count4 = val4.Count; index4 < count4; ++index4) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(val4[index4], writer);
             }
         }
@@ -560,7 +560,7 @@ public sealed partial class LanteTia : TypeModel
                     }
                     else {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)){
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)){
                             val1.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subItemToken, reader);
@@ -587,7 +587,7 @@ public sealed partial class LanteTia : TypeModel
                     }
                     else {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)){
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)){
                             val2.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subItemToken, reader);
@@ -614,7 +614,7 @@ public sealed partial class LanteTia : TypeModel
                     }
                     else {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)){
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)){
                             val3.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subItemToken, reader);
@@ -641,7 +641,7 @@ public sealed partial class LanteTia : TypeModel
                     }
                     else {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)){
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)){
                             val4.Add(reader.ReadInt64());
                         }
                         ProtoReader.EndSubItem(subItemToken, reader);
@@ -706,25 +706,25 @@ public sealed partial class LanteTia : TypeModel
 
         int val1 = obj.gem;
         if (val1 != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val1, writer);
         }
 
         int val2 = obj.gold;
         if (val2 != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val2, writer);
         }
 
         int val3 = obj.iron;
         if (val3 != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val3, writer);
         }
 
         int val4 = obj.food;
         if (val4 != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val4, writer);
         }
 

@@ -237,11 +237,11 @@ public sealed partial class LanteTia : TypeModel {
         // seq is always written, even when it is 0. A negative value takes ten bytes as an Int64
         // varint.
         long seq = eventInfo.seq;
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(seq, writer);
         BS.EventType type = eventInfo.type;
         // The type field is always written. The switch below fixes the wire number of each kind.
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // Each kind is written as its own ordinal, ACTIVE = 1 through EXIT_RECOVER = 0x1b. Values
         // 0x1c–0x1f are accepted by number, without named members.
         switch (type) {
@@ -284,15 +284,15 @@ public sealed partial class LanteTia : TypeModel {
         // A zero param is left out. The reader then sees the default 0, so "absent" and "0" decode
         // the same way.
         if(param != default(int)) {
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(param, writer);
         }
         long startTime = eventInfo.starttime;
         // starttime and endtime are always written, even when 0, unlike param and maxUserAge.
-        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(startTime, writer);
         long endTime = eventInfo.endtime;
-        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(endTime, writer);
         string message = eventInfo.message;
         // Null and empty text both produce no field 6, so after a round trip both come back as the
@@ -324,7 +324,7 @@ public sealed partial class LanteTia : TypeModel {
         // A zero maxUserAge is omitted, so 0 cannot be sent as a distinct limit.
         int maxUserAge = eventInfo.maxUserAge;
         if(maxUserAge != default(int)) {
-            ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(maxUserAge, writer);
         }
         BS.EventReward reward = eventInfo.reward;

@@ -11,7 +11,7 @@ public sealed partial class LanteTia : TypeModel
 		// written as a plain Friend.
 		if (obj.GetType() != typeof(BS.Friend)) TypeModel.ThrowUnexpectedSubtype(typeof(BS.Friend), obj.GetType());
 			long val = obj.friendId;
-		        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt64(val, dest);
 			string val2 = obj.friendNick;
 		// Only null is skipped here, so an empty nick is still written and reads back as "".
@@ -21,28 +21,28 @@ public sealed partial class LanteTia : TypeModel
 			        ProtoWriter.WriteString(val2, dest);
 		}
 			int val3 = obj.friendLevel;
-		        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val3, dest);
 			int val4 = obj.friendIcon;
-		        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val4, dest);
 			int val5 = obj.friendFrame;
-		        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val5, dest);
 			int val6 = obj.appellcode;
-		        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val6, dest);
 			int val7 = obj.recvStamina;
-		        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val7, dest);
 			int val8 = obj.received;
-		        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val8, dest);
 			long val9 = obj.sendTime;
-		        ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt64(val9, dest);
 			global::BS.FriendStatus val10 = obj.status;
-		        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 		        // The wire value comes from this switch, not from the enum's numeric value, so
 		        // reordering FriendStatus members leaves the wire format unchanged. A value
 		        // outside the three cases throws after the field header has already been written.
@@ -54,28 +54,28 @@ public sealed partial class LanteTia : TypeModel
 		            default: ProtoWriter.ThrowEnumException(dest, val10); break;
 		        }
 			int val11 = obj.code;
-		        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val11, dest);
 			int val12 = obj.level;
-		        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val12, dest);
 			// Friend has no field 13, so rank goes out as 14. On read, a field 13 falls to the
 			// default case and is kept as extension data. Giving 13 to a new member would change
 			// how such inputs are read.
 			int val13 = obj.rank;
-		        ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val13, dest);
 			long val14 = obj.endcooltime;
 		        // Field numbers 16 and up need a two-byte tag. For example, field 16 with Varint
 		        // gives (16 << 3) | 0 = 128, which needs a second varint byte. Fields 1 to 15 take
 		        // one byte, so renumbering a field across 15/16 changes the message size.
-		        ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt64(val14, dest);
 			long val15 = obj.logintime;
-		        ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt64(val15, dest);
 			long val16 = obj.updatetime;
-		        ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt64(val16, dest);
 			string val17 = obj.facebook;
 		// Unlike friendNick, an empty facebook string is not written at all. On read the member
@@ -93,7 +93,7 @@ public sealed partial class LanteTia : TypeModel
 			        ProtoWriter.WriteString(val18, dest);
 		}
 			global::BS.Rarity val19 = obj.rarity;
-		        ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
 		        // Rarity has 16 wire values, 0 to 15. A new member must be added here and in the
 		        // Read switch, or writing it throws.
 		        switch(val19)
@@ -101,23 +101,23 @@ public sealed partial class LanteTia : TypeModel
 		            case global::BS.Rarity.General: ProtoWriter.WriteInt32(0, dest); break;
 		            case global::BS.Rarity.N: ProtoWriter.WriteInt32(1, dest); break;
 		            case global::BS.Rarity.NP: ProtoWriter.WriteInt32(2, dest); break;
-		            case global::BS.Rarity.R: ProtoWriter.WriteInt32(3, dest); break;
+		            case global::BS.Rarity.R__v3: ProtoWriter.WriteInt32(3, dest); break;
 		            case global::BS.Rarity.RP: ProtoWriter.WriteInt32(4, dest); break;
 		            case global::BS.Rarity.RPP: ProtoWriter.WriteInt32(5, dest); break;
 		            case global::BS.Rarity.SR: ProtoWriter.WriteInt32(6, dest); break;
 		            case global::BS.Rarity.SRP: ProtoWriter.WriteInt32(7, dest); break;
 		            case global::BS.Rarity.SRPP: ProtoWriter.WriteInt32(8, dest); break;
 		            case global::BS.Rarity.SRPPP: ProtoWriter.WriteInt32(9, dest); break;
-		            case global::BS.Rarity.SSR: ProtoWriter.WriteInt32(10, dest); break;
+		            case global::BS.Rarity.SSR__v10: ProtoWriter.WriteInt32(10, dest); break;
 		            case global::BS.Rarity.SSRP: ProtoWriter.WriteInt32(11, dest); break;
 		            case global::BS.Rarity.SSRPP: ProtoWriter.WriteInt32(12, dest); break;
 		            case global::BS.Rarity.SSRPPP: ProtoWriter.WriteInt32(13, dest); break;
-		            case global::BS.Rarity.UR: ProtoWriter.WriteInt32(14, dest); break;
+		            case global::BS.Rarity.UR__v14: ProtoWriter.WriteInt32(14, dest); break;
 		            case global::BS.Rarity.LR: ProtoWriter.WriteInt32(15, dest); break;
 		            default: ProtoWriter.ThrowEnumException(dest, val19); break;
 		        }
 			int val20 = obj.stars;
-		        ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val20, dest);
         // Unknown fields captured on read are re-emitted last, after the known fields, so a
         // read-then-write round trip keeps fields this model does not map.
@@ -135,7 +135,7 @@ public sealed partial class LanteTia : TypeModel
 			        ProtoWriter.WriteString(val, dest);
 		}
 			long val2 = obj.userId;
-		        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt64(val2, dest);
 			string val3 = obj.nickname;
 		if (val3 != null)
@@ -144,16 +144,16 @@ public sealed partial class LanteTia : TypeModel
 			        ProtoWriter.WriteString(val3, dest);
 		}
 			int val4 = obj.appellcode;
-		        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val4, dest);
 			int val5 = obj.icon;
-		        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val5, dest);
 			int val6 = obj.frame;
-		        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val6, dest);
 			int val7 = obj.gender;
-		        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val7, dest);
 			string val8 = obj.lang;
 		if (val8 != null)
@@ -162,15 +162,15 @@ public sealed partial class LanteTia : TypeModel
 			        ProtoWriter.WriteString(val8, dest);
 		}
 			int val9 = obj.exp;
-		        ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val9, dest);
 			int val10 = obj.level;
-		        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val10, dest);
 			// Every numeric member is always written, even when it is 0. Only null strings are
 			// left out, so a zero boost time still costs a tag and one byte.
 			long val11 = obj.heroboosttime;
-		        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt64(val11, dest);
 			float val12 = obj.heroboost;
 		        // A Fixed32 float always takes a one-byte tag plus 4 bytes, whatever its value.
@@ -178,13 +178,13 @@ public sealed partial class LanteTia : TypeModel
 		        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Fixed32, dest);
 		        ProtoWriter.WriteSingle(val12, dest);
 			long val13 = obj.accountboosttime;
-		        ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt64(val13, dest);
 			float val14 = obj.accountboost;
 		        ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Fixed32, dest);
 		        ProtoWriter.WriteSingle(val14, dest);
 			long val15 = obj.produceboosttime;
-		        ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt64(val15, dest);
 			float val16 = obj.produceboost;
 		        ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Fixed32, dest);
@@ -192,10 +192,10 @@ public sealed partial class LanteTia : TypeModel
 			// A negative int32 goes out as a 10-byte varint, because it is sign-extended to 64
 			// bits. For example, an offset of -300 costs 11 bytes with its tag, while 300 costs 3.
 			int val17 = obj.timezoneOffset;
-		        ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val17, dest);
 			int val18 = obj.expand;
-		        ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+		        ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt32(val18, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -203,7 +203,7 @@ public sealed partial class LanteTia : TypeModel
     {
         // As a standalone value, the status is wrapped as field 1 using the same 0/1/2 mapping as
         // Friend field 10.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(obj)
         {
             case global::BS.FriendStatus.General: ProtoWriter.WriteInt32(0, dest); break;
@@ -376,18 +376,18 @@ public sealed partial class LanteTia : TypeModel
 				            case 0: tmp = (int)global::BS.Rarity.General; break;
 				            case 1: tmp = (int)global::BS.Rarity.N; break;
 				            case 2: tmp = (int)global::BS.Rarity.NP; break;
-				            case 3: tmp = (int)global::BS.Rarity.R; break;
+				            case 3: tmp = (int)global::BS.Rarity.R__v3; break;
 				            case 4: tmp = (int)global::BS.Rarity.RP; break;
 				            case 5: tmp = (int)global::BS.Rarity.RPP; break;
 				            case 6: tmp = (int)global::BS.Rarity.SR; break;
 				            case 7: tmp = (int)global::BS.Rarity.SRP; break;
 				            case 8: tmp = (int)global::BS.Rarity.SRPP; break;
 				            case 9: tmp = (int)global::BS.Rarity.SRPPP; break;
-				            case 10: tmp = (int)global::BS.Rarity.SSR; break;
+				            case 10: tmp = (int)global::BS.Rarity.SSR__v10; break;
 				            case 11: tmp = (int)global::BS.Rarity.SSRP; break;
 				            case 12: tmp = (int)global::BS.Rarity.SSRPP; break;
 				            case 13: tmp = (int)global::BS.Rarity.SSRPPP; break;
-				            case 14: tmp = (int)global::BS.Rarity.UR; break;
+				            case 14: tmp = (int)global::BS.Rarity.UR__v14; break;
 				            case 15: tmp = (int)global::BS.Rarity.LR; break;
 				        }
 			            global::BS.Rarity msg = (global::BS.Rarity)tmp;

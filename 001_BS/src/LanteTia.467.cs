@@ -10,7 +10,7 @@ public sealed partial class LanteTia : TypeModel {
     var type = obj.type;
     // The type field is always emitted, even for the enum's default. Its tag byte is (1 << 3) | 0
     // = 0x08, so kEXP goes out as 08 01.
-    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     // Wire numbers are fixed here per member rather than taken from the enum's underlying values.
     // Renumbering the enum leaves the wire format alone, but every case must stay paired with the
     // matching case in Read.
@@ -105,13 +105,13 @@ public sealed partial class LanteTia : TypeModel {
     // Zero is skipped, so code 0 costs no bytes. A fresh object read back without field 2 keeps
     // its default code.
     if (code != ((int)0)) {
-      ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(code, writer);
     }
     var num = obj.num;
     // num is written even when zero, unlike code. A negative int32 is sign-extended to a 10-byte
     // varint.
-    ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(num, writer);
     // Unknown fields that Read stored as extension data are appended after the known ones, so a
     // round trip keeps them.
@@ -244,7 +244,7 @@ public sealed partial class LanteTia : TypeModel {
   /// so an unknown mode throws after field 1's header is already in the stream.
   /// </summary>
   private static void Write(BS.GameMode mode, ProtoWriter writer) {
-    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     switch (mode) {
       case BS.GameMode.kNormal:
         ProtoWriter.WriteInt32(0, writer);
@@ -338,13 +338,13 @@ public sealed partial class LanteTia : TypeModel {
   private static void Write(BS.Gear obj, ProtoWriter writer) {
     if ((object) obj.GetType() != (object) typeof(BS.Gear)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.Gear), obj.GetType());
     var seq = obj.seq;
-    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt64(seq, writer);
     var code = obj.code;
-    ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(code, writer);
     var count = obj.count;
-    ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(count, writer);
     ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
   }
@@ -383,7 +383,7 @@ public sealed partial class LanteTia : TypeModel {
   private static void Write(BS.Guild obj, ProtoWriter writer) {
     if ((object) obj.GetType() != (object) typeof(BS.Guild)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.Guild), obj.GetType());
     var seq = obj.seq;
-    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt64(seq, writer);
     var name = obj.name;
     if (name != null) {
@@ -398,7 +398,7 @@ public sealed partial class LanteTia : TypeModel {
     var icon = obj.icon;
     // icon is always written even though the fields around it are conditional, so field numbers on
     // the wire may skip 2, 3 or 5.
-    ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(icon, writer);
     var notice = obj.notice;
     if (notice != null) {
@@ -406,13 +406,13 @@ public sealed partial class LanteTia : TypeModel {
       ProtoWriter.WriteString(notice, writer);
     }
     var memnumber = obj.memnumber;
-    ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(memnumber, writer);
     var reqnumber = obj.reqnumber;
-    ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(reqnumber, writer);
     var masterId = obj.masterId;
-    ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt64(masterId, writer);
     var masterNick = obj.masterNick;
     if (masterNick != null) {
@@ -420,24 +420,24 @@ public sealed partial class LanteTia : TypeModel {
       ProtoWriter.WriteString(masterNick, writer);
     }
     var point = obj.point;
-    ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt64(point, writer);
     var todayAttend = obj.todayAttend;
-    ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(todayAttend, writer);
     var yesterdayAttend = obj.yesterdayAttend;
-    ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(yesterdayAttend, writer);
     var level = obj.level;
-    ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(level, writer);
     var exp = obj.exp;
-    ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt64(exp, writer);
     var privacy = obj.privacy;
     // Tag byte for field 15 is (15 << 3) | 0 = 0x78, still one byte. From field 16 up the tag
     // takes two bytes.
-    ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
     // kFreeJoin maps to 0 and kApproval to 1. Any other value throws after the header for field 15
     // has been written.
     switch (privacy) {
@@ -558,7 +558,7 @@ public sealed partial class LanteTia : TypeModel {
     // userId, charCode and level are always sent.
     if ((object) obj.GetType() != (object) typeof(BS.GuildChatMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.GuildChatMessage), obj.GetType());
     var userId = obj.userId;
-    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt64(userId, writer);
     var nickname = obj.nickname;
     if (nickname != null) {
@@ -568,10 +568,10 @@ public sealed partial class LanteTia : TypeModel {
       ProtoWriter.WriteString(nickname, writer);
     }
     var charCode = obj.charCode;
-    ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(charCode, writer);
     var level = obj.level;
-    ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(level, writer);
     var message = obj.message;
     if (message != null) {

@@ -657,13 +657,13 @@ private static global::BS.ItemStat Read(global::BS.ItemStat value, ProtoReader s
 			case BS.Rarity.R:
 				ProtoWriter.WriteInt32((int)(2), dest);			break;
 			
-			case BS.Rarity.SR:
+			case BS.Rarity.SR__v3:
 				ProtoWriter.WriteInt32((int)(3), dest);			break;
 			
-			case BS.Rarity.SSR:
+			case BS.Rarity.SSR__v4:
 				ProtoWriter.WriteInt32((int)(4), dest);			break;
 			
-			case BS.Rarity.UR:
+			case BS.Rarity.UR__v5:
 				ProtoWriter.WriteInt32((int)(5), dest);			break;
 			
 			case BS.Rarity.N_S:

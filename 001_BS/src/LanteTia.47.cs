@@ -89,7 +89,7 @@ public sealed partial class LanteTia : TypeModel {
 							break;
 						}
 						case 19: {
-							num = BS.ProtocolCode.NOT_ENOUGH_GOLD;
+							num = BS.ProtocolCode.NOT_ENOUGH_GOLD__v19;
 							break;
 						}
 						case 20: {
@@ -2051,7 +2051,7 @@ public sealed partial class LanteTia : TypeModel {
 							break;
 						}
 						case 40101: {
-							num = BS.ProtocolCode.NOT_ENOUGH_ITEM;
+							num = BS.ProtocolCode.NOT_ENOUGH_ITEM__v40101;
 							break;
 						}
 						case 40102: {

@@ -180,13 +180,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         switch (num2)
                         {
                             case 0:
-                                result = BS.Rarity.SR;
+                                result = BS.Rarity.SR__v0;
                                 break;
                             case 1:
-                                result = BS.Rarity.UR;
+                                result = BS.Rarity.UR__v1;
                                 break;
                             case 2:
-                                result = BS.Rarity.N;
+                                result = BS.Rarity.N__v2;
                                 break;
                             case 3:
                                 result = BS.Rarity.PSSR;
@@ -219,13 +219,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                                 result = BS.Rarity.LEGEND;
                                 break;
                             case 13:
-                                result = BS.Rarity.SSR;
+                                result = BS.Rarity.SSR__v13;
                                 break;
                             case 14:
                                 result = BS.Rarity.SP;
                                 break;
                             case 15:
-                                result = BS.Rarity.R;
+                                result = BS.Rarity.R__v15;
                                 break;
                             default:
                                 b.ThrowEnumException(typeof(BS.Rarity), num2);

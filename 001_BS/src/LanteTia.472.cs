@@ -254,14 +254,14 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     // Every field is written even when it is zero. For example, seq = 0 still emits a header byte
     // 0x08 and a value byte 0x00.
     long num1 = instance.seq;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt64(num1, dest);
     int num2 = instance.code;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num2, dest);
     // A negative count, encoded as an Int32 varint, takes 10 bytes on the wire.
     int num3 = instance.count;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num3, dest);
     // Unknown fields captured on read are written after the known ones, so they survive a
     // read/write round trip.
@@ -324,10 +324,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     if ((object) type != (object) typeof (BS.MaterialSellInfo))
       TypeModel.ThrowUnexpectedSubtype(typeof (BS.MaterialSellInfo), type);
     int num1 = instance.code;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num1, dest);
     int num2 = instance.count;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num2, dest);
     // Extension data is written last, so unknown fields follow fields 1 and 2.
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);

@@ -14,15 +14,15 @@ public sealed partial class LanteTia : TypeModel
 		int bS_MinionGroup = obj.group;
 		// Field numbers and wire types are the contract with stored data and peers. Renumbering a
 		// field makes old data land in the wrong member or in the extension data.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// A negative int32 is sign-extended and takes 10 bytes as a varint, so negative group,
 		// index or level values cost more space.
 		global::ProtoBuf.ProtoWriter.WriteInt32(bS_MinionGroup, writer);
 		int bS_MinionIndex = obj.index;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(bS_MinionIndex, writer);
 		int bS_MinionLevel = obj.level;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(bS_MinionLevel, writer);
 		// Preserved unknown fields go after the known ones. Readers match on field number, not
 		// position, so the order is only a convention.
@@ -107,7 +107,7 @@ public sealed partial class LanteTia : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(BS.MinionPlaces), obj.GetType());
 		}
 		int bS_MinionPlacesZone = obj.zone;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(bS_MinionPlacesZone, writer);
 		System.Collections.Generic.List<int> slots = obj.slots;
 		if (slots != null)
@@ -116,7 +116,7 @@ public sealed partial class LanteTia : TypeModel
 			{
 				// The writer always emits the unpacked form, one field-2 header per slot. An empty
 				// or null list writes no field 2 at all.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(i, writer);
 			}
 		}
@@ -171,7 +171,7 @@ public sealed partial class LanteTia : TypeModel
 				else
 				{
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 					{
 						int intPosition2 = reader.ReadInt32();
 						list.Add(intPosition2);
@@ -203,7 +203,7 @@ public sealed partial class LanteTia : TypeModel
 		// Write emits its own field-1 header, but Read expects its caller to have consumed the
 		// header and reads only the value. The two are therefore not symmetric when called
 		// directly.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (obj)
 		{
 		case BS.MinionState.Rest:
@@ -345,7 +345,7 @@ public sealed partial class LanteTia : TypeModel
 		long bS_OtherUserId = obj.id;
 		// The id is always written, even when it is 0. A reader cannot tell an explicit 0 from a
 		// missing field, since both leave id at 0.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt64(bS_OtherUserId, writer);
 		string bS_OtherUserNickname = obj.nickname;
 		if (bS_OtherUserNickname != null)
@@ -417,25 +417,25 @@ public sealed partial class LanteTia : TypeModel
 		long bS_PackageShopSeq = obj.seq;
 		// All seven fields are written unconditionally, including zeros. Every PackageShop record
 		// therefore carries at least seven field headers.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt64(bS_PackageShopSeq, writer);
 		int bS_PackageShopCode = obj.code;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(bS_PackageShopCode, writer);
 		int bS_PackageShopSubcode = obj.subcode;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(bS_PackageShopSubcode, writer);
 		int bS_PackageShopStep = obj.step;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(bS_PackageShopStep, writer);
 		long bS_PackageShopPurchasetime = obj.purchasetime;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt64(bS_PackageShopPurchasetime, writer);
 		int bS_PackageShopPurchased = obj.purchased;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(bS_PackageShopPurchased, writer);
 		long bS_PackageShopUpdatetime = obj.updatetime;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt64(bS_PackageShopUpdatetime, writer);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}

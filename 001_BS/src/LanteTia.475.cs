@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// extension data. A reader has to agree on these field numbers, on the wire number chosen for each
 /// code, and on PING as the value of an absent field 1.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
   /// <summary>
   /// The steps run in a fixed order: check the type, write field 1 only if the code is not PING,
@@ -885,7 +885,7 @@ public sealed class LanteTia : TypeModel
         case BS.ProtocolCode.ICV_SYNC_NEW_CLIENT_READY_EVENT:
           ProtoWriter.WriteInt32(30011, dest);
           break;
-        case BS.ProtocolCode.ICV_SYNC_CLIENT_PING:
+        case BS.ProtocolCode.ICV_SYNC_CLIENT_PING__v30012:
           ProtoWriter.WriteInt32(30012, dest);
           break;
         case BS.ProtocolCode.ICV_SYNC_SET_SERVER_TIME:

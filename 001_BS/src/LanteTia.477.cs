@@ -10,7 +10,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         switch((int)obj) {
             case (int)global::BS.Platform.Unknown: ProtoWriter.WriteInt32((int)global::BS.Platform.Unknown, writer); break;
             case (int)global::BS.Platform.Ios: ProtoWriter.WriteInt32((int)global::BS.Platform.Ios, writer); break;
-            case (int)global::BS.Platform.Android: ProtoWriter.WriteInt32((int)global::BS.Platform.Android, writer); break;
+            case (int)global::BS.Platform.Android__v2: ProtoWriter.WriteInt32((int)global::BS.Platform.Android__v2, writer); break;
             case (int)global::BS.Platform.Steam: ProtoWriter.WriteInt32((int)global::BS.Platform.Steam, writer); break;
             case (int)global::BS.Platform.Gd: ProtoWriter.WriteInt32((int)global::BS.Platform.Gd, writer); break;
             case (int)global::BS.Platform.FbGame: ProtoWriter.WriteInt32((int)global::BS.Platform.FbGame, writer); break;
@@ -28,7 +28,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             case (int)global::BS.Platform.Unknown: value = global::BS.Platform.Unknown; break;
             case (int)global::BS.Platform.Ios: value = global::BS.Platform.Ios; break;
-            case (int)global::BS.Platform.Android: value = global::BS.Platform.Android; break;
+            case (int)global::BS.Platform.Android__v2: value = global::BS.Platform.Android__v2; break;
             case (int)global::BS.Platform.Steam: value = global::BS.Platform.Steam; break;
             case (int)global::BS.Platform.Gd: value = global::BS.Platform.Gd; break;
             case (int)global::BS.Platform.FbGame: value = global::BS.Platform.FbGame; break;

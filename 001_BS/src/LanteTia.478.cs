@@ -3,7 +3,7 @@
 /// then appends any extension data. Field numbers and wire types here are the wire contract: the
 /// reader has to use field 1 for code and field 2 for data, both as varints.
 /// </summary>
-public sealed class LanteTia
+public sealed partial class LanteTia
     : ProtoBuf.Meta.TypeModel
 {
 
@@ -41,7 +41,7 @@ public sealed class LanteTia
 				// value after it. After that exception the partly written output has to be
 				// discarded, not sent. The wire type has to stay Varint, because every branch
 				// below writes with WriteInt32.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				// There is one case per named ProtocolCode member, and each writes that member's
 				// numeric value. The wire value is therefore the enum constant itself. Renumbering
 				// a member in the enum changes what goes on the wire and breaks compatibility with
@@ -1801,7 +1801,7 @@ public sealed class LanteTia
 		// The tag is (2 << 3) | 0 = 16, which is 0x10. Field 2 comes after field 1 so the message
 		// keeps ascending field order. Standard protobuf readers accept fields in any order, but
 		// this order keeps the bytes the same from one call to the next.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		// Worked values: 1 gives 0x10 0x01. 128 gives 0x10 0x80 0x01. -1 gives 0x10 followed by
 		// 0xFF nine times and then 0x01, which is eleven bytes in total, because negative int32
 		// values are sent as 64-bit varints.

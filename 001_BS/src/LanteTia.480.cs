@@ -31,14 +31,14 @@ public sealed partial class LanteTia : TypeModel
 int val = obj.index;
 
 
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 
         ProtoWriter.WriteInt32(val, writer);
 
 int val2 = obj.soldout;
 
 
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 
         ProtoWriter.WriteInt32(val2, writer);
 

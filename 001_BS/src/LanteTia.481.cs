@@ -30,7 +30,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // 0 maps to a member like any other listed number; nothing here treats it as an absent
             // value.
             case 0: { result = ProtocolCode.Undefine; break; }
-            case 1: { result = ProtocolCode.Error; break; }
+            case 1: { result = ProtocolCode.Error__v1; break; }
             case 2: { result = ProtocolCode.Notice; break; }
             case 3: { result = ProtocolCode.ReconnectNotice; break; }
             // The numbers 4 to 9 have no case, so a stream carrying any of them reaches the
@@ -63,7 +63,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             case 10112: { result = ProtocolCode.ViewCard; break; }
             // 10001 to 10050 is a continuous run. A new code placed in this series needs its own
             // case, or reading it fails.
-            case 10001: { result = ProtocolCode.Login; break; }
+            case 10001: { result = ProtocolCode.Login__v10001; break; }
             case 10002: { result = ProtocolCode.EnterScene; break; }
             case 10003: { result = ProtocolCode.LeaveScene; break; }
             case 10004: { result = ProtocolCode.UploadPlayerMessage; break; }
@@ -275,7 +275,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // would change no behavior.
             case 30000: { result = ProtocolCode.PlayerFootStep; break; }
             // 20901 to 20928 is continuous and follows the out-of-place 30000.
-            case 20901: { result = ProtocolCode.AddBuff; break; }
+            case 20901: { result = ProtocolCode.AddBuff__v20901; break; }
             case 20902: { result = ProtocolCode.RemoveBuff; break; }
             case 20903: { result = ProtocolCode.RemoveBuffRage; break; }
             case 20904: { result = ProtocolCode.AddDamageModifier; break; }
@@ -626,7 +626,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // 50001 to 50015 is the highest block. Anything above 50015 is rejected.
             case 50001: { result = ProtocolCode.FireWeapon; break; }
             case 50002: { result = ProtocolCode.FireBullet; break; }
-            case 50003: { result = ProtocolCode.BulletExplode; break; }
+            case 50003: { result = ProtocolCode.BulletExplode__v50003; break; }
             case 50004: { result = ProtocolCode.ReloadStart; break; }
             case 50005: { result = ProtocolCode.ReloadEnd; break; }
             case 50006: { result = ProtocolCode.FireBulletRainBased; break; }

@@ -8,7 +8,7 @@ public sealed partial class LanteTia:TypeModel {
 			// RED_CounterAttack is never written, so a reader must treat a missing field 1 as that
 			// code.
 			if(obj.code != BS.ProtocolCode.RED_CounterAttack){
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				if(Enum.IsDefined(typeof(BS.ProtocolCode), obj.code)){
 					ProtoBuf.ProtoWriter.WriteInt32((int)obj.code, dest);
 				}
@@ -18,7 +18,7 @@ public sealed partial class LanteTia:TypeModel {
 			}
 			// targetId is always written, even zero.
 			long tmp1530 = obj.targetId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(tmp1530, dest);
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
 		}

@@ -4,7 +4,7 @@
 /// are the wire contract with whoever decodes these bytes, so changing any of them changes what the
 /// server reads.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one ReqAcceptFriend into dest as protobuf fields, in this order: field 1 (code) only
@@ -36,7 +36,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 			// varint, the single byte 08. If the switch then throws for an unmapped code, dest
 			// already holds this header with no value after it, so that partial output should not
 			// be sent or reused.
-			ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
 			// The number written comes from this table, not from the enum member itself, so each
 			// case fixes one wire value. Case order has no effect, but every number does. No two
 			// cases share a value, so a decoder can map each number back to exactly one member;
@@ -47,7 +47,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 			{
 				// ReqCreateRole maps to 0, but it is not the omitted default. A message carrying
 				// it is written as 08 00, and the zero is kept on the wire.
-				case BS.ProtocolCode.ReqCreateRole:
+				case BS.ProtocolCode.ReqCreateRole__v0:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 						break;
@@ -69,7 +69,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 					}
 				// The table jumps from 3 to 10 here. Values 4 through 9 are not assigned to any
 				// member in this method.
-				case BS.ProtocolCode.ReqBoss:
+				case BS.ProtocolCode.ReqBoss__v10:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
 						break;
@@ -1194,7 +1194,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoWriter.WriteInt32((int)30000, dest);
 						break;
 					}
-				case BS.ProtocolCode.ReqCreateTeam:
+				case BS.ProtocolCode.ReqCreateTeam__v20901:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)20901, dest);
 						break;
@@ -1227,7 +1227,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoWriter.WriteInt32((int)20906, dest);
 						break;
 					}
-				case BS.ProtocolCode.ReqInviteJoinTeam:
+				case BS.ProtocolCode.ReqInviteJoinTeam__v20907:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)20907, dest);
 						break;
@@ -1297,7 +1297,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoWriter.WriteInt32((int)20920, dest);
 						break;
 					}
-				case BS.ProtocolCode.ReqQuitTeam:
+				case BS.ProtocolCode.ReqQuitTeam__v20921:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)20921, dest);
 						break;
@@ -1841,7 +1841,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoWriter.WriteInt32((int)34021, dest);
 						break;
 					}
-				case BS.ProtocolCode.ReqJoinRaid:
+				case BS.ProtocolCode.ReqJoinRaid__v34022:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)34022, dest);
 						break;
@@ -1892,7 +1892,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoWriter.WriteInt32((int)34033, dest);
 						break;
 					}
-				case BS.ProtocolCode.ReqPraise:
+				case BS.ProtocolCode.ReqPraise__v34034:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)34034, dest);
 						break;
@@ -2891,7 +2891,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoWriter.WriteInt32((int)50002, dest);
 						break;
 					}
-				case BS.ProtocolCode.ReqGold:
+				case BS.ProtocolCode.ReqGold__v50003:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)50003, dest);
 						break;
@@ -2931,7 +2931,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoWriter.WriteInt32((int)50010, dest);
 						break;
 					}
-				case BS.ProtocolCode.ReqActive:
+				case BS.ProtocolCode.ReqActive__v50011:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)50011, dest);
 						break;
@@ -2972,7 +2972,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 		long friendId = obj.friendId;
 		// The header byte 10 is the field number 2 shifted left three bits, combined with wire
 		// type 0 (varint).
-		ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
 		// This is a plain int64 varint, not zigzag. A non-negative id takes one byte per seven
 		// bits; for example, 300 is AC 02. Any negative id takes the full ten bytes; for example,
 		// -1 is FF FF FF FF FF FF FF FF FF 01.

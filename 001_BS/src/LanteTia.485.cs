@@ -2,7 +2,7 @@
 /// Serializer model whose Read method below builds a BS.ReqAcceptJoinGuild from a protobuf-net
 /// reader. The class is sealed, so its behaviour cannot be changed by deriving from it.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills instance from source, or creates a new one if instance is null, and never returns

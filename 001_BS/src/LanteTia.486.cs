@@ -7,7 +7,7 @@ using BS;
 /// are fixed in this code, so they must stay in step with the message definition the server decodes
 /// against.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
   /// <summary>
   /// Writes a in a fixed order. Field 1 (code) comes first and is skipped when code is 35002. Field

@@ -607,7 +607,7 @@ public sealed partial class LanteTia : TypeModel
 						case 39405: code = global::BS.ProtocolCode.ERROR_TICKETSERVER_NOT_AVAILABLE_PLAY_MODE; break;
 						// 40001 stands alone. The next accepted values start at 40100 and come in
 						// small blocks per hundred, so 40002 to 40099 are rejected.
-						case 40001: code = global::BS.ProtocolCode.ERROR_SERVER; break;
+						case 40001: code = global::BS.ProtocolCode.ERROR_SERVER__v40001; break;
 						case 40100: code = global::BS.ProtocolCode.ERROR_SERVER_SQL_INSERT; break;
 						case 40101: code = global::BS.ProtocolCode.ERROR_SERVER_SQL_SELECT; break;
 						case 40102: code = global::BS.ProtocolCode.ERROR_SERVER_SQL_UPDATE; break;

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Derives from protobuf-net's TypeModel. Its Read methods decode each message field by field,
 /// using the fixed field numbers written into the code.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 
     /// <summary>

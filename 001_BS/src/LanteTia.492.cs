@@ -1,6 +1,6 @@
 #pragma warning disable CS0612, CS1591
 using scg = global::System.Collections.Generic;
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes fields 1, 2 and 3, then the extension data, in that order. Passing null for a throws

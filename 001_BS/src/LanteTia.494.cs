@@ -52,7 +52,7 @@ public sealed partial class LanteTia : TypeModel
 				break;
 			// Numbers from 0 to 127 fit one varint byte, so each CS code up to 21 takes two bytes
 			// with its header; CS_LOGIN is 08 01.
-			case ProtocolCode.CS_LOGIN:
+			case ProtocolCode.CS_LOGIN__v1:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
 				break;
 			case ProtocolCode.CS_LOGOUT:
@@ -138,7 +138,7 @@ public sealed partial class LanteTia : TypeModel
 				break;
 			// SC_LOGIN's 10001 is below the 101xx numbers listed before it. The position of a case
 			// has no effect on the bytes; only the number inside it counts.
-			case ProtocolCode.SC_LOGIN:
+			case ProtocolCode.SC_LOGIN__v10001:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10001, b);
 				break;
 			case ProtocolCode.SC_LOGOUT:
@@ -1016,7 +1016,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.PVP_US_YPLERAIN_CHAMPIONSHIP_ENTER_UNLOCK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(33002, b);
 				break;
-			case ProtocolCode.PVP_US_YPLERAIN_CHAMPIONSHIP_UPDATE_TEAMINFO:
+			case ProtocolCode.PVP_US_YPLERAIN_CHAMPIONSHIP_UPDATE_TEAMINFO__v33003:
 				global::ProtoBuf.ProtoWriter.WriteInt32(33003, b);
 				break;
 			case ProtocolCode.PVP_US_YPLERAIN_CHAMPIONSHIP_UPDATE_TICKET_COUNT:
@@ -1025,7 +1025,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.PVP_US_YPLERAIN_CHAMPIONSHIP_REGISTER_OTHER_HERO_DIED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(33005, b);
 				break;
-			case ProtocolCode.PVP_US_YPLERAIN_CHAMPIONSHIP_BLOCK_USER_ERROR:
+			case ProtocolCode.PVP_US_YPLERAIN_CHAMPIONSHIP_BLOCK_USER_ERROR__v33006:
 				global::ProtoBuf.ProtoWriter.WriteInt32(33006, b);
 				break;
 			case ProtocolCode.PVP_US_YPLERAIN_CHAMPIONSHIP_REGISTER_SAME_ANOTHER_WORLD_USER:

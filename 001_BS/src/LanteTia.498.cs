@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Field numbers, wire types and enum numbers are fixed in code here, so any edit to them changes
 /// the bytes that every reader of this message has to accept.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
   /// <summary>
   /// Writes one ReqAddSystemItem as field 1 (code), field 2 (itemCode) and field 3 (count), in
   /// ascending field order, followed by any extension data. For example, Login with itemCode 300
@@ -27,7 +27,7 @@ public sealed class LanteTia : TypeModel {
     if (code != BS.ProtocolCode.Task_Stop) {
       // One header serves every case: field 1 with wire type 0 gives the key byte (1 << 3) | 0 =
       // 0x08. Each case then writes only its number.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Each case gives its wire number as a literal, not the enum's underlying value. Reordering
       // or renumbering the C# enum therefore leaves the bytes unchanged; only editing a case does
       // that. The order of the cases has no effect. A member with no case falls to default and
@@ -44,7 +44,7 @@ public sealed class LanteTia : TypeModel {
           ProtoWriter.WriteInt32(1, writer);
           break;
         // Login writes 2, so the field on the wire is 08 02.
-        case BS.ProtocolCode.Login:
+        case BS.ProtocolCode.Login__v2:
           ProtoWriter.WriteInt32(2, writer);
           break;
         case BS.ProtocolCode.Alarm_Message:
@@ -127,7 +127,7 @@ public sealed class LanteTia : TypeModel {
           break;
         // SyncTime writes 10001 even though it follows 10112 in the list. The run from 10001 to
         // 10050 continues without gaps down to Edu_Shutdonw_Prepare.
-        case BS.ProtocolCode.SyncTime:
+        case BS.ProtocolCode.SyncTime__v10001:
           ProtoWriter.WriteInt32(10001, writer);
           break;
         case BS.ProtocolCode.Update_Client_Player_Health:
@@ -1816,13 +1816,13 @@ public sealed class LanteTia : TypeModel {
     // protobuf int32 varint encoding a negative value is sign-extended to ten bytes.
     int itemCode = message.itemCode;
     // Field 2 with wire type 0 gives the key byte (2 << 3) | 0 = 0x10.
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(itemCode, writer);
     // count is written unconditionally, like itemCode. A count of 1 gives 18 01, and 0 still gives
     // 18 00.
     int count = message.count;
     // Field 3 with wire type 0 gives the key byte (3 << 3) | 0 = 0x18.
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(count, writer);
     // This writes back any fields kept in the message's extension data from an earlier read, so a
     // message that is read and written again does not lose fields this code has no case for. It

@@ -2,7 +2,7 @@
 /// TypeModel subclass whose Write method shown here writes ReqArenaFriendRank field by field
 /// through static ProtoWriter calls.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one ReqArenaFriendRank as at most one varint field (number 1, the protocol code)

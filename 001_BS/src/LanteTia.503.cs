@@ -7,7 +7,7 @@ using BS;
 /// BS.ReqAskJoinGuild: field 1 is the protocol code, field 2 is the guild id, and any other field
 /// is kept as extension data on the instance.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 
 	/// <summary>

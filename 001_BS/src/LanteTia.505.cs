@@ -7,7 +7,7 @@ using global::ProtoBuf.Meta;
 /// LanteTia is a TypeModel. The reader shown is static and private, so only code inside this
 /// class can call it.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Reads one ReqAttackSiege from source. When instance is null, a new object is made at the

@@ -4,7 +4,7 @@ using BS; // schema namespace
 /// Serializer model whose Read methods decode each schema type field by field from the protobuf
 /// binary format.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 
         /// <summary>
@@ -65,7 +65,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                             // branch would. The listed members only skip the IsDefined lookup; the
                             // result is the same either way.
                             case (int)global::BS.ProtocolCode.COMMON_BEGIN: __pb__code = global::BS.ProtocolCode.COMMON_BEGIN; break;
-                            case (int)global::BS.ProtocolCode.COMMON_HEARTBEAT: __pb__code = global::BS.ProtocolCode.COMMON_HEARTBEAT; break;
+                            case (int)global::BS.ProtocolCode.COMMON_HEARTBEAT__v1: __pb__code = global::BS.ProtocolCode.COMMON_HEARTBEAT__v1; break;
                             case (int)global::BS.ProtocolCode.COMMON_END: __pb__code = global::BS.ProtocolCode.COMMON_END; break;
                             case (int)global::BS.ProtocolCode.ACCOUNT_BEGIN: __pb__code = global::BS.ProtocolCode.ACCOUNT_BEGIN; break;
                             case (int)global::BS.ProtocolCode.ACCOUNT_END: __pb__code = global::BS.ProtocolCode.ACCOUNT_END; break;

@@ -290,7 +290,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
               fieldCodeValueRead = BS.ProtocolCode.PacketBase;
               break;
             case 20002:
-              fieldCodeValueRead = BS.ProtocolCode.Friends;
+              fieldCodeValueRead = BS.ProtocolCode.Friends__v20002;
               break;
             case 20003:
               fieldCodeValueRead = BS.ProtocolCode.RequestFriend;
@@ -302,13 +302,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
               fieldCodeValueRead = BS.ProtocolCode.ReqFriendRegister;
               break;
             case 20006:
-              fieldCodeValueRead = BS.ProtocolCode.ReqFriendRemove;
+              fieldCodeValueRead = BS.ProtocolCode.ReqFriendRemove__v20006;
               break;
             case 20007:
-              fieldCodeValueRead = BS.ProtocolCode.ReqFriendAccept;
+              fieldCodeValueRead = BS.ProtocolCode.ReqFriendAccept__v20007;
               break;
             case 20008:
-              fieldCodeValueRead = BS.ProtocolCode.ReqFriendReject;
+              fieldCodeValueRead = BS.ProtocolCode.ReqFriendReject__v20008;
               break;
             case 20009:
               fieldCodeValueRead = BS.ProtocolCode.ReqFriendFavorite;
@@ -363,7 +363,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             // Continues the 20001 range. 20013 and 20014 sit here, after the 201xx block, rather
             // than next to 20012.
             case 20013:
-              fieldCodeValueRead = BS.ProtocolCode.ReqLogin;
+              fieldCodeValueRead = BS.ProtocolCode.ReqLogin__v20013;
               break;
             case 20014:
               fieldCodeValueRead = BS.ProtocolCode.ReqVersionCheck;
@@ -427,7 +427,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
               fieldCodeValueRead = BS.ProtocolCode.MailAllGetReward;
               break;
             case 20029:
-              fieldCodeValueRead = BS.ProtocolCode.Notice;
+              fieldCodeValueRead = BS.ProtocolCode.Notice__v20029;
               break;
             case 20030:
               fieldCodeValueRead = BS.ProtocolCode.NoticePopup;
@@ -738,7 +738,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
               fieldCodeValueRead = BS.ProtocolCode.ReqCostumeSummon;
               break;
             case 20815:
-              fieldCodeValueRead = BS.ProtocolCode.ReqCostumeChange;
+              fieldCodeValueRead = BS.ProtocolCode.ReqCostumeChange__v20815;
               break;
             // 30000 is placed here, away from 30001–30017. Combined with them, the accepted range
             // is 30000–30017.
@@ -750,16 +750,16 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
               fieldCodeValueRead = BS.ProtocolCode.ReqGuild;
               break;
             case 20902:
-              fieldCodeValueRead = BS.ProtocolCode.ReqCreateGuild;
+              fieldCodeValueRead = BS.ProtocolCode.ReqCreateGuild__v20902;
               break;
             case 20903:
-              fieldCodeValueRead = BS.ProtocolCode.ReqSearchGuild;
+              fieldCodeValueRead = BS.ProtocolCode.ReqSearchGuild__v20903;
               break;
             case 20904:
               fieldCodeValueRead = BS.ProtocolCode.ReqModifyGuild;
               break;
             case 20905:
-              fieldCodeValueRead = BS.ProtocolCode.ReqLeaveGuild;
+              fieldCodeValueRead = BS.ProtocolCode.ReqLeaveGuild__v20905;
               break;
             case 20906:
               fieldCodeValueRead = BS.ProtocolCode.ReqOpenGuild;
@@ -807,7 +807,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
               fieldCodeValueRead = BS.ProtocolCode.ReqGuildAgreementQuery;
               break;
             case 20921:
-              fieldCodeValueRead = BS.ProtocolCode.ReqGuildMemberList;
+              fieldCodeValueRead = BS.ProtocolCode.ReqGuildMemberList__v20921;
               break;
             case 20922:
               fieldCodeValueRead = BS.ProtocolCode.SimpleGuild;
@@ -832,10 +832,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
               break;
             // The run 21001–21006.
             case 21001:
-              fieldCodeValueRead = BS.ProtocolCode.ReqShop;
+              fieldCodeValueRead = BS.ProtocolCode.ReqShop__v21001;
               break;
             case 21002:
-              fieldCodeValueRead = BS.ProtocolCode.ReqShopBuy;
+              fieldCodeValueRead = BS.ProtocolCode.ReqShopBuy__v21002;
               break;
             case 21003:
               fieldCodeValueRead = BS.ProtocolCode.ReqDungeonTicketBuy;
@@ -1529,7 +1529,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
               fieldCodeValueRead = BS.ProtocolCode.ReqAchievementHeroEvolution;
               break;
             case 39107:
-              fieldCodeValueRead = BS.ProtocolCode.AchievementData;
+              fieldCodeValueRead = BS.ProtocolCode.AchievementData__v39107;
               break;
             case 39200:
               fieldCodeValueRead = BS.ProtocolCode.DailyRacingBase;

@@ -1,7 +1,7 @@
 /// <summary>
 /// Writes ReqBuyDarkArenaStamina by calling ProtoWriter directly, field by field.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one ReqBuyDarkArenaStamina as field 1 followed by any extension data, with no length

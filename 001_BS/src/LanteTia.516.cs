@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// explicit field numbers and wire types. The byte layout of that type is fixed by the code in this
 /// class.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     #region Read/Write methods
     /// <summary>
@@ -40,7 +40,7 @@ public sealed class LanteTia : TypeModel
             // wire type 0) is already in the writer. Output from a call that threw is therefore
             // incomplete and cannot be used as a message. The number after the header is a plain
             // int32 varint.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Each code is mapped to its wire number by an explicit case, not by a cast. The
             // number on the wire is fixed by this table, not by the enum's underlying value. Case
             // order does not affect the output; the 10101 block, for instance, is listed before
@@ -666,16 +666,16 @@ public sealed class LanteTia : TypeModel
                 case global::BS.ProtocolCode.MsgWico_SuperRandomWin: ProtoBuf.ProtoWriter.WriteInt32(42021, dest); break;
                 // Hello through Login5End use 50001 to 50015, the highest numbers in the table.
                 // Login5End encodes as DF 86 03 after the header.
-                case global::BS.ProtocolCode.Hello: ProtoBuf.ProtoWriter.WriteInt32(50001, dest); break;
+                case global::BS.ProtocolCode.Hello__v50001: ProtoBuf.ProtoWriter.WriteInt32(50001, dest); break;
                 case global::BS.ProtocolCode.Login5Challenge: ProtoBuf.ProtoWriter.WriteInt32(50002, dest); break;
                 case global::BS.ProtocolCode.Login5Request: ProtoBuf.ProtoWriter.WriteInt32(50003, dest); break;
                 case global::BS.ProtocolCode.Login5Response: ProtoBuf.ProtoWriter.WriteInt32(50004, dest); break;
                 case global::BS.ProtocolCode.Login5Ok: ProtoBuf.ProtoWriter.WriteInt32(50005, dest); break;
-                case global::BS.ProtocolCode.Heartbeat: ProtoBuf.ProtoWriter.WriteInt32(50006, dest); break;
+                case global::BS.ProtocolCode.Heartbeat__v50006: ProtoBuf.ProtoWriter.WriteInt32(50006, dest); break;
                 case global::BS.ProtocolCode.Shutdown: ProtoBuf.ProtoWriter.WriteInt32(50007, dest); break;
-                case global::BS.ProtocolCode.Reconnect: ProtoBuf.ProtoWriter.WriteInt32(50008, dest); break;
-                case global::BS.ProtocolCode.Connect: ProtoBuf.ProtoWriter.WriteInt32(50009, dest); break;
-                case global::BS.ProtocolCode.Disconnect: ProtoBuf.ProtoWriter.WriteInt32(50010, dest); break;
+                case global::BS.ProtocolCode.Reconnect__v50008: ProtoBuf.ProtoWriter.WriteInt32(50008, dest); break;
+                case global::BS.ProtocolCode.Connect__v50009: ProtoBuf.ProtoWriter.WriteInt32(50009, dest); break;
+                case global::BS.ProtocolCode.Disconnect__v50010: ProtoBuf.ProtoWriter.WriteInt32(50010, dest); break;
                 case global::BS.ProtocolCode.Login5Hello: ProtoBuf.ProtoWriter.WriteInt32(50011, dest); break;
                 case global::BS.ProtocolCode.Login5Info: ProtoBuf.ProtoWriter.WriteInt32(50012, dest); break;
                 case global::BS.ProtocolCode.Login5Init: ProtoBuf.ProtoWriter.WriteInt32(50013, dest); break;
@@ -695,7 +695,7 @@ public sealed class LanteTia : TypeModel
         // Unlike field 1, field 2 has no default skip: the mode is written on every call, even
         // when it is 0. The header byte is 0x10 (field 2 shifted left by three, wire type 0). Mode
         // 3 is written as 10 03 and mode 0 as 10 00.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest); switch((int)num)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); switch((int)num)
         {
             // Each case writes the same number it matches, so the wire value equals the enum's
             // underlying integer. The switch limits the accepted range to 0 through 10. Because it
@@ -723,7 +723,7 @@ public sealed class LanteTia : TypeModel
         // (FF nine times, then 01), because negative int32 values are sign-extended to 64 bits on
         // the wire.
         int num2 = instance.index;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         // Fields held in this instance's extension data, meaning fields outside 1 to 3 that were
         // kept when it was read, are written back after the known fields. A request that passed

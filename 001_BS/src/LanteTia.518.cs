@@ -53,10 +53,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             __pbn__code = BS.ProtocolCode.Echo;
                             break;
                         case 2:
-                            __pbn__code = BS.ProtocolCode.Login;
+                            __pbn__code = BS.ProtocolCode.Login__v2;
                             break;
                         case 3:
-                            __pbn__code = BS.ProtocolCode.Register;
+                            __pbn__code = BS.ProtocolCode.Register__v3;
                             break;
                         // Codes 10 to 21 follow the first block; 4 to 9 are not listed and throw.
                         case 10:

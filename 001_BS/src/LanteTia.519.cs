@@ -30,7 +30,7 @@ public sealed partial class LanteTia : TypeModel {
             // a field-1 key with no value behind it is already in b, so anything written to b
             // during a call that throws has to be discarded rather than sent. For field 1 with
             // wire type Varint the key is the single byte 0x08, that is (1 << 3) | 0.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // Each case writes a fixed number from this table, not the enum's own numeric value.
             // Renumbering ProtocolCode members therefore leaves the bytes on the wire unchanged,
             // while editing a number here changes them for every reader. Every member that may be
@@ -46,14 +46,14 @@ public sealed partial class LanteTia : TypeModel {
                 case BS.ProtocolCode.SYSTEM_ERROR: ProtoWriter.WriteInt32((int)3, b); break;
                 // Numbers up to 127 fit in one varint byte: HEARTBEAT writes 0A, so field 1 costs
                 // two bytes including its key.
-                case BS.ProtocolCode.HEARTBEAT: ProtoWriter.WriteInt32((int)10, b); break;
+                case BS.ProtocolCode.HEARTBEAT__v10: ProtoWriter.WriteInt32((int)10, b); break;
                 case BS.ProtocolCode.CLIENT_HELLO: ProtoWriter.WriteInt32((int)11, b); break;
                 case BS.ProtocolCode.SERVER_HELLO: ProtoWriter.WriteInt32((int)12, b); break;
                 case BS.ProtocolCode.ENGINE_ERROR: ProtoWriter.WriteInt32((int)13, b); break;
                 case BS.ProtocolCode.SERVER_HEARTBEAT: ProtoWriter.WriteInt32((int)14, b); break;
                 case BS.ProtocolCode.RATE: ProtoWriter.WriteInt32((int)15, b); break;
                 case BS.ProtocolCode.SERVER_MESSAGE: ProtoWriter.WriteInt32((int)16, b); break;
-                case BS.ProtocolCode.REQ_LOGIN: ProtoWriter.WriteInt32((int)17, b); break;
+                case BS.ProtocolCode.REQ_LOGIN__v17: ProtoWriter.WriteInt32((int)17, b); break;
                 case BS.ProtocolCode.REQ_QUEUE: ProtoWriter.WriteInt32((int)18, b); break;
                 case BS.ProtocolCode.RES_LOGIN: ProtoWriter.WriteInt32((int)19, b); break;
                 case BS.ProtocolCode.RANGE: ProtoWriter.WriteInt32((int)20, b); break;
@@ -195,9 +195,9 @@ public sealed partial class LanteTia : TypeModel {
                 case BS.ProtocolCode.ADVICE_OK: ProtoWriter.WriteInt32((int)20050, b); break;
                 case BS.ProtocolCode.ACHIEVE_UNLOCKED: ProtoWriter.WriteInt32((int)20051, b); break;
                 case BS.ProtocolCode.ADVICE_SENDED: ProtoWriter.WriteInt32((int)20052, b); break;
-                case BS.ProtocolCode.REQ_ENTER: ProtoWriter.WriteInt32((int)20053, b); break;
+                case BS.ProtocolCode.REQ_ENTER__v20053: ProtoWriter.WriteInt32((int)20053, b); break;
                 case BS.ProtocolCode.ENTERED: ProtoWriter.WriteInt32((int)20054, b); break;
-                case BS.ProtocolCode.REQ_CHAT: ProtoWriter.WriteInt32((int)20055, b); break;
+                case BS.ProtocolCode.REQ_CHAT__v20055: ProtoWriter.WriteInt32((int)20055, b); break;
                 case BS.ProtocolCode.CHAT_OK: ProtoWriter.WriteInt32((int)20056, b); break;
                 case BS.ProtocolCode.CHATTED: ProtoWriter.WriteInt32((int)20057, b); break;
                 case BS.ProtocolCode.REQ_TASK_NOTIFY: ProtoWriter.WriteInt32((int)20058, b); break;
@@ -221,7 +221,7 @@ public sealed partial class LanteTia : TypeModel {
                 case BS.ProtocolCode.REMOVED: ProtoWriter.WriteInt32((int)20608, b); break;
                 case BS.ProtocolCode.SHOWED: ProtoWriter.WriteInt32((int)20609, b); break;
                 case BS.ProtocolCode.CONVERTED: ProtoWriter.WriteInt32((int)20610, b); break;
-                case BS.ProtocolCode.SYNC: ProtoWriter.WriteInt32((int)20701, b); break;
+                case BS.ProtocolCode.SYNC__v20701: ProtoWriter.WriteInt32((int)20701, b); break;
                 case BS.ProtocolCode.CHANGED: ProtoWriter.WriteInt32((int)20702, b); break;
                 case BS.ProtocolCode.CHARGED: ProtoWriter.WriteInt32((int)20703, b); break;
                 case BS.ProtocolCode.CHARGE_OK: ProtoWriter.WriteInt32((int)20704, b); break;
@@ -305,14 +305,14 @@ public sealed partial class LanteTia : TypeModel {
                 case BS.ProtocolCode.REQ_ARENA_RECEIVE_REWARD: ProtoWriter.WriteInt32((int)20926, b); break;
                 case BS.ProtocolCode.RECEIVE_ARENA_REWARD_OK: ProtoWriter.WriteInt32((int)20927, b); break;
                 case BS.ProtocolCode.ARENA_BONUS_MAIL: ProtoWriter.WriteInt32((int)20928, b); break;
-                case BS.ProtocolCode.REQ_JOIN_GUILD: ProtoWriter.WriteInt32((int)21001, b); break;
-                case BS.ProtocolCode.REQ_LEAVE_GUILD: ProtoWriter.WriteInt32((int)21002, b); break;
+                case BS.ProtocolCode.REQ_JOIN_GUILD__v21001: ProtoWriter.WriteInt32((int)21001, b); break;
+                case BS.ProtocolCode.REQ_LEAVE_GUILD__v21002: ProtoWriter.WriteInt32((int)21002, b); break;
                 case BS.ProtocolCode.REQ_UPDATE_GUILD: ProtoWriter.WriteInt32((int)21003, b); break;
                 case BS.ProtocolCode.REQ_MANAGE_GUILD: ProtoWriter.WriteInt32((int)21004, b); break;
                 case BS.ProtocolCode.JOIN_GUILD_OK: ProtoWriter.WriteInt32((int)21005, b); break;
                 case BS.ProtocolCode.LEAVE_GUILD_OK: ProtoWriter.WriteInt32((int)21006, b); break;
-                case BS.ProtocolCode.JOIN_GUILD: ProtoWriter.WriteInt32((int)30001, b); break;
-                case BS.ProtocolCode.LEAVE_GUILD: ProtoWriter.WriteInt32((int)30002, b); break;
+                case BS.ProtocolCode.JOIN_GUILD__v30001: ProtoWriter.WriteInt32((int)30001, b); break;
+                case BS.ProtocolCode.LEAVE_GUILD__v30002: ProtoWriter.WriteInt32((int)30002, b); break;
                 case BS.ProtocolCode.UPDATE_GUILD_MEMBER: ProtoWriter.WriteInt32((int)30003, b); break;
                 case BS.ProtocolCode.CHANGE_GUILD_OWNER: ProtoWriter.WriteInt32((int)30004, b); break;
                 case BS.ProtocolCode.UPDATE_GUILD_MEMBER_RESTRICTED: ProtoWriter.WriteInt32((int)30005, b); break;
@@ -349,7 +349,7 @@ public sealed partial class LanteTia : TypeModel {
                 case BS.ProtocolCode.UPDATE_GUILD_SERVER_MANAGER_MESSAGE: ProtoWriter.WriteInt32((int)31019, b); break;
                 case BS.ProtocolCode.UPDATE_GUILD_GM_MESSAGE: ProtoWriter.WriteInt32((int)31020, b); break;
                 case BS.ProtocolCode.UPDATE_GUILD_MANAGER_MESSAGE: ProtoWriter.WriteInt32((int)31021, b); break;
-                case BS.ProtocolCode.UPDATE_GUILD_MESSAGE: ProtoWriter.WriteInt32((int)31022, b); break;
+                case BS.ProtocolCode.UPDATE_GUILD_MESSAGE__v31022: ProtoWriter.WriteInt32((int)31022, b); break;
                 case BS.ProtocolCode.UPDATE_GUILD_INVITATION_CODE: ProtoWriter.WriteInt32((int)31023, b); break;
                 case BS.ProtocolCode.UPDATE_GUILD_MEMBER_MESSAGE: ProtoWriter.WriteInt32((int)31024, b); break;
                 case BS.ProtocolCode.GUILD_JOIN: ProtoWriter.WriteInt32((int)31025, b); break;
@@ -357,7 +357,7 @@ public sealed partial class LanteTia : TypeModel {
                 case BS.ProtocolCode.UPDATE_GUILD_SERVER_LEVEL: ProtoWriter.WriteInt32((int)31027, b); break;
                 case BS.ProtocolCode.ACCEPT_USER_GUILD_JOIN: ProtoWriter.WriteInt32((int)31028, b); break;
                 case BS.ProtocolCode.ACCEPT_USER_GUILD_JOIN_PENDING: ProtoWriter.WriteInt32((int)32001, b); break;
-                case BS.ProtocolCode.GUILD_LEAVE: ProtoWriter.WriteInt32((int)32002, b); break;
+                case BS.ProtocolCode.GUILD_LEAVE__v32002: ProtoWriter.WriteInt32((int)32002, b); break;
                 case BS.ProtocolCode.GUILD_LEAVE_PENDING: ProtoWriter.WriteInt32((int)32003, b); break;
                 case BS.ProtocolCode.UPDATE_GUILD_PREMIT_OK: ProtoWriter.WriteInt32((int)32004, b); break;
                 case BS.ProtocolCode.UPDATE_GUILD_MANDATE_OK: ProtoWriter.WriteInt32((int)32005, b); break;
@@ -449,9 +449,9 @@ public sealed partial class LanteTia : TypeModel {
                 case BS.ProtocolCode.RECEIVE_FIRST_CHARGE_MESSAGE: ProtoWriter.WriteInt32((int)36009, b); break;
                 case BS.ProtocolCode.REQ_REGISTER_CHECK: ProtoWriter.WriteInt32((int)37000, b); break;
                 case BS.ProtocolCode.REQ_REGISTER: ProtoWriter.WriteInt32((int)37001, b); break;
-                case BS.ProtocolCode.REQ_UPDATE_USER_INFO: ProtoWriter.WriteInt32((int)37002, b); break;
+                case BS.ProtocolCode.REQ_UPDATE_USER_INFO__v37002: ProtoWriter.WriteInt32((int)37002, b); break;
                 case BS.ProtocolCode.REQ_CHECK_NAME: ProtoWriter.WriteInt32((int)37003, b); break;
-                case BS.ProtocolCode.REQ_CHANGE_NAME: ProtoWriter.WriteInt32((int)37004, b); break;
+                case BS.ProtocolCode.REQ_CHANGE_NAME__v37004: ProtoWriter.WriteInt32((int)37004, b); break;
                 case BS.ProtocolCode.REQ_USER_STATUS: ProtoWriter.WriteInt32((int)37005, b); break;
                 case BS.ProtocolCode.REQ_USER_CHARACTER: ProtoWriter.WriteInt32((int)37006, b); break;
                 case BS.ProtocolCode.REQ_USER_ALL: ProtoWriter.WriteInt32((int)37007, b); break;
@@ -463,7 +463,7 @@ public sealed partial class LanteTia : TypeModel {
                 case BS.ProtocolCode.REQ_RECV_FRIEND: ProtoWriter.WriteInt32((int)37013, b); break;
                 case BS.ProtocolCode.REQ_CHANGE_FRIEND: ProtoWriter.WriteInt32((int)37014, b); break;
                 case BS.ProtocolCode.REQ_REFUSE_FRIEND: ProtoWriter.WriteInt32((int)37015, b); break;
-                case BS.ProtocolCode.REQ_DELETE_FRIEND: ProtoWriter.WriteInt32((int)37016, b); break;
+                case BS.ProtocolCode.REQ_DELETE_FRIEND__v37016: ProtoWriter.WriteInt32((int)37016, b); break;
                 case BS.ProtocolCode.REQ_BLACK_FRIEND: ProtoWriter.WriteInt32((int)37017, b); break;
                 case BS.ProtocolCode.USER_OK: ProtoWriter.WriteInt32((int)37018, b); break;
                 case BS.ProtocolCode.REGISTER_OK: ProtoWriter.WriteInt32((int)37019, b); break;
@@ -562,14 +562,14 @@ public sealed partial class LanteTia : TypeModel {
                 case BS.ProtocolCode.REQ_DAILY_COUNTED_INFO_LIST: ProtoWriter.WriteInt32((int)40105, b); break;
                 case BS.ProtocolCode.REQ_NOTICE_SERVICE_LIST: ProtoWriter.WriteInt32((int)40200, b); break;
                 case BS.ProtocolCode.REQ_NOTICE_SERVICE_INFO: ProtoWriter.WriteInt32((int)40201, b); break;
-                case BS.ProtocolCode.REQ_EVENT_LIST: ProtoWriter.WriteInt32((int)40300, b); break;
+                case BS.ProtocolCode.REQ_EVENT_LIST__v40300: ProtoWriter.WriteInt32((int)40300, b); break;
                 case BS.ProtocolCode.REQ_EVENT_INFO: ProtoWriter.WriteInt32((int)40301, b); break;
                 case BS.ProtocolCode.REQ_PATTERN_LIST: ProtoWriter.WriteInt32((int)40400, b); break;
                 case BS.ProtocolCode.REQ_PATTERN_NEXT_TIME: ProtoWriter.WriteInt32((int)40401, b); break;
                 case BS.ProtocolCode.REQ_PATTERN_INFO: ProtoWriter.WriteInt32((int)40402, b); break;
                 case BS.ProtocolCode.REQ_PATTERN_RECEIVE: ProtoWriter.WriteInt32((int)40403, b); break;
-                case BS.ProtocolCode.REQ_GUIDE_LIST: ProtoWriter.WriteInt32((int)40500, b); break;
-                case BS.ProtocolCode.REQ_GUIDE_COMPLETE: ProtoWriter.WriteInt32((int)40501, b); break;
+                case BS.ProtocolCode.REQ_GUIDE_LIST__v40500: ProtoWriter.WriteInt32((int)40500, b); break;
+                case BS.ProtocolCode.REQ_GUIDE_COMPLETE__v40501: ProtoWriter.WriteInt32((int)40501, b); break;
                 case BS.ProtocolCode.REQ_GUIDE_LIST_BY_SEQUENCE: ProtoWriter.WriteInt32((int)40502, b); break;
                 case BS.ProtocolCode.REQ_GUIDE_ACCEPTANCE: ProtoWriter.WriteInt32((int)40503, b); break;
                 case BS.ProtocolCode.REQ_GUIDE_ACCEPT: ProtoWriter.WriteInt32((int)40504, b); break;
@@ -648,14 +648,14 @@ public sealed partial class LanteTia : TypeModel {
         // The key for field 2 with wire type Varint is 0x10. The wire type in the header is what
         // makes WriteInt32 encode e as a varint, so the header and the reading side must change
         // together.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(e, b);
         // Count is written exactly as held, with no range check in this method; zero gives 18 00,
         // and any limit on count has to be applied before this call.
         int f = a.count;
         // The key for field 3 is 0x18. Fields go out as 1, 2, 3, the canonical protocol-buffer
         // order, although a reader accepts known fields in any order.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt32(f, b);
         // Extension data goes last, after field 3, so fields stored for numbers this method does
         // not write follow the known ones. When nothing is stored, no bytes are added. The call

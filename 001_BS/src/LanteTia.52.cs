@@ -130,7 +130,7 @@ public sealed partial class LanteTia : TypeModel {
                     }
                     case 21:
                     {
-                        tmp10 = BS.ProtocolCode.REQ_GUILD_MEMBER_LIST;
+                        tmp10 = BS.ProtocolCode.REQ_GUILD_MEMBER_LIST__v21;
                         break;
                     }
                     // Codes 10101 to 10112 are the guild requests of this series. Their acks use
@@ -183,7 +183,7 @@ public sealed partial class LanteTia : TypeModel {
                     }
                     case 10110:
                     {
-                        tmp10 = BS.ProtocolCode.REQ_GUILD_NOTICE;
+                        tmp10 = BS.ProtocolCode.REQ_GUILD_NOTICE__v10110;
                         break;
                     }
                     case 10111:
@@ -1623,12 +1623,12 @@ public sealed partial class LanteTia : TypeModel {
                     }
                     case 32003:
                     {
-                        tmp10 = BS.ProtocolCode.REQ_EXCHANGE;
+                        tmp10 = BS.ProtocolCode.REQ_EXCHANGE__v32003;
                         break;
                     }
                     case 32004:
                     {
-                        tmp10 = BS.ProtocolCode.ACK_EXCHANGE;
+                        tmp10 = BS.ProtocolCode.ACK_EXCHANGE__v32004;
                         break;
                     }
                     case 32005:
@@ -1899,12 +1899,12 @@ public sealed partial class LanteTia : TypeModel {
                     }
                     case 34031:
                     {
-                        tmp10 = BS.ProtocolCode.REQ_ARENA_INFO;
+                        tmp10 = BS.ProtocolCode.REQ_ARENA_INFO__v34031;
                         break;
                     }
                     case 34032:
                     {
-                        tmp10 = BS.ProtocolCode.ACK_ARENA_INFO;
+                        tmp10 = BS.ProtocolCode.ACK_ARENA_INFO__v34032;
                         break;
                     }
                     case 34033:
@@ -2017,12 +2017,12 @@ public sealed partial class LanteTia : TypeModel {
                     // Friend codes 36000 to 36009, with the same even request and odd ack pattern.
                     case 36000:
                     {
-                        tmp10 = BS.ProtocolCode.REQ_FRIEND_LIST;
+                        tmp10 = BS.ProtocolCode.REQ_FRIEND_LIST__v36000;
                         break;
                     }
                     case 36001:
                     {
-                        tmp10 = BS.ProtocolCode.ACK_FRIEND_LIST;
+                        tmp10 = BS.ProtocolCode.ACK_FRIEND_LIST__v36001;
                         break;
                     }
                     case 36002:
@@ -2138,12 +2138,12 @@ public sealed partial class LanteTia : TypeModel {
                     }
                     case 37014:
                     {
-                        tmp10 = BS.ProtocolCode.REQ_MATCH_INFO;
+                        tmp10 = BS.ProtocolCode.REQ_MATCH_INFO__v37014;
                         break;
                     }
                     case 37015:
                     {
-                        tmp10 = BS.ProtocolCode.ACK_MATCH_INFO;
+                        tmp10 = BS.ProtocolCode.ACK_MATCH_INFO__v37015;
                         break;
                     }
                     case 37016:
@@ -2158,12 +2158,12 @@ public sealed partial class LanteTia : TypeModel {
                     }
                     case 37018:
                     {
-                        tmp10 = BS.ProtocolCode.REQ_MATCH_HISTORY;
+                        tmp10 = BS.ProtocolCode.REQ_MATCH_HISTORY__v37018;
                         break;
                     }
                     case 37019:
                     {
-                        tmp10 = BS.ProtocolCode.ACK_MATCH_HISTORY;
+                        tmp10 = BS.ProtocolCode.ACK_MATCH_HISTORY__v37019;
                         break;
                     }
                     case 37020:
@@ -2483,7 +2483,7 @@ public sealed partial class LanteTia : TypeModel {
                     }
                     case 39102:
                     {
-                        tmp10 = BS.ProtocolCode.ACK_QUEST_PROGRESS;
+                        tmp10 = BS.ProtocolCode.ACK_QUEST_PROGRESS__v39102;
                         break;
                     }
                     case 39103:
@@ -2493,7 +2493,7 @@ public sealed partial class LanteTia : TypeModel {
                     }
                     case 39104:
                     {
-                        tmp10 = BS.ProtocolCode.ACK_QUEST_CLEAR;
+                        tmp10 = BS.ProtocolCode.ACK_QUEST_CLEAR__v39104;
                         break;
                     }
                     case 39105:
@@ -2857,7 +2857,7 @@ public sealed partial class LanteTia : TypeModel {
                     }
                     case 42007:
                     {
-                        tmp10 = BS.ProtocolCode.NOTIFY_PUSH;
+                        tmp10 = BS.ProtocolCode.NOTIFY_PUSH__v42007;
                         break;
                     }
                     case 42008:

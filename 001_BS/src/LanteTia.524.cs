@@ -71,7 +71,7 @@ public sealed partial class LanteTia : TypeModel {
         if ((int)code != DefaultCancelUpgradeBuildingCode) {
             // The header goes out before the range check, so a rejected code throws with a partial
             // field already written.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if (IsCancelUpgradeBuildingCode((int)code)) {
                 ProtoWriter.WriteInt32((int)code, writer);
             } else {
@@ -80,7 +80,7 @@ public sealed partial class LanteTia : TypeModel {
         }
         long seq = obj.seq;
         // seq is always written, even when zero.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(seq, writer);
         ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
     }

@@ -4,7 +4,7 @@ using ProtoBuf;
 /// <summary>
 /// A protobuf-net TypeModel. Of this class, only the ReqChallengeInfo reader is shown here.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Fills a BS.ReqChallengeInfo from the reader. Field 1 is the protocol code, field 2 the
@@ -1078,7 +1078,7 @@ public sealed class LanteTia : TypeModel
 					tmpValue = BS.ProtocolCode.REQ_AddFriends;
 					break;
 				case 34004:
-					tmpValue = BS.ProtocolCode.REQ_DeleteFriend;
+					tmpValue = BS.ProtocolCode.REQ_DeleteFriend__v34004;
 					break;
 				case 34005:
 					tmpValue = BS.ProtocolCode.REQ_RefreshFriendList;
@@ -1204,7 +1204,7 @@ public sealed class LanteTia : TypeModel
 					tmpValue = BS.ProtocolCode.REQ_EXECUTE_CODE;
 					break;
 				case 35003:
-					tmpValue = BS.ProtocolCode.REQ_RESET_PASSWORD;
+					tmpValue = BS.ProtocolCode.REQ_RESET_PASSWORD__v35003;
 					break;
 				case 35004:
 					tmpValue = BS.ProtocolCode.REQ_COMPLETE_RESET_PASSWORD;

@@ -5,7 +5,7 @@ using BS;
 /// Serializer model for ReqChangeLanguage. Read decodes the message, and it checks every protocol
 /// code against the known list.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 
 	/// <summary>
 	/// Reads one ReqChangeLanguage from the reader. obj may be null; the instance is then created
@@ -53,7 +53,7 @@ public sealed class LanteTia : TypeModel {
 										// 10 to 21 form one unbroken block; every number from 22
 										// up to 10000 is rejected.
 										case 10: sub = global::BS.ProtocolCode.REQ_ACCOUNT_REGIST; break;
-										case 11: sub = global::BS.ProtocolCode.REQ_ACCOUNT_LOGIN; break;
+										case 11: sub = global::BS.ProtocolCode.REQ_ACCOUNT_LOGIN__v11; break;
 										case 12: sub = global::BS.ProtocolCode.REQ_ACCOUNT_LOGOUT; break;
 										case 13: sub = global::BS.ProtocolCode.REQ_ACCOUNT_HEROINFO; break;
 										case 14: sub = global::BS.ProtocolCode.REQ_ACCOUNT_CHANGEHERO; break;
@@ -504,7 +504,7 @@ public sealed class LanteTia : TypeModel {
 										case 37014: sub = global::BS.ProtocolCode.RESP_GUILD_SIGN; break;
 										case 37015: sub = global::BS.ProtocolCode.RESP_GUILD_GESTURE; break;
 										case 37016: sub = global::BS.ProtocolCode.RESP_GUILD_GESTURESET; break;
-										case 37017: sub = global::BS.ProtocolCode.RESP_GUILD_DISSOLVE; break;
+										case 37017: sub = global::BS.ProtocolCode.RESP_GUILD_DISSOLVE__v37017; break;
 										case 37018: sub = global::BS.ProtocolCode.RESP_GUILD_RITUAL; break;
 										case 37019: sub = global::BS.ProtocolCode.RESP_GUILD_ATTACK; break;
 										case 37020: sub = global::BS.ProtocolCode.RESP_GUILD_ATTACKINFO; break;

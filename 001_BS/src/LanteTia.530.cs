@@ -25,7 +25,7 @@ if(((int)(value.code)) != ((int)(10049))){
 // The header is written before the switch checks the value. If the code turns out to be unknown,
 // the exception below is raised after this header is already in the output, so everything this
 // writer has produced for the message must be thrown away.
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 // The switch acts as a whitelist of known codes, and each case writes its value unchanged, with no
 // renumbering between the in-memory value and the wire. The labels are not in ascending order (for
 // example, 30000 sits among the 20xxx codes and 40510 comes before 40506). When adding a code,

@@ -11,7 +11,7 @@ using ProtoBuf.Meta;
 /// peer that decodes the bytes. Any change to a number below changes what goes over the wire and
 /// breaks a peer that still uses the old one.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Writes one ReqChangeZoneBuilding as the fields of a message. It writes no outer header or
@@ -46,7 +46,7 @@ public sealed class LanteTia : TypeModel
             // number written below is non-negative and at most 50015, so the value takes one to
             // three bytes. Values 0 to 127 take one byte, 128 to 16383 take two, and 16384 to
             // 2097151 take three. A negative Int32 would take ten bytes.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Maps each enum member to the number that goes on the wire. The value written is the
             // literal in each case, not the member's numeric value cast to int. Reordering or
             // renumbering members in the enum therefore leaves the output alone, but editing a

@@ -55,13 +55,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 {
                     // Zero is a listed value, so an explicit zero on the wire is accepted and
                     // mapped like any other code.
-                    case 0: code = BS.ProtocolCode.REQ_GUILD_CREATE; break;
+                    case 0: code = BS.ProtocolCode.REQ_GUILD_CREATE__v0; break;
                     case 1: code = BS.ProtocolCode.REQ_INVITE_GUILD; break;
                     case 2: code = BS.ProtocolCode.REQ_ACCEPT_INVITE_GUILD; break;
                     case 3: code = BS.ProtocolCode.REQ_KICK_GUILD; break;
                     case 10: code = BS.ProtocolCode.REQ_GUILD_AUTHORITY_CHANGE; break;
                     case 11: code = BS.ProtocolCode.REQ_GUILD_MESSAGE_CHANGE; break;
-                    case 12: code = BS.ProtocolCode.REQ_GUILD_INFO; break;
+                    case 12: code = BS.ProtocolCode.REQ_GUILD_INFO__v12; break;
                     case 13: code = BS.ProtocolCode.REQ_GUILD_MEMBER_LIST; break;
                     case 14: code = BS.ProtocolCode.REQ_GUILD_POINT_RANK; break;
                     case 15: code = BS.ProtocolCode.REQ_CHANGE_JOIN_TYPE; break;
@@ -374,7 +374,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     case 32005: code = BS.ProtocolCode.REQ_MANAGEMENT_ADVENTURE; break;
                     case 32006: code = BS.ProtocolCode.REQ_BATTLE_FINISH_MANAGEMENT_ADVENTURE; break;
                     case 32007: code = BS.ProtocolCode.REQ_GET_TUTORIAL; break;
-                    case 32008: code = BS.ProtocolCode.REQ_COMPLETE_TUTORIAL; break;
+                    case 32008: code = BS.ProtocolCode.REQ_COMPLETE_TUTORIAL__v32008; break;
                     case 32009: code = BS.ProtocolCode.REQ_GET_CHARACTER_SKIN; break;
                     case 32010: code = BS.ProtocolCode.NTF_UNIT_FIRST_ALL_FULL; break;
                     case 33001: code = BS.ProtocolCode.PUSH_POPUP_SALE; break;

@@ -1,4 +1,4 @@
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     private static BS.ReqCheatKey Read(BS.ReqCheatKey value, ProtoBuf.ProtoReader source)
     {

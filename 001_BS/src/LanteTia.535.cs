@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// hand with ProtoWriter calls, so the field numbers and accepted enum values below are the wire
 /// contract. Changing any of them changes what the other side receives.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Writes field 1 (code, only when it is not 10021), then field 2 (type, always), then any

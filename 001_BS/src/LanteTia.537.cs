@@ -3,7 +3,7 @@ using ProtoBuf;
 using BS;
 using BS;
 using BS;
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 	private static void Write(BS.ReqCheckDupGuildName a, ProtoBuf.ProtoWriter b)
 	{
 		// Only the exact type is accepted. A subclass would have members this writer never emits,
@@ -15,7 +15,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 		{
 			// The field 1 header is (1 << 3) | 0 = 0x08, and it is written before the code is
 			// checked. A rejected code therefore throws after this byte is already in the output.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); BS.ProtocolCode d = c;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); BS.ProtocolCode d = c;
 			// This case list has to cover every defined ProtocolCode value. A new enum member that
 			// is not added here will throw at this point instead of being sent.
 			switch ((int)d)

@@ -123,7 +123,7 @@ public sealed partial class LanteTia : TypeModel {
             // From here on, values need two varint bytes. For example, 10101 = 78 × 128 + 117, so
             // the bytes are 0xF5 (117 with the continuation bit set) then 0x4E (78), giving 08 F5
             // 4E.
-            case BS.ProtocolCode.REQ_LOGIN:
+            case BS.ProtocolCode.REQ_LOGIN__v10101:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)10101, dest);
                 break;
@@ -138,7 +138,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoBuf.ProtoWriter.WriteInt32((int)10103, dest);
                 break;
             }
-            case BS.ProtocolCode.REQ_CREATE_ROLE:
+            case BS.ProtocolCode.REQ_CREATE_ROLE__v10104:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)10104, dest);
                 break;
@@ -2019,12 +2019,12 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoBuf.ProtoWriter.WriteInt32((int)36003, dest);
                 break;
             }
-            case BS.ProtocolCode.REQ_BATTLE_START:
+            case BS.ProtocolCode.REQ_BATTLE_START__v36004:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)36004, dest);
                 break;
             }
-            case BS.ProtocolCode.REQ_BATTLE_END:
+            case BS.ProtocolCode.REQ_BATTLE_END__v36005:
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)36005, dest);
                 break;

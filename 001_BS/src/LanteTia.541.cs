@@ -4,7 +4,7 @@ using global::System.Collections.Generic;
 /// A protobuf-net TypeModel that holds the reader for BS.ReqCheckWorldBoss. Wire numbers are turned
 /// into ProtocolCode members through an explicit table, not a numeric cast.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one ReqCheckWorldBoss. obj may be null, in which case a new instance is made, or an

@@ -1,6 +1,6 @@
 using BS;
 
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 #pragma warning disable CS0162 // allow unreacahble code
     /// <summary>
@@ -47,7 +47,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                         {
                             // Wire value 0 is accepted and maps to HEART. A message whose field 1
                             // is explicitly 0 still sets instance.code.
-                            case 0: code_tar = ProtocolCode.HEART; break;
+                            case 0: code_tar = ProtocolCode.HEART__v0; break;
                             case 1: code_tar = ProtocolCode.ACCOUNT_ANNOUNCEMENT; break;
                             case 2: code_tar = ProtocolCode.ACCOUNT_LOGIN; break;
                             case 3: code_tar = ProtocolCode.ACCOUNT_OTHERSIDE; break;

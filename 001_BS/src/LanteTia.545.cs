@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// Holds a precompiled protobuf-net reader for ReqCombineByRecipe. It maps wire field 1 to code,
 /// field 2 to index and field 3 to artifactseqs.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 	/// <summary>
 	/// Reads one ReqCombineByRecipe from source. A null instance gets a new object. With a non-null
 	/// instance, the message is merged into it: code and index are overwritten when present, and
@@ -290,7 +290,7 @@ public sealed class LanteTia : TypeModel {
 
 					// 30000 is listed ahead of the 209xx group. This placement has no effect on
 					// matching.
-					case 30000: codeTmp = global::BS.ProtocolCode.ReqSendMail; break;
+					case 30000: codeTmp = global::BS.ProtocolCode.ReqSendMail__v30000; break;
 
 					case 20901: codeTmp = global::BS.ProtocolCode.ReqGameNew; break;
 					case 20902: codeTmp = global::BS.ProtocolCode.RspGameNew; break;
@@ -566,9 +566,9 @@ public sealed class LanteTia : TypeModel {
 					case 39106: codeTmp = global::BS.ProtocolCode.ReqCropPlant; break;
 					case 39107: codeTmp = global::BS.ProtocolCode.RspCropPlant; break;
 
-					case 39200: codeTmp = global::BS.ProtocolCode.ReqArenaInfo; break;
+					case 39200: codeTmp = global::BS.ProtocolCode.ReqArenaInfo__v39200; break;
 					case 39201: codeTmp = global::BS.ProtocolCode.RspArenaInfo; break;
-					case 39202: codeTmp = global::BS.ProtocolCode.ReqStartArena; break;
+					case 39202: codeTmp = global::BS.ProtocolCode.ReqStartArena__v39202; break;
 					case 39203: codeTmp = global::BS.ProtocolCode.RspStartArena; break;
 
 					case 39300: codeTmp = global::BS.ProtocolCode.ReqFestivalTopicInfo; break;

@@ -2,7 +2,7 @@
 /// Type model used by protobuf-net. Each Read method fills one message type field by field from a
 /// ProtoReader.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Deserialises one ReqCombineMaterial from source. instance may be null or an existing object
@@ -44,12 +44,12 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 					case 0: _code = global::BS.ProtocolCode.Null; break;
 					case 1: _code = global::BS.ProtocolCode.Ack; break;
 					case 2: _code = global::BS.ProtocolCode.Send; break;
-					case 3: _code = global::BS.ProtocolCode.Invalid; break;
-					case 10: _code = global::BS.ProtocolCode.Ping; break;
-					case 11: _code = global::BS.ProtocolCode.Pong; break;
+					case 3: _code = global::BS.ProtocolCode.Invalid__v3; break;
+					case 10: _code = global::BS.ProtocolCode.Ping__v10; break;
+					case 11: _code = global::BS.ProtocolCode.Pong__v11; break;
 					case 12: _code = global::BS.ProtocolCode.Impacket; break;
 					case 13: _code = global::BS.ProtocolCode.ImpacketAck; break;
-					case 14: _code = global::BS.ProtocolCode.Exception; break;
+					case 14: _code = global::BS.ProtocolCode.Exception__v14; break;
 					case 15: _code = global::BS.ProtocolCode.Kill; break;
 					case 16: _code = global::BS.ProtocolCode.ReconnectLink; break;
 					case 17: _code = global::BS.ProtocolCode.ReconnectLinkAck; break;
@@ -134,7 +134,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 					case 20010: _code = global::BS.ProtocolCode.ChangePeople; break;
 					case 20011: _code = global::BS.ProtocolCode.ChangePeopleOther; break;
 					case 20012: _code = global::BS.ProtocolCode.ClearTalentScheme; break;
-					case 20101: _code = global::BS.ProtocolCode.Move; break;
+					case 20101: _code = global::BS.ProtocolCode.Move__v20101; break;
 					case 20102: _code = global::BS.ProtocolCode.Action; break;
 					case 20103: _code = global::BS.ProtocolCode.Spit; break;
 					case 20104: _code = global::BS.ProtocolCode.Speed; break;
@@ -144,14 +144,14 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 					case 20108: _code = global::BS.ProtocolCode.ObjectName; break;
 					case 20109: _code = global::BS.ProtocolCode.UIEffect; break;
 					case 20110: _code = global::BS.ProtocolCode.Flicker; break;
-					case 20111: _code = global::BS.ProtocolCode.SetPosition; break;
+					case 20111: _code = global::BS.ProtocolCode.SetPosition__v20111; break;
 					case 20112: _code = global::BS.ProtocolCode.ViewEffect; break;
 					// 20013 and 20014 sit among the 201xx codes, and 20015 to 20062 follow further
 					// down. A label's position changes nothing; only its value counts.
 					case 20013: _code = global::BS.ProtocolCode.AddMonster; break;
 					case 20014: _code = global::BS.ProtocolCode.ObjectsProperty; break;
 					case 20201: _code = global::BS.ProtocolCode.PersonProperty; break;
-					case 20202: _code = global::BS.ProtocolCode.Scene; break;
+					case 20202: _code = global::BS.ProtocolCode.Scene__v20202; break;
 					case 20203: _code = global::BS.ProtocolCode.ObjectExit; break;
 					case 20204: _code = global::BS.ProtocolCode.CharacterLevelUp; break;
 					case 20015: _code = global::BS.ProtocolCode.StaticGoodList; break;
@@ -171,7 +171,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 					case 20029: _code = global::BS.ProtocolCode.ObjectPart; break;
 					case 20030: _code = global::BS.ProtocolCode.ObjectBuffList; break;
 					case 20031: _code = global::BS.ProtocolCode.AddBuff; break;
-					case 20032: _code = global::BS.ProtocolCode.UpdateBuff; break;
+					case 20032: _code = global::BS.ProtocolCode.UpdateBuff__v20032; break;
 					case 20033: _code = global::BS.ProtocolCode.DelBuff; break;
 					case 20034: _code = global::BS.ProtocolCode.SkillList; break;
 					case 20035: _code = global::BS.ProtocolCode.SkillInfo; break;
@@ -212,17 +212,17 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 					case 20602: _code = global::BS.ProtocolCode.MatchResult; break;
 					case 20603: _code = global::BS.ProtocolCode.RankingList; break;
 					case 20604: _code = global::BS.ProtocolCode.JoinGuild; break;
-					case 20605: _code = global::BS.ProtocolCode.GuildInfo; break;
+					case 20605: _code = global::BS.ProtocolCode.GuildInfo__v20605; break;
 					case 20606: _code = global::BS.ProtocolCode.GuildList; break;
 					case 20607: _code = global::BS.ProtocolCode.GuildSimpleInfo; break;
 					case 20608: _code = global::BS.ProtocolCode.ApplyGuildList; break;
 					case 20609: _code = global::BS.ProtocolCode.GuildMemberList; break;
 					case 20610: _code = global::BS.ProtocolCode.ApplyGuildInfo; break;
-					case 20701: _code = global::BS.ProtocolCode.FriendApply; break;
-					case 20702: _code = global::BS.ProtocolCode.FriendList; break;
-					case 20703: _code = global::BS.ProtocolCode.FriendInfo; break;
+					case 20701: _code = global::BS.ProtocolCode.FriendApply__v20701; break;
+					case 20702: _code = global::BS.ProtocolCode.FriendList__v20702; break;
+					case 20703: _code = global::BS.ProtocolCode.FriendInfo__v20703; break;
 					case 20704: _code = global::BS.ProtocolCode.FriendStateInfo; break;
-					case 20705: _code = global::BS.ProtocolCode.FriendRemove; break;
+					case 20705: _code = global::BS.ProtocolCode.FriendRemove__v20705; break;
 					case 20706: _code = global::BS.ProtocolCode.FriendApplyInfo; break;
 					case 20707: _code = global::BS.ProtocolCode.FriendLevelInfo; break;
 					case 20708: _code = global::BS.ProtocolCode.RecomendFriendInfo; break;
@@ -256,11 +256,11 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 					case 20736: _code = global::BS.ProtocolCode.GuildAtoDemoChange; break;
 					case 20737: _code = global::BS.ProtocolCode.GuildLvExceeded; break;
 					case 20738: _code = global::BS.ProtocolCode.GuildLookApplyInfo; break;
-					case 20801: _code = global::BS.ProtocolCode.MailInfo; break;
-					case 20802: _code = global::BS.ProtocolCode.MailList; break;
+					case 20801: _code = global::BS.ProtocolCode.MailInfo__v20801; break;
+					case 20802: _code = global::BS.ProtocolCode.MailList__v20802; break;
 					case 20803: _code = global::BS.ProtocolCode.MailState; break;
 					case 20804: _code = global::BS.ProtocolCode.ActivityTotalInfo; break;
-					case 20805: _code = global::BS.ProtocolCode.ActivityInfo; break;
+					case 20805: _code = global::BS.ProtocolCode.ActivityInfo__v20805; break;
 					case 20806: _code = global::BS.ProtocolCode.ActivityRemove; break;
 					case 20807: _code = global::BS.ProtocolCode.ItemDetail; break;
 					case 20808: _code = global::BS.ProtocolCode.ItemTip; break;
@@ -291,7 +291,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 					case 20915: _code = global::BS.ProtocolCode.MonsterFinverOpen; break;
 					case 20916: _code = global::BS.ProtocolCode.OpenFunctionId; break;
 					case 20917: _code = global::BS.ProtocolCode.CampInfo; break;
-					case 20918: _code = global::BS.ProtocolCode.ForceInfo; break;
+					case 20918: _code = global::BS.ProtocolCode.ForceInfo__v20918; break;
 					case 20919: _code = global::BS.ProtocolCode.VipLevelChange; break;
 					case 20920: _code = global::BS.ProtocolCode.BackpayState; break;
 					case 20921: _code = global::BS.ProtocolCode.BackpaySignState; break;
@@ -325,7 +325,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 					case 30015: _code = global::BS.ProtocolCode.TeamGetNearLevelTeamResp; break;
 					case 30016: _code = global::BS.ProtocolCode.TeamDirectJoinResp; break;
 					case 30017: _code = global::BS.ProtocolCode.TeamQuitTeamSuccessResp; break;
-					case 31001: _code = global::BS.ProtocolCode.AddFriend; break;
+					case 31001: _code = global::BS.ProtocolCode.AddFriend__v31001; break;
 					case 31002: _code = global::BS.ProtocolCode.AddFriendResp; break;
 					case 31003: _code = global::BS.ProtocolCode.FriendOperate; break;
 					case 31004: _code = global::BS.ProtocolCode.FriendOperateResp; break;
@@ -366,7 +366,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 					case 33001: _code = global::BS.ProtocolCode.VoiceTranslate; break;
 					case 33002: _code = global::BS.ProtocolCode.SystemBulletin; break;
 					case 33003: _code = global::BS.ProtocolCode.GuildNotice; break;
-					case 33004: _code = global::BS.ProtocolCode.GuildApplyList; break;
+					case 33004: _code = global::BS.ProtocolCode.GuildApplyList__v33004; break;
 					case 33005: _code = global::BS.ProtocolCode.GuildMemberInfo; break;
 					case 33006: _code = global::BS.ProtocolCode.ChangeGuildName; break;
 					case 33007: _code = global::BS.ProtocolCode.DemiseGuildMaster; break;
@@ -382,7 +382,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 					case 33017: _code = global::BS.ProtocolCode.KickoutMemberResp; break;
 					case 33018: _code = global::BS.ProtocolCode.GuildExit; break;
 					case 33019: _code = global::BS.ProtocolCode.GuildExitResp; break;
-					case 33020: _code = global::BS.ProtocolCode.SearchGuild; break;
+					case 33020: _code = global::BS.ProtocolCode.SearchGuild__v33020; break;
 					case 34001: _code = global::BS.ProtocolCode.HuntingGround; break;
 					case 34002: _code = global::BS.ProtocolCode.ElementCross; break;
 					case 34003: _code = global::BS.ProtocolCode.MainScene; break;
@@ -615,7 +615,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 					case 50001: _code = global::BS.ProtocolCode.RChat; break;
 					case 50002: _code = global::BS.ProtocolCode.ChatPersonal; break;
 					case 50003: _code = global::BS.ProtocolCode.ChatPersonalProfiles; break;
-					case 50004: _code = global::BS.ProtocolCode.ChatWorld; break;
+					case 50004: _code = global::BS.ProtocolCode.ChatWorld__v50004; break;
 					case 50005: _code = global::BS.ProtocolCode.ChatWorldProfiles; break;
 					case 50006: _code = global::BS.ProtocolCode.RWorldHot; break;
 					case 50007: _code = global::BS.ProtocolCode.WorldHot; break;

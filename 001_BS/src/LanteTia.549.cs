@@ -5,7 +5,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     #region Read ReqCompleteTutorial
     /// <summary>

@@ -600,7 +600,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         case BS.ProtocolCode.RspCGBalance:
         case BS.ProtocolCode.ReqCGUpdateCash:
         case BS.ProtocolCode.RspCGUpdateCash:
-        case BS.ProtocolCode.ReqActivity:
+        case BS.ProtocolCode.ReqActivity__v50007:
         case BS.ProtocolCode.RspActivity:
         case BS.ProtocolCode.ReqRoomMaintainInfo:
         case BS.ProtocolCode.RspRoomMaintainInfo:

@@ -1,4 +1,4 @@
-using MELVANIA;
+using BS;
 using global::System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// wire number, and each field gets its own tag, so the bytes depend on these tables and not on how
 /// the enums are declared. The class is sealed, so no subclass can replace these writers.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Writes the fields in ascending tag order: 1 code, 2 authPlatform, 3 token, 4 silent, then
@@ -1695,10 +1695,10 @@ public sealed class LanteTia : TypeModel
 			case BS.ProtocolCode.COloadRes:
 				global::ProtoBuf.ProtoWriter.WriteInt32(40801, writer);
 				break;
-			case BS.ProtocolCode.UpgradeReq:
+			case BS.ProtocolCode.UpgradeReq__v40900:
 				global::ProtoBuf.ProtoWriter.WriteInt32(40900, writer);
 				break;
-			case BS.ProtocolCode.UpgradeRes:
+			case BS.ProtocolCode.UpgradeRes__v40901:
 				global::ProtoBuf.ProtoWriter.WriteInt32(40901, writer);
 				break;
 			case BS.ProtocolCode.ClearReq:

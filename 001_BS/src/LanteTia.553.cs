@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// code, 2 the login platform, 3 the token and 4 the silent flag. Changing a field number or an
 /// enum value mapping breaks compatibility with senders already using it.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 /// <summary>
 /// Reads fields until the current message ends and returns the filled object. If the caller passes
 /// an existing instance, fields found in the stream overwrite its values and fields not found keep
@@ -146,7 +146,7 @@ private static BS.ReqConnectPlatform Read(BS.ReqConnectPlatform instance, ProtoR
                 case 20012: tmp1 = BS.ProtocolCode.UserUpdateName; break;
                 case 20101: tmp1 = BS.ProtocolCode.PlayerList; break;
                 case 20102: tmp1 = BS.ProtocolCode.PlayerGive; break;
-                case 20103: tmp1 = BS.ProtocolCode.PlayerUpdate; break;
+                case 20103: tmp1 = BS.ProtocolCode.PlayerUpdate__v20103; break;
                 case 20104: tmp1 = BS.ProtocolCode.PlayerRecovery; break;
                 case 20105: tmp1 = BS.ProtocolCode.PlayerRebirth; break;
                 case 20106: tmp1 = BS.ProtocolCode.PlayerFullFirePower; break;
@@ -219,7 +219,7 @@ private static BS.ReqConnectPlatform Read(BS.ReqConnectPlatform instance, ProtoR
                 case 20524: tmp1 = BS.ProtocolCode.PlayerWarAchieveReward; break;
                 case 20525: tmp1 = BS.ProtocolCode.PlayerWarUnlockAllReward; break;
                 case 20526: tmp1 = BS.ProtocolCode.PlayerCumulativeTopUp; break;
-                case 20601: tmp1 = BS.ProtocolCode.HeroInfo; break;
+                case 20601: tmp1 = BS.ProtocolCode.HeroInfo__v20601; break;
                 case 20602: tmp1 = BS.ProtocolCode.HeroUpgrade; break;
                 case 20603: tmp1 = BS.ProtocolCode.HeroSynthe; break;
                 case 20604: tmp1 = BS.ProtocolCode.HeroSortie; break;
@@ -275,7 +275,7 @@ private static BS.ReqConnectPlatform Read(BS.ReqConnectPlatform instance, ProtoR
                 case 20806: tmp1 = BS.ProtocolCode.MonthlyCardGrab; break;
                 case 20807: tmp1 = BS.ProtocolCode.DiscoverySoulList; break;
                 case 20808: tmp1 = BS.ProtocolCode.DiscoverySoulGrab; break;
-                case 20809: tmp1 = BS.ProtocolCode.PowerUp; break;
+                case 20809: tmp1 = BS.ProtocolCode.PowerUp__v20809; break;
                 case 20810: tmp1 = BS.ProtocolCode.PowerSkillList; break;
                 case 20811: tmp1 = BS.ProtocolCode.UnlockPowerSkill; break;
                 case 20812: tmp1 = BS.ProtocolCode.PowerSkillLvUp; break;
@@ -284,7 +284,7 @@ private static BS.ReqConnectPlatform Read(BS.ReqConnectPlatform instance, ProtoR
                 case 20815: tmp1 = BS.ProtocolCode.ShareReceive; break;
                 // 30000 is listed among the 208xx and 209xx codes. It is matched by value like
                 // every other case, so its position in the list does not matter.
-                case 30000: tmp1 = BS.ProtocolCode.PvpMatch; break;
+                case 30000: tmp1 = BS.ProtocolCode.PvpMatch__v30000; break;
                 case 20901: tmp1 = BS.ProtocolCode.CorpsInfo; break;
                 case 20902: tmp1 = BS.ProtocolCode.CorpsQuit; break;
                 case 20903: tmp1 = BS.ProtocolCode.CorpsSearch; break;
@@ -384,7 +384,7 @@ private static BS.ReqConnectPlatform Read(BS.ReqConnectPlatform instance, ProtoR
                 case 33008: tmp1 = BS.ProtocolCode.PassLvRewardList; break;
                 case 33009: tmp1 = BS.ProtocolCode.PassLvReceive; break;
                 case 33010: tmp1 = BS.ProtocolCode.WorldBossList; break;
-                case 33011: tmp1 = BS.ProtocolCode.WorldBossInfo; break;
+                case 33011: tmp1 = BS.ProtocolCode.WorldBossInfo__v33011; break;
                 case 33012: tmp1 = BS.ProtocolCode.JoinWorldBoss; break;
                 case 33013: tmp1 = BS.ProtocolCode.DrawWorldBoss; break;
                 case 33014: tmp1 = BS.ProtocolCode.ProcessWorldBoss; break;
@@ -424,10 +424,10 @@ private static BS.ReqConnectPlatform Read(BS.ReqConnectPlatform instance, ProtoR
                 case 34032: tmp1 = BS.ProtocolCode.StatuseffectUpdata; break;
                 case 34033: tmp1 = BS.ProtocolCode.StatuseffectSynthetic; break;
                 case 34034: tmp1 = BS.ProtocolCode.PlayerDiamondToSilver; break;
-                case 34035: tmp1 = BS.ProtocolCode.GetFriendList; break;
-                case 34036: tmp1 = BS.ProtocolCode.AddFriend; break;
-                case 34037: tmp1 = BS.ProtocolCode.DeleteFriend; break;
-                case 34038: tmp1 = BS.ProtocolCode.FriendSearch; break;
+                case 34035: tmp1 = BS.ProtocolCode.GetFriendList__v34035; break;
+                case 34036: tmp1 = BS.ProtocolCode.AddFriend__v34036; break;
+                case 34037: tmp1 = BS.ProtocolCode.DeleteFriend__v34037; break;
+                case 34038: tmp1 = BS.ProtocolCode.FriendSearch__v34038; break;
                 case 34039: tmp1 = BS.ProtocolCode.VipLevelReward; break;
                 case 34040: tmp1 = BS.ProtocolCode.FriendSourceList; break;
                 case 34041: tmp1 = BS.ProtocolCode.FriendApplication; break;
@@ -435,11 +435,11 @@ private static BS.ReqConnectPlatform Read(BS.ReqConnectPlatform instance, ProtoR
                 case 34043: tmp1 = BS.ProtocolCode.FriendApplyList; break;
                 case 34044: tmp1 = BS.ProtocolCode.FriendRefreshList; break;
                 case 34045: tmp1 = BS.ProtocolCode.SynchronousList; break;
-                case 35000: tmp1 = BS.ProtocolCode.MailList; break;
+                case 35000: tmp1 = BS.ProtocolCode.MailList__v35000; break;
                 case 35001: tmp1 = BS.ProtocolCode.MailDetail; break;
-                case 35002: tmp1 = BS.ProtocolCode.MailDelete; break;
+                case 35002: tmp1 = BS.ProtocolCode.MailDelete__v35002; break;
                 case 35003: tmp1 = BS.ProtocolCode.MailBatchDelete; break;
-                case 35004: tmp1 = BS.ProtocolCode.MailReceive; break;
+                case 35004: tmp1 = BS.ProtocolCode.MailReceive__v35004; break;
                 case 35005: tmp1 = BS.ProtocolCode.MailBatchRead; break;
                 case 35006: tmp1 = BS.ProtocolCode.MailNotReadCount; break;
                 case 35007: tmp1 = BS.ProtocolCode.MailOneKeyDelete; break;
@@ -500,11 +500,11 @@ private static BS.ReqConnectPlatform Read(BS.ReqConnectPlatform instance, ProtoR
                 case 37100: tmp1 = BS.ProtocolCode.PassRedeem; break;
                 case 37101: tmp1 = BS.ProtocolCode.PasswordHistory; break;
                 case 38000: tmp1 = BS.ProtocolCode.TeamCreate; break;
-                case 38001: tmp1 = BS.ProtocolCode.TeamStart; break;
+                case 38001: tmp1 = BS.ProtocolCode.TeamStart__v38001; break;
                 case 38002: tmp1 = BS.ProtocolCode.TeamDissolution; break;
                 case 38003: tmp1 = BS.ProtocolCode.TeamInfo; break;
-                case 38004: tmp1 = BS.ProtocolCode.JoinTeam; break;
-                case 38005: tmp1 = BS.ProtocolCode.TeamMatch; break;
+                case 38004: tmp1 = BS.ProtocolCode.JoinTeam__v38004; break;
+                case 38005: tmp1 = BS.ProtocolCode.TeamMatch__v38005; break;
                 case 38006: tmp1 = BS.ProtocolCode.TeamQuitMatch; break;
                 case 38007: tmp1 = BS.ProtocolCode.TeamQuit; break;
                 case 38008: tmp1 = BS.ProtocolCode.TeamJoinRequestList; break;
@@ -666,7 +666,7 @@ private static BS.ReqConnectPlatform Read(BS.ReqConnectPlatform instance, ProtoR
                 switch(tmp3)
                 {
                 case 0: tmp2 = BS.Platform.Normal; break;
-                case 1: tmp2 = BS.Platform.Facebook; break;
+                case 1: tmp2 = BS.Platform.Facebook__v1; break;
                 case 2: tmp2 = BS.Platform.XinLang; break;
                 case 3: tmp2 = BS.Platform.QQ; break;
                 case 4: tmp2 = BS.Platform.WeChar; break;

@@ -50,7 +50,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.NULL:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case ProtocolCode.REQ_LOGIN:
+			case ProtocolCode.REQ_LOGIN__v1:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
 			case ProtocolCode.REQ_SDK_LOGIN:
@@ -89,7 +89,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.REQ_ENERGY_DRUG:
 				ProtoWriter.WriteInt32(19, writer);
 				break;
-			case ProtocolCode.REQ_PING:
+			case ProtocolCode.REQ_PING__v20:
 				ProtoWriter.WriteInt32(20, writer);
 				break;
 			case ProtocolCode.REQ_ACTION_ANIM:
@@ -98,10 +98,10 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.REQ_PK_CONTROL:
 				ProtoWriter.WriteInt32(10101, writer);
 				break;
-			case ProtocolCode.REQ_RELIVE:
+			case ProtocolCode.REQ_RELIVE__v10102:
 				ProtoWriter.WriteInt32(10102, writer);
 				break;
-			case ProtocolCode.REQ_ATTACK:
+			case ProtocolCode.REQ_ATTACK__v10103:
 				ProtoWriter.WriteInt32(10103, writer);
 				break;
 			case ProtocolCode.REQ_COLLECT_BEGAN:
@@ -1114,7 +1114,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.REQ_EQUIPMENT_SUPPLY_ITEM:
 				ProtoWriter.WriteInt32(34021, writer);
 				break;
-			case ProtocolCode.REQ_EQUIPMENT_UPGRADE:
+			case ProtocolCode.REQ_EQUIPMENT_UPGRADE__v34022:
 				ProtoWriter.WriteInt32(34022, writer);
 				break;
 			case ProtocolCode.REQ_EQUIPMENT_UPGRADE_UNISTONE:
@@ -1682,10 +1682,10 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.REQ_ZERO_GIFT_TAKE:
 				ProtoWriter.WriteInt32(41001, writer);
 				break;
-			case ProtocolCode.REQ_RECHARGE:
+			case ProtocolCode.REQ_RECHARGE__v42001:
 				ProtoWriter.WriteInt32(42001, writer);
 				break;
-			case ProtocolCode.REQ_DEPOSIT:
+			case ProtocolCode.REQ_DEPOSIT__v42002:
 				ProtoWriter.WriteInt32(42002, writer);
 				break;
 			case ProtocolCode.REQ_CARD:
@@ -1709,7 +1709,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.REQ_DAILY_RECHARGE_INIT:
 				ProtoWriter.WriteInt32(42013, writer);
 				break;
-			case ProtocolCode.REQ_DAILY_RECHARGE_REWARD:
+			case ProtocolCode.REQ_DAILY_RECHARGE_REWARD__v42014:
 				ProtoWriter.WriteInt32(42014, writer);
 				break;
 			case ProtocolCode.REQ_DAILY_RECHARGE_COLLECT_REWARD:

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using MELVANIA;
+using BS;
 public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Inclusive {low, high} pairs of accepted codes. For example, 42005 falls inside {42001,

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// A protobuf-net TypeModel. Its Read methods build BS message objects directly from a ProtoReader,
 /// field by field.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
     /// <summary>
     /// Reads one BS.ReqDarkArenaRank, merging into obj when the caller passes an instance and
     /// creating one only when obj is null. A non-null obj is the same instance that is returned.

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// Serializer model holding the field-by-field reader for each message type. The method below
 /// handles AckChallengeInfo.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Reads one AckChallengeInfo from the reader's current position until the end of the message
@@ -180,7 +180,7 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.NONE;
                         break;
                     case 1:
-                        valueResult = BS.ProtocolCode.Success;
+                        valueResult = BS.ProtocolCode.Success__v1;
                         break;
                     case 2:
                         valueResult = BS.ProtocolCode.Failed;
@@ -202,10 +202,10 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.AckRegister;
                         break;
                     case 14:
-                        valueResult = BS.ProtocolCode.ReqLogin;
+                        valueResult = BS.ProtocolCode.ReqLogin__v14;
                         break;
                     case 15:
-                        valueResult = BS.ProtocolCode.AckLogin;
+                        valueResult = BS.ProtocolCode.AckLogin__v15;
                         break;
                     case 16:
                         valueResult = BS.ProtocolCode.ReqGameServer;
@@ -527,7 +527,7 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.NtfTalentTreeInfo;
                         break;
                     case 20022:
-                        valueResult = BS.ProtocolCode.ReqResetTalent;
+                        valueResult = BS.ProtocolCode.ReqResetTalent__v20022;
                         break;
                     case 20023:
                         valueResult = BS.ProtocolCode.AckResetTalent;
@@ -698,7 +698,7 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.NtfDivineBodyInfo;
                         break;
                     case 20701:
-                        valueResult = BS.ProtocolCode.ReqMail;
+                        valueResult = BS.ProtocolCode.ReqMail__v20701;
                         break;
                     case 20702:
                         valueResult = BS.ProtocolCode.AckMail;
@@ -874,13 +874,13 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.AckGuildInfo;
                         break;
                     case 20905:
-                        valueResult = BS.ProtocolCode.ReqCreateGuild;
+                        valueResult = BS.ProtocolCode.ReqCreateGuild__v20905;
                         break;
                     case 20906:
                         valueResult = BS.ProtocolCode.AckNtfCreateGuild;
                         break;
                     case 20907:
-                        valueResult = BS.ProtocolCode.ReqApplyGuild;
+                        valueResult = BS.ProtocolCode.ReqApplyGuild__v20907;
                         break;
                     case 20908:
                         valueResult = BS.ProtocolCode.AckApplyGuild;
@@ -931,7 +931,7 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.AckLogListNew;
                         break;
                     case 20924:
-                        valueResult = BS.ProtocolCode.ReqExitGuild;
+                        valueResult = BS.ProtocolCode.ReqExitGuild__v20924;
                         break;
                     case 20925:
                         valueResult = BS.ProtocolCode.AckExitGuild;
@@ -952,7 +952,7 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.AckFriendList;
                         break;
                     case 21003:
-                        valueResult = BS.ProtocolCode.ReqFriendApply;
+                        valueResult = BS.ProtocolCode.ReqFriendApply__v21003;
                         break;
                     case 21004:
                         valueResult = BS.ProtocolCode.ReqFriendDelete;
@@ -961,7 +961,7 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.ReqOpenFriendUi;
                         break;
                     case 21006:
-                        valueResult = BS.ProtocolCode.ReqSearchFriend;
+                        valueResult = BS.ProtocolCode.ReqSearchFriend__v21006;
                         break;
                     case 30001:
                         valueResult = BS.ProtocolCode.ReqGenerateSilverOrbs;
@@ -1105,7 +1105,7 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.NtfUpdateConsumesAndProgress;
                         break;
                     case 32003:
-                        valueResult = BS.ProtocolCode.ReqAcceptTask;
+                        valueResult = BS.ProtocolCode.ReqAcceptTask__v32003;
                         break;
                     case 32004:
                         valueResult = BS.ProtocolCode.AckAcceptTask;
@@ -1114,13 +1114,13 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.NtfUpdateCycleTime;
                         break;
                     case 32006:
-                        valueResult = BS.ProtocolCode.ReqGiveUpTask;
+                        valueResult = BS.ProtocolCode.ReqGiveUpTask__v32006;
                         break;
                     case 32007:
-                        valueResult = BS.ProtocolCode.AckGiveUpTask;
+                        valueResult = BS.ProtocolCode.AckGiveUpTask__v32007;
                         break;
                     case 32008:
-                        valueResult = BS.ProtocolCode.ReqFinishTask;
+                        valueResult = BS.ProtocolCode.ReqFinishTask__v32008;
                         break;
                     case 32009:
                         valueResult = BS.ProtocolCode.AckFinishTask;
@@ -1402,7 +1402,7 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.NtfMasterResponseResult;
                         break;
                     case 37011:
-                        valueResult = BS.ProtocolCode.AckSignIn;
+                        valueResult = BS.ProtocolCode.AckSignIn__v37011;
                         break;
                     case 37012:
                         valueResult = BS.ProtocolCode.AckContinuousCumulativeDays;
@@ -1426,13 +1426,13 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.AckReFilling;
                         break;
                     case 37019:
-                        valueResult = BS.ProtocolCode.ReqSignIn;
+                        valueResult = BS.ProtocolCode.ReqSignIn__v37019;
                         break;
                     case 37020:
                         valueResult = BS.ProtocolCode.ReqCheckRuleInfo;
                         break;
                     case 37021:
-                        valueResult = BS.ProtocolCode.ReqCheckInfo;
+                        valueResult = BS.ProtocolCode.ReqCheckInfo__v37021;
                         break;
                     case 37022:
                         valueResult = BS.ProtocolCode.ReqBatchCheck;
@@ -1582,7 +1582,7 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.AckRankingChallenge;
                         break;
                     case 39003:
-                        valueResult = BS.ProtocolCode.ReqRanking;
+                        valueResult = BS.ProtocolCode.ReqRanking__v39003;
                         break;
                     case 39004:
                         valueResult = BS.ProtocolCode.AckRanking;
@@ -1699,10 +1699,10 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.NtfTogetherPointChange;
                         break;
                     case 40103:
-                        valueResult = BS.ProtocolCode.ReqBuyStamina;
+                        valueResult = BS.ProtocolCode.ReqBuyStamina__v40103;
                         break;
                     case 40104:
-                        valueResult = BS.ProtocolCode.AckBuyStamina;
+                        valueResult = BS.ProtocolCode.AckBuyStamina__v40104;
                         break;
                     case 40105:
                         valueResult = BS.ProtocolCode.NtfRuneShardChange;
@@ -1802,7 +1802,7 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.AckArousalInfo;
                         break;
                     case 40800:
-                        valueResult = BS.ProtocolCode.ReqReset;
+                        valueResult = BS.ProtocolCode.ReqReset__v40800;
                         break;
                     case 40801:
                         valueResult = BS.ProtocolCode.AckReset;
@@ -1885,10 +1885,10 @@ public sealed class LanteTia : TypeModel
                         valueResult = BS.ProtocolCode.AckChangeIcon;
                         break;
                     case 50005:
-                        valueResult = BS.ProtocolCode.ReqChangeName;
+                        valueResult = BS.ProtocolCode.ReqChangeName__v50005;
                         break;
                     case 50006:
-                        valueResult = BS.ProtocolCode.AckChangeName;
+                        valueResult = BS.ProtocolCode.AckChangeName__v50006;
                         break;
                     case 50007:
                         valueResult = BS.ProtocolCode.ReqOpenMember;

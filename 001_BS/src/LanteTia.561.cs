@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// Manages protobuf serialization relating to BS
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one ReqDelegateGuild as two protobuf fields, then any retained extension fields.
@@ -35,7 +35,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 			// throws, the output already holds a field-1 tag with no value after it, so that
 			// buffer must be thrown away rather than sent. The tag for field 1 as a varint is the
 			// single byte (1 << 3) | 0 = 0x08.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The number on the wire comes from this table, not from the enum's own numeric value.
 			// Renumbering or reordering enum members therefore does not change what is sent, but a
 			// new member needs its own case here or it falls into default. C# rejects two case
@@ -654,7 +654,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 		// costs two bytes, 0x10 0x00.
 		long num = obj.targetId;
 		// The tag for field 2 as a varint is (2 << 3) | 0 = 0x10.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		// WriteInt64 uses plain varint encoding, not zigzag. Positive ids cost one byte per 7
 		// bits: 300 becomes 0xAC 0x02. Any negative id is sign-extended to 64 bits and always
 		// takes ten bytes.

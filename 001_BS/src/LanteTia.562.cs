@@ -33,7 +33,7 @@ public sealed partial class LanteTia : TypeModel
         // The default code is never written, so a reader must treat a missing field 1 as 10009.
         if ((int)_code != ReqDeleteBuildingDefaultCode)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             int codeValue = (int)_code;
             bool known = false;
             // Both range bounds are inclusive. For example, 20010 passes through { 20001, 20062 },
@@ -58,7 +58,7 @@ public sealed partial class LanteTia : TypeModel
                 long current = list2[i];
                 // Each element gets its own header (unpacked repeated field 2). A null or empty
                 // list writes nothing.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(current, writer);
             }
         }

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net TypeModel reader. It decodes BS.ReqDeleteBuilding field by field: no
 /// reflection, and no dependence on the numeric values behind BS.ProtocolCode.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Reads one BS.ReqDeleteBuilding from source_. If instance_ is null, a new object is created;
@@ -378,7 +378,7 @@ public sealed class LanteTia : TypeModel
                 }
                 else if (rawCode == 20001)
                 {
-                    code = BS.ProtocolCode.LOGIN_GUEST;
+                    code = BS.ProtocolCode.LOGIN_GUEST__v20001;
                 }
                 else if (rawCode == 20002)
                 {
@@ -398,7 +398,7 @@ public sealed class LanteTia : TypeModel
                 }
                 else if (rawCode == 20006)
                 {
-                    code = BS.ProtocolCode.LOGOUT;
+                    code = BS.ProtocolCode.LOGOUT__v20006;
                 }
                 else if (rawCode == 20007)
                 {
@@ -1426,7 +1426,7 @@ public sealed class LanteTia : TypeModel
                 }
                 else if (rawCode == 34006)
                 {
-                    code = BS.ProtocolCode.START_GAME;
+                    code = BS.ProtocolCode.START_GAME__v34006;
                 }
                 else if (rawCode == 34007)
                 {
@@ -1458,7 +1458,7 @@ public sealed class LanteTia : TypeModel
                 }
                 else if (rawCode == 34014)
                 {
-                    code = BS.ProtocolCode.PING;
+                    code = BS.ProtocolCode.PING__v34014;
                 }
                 else if (rawCode == 34015)
                 {
@@ -2018,7 +2018,7 @@ public sealed class LanteTia : TypeModel
                 }
                 else if (rawCode == 39304)
                 {
-                    code = BS.ProtocolCode.UPDATE_DATA;
+                    code = BS.ProtocolCode.UPDATE_DATA__v39304;
                 }
                 else if (rawCode == 39305)
                 {

@@ -1811,10 +1811,10 @@ public sealed partial class LanteTia : TypeModel
         switch(value)
         {
           case 0:
-            pushPlatform = BS.Platform.ANDROID;
+            pushPlatform = BS.Platform.ANDROID__v0;
             break;
           case 1:
-            pushPlatform = BS.Platform.IOS;
+            pushPlatform = BS.Platform.IOS__v1;
             break;
           case 2:
             pushPlatform = BS.Platform.OSX;

@@ -1588,10 +1588,10 @@ public sealed partial class LanteTia
                         code = ProtocolCode.LoginSimple;
                         break;
                     case 40101:
-                        code = ProtocolCode.Login;
+                        code = ProtocolCode.Login__v40101;
                         break;
                     case 40102:
-                        code = ProtocolCode.Logout;
+                        code = ProtocolCode.Logout__v40102;
                         break;
                     case 40103:
                         code = ProtocolCode.LoginInter;
@@ -1606,7 +1606,7 @@ public sealed partial class LanteTia
                         code = ProtocolCode.RegisterStatus;
                         break;
                     case 40201:
-                        code = ProtocolCode.Register;
+                        code = ProtocolCode.Register__v40201;
                         break;
                     case 40300:
                         code = ProtocolCode.OBSRealNameAuthentication;
@@ -1719,7 +1719,7 @@ public sealed partial class LanteTia
                         code = ProtocolCode.GuildRaidBattleInfo;
                         break;
                     case 42002:
-                        code = ProtocolCode.GuildRaid;
+                        code = ProtocolCode.GuildRaid__v42002;
                         break;
                     case 42003:
                         code = ProtocolCode.GuildRaidMission;

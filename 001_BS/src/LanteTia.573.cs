@@ -557,10 +557,10 @@ public sealed partial class LanteTia : TypeModel {
 						x = global::BS.ProtocolCode.GetFryRewardsAck;
 						break;
 					case 20605:
-						x = global::BS.ProtocolCode.ExchangeItemReq;
+						x = global::BS.ProtocolCode.ExchangeItemReq__v20605;
 						break;
 					case 20606:
-						x = global::BS.ProtocolCode.ExchangeItemAck;
+						x = global::BS.ProtocolCode.ExchangeItemAck__v20606;
 						break;
 					case 20607:
 						x = global::BS.ProtocolCode.CostHCReq;
@@ -1251,7 +1251,7 @@ public sealed partial class LanteTia : TypeModel {
 						x = global::BS.ProtocolCode.GuildInfoAck;
 						break;
 					case 37002:
-						x = global::BS.ProtocolCode.GuildListReq;
+						x = global::BS.ProtocolCode.GuildListReq__v37002;
 						break;
 					case 37003:
 						x = global::BS.ProtocolCode.GuildListAck;
@@ -1719,7 +1719,7 @@ public sealed partial class LanteTia : TypeModel {
 						break;
 					// 42009 to 42012 are not listed and are rejected.
 					case 42013:
-						x = global::BS.ProtocolCode.RenameGuildReq;
+						x = global::BS.ProtocolCode.RenameGuildReq__v42013;
 						break;
 					case 42014:
 						x = global::BS.ProtocolCode.RenameGuildAck;

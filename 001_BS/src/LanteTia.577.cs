@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// Type model whose reader turns a protobuf byte stream into BS messages. The method shown handles
 /// BS.ReqDeployCharacter one field at a time.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
     /// <summary>
     /// Reads one BS.ReqDeployCharacter from source until the reader reports no more fields in the
     /// current message. A non-null instance is filled in place and returned. A null instance is

@@ -3,7 +3,7 @@
     using ProtoBuf;
     using BS;
 
-    public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+    public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Deserializes one ReqDeployDefenceMinion from a protobuf stream. Fields are merged into
@@ -45,14 +45,14 @@
                     case 0: code = BS.ProtocolCode.InvalidRequest; break;
                     case 1: code = BS.ProtocolCode.AuthFailed; break;
                     case 2: code = BS.ProtocolCode.RetryOperation; break;
-                    case 3: code = BS.ProtocolCode.Success; break;
+                    case 3: code = BS.ProtocolCode.Success__v3; break;
                     case 10: code = BS.ProtocolCode.GetSyncInfo; break;
                     case 11: code = BS.ProtocolCode.SetNick; break;
                     case 12: code = BS.ProtocolCode.UpdateNick; break;
                     case 13: code = BS.ProtocolCode.ExpandCapacity; break;
                     case 14: code = BS.ProtocolCode.FetchMail; break;
                     case 15: code = BS.ProtocolCode.ReceiveMail; break;
-                    case 16: code = BS.ProtocolCode.ReadMail; break;
+                    case 16: code = BS.ProtocolCode.ReadMail__v16; break;
                     case 17: code = BS.ProtocolCode.ReadMailAll; break;
                     case 18: code = BS.ProtocolCode.DeleteMail; break;
                     case 19: code = BS.ProtocolCode.DeleteMailAll; break;

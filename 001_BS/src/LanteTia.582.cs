@@ -24,7 +24,7 @@ private static void Write(global::BS.ReqDisconnectPlatform obj, global::ProtoBuf
         // default and throws, dest already holds this key with no value after it. What was written
         // to dest up to the throw is then not a complete message. Field 1 with wire type Varint
         // encodes as the single key byte 0x08: field number 1 times 8, plus wire type 0.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         
         // Each member is mapped to its wire number by an explicit case. The bytes sent are the
         // numbers in these cases, not whatever numeric value the enum member carries. The numbers
@@ -38,9 +38,9 @@ private static void Write(global::BS.ReqDisconnectPlatform obj, global::ProtoBuf
             // ErrorCode goes out as wire value 0 in two bytes, 0x08 0x00, because the skip test is
             // against 10105, not 0. Every other member below is written the same way: the key byte
             // already in dest, then one varint.
-            case global::BS.ProtocolCode.ErrorCode: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::BS.ProtocolCode.ReqRegister: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::BS.ProtocolCode.AckRegister: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::BS.ProtocolCode.ErrorCode__v0: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+            case global::BS.ProtocolCode.ReqRegister__v1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::BS.ProtocolCode.AckRegister__v2: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
             case global::BS.ProtocolCode.ReqConnectPlatform: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
             // No member is written with 4 to 9. The numbers jump from 3 to 10.
             case global::BS.ProtocolCode.StartPlatform: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
@@ -661,7 +661,7 @@ private static void Write(global::BS.ReqDisconnectPlatform obj, global::ProtoBuf
     // Unlike field 1, field 2 has no default test. Its key 0x10 (field 2 times 8, wire type 0) and
     // a value are written for every platform, including Android with value 0. The braces around
     // each field give each its own tmp: here a Platform, above a ProtocolCode.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
     
     // Platform members map to wire values 0 to 8, and each fits in one varint byte. When it is
     // written, field 2 always takes exactly two bytes, its key and its value.
@@ -669,10 +669,10 @@ private static void Write(global::BS.ReqDisconnectPlatform obj, global::ProtoBuf
     {
         // Android is wire value 0 and is still written, as 0x10 0x00, because field 2 is sent
         // whatever its value.
-        case global::BS.Platform.Android: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+        case global::BS.Platform.Android__v0: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
         case global::BS.Platform.Ios: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
         case global::BS.Platform.Windows: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-        case global::BS.Platform.Web: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+        case global::BS.Platform.Web__v3: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
         case global::BS.Platform.DtvAndroid: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
         case global::BS.Platform.DtvLgAndroid: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
         case global::BS.Platform.EcgAndroid: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;

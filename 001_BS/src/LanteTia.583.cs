@@ -665,7 +665,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             // A platform value of 0 on the wire decodes to General, the zero value of the enum.
             case 0 : authPlatform = BS.Platform.General; break;
             case 1 : authPlatform = BS.Platform.WEIXIN; break;
-            case 2 : authPlatform = BS.Platform.MOBILE; break;
+            case 2 : authPlatform = BS.Platform.MOBILE__v2; break;
             case 3 : authPlatform = BS.Platform.QQ; break;
             case 4 : authPlatform = BS.Platform.WEIBO; break;
             case 5 : authPlatform = BS.Platform.GOOGLE; break;

@@ -7,7 +7,7 @@ using ProtoBuf;
 /// A TypeModel subclass; this part holds the reader for one message type, reading field by field
 /// from a ProtoReader.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 
 	/// <summary>

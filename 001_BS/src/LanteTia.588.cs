@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// so everything a call depends on comes from its two arguments. Separate calls share nothing
 /// except what the caller passes in.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Reads one ReqDoneRoyalrumble from source and merges it into instance. When instance is

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// Serializer model for the BS protocol types. Each private Write method encodes one message type
 /// field by field with protobuf-net's ProtoWriter.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 	/// <summary>
 	/// Writes the fields in ascending number order: 1 code, 2 targetId, 3 win, 4 time, then any
 	/// extension data. Nothing in this method writes a length prefix or message framing, so dest

@@ -314,7 +314,7 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.ReqNearNpc;
 					break;
 				case 20010:
-					protocolCode = BS.ProtocolCode.ReqMove;
+					protocolCode = BS.ProtocolCode.ReqMove__v20010;
 					break;
 				case 20011:
 					protocolCode = BS.ProtocolCode.PushMove;
@@ -325,7 +325,7 @@ public sealed partial class LanteTia : TypeModel {
 				// 20101 to 20112 sit between 20012 and 20013 in the listing. 20013 and 20014
 				// follow further down, and both blocks map normally.
 				case 20101:
-					protocolCode = BS.ProtocolCode.AckMapInfo;
+					protocolCode = BS.ProtocolCode.AckMapInfo__v20101;
 					break;
 				case 20102:
 					protocolCode = BS.ProtocolCode.AckChapterList;
@@ -579,10 +579,10 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.AckLifeSkill;
 					break;
 				case 20703:
-					protocolCode = BS.ProtocolCode.ReqLearnSkill;
+					protocolCode = BS.ProtocolCode.ReqLearnSkill__v20703;
 					break;
 				case 20704:
-					protocolCode = BS.ProtocolCode.AckLearnSkill;
+					protocolCode = BS.ProtocolCode.AckLearnSkill__v20704;
 					break;
 				case 20705:
 					protocolCode = BS.ProtocolCode.ReqLearnExistSkill;
@@ -603,10 +603,10 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.AckSkillLvlUp;
 					break;
 				case 20711:
-					protocolCode = BS.ProtocolCode.ReqPractice;
+					protocolCode = BS.ProtocolCode.ReqPractice__v20711;
 					break;
 				case 20712:
-					protocolCode = BS.ProtocolCode.AckPractice;
+					protocolCode = BS.ProtocolCode.AckPractice__v20712;
 					break;
 				case 20713:
 					protocolCode = BS.ProtocolCode.ReqPracticeSpeedUp;
@@ -705,7 +705,7 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.AckCancelSearch;
 					break;
 				case 20807:
-					protocolCode = BS.ProtocolCode.ReqNotice;
+					protocolCode = BS.ProtocolCode.ReqNotice__v20807;
 					break;
 				case 20808:
 					protocolCode = BS.ProtocolCode.AckNotice;
@@ -773,7 +773,7 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.AckRushPack;
 					break;
 				case 20913:
-					protocolCode = BS.ProtocolCode.ReqCharge;
+					protocolCode = BS.ProtocolCode.ReqCharge__v20913;
 					break;
 				case 20914:
 					protocolCode = BS.ProtocolCode.AckCharge;
@@ -890,7 +890,7 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.AckStartCopyMapTask;
 					break;
 				case 31001:
-					protocolCode = BS.ProtocolCode.ReqFriendInfo;
+					protocolCode = BS.ProtocolCode.ReqFriendInfo__v31001;
 					break;
 				case 31002:
 					protocolCode = BS.ProtocolCode.AckFriendInfo;
@@ -899,13 +899,13 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.ReqAddFriend;
 					break;
 				case 31004:
-					protocolCode = BS.ProtocolCode.AckAddFriend;
+					protocolCode = BS.ProtocolCode.AckAddFriend__v31004;
 					break;
 				case 31005:
-					protocolCode = BS.ProtocolCode.ReqDelFriend;
+					protocolCode = BS.ProtocolCode.ReqDelFriend__v31005;
 					break;
 				case 31006:
-					protocolCode = BS.ProtocolCode.AckDelFriend;
+					protocolCode = BS.ProtocolCode.AckDelFriend__v31006;
 					break;
 				case 31007:
 					protocolCode = BS.ProtocolCode.ReqRecommendFriend;
@@ -914,10 +914,10 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.AckRecommendFriend;
 					break;
 				case 31009:
-					protocolCode = BS.ProtocolCode.ReqChat;
+					protocolCode = BS.ProtocolCode.ReqChat__v31009;
 					break;
 				case 31010:
-					protocolCode = BS.ProtocolCode.AckChat;
+					protocolCode = BS.ProtocolCode.AckChat__v31010;
 					break;
 				case 31011:
 					protocolCode = BS.ProtocolCode.PushChat;
@@ -929,10 +929,10 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.AckFriendOnline;
 					break;
 				case 31014:
-					protocolCode = BS.ProtocolCode.ReqAddBlackList;
+					protocolCode = BS.ProtocolCode.ReqAddBlackList__v31014;
 					break;
 				case 31015:
-					protocolCode = BS.ProtocolCode.AckAddBlackList;
+					protocolCode = BS.ProtocolCode.AckAddBlackList__v31015;
 					break;
 				case 31016:
 					protocolCode = BS.ProtocolCode.ReqDelBlackList;
@@ -953,10 +953,10 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.AckVitalityReward;
 					break;
 				case 31022:
-					protocolCode = BS.ProtocolCode.ReqSearchFriend;
+					protocolCode = BS.ProtocolCode.ReqSearchFriend__v31022;
 					break;
 				case 31023:
-					protocolCode = BS.ProtocolCode.AckSearchFriend;
+					protocolCode = BS.ProtocolCode.AckSearchFriend__v31023;
 					break;
 				case 31024:
 					protocolCode = BS.ProtocolCode.AckRecommendFriendList;
@@ -1064,16 +1064,16 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.AckPKTopSprint;
 					break;
 				case 34001:
-					protocolCode = BS.ProtocolCode.ReqGuildList;
+					protocolCode = BS.ProtocolCode.ReqGuildList__v34001;
 					break;
 				case 34002:
-					protocolCode = BS.ProtocolCode.AckGuildList;
+					protocolCode = BS.ProtocolCode.AckGuildList__v34002;
 					break;
 				case 34003:
 					protocolCode = BS.ProtocolCode.ReqCreateGuild;
 					break;
 				case 34004:
-					protocolCode = BS.ProtocolCode.AckCreateGuild;
+					protocolCode = BS.ProtocolCode.AckCreateGuild__v34004;
 					break;
 				case 34005:
 					protocolCode = BS.ProtocolCode.ReqInviteList;
@@ -1100,13 +1100,13 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.AckJoinGuildApply;
 					break;
 				case 34013:
-					protocolCode = BS.ProtocolCode.ReqGuildInfo;
+					protocolCode = BS.ProtocolCode.ReqGuildInfo__v34013;
 					break;
 				case 34014:
-					protocolCode = BS.ProtocolCode.AckGuildInfo;
+					protocolCode = BS.ProtocolCode.AckGuildInfo__v34014;
 					break;
 				case 34015:
-					protocolCode = BS.ProtocolCode.ReqMemberList;
+					protocolCode = BS.ProtocolCode.ReqMemberList__v34015;
 					break;
 				case 34016:
 					protocolCode = BS.ProtocolCode.AckMemberList;
@@ -1520,7 +1520,7 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.PushMarketDataChange;
 					break;
 				case 39300:
-					protocolCode = BS.ProtocolCode.ReqChallenge;
+					protocolCode = BS.ProtocolCode.ReqChallenge__v39300;
 					break;
 				case 39301:
 					protocolCode = BS.ProtocolCode.AckChallenge;
@@ -1636,10 +1636,10 @@ public sealed partial class LanteTia : TypeModel {
 					protocolCode = BS.ProtocolCode.AckPowerUpToBus;
 					break;
 				case 40507:
-					protocolCode = BS.ProtocolCode.ReqSmash;
+					protocolCode = BS.ProtocolCode.ReqSmash__v40507;
 					break;
 				case 40508:
-					protocolCode = BS.ProtocolCode.AckSmash;
+					protocolCode = BS.ProtocolCode.AckSmash__v40508;
 					break;
 				case 40509:
 					protocolCode = BS.ProtocolCode.ReqSmashFinish;

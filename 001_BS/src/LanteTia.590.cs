@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// and wire types out in code. Any change to that message's field layout must be made here by hand
 /// as well.
 /// </summary>
-public sealed class LanteTia: TypeModel
+public sealed partial class LanteTia: TypeModel
 {
 	/// <summary>
 	/// Decodes one ReqEndArena from the reader's current message. Field 1 is code, 2 is targetId, 3
@@ -75,7 +75,7 @@ public sealed class LanteTia: TypeModel
 					instance.code = ProtocolCode.CREATE_ACCOUNT_RSP;
 					continue;
 				case 12:
-					instance.code = ProtocolCode.ACCOUNT_LOGIN_REQ;
+					instance.code = ProtocolCode.ACCOUNT_LOGIN_REQ__v12;
 					continue;
 				case 13:
 					instance.code = ProtocolCode.ACCOUNT_LOGIN_RSP;
@@ -1697,7 +1697,7 @@ public sealed class LanteTia: TypeModel
 					instance.code = ProtocolCode.HORSE_CHANGE_COST_RSP;
 					continue;
 				case 42001:
-					instance.code = ProtocolCode.CHAT_REQ;
+					instance.code = ProtocolCode.CHAT_REQ__v42001;
 					continue;
 				case 42002:
 					instance.code = ProtocolCode.CHAT_RSP;
@@ -1733,7 +1733,7 @@ public sealed class LanteTia: TypeModel
 					instance.code = ProtocolCode.DEL_BLACK_RSP;
 					continue;
 				case 42017:
-					instance.code = ProtocolCode.ADD_FRIEND_REQ;
+					instance.code = ProtocolCode.ADD_FRIEND_REQ__v42017;
 					continue;
 				case 42018:
 					instance.code = ProtocolCode.ADD_FRIEND_RSP;

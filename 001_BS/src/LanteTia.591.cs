@@ -32,7 +32,7 @@ public sealed partial class LanteTia : TypeModel {
 			// The field 1 header goes out before the switch picks the value. If the default case
 			// throws, the writer already holds a header with no value after it, and that partial
 			// output cannot be decoded as a complete message.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Each enum member is mapped to its wire number by an explicit case rather than by
 			// casting the enum to int. The number in a case is the value the server sees, whatever
 			// the enum's own underlying value is. For example, REQ_END_ATTACK_SIEGE becomes 34028
@@ -121,8 +121,8 @@ public sealed partial class LanteTia : TypeModel {
 				case ProtocolCode.ERR_GENERAL_10048: ProtoWriter.WriteInt32((int)10048, writer); break;
 				case ProtocolCode.ERR_GENERAL_10049: ProtoWriter.WriteInt32((int)10049, writer); break;
 				case ProtocolCode.ERR_GENERAL_10050: ProtoWriter.WriteInt32((int)10050, writer); break;
-				case ProtocolCode.REQ_LOGIN: ProtoWriter.WriteInt32((int)20001, writer); break;
-				case ProtocolCode.REQ_LOGOUT: ProtoWriter.WriteInt32((int)20002, writer); break;
+				case ProtocolCode.REQ_LOGIN__v20001: ProtoWriter.WriteInt32((int)20001, writer); break;
+				case ProtocolCode.REQ_LOGOUT__v20002: ProtoWriter.WriteInt32((int)20002, writer); break;
 				case ProtocolCode.REQ_SELECT_SERVER: ProtoWriter.WriteInt32((int)20003, writer); break;
 				case ProtocolCode.REQ_BROADCAST: ProtoWriter.WriteInt32((int)20004, writer); break;
 				case ProtocolCode.REQ_COMMON_CHAT: ProtoWriter.WriteInt32((int)20005, writer); break;
@@ -139,7 +139,7 @@ public sealed partial class LanteTia : TypeModel {
 				case ProtocolCode.REQ_KOREA_VERIFY_IDENTITY: ProtoWriter.WriteInt32((int)20104, writer); break;
 				case ProtocolCode.REQ_KOREA_VERIFY_IDENTITY_SUCCESS: ProtoWriter.WriteInt32((int)20105, writer); break;
 				case ProtocolCode.REQ_KOREA_VERIFY_IDENTITY_FAIL: ProtoWriter.WriteInt32((int)20106, writer); break;
-				case ProtocolCode.REQ_RES: ProtoWriter.WriteInt32((int)20107, writer); break;
+				case ProtocolCode.REQ_RES__v20107: ProtoWriter.WriteInt32((int)20107, writer); break;
 				case ProtocolCode.REQ_RES_ALLOW: ProtoWriter.WriteInt32((int)20108, writer); break;
 				case ProtocolCode.REQ_RES_DISALLOW: ProtoWriter.WriteInt32((int)20109, writer); break;
 				case ProtocolCode.REQ_REMOTE_LOGIN: ProtoWriter.WriteInt32((int)20110, writer); break;
@@ -148,8 +148,8 @@ public sealed partial class LanteTia : TypeModel {
 				// Cases are not in wire-number order. RES_LOGIN maps to 20013 even though it
 				// follows entries in the 201xx range, so do not renumber cases by their position
 				// in the list.
-				case ProtocolCode.RES_LOGIN: ProtoWriter.WriteInt32((int)20013, writer); break;
-				case ProtocolCode.RES_LOGOUT: ProtoWriter.WriteInt32((int)20014, writer); break;
+				case ProtocolCode.RES_LOGIN__v20013: ProtoWriter.WriteInt32((int)20013, writer); break;
+				case ProtocolCode.RES_LOGOUT__v20014: ProtoWriter.WriteInt32((int)20014, writer); break;
 				case ProtocolCode.RES_KOREA_VERIFY: ProtoWriter.WriteInt32((int)20201, writer); break;
 				case ProtocolCode.RES_KOREA_VERIFY_SUCCESS: ProtoWriter.WriteInt32((int)20202, writer); break;
 				case ProtocolCode.RES_KOREA_VERIFY_FAIL: ProtoWriter.WriteInt32((int)20203, writer); break;
@@ -274,27 +274,27 @@ public sealed partial class LanteTia : TypeModel {
 				// REQ_COLLECT_ROLES maps to 30000 even though it sits among the 209xx requests.
 				// Its number comes from this case, not from its neighbours.
 				case ProtocolCode.REQ_COLLECT_ROLES: ProtoWriter.WriteInt32((int)30000, writer); break;
-				case ProtocolCode.REQ_CREATE_ROLE: ProtoWriter.WriteInt32((int)20901, writer); break;
+				case ProtocolCode.REQ_CREATE_ROLE__v20901: ProtoWriter.WriteInt32((int)20901, writer); break;
 				case ProtocolCode.REQ_GET_ROLE_DETAIL: ProtoWriter.WriteInt32((int)20902, writer); break;
 				case ProtocolCode.REQ_BIND_ROLE_LOGIN: ProtoWriter.WriteInt32((int)20903, writer); break;
 				case ProtocolCode.REQ_GET_BANNER_LIST: ProtoWriter.WriteInt32((int)20904, writer); break;
 				case ProtocolCode.REQ_GET_NOTICE_LIST: ProtoWriter.WriteInt32((int)20905, writer); break;
 				case ProtocolCode.REQ_GET_NOTICE_BY_ID: ProtoWriter.WriteInt32((int)20906, writer); break;
 				case ProtocolCode.REQ_SHARE_CPS: ProtoWriter.WriteInt32((int)20907, writer); break;
-				case ProtocolCode.REQ_CHECK_VERSION: ProtoWriter.WriteInt32((int)20908, writer); break;
+				case ProtocolCode.REQ_CHECK_VERSION__v20908: ProtoWriter.WriteInt32((int)20908, writer); break;
 				case ProtocolCode.REQ_VIRTUAL_RMB: ProtoWriter.WriteInt32((int)20909, writer); break;
 				case ProtocolCode.REQ_SHARE_REWARD: ProtoWriter.WriteInt32((int)20910, writer); break;
 				case ProtocolCode.REQ_GET_USER_INFO: ProtoWriter.WriteInt32((int)20911, writer); break;
 				case ProtocolCode.REQ_GET_RECHARGE_LIST: ProtoWriter.WriteInt32((int)20912, writer); break;
 				case ProtocolCode.REQ_ADD_RECHARGE_LIST: ProtoWriter.WriteInt32((int)20913, writer); break;
 				case ProtocolCode.REQ_DELETE_RECHARGE_LIST: ProtoWriter.WriteInt32((int)20914, writer); break;
-				case ProtocolCode.REQ_CREATE_ORDER: ProtoWriter.WriteInt32((int)20915, writer); break;
+				case ProtocolCode.REQ_CREATE_ORDER__v20915: ProtoWriter.WriteInt32((int)20915, writer); break;
 				case ProtocolCode.REQ_CHECK_ALIPAY: ProtoWriter.WriteInt32((int)20916, writer); break;
 				case ProtocolCode.REQ_CHECK_ALIPAY_SERVER: ProtoWriter.WriteInt32((int)20917, writer); break;
 				case ProtocolCode.REQ_CHECK_WEIXIN_PAY: ProtoWriter.WriteInt32((int)20918, writer); break;
 				case ProtocolCode.REQ_CHECK_WEIXIN_PAY_SERVER: ProtoWriter.WriteInt32((int)20919, writer); break;
 				case ProtocolCode.REQ_UPDATE_SHARE_INFO: ProtoWriter.WriteInt32((int)20920, writer); break;
-				case ProtocolCode.REQ_UPDATE_USER_INFO: ProtoWriter.WriteInt32((int)20921, writer); break;
+				case ProtocolCode.REQ_UPDATE_USER_INFO__v20921: ProtoWriter.WriteInt32((int)20921, writer); break;
 				case ProtocolCode.REQ_GET_USER_BINDING_INFO: ProtoWriter.WriteInt32((int)20922, writer); break;
 				case ProtocolCode.REQ_DELETE_USER_BINDING_INFO: ProtoWriter.WriteInt32((int)20923, writer); break;
 				case ProtocolCode.REQ_ADD_USER_BINDING_INFO: ProtoWriter.WriteInt32((int)20924, writer); break;
@@ -387,7 +387,7 @@ public sealed partial class LanteTia : TypeModel {
 				case ProtocolCode.REQ_RACE_END: ProtoWriter.WriteInt32((int)34002, writer); break;
 				case ProtocolCode.REQ_HERO_JOIN: ProtoWriter.WriteInt32((int)34003, writer); break;
 				case ProtocolCode.REQ_HERO_QUIT: ProtoWriter.WriteInt32((int)34004, writer); break;
-				case ProtocolCode.REQ_HERO_DATA: ProtoWriter.WriteInt32((int)34005, writer); break;
+				case ProtocolCode.REQ_HERO_DATA__v34005: ProtoWriter.WriteInt32((int)34005, writer); break;
 				case ProtocolCode.REQ_HERO_ALL_DATA: ProtoWriter.WriteInt32((int)34006, writer); break;
 				case ProtocolCode.REQ_HERO_ZONE_DATA: ProtoWriter.WriteInt32((int)34007, writer); break;
 				case ProtocolCode.REQ_HERO_SET_ZONE: ProtoWriter.WriteInt32((int)34008, writer); break;
@@ -593,7 +593,7 @@ public sealed partial class LanteTia : TypeModel {
 				case ProtocolCode.ERR_EC_OPEN_FAILED: ProtoWriter.WriteInt32((int)40901, writer); break;
 				case ProtocolCode.REQ_TEA_ROUND_DATA: ProtoWriter.WriteInt32((int)41000, writer); break;
 				case ProtocolCode.ERR_TEA_ROUND_DATA: ProtoWriter.WriteInt32((int)41001, writer); break;
-				case ProtocolCode.REQ_CHAT: ProtoWriter.WriteInt32((int)42001, writer); break;
+				case ProtocolCode.REQ_CHAT__v42001: ProtoWriter.WriteInt32((int)42001, writer); break;
 				case ProtocolCode.REQ_GET_CHAT_MSG: ProtoWriter.WriteInt32((int)42002, writer); break;
 				case ProtocolCode.REQ_GET_CHAT_RECORD: ProtoWriter.WriteInt32((int)42003, writer); break;
 				case ProtocolCode.ERR_CHAT_FAILED: ProtoWriter.WriteInt32((int)42004, writer); break;
@@ -634,15 +634,15 @@ public sealed partial class LanteTia : TypeModel {
 		}
 		// Fields 2, 3 and 4 are written unconditionally, even when they hold 0 or false. For
 		// example, a targetId of 0 still costs two bytes, 10 00.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		// targetId is a signed int64 varint. Positive ids take 1 to 9 bytes, and any negative id
 		// takes the full ten bytes.
 		ProtoWriter.WriteInt64(obj.targetId, writer);
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		// zone is a signed int32 varint with tag byte 0x18. A negative zone is sign-extended to 64
 		// bits, so it takes ten bytes rather than five.
 		ProtoWriter.WriteInt32(obj.zone, writer);
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		// The bool is encoded as 0 or 1 after the tag byte 0x20, so false is still sent as 20 00.
 		ProtoWriter.WriteBoolean(obj.win, writer);
 		// A null attackers list and an empty one both produce no field 5 entries, so a reader
@@ -714,7 +714,7 @@ public sealed partial class LanteTia : TypeModel {
 		{
 			// The tag byte is 0x40 (field 8, varint). Negative times are sign-extended and take
 			// ten bytes, like zone.
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(obj.time, writer);
 		}
 		// Fields the object captured through IExtensible, typically fields it read that this type

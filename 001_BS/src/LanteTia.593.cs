@@ -1411,7 +1411,7 @@ public sealed partial class LanteTia : TypeModel
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32((int)34004, dest);
 					break;
-				case BS.ProtocolCode.REQ_ADD_ITEM: 
+				case BS.ProtocolCode.REQ_ADD_ITEM__v34005: 
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32((int)34005, dest);
 					break;

@@ -3,7 +3,7 @@
 /// order, so the same field values always give the same bytes, apart from any appended extension
 /// data.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Writes one ReqEndChallenge as protobuf wire data in ascending field order. Field 1 is code
   /// (varint, omitted for REQ_ChallengeQueue). Fields 2, 3 and 4 are difficulty, stage and time
@@ -43,7 +43,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
         break;
       // Codes 1 to 3 are consecutive. The next value used is 10, so no member produces 4 to 9.
-      case global::BS.ProtocolCode.REQ_Login:
+      case global::BS.ProtocolCode.REQ_Login__v1:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
         break;
       case global::BS.ProtocolCode.REQ_PrepareChallenge:
@@ -1391,7 +1391,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel {
       case global::BS.ProtocolCode.REQ_BuySkill:
         global::ProtoBuf.ProtoWriter.WriteInt32(37100, b);
         break;
-      case global::BS.ProtocolCode.REQ_UpLevelSkill:
+      case global::BS.ProtocolCode.REQ_UpLevelSkill__v37101:
         global::ProtoBuf.ProtoWriter.WriteInt32(37101, b);
         break;
       // 38000 to 38013.

@@ -3,7 +3,7 @@
 /// ProtoWriter calls directly, so the field numbers, wire types and enum numbers below are the
 /// contract with the server and must match what the server reads.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one BS.ReqEndDarkArena to dest in field order: code (1), targetId (2), every win flag
@@ -43,7 +43,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     case BS.ProtocolCode.REQ_WXAuth:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                    case BS.ProtocolCode.REQ_Login:
+                    case BS.ProtocolCode.REQ_Login__v2:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                     case BS.ProtocolCode.REQ_Logout:

@@ -50,7 +50,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.MinError:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case ProtocolCode.Error:
+			case ProtocolCode.Error__v1:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
 			case ProtocolCode.ErrMainName:

@@ -4,7 +4,7 @@ using pb = global::ProtoBuf;
 /// through ProtoWriter. Every wire value here comes from a literal in the code, not from
 /// reflection, so these writers define the bytes the peer must be able to read.
 /// </summary>
-public sealed class LanteTia : pb::Meta.TypeModel {
+public sealed partial class LanteTia : pb::Meta.TypeModel {
     /// <summary>
     /// Writes one AckChangeNickname into the caller's writer as field 1 (result code, varint),
     /// field 2 (new name, length-prefixed string) and field 3 (resource, length-prefixed
@@ -38,10 +38,10 @@ public sealed class LanteTia : pb::Meta.TypeModel {
 				// NotLogin (21) costs one byte after the header.
 				pb::ProtoWriter.WriteInt32((int)0, writer);
 				break;
-			case global::BS.ProtocolCode.Success:
+			case global::BS.ProtocolCode.Success__v1:
 				pb::ProtoWriter.WriteInt32((int)1, writer);
 				break;
-			case global::BS.ProtocolCode.Fail:
+			case global::BS.ProtocolCode.Fail__v2:
 				pb::ProtoWriter.WriteInt32((int)2, writer);
 				break;
 			case global::BS.ProtocolCode.TypeError:

@@ -39,7 +39,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         // runs and code keeps its current value, the type default on a fresh
                         // instance.
                         case 0: obj.code = BS.ProtocolCode.ERROR; break;
-                        case 1: obj.code = BS.ProtocolCode.HEARTBEAT; break;
+                        case 1: obj.code = BS.ProtocolCode.HEARTBEAT__v1; break;
                         case 2: obj.code = BS.ProtocolCode.HEARTBEAT_NOTIFY; break;
                         case 3: obj.code = BS.ProtocolCode.HEARTBEAT_RESP; break;
                         // No case exists for 4 through 9, so those values reach default and throw.
@@ -48,18 +48,18 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         case 12: obj.code = BS.ProtocolCode.NA_S; break;
                         case 13: obj.code = BS.ProtocolCode.NA_S_RESP; break;
                         case 14: obj.code = BS.ProtocolCode.NA_S_LOGOUT; break;
-                        case 15: obj.code = BS.ProtocolCode.USER_LOGIN; break;
+                        case 15: obj.code = BS.ProtocolCode.USER_LOGIN__v15; break;
                         case 16: obj.code = BS.ProtocolCode.USER_LOGIN_RESP; break;
                         case 17: obj.code = BS.ProtocolCode.USER_LOGOUT_NOTIFY; break;
                         case 18: obj.code = BS.ProtocolCode.USER_LOGOUT; break;
                         case 19: obj.code = BS.ProtocolCode.USER_LOGOUT_RESP; break;
-                        case 20: obj.code = BS.ProtocolCode.PONG; break;
+                        case 20: obj.code = BS.ProtocolCode.PONG__v20; break;
                         case 21: obj.code = BS.ProtocolCode.USER_PULL; break;
                         // The 101xx block comes before the 100xx block; this has no effect on
                         // matching.
                         case 10101: obj.code = BS.ProtocolCode.CS_HEARTBEAT_ECHO; break;
-                        case 10102: obj.code = BS.ProtocolCode.CS_HEARTBEAT; break;
-                        case 10103: obj.code = BS.ProtocolCode.CS_SYNCTIME; break;
+                        case 10102: obj.code = BS.ProtocolCode.CS_HEARTBEAT__v10102; break;
+                        case 10103: obj.code = BS.ProtocolCode.CS_SYNCTIME__v10103; break;
                         case 10104: obj.code = BS.ProtocolCode.CS_USER_CREATE; break;
                         case 10105: obj.code = BS.ProtocolCode.CS_USER_CREATE_RESP; break;
                         case 10106: obj.code = BS.ProtocolCode.CS_CHAR_CREATE; break;
@@ -69,9 +69,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         case 10110: obj.code = BS.ProtocolCode.CS_CHAR_GET; break;
                         case 10111: obj.code = BS.ProtocolCode.CS_CHAR_GET_RESP; break;
                         case 10112: obj.code = BS.ProtocolCode.CS_CUSTOM_PROTOCOL; break;
-                        case 10001: obj.code = BS.ProtocolCode.CS_LOGIN; break;
+                        case 10001: obj.code = BS.ProtocolCode.CS_LOGIN__v10001; break;
                         case 10002: obj.code = BS.ProtocolCode.CS_LOGIN_RESP; break;
-                        case 10003: obj.code = BS.ProtocolCode.CS_LOGOUT; break;
+                        case 10003: obj.code = BS.ProtocolCode.CS_LOGOUT__v10003; break;
                         case 10004: obj.code = BS.ProtocolCode.CS_LOGOUT_RESP; break;
                         case 10005: obj.code = BS.ProtocolCode.CS_MESSAGE; break;
                         case 10006: obj.code = BS.ProtocolCode.CS_MESSAGE_RECEIVED; break;
@@ -396,9 +396,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         case 34011: obj.code = BS.ProtocolCode.CS_MESSAGE_PICK_UP_ALL_ITEM; break;
                         case 34012: obj.code = BS.ProtocolCode.CS_CHARACTER_VOICE; break;
                         case 34013: obj.code = BS.ProtocolCode.CS_MAIL_REQUEST; break;
-                        case 34014: obj.code = BS.ProtocolCode.CS_MAIL_SEND; break;
-                        case 34015: obj.code = BS.ProtocolCode.CS_MAIL_READ; break;
-                        case 34016: obj.code = BS.ProtocolCode.CS_MAIL_DELETE; break;
+                        case 34014: obj.code = BS.ProtocolCode.CS_MAIL_SEND__v34014; break;
+                        case 34015: obj.code = BS.ProtocolCode.CS_MAIL_READ__v34015; break;
+                        case 34016: obj.code = BS.ProtocolCode.CS_MAIL_DELETE__v34016; break;
                         case 34017: obj.code = BS.ProtocolCode.CS_MAIL_DELETE_ALL; break;
                         case 34018: obj.code = BS.ProtocolCode.CS_MAIL_REMARKS_RELATION; break;
                         // 34019 and 34020 have no case and throw.

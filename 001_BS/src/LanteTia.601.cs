@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// numbers, wire types and enum numbers all come from literals in this code. Any change to them
 /// changes the bytes on the wire and must be matched by whatever reads them.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Writes one ReqEndExpedition body to dest in this order. Field 1 (code) goes first, only when
@@ -44,7 +44,7 @@ public sealed class LanteTia : TypeModel
 			// 3) | 0 = 0x08. If the switch then throws for an unlisted code, dest already holds
 			// this header with no value after it. So when that exception comes out of this method,
 			// the partial output has to be discarded, not sent.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Each member is mapped to its wire number by an explicit case rather than by casting.
 			// So the number sent is the literal in the case, which matches the numeric suffix of
 			// the member name, whatever underlying value the enum gives that member. A member
@@ -663,7 +663,7 @@ public sealed class LanteTia : TypeModel
 		// Field 2 is written on every call, even when index is 0, unlike field 1, which is skipped
 		// for its default. Its tag byte is (2 << 3) | 0 = 0x10. So a zero index still costs two
 		// bytes (10 00), and a reader always finds the field present.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// Written as a plain varint, not zigzag. 0 and 5 take one byte each (00, 05) and 300 takes
 		// two (AC 02). Any negative index is sign-extended to 64 bits and always takes ten bytes.
 		// A reader has to decode field 2 as a plain int32 varint to get the same number back.

@@ -6,7 +6,7 @@ using BS;
 /// reflection. The layout written by each routine must match what the reader on the other end
 /// expects, field number for field number.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// The output is field 1 (code, only when not the default), then field 2 (slot, always), then
@@ -67,11 +67,11 @@ public sealed class LanteTia : TypeModel
 				// writer.
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			}
-			else if (protocolCode == ProtocolCode.CS_LOGOUT)
+			else if (protocolCode == ProtocolCode.CS_LOGOUT__v11)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 			}
-			else if (protocolCode == ProtocolCode.CS_HEARTBEAT)
+			else if (protocolCode == ProtocolCode.CS_HEARTBEAT__v12)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 			}
@@ -111,7 +111,7 @@ public sealed class LanteTia : TypeModel
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 			}
-			else if (protocolCode == ProtocolCode.ReqLogin)
+			else if (protocolCode == ProtocolCode.ReqLogin__v10101)
 			{
 				// The block from 10101 to 10112 is checked before the block that begins at 10001.
 				// As noted above, checking order does not affect the value written.

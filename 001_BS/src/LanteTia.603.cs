@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using BS;
 
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	private static ReqEndTransform Read(ReqEndTransform value, ProtoReader source)
 	{

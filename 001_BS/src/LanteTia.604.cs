@@ -3,7 +3,7 @@
 /// BS.ReqEndWorldBoss through direct ProtoWriter calls, so the field numbers and wire types are
 /// fixed here.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one ReqEndWorldBoss as these protobuf fields, in ascending field order: field 1
@@ -38,7 +38,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
             // Header for field 1 with wire type varint: (1 << 3) | 0 = 8, the single byte 0x08. It
             // is written before the switch, so if the default branch throws, dest already holds
             // this header with no value after it.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Every member maps to an explicit wire number here, and the enum's own underlying
             // values play no part. Changing a number in this table changes what goes on the wire
             // for that member, and the peer must use the same number. The cases are not in numeric
@@ -61,7 +61,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 // Numbers 10 to 21, contiguous. No member uses 4 to 9.
-                case BS.ProtocolCode.ReqQuestInfo:
+                case BS.ProtocolCode.ReqQuestInfo__v10:
                     ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
                 case BS.ProtocolCode.ReqStartQuest:
@@ -298,7 +298,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ReqZhanDouLiRank:
                     ProtoBuf.ProtoWriter.WriteInt32(20002, dest);
                     break;
-                case BS.ProtocolCode.ReqSearchFriend:
+                case BS.ProtocolCode.ReqSearchFriend__v20003:
                     ProtoBuf.ProtoWriter.WriteInt32(20003, dest);
                     break;
                 case BS.ProtocolCode.FriendInfoIcon:
@@ -1125,7 +1125,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ResEverydayRecharge:
                     ProtoBuf.ProtoWriter.WriteInt32(34014, dest);
                     break;
-                case BS.ProtocolCode.ReqTotalRecharge:
+                case BS.ProtocolCode.ReqTotalRecharge__v34015:
                     ProtoBuf.ProtoWriter.WriteInt32(34015, dest);
                     break;
                 case BS.ProtocolCode.ResTotalRecharge:
@@ -1265,7 +1265,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32(36009, dest);
                     break;
                 // 37000 to 37043.
-                case BS.ProtocolCode.ReqSendMail:
+                case BS.ProtocolCode.ReqSendMail__v37000:
                     ProtoBuf.ProtoWriter.WriteInt32(37000, dest);
                     break;
                 case BS.ProtocolCode.ResRefreshMail:
@@ -1283,7 +1283,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ResGetMailAwards:
                     ProtoBuf.ProtoWriter.WriteInt32(37005, dest);
                     break;
-                case BS.ProtocolCode.ReqMailDetail:
+                case BS.ProtocolCode.ReqMailDetail__v37006:
                     ProtoBuf.ProtoWriter.WriteInt32(37006, dest);
                     break;
                 case BS.ProtocolCode.ResMailDetail:
@@ -1533,7 +1533,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ResActiveGetLastYuanbao:
                     ProtoBuf.ProtoWriter.WriteInt32(39107, dest);
                     break;
-                case BS.ProtocolCode.ReqGetGuideInfo:
+                case BS.ProtocolCode.ReqGetGuideInfo__v39200:
                     ProtoBuf.ProtoWriter.WriteInt32(39200, dest);
                     break;
                 case BS.ProtocolCode.RespGetGuideInfo:
@@ -1566,7 +1566,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ResCDKeyExchange:
                     ProtoBuf.ProtoWriter.WriteInt32(39306, dest);
                     break;
-                case BS.ProtocolCode.PushActivityState:
+                case BS.ProtocolCode.PushActivityState__v39307:
                     ProtoBuf.ProtoWriter.WriteInt32(39307, dest);
                     break;
                 case BS.ProtocolCode.ReqEverydayRechargeRewards:
@@ -1835,14 +1835,14 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
         // Field 2 has no default check, so it is always written, even for 0. Index 0 costs two
         // bytes, 10 00, where the header is (2 << 3) | 0 = 16.
         int index = obj.index;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         // WriteInt32 in varint form sign-extends negative values. A negative index therefore takes
         // ten bytes, while 0 to 127 take one. Index 3 encodes as 10 03.
         ProtoBuf.ProtoWriter.WriteInt32(index, dest);
         // Field 3 is also written unconditionally, whatever the value of damage.
         long damage = obj.damage;
         // Header (3 << 3) | 0 = 24, or 0x18.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         // A plain varint int64, not zigzag. Damage 300 gives 18 AC 02: 300 = 2 * 128 + 44, and 44
         // | 0x80 = 0xAC. Any negative damage takes ten bytes.
         ProtoBuf.ProtoWriter.WriteInt64(damage, dest);

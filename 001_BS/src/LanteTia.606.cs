@@ -8,7 +8,7 @@ public sealed partial class LanteTia : TypeModel
 /// <summary>
 /// Inclusive pairs of lowest and highest known code; { 40001, 40001 } allows that code alone.
 /// </summary>
-private static readonly int[][] KnownProtocolCodeRanges =
+private static readonly int[][] KnownProtocolCodeRanges_LanteTia_606 =
 {
 	new[] { 0, 3 }, new[] { 10, 21 },
 	new[] { 10001, 10050 }, new[] { 10101, 10112 },
@@ -27,9 +27,9 @@ private static readonly int[][] KnownProtocolCodeRanges =
 	new[] { 40900, 40901 }, new[] { 41000, 41001 }, new[] { 42001, 42008 },
 	new[] { 42013, 42021 }, new[] { 50001, 50015 },
 };
-private static bool IsKnownProtocolCode(int value)
+private static bool IsKnownProtocolCode_LanteTia_606(int value)
 {
-	foreach (var range in KnownProtocolCodeRanges)
+	foreach (var range in KnownProtocolCodeRanges_LanteTia_606)
 	{
 		if (value >= range[0] && value <= range[1]) return true;
 	}
@@ -41,24 +41,24 @@ private static void Write(BS.ReqEquipGear obj, ProtoWriter dest)
 	var field_0 = obj.code;
 	// The request's own code is the default and is left off the wire; only a differing code is
 	// written.
-	if (field_0 != BS.ProtocolCode.EquipGear)
+	if (field_0 != BS.ProtocolCode.EquipGear__v20053)
 	{
 		// The header goes out before the code is checked, so an unknown code throws with a header
 		// already written to dest.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		int code = (int)field_0;
-		if (IsKnownProtocolCode(code)) ProtoWriter.WriteInt32(code, dest);
+		if (IsKnownProtocolCode_LanteTia_606(code)) ProtoWriter.WriteInt32(code, dest);
 		else ProtoWriter.ThrowEnumException(dest, field_0);
 	}
 	// Fields 2 to 4 are always written, even when zero.
 	long field_1 = obj.itemSeq;
-	ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+	ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 	ProtoWriter.WriteInt64(field_1, dest);
 	long field_2 = obj.charSeq;
-	ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+	ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 	ProtoWriter.WriteInt64(field_2, dest);
 	int field_3 = obj.slot;
-	ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+	ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 	ProtoWriter.WriteInt32(field_3, dest);
 	// Extension data kept on obj is written after the known fields.
 	ProtoWriter.AppendExtensionData((IExtensible)obj, dest);

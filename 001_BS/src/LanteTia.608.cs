@@ -56,7 +56,7 @@ public sealed partial class LanteTia : TypeModel
 		{
 			// The header goes out before the range check, so an unknown code throws with field 1's
 			// header already in the writer.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			if (IsKnownEquipItemCode(codeValue))
 			{
 				ProtoWriter.WriteInt32(codeValue, b);
@@ -68,13 +68,13 @@ public sealed partial class LanteTia : TypeModel
 		}
 		// Fields 2–4 are always written, even when zero.
 		long itemSeq = a.itemSeq;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteInt64(itemSeq, b);
 		long charSeq = a.charSeq;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 		ProtoWriter.WriteInt64(charSeq, b);
 		int slot = a.slot;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 		ProtoWriter.WriteInt32(slot, b);
 		ProtoWriter.AppendExtensionData(a, b);
 	}

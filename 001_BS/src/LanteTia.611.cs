@@ -38,7 +38,7 @@ public sealed partial class  LanteTia :TypeModel {
 					// order, and a repeated number would not compile. New codes can go anywhere,
 					// but each number may appear only once.
 					case 0:  code = BS.ProtocolCode.NULL; break;
-					case 1:  code = BS.ProtocolCode.TEST; break;
+					case 1:  code = BS.ProtocolCode.TEST__v1; break;
 					case 2:  code = BS.ProtocolCode.RESULT; break;
 					case 3:  code = BS.ProtocolCode.REQEQUIP; break;
 					case 10: code = BS.ProtocolCode.REQWALK; break;
@@ -117,7 +117,7 @@ public sealed partial class  LanteTia :TypeModel {
 					case 10050: code = BS.ProtocolCode.NTFMAINLINESYNCTASK; break;
 					case 20001: code = BS.ProtocolCode.REQCHANGENAME; break;
 					case 20002: code = BS.ProtocolCode.REQADDEXP; break;
-					case 20003: code = BS.ProtocolCode.REQENTER; break;
+					case 20003: code = BS.ProtocolCode.REQENTER__v20003; break;
 					case 20004: code = BS.ProtocolCode.REQLEVELUP; break;
 					case 20005: code = BS.ProtocolCode.REQTRINKET; break;
 					case 20006: code = BS.ProtocolCode.REQSMELTEQUIP; break;
@@ -380,7 +380,7 @@ public sealed partial class  LanteTia :TypeModel {
 					case 34006: code = BS.ProtocolCode.REQASSEMBLEONE; break;
 					case 34007: code = BS.ProtocolCode.REQUSEBOX; break;
 					case 34008: code = BS.ProtocolCode.REQFRIENDOPEN; break;
-					case 34009: code = BS.ProtocolCode.REQADDFRIEND; break;
+					case 34009: code = BS.ProtocolCode.REQADDFRIEND__v34009; break;
 					case 34010: code = BS.ProtocolCode.REQSEARCHFRIEND; break;
 					case 34011: code = BS.ProtocolCode.REQDELFRIEND; break;
 					case 34012: code = BS.ProtocolCode.REQGIFT; break;

@@ -8,7 +8,7 @@ using BS;
 /// field, with fixed field numbers and wire types. The field numbers used here (1 to 5) must match
 /// what the server reads for this request.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 	/// <summary>
 	/// Writes the five fields in ascending field number, then any extension data. Example: code
 	/// REQ_ESTABLISH_GUILD, name "ab", introduce null, icon 5, privacy FORMAL gives 08 A5 A3 01 |
@@ -39,7 +39,7 @@ public sealed class LanteTia : TypeModel {
 				case BS.ProtocolCode.UNKNOWN_PROTO: ProtoWriter.WriteInt32((Int32)1, dest); break;
 				case BS.ProtocolCode.LOGIC_ERROR: ProtoWriter.WriteInt32((Int32)2, dest); break;
 				case BS.ProtocolCode.SYSPROTO: ProtoWriter.WriteInt32((Int32)3, dest); break;
-				case BS.ProtocolCode.REQ_LOGIN: ProtoWriter.WriteInt32((Int32)10, dest); break;
+				case BS.ProtocolCode.REQ_LOGIN__v10: ProtoWriter.WriteInt32((Int32)10, dest); break;
 				case BS.ProtocolCode.RSP_LOGIN: ProtoWriter.WriteInt32((Int32)11, dest); break;
 				case BS.ProtocolCode.REQ_CREATE_PLAYER: ProtoWriter.WriteInt32((Int32)12, dest); break;
 				case BS.ProtocolCode.RSP_CREATE_PLAYER: ProtoWriter.WriteInt32((Int32)13, dest); break;
@@ -50,7 +50,7 @@ public sealed class LanteTia : TypeModel {
 				case BS.ProtocolCode.NOTIFY_PLAYER_BASICINFO: ProtoWriter.WriteInt32((Int32)18, dest); break;
 				case BS.ProtocolCode.REQ_OPEN_FUNCTION_SET: ProtoWriter.WriteInt32((Int32)19, dest); break;
 				case BS.ProtocolCode.RSP_OPEN_FUNCTION_SET: ProtoWriter.WriteInt32((Int32)20, dest); break;
-				case BS.ProtocolCode.REQ_CHANGE_NAME: ProtoWriter.WriteInt32((Int32)21, dest); break;
+				case BS.ProtocolCode.REQ_CHANGE_NAME__v21: ProtoWriter.WriteInt32((Int32)21, dest); break;
 				case BS.ProtocolCode.REQ_ITEM_IMAGE: ProtoWriter.WriteInt32((Int32)10101, dest); break;
 				case BS.ProtocolCode.RSP_ITEM_IMAGE: ProtoWriter.WriteInt32((Int32)10102, dest); break;
 				case BS.ProtocolCode.REQ_BUY_ITEM_IMAGE: ProtoWriter.WriteInt32((Int32)10103, dest); break;
@@ -277,9 +277,9 @@ public sealed class LanteTia : TypeModel {
 				case BS.ProtocolCode.RSP_GUILD_LIST_GAINS: ProtoWriter.WriteInt32((Int32)20906, dest); break;
 				case BS.ProtocolCode.REQ_GUILD_MORE_LIST_GAINS: ProtoWriter.WriteInt32((Int32)20907, dest); break;
 				case BS.ProtocolCode.RSP_GUILD_MORE_LIST_GAINS: ProtoWriter.WriteInt32((Int32)20908, dest); break;
-				case BS.ProtocolCode.REQ_GUILD_INFO: ProtoWriter.WriteInt32((Int32)20909, dest); break;
+				case BS.ProtocolCode.REQ_GUILD_INFO__v20909: ProtoWriter.WriteInt32((Int32)20909, dest); break;
 				case BS.ProtocolCode.RSP_GUILD_INFO: ProtoWriter.WriteInt32((Int32)20910, dest); break;
-				case BS.ProtocolCode.REQ_GUILD_MEMBER_LIST: ProtoWriter.WriteInt32((Int32)20911, dest); break;
+				case BS.ProtocolCode.REQ_GUILD_MEMBER_LIST__v20911: ProtoWriter.WriteInt32((Int32)20911, dest); break;
 				case BS.ProtocolCode.RSP_GUILD_MEMBER_LIST: ProtoWriter.WriteInt32((Int32)20912, dest); break;
 				case BS.ProtocolCode.REQ_GUILD_MEMBER_CHANGE_LEADER: ProtoWriter.WriteInt32((Int32)20913, dest); break;
 				case BS.ProtocolCode.RSP_GUILD_MEMBER_CHANGE_LEADER: ProtoWriter.WriteInt32((Int32)20914, dest); break;
@@ -287,13 +287,13 @@ public sealed class LanteTia : TypeModel {
 				case BS.ProtocolCode.RSP_GUILD_MODIFY_NOTICE: ProtoWriter.WriteInt32((Int32)20916, dest); break;
 				case BS.ProtocolCode.REQ_GUILD_QUIT: ProtoWriter.WriteInt32((Int32)20917, dest); break;
 				case BS.ProtocolCode.RSP_GUILD_QUIT: ProtoWriter.WriteInt32((Int32)20918, dest); break;
-				case BS.ProtocolCode.REQ_APPLY_JOIN_GUILD: ProtoWriter.WriteInt32((Int32)20919, dest); break;
+				case BS.ProtocolCode.REQ_APPLY_JOIN_GUILD__v20919: ProtoWriter.WriteInt32((Int32)20919, dest); break;
 				case BS.ProtocolCode.RSP_APPLY_JOIN_GUILD: ProtoWriter.WriteInt32((Int32)20920, dest); break;
 				case BS.ProtocolCode.REQ_AGREE_JOIN_GUILD: ProtoWriter.WriteInt32((Int32)20921, dest); break;
 				case BS.ProtocolCode.RSP_AGREE_JOIN_GUILD: ProtoWriter.WriteInt32((Int32)20922, dest); break;
 				case BS.ProtocolCode.REQ_REJECT_JOIN_GUILD: ProtoWriter.WriteInt32((Int32)20923, dest); break;
 				case BS.ProtocolCode.RSP_REJECT_JOIN_GUILD: ProtoWriter.WriteInt32((Int32)20924, dest); break;
-				case BS.ProtocolCode.REQ_INVITE_JOIN_GUILD: ProtoWriter.WriteInt32((Int32)20925, dest); break;
+				case BS.ProtocolCode.REQ_INVITE_JOIN_GUILD__v20925: ProtoWriter.WriteInt32((Int32)20925, dest); break;
 				case BS.ProtocolCode.RSP_INVITE_JOIN_GUILD: ProtoWriter.WriteInt32((Int32)20926, dest); break;
 				case BS.ProtocolCode.REQ_SET_GUILD_JOIN_TYPE: ProtoWriter.WriteInt32((Int32)20927, dest); break;
 				case BS.ProtocolCode.RSP_SET_GUILD_JOIN_TYPE: ProtoWriter.WriteInt32((Int32)20928, dest); break;
@@ -489,7 +489,7 @@ public sealed class LanteTia : TypeModel {
 				case BS.ProtocolCode.RSP_MYTREE_CHEST_INFO: ProtoWriter.WriteInt32((Int32)38003, dest); break;
 				case BS.ProtocolCode.REQ_CHEST_INFO: ProtoWriter.WriteInt32((Int32)38004, dest); break;
 				case BS.ProtocolCode.RSP_CHEST_INFO: ProtoWriter.WriteInt32((Int32)38005, dest); break;
-				case BS.ProtocolCode.REQ_OPEN_CHEST: ProtoWriter.WriteInt32((Int32)38006, dest); break;
+				case BS.ProtocolCode.REQ_OPEN_CHEST__v38006: ProtoWriter.WriteInt32((Int32)38006, dest); break;
 				case BS.ProtocolCode.RSP_OPEN_CHEST: ProtoWriter.WriteInt32((Int32)38007, dest); break;
 				case BS.ProtocolCode.REQ_CHEST_SHOP: ProtoWriter.WriteInt32((Int32)38008, dest); break;
 				case BS.ProtocolCode.RSP_CHEST_SHOP: ProtoWriter.WriteInt32((Int32)38009, dest); break;

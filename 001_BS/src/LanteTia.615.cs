@@ -784,7 +784,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 					code = global::BS.ProtocolCode.COMBAT_PVP_ACTION_ACK;
 					break;
 				case 20918:
-					code = global::BS.ProtocolCode.COMBAT_READY;
+					code = global::BS.ProtocolCode.COMBAT_READY__v20918;
 					break;
 				case 20919:
 					code = global::BS.ProtocolCode.COMBAT_READY_PVP_ANSWER;
@@ -1496,7 +1496,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 					code = global::BS.ProtocolCode.MAIL_DELETE_REQ;
 					break;
 				case 39105:
-					code = global::BS.ProtocolCode.MAIL_READ_REQ;
+					code = global::BS.ProtocolCode.MAIL_READ_REQ__v39105;
 					break;
 				case 39106:
 					code = global::BS.ProtocolCode.MAIL_READ_END;

@@ -6,7 +6,7 @@ using ProtoBuf;
 /// operation code, field 2 as the item sequence number, and keeps every other field as extension
 /// data.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Reads one BS.ReqEvolveItem from the reader and returns it. If val is passed in, fields are
@@ -1801,7 +1801,7 @@ public sealed class LanteTia : TypeModel
 					tmpProtocol = BS.ProtocolCode.SEARCH_PROVINCE_CITY_REQ;
 					break;
 				case 50012:
-					tmpProtocol = BS.ProtocolCode.CHAT_REQ;
+					tmpProtocol = BS.ProtocolCode.CHAT_REQ__v50012;
 					break;
 				case 50013:
 					tmpProtocol = BS.ProtocolCode.CHAT_TAG_REQ;

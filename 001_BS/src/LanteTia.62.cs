@@ -1768,14 +1768,14 @@ using System.Collections.Generic;
 									ProtoWriter.WriteInt32(33020, dest);
 									break;
 								}
-							case ProtocolCode.ChatReq:
+							case ProtocolCode.ChatReq__v34001:
 								{
 									// 34001 to 34018 run contiguously; the numbering then resumes
 									// at 34021.
 									ProtoWriter.WriteInt32(34001, dest);
 									break;
 								}
-							case ProtocolCode.ChatNotice:
+							case ProtocolCode.ChatNotice__v34002:
 								{
 									ProtoWriter.WriteInt32(34002, dest);
 									break;
@@ -1862,7 +1862,7 @@ using System.Collections.Generic;
 								}
 							// No member maps to 34019 or 34020, so those numbers never appear on
 							// the wire from this writer.
-							case ProtocolCode.TeamInvite:
+							case ProtocolCode.TeamInvite__v34021:
 								{
 									ProtoWriter.WriteInt32(34021, dest);
 									break;
@@ -1995,7 +1995,7 @@ using System.Collections.Generic;
 									ProtoWriter.WriteInt32(35002, dest);
 									break;
 								}
-							case ProtocolCode.FriendAdd:
+							case ProtocolCode.FriendAdd__v35003:
 								{
 									ProtoWriter.WriteInt32(35003, dest);
 									break;
@@ -2079,12 +2079,12 @@ using System.Collections.Generic;
 									ProtoWriter.WriteInt32(37000, dest);
 									break;
 								}
-							case ProtocolCode.GetMailReq:
+							case ProtocolCode.GetMailReq__v37001:
 								{
 									ProtoWriter.WriteInt32(37001, dest);
 									break;
 								}
-							case ProtocolCode.ReadMailReq:
+							case ProtocolCode.ReadMailReq__v37002:
 								{
 									ProtoWriter.WriteInt32(37002, dest);
 									break;
@@ -2417,7 +2417,7 @@ using System.Collections.Generic;
 									ProtoWriter.WriteInt32(38107, dest);
 									break;
 								}
-							case ProtocolCode.CreateAccountReq:
+							case ProtocolCode.CreateAccountReq__v39000:
 								{
 									// 39000 to 39011 run contiguously, followed by groups at
 									// 39100, 39200, 39300 and 39400.
@@ -2449,7 +2449,7 @@ using System.Collections.Generic;
 									ProtoWriter.WriteInt32(39005, dest);
 									break;
 								}
-							case ProtocolCode.ReConnectReq:
+							case ProtocolCode.ReConnectReq__v39006:
 								{
 									ProtoWriter.WriteInt32(39006, dest);
 									break;

@@ -47,7 +47,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		// readers fall back to their default.
 		if ((int) a.code != 31003)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			if (IsKnownReqExpandBaseCode((int) a.code))
 				ProtoBuf.ProtoWriter.WriteInt32((int) a.code, b);
 			else

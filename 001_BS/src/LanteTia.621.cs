@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Type model that reads protobuf wire data into message objects. The routine shown handles
 /// ReqExpandBase and checks nothing beyond its command code.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one ReqExpandBase from the reader's current message. If instance is not null, the wire
@@ -54,9 +54,9 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                             // is valid and sets code. A message without field 1 leaves code as it
                             // was.
                             case 0: value = BS.ProtocolCode.Nil; break;
-                            case 1: value = BS.ProtocolCode.ReqHeart; break;
-                            case 2: value = BS.ProtocolCode.ReqLogin; break;
-                            case 3: value = BS.ProtocolCode.ReqLogout; break;
+                            case 1: value = BS.ProtocolCode.ReqHeart__v1; break;
+                            case 2: value = BS.ProtocolCode.ReqLogin__v2; break;
+                            case 3: value = BS.ProtocolCode.ReqLogout__v3; break;
                             case 10: value = BS.ProtocolCode.ReqExpand; break;
                             case 11: value = BS.ProtocolCode.ReqExpandBuff; break;
                             case 12: value = BS.ProtocolCode.ReqExpandShow; break;
@@ -332,7 +332,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                             case 30017: value = BS.ProtocolCode.ReqActivityExchangeByID; break;
                             case 31001: value = BS.ProtocolCode.ReqGetCheckGameServer; break;
                             case 31002: value = BS.ProtocolCode.ReqDownLoadLastVersion; break;
-                            case 31003: value = BS.ProtocolCode.ReqTestMail; break;
+                            case 31003: value = BS.ProtocolCode.ReqTestMail__v31003; break;
                             case 31004: value = BS.ProtocolCode.ReqTestVip; break;
                             case 31005: value = BS.ProtocolCode.ReqTestCurrencyGem; break;
                             case 31006: value = BS.ProtocolCode.ReqTestCurrencyBlueGem; break;
@@ -359,7 +359,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                             case 31027: value = BS.ProtocolCode.ReqTestJoinBattleStation; break;
                             case 31028: value = BS.ProtocolCode.ReqTestRecoverQuestInit; break;
                             case 32001: value = BS.ProtocolCode.ReqGetShopList; break;
-                            case 32002: value = BS.ProtocolCode.ReqBuyShopItem; break;
+                            case 32002: value = BS.ProtocolCode.ReqBuyShopItem__v32002; break;
                             case 32003: value = BS.ProtocolCode.ReqBuyStorageItem; break;
                             case 32004: value = BS.ProtocolCode.ReqUpdateSrcretShopList; break;
                             case 32005: value = BS.ProtocolCode.ReqBuyShopItemList; break;
@@ -388,12 +388,12 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                             case 33018: value = BS.ProtocolCode.ReqGuildSettingInfo; break;
                             case 33019: value = BS.ProtocolCode.RetGetPlayerGuildApplyForCount; break;
                             case 33020: value = BS.ProtocolCode.ReqAskPlayerGuild; break;
-                            case 34001: value = BS.ProtocolCode.ReqFriendApplyList; break;
+                            case 34001: value = BS.ProtocolCode.ReqFriendApplyList__v34001; break;
                             case 34002: value = BS.ProtocolCode.ReqFriendSendApply; break;
                             case 34003: value = BS.ProtocolCode.ReqFriendAcceptApply; break;
                             case 34004: value = BS.ProtocolCode.ReqFriendRejectApply; break;
                             case 34005: value = BS.ProtocolCode.ReqFriendRejectApplyAll; break;
-                            case 34006: value = BS.ProtocolCode.ReqFriendList; break;
+                            case 34006: value = BS.ProtocolCode.ReqFriendList__v34006; break;
                             case 34007: value = BS.ProtocolCode.ReqFriendjuben; break;
                             case 34008: value = BS.ProtocolCode.ReqFriendSoical; break;
                             case 34009: value = BS.ProtocolCode.ReqFriendDelShare; break;
@@ -565,7 +565,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                             case 40104: value = BS.ProtocolCode.ReqMarketAction; break;
                             case 40105: value = BS.ProtocolCode.ReqMarketSetFast; break;
                             case 40200: value = BS.ProtocolCode.ReqShopGetList; break;
-                            case 40201: value = BS.ProtocolCode.ReqShopBuy; break;
+                            case 40201: value = BS.ProtocolCode.ReqShopBuy__v40201; break;
                             case 40300: value = BS.ProtocolCode.ReqWeeklyQuestGetMarket; break;
                             case 40301: value = BS.ProtocolCode.ReqWeeklyQuestMarketBuy; break;
                             case 40400: value = BS.ProtocolCode.ReqWelfareGetSetting; break;

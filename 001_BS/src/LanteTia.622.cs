@@ -2,7 +2,7 @@
 /// Type model whose per-type writers encode messages with fixed field numbers and enum values. The
 /// numbers written here must match whatever peer decodes these messages.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Encodes one ReqExpDungeonInfo into b in three steps: the exact-type check, then field 1

@@ -2,7 +2,7 @@
 /// Type model holding the read logic for the BS message types. The read method shown here handles
 /// only BS.ReqExpDungeonInfo.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Reads one BS.ReqExpDungeonInfo from the current position of the reader. Field 1 becomes
 	/// code. Every other field is appended as extension data. The method returns the filled

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Serializer model built on protobuf-net's TypeModel. The reader shown keeps no state between
 /// calls, so each call decodes one message independently.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
     /// <summary>
     /// Reads one ReqFindGuildByName from the current position until the message ends. When a is
     /// non-null, the fields are merged into that instance and it is returned. When a is null, a new
@@ -63,7 +63,7 @@ public sealed class LanteTia : TypeModel {
                         case 1: d = BS.ProtocolCode.REQ_FIND_GUILD_BY_ID; break;
                         case 2: d = BS.ProtocolCode.REQ_RECOMMAND_GUILD_BY_CHAPTER; break;
                         case 3: d = BS.ProtocolCode.REQ_RECOMMAND_COMMANDER_BY_CHAPTER; break;
-                        case 10: d = BS.ProtocolCode.REQ_GUILD_JOIN; break;
+                        case 10: d = BS.ProtocolCode.REQ_GUILD_JOIN__v10; break;
                         case 11: d = BS.ProtocolCode.REQ_GUILD_CANCEL_JOIN; break;
                         case 12: d = BS.ProtocolCode.REQ_GUILD_JOIN_CHECK; break;
                         case 13: d = BS.ProtocolCode.REQ_GUILD_REFUSE_NEW_JOINER; break;
@@ -396,9 +396,9 @@ public sealed class LanteTia : TypeModel {
                         case 33018: d = BS.ProtocolCode.REQ_DESERTDUST_SAOFENG_STOP; break;
                         case 33019: d = BS.ProtocolCode.REQ_DESERTDUST_BOX_REWARD_SELECT; break;
                         case 33020: d = BS.ProtocolCode.REQ_DESERTDUST_EVENT_OPTION; break;
-                        case 34001: d = BS.ProtocolCode.REQ_TOWER_INFO; break;
+                        case 34001: d = BS.ProtocolCode.REQ_TOWER_INFO__v34001; break;
                         case 34002: d = BS.ProtocolCode.REQ_TOWER_REWARD; break;
-                        case 34003: d = BS.ProtocolCode.REQ_TOWER_START; break;
+                        case 34003: d = BS.ProtocolCode.REQ_TOWER_START__v34003; break;
                         case 34004: d = BS.ProtocolCode.REQ_TOWER_HEART; break;
                         case 34005: d = BS.ProtocolCode.REQ_TOWER_EXIT; break;
                         case 34006: d = BS.ProtocolCode.REQ_TOWER_ROOM_ENTER; break;

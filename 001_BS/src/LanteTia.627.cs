@@ -64,8 +64,8 @@ public sealed partial class LanteTia : TypeModel {
                             // field 1 out never reaches this switch, so code keeps whatever value
                             // it already had.
                             case 0: instance.code = global::BS.ProtocolCode.TEST; break;
-                            case 1: instance.code = global::BS.ProtocolCode.DISCONNECT; break;
-                            case 2: instance.code = global::BS.ProtocolCode.LOGIN; break;
+                            case 1: instance.code = global::BS.ProtocolCode.DISCONNECT__v1; break;
+                            case 2: instance.code = global::BS.ProtocolCode.LOGIN__v2; break;
                             case 3: instance.code = global::BS.ProtocolCode.LOGOUT; break;
                             case 10: instance.code = global::BS.ProtocolCode.RAND_NICK_NAME; break;
                             case 11: instance.code = global::BS.ProtocolCode.REQ_LOADER_INFO; break;
@@ -84,7 +84,7 @@ public sealed partial class LanteTia : TypeModel {
                             // result.
                             case 10101: instance.code = global::BS.ProtocolCode.REQ_GET_MAIL_LIST; break;
                             case 10102: instance.code = global::BS.ProtocolCode.REQ_DELETE_MAILS; break;
-                            case 10103: instance.code = global::BS.ProtocolCode.REQ_READ_MAIL; break;
+                            case 10103: instance.code = global::BS.ProtocolCode.REQ_READ_MAIL__v10103; break;
                             case 10104: instance.code = global::BS.ProtocolCode.REQ_CONFIRM_MAIL_CONTENTS; break;
                             case 10105: instance.code = global::BS.ProtocolCode.REQ_CLAIM_MAIL_CONTENTS; break;
                             case 10106: instance.code = global::BS.ProtocolCode.REQ_CLAIM_ALL_MAIL_CONTENTS; break;

@@ -1,4 +1,4 @@
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 private static BS.ReqFindUser Read(BS.ReqFindUser instance, ProtoBuf.ProtoReader source)
   {

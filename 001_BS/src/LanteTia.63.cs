@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// wire types and enum wire numbers in this file must match what the receiving side reads, because
 /// nothing here is taken from attributes at run time.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 	#pragma warning disable CS0675
 	/// <summary>
 	/// Writes one AckChapterRewardedInfo into b in this order: field 1, the result code as a
@@ -38,7 +38,7 @@ public sealed class LanteTia : TypeModel {
 			// wire type Varint the header byte is (1 << 3) | 0 = 0x08. If the default branch
 			// throws, that header is already in the writer, so the partial output must be
 			// discarded rather than sent or reused.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// Each member's wire number comes from this table, not from the member's numeric value
 			// in the enum, and a reader has to map the same numbers back. Renumbering an enum
 			// member changes nothing on the wire. Editing a number here changes what every reader
@@ -619,7 +619,7 @@ public sealed class LanteTia : TypeModel {
 				case BS.ProtocolCode.Golden: ProtoWriter.WriteInt32((int)42018, b); break;
 				case BS.ProtocolCode.External: ProtoWriter.WriteInt32((int)42019, b); break;
 				case BS.ProtocolCode.Live: ProtoWriter.WriteInt32((int)42020, b); break;
-				case BS.ProtocolCode.Server: ProtoWriter.WriteInt32((int)42021, b); break;
+				case BS.ProtocolCode.Server__v42021: ProtoWriter.WriteInt32((int)42021, b); break;
 				case BS.ProtocolCode.NotSupportedService: ProtoWriter.WriteInt32((int)50001, b); break;
 				case BS.ProtocolCode.NotSupportedNation: ProtoWriter.WriteInt32((int)50002, b); break;
 				case BS.ProtocolCode.NotFoundedPartnerServer: ProtoWriter.WriteInt32((int)50003, b); break;
@@ -632,8 +632,8 @@ public sealed class LanteTia : TypeModel {
 				case BS.ProtocolCode.TruderMalfunction: ProtoWriter.WriteInt32((int)50010, b); break;
 				case BS.ProtocolCode.UnexpectedException: ProtoWriter.WriteInt32((int)50011, b); break;
 				case BS.ProtocolCode.UnknownDefect: ProtoWriter.WriteInt32((int)50012, b); break;
-				case BS.ProtocolCode.Other: ProtoWriter.WriteInt32((int)50013, b); break;
-				case BS.ProtocolCode.Result: ProtoWriter.WriteInt32((int)50014, b); break;
+				case BS.ProtocolCode.Other__v50013: ProtoWriter.WriteInt32((int)50013, b); break;
+				case BS.ProtocolCode.Result__v50014: ProtoWriter.WriteInt32((int)50014, b); break;
 				case BS.ProtocolCode.ToBeContinued: ProtoWriter.WriteInt32((int)50015, b); break;
 				// Any value without a case throws here, reporting g. That covers a member added to
 				// the enum without a case in this table, and an int cast to ProtocolCode that

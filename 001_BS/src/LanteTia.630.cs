@@ -37,7 +37,7 @@ using BS;
 			// with wire type 0 for varint. It is written before the switch has checked the value.
 			// If the default branch throws, the writer already holds this tag with no value after
 			// it, so the output from that call is not a complete message.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			BS.ProtocolCode c = d;
 			// Each member is mapped to its wire number by an explicit case rather than by casting
 			// the enum to int. This means the number on the wire does not depend on the enum's
@@ -1823,7 +1823,7 @@ using BS;
 		// field 1 when field 1 is present, so fields go out in ascending number order.
 		global::System.Int32 e = a.gambleIndex;
 		// The tag byte is 0x10: field 2 shifted left by three, with wire type 0 for varint.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 		// WriteInt32 encodes a negative int as a sign-extended 64-bit varint. A negative
 		// gambleIndex therefore takes ten bytes, whereas non-negative values take one to five.
 		// Values 0 to 127 take one byte, 128 to 16383 take two, and 16384 to 2097151 take three.

@@ -60,13 +60,13 @@ public sealed partial class LanteTia : TypeModel
 					// Wire value 0 is a valid code (Login), so a zero on the wire is mapped like
 					// any other value, not treated as absent.
 					case 0:
-						code = ProtocolCode.Login;
+						code = ProtocolCode.Login__v0;
 						break;
 					case 1:
-						code = ProtocolCode.Logout;
+						code = ProtocolCode.Logout__v1;
 						break;
 					case 2:
-						code = ProtocolCode.HeartBeat;
+						code = ProtocolCode.HeartBeat__v2;
 						break;
 					case 3:
 						code = ProtocolCode.ConfigVersion;

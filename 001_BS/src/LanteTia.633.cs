@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
   /// <summary>
   /// Decodes field 1 as ProtocolCode and field 2 as EventType, and keeps any other field number as

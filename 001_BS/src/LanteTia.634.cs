@@ -51,7 +51,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
           case global::BS.ProtocolCode.RES_GET_ACCOUNT_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
             break;
-          case global::BS.ProtocolCode.REQ_SET_PLAYER_INFO:
+          case global::BS.ProtocolCode.REQ_SET_PLAYER_INFO__v11:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
             break;
           case global::BS.ProtocolCode.RES_SET_PLAYER_INFO:
@@ -1196,10 +1196,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
             break;
           // 35000–35007. Here the request takes the even number and its response the odd one, the
           // reverse of the 10001–10050 blocks.
-          case global::BS.ProtocolCode.REQ_RANK:
+          case global::BS.ProtocolCode.REQ_RANK__v35000:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)35000, dest);
             break;
-          case global::BS.ProtocolCode.RES_RANK:
+          case global::BS.ProtocolCode.RES_RANK__v35001:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)35001, dest);
             break;
           case global::BS.ProtocolCode.REQ_RANK_FIND_FRIEND:
@@ -1606,7 +1606,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
           case global::BS.ProtocolCode.RES_GET_ACTIVITY_CONTENT_BOSS_MSG:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)40201, dest);
             break;
-          case global::BS.ProtocolCode.REQ_CHANGE_NAME:
+          case global::BS.ProtocolCode.REQ_CHANGE_NAME__v40300:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)40300, dest);
             break;
           case global::BS.ProtocolCode.RES_CHANGE_NAME:

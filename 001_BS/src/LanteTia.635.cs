@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// This is a type model whose read logic is written out by hand, one static reader per message
 /// type. It reads protobuf-net wire data without building a model at run time.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 
     /// <summary>

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
 
 // ReSharper disable RedundantNameQualifier, InconsistentNaming, RedundantUsingDirective
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Writes the body of a ReqGetArenaReward to dest. The only declared field is field 1, code,
@@ -37,7 +37,7 @@ public sealed class LanteTia : TypeModel
                 // and it is one byte: (1 << 3) | 0 = 0x08. If the default branch throws, dest
                 // already holds this header with no value after it, so that output cannot be used
                 // as a whole message.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Each case maps one enum member to the literal that actually goes on the wire.
                 // Editing a literal changes the protocol for every peer that reads this field. The
                 // cases are not in numeric order and the numbers have gaps, so a member's position
@@ -48,10 +48,10 @@ public sealed class LanteTia : TypeModel
                 {
                     // Zero is written explicitly like any other value, because only 33015 is
                     // skipped. A PING code therefore costs two bytes, 08 00, rather than none.
-                    case BS.ProtocolCode.PING: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-                    case BS.ProtocolCode.LOGIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                    case BS.ProtocolCode.SYS_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                    case BS.ProtocolCode.SYS_NOTICE: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                    case BS.ProtocolCode.PING__v0: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+                    case BS.ProtocolCode.LOGIN__v1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                    case BS.ProtocolCode.SYS_ERROR__v2: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                    case BS.ProtocolCode.SYS_NOTICE__v3: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
                     // Members named as range markers (BEGIN and END) are ordinary cases, so they
                     // are written like any other code.
                     case BS.ProtocolCode.CommonReqCode_C_BEGIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
@@ -162,7 +162,7 @@ public sealed class LanteTia : TypeModel
                     // position in the list.
                     case BS.ProtocolCode.NTFFinishTimeUserBuilding: global::ProtoBuf.ProtoWriter.WriteInt32((int)20013, dest); break;
                     case BS.ProtocolCode.NTFAddMailList: global::ProtoBuf.ProtoWriter.WriteInt32((int)20014, dest); break;
-                    case BS.ProtocolCode.ReqGetMail: global::ProtoBuf.ProtoWriter.WriteInt32((int)20201, dest); break;
+                    case BS.ProtocolCode.ReqGetMail__v20201: global::ProtoBuf.ProtoWriter.WriteInt32((int)20201, dest); break;
                     case BS.ProtocolCode.ReqSetPubConfig: global::ProtoBuf.ProtoWriter.WriteInt32((int)20202, dest); break;
                     case BS.ProtocolCode.ReqGetPubConfig: global::ProtoBuf.ProtoWriter.WriteInt32((int)20203, dest); break;
                     case BS.ProtocolCode.OperatorReqCode_END: global::ProtoBuf.ProtoWriter.WriteInt32((int)20204, dest); break;
@@ -623,8 +623,8 @@ public sealed class LanteTia : TypeModel
                     case BS.ProtocolCode.NTF_SEND_GIFT_CODE: global::ProtoBuf.ProtoWriter.WriteInt32((int)42020, dest); break;
                     case BS.ProtocolCode.NTF_ANSWER_GIFT_CODE: global::ProtoBuf.ProtoWriter.WriteInt32((int)42021, dest); break;
                     case BS.ProtocolCode.BEGIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)50001, dest); break;
-                    case BS.ProtocolCode.ReqEcho: global::ProtoBuf.ProtoWriter.WriteInt32((int)50002, dest); break;
-                    case BS.ProtocolCode.ReqHeart: global::ProtoBuf.ProtoWriter.WriteInt32((int)50003, dest); break;
+                    case BS.ProtocolCode.ReqEcho__v50002: global::ProtoBuf.ProtoWriter.WriteInt32((int)50002, dest); break;
+                    case BS.ProtocolCode.ReqHeart__v50003: global::ProtoBuf.ProtoWriter.WriteInt32((int)50003, dest); break;
                     case BS.ProtocolCode.ReqExpire: global::ProtoBuf.ProtoWriter.WriteInt32((int)50004, dest); break;
                     case BS.ProtocolCode.ReqTCPKick: global::ProtoBuf.ProtoWriter.WriteInt32((int)50005, dest); break;
                     case BS.ProtocolCode.ReqQueryDBEndPoint: global::ProtoBuf.ProtoWriter.WriteInt32((int)50006, dest); break;

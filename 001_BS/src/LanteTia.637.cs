@@ -58,7 +58,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                             break;
                         }
                         case 3: {
-                            val1 = BS.ProtocolCode.Ping;
+                            val1 = BS.ProtocolCode.Ping__v3;
                             break;
                         }
                         // Values 4 through 9 have no case and are rejected, so the codes jump
@@ -206,7 +206,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                             break;
                         }
                         case 10012: {
-                            val1 = BS.ProtocolCode.ReqSetUserInfo;
+                            val1 = BS.ProtocolCode.ReqSetUserInfo__v10012;
                             break;
                         }
                         case 10013: {
@@ -214,7 +214,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                             break;
                         }
                         case 10014: {
-                            val1 = BS.ProtocolCode.ReqSellItem;
+                            val1 = BS.ProtocolCode.ReqSellItem__v10014;
                             break;
                         }
                         case 10015: {
@@ -254,7 +254,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                             break;
                         }
                         case 10024: {
-                            val1 = BS.ProtocolCode.ReadMail;
+                            val1 = BS.ProtocolCode.ReadMail__v10024;
                             break;
                         }
                         case 10025: {
@@ -262,7 +262,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                             break;
                         }
                         case 10026: {
-                            val1 = BS.ProtocolCode.DeleteMail;
+                            val1 = BS.ProtocolCode.DeleteMail__v10026;
                             break;
                         }
                         case 10027: {
@@ -322,7 +322,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                             break;
                         }
                         case 10041: {
-                            val1 = BS.ProtocolCode.ReqCharacterRename;
+                            val1 = BS.ProtocolCode.ReqCharacterRename__v10041;
                             break;
                         }
                         case 10042: {
@@ -472,7 +472,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                             break;
                         }
                         case 20201: {
-                            val1 = BS.ProtocolCode.ReqGetStore;
+                            val1 = BS.ProtocolCode.ReqGetStore__v20201;
                             break;
                         }
                         case 20202: {
@@ -524,11 +524,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                             break;
                         }
                         case 20024: {
-                            val1 = BS.ProtocolCode.ReqGetServerList;
+                            val1 = BS.ProtocolCode.ReqGetServerList__v20024;
                             break;
                         }
                         case 20025: {
-                            val1 = BS.ProtocolCode.ReqGetMail;
+                            val1 = BS.ProtocolCode.ReqGetMail__v20025;
                             break;
                         }
                         case 20026: {
@@ -604,7 +604,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                             break;
                         }
                         case 20044: {
-                            val1 = BS.ProtocolCode.ReqAddExp;
+                            val1 = BS.ProtocolCode.ReqAddExp__v20044;
                             break;
                         }
                         case 20045: {
@@ -746,11 +746,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                             break;
                         }
                         case 20701: {
-                            val1 = BS.ProtocolCode.ReqCreateGuild;
+                            val1 = BS.ProtocolCode.ReqCreateGuild__v20701;
                             break;
                         }
                         case 20702: {
-                            val1 = BS.ProtocolCode.ReqJoinGuild;
+                            val1 = BS.ProtocolCode.ReqJoinGuild__v20702;
                             break;
                         }
                         case 20703: {
@@ -960,7 +960,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         // Code 30000 sits between the 208xx and 209xx blocks. Matching is by
                         // value, so it behaves like any other case.
                         case 30000: {
-                            val1 = BS.ProtocolCode.StartGame;
+                            val1 = BS.ProtocolCode.StartGame__v30000;
                             break;
                         }
                         case 20901: {

@@ -46,13 +46,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
         // The default code is left off the wire, so a reader that finds no field 1 takes it as
         // 33019; any other code that is not in the known set throws.
         if(codeValue != ReqGetArenaTargetCharactersDefaultCode) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             if(ReqGetArenaTargetCharactersKnownCodes.Contains(codeValue)) global::ProtoBuf.ProtoWriter.WriteInt32(codeValue, dest);
             else global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)code);
         }
         long targetId = obj.targetId;
         // The target id is always written, even when it is zero.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(targetId, dest);
         // Unknown fields kept from an earlier read are written back after field 2.
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);

@@ -3,7 +3,7 @@ using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 using global::ProtoBuf.Serializers;
 
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
     private static global::BS.ReqGetArenaTargetCharacters Read(global::BS.ReqGetArenaTargetCharacters obj, ProtoReader reader) {
         global::BS.ProtocolCode val = default(global::BS.ProtocolCode);
         int fieldNumber;

@@ -46,7 +46,7 @@ public sealed partial class LanteTia : TypeModel {
 							code = BS.ProtocolCode.SERVER_ERROR;
 							break;
 						case 1:
-							code = BS.ProtocolCode.SUCCESS;
+							code = BS.ProtocolCode.SUCCESS__v1;
 							break;
 						case 2:
 							code = BS.ProtocolCode.INTERNAL_ERROR;

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// A type model whose per-message static Read methods decode protobuf wire data directly into the
 /// BS message types; this one handles BS.ReqGetChapterReward.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Decodes one ReqGetChapterReward from protoReader. Pass null to get a new object, or pass an
@@ -58,17 +58,17 @@ public sealed class LanteTia : TypeModel
 					code = BS.ProtocolCode.SESSION;
 					break;
 				case 2:
-					code = BS.ProtocolCode.TEST;
+					code = BS.ProtocolCode.TEST__v2;
 					break;
 				case 3:
-					code = BS.ProtocolCode.HEART_BEAT;
+					code = BS.ProtocolCode.HEART_BEAT__v3;
 					break;
 				// Values 4 to 9 have no case and fall through to the default branch.
 				case 10:
 					code = BS.ProtocolCode.ACCOUNT_REGISTER;
 					break;
 				case 11:
-					code = BS.ProtocolCode.ACCOUNT_LOGIN;
+					code = BS.ProtocolCode.ACCOUNT_LOGIN__v11;
 					break;
 				case 12:
 					code = BS.ProtocolCode.ACCOUNT_CONNECT;
@@ -407,7 +407,7 @@ public sealed class LanteTia : TypeModel
 					code = BS.ProtocolCode.BattleDoneEF;
 					break;
 				case 20024:
-					code = BS.ProtocolCode.BattleResult;
+					code = BS.ProtocolCode.BattleResult__v20024;
 					break;
 				case 20025:
 					code = BS.ProtocolCode.DailyBattle_Statr;
@@ -491,7 +491,7 @@ public sealed class LanteTia : TypeModel
 					code = BS.ProtocolCode.GetMail;
 					break;
 				case 20052:
-					code = BS.ProtocolCode.MailRead;
+					code = BS.ProtocolCode.MailRead__v20052;
 					break;
 				case 20053:
 					code = BS.ProtocolCode.MailReward;
@@ -527,7 +527,7 @@ public sealed class LanteTia : TypeModel
 					code = BS.ProtocolCode.FriendAdd;
 					break;
 				case 20522:
-					code = BS.ProtocolCode.FriendAccept;
+					code = BS.ProtocolCode.FriendAccept__v20522;
 					break;
 				case 20523:
 					code = BS.ProtocolCode.FriendRefuse;
@@ -1743,7 +1743,7 @@ public sealed class LanteTia : TypeModel
 					break;
 				// Nothing between 42021 and 50001 has a case.
 				case 50001:
-					code = BS.ProtocolCode.GMCommand;
+					code = BS.ProtocolCode.GMCommand__v50001;
 					break;
 				case 50002:
 					code = BS.ProtocolCode.GMForbidden;

@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// instance lazily, so one exists as soon as any field is seen, and one is still returned for an
 /// empty message.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Reads fields until the reader reports the end of the current message. When value is

@@ -6,7 +6,7 @@ using System;
 /// numbers, wire types or default values here must be matched on the server side, or the two ends
 /// will decode different codes from the same bytes.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one ReqGetDarkArenaReward into dest as protobuf wire data. The value must be
@@ -46,7 +46,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
             // value is checked. If the value then proves undefined and the enum exception is
             // thrown, dest already holds this header with no value after it. Output produced by a
             // writer that threw here should be discarded rather than flushed.
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
             // Every case writes the integer of the very member it matches, so for any listed code
             // the bytes are the same as writing (int)real_code directly. The list therefore does
             // not change the encoding. It only spells out the known members ahead of the generic

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 	private static BS.ReqGetDarkArenaTargetCharacters Read(BS.ReqGetDarkArenaTargetCharacters message, ProtoReader reader) {
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {

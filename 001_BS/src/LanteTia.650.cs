@@ -3,7 +3,7 @@
 /// protocol-buffer fields. It writes only the field content and no length prefix or outer header,
 /// so the caller decides how the message is framed on the stream.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     #pragma warning disable 1591, 0612, 3021
     /// <summary>
@@ -81,7 +81,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 // against every case, not just its neighbours. 10001 is 78 * 128 + 17, giving 08
                 // 91 4E.
                 case global::BS.ProtocolCode.CODE_RES_LOGIN: ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(10001, writer); break;
-                case global::BS.ProtocolCode.CODE_REQ_LOGIN: ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(10002, writer); break;
+                case global::BS.ProtocolCode.CODE_REQ_LOGIN__v10002: ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(10002, writer); break;
                 case global::BS.ProtocolCode.CODE_RES_GET_ROLE: ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(10003, writer); break;
                 case global::BS.ProtocolCode.CODE_REQ_GET_ROLE: ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(10004, writer); break;
                 case global::BS.ProtocolCode.CODE_RES_CREATE_ROLE: ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(10005, writer); break;

@@ -45,7 +45,7 @@ public sealed partial class LanteTia : TypeModel {
 		if (code != FreeGambleInfoDefaultCode) {
 			// The header is written before the range check, so an unknown code throws after field
 			// 1's header is already in the stream.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			if (IsKnownFreeGambleInfoCode(code)) {
 				global::ProtoBuf.ProtoWriter.WriteInt32(code, dest);
 			} else {

@@ -7,7 +7,7 @@ using ProtoBuf.Serializers;
 /// helpers each handle one message type and are called with a ProtoReader already positioned inside
 /// that message.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Reads one ReqGetFreeGambleInfo from source. If obj is non-null, fields are merged into that
@@ -117,7 +117,7 @@ public sealed class LanteTia : TypeModel
                             case 10036: _code = global::BS.ProtocolCode.RspBenefitMyInfo; break;
                             case 10037: _code = global::BS.ProtocolCode.ReqExchangeScoreToGold; break;
                             case 10038: _code = global::BS.ProtocolCode.RspExchangeScoreToGold; break;
-                            case 10039: _code = global::BS.ProtocolCode.ReqGetNotice; break;
+                            case 10039: _code = global::BS.ProtocolCode.ReqGetNotice__v10039; break;
                             case 10040: _code = global::BS.ProtocolCode.RspGetNotice; break;
                             case 10041: _code = global::BS.ProtocolCode.ReqSuccessShareApp; break;
                             case 10042: _code = global::BS.ProtocolCode.RspSuccessShareApp; break;

@@ -55,7 +55,7 @@ public sealed partial class LanteTia : TypeModel
         {
             // The header goes out before the code is checked, so an unknown code throws with this
             // header already in dest.
-            ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
             if(IsReqGetFriendInfoCode((int)obj.code))
             {
                 ProtoWriter.WriteInt32((int)obj.code, dest);
@@ -66,7 +66,7 @@ public sealed partial class LanteTia : TypeModel
             }
         }
         // friendId is always written, even when it is zero.
-        ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(obj.friendId, dest);
         // Extension data is appended after the known fields.
         ProtoWriter.AppendExtensionData((IExtensible)obj, dest);

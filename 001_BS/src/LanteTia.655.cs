@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// A protobuf-net TypeModel holding a writer per message type. The one shown handles
 /// BS.ReqGetFriends.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Writes one ReqGetFriends. Field 1 holds the protocol code as a varint unless it equals the
@@ -32,7 +32,7 @@ public sealed class LanteTia : TypeModel
             // Field 1 with wire type Varint gives the tag byte 0x08 (1 << 3 | 0). With its value,
             // Hello becomes the two bytes 08 01. LoginReq (10101) becomes 08 F5 4E, since 10101 =
             // 78 × 128 + 117 and the low seven-bit group is sent first with its top bit set.
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             var tmp = val;
             // Each member maps to an explicit wire number, and this table sets the bytes that are
             // sent, not the enum's declaration order or underlying values. Changing a number
@@ -89,13 +89,13 @@ public sealed class LanteTia : TypeModel
                 case BS.ProtocolCode.EchoTest:
                     ProtoWriter.WriteInt32(19, dest);
                     break;
-                case BS.ProtocolCode.Exit:
+                case BS.ProtocolCode.Exit__v20:
                     ProtoWriter.WriteInt32(20, dest);
                     break;
                 case BS.ProtocolCode.Hot:
                     ProtoWriter.WriteInt32(21, dest);
                     break;
-                case BS.ProtocolCode.LoginReq:
+                case BS.ProtocolCode.LoginReq__v10101:
                     ProtoWriter.WriteInt32(10101, dest);
                     break;
                 case BS.ProtocolCode.LogoutReq:
@@ -104,7 +104,7 @@ public sealed class LanteTia : TypeModel
                 case BS.ProtocolCode.BuildUserInfoReq:
                     ProtoWriter.WriteInt32(10103, dest);
                     break;
-                case BS.ProtocolCode.GetUserInfoReq:
+                case BS.ProtocolCode.GetUserInfoReq__v10104:
                     ProtoWriter.WriteInt32(10104, dest);
                     break;
                 case BS.ProtocolCode.ChangeUserInfoReq:
@@ -133,7 +133,7 @@ public sealed class LanteTia : TypeModel
                     break;
                 // The numbers drop back to 10001 here, below the block above. Case order has no
                 // effect on the output; only the number on each line counts.
-                case BS.ProtocolCode.ChangePasswordReq:
+                case BS.ProtocolCode.ChangePasswordReq__v10001:
                     ProtoWriter.WriteInt32(10001, dest);
                     break;
                 case BS.ProtocolCode.FindPasswordReq:
@@ -298,7 +298,7 @@ public sealed class LanteTia : TypeModel
                 case BS.ProtocolCode.BuildUserInfoRes:
                     ProtoWriter.WriteInt32(20004, dest);
                     break;
-                case BS.ProtocolCode.GetUserInfoRes:
+                case BS.ProtocolCode.GetUserInfoRes__v20005:
                     ProtoWriter.WriteInt32(20005, dest);
                     break;
                 case BS.ProtocolCode.ChangeUserInfoRes:

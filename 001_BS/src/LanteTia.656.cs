@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	private static BS.ReqGetFriends Read(BS.ReqGetFriends obj, ProtoReader source)
 	{

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Serializer model for the protocol messages; this part holds the hand-written reader for
 /// BS.ReqGetGameDB, one branch per field number.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Merges one ReqGetGameDB from source into value. Value may be null, in which case an instance
@@ -58,7 +58,7 @@ public sealed class LanteTia : TypeModel
 					value.code = BS.ProtocolCode.HEART_BEAT;
 					continue;
 				case 2:
-					value.code = BS.ProtocolCode.TEST;
+					value.code = BS.ProtocolCode.TEST__v2;
 					continue;
 				case 3:
 					value.code = BS.ProtocolCode.TEST1;

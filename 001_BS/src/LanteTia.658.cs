@@ -4,7 +4,7 @@
 /// number as a varint, and any extra fields carried on the object follow. For example, code 10101
 /// with guild number 300 encodes as 08 F5 4E 10 AC 02, which is six bytes.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Writes one request as field 1, then field 2, then extension data, always in that order. obj
   /// must be non-null and of exactly this type. This method writes no length prefix or other
@@ -28,7 +28,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
       // Header byte 0x08 is (field 1 << 3) | wire type 0, the varint type. It is written before
       // the switch checks the value. If the default branch throws, the writer already holds a
       // field header with no value after it, and that output must not be used.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       // This switch is a list of accepted codes, not a conversion. Each case writes the same
       // number as its label, so the wire carries the enum's numeric value. A C# enum variable can
       // hold any int, and any value not listed here falls to the default branch and throws. A new
@@ -631,7 +631,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
     // when the value is zero, which encodes as 10 00.
     long guildIdValue = obj.guildId;
     // Header byte 0x10 is (field 2 << 3) | wire type 0, the varint type.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
     // The value is written as a plain int64 varint, not zigzag. 300 is 2 × 128 + 44, so it becomes
     // AC 02. Any negative guild number takes the full ten bytes, because its two's-complement form
     // has the top bit set.

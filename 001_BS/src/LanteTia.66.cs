@@ -1,17 +1,17 @@
 public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
-    private const global::MELVANIA.ProtocolCode AckCheckAttendDefaultCode = (global::MELVANIA.ProtocolCode)10022;
+    private const global::BS.ProtocolCode AckCheckAttendDefaultCode = (global::BS.ProtocolCode)10022;
 
-    static void Write(global::MELVANIA.AckCheckAttend obj, ProtoBuf.ProtoWriter dest)
+    static void Write(global::BS.AckCheckAttend obj, ProtoBuf.ProtoWriter dest)
     {
-        if(obj.GetType() != typeof(global::MELVANIA.AckCheckAttend)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MELVANIA.AckCheckAttend), obj.GetType());
-        global::MELVANIA.ProtocolCode code = obj.code;
+        if(obj.GetType() != typeof(global::BS.AckCheckAttend)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckCheckAttend), obj.GetType());
+        global::BS.ProtocolCode code = obj.code;
         // A code equal to the default is skipped, so readers must assume that default when field 1
         // is absent.
         if(code != AckCheckAttendDefaultCode) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Undefined ProtocolCode values throw instead of going out as raw integers.
-            if(System.Enum.IsDefined(typeof(global::MELVANIA.ProtocolCode), code)) {
+            if(System.Enum.IsDefined(typeof(global::BS.ProtocolCode), code)) {
                 ProtoBuf.ProtoWriter.WriteInt32((int)code, dest);
             } else {
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);

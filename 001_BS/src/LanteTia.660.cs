@@ -33,7 +33,7 @@ public sealed partial class LanteTia : TypeModel
 				// The header is written before the switch checks the value. When the default
 				// branch throws, the writer already holds a field-1 header with no value after it,
 				// so that output cannot be used as a complete message.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 				// The wire number comes only from this table, not from the member's numeric value
 				// in C#. Renumbering the enum leaves the bytes unchanged, while editing a literal
 				// here changes what the server receives. Every member that can be sent needs its
@@ -96,7 +96,7 @@ public sealed partial class LanteTia : TypeModel
 					case ProtocolCode.AOIPlayerFixPosUpdate: 
 						ProtoBuf.ProtoWriter.WriteInt32(21, b);
 						break;
-					case ProtocolCode.ResLogin: 
+					case ProtocolCode.ResLogin__v10101: 
 						// 10101 is the first value above 127 and needs two varint bytes: 10101 =
 						// 78 × 128 + 117, which encodes as F5 4E.
 						ProtoBuf.ProtoWriter.WriteInt32(10101, b);
@@ -200,7 +200,7 @@ public sealed partial class LanteTia : TypeModel
 					case ProtocolCode.ResAutoPickConfig: 
 						ProtoBuf.ProtoWriter.WriteInt32(10021, b);
 						break;
-					case ProtocolCode.ResGuildInfo: 
+					case ProtocolCode.ResGuildInfo__v10022: 
 						ProtoBuf.ProtoWriter.WriteInt32(10022, b);
 						break;
 					case ProtocolCode.ResAutoAddPoint: 
@@ -299,7 +299,7 @@ public sealed partial class LanteTia : TypeModel
 					case ProtocolCode.ResStatusList: 
 						ProtoBuf.ProtoWriter.WriteInt32(20004, b);
 						break;
-					case ProtocolCode.ResFriendList: 
+					case ProtocolCode.ResFriendList__v20005: 
 						ProtoBuf.ProtoWriter.WriteInt32(20005, b);
 						break;
 					case ProtocolCode.ResAddFriend: 
@@ -359,7 +359,7 @@ public sealed partial class LanteTia : TypeModel
 					case ProtocolCode.ResPeachOpenType: 
 						ProtoBuf.ProtoWriter.WriteInt32(20112, b);
 						break;
-					case ProtocolCode.ResGuildName: 
+					case ProtocolCode.ResGuildName__v20013: 
 						// 20013 appears after the 201xx block, another spot where list order and
 						// number order differ. Look up a number by searching for it, not by
 						// position.
@@ -1251,7 +1251,7 @@ public sealed partial class LanteTia : TypeModel
 					case ProtocolCode.ResCreateGuildFail: 
 						ProtoBuf.ProtoWriter.WriteInt32(37002, b);
 						break;
-					case ProtocolCode.ResGetGuildInfo: 
+					case ProtocolCode.ResGetGuildInfo__v37003: 
 						ProtoBuf.ProtoWriter.WriteInt32(37003, b);
 						break;
 					case ProtocolCode.ResGetJoinGuild: 
@@ -1599,7 +1599,7 @@ public sealed partial class LanteTia : TypeModel
 					case ProtocolCode.ResBattleStart: 
 						ProtoBuf.ProtoWriter.WriteInt32(40401, b);
 						break;
-					case ProtocolCode.ResBattleEnd: 
+					case ProtocolCode.ResBattleEnd__v40402: 
 						ProtoBuf.ProtoWriter.WriteInt32(40402, b);
 						break;
 					case ProtocolCode.ResAddBuff: 
@@ -1611,7 +1611,7 @@ public sealed partial class LanteTia : TypeModel
 					case ProtocolCode.ResGetCup: 
 						ProtoBuf.ProtoWriter.WriteInt32(40501, b);
 						break;
-					case ProtocolCode.ResSignIn: 
+					case ProtocolCode.ResSignIn__v40502: 
 						ProtoBuf.ProtoWriter.WriteInt32(40502, b);
 						break;
 					case ProtocolCode.ResSetPosition: 
@@ -1750,7 +1750,7 @@ public sealed partial class LanteTia : TypeModel
 					case ProtocolCode.ChatRoom: 
 						ProtoBuf.ProtoWriter.WriteInt32(50002, b);
 						break;
-					case ProtocolCode.ChatVoice: 
+					case ProtocolCode.ChatVoice__v50003: 
 						ProtoBuf.ProtoWriter.WriteInt32(50003, b);
 						break;
 					case ProtocolCode.ChatVoiceEnd: 
@@ -1804,7 +1804,7 @@ public sealed partial class LanteTia : TypeModel
 			long num = a.guildId;
 			// Fields are written in ascending number order, 1 then 2 then extensions. The header
 			// value is (2 << 3) | 0 = 16, one byte, where field 1's header is 8.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			// WriteInt64 writes a plain two's-complement varint, not a zigzag one. Any negative
 			// guildId therefore takes the full ten varint bytes plus the header, and a reader must
 			// decode it as int64 to get the sign back.

@@ -60,11 +60,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         // Wire values 4 through 9 have no case, so they go to the default branch
                         // and throw.
                         case 10: {
-                            serializationCode = global::BS.ProtocolCode.ReqLogin;
+                            serializationCode = global::BS.ProtocolCode.ReqLogin__v10;
                             break;
                         }
                         case 11: {
-                            serializationCode = global::BS.ProtocolCode.ResLogin;
+                            serializationCode = global::BS.ProtocolCode.ResLogin__v11;
                             break;
                         }
                         case 12: {
@@ -84,7 +84,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             break;
                         }
                         case 16: {
-                            serializationCode = global::BS.ProtocolCode.ReqGetPlayerInfo;
+                            serializationCode = global::BS.ProtocolCode.ReqGetPlayerInfo__v16;
                             break;
                         }
                         case 17: {
@@ -169,7 +169,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             break;
                         }
                         case 10003: {
-                            serializationCode = global::BS.ProtocolCode.ReqGetMail;
+                            serializationCode = global::BS.ProtocolCode.ReqGetMail__v10003;
                             break;
                         }
                         case 10004: {
@@ -177,7 +177,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             break;
                         }
                         case 10005: {
-                            serializationCode = global::BS.ProtocolCode.ReqReadMail;
+                            serializationCode = global::BS.ProtocolCode.ReqReadMail__v10005;
                             break;
                         }
                         case 10006: {
@@ -1001,11 +1001,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             break;
                         }
                         case 20909: {
-                            serializationCode = global::BS.ProtocolCode.ReqDeleteFriend;
+                            serializationCode = global::BS.ProtocolCode.ReqDeleteFriend__v20909;
                             break;
                         }
                         case 20910: {
-                            serializationCode = global::BS.ProtocolCode.ResDeleteFriend;
+                            serializationCode = global::BS.ProtocolCode.ResDeleteFriend__v20910;
                             break;
                         }
                         case 20911: {
@@ -1298,7 +1298,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             break;
                         }
                         case 32003: {
-                            serializationCode = global::BS.ProtocolCode.ReqSellBagItem;
+                            serializationCode = global::BS.ProtocolCode.ReqSellBagItem__v32003;
                             break;
                         }
                         case 32004: {
@@ -2270,15 +2270,15 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             break;
                         }
                         case 42003: {
-                            serializationCode = global::BS.ProtocolCode.ReqGuildCreate;
+                            serializationCode = global::BS.ProtocolCode.ReqGuildCreate__v42003;
                             break;
                         }
                         case 42004: {
-                            serializationCode = global::BS.ProtocolCode.ResGuildCreate;
+                            serializationCode = global::BS.ProtocolCode.ResGuildCreate__v42004;
                             break;
                         }
                         case 42005: {
-                            serializationCode = global::BS.ProtocolCode.ReqGuildList;
+                            serializationCode = global::BS.ProtocolCode.ReqGuildList__v42005;
                             break;
                         }
                         case 42006: {
@@ -2292,7 +2292,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             break;
                         }
                         case 42008: {
-                            serializationCode = global::BS.ProtocolCode.ResGetJoinGuild;
+                            serializationCode = global::BS.ProtocolCode.ResGetJoinGuild__v42008;
                             break;
                         }
                         // 42009 to 42012 have no case and throw, although 42008 and 42013 are both
@@ -2306,7 +2306,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             break;
                         }
                         case 42015: {
-                            serializationCode = global::BS.ProtocolCode.ReqSearchPlayer;
+                            serializationCode = global::BS.ProtocolCode.ReqSearchPlayer__v42015;
                             break;
                         }
                         case 42016: {
@@ -2335,7 +2335,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         }
                         // The 500xx run covers 50001 to 50015 without gaps.
                         case 50001: {
-                            serializationCode = global::BS.ProtocolCode.ReqStartBattle;
+                            serializationCode = global::BS.ProtocolCode.ReqStartBattle__v50001;
                             break;
                         }
                         case 50002: {

@@ -664,7 +664,7 @@ instance.code = read;
 					// HasSubValue stays true while bytes of the block remain, and it makes each
 					// element read as a varint. A zero-length block adds nothing and is still
 					// valid.
-					while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+					while (ProtoReader.HasSubValue(WireType.Variant, source)) {
 				// Elements are plain int64 varints, not zigzag. A negative sequence number
 				// therefore takes ten bytes on the wire but decodes to the same value.
 				list.Add(source.ReadInt64());continue;}

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Sealed protobuf-net model; this part holds the writer for ReqGetMails, whose one known field is
 /// the command code.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Precondition: a is not null, since a.GetType() on null throws before anything is written.

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// type gets its own static Read method that walks the wire fields of one message and returns the
 /// populated object.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 	/// <summary>
 	/// Reads one ReqGetMails from the reader. If instance is null, a new object is created. If
 	/// instance is not null, the data is merged into it: field 1 overwrites code, and any other

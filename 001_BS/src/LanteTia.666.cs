@@ -14,7 +14,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             // This header is already in dest when an unrecognised code reaches the exception
             // below.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Inclusive ranges of the protocol code values that may be written.
             int[] knownRanges =
             {

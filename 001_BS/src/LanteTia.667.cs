@@ -4,7 +4,7 @@ using BS;
 /// The type model holds typed Read methods for the messages it handles. The class is sealed, so its
 /// reading cannot be changed through a subclass.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// This is the hand-written reader for ReqGetMaterialProductList. The message has one known
@@ -51,7 +51,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
                         case 0: protocolCode = global::BS.ProtocolCode.SERVER_STANDBY; break;
                         case 1: protocolCode = global::BS.ProtocolCode.CLIENT_STANDBY; break;
                         case 2: protocolCode = global::BS.ProtocolCode.SERIALIZE_ERROR; break;
-                        case 3: protocolCode = global::BS.ProtocolCode.ERROR; break;
+                        case 3: protocolCode = global::BS.ProtocolCode.ERROR__v3; break;
                         // This group is 10 to 21 with no gaps. 22 and above, up to the next listed
                         // block, throw.
                         case 10: protocolCode = global::BS.ProtocolCode.SERVER_TEST_PING; break;

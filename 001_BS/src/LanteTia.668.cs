@@ -31,7 +31,7 @@ public sealed partial class LanteTia :
 			// byte. The header is written before the switch and the value inside it, so they stay
 			// paired only because every path through the switch either writes exactly one Int32 or
 			// throws. A new case must keep to that.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// The switch accepts only the numbers it lists. Each case writes the number of a named
 			// ProtocolCode member, so the wire carries the enum's own numbers rather than an
 			// index. Each label has to stay equal to the number of the member its case writes. If
@@ -46,9 +46,9 @@ public sealed partial class LanteTia :
 				case 2: ProtoWriter.WriteInt32((int)BS.ProtocolCode.S2C_KICK, dest); break;
 				case 3: ProtoWriter.WriteInt32((int)BS.ProtocolCode.S2C_DISCONNECT, dest); break;
 				// The numbers 4 through 9 have no label, so they throw.
-				case 10: ProtoWriter.WriteInt32((int)BS.ProtocolCode.ReqHeartBeat, dest); break;
-				case 11: ProtoWriter.WriteInt32((int)BS.ProtocolCode.AckHeartBeat, dest); break;
-				case 12: ProtoWriter.WriteInt32((int)BS.ProtocolCode.ResLogin, dest); break;
+				case 10: ProtoWriter.WriteInt32((int)BS.ProtocolCode.ReqHeartBeat__v10, dest); break;
+				case 11: ProtoWriter.WriteInt32((int)BS.ProtocolCode.AckHeartBeat__v11, dest); break;
+				case 12: ProtoWriter.WriteInt32((int)BS.ProtocolCode.ResLogin__v12, dest); break;
 				case 13: ProtoWriter.WriteInt32((int)BS.ProtocolCode.PsLogin, dest); break;
 				case 14: ProtoWriter.WriteInt32((int)BS.ProtocolCode.ResPsLogin, dest); break;
 				case 15: ProtoWriter.WriteInt32((int)BS.ProtocolCode.GsLogin, dest); break;

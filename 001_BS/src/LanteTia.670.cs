@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		private static void Write(global::BS.ReqGetPackagePurchaseInfo obj, ProtoBuf.ProtoWriter dest){
 			// Subtypes are refused, since only this exact type's fields are written.
 			if(obj.GetType() != typeof(global::BS.ReqGetPackagePurchaseInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqGetPackagePurchaseInfo), obj.GetType());

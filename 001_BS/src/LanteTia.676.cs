@@ -4,7 +4,7 @@ using ProtoBuf;
 /// Type model that writes requests with hand-listed field code instead of reflection, so every rule
 /// on the wire is fixed in these methods.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
 
 /// <summary>

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf.Meta;
 
 #pragma warning disable 0168, 0612
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     private static BS.ReqGetSID Read(BS.ReqGetSID instance, ProtoBuf.ProtoReader source) {
         BS.ProtocolCode code = default(BS.ProtocolCode);
         BS.Platform authPlatform = default(BS.Platform);

@@ -63,7 +63,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.REQ_TRIPLE_EVENT_SALE_LIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
                 case BS.ProtocolCode.REQ_TRIPLE_EVENT_SALE_PURCHASE: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
                 case BS.ProtocolCode.REQ_TRIPLE_EVENT_SALE_END: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-                case BS.ProtocolCode.REQ_GUILD_JOIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
+                case BS.ProtocolCode.REQ_GUILD_JOIN__v15: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
                 case BS.ProtocolCode.REQ_TUTORIAL_EXIT: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
                 case BS.ProtocolCode.REQ_GET_ATTENDANCE_REWARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
                 case BS.ProtocolCode.REQ_GET_ATTENDANCE_FIRST_DAY_REWARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break;
@@ -525,7 +525,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.REQ_HOF_KING_EXIT: global::ProtoBuf.ProtoWriter.WriteInt32((int)38013, dest); break;
                 // Worked example for a three-byte value: 38100 splits into 84, 41 and 2 in
                 // seven-bit groups, low group first. The bytes written are 08 D4 A9 02.
-                case BS.ProtocolCode.REQ_SIEGE_LIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)38100, dest); break;
+                case BS.ProtocolCode.REQ_SIEGE_LIST__v38100: global::ProtoBuf.ProtoWriter.WriteInt32((int)38100, dest); break;
                 case BS.ProtocolCode.REQ_SIEGE_MAP_INFO: global::ProtoBuf.ProtoWriter.WriteInt32((int)38101, dest); break;
                 case BS.ProtocolCode.REQ_SIEGE_REWARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)38102, dest); break;
                 case BS.ProtocolCode.REQ_SIEGE_EXIT: global::ProtoBuf.ProtoWriter.WriteInt32((int)38103, dest); break;

@@ -2,7 +2,7 @@
 /// Serializer model deriving from protobuf-net's TypeModel. Read below deserializes the
 /// siege-history request.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 
     /// <summary>
     /// Reads one BS.ReqGetSiegeHistory from reader. If obj is null, a new instance is created;

@@ -1,6 +1,6 @@
 using BS;
 
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one ReqGetSiegeIntermediateReward as field 1 (code), followed by any extension data

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Derives from protobuf-net's TypeModel. The reader shown is static and keeps no state between
 /// calls; everything it changes lives in the passed reader and instance.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Reads one ReqGetSiegeIntermediateReward from source, merging into instance when it is not
@@ -69,7 +69,7 @@ public sealed class LanteTia : TypeModel
 					protocolCode = ProtocolCode.Empty;
 					break;
 				case 1:
-					protocolCode = ProtocolCode.REQUEST_LOGIN;
+					protocolCode = ProtocolCode.REQUEST_LOGIN__v1;
 					break;
 				case 2:
 					protocolCode = ProtocolCode.REQUEST_LOGIN_BY_TOKEN;
@@ -1239,7 +1239,7 @@ public sealed class LanteTia : TypeModel
 					protocolCode = ProtocolCode.REQUEST_REWARD;
 					break;
 				case 36005:
-					protocolCode = ProtocolCode.REQUEST_MAIL;
+					protocolCode = ProtocolCode.REQUEST_MAIL__v36005;
 					break;
 				case 36006:
 					protocolCode = ProtocolCode.REQUEST_ALL_LEVEL_UP;

@@ -1,7 +1,7 @@
 using BS;
 using System;
 
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	private static void Write(ReqGetSiegeLeague a, ProtoBuf.ProtoWriter b)
 	{

@@ -2,7 +2,7 @@ using BS;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Writes a ReqGetSpecialRewardList as protobuf field 1 (varint), holding the message's
@@ -29,7 +29,7 @@ public sealed class LanteTia : TypeModel
 		{
 			// The tag for field 1 with wire type Varint is (1 << 3) | 0 = 0x08. It is written
 			// once, ahead of the switch, so each case only has to write the value.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// Each member maps to an explicit wire number rather than to the enum's own numeric
 			// value, and these numbers are what the receiving side decodes. The order of the cases
 			// has no effect, and the numbers are neither contiguous nor sorted in case order. A

@@ -84,7 +84,7 @@ public sealed partial class LanteTia : TypeModel
         // The default code is left out, so a reader that finds no field 1 falls back to it.
         if ((int)code != ReqGetSuddenAttackDefaultCode)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Only codes in the listed ranges are written; any other value throws.
             if (ReqGetSuddenAttackCodes.Contains((int)code))
             {

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// Renaming a member leaves the bytes unchanged, while editing a number changes what the server
 /// receives for that request.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Writes one ReqGetTagSkill as a message body: field 1 holds the protocol code, followed by
@@ -2094,7 +2094,7 @@ public sealed class LanteTia : TypeModel
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     ProtoWriter.WriteInt32(40105, b);
     break;
-   case BS.ProtocolCode.REQ_GET_WELFARE:
+   case BS.ProtocolCode.REQ_GET_WELFARE__v40200:
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     ProtoWriter.WriteInt32(40200, b);
     break;

@@ -364,7 +364,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				{
 					// The room run starts at 20001 to 20012. The values 20013 and 20014 appear
 					// further down, after 20112.
-					code = BS.ProtocolCode.RoomCreate;
+					code = BS.ProtocolCode.RoomCreate__v20001;
 				}
 				else if (number == 20002)
 				{
@@ -372,7 +372,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				}
 				else if (number == 20003)
 				{
-					code = BS.ProtocolCode.RoomLeave;
+					code = BS.ProtocolCode.RoomLeave__v20003;
 				}
 				else if (number == 20004)
 				{
@@ -384,7 +384,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				}
 				else if (number == 20006)
 				{
-					code = BS.ProtocolCode.RoomStart;
+					code = BS.ProtocolCode.RoomStart__v20006;
 				}
 				else if (number == 20007)
 				{
@@ -2269,7 +2269,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				}
 				else if (number == 41001)
 				{
-					code = BS.ProtocolCode.MissionReward;
+					code = BS.ProtocolCode.MissionReward__v41001;
 				}
 				else if (number == 42001)
 				{

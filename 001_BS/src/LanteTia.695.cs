@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// own exceptions for wrong subtypes and unknown enum values. The member shown writes one
 /// BS.ReqGetWorldBossInfo, whose only own field is the protocol code.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Writes a into b as field 1, then appends any retained extension data. a must not be null,
@@ -409,10 +409,10 @@ public sealed class LanteTia : TypeModel
 			case ProtocolCode.ReqSwitchLineDirect:
 				ProtoWriter.WriteInt32(20021, b);
 				break;
-			case ProtocolCode.StopMove:
+			case ProtocolCode.StopMove__v20022:
 				ProtoWriter.WriteInt32(20022, b);
 				break;
-			case ProtocolCode.MoveTo:
+			case ProtocolCode.MoveTo__v20023:
 				ProtoWriter.WriteInt32(20023, b);
 				break;
 			case ProtocolCode.MoveDir:
@@ -484,10 +484,10 @@ public sealed class LanteTia : TypeModel
 			case ProtocolCode.ReqRememberThisPos:
 				ProtoWriter.WriteInt32(20046, b);
 				break;
-			case ProtocolCode.ReqPkMode:
+			case ProtocolCode.ReqPkMode__v20047:
 				ProtoWriter.WriteInt32(20047, b);
 				break;
-			case ProtocolCode.LeaveScene:
+			case ProtocolCode.LeaveScene__v20048:
 				ProtoWriter.WriteInt32(20048, b);
 				break;
 			case ProtocolCode.GotoScene:
@@ -511,10 +511,10 @@ public sealed class LanteTia : TypeModel
 			case ProtocolCode.RefuseTeam:
 				ProtoWriter.WriteInt32(20055, b);
 				break;
-			case ProtocolCode.LeaveTeam:
+			case ProtocolCode.LeaveTeam__v20056:
 				ProtoWriter.WriteInt32(20056, b);
 				break;
-			case ProtocolCode.ApplyTeam:
+			case ProtocolCode.ApplyTeam__v20057:
 				ProtoWriter.WriteInt32(20057, b);
 				break;
 			case ProtocolCode.ReqTeamAimGo:
@@ -1204,7 +1204,7 @@ public sealed class LanteTia : TypeModel
 				break;
 			// Names with an "Ans", "Rec" or "visit" prefix go through the same path as the "Req"
 			// ones. The switch does not separate requests from other kinds of codes.
-			case ProtocolCode.ReqChangeName:
+			case ProtocolCode.ReqChangeName__v35000:
 				ProtoWriter.WriteInt32(35000, b);
 				break;
 			case ProtocolCode.ReqChangeNameCheck:
@@ -1336,7 +1336,7 @@ public sealed class LanteTia : TypeModel
 			case ProtocolCode.ReqBackResurrection:
 				ProtoWriter.WriteInt32(37025, b);
 				break;
-			case ProtocolCode.ReqLeaveScene:
+			case ProtocolCode.ReqLeaveScene__v37026:
 				ProtoWriter.WriteInt32(37026, b);
 				break;
 			case ProtocolCode.ReqBetCoin:
@@ -1612,7 +1612,7 @@ public sealed class LanteTia : TypeModel
 			case ProtocolCode.ReqSyncArenaInfo:
 				ProtoWriter.WriteInt32(40400, b);
 				break;
-			case ProtocolCode.ReqArenaRank:
+			case ProtocolCode.ReqArenaRank__v40401:
 				ProtoWriter.WriteInt32(40401, b);
 				break;
 			case ProtocolCode.ReqRewardArenaRank:
@@ -1692,7 +1692,7 @@ public sealed class LanteTia : TypeModel
 			case ProtocolCode.ReqChouXiangEnd:
 				ProtoWriter.WriteInt32(40701, b);
 				break;
-			case ProtocolCode.ReqSendBook:
+			case ProtocolCode.ReqSendBook__v40800:
 				ProtoWriter.WriteInt32(40800, b);
 				break;
 			case ProtocolCode.RecSendBookResult:
@@ -1768,7 +1768,7 @@ public sealed class LanteTia : TypeModel
 			case ProtocolCode.ReqCardSetting:
 				ProtoWriter.WriteInt32(50001, b);
 				break;
-			case ProtocolCode.ReqResetTalent:
+			case ProtocolCode.ReqResetTalent__v50002:
 				ProtoWriter.WriteInt32(50002, b);
 				break;
 			case ProtocolCode.ReqSetRealize:

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// message type gets its own Read routine driven by a ProtoReader; this one decodes
 /// ReqGiveDailyGems.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Reads one ReqGiveDailyGems from source. Pass an existing instance to merge into it, or null
@@ -82,7 +82,7 @@ public sealed class LanteTia : TypeModel
 					protoc = ProtocolCode.INVALID;
 					break;
 				case 1:
-					protoc = ProtocolCode.LOGIN;
+					protoc = ProtocolCode.LOGIN__v1;
 					break;
 				case 2:
 					protoc = ProtocolCode.REGISTER;
@@ -94,7 +94,7 @@ public sealed class LanteTia : TypeModel
 					protoc = ProtocolCode.RENAME;
 					break;
 				case 11:
-					protoc = ProtocolCode.LOGOUT;
+					protoc = ProtocolCode.LOGOUT__v11;
 					break;
 				case 12:
 					protoc = ProtocolCode.ACQUIRE_OTHER_PLAYER;
@@ -171,10 +171,10 @@ public sealed class LanteTia : TypeModel
 					protoc = ProtocolCode.REQ_GO_ACTION;
 					break;
 				case 10003:
-					protoc = ProtocolCode.REQ_BATTLE_START;
+					protoc = ProtocolCode.REQ_BATTLE_START__v10003;
 					break;
 				case 10004:
-					protoc = ProtocolCode.REQ_BATTLE_END;
+					protoc = ProtocolCode.REQ_BATTLE_END__v10004;
 					break;
 				case 10005:
 					protoc = ProtocolCode.REQ_USE_ITEM_BATTLE;
@@ -408,7 +408,7 @@ public sealed class LanteTia : TypeModel
 					protoc = ProtocolCode.REQ_LIMIT_ITEM;
 					break;
 				case 20016:
-					protoc = ProtocolCode.REQ_USE_SKILL;
+					protoc = ProtocolCode.REQ_USE_SKILL__v20016;
 					break;
 				case 20017:
 					protoc = ProtocolCode.REQ_SKILL_ITEM_EQUIP_INFO;
@@ -605,7 +605,7 @@ public sealed class LanteTia : TypeModel
 					protoc = ProtocolCode.REQ_TEAM_CREATTEAM;
 					break;
 				case 20702:
-					protoc = ProtocolCode.REQ_TEAM_EXIT;
+					protoc = ProtocolCode.REQ_TEAM_EXIT__v20702;
 					break;
 				case 20703:
 					protoc = ProtocolCode.REQ_TEAM_INVETEJOIN;
@@ -1773,7 +1773,7 @@ public sealed class LanteTia : TypeModel
 					protoc = ProtocolCode.RSP_FUNDS_GET_PAY_ALLREWARD;
 					break;
 				case 50001:
-					protoc = ProtocolCode.REQ_LOGIN;
+					protoc = ProtocolCode.REQ_LOGIN__v50001;
 					break;
 				case 50002:
 					protoc = ProtocolCode.RSP_LOGIN_OK_HT;

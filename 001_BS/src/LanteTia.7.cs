@@ -100,7 +100,7 @@ public sealed partial class LanteTia : TypeModel
                         // The 101xx block comes before the 100xx block. Both ranges must stay free
                         // of duplicate numbers, or the switch will not compile.
                         case 10101:
-                            value = ProtocolCode.INVALID_CHARACTER_ID;
+                            value = ProtocolCode.INVALID_CHARACTER_ID__v10101;
                             break;
                         case 10102:
                             value = ProtocolCode.INVALID_WORLD_ID;

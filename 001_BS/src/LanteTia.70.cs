@@ -37,7 +37,7 @@ public sealed partial class LanteTia : TypeModel
 			// no value after it. Whatever this call has written so far is then incomplete, and the
 			// caller should not send it. With field 1 and the varint wire type the header is the
 			// single byte 0x08.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The number written for each code comes only from its case. It does not come from the
 			// member's numeric value in C#, so changing an enum value does not change the wire,
 			// and changing a case does. A reader has to map the same numbers back to the same
@@ -88,12 +88,12 @@ public sealed partial class LanteTia : TypeModel
 				case BS.ProtocolCode.PushBattleFinished:
 					ProtoWriter.WriteInt32(17, writer);
 					break;
-				case BS.ProtocolCode.Ping:
+				case BS.ProtocolCode.Ping__v18:
 					// Ping writes 18, which is 0x12. Together with a true flag the whole message
 					// is 08 12 10 01.
 					ProtoWriter.WriteInt32(18, writer);
 					break;
-				case BS.ProtocolCode.Pong:
+				case BS.ProtocolCode.Pong__v19:
 					ProtoWriter.WriteInt32(19, writer);
 					break;
 				case BS.ProtocolCode.PingLag:
@@ -900,7 +900,7 @@ public sealed partial class LanteTia : TypeModel
 				case BS.ProtocolCode.AgentOAuthCheckG2C:
 					ProtoWriter.WriteInt32(30017, writer);
 					break;
-				case BS.ProtocolCode.ReqDialog:
+				case BS.ProtocolCode.ReqDialog__v31001:
 					ProtoWriter.WriteInt32(31001, writer);
 					break;
 				case BS.ProtocolCode.ResDialog:
@@ -1074,7 +1074,7 @@ public sealed partial class LanteTia : TypeModel
 				case BS.ProtocolCode.ResHeroStatisPlot:
 					ProtoWriter.WriteInt32(33020, writer);
 					break;
-				case BS.ProtocolCode.ReqCreateClan:
+				case BS.ProtocolCode.ReqCreateClan__v34001:
 					ProtoWriter.WriteInt32(34001, writer);
 					break;
 				case BS.ProtocolCode.ResCreateClan:
@@ -1146,7 +1146,7 @@ public sealed partial class LanteTia : TypeModel
 				case BS.ProtocolCode.ResInitMail:
 					ProtoWriter.WriteInt32(34028, writer);
 					break;
-				case BS.ProtocolCode.NotifyNewMail:
+				case BS.ProtocolCode.NotifyNewMail__v34029:
 					ProtoWriter.WriteInt32(34029, writer);
 					break;
 				case BS.ProtocolCode.ReqConfirmMail:
@@ -1161,10 +1161,10 @@ public sealed partial class LanteTia : TypeModel
 				case BS.ProtocolCode.ResAppendixMail:
 					ProtoWriter.WriteInt32(34033, writer);
 					break;
-				case BS.ProtocolCode.ReqReadMail:
+				case BS.ProtocolCode.ReqReadMail__v34034:
 					ProtoWriter.WriteInt32(34034, writer);
 					break;
-				case BS.ProtocolCode.ResReadMail:
+				case BS.ProtocolCode.ResReadMail__v34035:
 					ProtoWriter.WriteInt32(34035, writer);
 					break;
 				case BS.ProtocolCode.ReqInitSign:
@@ -1197,22 +1197,22 @@ public sealed partial class LanteTia : TypeModel
 				case BS.ProtocolCode.NotifyCancelClanApply:
 					ProtoWriter.WriteInt32(34045, writer);
 					break;
-				case BS.ProtocolCode.ReqEnterRoom:
+				case BS.ProtocolCode.ReqEnterRoom__v35000:
 					ProtoWriter.WriteInt32(35000, writer);
 					break;
-				case BS.ProtocolCode.ResEnterRoom:
+				case BS.ProtocolCode.ResEnterRoom__v35001:
 					ProtoWriter.WriteInt32(35001, writer);
 					break;
 				case BS.ProtocolCode.NotifyEnterRoom:
 					ProtoWriter.WriteInt32(35002, writer);
 					break;
-				case BS.ProtocolCode.ReqExitRoom:
+				case BS.ProtocolCode.ReqExitRoom__v35003:
 					ProtoWriter.WriteInt32(35003, writer);
 					break;
-				case BS.ProtocolCode.ResExitRoom:
+				case BS.ProtocolCode.ResExitRoom__v35004:
 					ProtoWriter.WriteInt32(35004, writer);
 					break;
-				case BS.ProtocolCode.NotifyExitRoom:
+				case BS.ProtocolCode.NotifyExitRoom__v35005:
 					ProtoWriter.WriteInt32(35005, writer);
 					break;
 				case BS.ProtocolCode.NotifyClosedRoom:
@@ -1407,7 +1407,7 @@ public sealed partial class LanteTia : TypeModel
 				case BS.ProtocolCode.PtBuff:
 					ProtoWriter.WriteInt32(38004, writer);
 					break;
-				case BS.ProtocolCode.TaskOver:
+				case BS.ProtocolCode.TaskOver__v38005:
 					ProtoWriter.WriteInt32(38005, writer);
 					break;
 				case BS.ProtocolCode.TaskOverToAll:
@@ -1822,7 +1822,7 @@ public sealed partial class LanteTia : TypeModel
 		// code left out for HoldActivityInfo, the whole message is just this field. For example,
 		// exist = false with code HoldActivityInfo gives the two bytes 10 00. The same flag with
 		// code Ping gives 08 12 10 00.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		// WriteBoolean writes true as 1 and false as 0 on the varint wire type set by the header
 		// just above. The header and this call form a pair and must stay together and in this
 		// order.

@@ -30,7 +30,7 @@ public sealed partial class LanteTia : TypeModel {
 			// value written next is a varint whose length grows with its size. For example, 1
 			// takes one byte (0x08 0x01), 10101 takes two bytes, and 38002 takes three (0xF2 0xA8
 			// 0x02).
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// The value is copied into c so that every comparison below tests one fixed value,
 			// even if a.code is changed elsewhere during the call.
 			BS.ProtocolCode c = d;
@@ -44,7 +44,7 @@ public sealed partial class LanteTia : TypeModel {
 				// absent" apart from "field 1 = 0".
 				ProtoWriter.WriteInt32((Int32)(0), b);
 			}
-			else if(c == BS.ProtocolCode.REQ_LOGIN) {
+			else if(c == BS.ProtocolCode.REQ_LOGIN__v1) {
 				ProtoWriter.WriteInt32((Int32)(1), b);
 			}
 			else if(c == BS.ProtocolCode.REQ_LOGIN_ACK) {
@@ -392,7 +392,7 @@ public sealed partial class LanteTia : TypeModel {
 			else if(c == BS.ProtocolCode.REQ_CLEAR_QUEST_NAK) {
 				ProtoWriter.WriteInt32((Int32)(20021), b);
 			}
-			else if(c == BS.ProtocolCode.REQ_START_QUEST) {
+			else if(c == BS.ProtocolCode.REQ_START_QUEST__v20022) {
 				ProtoWriter.WriteInt32((Int32)(20022), b);
 			}
 			else if(c == BS.ProtocolCode.REQ_START_QUEST_ACK) {
@@ -716,7 +716,7 @@ public sealed partial class LanteTia : TypeModel {
 			else if(c == BS.ProtocolCode.REQ_INCREMENT_UNIT_LIMIT_11_22_33_44_NAK) {
 				ProtoWriter.WriteInt32((Int32)(20813), b);
 			}
-			else if(c == BS.ProtocolCode.REQ_SELL_ITEM) {
+			else if(c == BS.ProtocolCode.REQ_SELL_ITEM__v20814) {
 				ProtoWriter.WriteInt32((Int32)(20814), b);
 			}
 			else if(c == BS.ProtocolCode.REQ_SELL_ITEM_ACK) {
@@ -1319,7 +1319,7 @@ public sealed partial class LanteTia : TypeModel {
 			else if(c == BS.ProtocolCode.REQ_GIVE_CARD_NAK) {
 				ProtoWriter.WriteInt32((Int32)(37029), b);
 			}
-			else if(c == BS.ProtocolCode.REQ_USE_PROP) {
+			else if(c == BS.ProtocolCode.REQ_USE_PROP__v37030) {
 				ProtoWriter.WriteInt32((Int32)(37030), b);
 			}
 			else if(c == BS.ProtocolCode.REQ_USE_PROP_ACK) {
@@ -1788,7 +1788,7 @@ public sealed partial class LanteTia : TypeModel {
 		int e = a.index;
 		// Field 2 has no default check, so it is written on every call, even when index is 0. In
 		// that case it takes two bytes, 0x10 0x00; the tag is (2 << 3) | 0 = 0x10.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		// Under the protobuf varint rules, a negative index is sign-extended and always costs ten
 		// bytes. A value from 0 to 127 costs one byte, and 128 to 16383 costs two.
 		ProtoWriter.WriteInt32((Int32)(e), b);

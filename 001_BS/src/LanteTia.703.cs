@@ -1005,7 +1005,7 @@ public sealed partial class LanteTia : TypeModel
 							// 32010 is the code named after this message type. Nothing here
 							// compares the received code with it, so any listed code is stored in
 							// code unchanged.
-							value = global::BS.ProtocolCode.ReqGuildChat;
+							value = global::BS.ProtocolCode.ReqGuildChat__v32010;
 							break;
 						case 33001:
 							value = global::BS.ProtocolCode.C2M_FriendListRequest;

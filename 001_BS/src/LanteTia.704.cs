@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 
 using BS;
 
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     private static void Write(BS.ReqHarvestBuilding obj, ProtoBuf.ProtoWriter dest)
     {

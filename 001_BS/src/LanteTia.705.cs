@@ -2,7 +2,7 @@
 /// Serializer model for the game's messages. This part holds the reader for ReqHarvestBuilding,
 /// which sets code from field 1 and seq from field 2 and keeps all other fields as extension data.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
         /// <summary>
         /// Reads one ReqHarvestBuilding from source and returns it. If instance is non-null, the
@@ -60,7 +60,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                             // No cases exist for 4 through 9, so those values are rejected. The
                             // next accepted range is 10 through 21.
                             case 10: instance.code = global::BS.ProtocolCode.LOGIN_USERID; break;
-                            case 11: instance.code = global::BS.ProtocolCode.LOGIN; break;
+                            case 11: instance.code = global::BS.ProtocolCode.LOGIN__v11; break;
                             case 12: instance.code = global::BS.ProtocolCode.USER_BIND_RS; break;
                             case 13: instance.code = global::BS.ProtocolCode.TOKEN_CHECK_USER_ID; break;
                             case 14: instance.code = global::BS.ProtocolCode.USER_ID_CHECK_TOKEN; break;
@@ -506,7 +506,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                             case 37009: instance.code = global::BS.ProtocolCode.GUILD_GET_LIST_BY_LEVEL; break;
                             case 37010: instance.code = global::BS.ProtocolCode.GUILD_JOIN_REQUEST; break;
                             case 37011: instance.code = global::BS.ProtocolCode.GUILD_BRING_JOIN; break;
-                            case 37012: instance.code = global::BS.ProtocolCode.GUILD_JOIN; break;
+                            case 37012: instance.code = global::BS.ProtocolCode.GUILD_JOIN__v37012; break;
                             case 37013: instance.code = global::BS.ProtocolCode.GUILD_GET_REQUESTER_LIST; break;
                             case 37014: instance.code = global::BS.ProtocolCode.GUILD_CONFIRM_JOIN_REQUEST; break;
                             case 37015: instance.code = global::BS.ProtocolCode.GUILD_DENIAL_JOIN_REQUEST; break;

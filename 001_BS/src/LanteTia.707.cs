@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net type model. Each Read overload decodes one message type straight from
 /// a ProtoReader, without building a model by reflection at run time.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Decodes a ReqHasNewMail and merges it into obj when obj is given, or into a new instance
@@ -80,7 +80,7 @@ public sealed class LanteTia : TypeModel
 				value = ProtocolCode.BATTLE_RESULT;
 				break;
 			case 10:
-				value = ProtocolCode.LOGIN;
+				value = ProtocolCode.LOGIN__v10;
 				break;
 			case 11:
 				value = ProtocolCode.ENTER_HALL;
@@ -417,7 +417,7 @@ public sealed class LanteTia : TypeModel
 				value = ProtocolCode.AUTO_TRAVEL;
 				break;
 			case 20021:
-				value = ProtocolCode.CHANGE_STATE;
+				value = ProtocolCode.CHANGE_STATE__v20021;
 				break;
 			case 20022:
 				value = ProtocolCode.CHOOSE_TRAVEL_PATH;
@@ -705,13 +705,13 @@ public sealed class LanteTia : TypeModel
 				value = ProtocolCode.CREATURE_DEBATE;
 				break;
 			case 20801:
-				value = ProtocolCode.CREATE_GUILD;
+				value = ProtocolCode.CREATE_GUILD__v20801;
 				break;
 			case 20802:
-				value = ProtocolCode.SEARCH_GUILD;
+				value = ProtocolCode.SEARCH_GUILD__v20802;
 				break;
 			case 20803:
-				value = ProtocolCode.JOIN_GUILD;
+				value = ProtocolCode.JOIN_GUILD__v20803;
 				break;
 			case 20804:
 				value = ProtocolCode.SET_GUILD_INFO;
@@ -752,7 +752,7 @@ public sealed class LanteTia : TypeModel
 			// 30000 is listed here among the 209xx numbers. The 30001–30017 group follows further
 			// down.
 			case 30000:
-				value = ProtocolCode.CHAT;
+				value = ProtocolCode.CHAT__v30000;
 				break;
 			case 20901:
 				value = ProtocolCode.ATC_LOGIN;

@@ -25,7 +25,7 @@ private static void Write(BS.ReqInfoDayOfWeek a, ProtoWriter b) {
 // so callers must pass a non-null instance. Keeping this check ahead of the header write means a
 // rejected object never leaves a partial field in b. If a subclass ever needs to be serialized, it
 // needs its own path rather than a relaxed test here.
-if (((object)(a).GetType()) != (typeof(BS.ReqInfoDayOfWeek))) TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqInfoDayOfWeek), ((object)(a).GetType()));
+if (((object)(a).GetType()) != (typeof(BS.ReqInfoDayOfWeek))) TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqInfoDayOfWeek), ((a).GetType()));
 // code is read into a local once, so the default test on the next line and the value matched by
 // the chain always see the same value, even if the field is changed by other code between the two
 // steps. Replacing d with repeated reads of a.code would lose that guarantee. The copy into c that

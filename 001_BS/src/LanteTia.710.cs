@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// number written here is part of the contract with the peer that reads these bytes, so changing a
 /// number breaks compatibility even if both enum members keep their names.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
   /// <summary>
   /// Writes one BS.ReqInfoDeployMinion as protobuf fields: field 1 holds the protocol code, and any

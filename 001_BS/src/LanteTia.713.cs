@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Each Read method fills one message type from a protobuf stream. It hand-maps enum values so that
 /// a number the model does not know is rejected instead of being cast through.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// obj may be null, in which case a new instance is created, or an existing instance to merge

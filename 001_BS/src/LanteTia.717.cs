@@ -14,7 +14,7 @@ public sealed partial class LanteTia : TypeModel {
                 // Field 1 is left out when it holds this message's own code, so the reader falls
                 // back to that default.
                 if (val != BS.ProtocolCode.ReqJoinPublicGuild) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     if (Enum.IsDefined(typeof(BS.ProtocolCode), val)) {
                         ProtoWriter.WriteInt32((int) val, dest);
                     } else {
@@ -26,7 +26,7 @@ public sealed partial class LanteTia : TypeModel {
             {
                 long val = ser.guildId;
                 // The guild id is written even when it is zero.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
             ProtoWriter.AppendExtensionData(ser, dest);

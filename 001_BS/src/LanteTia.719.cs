@@ -2,7 +2,7 @@
 /// TypeModel subclass that writes message types field by field with fixed field numbers and
 /// explicit enum mappings.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes the fields in a fixed order: 1 if it differs from its default, then 2, then 3, then
@@ -55,7 +55,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     break;
                 // The numbering jumps from 3 to 10. The numbers 4 to 9 have no member in this
                 // switch, so this writer never sends them.
-                case BS.ProtocolCode.LOGIN_TOKEN:
+                case BS.ProtocolCode.LOGIN_TOKEN__v10:
                     ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                     break;
                 case BS.ProtocolCode.LOGIN_COPY:
@@ -736,7 +736,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                 // LOGIN_END is 30000, yet the guild codes listed after it start lower, at 20901.
                 // The name prefixes do not mark number ranges. 30000 sits directly below
                 // GU_REQ_GUILD_BASE_INFO at 30001.
-                case BS.ProtocolCode.LOGIN_END:
+                case BS.ProtocolCode.LOGIN_END__v30000:
                     ProtoBuf.ProtoWriter.WriteInt32((int)30000, dest);
                     break;
                 // The guild codes start at 20901, below LOGIN_END, even though they are listed

@@ -1,7 +1,7 @@
 /// <summary>
 /// A protobuf-net TypeModel. The routine here reads ReqKickGuildMember from its binary wire format.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one ReqKickGuildMember from source until its fields run out. instance may be null, in

@@ -8,7 +8,7 @@ using ProtoBuf.Serializers;
 /// Serialization model that reads protobuf wire data into the BS message types. The read methods
 /// here decode fields by number and do not go through reflection.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     
     /// <summary>
@@ -59,7 +59,7 @@ public sealed class LanteTia : TypeModel
                             case 13: tmpCode = global::BS.ProtocolCode.RECONNECT;  break;
                             case 14: tmpCode = global::BS.ProtocolCode.FRESH_GIRL;  break;
                             case 15: tmpCode = global::BS.ProtocolCode.SIN_LOST;  break;
-                            case 16: tmpCode = global::BS.ProtocolCode.RPC_ERR;  break;
+                            case 16: tmpCode = global::BS.ProtocolCode.RPC_ERR__v16;  break;
                             case 17: tmpCode = global::BS.ProtocolCode.RPC_TIMEOUT;  break;
                             case 18: tmpCode = global::BS.ProtocolCode.BR_MSG_NOT_ONLINE;  break;
                             case 19: tmpCode = global::BS.ProtocolCode.SESSION_ERR;  break;
@@ -72,7 +72,7 @@ public sealed class LanteTia : TypeModel
                             case 10103: tmpCode = global::BS.ProtocolCode.RES_LOGIN_ACCOUNT;  break;
                             case 10104: tmpCode = global::BS.ProtocolCode.REQ_ROLE_LIST;  break;
                             case 10105: tmpCode = global::BS.ProtocolCode.RES_ROLE_LIST;  break;
-                            case 10106: tmpCode = global::BS.ProtocolCode.REQ_CREATE_ROLE;  break;
+                            case 10106: tmpCode = global::BS.ProtocolCode.REQ_CREATE_ROLE__v10106;  break;
                             case 10107: tmpCode = global::BS.ProtocolCode.RES_CREATE_ROLE;  break;
                             case 10108: tmpCode = global::BS.ProtocolCode.REQ_ROLE_ON;  break;
                             case 10109: tmpCode = global::BS.ProtocolCode.RES_ROLE_ON;  break;
@@ -135,19 +135,19 @@ public sealed class LanteTia : TypeModel
                             // Codes from 20001 on are spread over several blocks further down
                             // (20013 to 20062 come after 20112). A new 200xx value must be checked
                             // against all of them.
-                            case 20001: tmpCode = global::BS.ProtocolCode.REQ_CHAT;  break;
-                            case 20002: tmpCode = global::BS.ProtocolCode.RES_CHAT;  break;
+                            case 20001: tmpCode = global::BS.ProtocolCode.REQ_CHAT__v20001;  break;
+                            case 20002: tmpCode = global::BS.ProtocolCode.RES_CHAT__v20002;  break;
                             case 20003: tmpCode = global::BS.ProtocolCode.REQ_P2P_CHAT;  break;
                             case 20004: tmpCode = global::BS.ProtocolCode.RES_P2P_CHAT_FAIL;  break;
                             case 20005: tmpCode = global::BS.ProtocolCode.RES_P2P_CHAT;  break;
-                            case 20006: tmpCode = global::BS.ProtocolCode.REQ_ADD_FRIEND;  break;
+                            case 20006: tmpCode = global::BS.ProtocolCode.REQ_ADD_FRIEND__v20006;  break;
                             case 20007: tmpCode = global::BS.ProtocolCode.RES_ADD_FRIEND_FAIL;  break;
                             case 20008: tmpCode = global::BS.ProtocolCode.RES_ADD_FRIEND_SUCCESS;  break;
                             case 20009: tmpCode = global::BS.ProtocolCode.RES_ADD_FRIEND;  break;
                             case 20010: tmpCode = global::BS.ProtocolCode.REQ_AGREE_ADD_FRIEND;  break;
                             case 20011: tmpCode = global::BS.ProtocolCode.RES_AGREE_ADD_FRIEND_FAIL;  break;
                             case 20012: tmpCode = global::BS.ProtocolCode.RES_AGREE_ADD_FRIEND;  break;
-                            case 20101: tmpCode = global::BS.ProtocolCode.REQ_CREATE_TEAM;  break;
+                            case 20101: tmpCode = global::BS.ProtocolCode.REQ_CREATE_TEAM__v20101;  break;
                             case 20102: tmpCode = global::BS.ProtocolCode.RES_CREATE_TEAM_FAIL;  break;
                             case 20103: tmpCode = global::BS.ProtocolCode.RES_CREATE_TEAM_SUCCESS;  break;
                             case 20104: tmpCode = global::BS.ProtocolCode.REQ_JOIN_TEAM;  break;
@@ -163,7 +163,7 @@ public sealed class LanteTia : TypeModel
                             // follow 20012 above.
                             case 20013: tmpCode = global::BS.ProtocolCode.REQ_LEAVE_TEAM;  break;
                             case 20014: tmpCode = global::BS.ProtocolCode.RES_TEAM_DISMISS;  break;
-                            case 20201: tmpCode = global::BS.ProtocolCode.REQ_JOIN_ROOM;  break;
+                            case 20201: tmpCode = global::BS.ProtocolCode.REQ_JOIN_ROOM__v20201;  break;
                             case 20202: tmpCode = global::BS.ProtocolCode.RES_JOIN_ROOM_FAIL;  break;
                             case 20203: tmpCode = global::BS.ProtocolCode.RES_JOIN_ROOM;  break;
                             case 20204: tmpCode = global::BS.ProtocolCode.RES_JKICK_OTHER_BOY;  break;
@@ -223,7 +223,7 @@ public sealed class LanteTia : TypeModel
                             case 20526: tmpCode = global::BS.ProtocolCode.RES_CHAT_PREVIEW;  break;
                             // The guild codes span 20601–20610 and 20701–20738. Numbers between
                             // 20611 and 20700 have no label and are rejected.
-                            case 20601: tmpCode = global::BS.ProtocolCode.REQ_CREATE_GUILD;  break;
+                            case 20601: tmpCode = global::BS.ProtocolCode.REQ_CREATE_GUILD__v20601;  break;
                             case 20602: tmpCode = global::BS.ProtocolCode.CREATE_GUILD_FAIL;  break;
                             case 20603: tmpCode = global::BS.ProtocolCode.CREATE_GUILD_DUPLICATE;  break;
                             case 20604: tmpCode = global::BS.ProtocolCode.REQ_APPLY_JOIN_GUILD;  break;
@@ -240,13 +240,13 @@ public sealed class LanteTia : TypeModel
                             // 20705 is the code this request normally carries, but any listed code
                             // is accepted into the field. This method does not check that the code
                             // matches the message type.
-                            case 20705: tmpCode = global::BS.ProtocolCode.REQ_LEAVE_GUILD;  break;
+                            case 20705: tmpCode = global::BS.ProtocolCode.REQ_LEAVE_GUILD__v20705;  break;
                             case 20706: tmpCode = global::BS.ProtocolCode.LEAVE_GUILD_NO_JOIN;  break;
                             case 20707: tmpCode = global::BS.ProtocolCode.LEAVE_GUILD_IS_BOSS;  break;
                             case 20708: tmpCode = global::BS.ProtocolCode.REQ_DISMISS_GUILD;  break;
                             case 20709: tmpCode = global::BS.ProtocolCode.DISMISS_GUILD_DUPLICATE;  break;
                             case 20710: tmpCode = global::BS.ProtocolCode.KICK_MEMBER_EMPTY_GUILD;  break;
-                            case 20711: tmpCode = global::BS.ProtocolCode.REQ_GUILD_INFO;  break;
+                            case 20711: tmpCode = global::BS.ProtocolCode.REQ_GUILD_INFO__v20711;  break;
                             case 20712: tmpCode = global::BS.ProtocolCode.REQ_INVITE_JOIN_GUILD;  break;
                             case 20713: tmpCode = global::BS.ProtocolCode.INVITE_JOIN_GUILD_SUCCESS;  break;
                             case 20714: tmpCode = global::BS.ProtocolCode.REQ_REPLY_INVITE_JOIN_GUILD;  break;
@@ -291,7 +291,7 @@ public sealed class LanteTia : TypeModel
                             case 20815: tmpCode = global::BS.ProtocolCode.BROADCAST_STOP_PLAY_BGM;  break;
                             // 30000 is listed between the 208xx and 209xx groups. Placement has no
                             // effect on which value it matches.
-                            case 30000: tmpCode = global::BS.ProtocolCode.REQ_CREATE_ORDER;  break;
+                            case 30000: tmpCode = global::BS.ProtocolCode.REQ_CREATE_ORDER__v30000;  break;
                             case 20901: tmpCode = global::BS.ProtocolCode.NOTIFY_PLAY_DIED;  break;
                             case 20902: tmpCode = global::BS.ProtocolCode.NOTIFY_PLAY_BORN;  break;
                             case 20903: tmpCode = global::BS.ProtocolCode.NOTIFY_SOCIAL_MIX_QUEUE_READY;  break;
@@ -519,7 +519,7 @@ public sealed class LanteTia : TypeModel
                             case 38008: tmpCode = global::BS.ProtocolCode.RES_BE_DEL_BLACKLIST;  break;
                             case 38009: tmpCode = global::BS.ProtocolCode.RES_ADD_TARGET_BLACKLIST;  break;
                             case 38010: tmpCode = global::BS.ProtocolCode.RES_DEL_TARGET_BLACKLIST;  break;
-                            case 38011: tmpCode = global::BS.ProtocolCode.REQ_DEL_FRIEND;  break;
+                            case 38011: tmpCode = global::BS.ProtocolCode.REQ_DEL_FRIEND__v38011;  break;
                             case 38012: tmpCode = global::BS.ProtocolCode.RES_DEL_FRIEND_SUCCESS;  break;
                             case 38013: tmpCode = global::BS.ProtocolCode.RES_DEL_FRIEND_FAIL;  break;
                             case 38100: tmpCode = global::BS.ProtocolCode.REQ_RECOMM_PLAY;  break;

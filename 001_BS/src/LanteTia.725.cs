@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net serializer. Each Write overload emits one message type field by field,
 /// so the wire layout is fixed in this code rather than read from attributes at run time.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel { 
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel { 
 	
 	/// <summary>
 	/// Writes a ReqLogIn as a sequence of field header and value pairs in ascending field number

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// Holds the write routines for the message types of this protocol. Each Write overload handles
 /// exactly one message type, picked by the static type of its first argument.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 
 
 
@@ -35,7 +35,7 @@ public sealed class LanteTia : TypeModel {
 			// The header goes out before the value is known to be valid. When the code turns out
 			// to be unknown, the exception is thrown with this header already written and no value
 			// after it. The tag byte is (1 << 3) | 0 = 8 (0x08), since Varint is wire type 0.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// Every value of code ends up in the single default branch. The switch itself makes no
 			// choice.
 			switch(code)

@@ -2,7 +2,7 @@
 /// A sealed protobuf-net type model that holds the per-type read methods, such as the one below for
 /// BS.ReqMatchRoyalrumble.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads one message into x and returns it, never null. When x is passed in, fields found in
     /// the stream are merged into it, and a missing field 1 leaves x.code as it was. When x is
@@ -143,7 +143,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
                 case 10048 : value = BS.ProtocolCode.PARENTCONTROL_REQUESTCONSENT; break;
                 case 10049 : value = BS.ProtocolCode.EUR_REQ_GDPRACCEPTV2; break;
                 case 10050 : value = BS.ProtocolCode.EUR_REQ_DELETEMYACCOUNTV2; break;
-                case 20001 : value = BS.ProtocolCode.CLIENT_INFO; break;
+                case 20001 : value = BS.ProtocolCode.CLIENT_INFO__v20001; break;
                 case 20002 : value = BS.ProtocolCode.CLIENT_PRELOGIN; break;
                 case 20003 : value = BS.ProtocolCode.CLIENT_PRELOGIN_FAILED; break;
                 case 20004 : value = BS.ProtocolCode.CLIENT_CUSTOMLOGIN; break;

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// enum numbers, is fixed in this code. The other side decodes against the same numbers, so any
 /// change here is a protocol change for both ends.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 
     #region Protocol
@@ -43,7 +43,7 @@ public sealed class LanteTia : TypeModel
                 // in the default branch, this tag is already in dest with no value after it. A
                 // writer that threw here holds a broken message and has to be discarded rather
                 // than flushed or reused.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Each case writes a fixed wire number instead of casting the enum, so what
                 // reaches the wire is this table, not the enum's underlying values. Changing a
                 // number here changes what the other side decodes. The cases are not in numeric

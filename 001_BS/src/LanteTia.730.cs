@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Type model whose Read methods turn protobuf wire data into message objects. Each Read takes an
 /// instance to fill, or null to have one made, and returns the instance it filled.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Reads fields until the end of the current message. If obj is not null, the fields are merged
@@ -70,13 +70,13 @@ public sealed class LanteTia : TypeModel
 					code = ProtocolCode.None;
 					break;
 				case 1:
-					code = ProtocolCode.Connect;
+					code = ProtocolCode.Connect__v1;
 					break;
 				case 2:
-					code = ProtocolCode.Disconnect;
+					code = ProtocolCode.Disconnect__v2;
 					break;
 				case 3:
-					code = ProtocolCode.Heartbeat;
+					code = ProtocolCode.Heartbeat__v3;
 					break;
 				case 10:
 					code = ProtocolCode.BreakConnect;
@@ -127,7 +127,7 @@ public sealed class LanteTia : TypeModel
 					code = ProtocolCode.MatchSuccess;
 					break;
 				case 10105:
-					code = ProtocolCode.MatchFailed;
+					code = ProtocolCode.MatchFailed__v10105;
 					break;
 				case 10106:
 					code = ProtocolCode.MatchOnFinish;
@@ -312,7 +312,7 @@ public sealed class LanteTia : TypeModel
 					code = ProtocolCode.CreateRoomReqError;
 					break;
 				case 20004:
-					code = ProtocolCode.GetRoomInfoReq;
+					code = ProtocolCode.GetRoomInfoReq__v20004;
 					break;
 				case 20005:
 					code = ProtocolCode.GetRoomInfoSucess;
@@ -597,7 +597,7 @@ public sealed class LanteTia : TypeModel
 					code = ProtocolCode.SendGiftError;
 					break;
 				case 20704:
-					code = ProtocolCode.BuyItemReq;
+					code = ProtocolCode.BuyItemReq__v20704;
 					break;
 				case 20705:
 					code = ProtocolCode.BuyItemSucess;
@@ -913,7 +913,7 @@ public sealed class LanteTia : TypeModel
 					code = ProtocolCode.GroupChat;
 					break;
 				case 31004:
-					code = ProtocolCode.ChatBroadcast;
+					code = ProtocolCode.ChatBroadcast__v31004;
 					break;
 				case 31005:
 					code = ProtocolCode.PGCChat;
@@ -988,10 +988,10 @@ public sealed class LanteTia : TypeModel
 					code = ProtocolCode.PGCParrotChatLevelLower;
 					break;
 				case 32001:
-					code = ProtocolCode.ReqFriendList;
+					code = ProtocolCode.ReqFriendList__v32001;
 					break;
 				case 32002:
-					code = ProtocolCode.AddFriend;
+					code = ProtocolCode.AddFriend__v32002;
 					break;
 				case 32003:
 					code = ProtocolCode.SendAddFriendRequest;
@@ -1000,7 +1000,7 @@ public sealed class LanteTia : TypeModel
 					code = ProtocolCode.ResAddFriendRequest;
 					break;
 				case 32005:
-					code = ProtocolCode.RemoveFriend;
+					code = ProtocolCode.RemoveFriend__v32005;
 					break;
 				case 32006:
 					code = ProtocolCode.SearchOthersRequest;
@@ -1018,7 +1018,7 @@ public sealed class LanteTia : TypeModel
 					code = ProtocolCode.ChangePrintTip;
 					break;
 				case 33001:
-					code = ProtocolCode.ReqRankList;
+					code = ProtocolCode.ReqRankList__v33001;
 					break;
 				case 33002:
 					code = ProtocolCode.BroadcastSeasonBegin;
@@ -1078,7 +1078,7 @@ public sealed class LanteTia : TypeModel
 					code = ProtocolCode.ReciveRankRewardList;
 					break;
 				case 34001:
-					code = ProtocolCode.ReqAchievementList;
+					code = ProtocolCode.ReqAchievementList__v34001;
 					break;
 				case 34002:
 					code = ProtocolCode.BroadcastAchSeasonBegin;
@@ -1209,7 +1209,7 @@ public sealed class LanteTia : TypeModel
 					code = ProtocolCode.QueryBasicMallItemAck;
 					break;
 				case 35002:
-					code = ProtocolCode.BuyMallItem;
+					code = ProtocolCode.BuyMallItem__v35002;
 					break;
 				case 35003:
 					code = ProtocolCode.BuyMallItemAck;
@@ -1584,7 +1584,7 @@ public sealed class LanteTia : TypeModel
 					code = ProtocolCode.MailSendReply;
 					break;
 				case 40102:
-					code = ProtocolCode.MailReceive;
+					code = ProtocolCode.MailReceive__v40102;
 					break;
 				case 40103:
 					code = ProtocolCode.MailDeliveryErrorReq;
@@ -1596,7 +1596,7 @@ public sealed class LanteTia : TypeModel
 					code = ProtocolCode.GmMailBroadcast;
 					break;
 				case 40200:
-					code = ProtocolCode.MailRead;
+					code = ProtocolCode.MailRead__v40200;
 					break;
 				case 40201:
 					code = ProtocolCode.MailReadReply;

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// A protobuf-net TypeModel. This part holds the reader for ReqMinionUpgrade, which pulls each
 /// field straight off a ProtoReader by field number.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Reads one ReqMinionUpgrade from source. If instance is null, a new object is built.

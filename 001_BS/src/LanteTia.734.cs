@@ -4,7 +4,7 @@ using BS;
 /// Holds the protobuf-net write routine for ReqMyInfoSiege. The wire numbers in the switch are the
 /// protocol's contract, and any reader must use the same table.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Writes a ReqMyInfoSiege as protobuf. Field 1, the protocol code, is written as a varint
 	/// unless it holds EVT_SDK; then any extension data follows. The wire number comes from the
@@ -91,7 +91,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 	 		break;
 	 	// The TEST members use 10101–10112. They are listed before the REQ members even though
 	 	// REQ's numbers (10001–10050) are lower.
-	 	case BS.ProtocolCode.TEST:
+	 	case BS.ProtocolCode.TEST__v10101:
 	 		ProtoBuf.ProtoWriter.WriteInt32(10101, writer);
 	 		break;
 	 	case BS.ProtocolCode.TEST_GET:

@@ -107,7 +107,7 @@ public sealed partial class LanteTia : TypeModel
 				case 10103: protocolCode = ProtocolCode.VALIDATING_RESPONSE; break;
 				case 10104: protocolCode = ProtocolCode.REQUEST_PING_TEST; break;
 				case 10105: protocolCode = ProtocolCode.RESPONSE_PING_TEST; break;
-				case 10106: protocolCode = ProtocolCode.REQUEST_LOGIN; break;
+				case 10106: protocolCode = ProtocolCode.REQUEST_LOGIN__v10106; break;
 				case 10107: protocolCode = ProtocolCode.REQUEST_CREATE_USERHASH; break;
 				case 10108: protocolCode = ProtocolCode.CHANGE_USER_PROFILE_INFO; break;
 				case 10109: protocolCode = ProtocolCode.CHANGE_USER_PROFILE_SKIN; break;
@@ -252,7 +252,7 @@ public sealed partial class LanteTia : TypeModel
 				case 20526: protocolCode = ProtocolCode.S2C_REWARD_BUFF_TIME; break;
 				case 20601: protocolCode = ProtocolCode.REQ_CREATE_BA_ROOM; break;
 				case 20602: protocolCode = ProtocolCode.REQ_BA_ROOM_CHAT; break;
-				case 20603: protocolCode = ProtocolCode.REQ_START_GAME; break;
+				case 20603: protocolCode = ProtocolCode.REQ_START_GAME__v20603; break;
 				case 20604: protocolCode = ProtocolCode.S2C_BA_ROOM_CHAT; break;
 				case 20605: protocolCode = ProtocolCode.B2C_START_GAME; break;
 				case 20606: protocolCode = ProtocolCode.B2C_BA_RECORD_SCORE; break;
@@ -395,7 +395,7 @@ public sealed partial class LanteTia : TypeModel
 				case 31026: protocolCode = ProtocolCode.S2C_BATT_GUILD_INFO; break;
 				case 31027: protocolCode = ProtocolCode.S2C_BATT_PERSONAL_INFO; break;
 				case 31028: protocolCode = ProtocolCode.S2C_BATT_ROOM_STATE; break;
-				case 32001: protocolCode = ProtocolCode.REQ_SUDDEN_ATTACK; break;
+				case 32001: protocolCode = ProtocolCode.REQ_SUDDEN_ATTACK__v32001; break;
 				case 32002: protocolCode = ProtocolCode.REQ_SUDDEN_ATTACK_STOP; break;
 				case 32003: protocolCode = ProtocolCode.REQ_CONSUME_COINS; break;
 				case 32004: protocolCode = ProtocolCode.REQ_SUDDEN_ATTACK_REWARD; break;
@@ -470,7 +470,7 @@ public sealed partial class LanteTia : TypeModel
 				case 35001: protocolCode = ProtocolCode.S2C_KICK_KEEPALIVE; break;
 				case 35002: protocolCode = ProtocolCode.REQ_LOGOUT_REQUEST; break;
 				case 35003: protocolCode = ProtocolCode.S2C_LOGIN_START; break;
-				case 35004: protocolCode = ProtocolCode.REQ_NEW_LOGIN; break;
+				case 35004: protocolCode = ProtocolCode.REQ_NEW_LOGIN__v35004; break;
 				case 35005: protocolCode = ProtocolCode.S2C_REQUEST_LOGIN_SERVER_INFO_DATA; break;
 				case 35006: protocolCode = ProtocolCode.REQ_INSTANT_UPDATE; break;
 				case 35007: protocolCode = ProtocolCode.S2C_INSTANT_UPDATE; break;

@@ -62,7 +62,7 @@ public sealed partial class LanteTia : TypeModel {
 	            // The block 10 to 21 is contiguous. Numbers 4 to 9 and 22 to 10000 have no case
 	            // and are rejected.
 	            case 10:
-	                protoc = ProtocolCode.AUTHENTICATE;
+	                protoc = ProtocolCode.AUTHENTICATE__v10;
 	                break;
 	            case 11:
 	                protoc = ProtocolCode.REQ_AI_CRE;
@@ -196,7 +196,7 @@ public sealed partial class LanteTia : TypeModel {
 	                protoc = ProtocolCode.ACK_GUILD_LIST;
 	                break;
 	            case 10021:
-	                protoc = ProtocolCode.ACK_USER_INFO;
+	                protoc = ProtocolCode.ACK_USER_INFO__v10021;
 	                break;
 	            case 10022:
 	                protoc = ProtocolCode.ACK_EVENT_CNT;
@@ -402,7 +402,7 @@ public sealed partial class LanteTia : TypeModel {
 	                protoc = ProtocolCode.REQ_REDUCE_ENTITY;
 	                break;
 	            case 20022:
-	                protoc = ProtocolCode.REQ_INVITE_GUILD;
+	                protoc = ProtocolCode.REQ_INVITE_GUILD__v20022;
 	                break;
 	            case 20023:
 	                protoc = ProtocolCode.REQ_ADD_RANKING;
@@ -435,10 +435,10 @@ public sealed partial class LanteTia : TypeModel {
 	                protoc = ProtocolCode.REQ_SELF_PVP;
 	                break;
 	            case 20033:
-	                protoc = ProtocolCode.REQ_PURCHASE;
+	                protoc = ProtocolCode.REQ_PURCHASE__v20033;
 	                break;
 	            case 20034:
-	                protoc = ProtocolCode.REQ_USE_ITEM;
+	                protoc = ProtocolCode.REQ_USE_ITEM__v20034;
 	                break;
 	            case 20035:
 	                protoc = ProtocolCode.REQ_DEL_GUILD;
@@ -822,22 +822,22 @@ public sealed partial class LanteTia : TypeModel {
 	                protoc = ProtocolCode.ACH_OVERALL_SCORE_RANK_INFO;
 	                break;
 	            case 21001:
-	                protoc = ProtocolCode.REQ_SEND_MAIL;
+	                protoc = ProtocolCode.REQ_SEND_MAIL__v21001;
 	                break;
 	            case 21002:
-	                protoc = ProtocolCode.REQ_GET_MAIL;
+	                protoc = ProtocolCode.REQ_GET_MAIL__v21002;
 	                break;
 	            case 21003:
 	                protoc = ProtocolCode.REQ_PULL_MAIL;
 	                break;
 	            case 21004:
-	                protoc = ProtocolCode.REQ_READ_MAIL;
+	                protoc = ProtocolCode.REQ_READ_MAIL__v21004;
 	                break;
 	            case 21005:
 	                protoc = ProtocolCode.REQ_GET_MAIL_ITEM;
 	                break;
 	            case 21006:
-	                protoc = ProtocolCode.REQ_MAIL_DELETE;
+	                protoc = ProtocolCode.REQ_MAIL_DELETE__v21006;
 	                break;
 	            // 30001 to 30017 are contiguous once 30000 above is counted.
 	            case 30001:
@@ -1036,7 +1036,7 @@ public sealed partial class LanteTia : TypeModel {
 	                protoc = ProtocolCode.ASK_REPEATE_REWORD;
 	                break;
 	            case 33011:
-	                protoc = ProtocolCode.ACK_FRIEND_LIST;
+	                protoc = ProtocolCode.ACK_FRIEND_LIST__v33011;
 	                break;
 	            case 33012:
 	                protoc = ProtocolCode.ACK_GUIL_MEMBERS;
@@ -1263,7 +1263,7 @@ public sealed partial class LanteTia : TypeModel {
 	                protoc = ProtocolCode.ACK_LEVELUP;
 	                break;
 	            case 37006:
-	                protoc = ProtocolCode.ACK_EVOLUTION;
+	                protoc = ProtocolCode.ACK_EVOLUTION__v37006;
 	                break;
 	            case 37007:
 	                protoc = ProtocolCode.ACK_FINALFORM;

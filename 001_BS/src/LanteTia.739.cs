@@ -53,7 +53,7 @@ public sealed partial class LanteTia : TypeModel
         BS.ProtocolCode value = obj.code;
         if ((int)value != ReqProcessPromotionItemDefaultCode)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
             if (IsKnownReqProcessPromotionItemCode((int)value))
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)(value), writer);

@@ -340,7 +340,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     case 30017: _ = BS.ProtocolCode.ServerTeamJoinOccupied; break;
                     // 31001–31028 is contiguous. 31029 up to 32000 throws.
                     case 31001: _ = BS.ProtocolCode.ServerBrowser; break;
-                    case 31002: _ = BS.ProtocolCode.ServerActivity; break;
+                    case 31002: _ = BS.ProtocolCode.ServerActivity__v31002; break;
                     case 31003: _ = BS.ProtocolCode.ServerGold; break;
                     case 31004: _ = BS.ProtocolCode.ServerChain; break;
                     case 31005: _ = BS.ProtocolCode.ServerVip; break;

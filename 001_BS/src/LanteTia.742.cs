@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Reader for the BS.ReqPromoteCharacterGrade message. Only the Read method below is defined here;
 /// it turns protobuf wire data into the request object.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Reads the fields of one message until the reader reports no more. If obj is non-null, the
@@ -206,7 +206,7 @@ public sealed class LanteTia : TypeModel
 				else if (fieldNumber == 10001)
 				{
 					// The block 10001 to 10050 runs without gaps.
-					protocolCode = BS.ProtocolCode.ReqGetFriendList;
+					protocolCode = BS.ProtocolCode.ReqGetFriendList__v10001;
 				}
 				else if (fieldNumber == 10002)
 				{
@@ -222,7 +222,7 @@ public sealed class LanteTia : TypeModel
 				}
 				else if (fieldNumber == 10005)
 				{
-					protocolCode = BS.ProtocolCode.ReqRemoveFriend;
+					protocolCode = BS.ProtocolCode.ReqRemoveFriend__v10005;
 				}
 				else if (fieldNumber == 10006)
 				{
@@ -390,7 +390,7 @@ public sealed class LanteTia : TypeModel
 				}
 				else if (fieldNumber == 10047)
 				{
-					protocolCode = BS.ProtocolCode.ReqGetFriendInfo;
+					protocolCode = BS.ProtocolCode.ReqGetFriendInfo__v10047;
 				}
 				else if (fieldNumber == 10048)
 				{
@@ -417,11 +417,11 @@ public sealed class LanteTia : TypeModel
 				}
 				else if (fieldNumber == 20003)
 				{
-					protocolCode = BS.ProtocolCode.ReqCompleteQuest;
+					protocolCode = BS.ProtocolCode.ReqCompleteQuest__v20003;
 				}
 				else if (fieldNumber == 20004)
 				{
-					protocolCode = BS.ProtocolCode.AckCompleteQuest;
+					protocolCode = BS.ProtocolCode.AckCompleteQuest__v20004;
 				}
 				else if (fieldNumber == 20005)
 				{
@@ -756,11 +756,11 @@ public sealed class LanteTia : TypeModel
 				else if (fieldNumber == 20601)
 				{
 					// The block 20601 to 20610 is accepted. Values 20611 to 20700 are not.
-					protocolCode = BS.ProtocolCode.ReqGuildCreate;
+					protocolCode = BS.ProtocolCode.ReqGuildCreate__v20601;
 				}
 				else if (fieldNumber == 20602)
 				{
-					protocolCode = BS.ProtocolCode.AckGuildCreate;
+					protocolCode = BS.ProtocolCode.AckGuildCreate__v20602;
 				}
 				else if (fieldNumber == 20603)
 				{
@@ -950,7 +950,7 @@ public sealed class LanteTia : TypeModel
 				else if (fieldNumber == 20801)
 				{
 					// The block 20801 to 20815 is accepted. Values 20816 to 20900 are rejected.
-					protocolCode = BS.ProtocolCode.ReqBlockUser;
+					protocolCode = BS.ProtocolCode.ReqBlockUser__v20801;
 				}
 				else if (fieldNumber == 20802)
 				{
@@ -1166,7 +1166,7 @@ public sealed class LanteTia : TypeModel
 				}
 				else if (fieldNumber == 30003)
 				{
-					protocolCode = BS.ProtocolCode.AckLevelUp;
+					protocolCode = BS.ProtocolCode.AckLevelUp__v30003;
 				}
 				else if (fieldNumber == 30004)
 				{
@@ -1260,11 +1260,11 @@ public sealed class LanteTia : TypeModel
 				}
 				else if (fieldNumber == 31009)
 				{
-					protocolCode = BS.ProtocolCode.ReqLogout;
+					protocolCode = BS.ProtocolCode.ReqLogout__v31009;
 				}
 				else if (fieldNumber == 31010)
 				{
-					protocolCode = BS.ProtocolCode.AckLogout;
+					protocolCode = BS.ProtocolCode.AckLogout__v31010;
 				}
 				else if (fieldNumber == 31011)
 				{
@@ -1653,11 +1653,11 @@ public sealed class LanteTia : TypeModel
 				}
 				else if (fieldNumber == 35005)
 				{
-					protocolCode = BS.ProtocolCode.ReqEventList;
+					protocolCode = BS.ProtocolCode.ReqEventList__v35005;
 				}
 				else if (fieldNumber == 35006)
 				{
-					protocolCode = BS.ProtocolCode.AckEventList;
+					protocolCode = BS.ProtocolCode.AckEventList__v35006;
 				}
 				else if (fieldNumber == 35007)
 				{
@@ -1707,11 +1707,11 @@ public sealed class LanteTia : TypeModel
 				else if (fieldNumber == 37000)
 				{
 					// The block 37000 to 37043 runs without gaps.
-					protocolCode = BS.ProtocolCode.ReqTrainingStart;
+					protocolCode = BS.ProtocolCode.ReqTrainingStart__v37000;
 				}
 				else if (fieldNumber == 37001)
 				{
-					protocolCode = BS.ProtocolCode.AckTrainingStart;
+					protocolCode = BS.ProtocolCode.AckTrainingStart__v37001;
 				}
 				else if (fieldNumber == 37002)
 				{
@@ -1900,7 +1900,7 @@ public sealed class LanteTia : TypeModel
 				}
 				else if (fieldNumber == 38001)
 				{
-					protocolCode = BS.ProtocolCode.ReqCostumeChange;
+					protocolCode = BS.ProtocolCode.ReqCostumeChange__v38001;
 				}
 				else if (fieldNumber == 38002)
 				{
@@ -2331,15 +2331,15 @@ public sealed class LanteTia : TypeModel
 				else if (fieldNumber == 42001)
 				{
 					// The block 42001 to 42008 is accepted.
-					protocolCode = BS.ProtocolCode.ReqUseItem;
+					protocolCode = BS.ProtocolCode.ReqUseItem__v42001;
 				}
 				else if (fieldNumber == 42002)
 				{
-					protocolCode = BS.ProtocolCode.AckUseItem;
+					protocolCode = BS.ProtocolCode.AckUseItem__v42002;
 				}
 				else if (fieldNumber == 42003)
 				{
-					protocolCode = BS.ProtocolCode.AckItemList;
+					protocolCode = BS.ProtocolCode.AckItemList__v42003;
 				}
 				else if (fieldNumber == 42004)
 				{
@@ -2351,7 +2351,7 @@ public sealed class LanteTia : TypeModel
 				}
 				else if (fieldNumber == 42006)
 				{
-					protocolCode = BS.ProtocolCode.AckItemAdd;
+					protocolCode = BS.ProtocolCode.AckItemAdd__v42006;
 				}
 				else if (fieldNumber == 42007)
 				{
@@ -2411,11 +2411,11 @@ public sealed class LanteTia : TypeModel
 				}
 				else if (fieldNumber == 50003)
 				{
-					protocolCode = BS.ProtocolCode.ReqPvpMatch;
+					protocolCode = BS.ProtocolCode.ReqPvpMatch__v50003;
 				}
 				else if (fieldNumber == 50004)
 				{
-					protocolCode = BS.ProtocolCode.AckPvpMatch;
+					protocolCode = BS.ProtocolCode.AckPvpMatch__v50004;
 				}
 				else if (fieldNumber == 50005)
 				{
@@ -2423,7 +2423,7 @@ public sealed class LanteTia : TypeModel
 				}
 				else if (fieldNumber == 50006)
 				{
-					protocolCode = BS.ProtocolCode.AckPvpMatchCancel;
+					protocolCode = BS.ProtocolCode.AckPvpMatchCancel__v50006;
 				}
 				else if (fieldNumber == 50007)
 				{
@@ -2447,15 +2447,15 @@ public sealed class LanteTia : TypeModel
 				}
 				else if (fieldNumber == 50012)
 				{
-					protocolCode = BS.ProtocolCode.AckPvpReward;
+					protocolCode = BS.ProtocolCode.AckPvpReward__v50012;
 				}
 				else if (fieldNumber == 50013)
 				{
-					protocolCode = BS.ProtocolCode.ReqPvpRefresh;
+					protocolCode = BS.ProtocolCode.ReqPvpRefresh__v50013;
 				}
 				else if (fieldNumber == 50014)
 				{
-					protocolCode = BS.ProtocolCode.AckPvpRefresh;
+					protocolCode = BS.ProtocolCode.AckPvpRefresh__v50014;
 				}
 				else if (fieldNumber == 50015)
 				{

@@ -29,7 +29,7 @@ public sealed partial class LanteTia : TypeModel {
 				// The header is emitted only once the value is known not to be the default. Every
 				// case below then writes exactly one varint after it. Field 1 with wire type
 				// Varint gives the single header byte 0x08.
-				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 				// The wire number comes from the literal in each case, not from the enum's
 				// underlying value. Reordering or renumbering ProtocolCode members leaves the
 				// bytes unchanged, but editing a literal here changes what peers receive. The
@@ -205,7 +205,7 @@ public sealed partial class LanteTia : TypeModel {
 						ProtoWriter.WriteInt32((int)10004, b);
 						break;
 					}
-					case BS.ProtocolCode.PLAYER_EXIT:
+					case BS.ProtocolCode.PLAYER_EXIT__v10005:
 					{
 						ProtoWriter.WriteInt32((int)10005, b);
 						break;
@@ -390,7 +390,7 @@ public sealed partial class LanteTia : TypeModel {
 						ProtoWriter.WriteInt32((int)10041, b);
 						break;
 					}
-					case BS.ProtocolCode.REQ_ATTACK:
+					case BS.ProtocolCode.REQ_ATTACK__v10042:
 					{
 						ProtoWriter.WriteInt32((int)10042, b);
 						break;
@@ -667,7 +667,7 @@ public sealed partial class LanteTia : TypeModel {
 						ProtoWriter.WriteInt32((int)20029, b);
 						break;
 					}
-					case BS.ProtocolCode.CHANGE_NAME:
+					case BS.ProtocolCode.CHANGE_NAME__v20030:
 					{
 						ProtoWriter.WriteInt32((int)20030, b);
 						break;
@@ -862,7 +862,7 @@ public sealed partial class LanteTia : TypeModel {
 						ProtoWriter.WriteInt32((int)20526, b);
 						break;
 					}
-					case BS.ProtocolCode.CREATE_GUILD:
+					case BS.ProtocolCode.CREATE_GUILD__v20601:
 					{
 						ProtoWriter.WriteInt32((int)20601, b);
 						break;
@@ -892,7 +892,7 @@ public sealed partial class LanteTia : TypeModel {
 						ProtoWriter.WriteInt32((int)20606, b);
 						break;
 					}
-					case BS.ProtocolCode.APPLY_GUILD:
+					case BS.ProtocolCode.APPLY_GUILD__v20607:
 					{
 						ProtoWriter.WriteInt32((int)20607, b);
 						break;
@@ -1483,7 +1483,7 @@ public sealed partial class LanteTia : TypeModel {
 						ProtoWriter.WriteInt32((int)31008, b);
 						break;
 					}
-					case BS.ProtocolCode.GET_TASK_INFO:
+					case BS.ProtocolCode.GET_TASK_INFO__v31009:
 					{
 						ProtoWriter.WriteInt32((int)31009, b);
 						break;
@@ -1950,7 +1950,7 @@ public sealed partial class LanteTia : TypeModel {
 						ProtoWriter.WriteInt32((int)35001, b);
 						break;
 					}
-					case BS.ProtocolCode.EXCHANGE:
+					case BS.ProtocolCode.EXCHANGE__v35002:
 					{
 						ProtoWriter.WriteInt32((int)35002, b);
 						break;
@@ -2957,7 +2957,7 @@ public sealed partial class LanteTia : TypeModel {
 			// produces the two bytes 0x10 0x00.
 			long f = ((BS.ReqPromoteHero)a).seq;
 			{
-				ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 				// The value is a plain int64 varint. For example, seq 300 gives header 0x10, from
 				// (2 << 3) | 0, followed by 0xAC 0x02. A negative seq always takes ten bytes under
 				// protobuf's varint rule.

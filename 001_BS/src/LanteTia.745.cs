@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// code. Editing any of those constants changes the bytes on the wire. Both ends have to agree on
 /// the new values before such a change is sent.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Writes one ReqPromoteItem as protobuf fields in a fixed order. First the optional field 1
@@ -29,7 +29,7 @@ public sealed class LanteTia : TypeModel
             // Tag byte 0x08: field number 1 shifted left three bits, with wire type 0 for varint.
             // It is written before the switch checks whether code has a known number. That is why
             // an unknown code still leaves this byte in the writer.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Maps code to its wire number. A member added to the enum without a matching case
             // here is not sent; it falls through to the default branch and throws.
             switch (obj.code)
@@ -1859,7 +1859,7 @@ public sealed class LanteTia : TypeModel
         // Field 2 has no default check and is always written, even when itemSeq is 0, which gives
         // 10 00. The tag byte 0x10 is field number 2 shifted left three bits, combined with wire
         // type 0 for varint.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         // WriteInt64 writes a plain varint, not a zigzag one. 300 becomes AC 02. Any negative
         // itemSeq is sign-extended to 64 bits and always takes ten bytes; -1 becomes nine FF bytes
         // followed by 01. Full worked message: ITEM_ESSENCE_LEVEL_UP with itemSeq 300 encodes as

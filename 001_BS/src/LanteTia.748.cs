@@ -587,7 +587,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                             value1 = global::BS.ProtocolCode.Prepare;
                             break;
                         case 20706:
-                            value1 = global::BS.ProtocolCode.GameStart;
+                            value1 = global::BS.ProtocolCode.GameStart__v20706;
                             break;
                         case 20707:
                             value1 = global::BS.ProtocolCode.PrepareRequest;
@@ -973,10 +973,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                             value1 = global::BS.ProtocolCode.InviteAwardReq;
                             break;
                         case 32001:
-                            value1 = global::BS.ProtocolCode.SendGiftReq;
+                            value1 = global::BS.ProtocolCode.SendGiftReq__v32001;
                             break;
                         case 32002:
-                            value1 = global::BS.ProtocolCode.SendGiftRes;
+                            value1 = global::BS.ProtocolCode.SendGiftRes__v32002;
                             break;
                         case 32003:
                             value1 = global::BS.ProtocolCode.GetGiftListReq;
@@ -1766,7 +1766,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                             value1 = global::BS.ProtocolCode.SaveCard;
                             break;
                         case 50008:
-                            value1 = global::BS.ProtocolCode.UseCard;
+                            value1 = global::BS.ProtocolCode.UseCard__v50008;
                             break;
                         case 50009:
                             value1 = global::BS.ProtocolCode.DeleteCard;

@@ -9,7 +9,7 @@ using ProtoBuf.Meta;
 /// wire types and enum numbers the reading side expects. A change in one place and not the other
 /// still serialises without error and is read back wrongly.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
     /// <summary>
     /// Writes an AckCombineByRecipe body: field 1 (code), fields 2 to 7 in ascending order, then
     /// any extension data. Preconditions: message is non-null, of exactly this type and implements
@@ -142,7 +142,7 @@ public sealed class LanteTia : TypeModel {
                 // 10001 = 78 × 128 + 17 gives the varint 91 4E. The 10001 to 10050 range sits
                 // after 10101 to 10112 in this switch; the position has no effect on what is
                 // written.
-                case BS.ProtocolCode.AckLogin:
+                case BS.ProtocolCode.AckLogin__v10001:
                     ProtoWriter.WriteInt32(10001, writer);
                     break;
                 case BS.ProtocolCode.ReqBridgeLogin:
@@ -151,7 +151,7 @@ public sealed class LanteTia : TypeModel {
                 case BS.ProtocolCode.AckBridgeLogin:
                     ProtoWriter.WriteInt32(10003, writer);
                     break;
-                case BS.ProtocolCode.LogOut:
+                case BS.ProtocolCode.LogOut__v10004:
                     ProtoWriter.WriteInt32(10004, writer);
                     break;
                 case BS.ProtocolCode.ReqAccountLogin:
@@ -160,7 +160,7 @@ public sealed class LanteTia : TypeModel {
                 case BS.ProtocolCode.RetAccountLogin:
                     ProtoWriter.WriteInt32(10006, writer);
                     break;
-                case BS.ProtocolCode.ReqPlayerLogin:
+                case BS.ProtocolCode.ReqPlayerLogin__v10007:
                     ProtoWriter.WriteInt32(10007, writer);
                     break;
                 case BS.ProtocolCode.AckPlayerReconnection:
@@ -229,10 +229,10 @@ public sealed class LanteTia : TypeModel {
                 case BS.ProtocolCode.LoginComplete:
                     ProtoWriter.WriteInt32(10029, writer);
                     break;
-                case BS.ProtocolCode.ReqLogout:
+                case BS.ProtocolCode.ReqLogout__v10030:
                     ProtoWriter.WriteInt32(10030, writer);
                     break;
-                case BS.ProtocolCode.AckLogout:
+                case BS.ProtocolCode.AckLogout__v10031:
                     ProtoWriter.WriteInt32(10031, writer);
                     break;
                 case BS.ProtocolCode.AckKick:
@@ -838,7 +838,7 @@ public sealed class LanteTia : TypeModel {
                 case BS.ProtocolCode.AckManageRoomIntoRoom:
                     ProtoWriter.WriteInt32(21004, writer);
                     break;
-                case BS.ProtocolCode.NotifyRoomState:
+                case BS.ProtocolCode.NotifyRoomState__v21005:
                     ProtoWriter.WriteInt32(21005, writer);
                     break;
                 case BS.ProtocolCode.NotifyRoomWinner:
@@ -1078,7 +1078,7 @@ public sealed class LanteTia : TypeModel {
                 case BS.ProtocolCode.AckReceiveInvitationOrApply:
                     ProtoWriter.WriteInt32(34003, writer);
                     break;
-                case BS.ProtocolCode.ReqInviteJoinTeam:
+                case BS.ProtocolCode.ReqInviteJoinTeam__v34004:
                     ProtoWriter.WriteInt32(34004, writer);
                     break;
                 case BS.ProtocolCode.RetInvitedJoinTeamResult:
@@ -1114,7 +1114,7 @@ public sealed class LanteTia : TypeModel {
                 case BS.ProtocolCode.RetBanPlayerTeamResult:
                     ProtoWriter.WriteInt32(34015, writer);
                     break;
-                case BS.ProtocolCode.ReqLeaveTeam:
+                case BS.ProtocolCode.ReqLeaveTeam__v34016:
                     ProtoWriter.WriteInt32(34016, writer);
                     break;
                 case BS.ProtocolCode.AckLeaveTeamResult:
@@ -1216,7 +1216,7 @@ public sealed class LanteTia : TypeModel {
                 case BS.ProtocolCode.RetExistCheckActivity:
                     ProtoWriter.WriteInt32(35007, writer);
                     break;
-                case BS.ProtocolCode.ReqAchievement:
+                case BS.ProtocolCode.ReqAchievement__v36000:
                     ProtoWriter.WriteInt32(36000, writer);
                     break;
                 case BS.ProtocolCode.RetAchievement:
@@ -1360,7 +1360,7 @@ public sealed class LanteTia : TypeModel {
                 case BS.ProtocolCode.RetCouponList:
                     ProtoWriter.WriteInt32(37037, writer);
                     break;
-                case BS.ProtocolCode.ReqUseCoupon:
+                case BS.ProtocolCode.ReqUseCoupon__v37038:
                     ProtoWriter.WriteInt32(37038, writer);
                     break;
                 case BS.ProtocolCode.RetUseCoupon:

@@ -1,7 +1,7 @@
 /// <summary>
 /// TypeModel subclass with a static Read method per message type; this method handles ReqReadMail.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Reads one ReqReadMail from source. obj is either null, in which case a new instance is

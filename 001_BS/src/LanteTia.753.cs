@@ -73,7 +73,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 					case BS.ProtocolCode.ACK_GACHA_ITEM_GET_DATA:
 						ProtoBuf.ProtoWriter.WriteInt32(17, b);
 						break;
-					case BS.ProtocolCode.REQ_GACHA:
+					case BS.ProtocolCode.REQ_GACHA__v18:
 						ProtoBuf.ProtoWriter.WriteInt32(18, b);
 						break;
 					case BS.ProtocolCode.ACK_GACHA:
@@ -283,10 +283,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 					case BS.ProtocolCode.NOTIFY_USER_MAINTENANCES_DATA:
 						ProtoBuf.ProtoWriter.WriteInt32(20001, b);
 						break;
-					case BS.ProtocolCode.REQ_DELETE_USER:
+					case BS.ProtocolCode.REQ_DELETE_USER__v20002:
 						ProtoBuf.ProtoWriter.WriteInt32(20002, b);
 						break;
-					case BS.ProtocolCode.ACK_DELETE_USER:
+					case BS.ProtocolCode.ACK_DELETE_USER__v20003:
 						ProtoBuf.ProtoWriter.WriteInt32(20003, b);
 						break;
 					case BS.ProtocolCode.REQ_USER_REGISTER:
@@ -334,10 +334,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 					case BS.ProtocolCode.NOTIFY_HEARTBEAT:
 						ProtoBuf.ProtoWriter.WriteInt32(20106, b);
 						break;
-					case BS.ProtocolCode.REQ_CHAT:
+					case BS.ProtocolCode.REQ_CHAT__v20107:
 						ProtoBuf.ProtoWriter.WriteInt32(20107, b);
 						break;
-					case BS.ProtocolCode.ACK_CHAT:
+					case BS.ProtocolCode.ACK_CHAT__v20108:
 						ProtoBuf.ProtoWriter.WriteInt32(20108, b);
 						break;
 					case BS.ProtocolCode.NOTI_USER_CHAT:
@@ -374,7 +374,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 					case BS.ProtocolCode.NOTI_CHAT_ALLIANCE:
 						ProtoBuf.ProtoWriter.WriteInt32(20204, b);
 						break;
-					case BS.ProtocolCode.REQ_CHAT_FRIEND:
+					case BS.ProtocolCode.REQ_CHAT_FRIEND__v20015:
 						ProtoBuf.ProtoWriter.WriteInt32(20015, b);
 						break;
 					case BS.ProtocolCode.ACK_CHAT_FRIEND:
@@ -1058,7 +1058,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 					case BS.ProtocolCode.NOTIFY_QUEST_SPECIAL_REWARD_COUNT_RESET_DAY:
 						ProtoBuf.ProtoWriter.WriteInt32(33020, b);
 						break;
-					case BS.ProtocolCode.REQ_MEDAL_LIST:
+					case BS.ProtocolCode.REQ_MEDAL_LIST__v34001:
 						ProtoBuf.ProtoWriter.WriteInt32(34001, b);
 						break;
 					case BS.ProtocolCode.ACK_MEDAL_LIST:
@@ -1559,7 +1559,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 					case BS.ProtocolCode.ACK_STAMINA_STACK_ITEM_GET:
 						ProtoBuf.ProtoWriter.WriteInt32(39405, b);
 						break;
-					case BS.ProtocolCode.REQ_ADD_FRIEND:
+					case BS.ProtocolCode.REQ_ADD_FRIEND__v40001:
 						ProtoBuf.ProtoWriter.WriteInt32(40001, b);
 						break;
 					case BS.ProtocolCode.NOTI_FRIEND_LIST_ADD:
@@ -1619,7 +1619,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 					case BS.ProtocolCode.REQ_RECEIVE_STAMINA:
 						ProtoBuf.ProtoWriter.WriteInt32(40504, b);
 						break;
-					case BS.ProtocolCode.ACK_RECEIVE_STAMINA:
+					case BS.ProtocolCode.ACK_RECEIVE_STAMINA__v40505:
 						ProtoBuf.ProtoWriter.WriteInt32(40505, b);
 						break;
 					// These two are written as 40510 and 40511, before the cases for 40506 to
@@ -1767,7 +1767,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 					case BS.ProtocolCode.ACK_RECEIVE_MAIL_LIST:
 						ProtoBuf.ProtoWriter.WriteInt32(50008, b);
 						break;
-					case BS.ProtocolCode.REQ_RECEIVE_MAIL:
+					case BS.ProtocolCode.REQ_RECEIVE_MAIL__v50009:
 						ProtoBuf.ProtoWriter.WriteInt32(50009, b);
 						break;
 					case BS.ProtocolCode.ACK_RECEIVE_MAIL:

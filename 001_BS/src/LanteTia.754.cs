@@ -756,7 +756,7 @@ case BS.ProtocolCode.PC_PROTOCOL_CODE_NOTICE_USER_FINISH:
 ProtoWriter.WriteInt32(20049, protoWriter);
 break;
 }
-case BS.ProtocolCode.PC_PROTOCOL_CODE_NOTICE_ROOM_FINISH:
+case BS.ProtocolCode.PC_PROTOCOL_CODE_NOTICE_ROOM_FINISH__v20050:
  {
 ProtoWriter.WriteInt32(20050, protoWriter);
 break;
@@ -1076,7 +1076,7 @@ case BS.ProtocolCode.PC_PROTOCOL_CODE_ACK_USER_TELEPORT:
 ProtoWriter.WriteInt32(20735, protoWriter);
 break;
 }
-case BS.ProtocolCode.PC_PROTOCOL_CODE_NOTICE_USER_TELEPORT:
+case BS.ProtocolCode.PC_PROTOCOL_CODE_NOTICE_USER_TELEPORT__v20736:
  {
 ProtoWriter.WriteInt32(20736, protoWriter);
 break;
@@ -1768,7 +1768,7 @@ case BS.ProtocolCode.PC_PROTOCOL_CODE_NOTICE_USER_SATELLITE_CREATE:
 ProtoWriter.WriteInt32(34010, protoWriter);
 break;
 }
-case BS.ProtocolCode.PC_PROTOCOL_CODE_NOTICE_USER_SATELLITE_DESTROY:
+case BS.ProtocolCode.PC_PROTOCOL_CODE_NOTICE_USER_SATELLITE_DESTROY__v34011:
  {
 ProtoWriter.WriteInt32(34011, protoWriter);
 break;

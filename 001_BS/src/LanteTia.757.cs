@@ -5,7 +5,7 @@ using ProtoBuf.Serializers;
 /// Serializer derived from protobuf-net's TypeModel. The reader here turns wire numbers into
 /// ProtocolCode members by explicit lookup, not by casting.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 	/// <summary>
 	/// Reads one ReqRecommendGuild from source. Field 1 is the message code and must be one of the
 	/// wire numbers listed below, or the read throws. Every other field is kept as extension data.
@@ -109,10 +109,10 @@ case 10028: key = global::BS.ProtocolCode.REQ_ENABLE_GRAPHICS_BONUS; break;
 case 10029: key = global::BS.ProtocolCode.ANS_ENABLE_GRAPHICS_BONUS; break;
 case 10030: key = global::BS.ProtocolCode.CS_CROSS_RECOMMEND; break;
 case 10031: key = global::BS.ProtocolCode.SC_CROSS_RECOMMEND; break;
-case 10032: key = global::BS.ProtocolCode.CS_LOGIN; break;
-case 10033: key = global::BS.ProtocolCode.SC_LOGIN; break;
+case 10032: key = global::BS.ProtocolCode.CS_LOGIN__v10032; break;
+case 10033: key = global::BS.ProtocolCode.SC_LOGIN__v10033; break;
 case 10034: key = global::BS.ProtocolCode.CS_ROLE_LIST; break;
-case 10035: key = global::BS.ProtocolCode.SC_ROLE_LIST; break;
+case 10035: key = global::BS.ProtocolCode.SC_ROLE_LIST__v10035; break;
 case 10036: key = global::BS.ProtocolCode.CS_CHARACTER_LOGIN; break;
 case 10037: key = global::BS.ProtocolCode.SC_CHARACTER_LOGIN; break;
 case 10038: key = global::BS.ProtocolCode.CS_AFTER_PLAYER_LOGIN; break;
@@ -137,8 +137,8 @@ case 20006: key = global::BS.ProtocolCode.SC_TOUCH; break;
 case 20007: key = global::BS.ProtocolCode.SC_TIMER_LOGOUT; break;
 case 20008: key = global::BS.ProtocolCode.CS_UNLOGIN; break;
 case 20009: key = global::BS.ProtocolCode.SC_UNLOGIN; break;
-case 20010: key = global::BS.ProtocolCode.CS_LOGOUT; break;
-case 20011: key = global::BS.ProtocolCode.SC_LOGOUT; break;
+case 20010: key = global::BS.ProtocolCode.CS_LOGOUT__v20010; break;
+case 20011: key = global::BS.ProtocolCode.SC_LOGOUT__v20011; break;
 case 20012: key = global::BS.ProtocolCode.CS_REQ_GAME_SETTING; break;
 case 20101: key = global::BS.ProtocolCode.CS_REQ_ACTIVITY_NOTICE; break;
 case 20102: key = global::BS.ProtocolCode.SC_RSP_ACTIVITY_NOTICE; break;
@@ -158,7 +158,7 @@ case 20013: key = global::BS.ProtocolCode.CS_SYSSETTING; break;
 case 20014: key = global::BS.ProtocolCode.SC_SYSSETTING; break;
 case 20201: key = global::BS.ProtocolCode.REQ_LOAD_FILE_SERVER; break;
 case 20202: key = global::BS.ProtocolCode.RSP_LOAD_FILE_SERVER; break;
-case 20203: key = global::BS.ProtocolCode.CS_NOTICE; break;
+case 20203: key = global::BS.ProtocolCode.CS_NOTICE__v20203; break;
 case 20204: key = global::BS.ProtocolCode.SC_NOTICE; break;
 case 20015: key = global::BS.ProtocolCode.CS_ACCOUNT_PASSWORD_BOXID; break;
 case 20016: key = global::BS.ProtocolCode.SC_ACCOUNT_PASSWORD_BOXID; break;
@@ -264,7 +264,7 @@ case 20737: key = global::BS.ProtocolCode.SC_INTERACT_NOTICE; break;
 case 20738: key = global::BS.ProtocolCode.SC_GUILDCAMPFIRE_QUIT_CONFIRM; break;
 case 20801: key = global::BS.ProtocolCode.CS_MAIL_ADD; break;
 case 20802: key = global::BS.ProtocolCode.CS_MAIL_LIST; break;
-case 20803: key = global::BS.ProtocolCode.SC_MAIL_LIST; break;
+case 20803: key = global::BS.ProtocolCode.SC_MAIL_LIST__v20803; break;
 case 20804: key = global::BS.ProtocolCode.CS_MAIL_DELETE; break;
 case 20805: key = global::BS.ProtocolCode.CS_MAIL_READER; break;
 case 20806: key = global::BS.ProtocolCode.SC_MAIL_READER; break;
@@ -500,7 +500,7 @@ case 38000: key = global::BS.ProtocolCode.CS_GETINFO; break;
 case 38001: key = global::BS.ProtocolCode.SC_GETINFO; break;
 case 38002: key = global::BS.ProtocolCode.CS_SHOP_BESTSELL; break;
 case 38003: key = global::BS.ProtocolCode.SC_SHOP_BESTSELL; break;
-case 38004: key = global::BS.ProtocolCode.CS_SHOP_BUY; break;
+case 38004: key = global::BS.ProtocolCode.CS_SHOP_BUY__v38004; break;
 case 38005: key = global::BS.ProtocolCode.SC_SHOP_BUY; break;
 case 38006: key = global::BS.ProtocolCode.CS_SHOP_RECOMMEND; break;
 case 38007: key = global::BS.ProtocolCode.SC_SHOP_RECOMMEND; break;
@@ -552,7 +552,7 @@ case 39304: key = global::BS.ProtocolCode.CS_BADGE; break;
 case 39305: key = global::BS.ProtocolCode.BADGE_RET; break;
 case 39306: key = global::BS.ProtocolCode.BADGE_NTF; break;
 case 39307: key = global::BS.ProtocolCode.CS_HEADICON; break;
-case 39400: key = global::BS.ProtocolCode.SC_SIGN_INFO; break;
+case 39400: key = global::BS.ProtocolCode.SC_SIGN_INFO__v39400; break;
 case 39401: key = global::BS.ProtocolCode.CS_SIGN_NEXT_TIME; break;
 case 39402: key = global::BS.ProtocolCode.SC_SIGN_NEXT_TIME; break;
 case 39403: key = global::BS.ProtocolCode.CS_GET_SIGN_AWARD; break;

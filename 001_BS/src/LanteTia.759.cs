@@ -47,10 +47,10 @@ case 3:
 		obj.code = BS.ProtocolCode.LoginGuestAck;
 		break;
 case 10:
-		obj.code = BS.ProtocolCode.RegisterReq;
+		obj.code = BS.ProtocolCode.RegisterReq__v10;
 		break;
 case 11:
-		obj.code = BS.ProtocolCode.RegisterAck;
+		obj.code = BS.ProtocolCode.RegisterAck__v11;
 		break;
 case 12:
 		obj.code = BS.ProtocolCode.LoginReq;
@@ -286,16 +286,16 @@ case 20004:
 		obj.code = BS.ProtocolCode.BuyShopItemAck;
 		break;
 case 20005:
-		obj.code = BS.ProtocolCode.BuyGoldReq;
+		obj.code = BS.ProtocolCode.BuyGoldReq__v20005;
 		break;
 case 20006:
-		obj.code = BS.ProtocolCode.BuyGoldAck;
+		obj.code = BS.ProtocolCode.BuyGoldAck__v20006;
 		break;
 case 20007:
-		obj.code = BS.ProtocolCode.BuyItemReq;
+		obj.code = BS.ProtocolCode.BuyItemReq__v20007;
 		break;
 case 20008:
-		obj.code = BS.ProtocolCode.BuyItemAck;
+		obj.code = BS.ProtocolCode.BuyItemAck__v20008;
 		break;
 case 20009:
 		obj.code = BS.ProtocolCode.UpgradeItemReq;
@@ -538,16 +538,16 @@ case 20604:
 		obj.code = BS.ProtocolCode.RequestGuildMemberAck;
 		break;
 case 20605:
-		obj.code = BS.ProtocolCode.CreateGuildReq;
+		obj.code = BS.ProtocolCode.CreateGuildReq__v20605;
 		break;
 case 20606:
-		obj.code = BS.ProtocolCode.CreateGuildAck;
+		obj.code = BS.ProtocolCode.CreateGuildAck__v20606;
 		break;
 case 20607:
-		obj.code = BS.ProtocolCode.JoinGuildReq;
+		obj.code = BS.ProtocolCode.JoinGuildReq__v20607;
 		break;
 case 20608:
-		obj.code = BS.ProtocolCode.JoinGuildAck;
+		obj.code = BS.ProtocolCode.JoinGuildAck__v20608;
 		break;
 case 20609:
 		obj.code = BS.ProtocolCode.WithdrawGuildReq;
@@ -670,13 +670,13 @@ case 20738:
 		obj.code = BS.ProtocolCode.UnequipSpecialAchievementMedalReq;
 		break;
 case 20801:
-		obj.code = BS.ProtocolCode.CreateRoomReq;
+		obj.code = BS.ProtocolCode.CreateRoomReq__v20801;
 		break;
 case 20802:
 		obj.code = BS.ProtocolCode.CreateRoomAck;
 		break;
 case 20803:
-		obj.code = BS.ProtocolCode.ExitRoomReq;
+		obj.code = BS.ProtocolCode.ExitRoomReq__v20803;
 		break;
 case 20804:
 		obj.code = BS.ProtocolCode.ExitRoomAck;
@@ -688,7 +688,7 @@ case 20806:
 		obj.code = BS.ProtocolCode.RoomStartNoticeAck;
 		break;
 case 20807:
-		obj.code = BS.ProtocolCode.JoinRoomReq;
+		obj.code = BS.ProtocolCode.JoinRoomReq__v20807;
 		break;
 case 20808:
 		obj.code = BS.ProtocolCode.JoinRoomAck;
@@ -1471,10 +1471,10 @@ case 39102:
 		obj.code = BS.ProtocolCode.GetFriendListAck;
 		break;
 case 39103:
-		obj.code = BS.ProtocolCode.InviteFriendReq;
+		obj.code = BS.ProtocolCode.InviteFriendReq__v39103;
 		break;
 case 39104:
-		obj.code = BS.ProtocolCode.InviteFriend;
+		obj.code = BS.ProtocolCode.InviteFriend__v39104;
 		break;
 case 39105:
 		obj.code = BS.ProtocolCode.AcceptFriendship;
@@ -1793,7 +1793,7 @@ case 50015:
 					switch(value = reader.ReadInt32())
 				{
 case 0:
-		obj.platform = BS.Platform.PC;
+		obj.platform = BS.Platform.PC__v0;
 		break;
 case 1:
 		obj.platform = BS.Platform.MOBILE;

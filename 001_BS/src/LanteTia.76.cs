@@ -40,11 +40,11 @@ public sealed partial class LanteTia : TypeModel
                     switch (value)
                     {
                         case 0: var_code = ProtocolCode.NONE; break;
-                        case 1: var_code = ProtocolCode.SUCCESS; break;
-                        case 2: var_code = ProtocolCode.FAILURE; break;
+                        case 1: var_code = ProtocolCode.SUCCESS__v1; break;
+                        case 2: var_code = ProtocolCode.FAILURE__v2; break;
                         case 3: var_code = ProtocolCode.BUSYNESS; break;
                         case 10: var_code = ProtocolCode.NOT_ENOUGH_RESOURCE; break;
-                        case 11: var_code = ProtocolCode.INVALID_PARAM; break;
+                        case 11: var_code = ProtocolCode.INVALID_PARAM__v11; break;
                         case 12: var_code = ProtocolCode.EXPIRED_ATTR; break;
                         case 13: var_code = ProtocolCode.CHANGED_RESOURCE_DATA; break;
                         case 14: var_code = ProtocolCode.INVALID_STATE_REQUEST; break;
@@ -123,7 +123,7 @@ public sealed partial class LanteTia : TypeModel
                         case 20004: var_code = ProtocolCode.ALREADY_STARTD_QUEST; break;
                         case 20005: var_code = ProtocolCode.NO_PROGRESS_QUEST; break;
                         case 20006: var_code = ProtocolCode.IMPOSSIBLE_CANCEL_QUEST; break;
-                        case 20007: var_code = ProtocolCode.NOT_FOUND_FRIEND; break;
+                        case 20007: var_code = ProtocolCode.NOT_FOUND_FRIEND__v20007; break;
                         case 20008: var_code = ProtocolCode.ALREADY_HAS_DAILY_LIKE; break;
                         case 20009: var_code = ProtocolCode.NOT_EXIST_DAILY_BOARD_MODE; break;
                         case 20010: var_code = ProtocolCode.ALREADY_RECEIVED_RANK_REWARD; break;
@@ -201,7 +201,7 @@ public sealed partial class LanteTia : TypeModel
                         case 20524: var_code = ProtocolCode.COSTUM_RESTRICT_BY_NOT_EXIST_HERO_PIECE; break;
                         case 20525: var_code = ProtocolCode.COSTUM_RESTRICT_BY_NOT_EXIST_HERO_SKILL; break;
                         case 20526: var_code = ProtocolCode.COSTUM_RESTRICT_BY_EXCESSION_BONUS_STAR_POINT; break;
-                        case 20601: var_code = ProtocolCode.INVALID_GUILD_ID; break;
+                        case 20601: var_code = ProtocolCode.INVALID_GUILD_ID__v20601; break;
                         case 20602: var_code = ProtocolCode.GUILD_ALREADY_EXIST_MEMBER; break;
                         case 20603: var_code = ProtocolCode.GUILD_CAN_NOT_KICK; break;
                         case 20604: var_code = ProtocolCode.GUILD_ALREADY_EXIST_SUGGESTER; break;
@@ -288,7 +288,7 @@ public sealed partial class LanteTia : TypeModel
                         case 20921: var_code = ProtocolCode.ALREADY_EXCHANGE_DATA; break;
                         case 20922: var_code = ProtocolCode.EXCESS_DAILY_POINT; break;
                         case 20923: var_code = ProtocolCode.INVALID_DAILY_POINT; break;
-                        case 20924: var_code = ProtocolCode.NOT_EXIST_ATTENDANCE_EVENT; break;
+                        case 20924: var_code = ProtocolCode.NOT_EXIST_ATTENDANCE_EVENT__v20924; break;
                         case 20925: var_code = ProtocolCode.NOT_EXIST_ATTENDANCE_EVENT_REWARD; break;
                         case 20926: var_code = ProtocolCode.RESTRICTED_USE_STAMINACOST; break;
                         case 20927: var_code = ProtocolCode.SUPPLY_COUNT_OVERFLOW; break;
@@ -307,7 +307,7 @@ public sealed partial class LanteTia : TypeModel
                         case 30006: var_code = ProtocolCode.CHANGED_NOTI_INFO; break;
                         case 30007: var_code = ProtocolCode.CHANGED_REG_NOTI_INFO; break;
                         case 30008: var_code = ProtocolCode.NOT_EXIST_MASTER_DATA; break;
-                        case 30009: var_code = ProtocolCode.INVALID_PARAMETER; break;
+                        case 30009: var_code = ProtocolCode.INVALID_PARAMETER__v30009; break;
                         case 30010: var_code = ProtocolCode.DENIED_ANTIHACK; break;
                         case 30011: var_code = ProtocolCode.NOT_FOUND_OBJECT; break;
                         case 30012: var_code = ProtocolCode.ALREADY_EXISTS; break;
@@ -705,7 +705,7 @@ public sealed partial class LanteTia : TypeModel
                         // Reads varints until the packed block's length is used up. A zero-length
                         // block adds nothing. For example, a block holding three varints appends
                         // three longs in order.
-                        while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             // Values are appended in the order they appear in the block. A block
                             // that ends partway through a varint is a read error raised by the

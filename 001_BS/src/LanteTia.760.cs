@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
 	private static void Write(global::BS.ReqRecordDownloadTime obj, global::ProtoBuf.ProtoWriter dest)
 	{
@@ -13,7 +13,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 		// 12, not as zero.
 		if(field1 != (global::BS.ProtocolCode)12)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// A value outside the enum throws instead of being written as a raw number.
 			if(global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), field1))
 			{
@@ -34,19 +34,19 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 		int field3 = obj.size;
 		if(field3 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(field3, dest);
 		}
 		bool field4 = obj.successful;
 		if(field4 != default(bool))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(field4, dest);
 		}
 		long field5 = obj.duration;
 		if(field5 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(field5, dest);
 		}
 		string field6 = obj.errorMessage;
@@ -58,7 +58,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
 		int field7 = obj.crc;
 		if(field7 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(field7, dest);
 		}
 		// Extension data held by the object is written after the known fields.

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// must agree with those the reading side uses for the same message, since nothing on the wire
 /// names them.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
     /// <summary>
     /// Writes field 1 (code), field 2 (path) and field 3 (message) in ascending order, then any
     /// extension data. A field that holds its default is omitted. A report whose code is
@@ -44,7 +44,7 @@ public sealed class LanteTia : TypeModel {
             case ProtocolCode.Server: ProtoWriter.WriteInt32(0, writer); break;
             case ProtocolCode.Login: ProtoWriter.WriteInt32(1, writer); break;
             case ProtocolCode.LoginReconnect: ProtoWriter.WriteInt32(2, writer); break;
-            case ProtocolCode.Logout: ProtoWriter.WriteInt32(3, writer); break;
+            case ProtocolCode.Logout__v3: ProtoWriter.WriteInt32(3, writer); break;
             // Numbers jump from 3 to 10, so 4 through 9 belong to no member here. Codes up to 127
             // fit in one varint byte, so this whole run encodes in two bytes with the tag;
             // RecordMissingAsset gives 08 15.
@@ -58,7 +58,7 @@ public sealed class LanteTia : TypeModel {
             case ProtocolCode.InstanceTestReward: ProtoWriter.WriteInt32(17, writer); break;
             case ProtocolCode.InstanceTestRecord: ProtoWriter.WriteInt32(18, writer); break;
             case ProtocolCode.ReportBug: ProtoWriter.WriteInt32(19, writer); break;
-            case ProtocolCode.HeartBeat: ProtoWriter.WriteInt32(20, writer); break;
+            case ProtocolCode.HeartBeat__v20: ProtoWriter.WriteInt32(20, writer); break;
             case ProtocolCode.RecordMissingAsset: ProtoWriter.WriteInt32(21, writer); break;
             // Numbers from 128 to 16383 take two varint bytes. 10101 is written as F5 4E: 117 with
             // the continuation bit set, then 78, since 78 × 128 + 117 = 10101.

@@ -1,11 +1,11 @@
 using System;
 
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Each pair is an inclusive {low, high} range of accepted codes. The list is not sorted, since
     /// 10101 comes before 10001, so lookups must scan every entry.
     /// </summary>
-    private static readonly int[][] KnownProtocolCodeRanges = {
+    private static readonly int[][] KnownProtocolCodeRanges_LanteTia_766 = {
         new[] { 0, 3 },
         new[] { 10, 21 },
         new[] { 10101, 10112 },
@@ -53,8 +53,8 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
         new[] { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode(int code) {
-        foreach (int[] range in KnownProtocolCodeRanges) {
+    private static bool IsKnownProtocolCode_LanteTia_766(int code) {
+        foreach (int[] range in KnownProtocolCodeRanges_LanteTia_766) {
             // Both ends count, so 40001 matches {40001, 40001} and 10112 matches {10101, 10112}.
             if (code >= range[0] && code <= range[1]) {
                 return true;
@@ -74,7 +74,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
         // The default code is skipped, so a message carrying it costs no bytes for field 1.
         if (val != BS.ProtocolCode.RecordTutorialStepChangeReq) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            if (IsKnownProtocolCode((int)val)) {
+            if (IsKnownProtocolCode_LanteTia_766((int)val)) {
                 ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
             } else {
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);

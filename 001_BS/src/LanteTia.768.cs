@@ -28,7 +28,7 @@ if(a.GetType() != typeof(BS.ReqRecoverAccount)) TypeModel.ThrowUnexpectedSubtype
     case BS.Platform.FBInstance: ProtoBuf.ProtoWriter.WriteInt32((int)BS.Platform.FBInstance, d); break;
     case BS.Platform.DCInstance: ProtoBuf.ProtoWriter.WriteInt32((int)BS.Platform.DCInstance, d); break;
     case BS.Platform.OS: ProtoBuf.ProtoWriter.WriteInt32((int)BS.Platform.OS, d); break;
-    case BS.Platform.Steam: ProtoBuf.ProtoWriter.WriteInt32((int)BS.Platform.Steam, d); break;
+    case BS.Platform.Steam__v7: ProtoBuf.ProtoWriter.WriteInt32((int)BS.Platform.Steam__v7, d); break;
     case BS.Platform.Debug: ProtoBuf.ProtoWriter.WriteInt32((int)BS.Platform.Debug, d); break;
     }
     }
@@ -56,7 +56,7 @@ if(a.GetType() != typeof(BS.ReqRecoverAccount)) TypeModel.ThrowUnexpectedSubtype
     case BS.Platform.FBInstance: ProtoBuf.ProtoWriter.WriteInt32((int)BS.Platform.FBInstance, d); break;
     case BS.Platform.DCInstance: ProtoBuf.ProtoWriter.WriteInt32((int)BS.Platform.DCInstance, d); break;
     case BS.Platform.OS: ProtoBuf.ProtoWriter.WriteInt32((int)BS.Platform.OS, d); break;
-    case BS.Platform.Steam: ProtoBuf.ProtoWriter.WriteInt32((int)BS.Platform.Steam, d); break;
+    case BS.Platform.Steam__v7: ProtoBuf.ProtoWriter.WriteInt32((int)BS.Platform.Steam__v7, d); break;
     case BS.Platform.Debug: ProtoBuf.ProtoWriter.WriteInt32((int)BS.Platform.Debug, d); break;
     }
     }

@@ -122,7 +122,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ReqJump:
                     ProtoBuf.ProtoWriter.WriteInt32(10105, writer);
                     break;
-                case BS.ProtocolCode.ReqAttack:
+                case BS.ProtocolCode.ReqAttack__v10106:
                     ProtoBuf.ProtoWriter.WriteInt32(10106, writer);
                     break;
                 case BS.ProtocolCode.ReqFollow:
@@ -146,13 +146,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 // The login group starts at 10001, below the 101xx values written just above. Case
                 // order is not numeric order, so a new member cannot be given "the next number" by
                 // looking at the preceding case.
-                case BS.ProtocolCode.ReqLogin:
+                case BS.ProtocolCode.ReqLogin__v10001:
                     ProtoBuf.ProtoWriter.WriteInt32(10001, writer);
                     break;
-                case BS.ProtocolCode.ReqRegister:
+                case BS.ProtocolCode.ReqRegister__v10002:
                     ProtoBuf.ProtoWriter.WriteInt32(10002, writer);
                     break;
-                case BS.ProtocolCode.ReqCreateRole:
+                case BS.ProtocolCode.ReqCreateRole__v10003:
                     ProtoBuf.ProtoWriter.WriteInt32(10003, writer);
                     break;
                 case BS.ProtocolCode.ReqPlayIntro:
@@ -167,7 +167,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ReqAutoPlayerEnterMore:
                     ProtoBuf.ProtoWriter.WriteInt32(10007, writer);
                     break;
-                case BS.ProtocolCode.ReqStartMatch:
+                case BS.ProtocolCode.ReqStartMatch__v10008:
                     ProtoBuf.ProtoWriter.WriteInt32(10008, writer);
                     break;
                 case BS.ProtocolCode.ReqCancelMatch:
@@ -179,7 +179,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ReqCloseEnterWindow:
                     ProtoBuf.ProtoWriter.WriteInt32(10011, writer);
                     break;
-                case BS.ProtocolCode.ReqCreateTeam:
+                case BS.ProtocolCode.ReqCreateTeam__v10012:
                     ProtoBuf.ProtoWriter.WriteInt32(10012, writer);
                     break;
                 case BS.ProtocolCode.ReqInviteTeamMate:
@@ -206,10 +206,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ReqCloseInvite:
                     ProtoBuf.ProtoWriter.WriteInt32(10020, writer);
                     break;
-                case BS.ProtocolCode.ReqCreateGuild:
+                case BS.ProtocolCode.ReqCreateGuild__v10021:
                     ProtoBuf.ProtoWriter.WriteInt32(10021, writer);
                     break;
-                case BS.ProtocolCode.ReqDestroyGuild:
+                case BS.ProtocolCode.ReqDestroyGuild__v10022:
                     ProtoBuf.ProtoWriter.WriteInt32(10022, writer);
                     break;
                 case BS.ProtocolCode.ReqInviteGuildMember:
@@ -224,7 +224,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ReqRefuseGuildInvite:
                     ProtoBuf.ProtoWriter.WriteInt32(10026, writer);
                     break;
-                case BS.ProtocolCode.ReqGuildInfo:
+                case BS.ProtocolCode.ReqGuildInfo__v10027:
                     ProtoBuf.ProtoWriter.WriteInt32(10027, writer);
                     break;
                 case BS.ProtocolCode.ReqKickOutGuild:
@@ -248,13 +248,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ReqGuildBeHelp:
                     ProtoBuf.ProtoWriter.WriteInt32(10034, writer);
                     break;
-                case BS.ProtocolCode.ReqLevelRankList:
+                case BS.ProtocolCode.ReqLevelRankList__v10035:
                     ProtoBuf.ProtoWriter.WriteInt32(10035, writer);
                     break;
                 case BS.ProtocolCode.ReqShopItems:
                     ProtoBuf.ProtoWriter.WriteInt32(10036, writer);
                     break;
-                case BS.ProtocolCode.ReqBuyShopItem:
+                case BS.ProtocolCode.ReqBuyShopItem__v10037:
                     ProtoBuf.ProtoWriter.WriteInt32(10037, writer);
                     break;
                 case BS.ProtocolCode.ReqLeaveScene:
@@ -308,7 +308,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ReqShowFootPrint:
                     ProtoBuf.ProtoWriter.WriteInt32(20003, writer);
                     break;
-                case BS.ProtocolCode.ReqMove:
+                case BS.ProtocolCode.ReqMove__v20004:
                     ProtoBuf.ProtoWriter.WriteInt32(20004, writer);
                     break;
                 case BS.ProtocolCode.ReqJump_Pos:
@@ -815,7 +815,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ReqCloseWindow:
                     ProtoBuf.ProtoWriter.WriteInt32(20921, writer);
                     break;
-                case BS.ProtocolCode.ReqDeleteFriend:
+                case BS.ProtocolCode.ReqDeleteFriend__v20922:
                     ProtoBuf.ProtoWriter.WriteInt32(20922, writer);
                     break;
                 case BS.ProtocolCode.ReqAgreeOrReject:
@@ -1149,7 +1149,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ActorRemove:
                     ProtoBuf.ProtoWriter.WriteInt32(34023, writer);
                     break;
-                case BS.ProtocolCode.ReqClientLog:
+                case BS.ProtocolCode.ReqClientLog__v34024:
                     ProtoBuf.ProtoWriter.WriteInt32(34024, writer);
                     break;
                 // ReqDivineEquip is 34027. No case writes 34025 or 34026.
@@ -1211,7 +1211,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32(34045, writer);
                     break;
                 // A new block starts at 35000 and runs to 35007.
-                case BS.ProtocolCode.ReqBattleStart:
+                case BS.ProtocolCode.ReqBattleStart__v35000:
                     ProtoBuf.ProtoWriter.WriteInt32(35000, writer);
                     break;
                 case BS.ProtocolCode.ReqBattleStep:
@@ -1310,7 +1310,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ReqModifyMail:
                     ProtoBuf.ProtoWriter.WriteInt32(37013, writer);
                     break;
-                case BS.ProtocolCode.ReqDeleteMail:
+                case BS.ProtocolCode.ReqDeleteMail__v37014:
                     ProtoBuf.ProtoWriter.WriteInt32(37014, writer);
                     break;
                 case BS.ProtocolCode.ReqPublishMail:
@@ -1704,13 +1704,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     break;
                 // A new sub-block starts at 40700. The cases after it start fresh blocks at 40800,
                 // 40900 and 41000.
-                case BS.ProtocolCode.Pong:
+                case BS.ProtocolCode.Pong__v40700:
                     ProtoBuf.ProtoWriter.WriteInt32(40700, writer);
                     break;
                 case BS.ProtocolCode.AskForTheInvestment:
                     ProtoBuf.ProtoWriter.WriteInt32(40701, writer);
                     break;
-                case BS.ProtocolCode.Disconnect:
+                case BS.ProtocolCode.Disconnect__v40800:
                     ProtoBuf.ProtoWriter.WriteInt32(40800, writer);
                     break;
                 case BS.ProtocolCode.NoticeAuraDragon:

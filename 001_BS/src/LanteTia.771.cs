@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// decoding is spelled out rather than left to reflection. Any change to the message's fields or to
 /// ProtocolCode has to be mirrored here by hand.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Reads one ReqRefreshExpedition message from the reader's current position until the reader

@@ -34,7 +34,7 @@ public sealed partial class LanteTia : TypeModel
              // throws with the header for field 1 already in the writer, which leaves it partway
              // through a field. The header for field 1 as a varint is the single byte 0x08, so
              // code 10 is written as 08 0A.
-             ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
              // Every case writes the same integer. The case list only decides which codes are
              // accepted, and a ProtocolCode member without a case here throws at the default. Case
              // labels must stay unique, and their order has no effect.

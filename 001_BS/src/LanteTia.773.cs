@@ -2,7 +2,7 @@
 /// Serialization model for the BS message types. The Read overload below decodes only
 /// BS.ReqRefreshMaterialProductList from a protobuf stream.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Decodes one ReqRefreshMaterialProductList and returns it. A non-null value is merged into
@@ -49,7 +49,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 					// altogether, this method never assigns code, so it keeps whatever value it
 					// already had.
 					case 0: fieldOfTypeProtocolCode = BS.ProtocolCode.Common; break;
-					case 1: fieldOfTypeProtocolCode = BS.ProtocolCode.Init; break;
+					case 1: fieldOfTypeProtocolCode = BS.ProtocolCode.Init__v1; break;
 					case 2: fieldOfTypeProtocolCode = BS.ProtocolCode.NotifyLogin; break;
 					case 3: fieldOfTypeProtocolCode = BS.ProtocolCode.NotifyUpdateLogic; break;
 					// Numbers 4 through 9 have no case and are rejected.

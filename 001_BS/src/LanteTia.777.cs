@@ -2,7 +2,7 @@
 /// Sealed TypeModel whose static Read methods decode specific message types. This one handles
 /// ReqRefreshSiegeLeague.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one ReqRefreshSiegeLeague from source, merging into value when value is not null.

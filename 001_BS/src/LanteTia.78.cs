@@ -76,7 +76,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.LIST_OPEN_CONTRACTING_KEY:
 				ProtoWriter.WriteInt32(15, b);
 				break;
-			case ProtocolCode.LOGOUT:
+			case ProtocolCode.LOGOUT__v16:
 				ProtoWriter.WriteInt32(16, b);
 				break;
 			case ProtocolCode.CHANGE_NICKNAME:
@@ -255,7 +255,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.DOWNLOAD_FILE_ON_CONTRACTREQUEST:
 				ProtoWriter.WriteInt32(10040, b);
 				break;
-			case ProtocolCode.PING:
+			case ProtocolCode.PING__v10041:
 				ProtoWriter.WriteInt32(10041, b);
 				break;
 			case ProtocolCode.LOGOUT_PC:
@@ -285,7 +285,7 @@ public sealed partial class LanteTia : TypeModel
 			case ProtocolCode.PREPARE_LIST_CLIENTTRANSACTION:
 				ProtoWriter.WriteInt32(10050, b);
 				break;
-			case ProtocolCode.UPLOAD_PROFILE_PHOTO:
+			case ProtocolCode.UPLOAD_PROFILE_PHOTO__v20001:
 				// From 16384 upward a value needs three varint bytes. For example, 20001 is 33 +
 				// 28 × 128 + 1 × 16384 and is written as 08 A1 9C 01.
 				ProtoWriter.WriteInt32(20001, b);

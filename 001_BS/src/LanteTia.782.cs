@@ -26,7 +26,7 @@ public sealed partial class LanteTia : TypeModel
             // encodes as the tag byte (1 << 3) | 0 = 0x08. If the default case throws, the writer
             // already holds this header with no value after it, so the output of a failed write
             // cannot be used as a message.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);            
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);            
             // The number written comes from this table, not from the enum member's own numeric
             // value. The wire therefore carries exactly the numbers listed here, however the enum
             // itself is numbered. Each member must map to one number, and a member not listed here
@@ -651,7 +651,7 @@ public sealed partial class LanteTia : TypeModel
         var tmp = obj.friendId;
         // Field 2 with wire type Varint encodes as the tag byte (2 << 3) | 0 = 0x10. Field 1 must
         // come before it so the fields appear in ascending number order.
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         // Written as a 64-bit varint. For example, 300 is sent as 10 AC 02. A negative value is
         // sign-extended to 64 bits and always takes ten varint bytes.
         ProtoWriter.WriteInt64(tmp, writer);

@@ -55,7 +55,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                     // 1 present with value 0, not missing.
                     ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
                     break;
-                case BS.ProtocolCode.none:
+                case BS.ProtocolCode.none__v1:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
                     break;
                 case BS.ProtocolCode.handshake:
@@ -102,19 +102,19 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.notCreateRoomResult:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 21, dest);
                     break;
-                case BS.ProtocolCode.ReqTest:
+                case BS.ProtocolCode.ReqTest__v10101:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 10101, dest);
                     break;
-                case BS.ProtocolCode.ReqCreateRoom:
+                case BS.ProtocolCode.ReqCreateRoom__v10102:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 10102, dest);
                     break;
                 case BS.ProtocolCode.ReqCheckRoom:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 10103, dest);
                     break;
-                case BS.ProtocolCode.ReqEnterRoom:
+                case BS.ProtocolCode.ReqEnterRoom__v10104:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 10104, dest);
                     break;
-                case BS.ProtocolCode.ReqLeaveRoom:
+                case BS.ProtocolCode.ReqLeaveRoom__v10105:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 10105, dest);
                     break;
                 case BS.ProtocolCode.ReqPlayerGetRoom:
@@ -141,13 +141,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ResTest:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 10001, dest);
                     break;
-                case BS.ProtocolCode.ResCreateRoom:
+                case BS.ProtocolCode.ResCreateRoom__v10002:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 10002, dest);
                     break;
                 case BS.ProtocolCode.ResCheckRoom:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 10003, dest);
                     break;
-                case BS.ProtocolCode.ResEnterRoom:
+                case BS.ProtocolCode.ResEnterRoom__v10004:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 10004, dest);
                     break;
                 case BS.ProtocolCode.ResLeaveRoom:
@@ -210,7 +210,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.NotShowPokeFinish:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 20012, dest);
                     break;
-                case BS.ProtocolCode.ReqGameStart:
+                case BS.ProtocolCode.ReqGameStart__v20101:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 20101, dest);
                     break;
                 case BS.ProtocolCode.ReqDealPoke:
@@ -237,7 +237,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ReqGameBalance:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 20109, dest);
                     break;
-                case BS.ProtocolCode.ReqGameEnd:
+                case BS.ProtocolCode.ReqGameEnd__v20110:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 20110, dest);
                     break;
                 case BS.ProtocolCode.ReqCleanGameData:
@@ -731,16 +731,16 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.PushNumStart:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 21006, dest);
                     break;
-                case BS.ProtocolCode.ReqLogin:
+                case BS.ProtocolCode.ReqLogin__v30001:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 30001, dest);
                     break;
-                case BS.ProtocolCode.ResLogin:
+                case BS.ProtocolCode.ResLogin__v30002:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 30002, dest);
                     break;
-                case BS.ProtocolCode.ReqGetPlayerAttribute:
+                case BS.ProtocolCode.ReqGetPlayerAttribute__v30003:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 30003, dest);
                     break;
-                case BS.ProtocolCode.ResGetPlayerAttribute:
+                case BS.ProtocolCode.ResGetPlayerAttribute__v30004:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 30004, dest);
                     break;
                 case BS.ProtocolCode.NotPlayerAttrUpdate:
@@ -827,10 +827,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ResIntelligentMsg:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 31015, dest);
                     break;
-                case BS.ProtocolCode.ReqChat:
+                case BS.ProtocolCode.ReqChat__v31016:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 31016, dest);
                     break;
-                case BS.ProtocolCode.ResChat:
+                case BS.ProtocolCode.ResChat__v31017:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 31017, dest);
                     break;
                 case BS.ProtocolCode.ReqMonitorRoomPlayer:
@@ -902,7 +902,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ResPlayNow:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 37001, dest);
                     break;
-                case BS.ProtocolCode.ReqJoinRoom:
+                case BS.ProtocolCode.ReqJoinRoom__v37002:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 37002, dest);
                     break;
                 case BS.ProtocolCode.ResJoinRoom:
@@ -1274,7 +1274,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ResWithdrow:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 42004, dest);
                     break;
-                case BS.ProtocolCode.ReqChangePassword:
+                case BS.ProtocolCode.ReqChangePassword__v42005:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 42005, dest);
                     break;
                 case BS.ProtocolCode.ResChangePassword:
@@ -1292,7 +1292,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ResUpBankTransId:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 42014, dest);
                     break;
-                case BS.ProtocolCode.ReqCancelOrder:
+                case BS.ProtocolCode.ReqCancelOrder__v42015:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 42015, dest);
                     break;
                 case BS.ProtocolCode.ResCancelOrder:
@@ -1313,16 +1313,16 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 // RequestFriend is 42021, a separate code from ReqRequestFriendByPlatformId at
                 // 50015. Sending one in place of the other leaves the peer reading a different
                 // message kind.
-                case BS.ProtocolCode.RequestFriend:
+                case BS.ProtocolCode.RequestFriend__v42021:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 42021, dest);
                     break;
-                case BS.ProtocolCode.AddFriend:
+                case BS.ProtocolCode.AddFriend__v50001:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 50001, dest);
                     break;
                 case BS.ProtocolCode.SearchPlayerById:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 50002, dest);
                     break;
-                case BS.ProtocolCode.FriendList:
+                case BS.ProtocolCode.FriendList__v50003:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 50003, dest);
                     break;
                 case BS.ProtocolCode.PreLoginChatServer:
@@ -1346,7 +1346,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.NotSetCoinFromFriend:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 50010, dest);
                     break;
-                case BS.ProtocolCode.DelFriend:
+                case BS.ProtocolCode.DelFriend__v50011:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 50011, dest);
                     break;
                 case BS.ProtocolCode.BeDelFriend:
@@ -1420,7 +1420,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             case BS.Platform.AliApp:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
                 break;
-            case BS.Platform.Web:
+            case BS.Platform.Web__v8:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
                 break;
             // Platform has no pass-through for unlisted numbers. Any value outside the nine cases

@@ -4,7 +4,7 @@ using BS;
 /// protobuf-net type model. Its Write methods set each field's number, wire type and
 /// default-skipping rule directly, without looking up attributes at run time.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 
 	/// <summary>
 	/// Writes ReqResetCampaign as protobuf fields 1 to 4, in numeric order, followed by any
@@ -23,7 +23,7 @@ public sealed class LanteTia : TypeModel {
 		// the output when the exception is thrown, so that output is incomplete and must be thrown
 		// away.
 		default:
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.ThrowEnumException(b, c0);
 			break;
 		// 20727 is treated as the field's default value, so nothing is written for it. A reader
@@ -611,7 +611,7 @@ public sealed class LanteTia : TypeModel {
 			// The enum goes out as its plain int32 value, not its name. The header is one byte, 8
 			// (field 1, varint). The value length depends on its size: 0 takes 1 byte, 10101 takes
 			// 2 (it is below 16384), and 50015 takes 3.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32((int)c0, b);
 			break;
 		}
@@ -619,16 +619,16 @@ public sealed class LanteTia : TypeModel {
 		// reader always sees fields 2 and 3. The header bytes are 16 and 24. A negative value is
 		// sign-extended and takes 10 bytes.
 		int num = a.difficulty;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(num, b);
 		int num1 = a.stage;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 		ProtoBuf.ProtoWriter.WriteInt32(num1, b);
 		// issiege is written only when true, so false never reaches the wire. A reader gets false
 		// from the missing field. When true, it adds two bytes: 32 (field 4, varint) and 1.
 		if (a.issiege) {
 			bool flag = a.issiege;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
 		}
 		// Unknown fields kept from an earlier read are written back after the known fields, so a

@@ -4,7 +4,7 @@ using ProtoBuf;
 /// dungeon schedule reset request. It maps each enum member to a fixed wire number instead of using
 /// the enum's numeric values.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	
 	/// <summary>
@@ -49,7 +49,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case global::BS.ProtocolCode.REQ_LOGIN: ProtoWriter.WriteInt32((int)0, writer); break;
 				case global::BS.ProtocolCode.REQ_PACKET: ProtoWriter.WriteInt32((int)1, writer); break;
 				case global::BS.ProtocolCode.REQ_KEEP_ALIVE: ProtoWriter.WriteInt32((int)2, writer); break;
-				case global::BS.ProtocolCode.REQ_LOGOUT: ProtoWriter.WriteInt32((int)3, writer); break;
+				case global::BS.ProtocolCode.REQ_LOGOUT__v3: ProtoWriter.WriteInt32((int)3, writer); break;
 				// Wire numbers jump from 3 to 10, and this writer never produces 4 to 9. Gaps are
 				// allowed, but a reader must not expect every number in a range to occur.
 				case global::BS.ProtocolCode.REQ_RETURN_LOGIN: ProtoWriter.WriteInt32((int)10, writer); break;
@@ -176,7 +176,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case global::BS.ProtocolCode.REQ_CHECK_REWARD_AD: ProtoWriter.WriteInt32((int)20022, writer); break;
 				case global::BS.ProtocolCode.REQ_REWARD_AD: ProtoWriter.WriteInt32((int)20023, writer); break;
 				case global::BS.ProtocolCode.REQ_GET_INFO_ABOUT_ATTENDANCE: ProtoWriter.WriteInt32((int)20024, writer); break;
-				case global::BS.ProtocolCode.REQ_GET_ATTENDANCE_REWARD: ProtoWriter.WriteInt32((int)20025, writer); break;
+				case global::BS.ProtocolCode.REQ_GET_ATTENDANCE_REWARD__v20025: ProtoWriter.WriteInt32((int)20025, writer); break;
 				case global::BS.ProtocolCode.REQ_AVATAR_SKILL_COOLTIME_RESET: ProtoWriter.WriteInt32((int)20026, writer); break;
 				case global::BS.ProtocolCode.REQ_RESET_AVATAR_STAT: ProtoWriter.WriteInt32((int)20027, writer); break;
 				case global::BS.ProtocolCode.REQ_CHANGE_FACE: ProtoWriter.WriteInt32((int)20028, writer); break;
@@ -243,7 +243,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case global::BS.ProtocolCode.TOWER_AP_RECOVERY: ProtoWriter.WriteInt32((int)20711, writer); break;
 				case global::BS.ProtocolCode.TOWER_PING_START_STABLE_ALERT: ProtoWriter.WriteInt32((int)20712, writer); break;
 				case global::BS.ProtocolCode.TOWER_BUY_STAMINA_NOT_FULL: ProtoWriter.WriteInt32((int)20713, writer); break;
-				case global::BS.ProtocolCode.REQ_CHAT: ProtoWriter.WriteInt32((int)20714, writer); break;
+				case global::BS.ProtocolCode.REQ_CHAT__v20714: ProtoWriter.WriteInt32((int)20714, writer); break;
 				case global::BS.ProtocolCode.REQ_READ_CHAT: ProtoWriter.WriteInt32((int)20715, writer); break;
 				case global::BS.ProtocolCode.REQ_CHANGE_TAG: ProtoWriter.WriteInt32((int)20716, writer); break;
 				case global::BS.ProtocolCode.UPDATE_USER_TAG_ACHV: ProtoWriter.WriteInt32((int)20717, writer); break;
@@ -375,7 +375,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case global::BS.ProtocolCode.REQ_RESET_LOG_RECORD: ProtoWriter.WriteInt32((int)32008, writer); break;
 				case global::BS.ProtocolCode.REQ_RESET_RESULT_RECORD: ProtoWriter.WriteInt32((int)32009, writer); break;
 				case global::BS.ProtocolCode.REQ_LEVEL_UP_AUTO_RESET: ProtoWriter.WriteInt32((int)32010, writer); break;
-				case global::BS.ProtocolCode.REQ_RAID_LIST: ProtoWriter.WriteInt32((int)33001, writer); break;
+				case global::BS.ProtocolCode.REQ_RAID_LIST__v33001: ProtoWriter.WriteInt32((int)33001, writer); break;
 				case global::BS.ProtocolCode.REQ_CREATE_RAID: ProtoWriter.WriteInt32((int)33002, writer); break;
 				case global::BS.ProtocolCode.REQ_START_RAID: ProtoWriter.WriteInt32((int)33003, writer); break;
 				case global::BS.ProtocolCode.REQ_SORTIE_RAID: ProtoWriter.WriteInt32((int)33004, writer); break;
@@ -507,7 +507,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case global::BS.ProtocolCode.REQ_ADD_FRIEND_REQUEST: ProtoWriter.WriteInt32((int)38002, writer); break;
 				case global::BS.ProtocolCode.REQ_APPROVE_FRIEND_REQUEST: ProtoWriter.WriteInt32((int)38003, writer); break;
 				case global::BS.ProtocolCode.REQ_DENY_FRIEND_REQUEST: ProtoWriter.WriteInt32((int)38004, writer); break;
-				case global::BS.ProtocolCode.REQ_DEL_FRIEND: ProtoWriter.WriteInt32((int)38005, writer); break;
+				case global::BS.ProtocolCode.REQ_DEL_FRIEND__v38005: ProtoWriter.WriteInt32((int)38005, writer); break;
 				case global::BS.ProtocolCode.REQ_SET_FRIEND_FAVORITE: ProtoWriter.WriteInt32((int)38006, writer); break;
 				case global::BS.ProtocolCode.REQ_REL_FRIEND_FAVORITE: ProtoWriter.WriteInt32((int)38007, writer); break;
 				case global::BS.ProtocolCode.REQ_SEARCH_USER: ProtoWriter.WriteInt32((int)38008, writer); break;
@@ -582,7 +582,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case global::BS.ProtocolCode.REQ_BUY_ITEMMALL: ProtoWriter.WriteInt32((int)40502, writer); break;
 				case global::BS.ProtocolCode.REQ_PRE_BUY_ITEMMALL: ProtoWriter.WriteInt32((int)40503, writer); break;
 				case global::BS.ProtocolCode.REQ_GACHA_ITEM_MALL: ProtoWriter.WriteInt32((int)40504, writer); break;
-				case global::BS.ProtocolCode.REQ_GACHA_INFO: ProtoWriter.WriteInt32((int)40505, writer); break;
+				case global::BS.ProtocolCode.REQ_GACHA_INFO__v40505: ProtoWriter.WriteInt32((int)40505, writer); break;
 				case global::BS.ProtocolCode.REQ_GACHA_SESSION_CHECK_BUYLIMIT: ProtoWriter.WriteInt32((int)40510, writer); break;
 				// 40510 and 40511 are listed ahead of 40506 to 40509. The output depends only on
 				// the number in each case.
@@ -607,22 +607,22 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case global::BS.ProtocolCode.REQ_TARGET_OPTION_GET: ProtoWriter.WriteInt32((int)40901, writer); break;
 				case global::BS.ProtocolCode.REQ_ADD_CONTRIBUTION_POINT: ProtoWriter.WriteInt32((int)41000, writer); break;
 				case global::BS.ProtocolCode.REQ_MID_QUEST_SURVEY_OK: ProtoWriter.WriteInt32((int)41001, writer); break;
-				case global::BS.ProtocolCode.REQ_GUILD_INFO: ProtoWriter.WriteInt32((int)42001, writer); break;
+				case global::BS.ProtocolCode.REQ_GUILD_INFO__v42001: ProtoWriter.WriteInt32((int)42001, writer); break;
 				case global::BS.ProtocolCode.REQ_GUILD_JOIN_LIMIT_SETTING: ProtoWriter.WriteInt32((int)42002, writer); break;
-				case global::BS.ProtocolCode.REQ_GUILD_SEARCH: ProtoWriter.WriteInt32((int)42003, writer); break;
+				case global::BS.ProtocolCode.REQ_GUILD_SEARCH__v42003: ProtoWriter.WriteInt32((int)42003, writer); break;
 				case global::BS.ProtocolCode.REQ_GUILD_DESTROY: ProtoWriter.WriteInt32((int)42004, writer); break;
-				case global::BS.ProtocolCode.REQ_GUILD_CREATE: ProtoWriter.WriteInt32((int)42005, writer); break;
-				case global::BS.ProtocolCode.REQ_GUILD_JOIN: ProtoWriter.WriteInt32((int)42006, writer); break;
+				case global::BS.ProtocolCode.REQ_GUILD_CREATE__v42005: ProtoWriter.WriteInt32((int)42005, writer); break;
+				case global::BS.ProtocolCode.REQ_GUILD_JOIN__v42006: ProtoWriter.WriteInt32((int)42006, writer); break;
 				case global::BS.ProtocolCode.REQ_GUILD_TRANSFER: ProtoWriter.WriteInt32((int)42007, writer); break;
 				case global::BS.ProtocolCode.REQ_GUILD_INTRODUCE_CHANGE: ProtoWriter.WriteInt32((int)42008, writer); break;
-				case global::BS.ProtocolCode.REQ_LEAGUE_INFO: ProtoWriter.WriteInt32((int)42013, writer); break;
+				case global::BS.ProtocolCode.REQ_LEAGUE_INFO__v42013: ProtoWriter.WriteInt32((int)42013, writer); break;
 				case global::BS.ProtocolCode.REQ_LEAGUE_JOIN_LIMIT_SETTING: ProtoWriter.WriteInt32((int)42014, writer); break;
 				case global::BS.ProtocolCode.REQ_LEAGUE_DISMISSAL: ProtoWriter.WriteInt32((int)42015, writer); break;
 				case global::BS.ProtocolCode.REQ_LEAGUE_CREATE: ProtoWriter.WriteInt32((int)42016, writer); break;
 				case global::BS.ProtocolCode.REQ_LEAUGE_EXPEL: ProtoWriter.WriteInt32((int)42017, writer); break;
 				case global::BS.ProtocolCode.REQ_LEAGUE_LEAVE: ProtoWriter.WriteInt32((int)42018, writer); break;
 				case global::BS.ProtocolCode.REQ_LEAUGE_INTRODUCE_CHANGE: ProtoWriter.WriteInt32((int)42019, writer); break;
-				case global::BS.ProtocolCode.REQ_JOIN_GUILD: ProtoWriter.WriteInt32((int)42020, writer); break;
+				case global::BS.ProtocolCode.REQ_JOIN_GUILD__v42020: ProtoWriter.WriteInt32((int)42020, writer); break;
 				case global::BS.ProtocolCode.REQ_AVATAR_SKILL: ProtoWriter.WriteInt32((int)42021, writer); break;
 				// Field 1 accepts any member that has a case, including these RES_ codes. This
 				// writer does not limit the code to request kinds.

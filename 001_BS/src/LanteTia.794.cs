@@ -12,7 +12,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // Code is omitted when it equals CSResetExpDungeon, so a missing field 1 means that value.
         if (field != BS.ProtocolCode.CSResetExpDungeon)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             if (Enum.IsDefined(typeof(BS.ProtocolCode), field))
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)field, dest);

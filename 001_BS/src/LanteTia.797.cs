@@ -5,7 +5,7 @@ using BS;
 /// A protobuf-net TypeModel whose per-type Read methods decode messages straight from a
 /// ProtoReader.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Decodes one ReqResetInfinity from the reader. When instance is non-null, the fields read are
@@ -70,10 +70,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 					value = global::BS.ProtocolCode.ProtocolHandShakeRes;
 					break;
 				case 10:
-					value = global::BS.ProtocolCode.LoginReq;
+					value = global::BS.ProtocolCode.LoginReq__v10;
 					break;
 				case 11:
-					value = global::BS.ProtocolCode.LoginRes;
+					value = global::BS.ProtocolCode.LoginRes__v11;
 					break;
 				case 12:
 					value = global::BS.ProtocolCode.LoginRecoveryReq;

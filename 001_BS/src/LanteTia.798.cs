@@ -11,7 +11,7 @@ public sealed partial class LanteTia : TypeModel {
 			// The default code is left out of the stream, so a reader with no field 1 keeps the
 			// default.
 			if (val != ReqResetRoyalrumbleDefaultCode) {
-			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			if (Enum.IsDefined(typeof(BS.ProtocolCode), val)) {
 				ProtoWriter.WriteInt32((int)val, dest);
 			} else {

@@ -4,7 +4,7 @@ using ProtoBuf;
 /// Sealed TypeModel subclass that holds a hand-written writer for BS.ReqResourceTest. The protocol
 /// code goes out as field 1, followed by any extension data carried on the object.
 /// </summary>
-sealed public class LanteTia : ProtoBuf.Meta.TypeModel {
+sealed public partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Precondition: obj is not null. The first thing the method does is call obj.GetType(), so a
     /// null obj throws NullReferenceException before anything reaches dest.

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// Write below emits BS.AckConnectPlatform field by field through ProtoWriter, so its field
 /// numbers, wire types and omission rules are all fixed in this code.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// This encodes one BS.AckConnectPlatform into b as protobuf fields 1 to 5, then any retained

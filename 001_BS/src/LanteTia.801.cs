@@ -24,7 +24,7 @@ public sealed partial class LanteTia : TypeModel
             // If the code is not one of the listed values, ThrowEnumException throws after this
             // header is already in the stream. The partial output from a failed call therefore
             // ends in a header with no value and must not be sent.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // This switch is a whitelist. Only the listed values are written, and any other
             // integer cast to ProtocolCode reaches the default and throws. A new ProtocolCode
             // member must get a case here, or writing a request that carries it will fail. Each
@@ -1781,14 +1781,14 @@ public sealed partial class LanteTia : TypeModel
         // type 0. A negative index is sign-extended to 64 bits and takes ten varint bytes after
         // the header.
         int index = a.index;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(index, b);
 
         // Field 3 is also always written, including 0. For example, step 300 gives 0x18 0xAC 0x02:
         // 300 splits into 7-bit groups 0x2C and 0x02, and the continuation bit turns 0x2C into
         // 0xAC.
         int step = a.step;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt32(step, b);
 
         // This must stay last. Any extra fields the object carries are appended after field 3, so

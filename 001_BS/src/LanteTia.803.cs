@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// Type model for BS message types; the region below holds the reader for BS.ReqRewardAttendGuild.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     #region "BS.ReqRewardAttendGuild"
 /// <summary>

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// protobuf-net TypeModel subclass carrying type-specific write logic. The sealed modifier stops
 /// other types from deriving from this model.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Writes one ReqRewardTest to b as protobuf fields: field 1 (code) as a varint, field 2

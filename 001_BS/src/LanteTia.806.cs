@@ -3,7 +3,7 @@
 /// routine decodes the protobuf wire format directly instead of relying on runtime reflection over
 /// the message classes.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one ReqRoyalrumbleInfo from the reader. If obj is null, a new instance is created;

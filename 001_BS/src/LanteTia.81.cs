@@ -1205,7 +1205,7 @@ using ProtoBuf.Meta;
 					// value 30000. Its neighbours 30001–30017 appear further down.
 					case 30000:
 					{
-						value = BS.ProtocolCode.ReqWorldBossInfo;
+						value = BS.ProtocolCode.ReqWorldBossInfo__v30000;
 						break;
 					}
 					// Codes 20901–20928 continue the 20-thousand range after the 30000 entry.
@@ -2600,7 +2600,7 @@ using ProtoBuf.Meta;
 					// Code 40001 is the only accepted value below 40100. 40002–40099 throw.
 					case 40001:
 					{
-						value = BS.ProtocolCode.ReqGuildRaid;
+						value = BS.ProtocolCode.ReqGuildRaid__v40001;
 						break;
 					}
 					case 40100:
@@ -2809,7 +2809,7 @@ using ProtoBuf.Meta;
 					// Codes 41000–41001 end the 4xxxx range. 41002–42000 have no case.
 					case 41000:
 					{
-						value = BS.ProtocolCode.ResGuildRaid;
+						value = BS.ProtocolCode.ResGuildRaid__v41000;
 						break;
 					}
 					case 41001:

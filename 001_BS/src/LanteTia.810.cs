@@ -2,7 +2,7 @@
 /// Hand-written serializer model. Each Write overload encodes one message type straight onto a
 /// ProtoBuf.ProtoWriter, without reflection over the type's members.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Writes a BS.ReqSellItem as protocol buffer fields. Field 1 is the message code and field 2
@@ -48,7 +48,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
         case BS.ProtocolCode.req_login /*1*/:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case BS.ProtocolCode.ack_login /*2*/:
+        case BS.ProtocolCode.ack_login__v2 /*2*/:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         case BS.ProtocolCode.syn_login_success /*3*/:

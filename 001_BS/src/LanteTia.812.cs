@@ -54,7 +54,7 @@ public sealed partial class LanteTia : TypeModel
 					// bytes in total here.
 					ProtoWriter.WriteInt32(0, b);
 					break;
-				case ProtocolCode.Ping:
+				case ProtocolCode.Ping__v1:
 					ProtoWriter.WriteInt32(1, b);
 					break;
 				case ProtocolCode.Logout:
@@ -129,7 +129,7 @@ public sealed partial class LanteTia : TypeModel
 				case ProtocolCode.ReqUpdateTime:
 					ProtoWriter.WriteInt32(10109, b);
 					break;
-				case ProtocolCode.ReqAddGold:
+				case ProtocolCode.ReqAddGold__v10110:
 					ProtoWriter.WriteInt32(10110, b);
 					break;
 				case ProtocolCode.ReqAddDiamond:
@@ -140,13 +140,13 @@ public sealed partial class LanteTia : TypeModel
 					break;
 				// 10001 comes after 10112 in case order; the number belongs to this member and is
 				// not derived from the one above it.
-				case ProtocolCode.ReqRegister:
+				case ProtocolCode.ReqRegister__v10001:
 					ProtoWriter.WriteInt32(10001, b);
 					break;
-				case ProtocolCode.ReqLogin:
+				case ProtocolCode.ReqLogin__v10002:
 					ProtoWriter.WriteInt32(10002, b);
 					break;
-				case ProtocolCode.ReqVersion:
+				case ProtocolCode.ReqVersion__v10003:
 					ProtoWriter.WriteInt32(10003, b);
 					break;
 				case ProtocolCode.ReqAreaRecord:
@@ -155,7 +155,7 @@ public sealed partial class LanteTia : TypeModel
 				case ProtocolCode.ReqStartPositon:
 					ProtoWriter.WriteInt32(10005, b);
 					break;
-				case ProtocolCode.ReqPlayerList:
+				case ProtocolCode.ReqPlayerList__v10006:
 					ProtoWriter.WriteInt32(10006, b);
 					break;
 				case ProtocolCode.ReqDeformity:
@@ -209,7 +209,7 @@ public sealed partial class LanteTia : TypeModel
 				case ProtocolCode.ReqEquipIntegral:
 					ProtoWriter.WriteInt32(10023, b);
 					break;
-				case ProtocolCode.ReqWearEquip:
+				case ProtocolCode.ReqWearEquip__v10024:
 					ProtoWriter.WriteInt32(10024, b);
 					break;
 				case ProtocolCode.ReqUnWearEquip:
@@ -1102,7 +1102,7 @@ public sealed partial class LanteTia : TypeModel
 				case ProtocolCode.NotifyRemoveSkillBegin:
 					ProtoWriter.WriteInt32(34011, b);
 					break;
-				case ProtocolCode.NotifyRemoveSkill:
+				case ProtocolCode.NotifyRemoveSkill__v34012:
 					ProtoWriter.WriteInt32(34012, b);
 					break;
 				case ProtocolCode.NotifyRemoveSkillEnd:
@@ -1486,7 +1486,7 @@ public sealed partial class LanteTia : TypeModel
 				case ProtocolCode.NotifyMailBegin:
 					ProtoWriter.WriteInt32(39011, b);
 					break;
-				case ProtocolCode.NotifyMail:
+				case ProtocolCode.NotifyMail__v39100:
 					ProtoWriter.WriteInt32(39100, b);
 					break;
 				case ProtocolCode.NotifyGMMailTitleDesc:

@@ -1258,7 +1258,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             break;
                         // 37000 to 37043. 37044 to 37099 are not listed.
                         case 37000:
-                            code = global::BS.ProtocolCode.REQMEMBERINFO;
+                            code = global::BS.ProtocolCode.REQMEMBERINFO__v37000;
                             break;
                         case 37001:
                             code = global::BS.ProtocolCode.RESMEMBERINFO;
@@ -1447,7 +1447,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             code = global::BS.ProtocolCode.RESGROUPCREATE;
                             break;
                         case 38102:
-                            code = global::BS.ProtocolCode.REQGROUPQUIT;
+                            code = global::BS.ProtocolCode.REQGROUPQUIT__v38102;
                             break;
                         case 38103:
                             code = global::BS.ProtocolCode.RESGROUPQUIT;
@@ -1583,7 +1583,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             break;
                         // 40001 stands alone. 40002 to 40099 are not listed.
                         case 40001:
-                            code = global::BS.ProtocolCode.REQMAIL;
+                            code = global::BS.ProtocolCode.REQMAIL__v40001;
                             break;
                         case 40100:
                             code = global::BS.ProtocolCode.REQMAILCATALOG;
@@ -1704,7 +1704,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                             code = global::BS.ProtocolCode.RESHANDLEAPPLY;
                             break;
                         case 40900:
-                            code = global::BS.ProtocolCode.REQDELFRIEND;
+                            code = global::BS.ProtocolCode.REQDELFRIEND__v40900;
                             break;
                         case 40901:
                             code = global::BS.ProtocolCode.RESDELFRIEND;

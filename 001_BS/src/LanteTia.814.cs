@@ -8,7 +8,7 @@ using System;
 /// method that calls ProtoWriter directly. Field numbers, wire types and the default for code are
 /// therefore fixed here rather than taken from attributes at run time.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one ReqSendChannelChat as protobuf fields: 1 is code as a varint, 2 is msg as a
@@ -38,7 +38,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 			// The header must come before the value and be followed by exactly one varint. Every
 			// branch of the switch below either writes that varint or throws. Field 1 with the
 			// varint wire type gives the header byte (1 << 3) | 0 = 0x08.
-			ProtoWriter.WriteFieldHeader((System.Int32)1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader((System.Int32)1, WireType.Variant, b);
 			// Each case writes the constant it matched, which is the same number as c, so the
 			// output is always the enum's underlying value. Renumbering a ProtocolCode member
 			// changes the bytes sent, while renaming one does not. A member added without a case
@@ -63,8 +63,8 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case global::BS.ProtocolCode.ReqInitPlayer:
 					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqInitPlayer, b);
 					break;
-				case global::BS.ProtocolCode.ReqCreateRole:
-					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqCreateRole, b);
+				case global::BS.ProtocolCode.ReqCreateRole__v11:
+					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqCreateRole__v11, b);
 					break;
 				case global::BS.ProtocolCode.ReqSyncPidReward:
 					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqSyncPidReward, b);
@@ -543,8 +543,8 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case global::BS.ProtocolCode.ReqStoreWish:
 					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqStoreWish, b);
 					break;
-				case global::BS.ProtocolCode.ReqCreateTeam:
-					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqCreateTeam, b);
+				case global::BS.ProtocolCode.ReqCreateTeam__v20604:
+					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqCreateTeam__v20604, b);
 					break;
 				case global::BS.ProtocolCode.ReqGetRoleTeamInfo:
 					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqGetRoleTeamInfo, b);
@@ -552,8 +552,8 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case global::BS.ProtocolCode.ReqGetCurRoleTeam:
 					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqGetCurRoleTeam, b);
 					break;
-				case global::BS.ProtocolCode.ReqEnterTeam:
-					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqEnterTeam, b);
+				case global::BS.ProtocolCode.ReqEnterTeam__v20607:
+					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqEnterTeam__v20607, b);
 					break;
 				case global::BS.ProtocolCode.ReqGetNearbyTeam:
 					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqGetNearbyTeam, b);
@@ -576,8 +576,8 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case global::BS.ProtocolCode.ReqGetTeamMatch:
 					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqGetTeamMatch, b);
 					break;
-				case global::BS.ProtocolCode.ReqCancelMatch:
-					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqCancelMatch, b);
+				case global::BS.ProtocolCode.ReqCancelMatch__v20705:
+					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqCancelMatch__v20705, b);
 					break;
 				case global::BS.ProtocolCode.ReqStartMatch:
 					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqStartMatch, b);
@@ -996,8 +996,8 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case global::BS.ProtocolCode.ReqGetOpenserGift:
 					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqGetOpenserGift, b);
 					break;
-				case global::BS.ProtocolCode.ReqRegister:
-					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqRegister, b);
+				case global::BS.ProtocolCode.ReqRegister__v33002:
+					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqRegister__v33002, b);
 					break;
 				case global::BS.ProtocolCode.ReqRegWishEnd:
 					ProtoWriter.WriteInt32((System.Int32)global::BS.ProtocolCode.ReqRegWishEnd, b);

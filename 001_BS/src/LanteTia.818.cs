@@ -33,7 +33,7 @@ public sealed partial class LanteTia : TypeModel
             // After an exception from this method, the contents of dest are not a complete message
             // and should not be sent as one. Field 1 with the Varint wire type encodes as the
             // single byte (1 << 3) | 0 = 0x08.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // The switch works as a list of accepted codes. Each case writes back exactly the
             // number it matched, so the bytes produced are the same as writing (int)val directly.
             // The only effect of the list is to send every other number to the default branch. A

@@ -8,7 +8,7 @@ using BS;
 /// name and the message text. Renumbering any of them breaks every peer that still uses the old
 /// numbers.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 	/// <summary>
 	/// Merges the fields found in source into instance, or into a new object when instance is null.
 	/// Fields absent from the stream keep their current values on an instance passed in. The result
@@ -84,7 +84,7 @@ public sealed class LanteTia : TypeModel {
 							code = ProtocolCode.CODE_HEART_BEAT;
 							break;
 						case 19:
-							code = ProtocolCode.PING;
+							code = ProtocolCode.PING__v19;
 							break;
 						case 20:
 							code = ProtocolCode.CODE_UPDATE_INVENTORY;
@@ -1556,7 +1556,7 @@ public sealed class LanteTia : TypeModel {
 							code = ProtocolCode.ANSWER_FORGE;
 							break;
 						case 40102:
-							code = ProtocolCode.REQUEST_LEVEL_UP;
+							code = ProtocolCode.REQUEST_LEVEL_UP__v40102;
 							break;
 						case 40103:
 							code = ProtocolCode.ANSWER_LEVEL_UP;

@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// Field 1 becomes code and field 2 becomes friendId; every other field number is kept as raw
 /// extension data on the object.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Reads one ReqSendStamina from the message the reader is positioned on and returns it. If
@@ -81,16 +81,16 @@ public sealed class LanteTia : TypeModel
                         // present with value 0 therefore sets code to HeartBeat; it is not treated
                         // as an absent or empty code.
                         case 0:
-                            protocolCode = ProtocolCode.HeartBeat;
+                            protocolCode = ProtocolCode.HeartBeat__v0;
                             break;
                         case 1:
                             protocolCode = ProtocolCode.Create;
                             break;
                         case 2:
-                            protocolCode = ProtocolCode.Login;
+                            protocolCode = ProtocolCode.Login__v2;
                             break;
                         case 3:
-                            protocolCode = ProtocolCode.Logout;
+                            protocolCode = ProtocolCode.Logout__v3;
                             break;
                         // No case exists for 4 through 9, so those values reach default and throw.
                         case 10:
@@ -188,7 +188,7 @@ public sealed class LanteTia : TypeModel
                             protocolCode = ProtocolCode.SendMail;
                             break;
                         case 10007:
-                            protocolCode = ProtocolCode.DeleteMail;
+                            protocolCode = ProtocolCode.DeleteMail__v10007;
                             break;
                         case 10008:
                             protocolCode = ProtocolCode.PaidReadMail;
@@ -610,7 +610,7 @@ public sealed class LanteTia : TypeModel
                             protocolCode = ProtocolCode.RenewMonthCard;
                             break;
                         case 20606:
-                            protocolCode = ProtocolCode.GetMonthCardReward;
+                            protocolCode = ProtocolCode.GetMonthCardReward__v20606;
                             break;
                         case 20607:
                             protocolCode = ProtocolCode.GetOpenFourthLevelReward;
@@ -759,7 +759,7 @@ public sealed class LanteTia : TypeModel
                             protocolCode = ProtocolCode.GetVipReward;
                             break;
                         case 20807:
-                            protocolCode = ProtocolCode.OpenVipPanel;
+                            protocolCode = ProtocolCode.OpenVipPanel__v20807;
                             break;
                         case 20808:
                             protocolCode = ProtocolCode.InviteVipSendCard;
@@ -895,7 +895,7 @@ public sealed class LanteTia : TypeModel
                             protocolCode = ProtocolCode.ContentMap;
                             break;
                         case 30001:
-                            protocolCode = ProtocolCode.GuildCreate;
+                            protocolCode = ProtocolCode.GuildCreate__v30001;
                             break;
                         case 30002:
                             protocolCode = ProtocolCode.GuildQuit;
@@ -913,7 +913,7 @@ public sealed class LanteTia : TypeModel
                             protocolCode = ProtocolCode.GuildCancelApply;
                             break;
                         case 30007:
-                            protocolCode = ProtocolCode.GuildSearch;
+                            protocolCode = ProtocolCode.GuildSearch__v30007;
                             break;
                         case 30008:
                             protocolCode = ProtocolCode.GuildSetupAgree;
@@ -1274,7 +1274,7 @@ public sealed class LanteTia : TypeModel
                             protocolCode = ProtocolCode.ArenaEnter;
                             break;
                         case 36001:
-                            protocolCode = ProtocolCode.ArenaMatch;
+                            protocolCode = ProtocolCode.ArenaMatch__v36001;
                             break;
                         case 36002:
                             protocolCode = ProtocolCode.ArenaCancelMatch;
@@ -1579,7 +1579,7 @@ public sealed class LanteTia : TypeModel
                             protocolCode = ProtocolCode.AssuranceAgreement;
                             break;
                         case 39300:
-                            protocolCode = ProtocolCode.WorldBossInfo;
+                            protocolCode = ProtocolCode.WorldBossInfo__v39300;
                             break;
                         case 39301:
                             protocolCode = ProtocolCode.WolrdBossJoin;
@@ -1622,19 +1622,19 @@ public sealed class LanteTia : TypeModel
                             break;
                         // 40001 is the only accepted value between 39405 and 40100.
                         case 40001:
-                            protocolCode = ProtocolCode.Join;
+                            protocolCode = ProtocolCode.Join__v40001;
                             break;
                         case 40100:
-                            protocolCode = ProtocolCode.TeamCreate;
+                            protocolCode = ProtocolCode.TeamCreate__v40100;
                             break;
                         case 40101:
-                            protocolCode = ProtocolCode.TeamInvite;
+                            protocolCode = ProtocolCode.TeamInvite__v40101;
                             break;
                         case 40102:
-                            protocolCode = ProtocolCode.TeamQuit;
+                            protocolCode = ProtocolCode.TeamQuit__v40102;
                             break;
                         case 40103:
-                            protocolCode = ProtocolCode.TeamApply;
+                            protocolCode = ProtocolCode.TeamApply__v40103;
                             break;
                         case 40104:
                             protocolCode = ProtocolCode.TeamQuickMatch;
@@ -1649,7 +1649,7 @@ public sealed class LanteTia : TypeModel
                             protocolCode = ProtocolCode.TeamKick;
                             break;
                         case 40300:
-                            protocolCode = ProtocolCode.TeamApplyFor;
+                            protocolCode = ProtocolCode.TeamApplyFor__v40300;
                             break;
                         case 40301:
                             protocolCode = ProtocolCode.TeamAcceptFor;
@@ -1664,7 +1664,7 @@ public sealed class LanteTia : TypeModel
                             protocolCode = ProtocolCode.RefshMatchTeam;
                             break;
                         case 40403:
-                            protocolCode = ProtocolCode.TeamMatch;
+                            protocolCode = ProtocolCode.TeamMatch__v40403;
                             break;
                         case 40500:
                             protocolCode = ProtocolCode.StartupNormalRide;
@@ -1824,7 +1824,7 @@ public sealed class LanteTia : TypeModel
                             protocolCode = ProtocolCode.PartnerListProto;
                             break;
                         case 50006:
-                            protocolCode = ProtocolCode.PlayerInfo;
+                            protocolCode = ProtocolCode.PlayerInfo__v50006;
                             break;
                         case 50007:
                             protocolCode = ProtocolCode.OrganizationalChart;
@@ -1836,13 +1836,13 @@ public sealed class LanteTia : TypeModel
                             protocolCode = ProtocolCode.DecomposeEquip;
                             break;
                         case 50010:
-                            protocolCode = ProtocolCode.UseItem;
+                            protocolCode = ProtocolCode.UseItem__v50010;
                             break;
                         case 50011:
-                            protocolCode = ProtocolCode.Notify;
+                            protocolCode = ProtocolCode.Notify__v50011;
                             break;
                         case 50012:
-                            protocolCode = ProtocolCode.EnterMap;
+                            protocolCode = ProtocolCode.EnterMap__v50012;
                             break;
                         case 50013:
                             protocolCode = ProtocolCode.BagProto;

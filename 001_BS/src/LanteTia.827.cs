@@ -3,7 +3,7 @@
 /// Write method here hand-codes the field layout of one message type. The output must match, byte
 /// for byte, what the reading side expects for the same field numbers and wire types.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
     private static void Write(global::BS.ReqSendWhisper obj, global::ProtoBuf.ProtoWriter writer)
     {
@@ -60,8 +60,8 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
                 // The field becomes 0x08 0xF5 0x4E.
                 case ((int)(global::BS.ProtocolCode.InformGetAuthorize)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10101), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqGetAuthorize)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10102), writer); break;
-                case ((int)(global::BS.ProtocolCode.ReqRefresh)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10103), writer); break;
-                case ((int)(global::BS.ProtocolCode.ReqExitLogin)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10104), writer); break;
+                case ((int)(global::BS.ProtocolCode.ReqRefresh__v10103)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10103), writer); break;
+                case ((int)(global::BS.ProtocolCode.ReqExitLogin__v10104)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10104), writer); break;
                 case ((int)(global::BS.ProtocolCode.SC_RechargeResult)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10105), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqLoginSDKUserLogin)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10106), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqLoginSDKUserRegister)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10107), writer); break;
@@ -99,14 +99,14 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case ((int)(global::BS.ProtocolCode.ReqUpdatePlayerAvatar)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10024), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqGetPlayerPower)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10025), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqUpdatePlayerGenda)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10026), writer); break;
-                case ((int)(global::BS.ProtocolCode.ReqGetPlayerInfo)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10027), writer); break;
+                case ((int)(global::BS.ProtocolCode.ReqGetPlayerInfo__v10027)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10027), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqBindBankCard)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10028), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqWithdrawMoney)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10029), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqGetLeagueMerits)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10030), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqGetLeagueList)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10031), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqLeagueMeritGet)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10032), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqRankList)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10033), writer); break;
-                case ((int)(global::BS.ProtocolCode.ReqMessageList)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10034), writer); break;
+                case ((int)(global::BS.ProtocolCode.ReqMessageList__v10034)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10034), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqCheckPlayerName)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10035), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqSendVerificationCode)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10036), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqCheckVerificationCode)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(10037), writer); break;
@@ -127,8 +127,8 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
                 // bytes. For example, 20001 is written as 0xA1 0x9C 0x01 (33 + 28 × 128 + 1 ×
                 // 16384). With the header, field 1 is four bytes long.
                 case ((int)(global::BS.ProtocolCode.ReqGetFriendList)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20001), writer); break;
-                case ((int)(global::BS.ProtocolCode.ReqAddFriend)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20002), writer); break;
-                case ((int)(global::BS.ProtocolCode.ReqDeleteFriend)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20003), writer); break;
+                case ((int)(global::BS.ProtocolCode.ReqAddFriend__v20002)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20002), writer); break;
+                case ((int)(global::BS.ProtocolCode.ReqDeleteFriend__v20003)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20003), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqFriendApplyList)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20004), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqApplyResult)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20005), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqOneKeyApply)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20006), writer); break;
@@ -217,7 +217,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case ((int)(global::BS.ProtocolCode.ReqMKickChatRoom)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20524), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqSetMikePerm)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20525), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqMikeList)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20526), writer); break;
-                case ((int)(global::BS.ProtocolCode.ReqCreateTeam)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20601), writer); break;
+                case ((int)(global::BS.ProtocolCode.ReqCreateTeam__v20601)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20601), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqQuitTeam)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20602), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqInviteJoinTeam)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20603), writer); break;
                 case ((int)(global::BS.ProtocolCode.ResTInvites)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20604), writer); break;
@@ -225,7 +225,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
                 case ((int)(global::BS.ProtocolCode.ReqGetTeamInfo)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20606), writer); break;
                 case ((int)(global::BS.ProtocolCode.RspSendTMsgToTeamMember)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20607), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqTeamOption)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20608), writer); break;
-                case ((int)(global::BS.ProtocolCode.ReqKickTeam)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20609), writer); break;
+                case ((int)(global::BS.ProtocolCode.ReqKickTeam__v20609)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20609), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqAssignLeader)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20610), writer); break;
                 case ((int)(global::BS.ProtocolCode.ReqAutoAccept)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20701), writer); break;
                 case ((int)(global::BS.ProtocolCode.ResGTeamStatus)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(20702), writer); break;
@@ -395,7 +395,7 @@ public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
               case ((int)(global::BS.ProtocolCode.RspGetFriendList)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(34001), writer); break;
               case ((int)(global::BS.ProtocolCode.RspAddFriend)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(34002), writer); break;
               case ((int)(global::BS.ProtocolCode.RspDeleteFriend)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(34003), writer); break;
-              case ((int)(global::BS.ProtocolCode.RspFriendApplyList)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(34004), writer); break;
+              case ((int)(global::BS.ProtocolCode.RspFriendApplyList__v34004)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(34004), writer); break;
               case ((int)(global::BS.ProtocolCode.RspApplyResult)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(34005), writer); break;
               case ((int)(global::BS.ProtocolCode.RspOneKeyApply)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(34006), writer); break;
               case ((int)(global::BS.ProtocolCode.RspOneKeyDelete)): global::ProtoBuf.ProtoWriter.WriteInt32((int)(34007), writer); break;

@@ -6,7 +6,7 @@ using ProtoBuf.Serializers;
 /// Serializer model for the BS message types. The Read method below turns the wire form of
 /// ReqSendWhisper into an object.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Reads one ReqSendWhisper body from `source`, starting at its first field header and stopping

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// The type model for the BS request messages. Each static Write method encodes one message type
 /// directly against ProtoWriter.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Writes a ReqSetAppellation in order: field 1 (the protocol code, left out when it is 35004),

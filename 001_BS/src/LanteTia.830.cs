@@ -1,23 +1,13 @@
 using System;
 using ProtoBuf;
 using BS;
-using BS.User;
-using BS.Rank;
-using BS.Archive;
-using BS.Bag;
-using BS.LinkCode;
-using BS.Pvp.Arena;
-using BS.Switch;
-using BS.Pvp.OnlinePVP;
-using BS.Pvp.GoWar;
-using BS.Social;
 
 /// <summary>
 /// Reader for ReqSetAppellation built on the protobuf-net type model. It consumes one message from
 /// the reader and either returns a filled ReqSetAppellation or throws. Field 1 is the protocol
 /// code, field 2 is the title code, and any other field is kept as extension data.
 /// </summary>
-public sealed class LanteTia: ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia: ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Reads one ReqSetAppellation from source. If instance is passed in, fields found on the wire
 	/// are merged into it, and fields that do not appear keep their current values. If instance is
@@ -608,7 +598,7 @@ public sealed class LanteTia: ProtoBuf.Meta.TypeModel {
 			case 42005: instance.code = global::BS.ProtocolCode.C_REGET_MAIL; break;
 			case 42006: instance.code = global::BS.ProtocolCode.C_CHECK_MAIL; break;
 			case 42007: instance.code = global::BS.ProtocolCode.C_DEL_MAIL; break;
-			case 42008: instance.code = global::BS.ProtocolCode.C_PING; break;
+			case 42008: instance.code = global::BS.ProtocolCode.C_PING__v42008; break;
 			case 42013: instance.code = global::BS.ProtocolCode.C_GET_NEWBULLETIN_LIST; break;
 			case 42014: instance.code = global::BS.ProtocolCode.C_GET_BULLETIN_DETAIL; break;
 			case 42015: instance.code = global::BS.ProtocolCode.C_LOGIN_REWARD; break;

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 using BS;
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel  {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel  {
 	/// <summary>
 	/// Writes a ReqSetChannelChatOpenUI as field 1 (code) and field 2 (isopen), then any extension
 	/// data it carries.

@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// numbers, wire types, the default code and the enum table must therefore change on both ends
 /// together.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
   /// <summary>
   /// Writes a ReqSetDateOffset as protobuf. Field 1 is the protocol code as a varint and is left
   /// out when it equals the default. Field 2 is the int64 offset and is always present. Any kept
@@ -51,7 +51,7 @@ public sealed class LanteTia : TypeModel {
         case BS.ProtocolCode.EXIT:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case BS.ProtocolCode.HEARTBEAT:
+        case BS.ProtocolCode.HEARTBEAT__v2:
           ProtoWriter.WriteInt32(2, writer);
           break;
         case BS.ProtocolCode.ERR_SERVER_INTERNAL:
@@ -78,7 +78,7 @@ public sealed class LanteTia : TypeModel {
         case BS.ProtocolCode.ERR_NO_ACCESS:
           ProtoWriter.WriteInt32(16, writer);
           break;
-        case BS.ProtocolCode.PING:
+        case BS.ProtocolCode.PING__v17:
           ProtoWriter.WriteInt32(17, writer);
           break;
         case BS.ProtocolCode.RELOAD_COMMON_CONFIG:

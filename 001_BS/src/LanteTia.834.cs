@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 /// Derives from protobuf-net's TypeModel. The reader below maps wire field numbers directly onto
 /// members of BS.ReqSetDateOffset.
 /// </summary>
-sealed public class LanteTia : TypeModel
+sealed public partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Reads one ReqSetDateOffset from the reader. If value is non-null, the fields found are

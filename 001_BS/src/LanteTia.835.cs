@@ -49,7 +49,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 							ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 							ProtoWriter.WriteInt32(2, writer);
 							break;
-						case ProtocolCode.KeepAlive:
+						case ProtocolCode.KeepAlive__v3:
 							ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 							ProtoWriter.WriteInt32(3, writer);
 							break;
@@ -108,7 +108,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 							// the small codes.
 							ProtoWriter.WriteInt32(10101, writer);
 							break;
-						case ProtocolCode.SyncTime:
+						case ProtocolCode.SyncTime__v10102:
 							ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 							ProtoWriter.WriteInt32(10102, writer);
 							break;

@@ -1,4 +1,4 @@
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Deserializes one ReqSetDayOfWeek from the reader. When instance is non-null, the fields read
 	/// are merged into it. When it is null, a new object is created lazily the first time it is

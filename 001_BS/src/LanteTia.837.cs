@@ -2,7 +2,7 @@
 /// A protobuf-net TypeModel with a hand-written reader for BS.ReqSetFrame. The class is sealed, so
 /// this reading logic cannot be overridden by a subclass.
 /// </summary>
-public sealed class LanteTia: ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia: ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Reads one BS.ReqSetFrame message from the reader. Field 1 is the protocol code, checked
   /// against a fixed list of BS.ProtocolCode values. Field 2 is the frame number as a plain int32.

@@ -47,7 +47,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32((int)1,writer);
 					break;
-				case ProtocolCode.CODE_ERROR:
+				case ProtocolCode.CODE_ERROR__v2:
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32((int)2,writer);
 					break;
@@ -58,7 +58,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 				// The cases jump from 3 to 10, so no case writes 4 through 9. Values under 128 fit
 				// in one varint byte: REQ_LOGIN gives 08 0A, and everything up to
 				// REQ_LOGIN_RECONNECT (21 → 0x15) is also one byte.
-				case ProtocolCode.REQ_LOGIN:
+				case ProtocolCode.REQ_LOGIN__v10:
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32((int)10,writer);
 					break;
@@ -118,7 +118,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32((int)10102,writer);
 					break;
-				case ProtocolCode.REQ_CREATE_ROOM:
+				case ProtocolCode.REQ_CREATE_ROOM__v10103:
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32((int)10103,writer);
 					break;
@@ -134,7 +134,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32((int)10106,writer);
 					break;
-				case ProtocolCode.REQ_ROOM_INFO:
+				case ProtocolCode.REQ_ROOM_INFO__v10107:
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32((int)10107,writer);
 					break;
@@ -1338,7 +1338,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32((int)32007,writer);
 					break;
-				case ProtocolCode.REQ_GUILD_DISSOLVE:
+				case ProtocolCode.REQ_GUILD_DISSOLVE__v32008:
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32((int)32008,writer);
 					break;
@@ -1473,7 +1473,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32((int)34009,writer);
 					break;
-				case ProtocolCode.REQ_TASK_REWARD:
+				case ProtocolCode.REQ_TASK_REWARD__v34010:
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32((int)34010,writer);
 					break;

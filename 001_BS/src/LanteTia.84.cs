@@ -75,7 +75,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // the field is absent.
         if ((int)code != AckCraftGearDefaultCode)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             if (IsAckCraftGearCode((int)code))
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)code, b);

@@ -18,7 +18,7 @@ using BS;
                 {
                     // The header goes out before the code is validated. An unknown code therefore
                     // throws with a partial field already written to dest.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     int codeValue = (int)oneofVal1;
                     // Only listed values pass, and the gaps between ranges are rejected. For
                     // example, 10050 is written but 10051 and 4 throw. New enum members must be
@@ -80,7 +80,7 @@ using BS;
                 }
                 int tmp4 = obj.icon;
                 // The icon is always written, even 0, unlike the code field.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp4, dest);
                 // Unknown fields kept from a read go out last, after the known fields.
                 ProtoWriter.AppendExtensionData((IExtensible)obj, dest);

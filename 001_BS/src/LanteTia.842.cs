@@ -23,7 +23,7 @@ public sealed partial class LanteTia : TypeModel {
 			// The header for field 1 with varint wire type (byte 0x08) goes out before the switch
 			// picks a value. If the switch reaches the default and throws, dest already holds this
 			// header with no value after it, so output from a call that threw should be discarded.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Each member is mapped to a fixed wire number instead of casting the enum, so the
 			// bytes depend only on this table, not on the member's underlying C# value. The cases
 			// are in no numeric order and moving them changes nothing. What must hold is that

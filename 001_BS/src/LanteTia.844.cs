@@ -67,7 +67,7 @@ using System;
             break;
           // No case writes 4 to 9. The jump from cmdReqVersion's 3 to HeartBeatCode's 10 is part
           // of the mapping. Worked bytes: 10 is one byte, so the field reads 08 0A.
-          case MELVANIA.ProtocolCode.HeartBeatCode:
+          case MELVANIA.ProtocolCode.HeartBeatCode__v10:
             global::ProtoBuf.ProtoWriter.WriteInt32((Int32)10, writeStream);
             break;
           case MELVANIA.ProtocolCode.LoginCode:
@@ -237,7 +237,7 @@ using System;
           case MELVANIA.ProtocolCode.replyYZSetExchangeThreeTiles:
             global::ProtoBuf.ProtoWriter.WriteInt32((Int32)10030, writeStream);
             break;
-          case MELVANIA.ProtocolCode.replyYZSetOptionalQiangGangPeer:
+          case MELVANIA.ProtocolCode.replyYZSetOptionalQiangGangPeer__v10031:
             global::ProtoBuf.ProtoWriter.WriteInt32((Int32)10031, writeStream);
             break;
           case MELVANIA.ProtocolCode.replyYZSetOptionalQiangGang:

@@ -126,10 +126,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         code = ProtocolCode.ResInitUser;
                         break;
                      case 10001:
-                        code = ProtocolCode.ReqLogin;
+                        code = ProtocolCode.ReqLogin__v10001;
                         break;
                      case 10002:
-                        code = ProtocolCode.ResLogin;
+                        code = ProtocolCode.ResLogin__v10002;
                         break;
                      case 10003:
                         code = ProtocolCode.ReqSetPlayerStatus;
@@ -156,10 +156,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         code = ProtocolCode.ResCurrentRoomUsers;
                         break;
                      case 10011:
-                        code = ProtocolCode.ReqEnterRoom;
+                        code = ProtocolCode.ReqEnterRoom__v10011;
                         break;
                      case 10012:
-                        code = ProtocolCode.ResEnterRoom;
+                        code = ProtocolCode.ResEnterRoom__v10012;
                         break;
                      case 10013:
                         code = ProtocolCode.ReqSoloMatch;
@@ -839,7 +839,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         code = ProtocolCode.ResTally;
                         break;
                      case 30003:
-                        code = ProtocolCode.ReqResetUser;
+                        code = ProtocolCode.ReqResetUser__v30003;
                         break;
                      case 30004:
                         code = ProtocolCode.ResResetUser;
@@ -951,7 +951,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         code = ProtocolCode.ResSign;
                         break;
                      case 31023:
-                        code = ProtocolCode.ReqBaseInfo;
+                        code = ProtocolCode.ReqBaseInfo__v31023;
                         break;
                      case 31024:
                         code = ProtocolCode.ResBaseInfo;
@@ -969,7 +969,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         code = ProtocolCode.ResInterest;
                         break;
                      case 32001:
-                        code = ProtocolCode.ReqDataRefresh;
+                        code = ProtocolCode.ReqDataRefresh__v32001;
                         break;
                      case 32002:
                         code = ProtocolCode.ResDataRefresh;
@@ -1632,7 +1632,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         code = ProtocolCode.ResStartCaptureScreen;
                         break;
                      case 40506:
-                        code = ProtocolCode.ReqDisconnect;
+                        code = ProtocolCode.ReqDisconnect__v40506;
                         break;
                      case 40507:
                         code = ProtocolCode.ResDisconnect;
@@ -1724,7 +1724,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         code = ProtocolCode.AnsToAppUploadStatus;
                         break;
                      case 42015:
-                        code = ProtocolCode.ReqDeviceInfo;
+                        code = ProtocolCode.ReqDeviceInfo__v42015;
                         break;
                      case 42016:
                         code = ProtocolCode.ResDeviceInfo;
@@ -1747,7 +1747,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                      // 50001 to 50015 form the last accepted range. Anything above 50015 reaches
                      // the default branch.
                      case 50001:
-                        code = ProtocolCode.VersionError;
+                        code = ProtocolCode.VersionError__v50001;
                         break;
                      case 50002:
                         code = ProtocolCode.DatabaseError;
@@ -1783,7 +1783,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                         code = ProtocolCode.PacketMissingFields;
                         break;
                      case 50013:
-                        code = ProtocolCode.ServerException;
+                        code = ProtocolCode.ServerException__v50013;
                         break;
                      case 50014:
                         code = ProtocolCode.ClientProcessException;

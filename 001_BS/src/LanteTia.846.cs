@@ -43,8 +43,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 // Codes 1 to 3 fit in one varint byte, so each of these fields is two bytes on the
                 // wire, for example 08 01 for BEGIN_LOGIN.
                 case BS.ProtocolCode.BEGIN_LOGIN: ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest); break;
-                case BS.ProtocolCode.REQ_LOGIN: ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest); break;
-                case BS.ProtocolCode.HEARTBEAT: ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest); break;
+                case BS.ProtocolCode.REQ_LOGIN__v2: ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest); break;
+                case BS.ProtocolCode.HEARTBEAT__v3: ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest); break;
                 // FLOW_PROTO_CODE_END is sent as 10 like any other member. The codes after it go
                 // on from 11 to 21, and 4 to 9 are not produced by this table. All of 10 to 21
                 // still fit in one varint byte.
@@ -52,7 +52,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 case BS.ProtocolCode.RES_LOGIN_RESULT: ProtoBuf.ProtoWriter.WriteInt32((Int32)11, dest); break;
                 case BS.ProtocolCode.REQ_USER_INFO: ProtoBuf.ProtoWriter.WriteInt32((Int32)12, dest); break;
                 case BS.ProtocolCode.RES_USER_INFO: ProtoBuf.ProtoWriter.WriteInt32((Int32)13, dest); break;
-                case BS.ProtocolCode.REQ_CREATE_CHARACTER: ProtoBuf.ProtoWriter.WriteInt32((Int32)14, dest); break;
+                case BS.ProtocolCode.REQ_CREATE_CHARACTER__v14: ProtoBuf.ProtoWriter.WriteInt32((Int32)14, dest); break;
                 case BS.ProtocolCode.REQ_CHANGE_GUN: ProtoBuf.ProtoWriter.WriteInt32((Int32)15, dest); break;
                 case BS.ProtocolCode.REQ_BUY_GUN: ProtoBuf.ProtoWriter.WriteInt32((Int32)16, dest); break;
                 case BS.ProtocolCode.REQ_GM_INFORMATION: ProtoBuf.ProtoWriter.WriteInt32((Int32)17, dest); break;
@@ -418,7 +418,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 case BS.ProtocolCode.RES_COMMUNITY_THROW_EXCEPTION_END: ProtoBuf.ProtoWriter.WriteInt32((Int32)33020, dest); break;
                 // FRIEND_REQ_PACKAGE_BEGIN is 34001, and the friend request codes start at 34002.
                 case BS.ProtocolCode.FRIEND_REQ_PACKAGE_BEGIN: ProtoBuf.ProtoWriter.WriteInt32((Int32)34001, dest); break;
-                case BS.ProtocolCode.REQ_FRIEND_LIST: ProtoBuf.ProtoWriter.WriteInt32((Int32)34002, dest); break;
+                case BS.ProtocolCode.REQ_FRIEND_LIST__v34002: ProtoBuf.ProtoWriter.WriteInt32((Int32)34002, dest); break;
                 case BS.ProtocolCode.REQ_FRIEND_INVITE: ProtoBuf.ProtoWriter.WriteInt32((Int32)34003, dest); break;
                 case BS.ProtocolCode.REQ_FRIEND_ANSWER_INVITE: ProtoBuf.ProtoWriter.WriteInt32((Int32)34004, dest); break;
                 case BS.ProtocolCode.REQ_FRIEND_REQUEST_LIST: ProtoBuf.ProtoWriter.WriteInt32((Int32)34005, dest); break;
@@ -476,11 +476,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 // GUILD_REQ_PACKAGE_BEGIN is 36000, and the REQ_GUILD_ codes follow from 36001 to
                 // 36009.
                 case BS.ProtocolCode.GUILD_REQ_PACKAGE_BEGIN: ProtoBuf.ProtoWriter.WriteInt32((Int32)36000, dest); break;
-                case BS.ProtocolCode.REQ_GUILD_INFO: ProtoBuf.ProtoWriter.WriteInt32((Int32)36001, dest); break;
-                case BS.ProtocolCode.REQ_GUILD_LIST: ProtoBuf.ProtoWriter.WriteInt32((Int32)36002, dest); break;
-                case BS.ProtocolCode.REQ_GUILD_CREATE: ProtoBuf.ProtoWriter.WriteInt32((Int32)36003, dest); break;
-                case BS.ProtocolCode.REQ_GUILD_JOIN: ProtoBuf.ProtoWriter.WriteInt32((Int32)36004, dest); break;
-                case BS.ProtocolCode.REQ_GUILD_LEAVE: ProtoBuf.ProtoWriter.WriteInt32((Int32)36005, dest); break;
+                case BS.ProtocolCode.REQ_GUILD_INFO__v36001: ProtoBuf.ProtoWriter.WriteInt32((Int32)36001, dest); break;
+                case BS.ProtocolCode.REQ_GUILD_LIST__v36002: ProtoBuf.ProtoWriter.WriteInt32((Int32)36002, dest); break;
+                case BS.ProtocolCode.REQ_GUILD_CREATE__v36003: ProtoBuf.ProtoWriter.WriteInt32((Int32)36003, dest); break;
+                case BS.ProtocolCode.REQ_GUILD_JOIN__v36004: ProtoBuf.ProtoWriter.WriteInt32((Int32)36004, dest); break;
+                case BS.ProtocolCode.REQ_GUILD_LEAVE__v36005: ProtoBuf.ProtoWriter.WriteInt32((Int32)36005, dest); break;
                 case BS.ProtocolCode.REQ_GUILD_KICK_OUT: ProtoBuf.ProtoWriter.WriteInt32((Int32)36006, dest); break;
                 case BS.ProtocolCode.REQ_GUILD_UPDATE: ProtoBuf.ProtoWriter.WriteInt32((Int32)36007, dest); break;
                 case BS.ProtocolCode.REQ_GUILD_ANSWER_JOIN: ProtoBuf.ProtoWriter.WriteInt32((Int32)36008, dest); break;
@@ -492,7 +492,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 case BS.ProtocolCode.REQ_GUILD_MY_INFO: ProtoBuf.ProtoWriter.WriteInt32((Int32)37001, dest); break;
                 case BS.ProtocolCode.REQ_GUILD_LIST_INFO: ProtoBuf.ProtoWriter.WriteInt32((Int32)37002, dest); break;
                 case BS.ProtocolCode.REQ_GUILD_CREATE_INFO: ProtoBuf.ProtoWriter.WriteInt32((Int32)37003, dest); break;
-                case BS.ProtocolCode.REQ_GUILD_JOIN_INFO: ProtoBuf.ProtoWriter.WriteInt32((Int32)37004, dest); break;
+                case BS.ProtocolCode.REQ_GUILD_JOIN_INFO__v37004: ProtoBuf.ProtoWriter.WriteInt32((Int32)37004, dest); break;
                 case BS.ProtocolCode.REQ_GUILD_LEAVE_INFO: ProtoBuf.ProtoWriter.WriteInt32((Int32)37005, dest); break;
                 case BS.ProtocolCode.REQ_GUILD_KICKOUT_INFO: ProtoBuf.ProtoWriter.WriteInt32((Int32)37006, dest); break;
                 case BS.ProtocolCode.REQ_GUILD_UPDATE_INFO: ProtoBuf.ProtoWriter.WriteInt32((Int32)37007, dest); break;

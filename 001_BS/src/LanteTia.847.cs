@@ -66,7 +66,7 @@ switch(enumValue) {
 	case 0: value.code= BS.ProtocolCode.RawText; break;
 	// Codes 0 to 3 are accepted, so an explicit 0 on the wire is valid and maps to RawText on the
 	// line above.
-	case 1: value.code= BS.ProtocolCode.PingReq; break;
+	case 1: value.code= BS.ProtocolCode.PingReq__v1; break;
 	case 2: value.code= BS.ProtocolCode.PingRep; break;
 	case 3: value.code= BS.ProtocolCode.ServerTest; break;
 	// Codes 10 to 21 form one contiguous block. Values 4 to 9 have no case and are rejected.

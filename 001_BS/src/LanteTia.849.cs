@@ -1,4 +1,4 @@
-using MELVANIA;
+using BS;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// behaviour for each field number and enum value is fixed by the code below. Any change to the
 /// ReqShout message layout has to be mirrored here.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Reads a ReqShout from the reader's current position up to the end of the message. Field 1 is
@@ -121,13 +121,13 @@ public sealed class LanteTia : TypeModel
                             code = ProtocolCode.RES_LOGON;
                             break;
                         case 10103:
-                            code = ProtocolCode.REQ_LOGOUT;
+                            code = ProtocolCode.REQ_LOGOUT__v10103;
                             break;
                         case 10104:
                             code = ProtocolCode.RES_LOGOUT;
                             break;
                         case 10105:
-                            code = ProtocolCode.REQ_CHANGE_PW;
+                            code = ProtocolCode.REQ_CHANGE_PW__v10105;
                             break;
                         case 10106:
                             code = ProtocolCode.RES_CHANGE_PW;
@@ -163,7 +163,7 @@ public sealed class LanteTia : TypeModel
                             code = ProtocolCode.EVT_CHANGED;
                             break;
                         case 10005:
-                            code = ProtocolCode.REQ_INFO;
+                            code = ProtocolCode.REQ_INFO__v10005;
                             break;
                         case 10006:
                             code = ProtocolCode.RES_INFO;
@@ -380,10 +380,10 @@ public sealed class LanteTia : TypeModel
                         // readability. Duplicate labels would not compile, so each wire value
                         // appears at most once.
                         case 20013:
-                            code = ProtocolCode.REQ_CHAT;
+                            code = ProtocolCode.REQ_CHAT__v20013;
                             break;
                         case 20014:
-                            code = ProtocolCode.RES_CHAT;
+                            code = ProtocolCode.RES_CHAT__v20014;
                             break;
                         case 20201:
                             code = ProtocolCode.REQ_SLOT_INFO;
@@ -1202,7 +1202,7 @@ public sealed class LanteTia : TypeModel
                             code = ProtocolCode.REQ_TITLE;
                             break;
                         case 34042:
-                            code = ProtocolCode.RES_TITLE;
+                            code = ProtocolCode.RES_TITLE__v34042;
                             break;
                         case 34043:
                             code = ProtocolCode.REQ_LOBBYINFO;

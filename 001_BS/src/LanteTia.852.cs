@@ -28,7 +28,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 			// unknown, the exception at the end of the chain comes after this header is already in
 			// dest, leaving a field-1 header with no value behind it. The header byte for field 1
 			// with varint wire type is (1 << 3) | 0 = 0x08.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// The switch has only a default arm. Every mapping is an if-chain inside it, and each
 			// branch breaks out of the switch as soon as its value is written.
 			switch (_enumValue)

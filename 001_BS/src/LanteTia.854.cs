@@ -3,7 +3,7 @@
 /// field numbers, wire types and enum numbers it uses form the wire contract and must match
 /// whatever decodes these messages.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one ReqSkillLevelUp in this field order. Field 1 is code, a varint omitted at
@@ -1221,10 +1221,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 			case BS.ProtocolCode.ArenaShopBuyShopItemRes:
 				ProtoBuf.ProtoWriter.WriteInt32((int)35007, b);
 				break;
-			case BS.ProtocolCode.TaskListReq:
+			case BS.ProtocolCode.TaskListReq__v36000:
 				ProtoBuf.ProtoWriter.WriteInt32((int)36000, b);
 				break;
-			case BS.ProtocolCode.TaskListRes:
+			case BS.ProtocolCode.TaskListRes__v36001:
 				ProtoBuf.ProtoWriter.WriteInt32((int)36001, b);
 				break;
 			case BS.ProtocolCode.GetTaskReq:
@@ -1491,10 +1491,10 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 			case BS.ProtocolCode.ESTSendBattleFormationDataRes:
 				ProtoBuf.ProtoWriter.WriteInt32((int)39011, b);
 				break;
-			case BS.ProtocolCode.GetDesignationListReq:
+			case BS.ProtocolCode.GetDesignationListReq__v39100:
 				ProtoBuf.ProtoWriter.WriteInt32((int)39100, b);
 				break;
-			case BS.ProtocolCode.GetDesignationListRes:
+			case BS.ProtocolCode.GetDesignationListRes__v39101:
 				ProtoBuf.ProtoWriter.WriteInt32((int)39101, b);
 				break;
 			case BS.ProtocolCode.ChangeHeaderNtf:

@@ -41,8 +41,8 @@ public sealed partial class LanteTia : TypeModel
                 case 3: code = ProtocolCode.CHARACTERINFO; break;
                 // The wire numbers are not contiguous. After 3 the next listed value is 10, and
                 // anything in between, such as 5, goes to the default branch and throws.
-                case 10: code = ProtocolCode.LOGIN_REQUEST; break;
-                case 11: code = ProtocolCode.LOGIN_RESPONSE; break;
+                case 10: code = ProtocolCode.LOGIN_REQUEST__v10; break;
+                case 11: code = ProtocolCode.LOGIN_RESPONSE__v11; break;
                 case 12: code = ProtocolCode.LOGIN_NOTIFY; break;
                 case 13: code = ProtocolCode.GUEST_LOGIN_REQUEST; break;
                 case 14: code = ProtocolCode.GUEST_LOGIN_RESPONSE; break;

@@ -66,7 +66,7 @@ public sealed partial class LanteTia : TypeModel
 			// The 10101 block is listed ahead of the 10001 block. Lookup depends only on the
 			// value, so this ordering changes nothing.
 			case 10101: _code = global::BS.ProtocolCode.ReqLevelList; break;
-			case 10102: _code = global::BS.ProtocolCode.StartLevel; break;
+			case 10102: _code = global::BS.ProtocolCode.StartLevel__v10102; break;
 			case 10103: _code = global::BS.ProtocolCode.LogLevel; break;
 			case 10104: _code = global::BS.ProtocolCode.SweepLevel; break;
 			case 10105: _code = global::BS.ProtocolCode.BuyMultiSweep; break;
@@ -211,28 +211,28 @@ public sealed partial class LanteTia : TypeModel
 			case 20522: _code = global::BS.ProtocolCode.ReqjoinFriendTeam; break;
 			case 20523: _code = global::BS.ProtocolCode.ReqInviteBattle; break;
 			case 20524: _code = global::BS.ProtocolCode.ReqAcceptInvitation; break;
-			case 20525: _code = global::BS.ProtocolCode.ReqExitTeam; break;
+			case 20525: _code = global::BS.ProtocolCode.ReqExitTeam__v20525; break;
 			case 20526: _code = global::BS.ProtocolCode.HelpCooperationLevel; break;
 			case 20601: _code = global::BS.ProtocolCode.ReqSkillSimpleInfo; break;
 			case 20602: _code = global::BS.ProtocolCode.ReqUpgradeSkillBegin; break;
 			case 20603: _code = global::BS.ProtocolCode.ReqUpgradeSkillZhuangbei; break;
 			case 20604: _code = global::BS.ProtocolCode.ReqUpgradeSkillZhanlue; break;
 			case 20605: _code = global::BS.ProtocolCode.ReqUpgradeSkillShenqi; break;
-			case 20606: _code = global::BS.ProtocolCode.ReqUpgradeSkill; break;
+			case 20606: _code = global::BS.ProtocolCode.ReqUpgradeSkill__v20606; break;
 			case 20607: _code = global::BS.ProtocolCode.AckUpgradeSkillResult; break;
 			case 20608: _code = global::BS.ProtocolCode.ReqSkillTalents; break;
 			case 20609: _code = global::BS.ProtocolCode.ReqUpgradeSkillTalents; break;
 			case 20610: _code = global::BS.ProtocolCode.ReqResetSkillTalents; break;
 			case 20701: _code = global::BS.ProtocolCode.AckGameBegin; break;
-			case 20702: _code = global::BS.ProtocolCode.AckLogin; break;
-			case 20703: _code = global::BS.ProtocolCode.ReqVerification; break;
-			case 20704: _code = global::BS.ProtocolCode.AckVerification; break;
+			case 20702: _code = global::BS.ProtocolCode.AckLogin__v20702; break;
+			case 20703: _code = global::BS.ProtocolCode.ReqVerification__v20703; break;
+			case 20704: _code = global::BS.ProtocolCode.AckVerification__v20704; break;
 			case 20705: _code = global::BS.ProtocolCode.ReqFastLogin; break;
 			case 20706: _code = global::BS.ProtocolCode.ReqRoleCreate; break;
 			case 20707: _code = global::BS.ProtocolCode.ReqRoleDelete; break;
 			case 20708: _code = global::BS.ProtocolCode.ReqFacebookLogin; break;
-			case 20709: _code = global::BS.ProtocolCode.ReqGuestLogin; break;
-			case 20710: _code = global::BS.ProtocolCode.AckGuestLogin; break;
+			case 20709: _code = global::BS.ProtocolCode.ReqGuestLogin__v20709; break;
+			case 20710: _code = global::BS.ProtocolCode.AckGuestLogin__v20710; break;
 			case 20711: _code = global::BS.ProtocolCode.AckReconnect; break;
 			case 20712: _code = global::BS.ProtocolCode.EchoShuangKaiBackResult; break;
 			case 20713: _code = global::BS.ProtocolCode.ReqSignFrenquency; break;
@@ -253,11 +253,11 @@ public sealed partial class LanteTia : TypeModel
 			case 20728: _code = global::BS.ProtocolCode.AckGoogleLoginCloudDelete; break;
 			case 20729: _code = global::BS.ProtocolCode.ReqGoogleLoginCloudDeleteConfirm; break;
 			case 20730: _code = global::BS.ProtocolCode.AckGoogleLoginCloudDeleteConfirm; break;
-			case 20731: _code = global::BS.ProtocolCode.ReqReconnect; break;
+			case 20731: _code = global::BS.ProtocolCode.ReqReconnect__v20731; break;
 			case 20732: _code = global::BS.ProtocolCode.ReqBattleReconnect; break;
 			case 20733: _code = global::BS.ProtocolCode.AckBattleReconnect; break;
-			case 20734: _code = global::BS.ProtocolCode.ReqQuickLogin; break;
-			case 20735: _code = global::BS.ProtocolCode.AckQuickLogin; break;
+			case 20734: _code = global::BS.ProtocolCode.ReqQuickLogin__v20734; break;
+			case 20735: _code = global::BS.ProtocolCode.AckQuickLogin__v20735; break;
 			case 20736: _code = global::BS.ProtocolCode.ReqQuickLoginConfirm; break;
 			case 20737: _code = global::BS.ProtocolCode.AckQuickLoginConfirm; break;
 			case 20738: _code = global::BS.ProtocolCode.AckReconnectFail; break;
@@ -279,8 +279,8 @@ public sealed partial class LanteTia : TypeModel
 			// 30000 is listed before the 209xx block. As elsewhere in this table, position has no
 			// effect on which member is chosen.
 			case 30000: _code = global::BS.ProtocolCode.Notify; break;
-			case 20901: _code = global::BS.ProtocolCode.MailList; break;
-			case 20902: _code = global::BS.ProtocolCode.RemoveMail; break;
+			case 20901: _code = global::BS.ProtocolCode.MailList__v20901; break;
+			case 20902: _code = global::BS.ProtocolCode.RemoveMail__v20902; break;
 			case 20903: _code = global::BS.ProtocolCode.ReadMail; break;
 			case 20904: _code = global::BS.ProtocolCode.DownloadAttachment; break;
 			case 20905: _code = global::BS.ProtocolCode.DownloadAttachment2; break;
@@ -378,7 +378,7 @@ public sealed partial class LanteTia : TypeModel
 			case 33008: _code = global::BS.ProtocolCode.ReqSoulStoneTotal; break;
 			case 33009: _code = global::BS.ProtocolCode.ReqGetEnemyPlayerInfo; break;
 			case 33010: _code = global::BS.ProtocolCode.AckEnemyPlayerInfo; break;
-			case 33011: _code = global::BS.ProtocolCode.ReqFightChallenge; break;
+			case 33011: _code = global::BS.ProtocolCode.ReqFightChallenge__v33011; break;
 			case 33012: _code = global::BS.ProtocolCode.AckFightResult; break;
 			case 33013: _code = global::BS.ProtocolCode.ReqEvolvMagicItem; break;
 			case 33014: _code = global::BS.ProtocolCode.AckEvolvMagicItem; break;
@@ -510,7 +510,7 @@ public sealed partial class LanteTia : TypeModel
 			case 38100: _code = global::BS.ProtocolCode.ReqCanRefreshEve; break;
 			case 38101: _code = global::BS.ProtocolCode.ReqSsrDrawInfo; break;
 			case 38102: _code = global::BS.ProtocolCode.ReqSsrDraw; break;
-			case 38103: _code = global::BS.ProtocolCode.ReqRefresh; break;
+			case 38103: _code = global::BS.ProtocolCode.ReqRefresh__v38103; break;
 			case 38104: _code = global::BS.ProtocolCode.ReqSetLimitedTimeData; break;
 			case 38105: _code = global::BS.ProtocolCode.AckLimitedTimeActivity; break;
 			case 38106: _code = global::BS.ProtocolCode.ReqEnterLimitedTimeActivity; break;
@@ -555,7 +555,7 @@ public sealed partial class LanteTia : TypeModel
 			case 39405: _code = global::BS.ProtocolCode.AckSelfishPowerMakeDetail; break;
 			case 40001: _code = global::BS.ProtocolCode.ConanFriendshipData; break;
 			case 40100: _code = global::BS.ProtocolCode.ReqChallengeData; break;
-			case 40101: _code = global::BS.ProtocolCode.ReqChallengeStart; break;
+			case 40101: _code = global::BS.ProtocolCode.ReqChallengeStart__v40101; break;
 			case 40102: _code = global::BS.ProtocolCode.ReqChallengeFinishForcible; break;
 			case 40103: _code = global::BS.ProtocolCode.ReqChallengeRank; break;
 			case 40104: _code = global::BS.ProtocolCode.ReqChallengeRankReward; break;
@@ -622,11 +622,11 @@ public sealed partial class LanteTia : TypeModel
 			case 50005: _code = global::BS.ProtocolCode.WanJiaRenWu; break;
 			case 50006: _code = global::BS.ProtocolCode.RefreshRoleLevel; break;
 			case 50007: _code = global::BS.ProtocolCode.DengLuShiBai; break;
-			case 50008: _code = global::BS.ProtocolCode.AckChangeName; break;
-			case 50009: _code = global::BS.ProtocolCode.AckFriend; break;
+			case 50008: _code = global::BS.ProtocolCode.AckChangeName__v50008; break;
+			case 50009: _code = global::BS.ProtocolCode.AckFriend__v50009; break;
 			case 50010: _code = global::BS.ProtocolCode.AckSSList; break;
 			case 50011: _code = global::BS.ProtocolCode.RefreshPower; break;
-			case 50012: _code = global::BS.ProtocolCode.FirstPay; break;
+			case 50012: _code = global::BS.ProtocolCode.FirstPay__v50012; break;
 			case 50013: _code = global::BS.ProtocolCode.AerialCardPrice; break;
 			case 50014: _code = global::BS.ProtocolCode.AckPraise; break;
 			case 50015: _code = global::BS.ProtocolCode.AckPraiseReward; break;

@@ -4,7 +4,7 @@ using BS;
 /// Deserializer that works as a protobuf-net TypeModel. Read below turns the wire form of
 /// ReqStartArena back into an object, field by field.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Merges the stream into instance when one is passed in, and creates a new one otherwise. The

@@ -96,7 +96,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // The 10101..10112 band is listed ahead of the 10001..10050 band. The
                         // position of a case label does not affect which value it matches.
                         case 10101:
-                            _code = global::BS.ProtocolCode.CreateRoom;
+                            _code = global::BS.ProtocolCode.CreateRoom__v10101;
                             break;
                         case 10102:
                             _code = global::BS.ProtocolCode.CreateRoomFailed;
@@ -105,19 +105,19 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             _code = global::BS.ProtocolCode.BeInvitedEnterRoom;
                             break;
                         case 10104:
-                            _code = global::BS.ProtocolCode.EnterRoom;
+                            _code = global::BS.ProtocolCode.EnterRoom__v10104;
                             break;
                         case 10105:
                             _code = global::BS.ProtocolCode.EnterRoomFailed;
                             break;
                         case 10106:
-                            _code = global::BS.ProtocolCode.ExitRoom;
+                            _code = global::BS.ProtocolCode.ExitRoom__v10106;
                             break;
                         case 10107:
                             _code = global::BS.ProtocolCode.ChangeRoomLeader;
                             break;
                         case 10108:
-                            _code = global::BS.ProtocolCode.KickOff;
+                            _code = global::BS.ProtocolCode.KickOff__v10108;
                             break;
                         case 10109:
                             _code = global::BS.ProtocolCode.ChangeRoomParameter;
@@ -126,10 +126,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             _code = global::BS.ProtocolCode.InMultiRoom;
                             break;
                         case 10111:
-                            _code = global::BS.ProtocolCode.Ping;
+                            _code = global::BS.ProtocolCode.Ping__v10111;
                             break;
                         case 10112:
-                            _code = global::BS.ProtocolCode.Pong;
+                            _code = global::BS.ProtocolCode.Pong__v10112;
                             break;
                         // Band 10001..10050. The values 10051..10100 and 10113..20000 have no case
                         // and throw.
@@ -185,7 +185,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             _code = global::BS.ProtocolCode.InMultiHall;
                             break;
                         case 10018:
-                            _code = global::BS.ProtocolCode.Jump;
+                            _code = global::BS.ProtocolCode.Jump__v10018;
                             break;
                         case 10019:
                             _code = global::BS.ProtocolCode.ReceiveInspirations;
@@ -245,7 +245,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             _code = global::BS.ProtocolCode.BeKickOut;
                             break;
                         case 10038:
-                            _code = global::BS.ProtocolCode.SyncPosition;
+                            _code = global::BS.ProtocolCode.SyncPosition__v10038;
                             break;
                         case 10039:
                             _code = global::BS.ProtocolCode.ChangeSignature;
@@ -287,7 +287,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // switch: 20001..20012 here, 20013..20014 further down, and 20015..20062
                         // after the 20201 band.
                         case 20001:
-                            _code = global::BS.ProtocolCode.SendChat;
+                            _code = global::BS.ProtocolCode.SendChat__v20001;
                             break;
                         case 20002:
                             _code = global::BS.ProtocolCode.SendChatFailed;
@@ -311,7 +311,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             _code = global::BS.ProtocolCode.UpdateBlackList;
                             break;
                         case 20009:
-                            _code = global::BS.ProtocolCode.SendMail;
+                            _code = global::BS.ProtocolCode.SendMail__v20009;
                             break;
                         case 20010:
                             _code = global::BS.ProtocolCode.ModifyMail;
@@ -324,7 +324,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             break;
                         // Band 20101..20112. The values 20063..20100 and 20113..20200 throw.
                         case 20101:
-                            _code = global::BS.ProtocolCode.AddFriend;
+                            _code = global::BS.ProtocolCode.AddFriend__v20101;
                             break;
                         case 20102:
                             _code = global::BS.ProtocolCode.AddFriendFailed;
@@ -395,7 +395,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             _code = global::BS.ProtocolCode.AddSameHobbyFriendToListFailed;
                             break;
                         case 20019:
-                            _code = global::BS.ProtocolCode.DeleteFriend;
+                            _code = global::BS.ProtocolCode.DeleteFriend__v20019;
                             break;
                         case 20020:
                             _code = global::BS.ProtocolCode.DeleteFriendFailed;
@@ -547,7 +547,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             _code = global::BS.ProtocolCode.NotifyTeamInviteCanSendAgain;
                             break;
                         case 20601:
-                            _code = global::BS.ProtocolCode.CreateTeam;
+                            _code = global::BS.ProtocolCode.CreateTeam__v20601;
                             break;
                         case 20602:
                             _code = global::BS.ProtocolCode.CreateTeamFailed;
@@ -559,7 +559,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             _code = global::BS.ProtocolCode.EnterTeamFailed;
                             break;
                         case 20605:
-                            _code = global::BS.ProtocolCode.ExitTeam;
+                            _code = global::BS.ProtocolCode.ExitTeam__v20605;
                             break;
                         case 20606:
                             _code = global::BS.ProtocolCode.ChangeLeader;
@@ -626,7 +626,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             _code = global::BS.ProtocolCode.BeDisAllowApplyGuild;
                             break;
                         case 20717:
-                            _code = global::BS.ProtocolCode.JoinGuild;
+                            _code = global::BS.ProtocolCode.JoinGuild__v20717;
                             break;
                         case 20718:
                             _code = global::BS.ProtocolCode.BeJoinedGuild;
@@ -1158,7 +1158,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             _code = global::BS.ProtocolCode.StillLeave;
                             break;
                         case 34032:
-                            _code = global::BS.ProtocolCode.InviteFriend;
+                            _code = global::BS.ProtocolCode.InviteFriend__v34032;
                             break;
                         case 34033:
                             _code = global::BS.ProtocolCode.InviteFriendFailed;
@@ -1167,7 +1167,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             _code = global::BS.ProtocolCode.PetWasDead;
                             break;
                         case 34035:
-                            _code = global::BS.ProtocolCode.Reconnect;
+                            _code = global::BS.ProtocolCode.Reconnect__v34035;
                             break;
                         case 34036:
                             _code = global::BS.ProtocolCode.ReconnectFailed;
@@ -1194,7 +1194,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             _code = global::BS.ProtocolCode.UpdateManaLeftTime;
                             break;
                         case 34044:
-                            _code = global::BS.ProtocolCode.PlayerInfo;
+                            _code = global::BS.ProtocolCode.PlayerInfo__v34044;
                             break;
                         case 34045:
                             _code = global::BS.ProtocolCode.HintInviteIntoManaFailed;
@@ -1774,7 +1774,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // Last band, 50001..50015. Any value above 50015, for example 50016,
                         // throws.
                         case 50001:
-                            _code = global::BS.ProtocolCode.OtherPlayerInfo;
+                            _code = global::BS.ProtocolCode.OtherPlayerInfo__v50001;
                             break;
                         case 50002:
                             _code = global::BS.ProtocolCode.GetOtherPlayerEverInfo;

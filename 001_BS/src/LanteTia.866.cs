@@ -2,7 +2,7 @@
 /// Type model for the BS messages. The Write method here encodes ReqStartExpDungeon field by field
 /// through ProtoWriter.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one ReqStartExpDungeon in protobuf form: field 1 holds the code unless it is the
@@ -33,7 +33,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
             // example, SYSTEM_BROADCAST comes out as 08 01. BS_MSG_11018 comes out as 08 F5 4E,
             // because 10101 = 78 * 128 + 117, and 117 with the continuation bit set is 0xF5,
             // followed by 78 = 0x4E.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 
             // Each member maps to its wire number through this list of cases, not through
             // arithmetic. Wire numbers don't equal the digits in the member names and aren't in

@@ -67,7 +67,7 @@ public sealed partial class LanteTia : TypeModel
 				value = ProtocolCode.MIN;
 				break;
 			case 1:
-				value = ProtocolCode.UNKNOWN;
+				value = ProtocolCode.UNKNOWN__v1;
 				break;
 			case 2:
 				value = ProtocolCode.VER_INVAILD;
@@ -415,7 +415,7 @@ public sealed partial class LanteTia : TypeModel
 				value = ProtocolCode.OVERFLOW_DUNGEON_HIGHFAIRY_TICKET;
 				break;
 			case 20021:
-				value = ProtocolCode.NOT_ENOUGH_GOLD;
+				value = ProtocolCode.NOT_ENOUGH_GOLD__v20021;
 				break;
 			case 20022:
 				value = ProtocolCode.NOT_ENOUGH_CYRSTAL;
@@ -750,7 +750,7 @@ public sealed partial class LanteTia : TypeModel
 			// 30000 is listed among the 208xx and 209xx cases rather than with the 300xx block
 			// further down. Its position does not affect matching.
 			case 30000:
-				value = ProtocolCode.GIVE_ITEM;
+				value = ProtocolCode.GIVE_ITEM__v30000;
 				break;
 			case 20901:
 				value = ProtocolCode.ERROR_INVALID_CHALLENGE_MODE_FIRST_INFO;

@@ -13,7 +13,7 @@ public sealed partial class LanteTia : TypeModel {
 		// when it is absent.
 		if (val1 != BS.ProtocolCode.ReqStartExpedition)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			BS.ProtocolCode val = val1;
 			// Undefined codes throw instead of being written.
 			if (global::System.Enum.IsDefined(typeof(BS.ProtocolCode), val))
@@ -26,7 +26,7 @@ public sealed partial class LanteTia : TypeModel {
 			}
 		}
 		int num = obj.index;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		System.Collections.Generic.List<int> list = obj.charcodes;
 		// A null list writes nothing; each element gets its own unpacked field 3.
@@ -36,7 +36,7 @@ public sealed partial class LanteTia : TypeModel {
 			while (en.MoveNext())
 			{
 				int obj1 = en.Current;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(obj1, dest);
 			}
 		}

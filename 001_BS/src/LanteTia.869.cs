@@ -1,4 +1,4 @@
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     private static global::BS.ReqStartExpedition Read(global::BS.ReqStartExpedition instance, global::ProtoBuf.ProtoReader source)
     {

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// Type model with hand-written per-message writers that emit fields directly through ProtoWriter.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Writes ReqStartInfinity in ascending field order: protocol code, dungeon code, stage, then

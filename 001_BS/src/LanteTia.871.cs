@@ -55,7 +55,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         // constructed value, and a caller-supplied one keeps what it had.
                         case 0: ImpliedValue = global::BS.ProtocolCode.ReqHandshake; break;
                         case 1: ImpliedValue = global::BS.ProtocolCode.RespHandshake; break;
-                        case 2: ImpliedValue = global::BS.ProtocolCode.Ping; break;
+                        case 2: ImpliedValue = global::BS.ProtocolCode.Ping__v2; break;
                         case 3: ImpliedValue = global::BS.ProtocolCode.PingReply; break;
                         case 10: ImpliedValue = global::BS.ProtocolCode.ReqGmCloth; break;
                         case 11: ImpliedValue = global::BS.ProtocolCode.RespGmCloth; break;
@@ -136,7 +136,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         case 10048: ImpliedValue = global::BS.ProtocolCode.RespSoloAreanResetCount; break;
                         case 10049: ImpliedValue = global::BS.ProtocolCode.ReqSoloAreanResetCD; break;
                         case 10050: ImpliedValue = global::BS.ProtocolCode.RespSoloAreanResetCD; break;
-                        case 20001: ImpliedValue = global::BS.ProtocolCode.ReqLogin; break;
+                        case 20001: ImpliedValue = global::BS.ProtocolCode.ReqLogin__v20001; break;
                         case 20002: ImpliedValue = global::BS.ProtocolCode.RespLogin; break;
                         case 20003: ImpliedValue = global::BS.ProtocolCode.ReqLogOff; break;
                         case 20004: ImpliedValue = global::BS.ProtocolCode.RespLogOff; break;
@@ -241,7 +241,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         case 20706: ImpliedValue = global::BS.ProtocolCode.RespFSMSkill; break;
                         case 20707: ImpliedValue = global::BS.ProtocolCode.ReqFSMExit; break;
                         case 20708: ImpliedValue = global::BS.ProtocolCode.RespFSMExit; break;
-                        case 20709: ImpliedValue = global::BS.ProtocolCode.ReqArenaStart; break;
+                        case 20709: ImpliedValue = global::BS.ProtocolCode.ReqArenaStart__v20709; break;
                         case 20710: ImpliedValue = global::BS.ProtocolCode.RespArenaStart; break;
                         case 20711: ImpliedValue = global::BS.ProtocolCode.ReqArenaEnd; break;
                         case 20712: ImpliedValue = global::BS.ProtocolCode.RespArenaEnd; break;
@@ -469,7 +469,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         case 37006: ImpliedValue = global::BS.ProtocolCode.RespGuildBeInvite; break;
                         case 37007: ImpliedValue = global::BS.ProtocolCode.RespGuildAcceptAction; break;
                         case 37008: ImpliedValue = global::BS.ProtocolCode.RespGuildMemberList; break;
-                        case 37009: ImpliedValue = global::BS.ProtocolCode.RespGuildMemberInfo; break;
+                        case 37009: ImpliedValue = global::BS.ProtocolCode.RespGuildMemberInfo__v37009; break;
                         case 37010: ImpliedValue = global::BS.ProtocolCode.RespGuildMemberKick; break;
                         case 37011: ImpliedValue = global::BS.ProtocolCode.RespGuildMemberLeave; break;
                         case 37012: ImpliedValue = global::BS.ProtocolCode.RespGuildMemberAppoint; break;
@@ -504,7 +504,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         case 37041: ImpliedValue = global::BS.ProtocolCode.RespGuildBlackSyncInvite; break;
                         case 37042: ImpliedValue = global::BS.ProtocolCode.RespGuildNoticeDel; break;
                         case 37043: ImpliedValue = global::BS.ProtocolCode.RespGuildQuit; break;
-                        case 37100: ImpliedValue = global::BS.ProtocolCode.NoticeGuildResult; break;
+                        case 37100: ImpliedValue = global::BS.ProtocolCode.NoticeGuildResult__v37100; break;
                         case 37101: ImpliedValue = global::BS.ProtocolCode.NoticeGuildKickMeOut; break;
                         case 38000: ImpliedValue = global::BS.ProtocolCode.TVSyncNodeInfo; break;
                         case 38001: ImpliedValue = global::BS.ProtocolCode.TVSyncHeroInfo; break;
@@ -577,11 +577,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         case 40201: ImpliedValue = global::BS.ProtocolCode.RespMysticalTowerRecover; break;
                         case 40300: ImpliedValue = global::BS.ProtocolCode.ReqDraw; break;
                         case 40301: ImpliedValue = global::BS.ProtocolCode.RespDraw; break;
-                        case 40400: ImpliedValue = global::BS.ProtocolCode.ReqPractice; break;
+                        case 40400: ImpliedValue = global::BS.ProtocolCode.ReqPractice__v40400; break;
                         case 40401: ImpliedValue = global::BS.ProtocolCode.RespPractice; break;
                         case 40402: ImpliedValue = global::BS.ProtocolCode.ReqDrop; break;
                         case 40403: ImpliedValue = global::BS.ProtocolCode.RespDrop; break;
-                        case 40500: ImpliedValue = global::BS.ProtocolCode.ReqMail; break;
+                        case 40500: ImpliedValue = global::BS.ProtocolCode.ReqMail__v40500; break;
                         case 40501: ImpliedValue = global::BS.ProtocolCode.RespMail; break;
                         case 40502: ImpliedValue = global::BS.ProtocolCode.ReqMailPickUp; break;
                         case 40503: ImpliedValue = global::BS.ProtocolCode.RespMailPickUp; break;
@@ -593,7 +593,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         case 40511: ImpliedValue = global::BS.ProtocolCode.RespMailDel; break;
                         case 40506: ImpliedValue = global::BS.ProtocolCode.ReqMailReadInit; break;
                         case 40507: ImpliedValue = global::BS.ProtocolCode.RespMailReadInit; break;
-                        case 40508: ImpliedValue = global::BS.ProtocolCode.ReqMailRead; break;
+                        case 40508: ImpliedValue = global::BS.ProtocolCode.ReqMailRead__v40508; break;
                         case 40509: ImpliedValue = global::BS.ProtocolCode.RespMailRead; break;
                         case 40610: ImpliedValue = global::BS.ProtocolCode.NoticeMailAdd; break;
                         case 40611: ImpliedValue = global::BS.ProtocolCode.NoticeMailRemove; break;
@@ -603,7 +603,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         case 40615: ImpliedValue = global::BS.ProtocolCode.NoticeMailPickUp; break;
                         case 40616: ImpliedValue = global::BS.ProtocolCode.NoticeMailPickAll; break;
                         case 40617: ImpliedValue = global::BS.ProtocolCode.NoticeMailInit; break;
-                        case 40700: ImpliedValue = global::BS.ProtocolCode.ReqTowerInfo; break;
+                        case 40700: ImpliedValue = global::BS.ProtocolCode.ReqTowerInfo__v40700; break;
                         case 40701: ImpliedValue = global::BS.ProtocolCode.RespTowerInfo; break;
                         case 40800: ImpliedValue = global::BS.ProtocolCode.ReqChatMessage; break;
                         case 40801: ImpliedValue = global::BS.ProtocolCode.RespChatMessage; break;

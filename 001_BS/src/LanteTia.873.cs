@@ -123,7 +123,7 @@ public sealed partial class LanteTia : TypeModel
 					protocolCode = BS.ProtocolCode.ACCOUNT_BLOCKED;
 					break;
 				case 15:
-					protocolCode = BS.ProtocolCode.DUPLICATE_LOGIN;
+					protocolCode = BS.ProtocolCode.DUPLICATE_LOGIN__v15;
 					break;
 				case 16:
 					protocolCode = BS.ProtocolCode.NOT_ENOUGH_GEM;
@@ -652,7 +652,7 @@ public sealed partial class LanteTia : TypeModel
 													switch (enumValue)
 													{
 													case 20701:
-														protocolCode = BS.ProtocolCode.PLAYER_INFO;
+														protocolCode = BS.ProtocolCode.PLAYER_INFO__v20701;
 														break;
 													case 20702:
 														protocolCode = BS.ProtocolCode.PLAYER_SETTING;
@@ -1506,13 +1506,13 @@ public sealed partial class LanteTia : TypeModel
 																									switch (enumValue)
 																									{
 																									case 38000:
-																										protocolCode = BS.ProtocolCode.GUILD_CREATE;
+																										protocolCode = BS.ProtocolCode.GUILD_CREATE__v38000;
 																										break;
 																									case 38001:
-																										protocolCode = BS.ProtocolCode.GUILD_INFO;
+																										protocolCode = BS.ProtocolCode.GUILD_INFO__v38001;
 																										break;
 																									case 38002:
-																										protocolCode = BS.ProtocolCode.GUILD_LIST;
+																										protocolCode = BS.ProtocolCode.GUILD_LIST__v38002;
 																										break;
 																									case 38003:
 																										protocolCode = BS.ProtocolCode.GUILD_APPLY_JOIN;
@@ -1527,7 +1527,7 @@ public sealed partial class LanteTia : TypeModel
 																										protocolCode = BS.ProtocolCode.GUILD_APPLY_REJECT;
 																										break;
 																									case 38007:
-																										protocolCode = BS.ProtocolCode.GUILD_MEMBER_LIST;
+																										protocolCode = BS.ProtocolCode.GUILD_MEMBER_LIST__v38007;
 																										break;
 																									case 38008:
 																										protocolCode = BS.ProtocolCode.GUILD_MEMBER_VIEW;
@@ -1746,7 +1746,7 @@ public sealed partial class LanteTia : TypeModel
 																												protocolCode = BS.ProtocolCode.ITEM_BOX_LIST;
 																												break;
 																											case 40501:
-																												protocolCode = BS.ProtocolCode.ITEM_USE;
+																												protocolCode = BS.ProtocolCode.ITEM_USE__v40501;
 																												break;
 																											case 40502:
 																												protocolCode = BS.ProtocolCode.CONSUMPTION_ITEM_LIST;

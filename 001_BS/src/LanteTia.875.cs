@@ -99,7 +99,7 @@ public sealed partial class LanteTia : TypeModel
 						}
 						else if (num2 == 1)
 						{
-							value = MELVANIA.ProtocolCode.Error;
+							value = MELVANIA.ProtocolCode.Error__v1;
 						}
 						else if (num2 == 2)
 						{
@@ -111,11 +111,11 @@ public sealed partial class LanteTia : TypeModel
 						}
 						else if (num2 == 10)
 						{
-							value = MELVANIA.ProtocolCode.ReqLogin;
+							value = MELVANIA.ProtocolCode.ReqLogin__v10;
 						}
 						else if (num2 == 11)
 						{
-							value = MELVANIA.ProtocolCode.ResLogin;
+							value = MELVANIA.ProtocolCode.ResLogin__v11;
 						}
 						else if (num2 == 12)
 						{
@@ -143,7 +143,7 @@ public sealed partial class LanteTia : TypeModel
 						}
 						else if (num2 == 18)
 						{
-							value = MELVANIA.ProtocolCode.ReqVersion;
+							value = MELVANIA.ProtocolCode.ReqVersion__v18;
 						}
 						else if (num2 == 19)
 						{
@@ -178,7 +178,7 @@ public sealed partial class LanteTia : TypeModel
 						}
 						else if (num2 == 10105)
 						{
-							value = MELVANIA.ProtocolCode.ReqLoginOut;
+							value = MELVANIA.ProtocolCode.ReqLoginOut__v10105;
 						}
 						else if (num2 == 10106)
 						{

@@ -5,7 +5,7 @@ using BS;
 /// Serializer model for the BS message types. This part shows only the read routine for
 /// BS.ReqStartWorldBoss, which maps each wire field onto a member of that type.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Reads one ReqStartWorldBoss from the reader's current message. When obj is null, a new

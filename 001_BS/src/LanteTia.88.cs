@@ -39,7 +39,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
            // written as 08 01. If the default branch throws, this header byte has already been
            // written. Output produced before the exception is therefore not a complete message and
            // cannot be used as one.
-           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         // Each case writes a fixed number rather than (int)e. The wire value therefore comes only
         // from this table, never from the numeric value of the C# enum member. The list runs
         // roughly in request, ack and notify triplets, but the numbers are neither sorted nor

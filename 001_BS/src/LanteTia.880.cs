@@ -6,7 +6,7 @@ private const int ReqSuggestArenaDefaultCode = 33007;
 /// <summary>
 /// Inclusive low/high pairs. The length must stay even, because the scan reads index i + 1.
 /// </summary>
-private static readonly int[] ProtocolCodeRanges = {
+private static readonly int[] ProtocolCodeRanges_LanteTia_880 = {
 0, 3,
 10, 21,
 10001, 10050,
@@ -54,9 +54,9 @@ private static readonly int[] ProtocolCodeRanges = {
 50001, 50015
 };
 
-private static bool IsKnownProtocolCode(int value) {
-for(int i = 0; i < ProtocolCodeRanges.Length; i += 2) {
-if(value >= ProtocolCodeRanges[i] && value <= ProtocolCodeRanges[i + 1]) return true;
+private static bool IsKnownProtocolCode_LanteTia_880(int value) {
+for(int i = 0; i < ProtocolCodeRanges_LanteTia_880.Length; i += 2) {
+if(value >= ProtocolCodeRanges_LanteTia_880[i] && value <= ProtocolCodeRanges_LanteTia_880[i + 1]) return true;
 }
 return false;
 }
@@ -67,8 +67,8 @@ if(obj.GetType()!=typeof(global::BS.ReqSuggestArena)) ThrowUnexpectedSubtype(typ
 int code = (int)obj.code;
 // A code equal to the default is not written, so a reader must take 33007 when field 1 is absent.
 if(code != ReqSuggestArenaDefaultCode) {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
-if(IsKnownProtocolCode(code)) {
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+if(IsKnownProtocolCode_LanteTia_880(code)) {
 ProtoWriter.WriteInt32(code, dest);
 } else {
 ProtoWriter.ThrowEnumException(dest, obj.code);
@@ -76,7 +76,7 @@ ProtoWriter.ThrowEnumException(dest, obj.code);
 }
 // A force of zero is skipped, so an absent field 2 means zero.
 if(obj.force!=0) {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(obj.force, dest);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.force, dest);
 }
 ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
 }

@@ -2,7 +2,7 @@
 /// Hand-written serializer for the request types in BS. Each Write method emits one message type in
 /// protobuf wire format through ProtoWriter, without going through runtime reflection.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Output layout is optional field 1, then optional field 2, then any extension data, in
     /// ascending field-number order. A message whose code is PT_CS_SUGGEST_DARK_ARENA, whose force
@@ -23,7 +23,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
         {
                 // The tag byte here is 0x08, that is field number 1 shifted left by three with
                 // wire type 0 (varint). Each case below writes exactly one varint value after it.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 // Each member gets its wire number from an explicit case, not from a cast, so the
                 // number sent does not depend on the enum's underlying C# value. The numbers in
                 // this table are the protocol. A member added to the enum without a case here
@@ -639,7 +639,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
         if (force != 0) {
             // The tag byte here is 0x10, that is field number 2 shifted left by three with wire
             // type 0 (varint).
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(force, writer);
         }
         // Extension data holds fields this type does not declare. For instance, fields kept from

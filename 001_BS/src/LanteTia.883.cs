@@ -6,7 +6,7 @@ using BS;
 /// Type model whose static Read methods decode one message type each from a ProtoReader, field by
 /// field. Each method either fills the instance it is given or creates one.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
     /// <summary>
     /// Decodes one ReqSuggestDarkArena. If x is passed in, the decoded fields are merged into it.
     /// Each field found overwrites the member it maps to, and members whose field is absent keep

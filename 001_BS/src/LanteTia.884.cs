@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// A TypeModel that holds the write path for BS.ReqSuggestFriend. It is sealed, so this write path
 /// cannot be overridden by a subclass.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 
     /// <summary>
     /// Writes one ReqSuggestFriend as field 1, the protocol code as an int32 varint, followed by
@@ -29,7 +29,7 @@ public sealed class LanteTia : TypeModel {
             // no value after it. Whatever dest has taken in by then cannot be read back as a valid
             // message. The header byte for field 1 with wire type Varint is 0x08, that is (1 << 3)
             // | 0.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The switch is an allow-list. Each listed value is written as its own number, and
             // anything else goes to the default branch and throws. That includes any negative
             // number and any int cast to ProtocolCode that is not listed. A new protocol code

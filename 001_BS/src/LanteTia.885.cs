@@ -5,7 +5,7 @@ using BS;
 /// Hand-written serializer model: each Write overload emits one message type field by field, so the
 /// field numbers and wire types here must match whatever reads these bytes.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 /// <summary>
 /// Writes one BS.ReqSweepDayOfWeek in field order: code as field 1, dungeonCode as field 2, then

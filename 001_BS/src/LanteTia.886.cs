@@ -400,7 +400,7 @@ public sealed partial class LanteTia : TypeModel {
                         case 34028: val = BS.ProtocolCode.REQUEST_ACCEPT_ACTIVE_TASK; break;
                         case 34029: val = BS.ProtocolCode.NOTIFY_NEW_ACTIVE_SEARCH; break;
                         case 34030: val = BS.ProtocolCode.NOTIFY_ACCEPT_ACTIVE_TASK; break;
-                        case 34031: val = BS.ProtocolCode.NOTIFY_KICK_OUT; break;
+                        case 34031: val = BS.ProtocolCode.NOTIFY_KICK_OUT__v34031; break;
                         case 34032: val = BS.ProtocolCode.NOTIFY_IP_RESULT; break;
                         case 34033: val = BS.ProtocolCode.REQUEST_PLOT_RECORD; break;
                         case 34034: val = BS.ProtocolCode.NOTIFY_PLOT_RECORD; break;

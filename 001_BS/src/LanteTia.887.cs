@@ -7,7 +7,7 @@ using BS;
 /// the same numbers. Changing a field number or a mapped constant here changes the output even if
 /// the C# types stay the same.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
         /// <summary>
         /// Message layout: field 1 is the code as a varint and is left out when it holds the

@@ -63,7 +63,7 @@ public sealed partial class LanteTia : TypeModel
                                 code = global::BS.ProtocolCode.AckLogin;
                                 break;
                             case 3:
-                                code = global::BS.ProtocolCode.Heartbeat;
+                                code = global::BS.ProtocolCode.Heartbeat__v3;
                                 break;
                             // 10 to 21 continue the opening run. Everything from 22 up to 10000
                             // has no case.
@@ -151,7 +151,7 @@ public sealed partial class LanteTia : TypeModel
                                 code = global::BS.ProtocolCode.AckBagInfo;
                                 break;
                             case 10003:
-                                code = global::BS.ProtocolCode.ReqWearEquip;
+                                code = global::BS.ProtocolCode.ReqWearEquip__v10003;
                                 break;
                             case 10004:
                                 code = global::BS.ProtocolCode.AckWearEquip;
@@ -322,24 +322,24 @@ public sealed partial class LanteTia : TypeModel
                                 code = global::BS.ProtocolCode.AckChushi;
                                 break;
                             case 20009:
-                                code = global::BS.ProtocolCode.ReqAddFriend;
+                                code = global::BS.ProtocolCode.ReqAddFriend__v20009;
                                 break;
                             case 20010:
-                                code = global::BS.ProtocolCode.AckAddFriend;
+                                code = global::BS.ProtocolCode.AckAddFriend__v20010;
                                 break;
                             case 20011:
                                 code = global::BS.ProtocolCode.ReqDelFriend;
                                 break;
                             case 20012:
-                                code = global::BS.ProtocolCode.AckDelFriend;
+                                code = global::BS.ProtocolCode.AckDelFriend__v20012;
                                 break;
                             // 20101 to 20112 are accepted here. The values between 20063 and 20100
                             // have no case.
                             case 20101:
-                                code = global::BS.ProtocolCode.ReqMailList;
+                                code = global::BS.ProtocolCode.ReqMailList__v20101;
                                 break;
                             case 20102:
-                                code = global::BS.ProtocolCode.AckMailList;
+                                code = global::BS.ProtocolCode.AckMailList__v20102;
                                 break;
                             case 20103:
                                 code = global::BS.ProtocolCode.ReqMailContent;
@@ -360,28 +360,28 @@ public sealed partial class LanteTia : TypeModel
                                 code = global::BS.ProtocolCode.AckMailBatchAttach;
                                 break;
                             case 20109:
-                                code = global::BS.ProtocolCode.ReqDelMail;
+                                code = global::BS.ProtocolCode.ReqDelMail__v20109;
                                 break;
                             case 20110:
-                                code = global::BS.ProtocolCode.AckDelMail;
+                                code = global::BS.ProtocolCode.AckDelMail__v20110;
                                 break;
                             case 20111:
-                                code = global::BS.ProtocolCode.ReqSendMail;
+                                code = global::BS.ProtocolCode.ReqSendMail__v20111;
                                 break;
                             case 20112:
-                                code = global::BS.ProtocolCode.AckSendMail;
+                                code = global::BS.ProtocolCode.AckSendMail__v20112;
                                 break;
                             // Numerically these two continue from 20012 above. Their position here
                             // has no effect on matching.
                             case 20013:
-                                code = global::BS.ProtocolCode.ReqFriendList;
+                                code = global::BS.ProtocolCode.ReqFriendList__v20013;
                                 break;
                             case 20014:
-                                code = global::BS.ProtocolCode.AckFriendList;
+                                code = global::BS.ProtocolCode.AckFriendList__v20014;
                                 break;
                             // Only 20201 to 20204 are accepted here. 20113 to 20200 have no case.
                             case 20201:
-                                code = global::BS.ProtocolCode.ReqGuildCreate;
+                                code = global::BS.ProtocolCode.ReqGuildCreate__v20201;
                                 break;
                             case 20202:
                                 code = global::BS.ProtocolCode.AckGuildCreate;
@@ -413,7 +413,7 @@ public sealed partial class LanteTia : TypeModel
                                 code = global::BS.ProtocolCode.AckBatchGrabComm;
                                 break;
                             case 20021:
-                                code = global::BS.ProtocolCode.ReqCreateRoom;
+                                code = global::BS.ProtocolCode.ReqCreateRoom__v20021;
                                 break;
                             case 20022:
                                 code = global::BS.ProtocolCode.AckCreateRoom;
@@ -425,7 +425,7 @@ public sealed partial class LanteTia : TypeModel
                                 code = global::BS.ProtocolCode.AckRefreshRoom;
                                 break;
                             case 20025:
-                                code = global::BS.ProtocolCode.ReqEnterRoom;
+                                code = global::BS.ProtocolCode.ReqEnterRoom__v20025;
                                 break;
                             case 20026:
                                 code = global::BS.ProtocolCode.AckEnterRoom;
@@ -1326,10 +1326,10 @@ public sealed partial class LanteTia : TypeModel
                                 code = global::BS.ProtocolCode.AckLevelBossGetAttackTeam;
                                 break;
                             case 37015:
-                                code = global::BS.ProtocolCode.ReqWorldBossInfo;
+                                code = global::BS.ProtocolCode.ReqWorldBossInfo__v37015;
                                 break;
                             case 37016:
-                                code = global::BS.ProtocolCode.AckWorldBossInfo;
+                                code = global::BS.ProtocolCode.AckWorldBossInfo__v37016;
                                 break;
                             case 37017:
                                 code = global::BS.ProtocolCode.ReqWorldBossFight;

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// This is a protobuf-net type model with hand-written read methods per message type. Each method
 /// decodes fields by number, in whatever order they appear on the wire.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 // read-methods
 private static BS.ReqTargetInfoSiege Read(BS.ReqTargetInfoSiege instance, ProtoReader source)

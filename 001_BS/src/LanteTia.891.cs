@@ -9,9 +9,9 @@ public sealed partial class LanteTia : TypeModel {
         if (obj.GetType() != typeof(BS.ReqTime)) TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqTime), obj.GetType());
         ProtocolCode code = obj.code;
         // ProtocolCode.none is the default, so field 1 is left out for it.
-        if (code != ProtocolCode.none)
+        if (code != ProtocolCode.none__v10)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (Enum.IsDefined(typeof(ProtocolCode), code))
             {
                 ProtoWriter.WriteInt32((int)code, dest);
@@ -23,7 +23,7 @@ public sealed partial class LanteTia : TypeModel {
         }
         long clientTime = obj.clientTime;
         // Field 2 is always written, even when clientTime is zero.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(clientTime, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }

@@ -18,7 +18,7 @@ public sealed partial class LanteTia : TypeModel
             // 1's header is already written.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             int value = (int)code;
-            if (IsKnownProtocolCode(value))
+            if (IsKnownProtocolCode_LanteTia_893(value))
                 ProtoWriter.WriteInt32(value, writer);
             else
                 ProtoWriter.ThrowEnumException(writer, (object)code);
@@ -31,59 +31,59 @@ public sealed partial class LanteTia : TypeModel
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
 
-    private static bool IsKnownProtocolCode(int value)
+    private static bool IsKnownProtocolCode_LanteTia_893(int value)
     {
         // Values in gaps between ranges, such as 4 or 22, count as unknown.
-        return InRange(value, 0, 3)
-            || InRange(value, 10, 21)
-            || InRange(value, 10001, 10050)
-            || InRange(value, 10101, 10112)
-            || InRange(value, 20001, 20062)
-            || InRange(value, 20101, 20112)
-            || InRange(value, 20201, 20204)
-            || InRange(value, 20521, 20526)
-            || InRange(value, 20601, 20610)
-            || InRange(value, 20701, 20738)
-            || InRange(value, 20801, 20815)
-            || InRange(value, 20901, 20928)
-            || InRange(value, 21001, 21006)
-            || InRange(value, 30000, 30017)
-            || InRange(value, 31001, 31028)
-            || InRange(value, 32001, 32010)
-            || InRange(value, 33001, 33020)
-            || InRange(value, 34001, 34018)
-            || InRange(value, 34021, 34024)
-            || InRange(value, 34027, 34045)
-            || InRange(value, 35000, 35007)
-            || InRange(value, 36000, 36009)
-            || InRange(value, 37000, 37043)
-            || InRange(value, 37100, 37101)
-            || InRange(value, 38000, 38013)
-            || InRange(value, 38100, 38107)
-            || InRange(value, 39000, 39011)
-            || InRange(value, 39100, 39107)
-            || InRange(value, 39200, 39203)
-            || InRange(value, 39300, 39307)
-            || InRange(value, 39400, 39405)
+        return InRange_LanteTia_893(value, 0, 3)
+            || InRange_LanteTia_893(value, 10, 21)
+            || InRange_LanteTia_893(value, 10001, 10050)
+            || InRange_LanteTia_893(value, 10101, 10112)
+            || InRange_LanteTia_893(value, 20001, 20062)
+            || InRange_LanteTia_893(value, 20101, 20112)
+            || InRange_LanteTia_893(value, 20201, 20204)
+            || InRange_LanteTia_893(value, 20521, 20526)
+            || InRange_LanteTia_893(value, 20601, 20610)
+            || InRange_LanteTia_893(value, 20701, 20738)
+            || InRange_LanteTia_893(value, 20801, 20815)
+            || InRange_LanteTia_893(value, 20901, 20928)
+            || InRange_LanteTia_893(value, 21001, 21006)
+            || InRange_LanteTia_893(value, 30000, 30017)
+            || InRange_LanteTia_893(value, 31001, 31028)
+            || InRange_LanteTia_893(value, 32001, 32010)
+            || InRange_LanteTia_893(value, 33001, 33020)
+            || InRange_LanteTia_893(value, 34001, 34018)
+            || InRange_LanteTia_893(value, 34021, 34024)
+            || InRange_LanteTia_893(value, 34027, 34045)
+            || InRange_LanteTia_893(value, 35000, 35007)
+            || InRange_LanteTia_893(value, 36000, 36009)
+            || InRange_LanteTia_893(value, 37000, 37043)
+            || InRange_LanteTia_893(value, 37100, 37101)
+            || InRange_LanteTia_893(value, 38000, 38013)
+            || InRange_LanteTia_893(value, 38100, 38107)
+            || InRange_LanteTia_893(value, 39000, 39011)
+            || InRange_LanteTia_893(value, 39100, 39107)
+            || InRange_LanteTia_893(value, 39200, 39203)
+            || InRange_LanteTia_893(value, 39300, 39307)
+            || InRange_LanteTia_893(value, 39400, 39405)
             || value == 40001
-            || InRange(value, 40100, 40105)
-            || InRange(value, 40200, 40201)
-            || InRange(value, 40300, 40301)
-            || InRange(value, 40400, 40403)
-            || InRange(value, 40500, 40511)
-            || InRange(value, 40610, 40617)
-            || InRange(value, 40700, 40701)
-            || InRange(value, 40800, 40801)
-            || InRange(value, 40900, 40901)
-            || InRange(value, 41000, 41001)
-            || InRange(value, 42001, 42008)
-            || InRange(value, 42013, 42021)
-            || InRange(value, 50001, 50015);
+            || InRange_LanteTia_893(value, 40100, 40105)
+            || InRange_LanteTia_893(value, 40200, 40201)
+            || InRange_LanteTia_893(value, 40300, 40301)
+            || InRange_LanteTia_893(value, 40400, 40403)
+            || InRange_LanteTia_893(value, 40500, 40511)
+            || InRange_LanteTia_893(value, 40610, 40617)
+            || InRange_LanteTia_893(value, 40700, 40701)
+            || InRange_LanteTia_893(value, 40800, 40801)
+            || InRange_LanteTia_893(value, 40900, 40901)
+            || InRange_LanteTia_893(value, 41000, 41001)
+            || InRange_LanteTia_893(value, 42001, 42008)
+            || InRange_LanteTia_893(value, 42013, 42021)
+            || InRange_LanteTia_893(value, 50001, 50015);
     }
 
-    private static bool InRange(int value, int low, int high)
+    private static bool InRange_LanteTia_893(int value, int low, int high)
     {
-        // Both bounds are inclusive, so InRange(21, 10, 21) is true.
+        // Both bounds are inclusive, so InRange_LanteTia_893(21, 10, 21) is true.
         return value >= low && value <= high;
     }
 }

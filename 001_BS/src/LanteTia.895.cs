@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// type field by field under fixed field numbers, so those numbers and the wire values below must
 /// match what the server decodes.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Writes obj as a message body to dest: field 1 (the protocol code, as a varint) unless it is
@@ -52,7 +52,7 @@ public sealed class LanteTia : TypeModel
 			{
 			// Wire value 0 is still written, because the omission above depends on the member, not
 			// on the number: this code goes out as the two bytes 08 00.
-			case ProtocolCode.ReqCreateCharacter:
+			case ProtocolCode.ReqCreateCharacter__v0:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
 			case ProtocolCode.ReqUnlockDetector:

@@ -6,7 +6,7 @@ using BS;
 /// <summary>
 /// A TypeModel whose write methods encode each message type field by field through ProtoWriter.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
     /// <summary>
     /// Writes one ReqUpdateBuilding in this order: field 1 (the action code, left out when it is
     /// RotationBuilding), then one field 2 entry per building position, then any extension data.
@@ -309,9 +309,9 @@ public sealed class LanteTia : TypeModel {
               case BS.ProtocolCode.GetBattleInfo : global::ProtoBuf.ProtoWriter.WriteInt32((int)30007, dest); break;
               case BS.ProtocolCode.TeamDetail : global::ProtoBuf.ProtoWriter.WriteInt32((int)30008, dest); break;
               case BS.ProtocolCode.BeginAttack : global::ProtoBuf.ProtoWriter.WriteInt32((int)30009, dest); break;
-              case BS.ProtocolCode.CreateRoom : global::ProtoBuf.ProtoWriter.WriteInt32((int)30010, dest); break;
-              case BS.ProtocolCode.JoinRoom : global::ProtoBuf.ProtoWriter.WriteInt32((int)30011, dest); break;
-              case BS.ProtocolCode.ExitRoom : global::ProtoBuf.ProtoWriter.WriteInt32((int)30012, dest); break;
+              case BS.ProtocolCode.CreateRoom__v30010 : global::ProtoBuf.ProtoWriter.WriteInt32((int)30010, dest); break;
+              case BS.ProtocolCode.JoinRoom__v30011 : global::ProtoBuf.ProtoWriter.WriteInt32((int)30011, dest); break;
+              case BS.ProtocolCode.ExitRoom__v30012 : global::ProtoBuf.ProtoWriter.WriteInt32((int)30012, dest); break;
               case BS.ProtocolCode.DismissRoom : global::ProtoBuf.ProtoWriter.WriteInt32((int)30013, dest); break;
               case BS.ProtocolCode.RoomList : global::ProtoBuf.ProtoWriter.WriteInt32((int)30014, dest); break;
               case BS.ProtocolCode.BeginAttackBatch : global::ProtoBuf.ProtoWriter.WriteInt32((int)30015, dest); break;
@@ -333,7 +333,7 @@ public sealed class LanteTia : TypeModel {
               case BS.ProtocolCode.TeamPosition : global::ProtoBuf.ProtoWriter.WriteInt32((int)31014, dest); break;
               case BS.ProtocolCode.BeginSearch : global::ProtoBuf.ProtoWriter.WriteInt32((int)31015, dest); break;
               case BS.ProtocolCode.InterruptSearch : global::ProtoBuf.ProtoWriter.WriteInt32((int)31016, dest); break;
-              case BS.ProtocolCode.BeginGame : global::ProtoBuf.ProtoWriter.WriteInt32((int)31017, dest); break;
+              case BS.ProtocolCode.BeginGame__v31017 : global::ProtoBuf.ProtoWriter.WriteInt32((int)31017, dest); break;
               case BS.ProtocolCode.GetRoomStateTeammate : global::ProtoBuf.ProtoWriter.WriteInt32((int)31018, dest); break;
               case BS.ProtocolCode.GetRoomStateCaptain : global::ProtoBuf.ProtoWriter.WriteInt32((int)31019, dest); break;
               case BS.ProtocolCode.GetRoomStateClient : global::ProtoBuf.ProtoWriter.WriteInt32((int)31020, dest); break;
@@ -363,7 +363,7 @@ public sealed class LanteTia : TypeModel {
               case BS.ProtocolCode.WatchMailPageNum : global::ProtoBuf.ProtoWriter.WriteInt32((int)33006, dest); break;
               case BS.ProtocolCode.CheckNewMailStateWallet : global::ProtoBuf.ProtoWriter.WriteInt32((int)33007, dest); break;
               case BS.ProtocolCode.CheckNewMailStateSummary : global::ProtoBuf.ProtoWriter.WriteInt32((int)33008, dest); break;
-              case BS.ProtocolCode.ReadMail : global::ProtoBuf.ProtoWriter.WriteInt32((int)33009, dest); break;
+              case BS.ProtocolCode.ReadMail__v33009 : global::ProtoBuf.ProtoWriter.WriteInt32((int)33009, dest); break;
               case BS.ProtocolCode.GetAttachment : global::ProtoBuf.ProtoWriter.WriteInt32((int)33010, dest); break;
               case BS.ProtocolCode.GetTimeStampFetchLatestMails : global::ProtoBuf.ProtoWriter.WriteInt32((int)33011, dest); break;
               case BS.ProtocolCode.MailSenderIconWalleteMsgToClient : global::ProtoBuf.ProtoWriter.WriteInt32((int)33012, dest); break;

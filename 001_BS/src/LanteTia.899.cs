@@ -1768,7 +1768,7 @@ public sealed partial class LanteTia : TypeModel
                             eventCode = global::BS.ProtocolCode.Mail_Delete;
                             break;
                         case 42003:
-                            eventCode = global::BS.ProtocolCode.Mail_Read;
+                            eventCode = global::BS.ProtocolCode.Mail_Read__v42003;
                             break;
                         case 42004:
                             eventCode = global::BS.ProtocolCode.Mail_Collect;

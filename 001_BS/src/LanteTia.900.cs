@@ -10,7 +10,7 @@ using System.Collections.Generic;
 /// numeric values. Renumbering a field, or adding or renumbering a ProtocolCode or GameMode member,
 /// has no effect on decoding until the matching case below is changed too.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Decodes one ReqUpdateEntry. Fields may arrive in any order and may repeat. When value is

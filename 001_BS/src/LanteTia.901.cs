@@ -52,15 +52,15 @@ public sealed partial class LanteTia : TypeModel
                 case BS.ProtocolCode.CheckIn:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case BS.ProtocolCode.ReqTest:
+                case BS.ProtocolCode.ReqTest__v3:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 // Numbers 10 to 21 are single-byte varints. For example, ReqGuildList becomes 0x08
                 // 0x0A.
-                case BS.ProtocolCode.ReqGuildList:
+                case BS.ProtocolCode.ReqGuildList__v10:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case BS.ProtocolCode.ReqCreateGuild:
+                case BS.ProtocolCode.ReqCreateGuild__v11:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
                 case BS.ProtocolCode.ReqRemoveGuild:
@@ -69,7 +69,7 @@ public sealed partial class LanteTia : TypeModel
                 case BS.ProtocolCode.ReqJoinGuild:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case BS.ProtocolCode.ReqLeaveGuild:
+                case BS.ProtocolCode.ReqLeaveGuild__v14:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
                 case BS.ProtocolCode.ReqJoinGuileApplyList:
@@ -81,7 +81,7 @@ public sealed partial class LanteTia : TypeModel
                 case BS.ProtocolCode.ReqJoinGuildInviteList:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
-                case BS.ProtocolCode.ReqGuildMemberList:
+                case BS.ProtocolCode.ReqGuildMemberList__v18:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
                 case BS.ProtocolCode.ReqGuildMemberKick:
@@ -102,7 +102,7 @@ public sealed partial class LanteTia : TypeModel
                 case BS.ProtocolCode.ReqGuildInvite:
                     ProtoWriter.WriteInt32(10102, writer);
                     break;
-                case BS.ProtocolCode.ReqGuildApply:
+                case BS.ProtocolCode.ReqGuildApply__v10103:
                     ProtoWriter.WriteInt32(10103, writer);
                     break;
                 case BS.ProtocolCode.ReqGuildRemoveInvite:
@@ -145,7 +145,7 @@ public sealed partial class LanteTia : TypeModel
                 case BS.ProtocolCode.ReqGuildBaseInfo:
                     ProtoWriter.WriteInt32(10003, writer);
                     break;
-                case BS.ProtocolCode.ReqGuildCreate:
+                case BS.ProtocolCode.ReqGuildCreate__v10004:
                     ProtoWriter.WriteInt32(10004, writer);
                     break;
                 case BS.ProtocolCode.ReqGuildChangeName:
@@ -163,7 +163,7 @@ public sealed partial class LanteTia : TypeModel
                 case BS.ProtocolCode.ReqGuildRemove:
                     ProtoWriter.WriteInt32(10009, writer);
                     break;
-                case BS.ProtocolCode.ReqGuildApplyList:
+                case BS.ProtocolCode.ReqGuildApplyList__v10010:
                     ProtoWriter.WriteInt32(10010, writer);
                     break;
                 case BS.ProtocolCode.ReqGuildInviteList:

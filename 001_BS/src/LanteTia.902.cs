@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// protobuf-net TypeModel base, so the library's ProtoReader drives all byte-level decoding and
 /// this class only routes each field to the right member.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
     /// Reads one ReqUpdateGuild from the reader and returns it. The result is never null. When
@@ -180,7 +180,7 @@ public sealed class LanteTia : TypeModel
                             code = ProtocolCode.GET_ROLE_LIST;
                             break;
                         case 10002:
-                            code = ProtocolCode.CREATE_ROLE;
+                            code = ProtocolCode.CREATE_ROLE__v10002;
                             break;
                         case 10003:
                             code = ProtocolCode.CHOOSE_ROLE;

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	private static void Write(global::BS.ReqUpgradeInventory obj, ProtoWriter dest)
 	{
@@ -17,7 +17,7 @@ public sealed class LanteTia : TypeModel
 		// to its default code.
 		if (code != 20037)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// These ranges list the accepted codes; a value in a gap, such as 34019, is rejected
 			// even though it lies between two ranges.
 			bool known =

@@ -27,7 +27,7 @@ public sealed partial class LanteTia : pb::Meta.TypeModel
       if (message.code != global::BS.ProtocolCode.PlayerSkillComponentChooseWorldSkill) {
         // Tag byte is (1 << 3) | 0 = 0x08. The wire type must be Varint because every branch below
         // writes its number with WriteInt32.
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         // Each member is turned into a fixed wire number here, so the bytes depend on this table
         // and not on the enum's underlying values. Changing a number breaks agreement with any
         // peer that reads the old one, while reordering the cases changes nothing.
@@ -40,7 +40,7 @@ public sealed partial class LanteTia : pb::Meta.TypeModel
           // still written, as 08 00.
           case global::BS.ProtocolCode.None: pb::ProtoWriter.WriteInt32(0, dest); break;
           case global::BS.ProtocolCode.CorrectClientTime: pb::ProtoWriter.WriteInt32(1, dest); break;
-          case global::BS.ProtocolCode.Heartbeat: pb::ProtoWriter.WriteInt32(2, dest); break;
+          case global::BS.ProtocolCode.Heartbeat__v2: pb::ProtoWriter.WriteInt32(2, dest); break;
           case global::BS.ProtocolCode.LoadDataFinish: pb::ProtoWriter.WriteInt32(3, dest); break;
           // Numbers jump from 3 to 10 here, and no member in this table writes 4 to 9.
           case global::BS.ProtocolCode.GuideStep: pb::ProtoWriter.WriteInt32(10, dest); break;
@@ -52,7 +52,7 @@ public sealed partial class LanteTia : pb::Meta.TypeModel
           case global::BS.ProtocolCode.StarItem: pb::ProtoWriter.WriteInt32(16, dest); break;
           case global::BS.ProtocolCode.EquipItem: pb::ProtoWriter.WriteInt32(17, dest); break;
           case global::BS.ProtocolCode.ReqEquipInfo: pb::ProtoWriter.WriteInt32(18, dest); break;
-          case global::BS.ProtocolCode.ReqCurrency: pb::ProtoWriter.WriteInt32(19, dest); break;
+          case global::BS.ProtocolCode.ReqCurrency__v19: pb::ProtoWriter.WriteInt32(19, dest); break;
           case global::BS.ProtocolCode.ConsumeVitality: pb::ProtoWriter.WriteInt32(20, dest); break;
           case global::BS.ProtocolCode.SetHotkey: pb::ProtoWriter.WriteInt32(21, dest); break;
           // The 101xx block (10101 to 10112) comes before the 100xx block in case order; only the
@@ -95,7 +95,7 @@ public sealed partial class LanteTia : pb::Meta.TypeModel
           case global::BS.ProtocolCode.ActivateRunestone: pb::ProtoWriter.WriteInt32(10022, dest); break;
           case global::BS.ProtocolCode.PickEntity: pb::ProtoWriter.WriteInt32(10023, dest); break;
           case global::BS.ProtocolCode.PickChestGetItem: pb::ProtoWriter.WriteInt32(10024, dest); break;
-          case global::BS.ProtocolCode.PlayerMove: pb::ProtoWriter.WriteInt32(10025, dest); break;
+          case global::BS.ProtocolCode.PlayerMove__v10025: pb::ProtoWriter.WriteInt32(10025, dest); break;
           case global::BS.ProtocolCode.StopMove: pb::ProtoWriter.WriteInt32(10026, dest); break;
           case global::BS.ProtocolCode.BattleSkillAttack: pb::ProtoWriter.WriteInt32(10027, dest); break;
           case global::BS.ProtocolCode.BattleFixedSkillAttack: pb::ProtoWriter.WriteInt32(10028, dest); break;
@@ -662,12 +662,12 @@ public sealed partial class LanteTia : pb::Meta.TypeModel
         // Tag byte for field 2 is (2 << 3) | 0 = 0x10. The same header is written on both
         // branches, so the class type always follows whether or not field 1 was skipped. Both
         // header calls must stay in step with the single switch that follows them.
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
       }
       else {
         // With the code at its default, the message starts straight at field 2. Magic alone gives
         // 10 02.
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
       }
       // Class type has no default skip: it is always written, and its value must be one of the
       // five members below.

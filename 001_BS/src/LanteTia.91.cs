@@ -144,16 +144,16 @@ public sealed partial class LanteTia
                             _code = BS.ProtocolCode.ACK_ROLE_INITIALIZE;
                             break;
                         case 10105:
-                            _code = BS.ProtocolCode.REQ_CREATE_ROLE;
+                            _code = BS.ProtocolCode.REQ_CREATE_ROLE__v10105;
                             break;
                         case 10106:
                             _code = BS.ProtocolCode.ACK_CREATE_ROLE;
                             break;
                         case 10107:
-                            _code = BS.ProtocolCode.REQ_ENTER_GAME;
+                            _code = BS.ProtocolCode.REQ_ENTER_GAME__v10107;
                             break;
                         case 10108:
-                            _code = BS.ProtocolCode.ACK_ENTER_GAME;
+                            _code = BS.ProtocolCode.ACK_ENTER_GAME__v10108;
                             break;
                         case 10109:
                             _code = BS.ProtocolCode.REQ_ENTER_CITY;
@@ -170,7 +170,7 @@ public sealed partial class LanteTia
                         // The 10001 to 10050 run. 10051 is not listed, and the next accepted value
                         // after 10050 is 20001.
                         case 10001:
-                            _code = BS.ProtocolCode.REQ_CREATE_PLAYER;
+                            _code = BS.ProtocolCode.REQ_CREATE_PLAYER__v10001;
                             break;
                         case 10002:
                             _code = BS.ProtocolCode.ACK_CREATE_PLAYER;
@@ -218,7 +218,7 @@ public sealed partial class LanteTia
                             _code = BS.ProtocolCode.ACK_HEART;
                             break;
                         case 10017:
-                            _code = BS.ProtocolCode.REQ_SERVER_TIME;
+                            _code = BS.ProtocolCode.REQ_SERVER_TIME__v10017;
                             break;
                         case 10018:
                             _code = BS.ProtocolCode.ACK_SERVER_TIME;
@@ -985,7 +985,7 @@ public sealed partial class LanteTia
                             _code = BS.ProtocolCode.REQ_WORLD_BOSS_ENTER;
                             break;
                         case 31016:
-                            _code = BS.ProtocolCode.ACK_WORLD_BOSS_ENTER;
+                            _code = BS.ProtocolCode.ACK_WORLD_BOSS_ENTER__v31016;
                             break;
                         case 31017:
                             _code = BS.ProtocolCode.REQ_WORLD_BOSS_REVIVE;
@@ -1357,7 +1357,7 @@ public sealed partial class LanteTia
                             _code = BS.ProtocolCode.ACK_IGNORE_BACK_LIST;
                             break;
                         case 37018:
-                            _code = BS.ProtocolCode.REQ_CLOSE;
+                            _code = BS.ProtocolCode.REQ_CLOSE__v37018;
                             break;
                         case 37019:
                             _code = BS.ProtocolCode.ACK_CLOSE;
@@ -1521,7 +1521,7 @@ public sealed partial class LanteTia
                             _code = BS.ProtocolCode.REQ_UNION_CREATE;
                             break;
                         case 39003:
-                            _code = BS.ProtocolCode.ACK_UNION_CREATE;
+                            _code = BS.ProtocolCode.ACK_UNION_CREATE__v39003;
                             break;
                         case 39004:
                             _code = BS.ProtocolCode.REQ_UNION_MAIN;
@@ -1536,10 +1536,10 @@ public sealed partial class LanteTia
                             _code = BS.ProtocolCode.ACK_UNION_MEMBER;
                             break;
                         case 39008:
-                            _code = BS.ProtocolCode.REQ_UNION_RANK;
+                            _code = BS.ProtocolCode.REQ_UNION_RANK__v39008;
                             break;
                         case 39009:
-                            _code = BS.ProtocolCode.ACK_UNION_RANK;
+                            _code = BS.ProtocolCode.ACK_UNION_RANK__v39009;
                             break;
                         case 39010:
                             _code = BS.ProtocolCode.REQ_UNION_PLAYER;

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// Serialization model for the BS protocol messages. This Read method decodes a ReqUseExpItem from
 /// a protobuf stream.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 		/// <summary>
 		/// Merges the fields found in the stream into the given instance, or into a new one if none
 		/// is given. It never returns null: an empty message still yields a fresh instance. Fields
@@ -44,7 +44,7 @@ public sealed class LanteTia : TypeModel {
 						// Zero is a listed value and maps to Undefined rather than throwing. A
 						// code of zero on the wire therefore decodes successfully.
 						case 0: value = BS.ProtocolCode.Undefined; break;
-						case 1: value = BS.ProtocolCode.Heartbeat; break;
+						case 1: value = BS.ProtocolCode.Heartbeat__v1; break;
 						case 2: value = BS.ProtocolCode.Forward; break;
 						case 3: value = BS.ProtocolCode.Return; break;
 						case 10: value = BS.ProtocolCode.GetSvrTime; break;
@@ -74,7 +74,7 @@ public sealed class LanteTia : TypeModel {
 						case 10001: value = BS.ProtocolCode.ReqPlayerLogin; break;
 						case 10002: value = BS.ProtocolCode.ReqPlayerLogout; break;
 						case 10003: value = BS.ProtocolCode.AckPlayerLogout; break;
-						case 10004: value = BS.ProtocolCode.PlayerDisconnect; break;
+						case 10004: value = BS.ProtocolCode.PlayerDisconnect__v10004; break;
 						case 10005: value = BS.ProtocolCode.ReqSetPassword; break;
 						case 10006: value = BS.ProtocolCode.AckSetPassword; break;
 						case 10007: value = BS.ProtocolCode.ReqCheckPassword; break;
@@ -128,7 +128,7 @@ public sealed class LanteTia : TypeModel {
 						case 20005: value = BS.ProtocolCode.ReqClientMegaDownloadProgress; break;
 						case 20006: value = BS.ProtocolCode.AckClientMegaDownloadProgress; break;
 						case 20007: value = BS.ProtocolCode.NotifyGarbage; break;
-						case 20008: value = BS.ProtocolCode.ReqPlayerInfo; break;
+						case 20008: value = BS.ProtocolCode.ReqPlayerInfo__v20008; break;
 						case 20009: value = BS.ProtocolCode.AckPlayerInfo; break;
 						case 20010: value = BS.ProtocolCode.ReqPlayerInfoLogin; break;
 						case 20011: value = BS.ProtocolCode.AckPlayerInfoLogin; break;
@@ -147,7 +147,7 @@ public sealed class LanteTia : TypeModel {
 						case 20112: value = BS.ProtocolCode.UpdateCharacterRedDotList; break;
 						case 20013: value = BS.ProtocolCode.NotifyWorldAdjust; break;
 						case 20014: value = BS.ProtocolCode.NotifyCharacterWizOffice; break;
-						case 20201: value = BS.ProtocolCode.StartLevel; break;
+						case 20201: value = BS.ProtocolCode.StartLevel__v20201; break;
 						case 20202: value = BS.ProtocolCode.FinishLevel; break;
 						case 20203: value = BS.ProtocolCode.FailLevel; break;
 						case 20204: value = BS.ProtocolCode.CancelLevel; break;
@@ -212,8 +212,8 @@ public sealed class LanteTia : TypeModel {
 						case 20602: value = BS.ProtocolCode.DelItemNotice; break;
 						case 20603: value = BS.ProtocolCode.ReqItemList; break;
 						case 20604: value = BS.ProtocolCode.AckItemList; break;
-						case 20605: value = BS.ProtocolCode.ReqEquip; break;
-						case 20606: value = BS.ProtocolCode.AckEquip; break;
+						case 20605: value = BS.ProtocolCode.ReqEquip__v20605; break;
+						case 20606: value = BS.ProtocolCode.AckEquip__v20606; break;
 						case 20607: value = BS.ProtocolCode.ReqBaseItemHeadList; break;
 						case 20608: value = BS.ProtocolCode.AckBaseItemHeadList; break;
 						case 20609: value = BS.ProtocolCode.ReqCurrencyHistory; break;
@@ -329,8 +329,8 @@ public sealed class LanteTia : TypeModel {
 						case 31002: value = BS.ProtocolCode.AckAddQuest; break;
 						case 31003: value = BS.ProtocolCode.ReqDelQuest; break;
 						case 31004: value = BS.ProtocolCode.AckDelQuest; break;
-						case 31005: value = BS.ProtocolCode.ReqCompleteQuest; break;
-						case 31006: value = BS.ProtocolCode.AckCompleteQuest; break;
+						case 31005: value = BS.ProtocolCode.ReqCompleteQuest__v31005; break;
+						case 31006: value = BS.ProtocolCode.AckCompleteQuest__v31006; break;
 						case 31007: value = BS.ProtocolCode.ReqSetQuestStepType; break;
 						case 31008: value = BS.ProtocolCode.AckSetQuestStepType; break;
 						case 31009: value = BS.ProtocolCode.ReqSetQuestStepVal; break;
@@ -423,7 +423,7 @@ public sealed class LanteTia : TypeModel {
 						case 34042: value = BS.ProtocolCode.AckWaitOtherPlayers; break;
 						case 34043: value = BS.ProtocolCode.NotifyWaitOtherPlayers; break;
 						case 34044: value = BS.ProtocolCode.ReqArenaInfo; break;
-						case 34045: value = BS.ProtocolCode.AckArenaInfo; break;
+						case 34045: value = BS.ProtocolCode.AckArenaInfo__v34045; break;
 						case 35000: value = BS.ProtocolCode.ReqNpcQuery; break;
 						case 35001: value = BS.ProtocolCode.AckNpcQuery; break;
 						case 35002: value = BS.ProtocolCode.NotifyNpcQueryState; break;
@@ -432,9 +432,9 @@ public sealed class LanteTia : TypeModel {
 						case 35005: value = BS.ProtocolCode.ReqActivateNpc; break;
 						case 35006: value = BS.ProtocolCode.ReqNpcButtonClick; break;
 						case 35007: value = BS.ProtocolCode.ReqNpcCreate; break;
-						case 36000: value = BS.ProtocolCode.AddBuff; break;
+						case 36000: value = BS.ProtocolCode.AddBuff__v36000; break;
 						case 36001: value = BS.ProtocolCode.ModBuff; break;
-						case 36002: value = BS.ProtocolCode.DelBuff; break;
+						case 36002: value = BS.ProtocolCode.DelBuff__v36002; break;
 						case 36003: value = BS.ProtocolCode.ReqBuffCancel; break;
 						case 36004: value = BS.ProtocolCode.AckBuffCancel; break;
 						case 36005: value = BS.ProtocolCode.ReqBuffTrigger; break;
@@ -473,7 +473,7 @@ public sealed class LanteTia : TypeModel {
 						case 37028: value = BS.ProtocolCode.AckSetServerPreCastSkillID; break;
 						case 37029: value = BS.ProtocolCode.ReqShortcutCount; break;
 						case 37030: value = BS.ProtocolCode.AckShortcutCount; break;
-						case 37031: value = BS.ProtocolCode.ReqUpgradeSkill; break;
+						case 37031: value = BS.ProtocolCode.ReqUpgradeSkill__v37031; break;
 						case 37032: value = BS.ProtocolCode.AckUpgradeSkill; break;
 						case 37033: value = BS.ProtocolCode.ReqAutomaticActivateSkill; break;
 						case 37034: value = BS.ProtocolCode.AckAutomaticActivateSkill; break;
@@ -493,7 +493,7 @@ public sealed class LanteTia : TypeModel {
 						case 38002: value = BS.ProtocolCode.DelNpc; break;
 						case 38003: value = BS.ProtocolCode.AckNpcList; break;
 						case 38004: value = BS.ProtocolCode.NotifyNpcHp; break;
-						case 38005: value = BS.ProtocolCode.NotifyNpcState; break;
+						case 38005: value = BS.ProtocolCode.NotifyNpcState__v38005; break;
 						case 38006: value = BS.ProtocolCode.NotifyNpcType; break;
 						case 38007: value = BS.ProtocolCode.NotifyNpcPropChange; break;
 						case 38008: value = BS.ProtocolCode.ReqNpc; break;
@@ -504,7 +504,7 @@ public sealed class LanteTia : TypeModel {
 						case 38013: value = BS.ProtocolCode.NotifyNpcFlag; break;
 						case 38100: value = BS.ProtocolCode.NotifyCharacterInfo; break;
 						case 38101: value = BS.ProtocolCode.AckCharacter; break;
-						case 38102: value = BS.ProtocolCode.AckCharacterList; break;
+						case 38102: value = BS.ProtocolCode.AckCharacterList__v38102; break;
 						case 38103: value = BS.ProtocolCode.NotifyCreatureHp; break;
 						case 38104: value = BS.ProtocolCode.NotifyCreaturePropChange; break;
 						case 38105: value = BS.ProtocolCode.NotifyCreatureBuffAdd; break;
@@ -537,8 +537,8 @@ public sealed class LanteTia : TypeModel {
 						case 39300: value = BS.ProtocolCode.NotifyCreateAchievement; break;
 						case 39301: value = BS.ProtocolCode.NotifyFinishAchievement; break;
 						case 39302: value = BS.ProtocolCode.NotifyPointAchievement; break;
-						case 39303: value = BS.ProtocolCode.ReqAchievement; break;
-						case 39304: value = BS.ProtocolCode.AckAchievement; break;
+						case 39303: value = BS.ProtocolCode.ReqAchievement__v39303; break;
+						case 39304: value = BS.ProtocolCode.AckAchievement__v39304; break;
 						case 39305: value = BS.ProtocolCode.ReqAchievementAward; break;
 						case 39306: value = BS.ProtocolCode.AckAchievementAward; break;
 						case 39307: value = BS.ProtocolCode.NotifyShareAchievement; break;
@@ -549,13 +549,13 @@ public sealed class LanteTia : TypeModel {
 						case 39404: value = BS.ProtocolCode.ReqGetHighestKilled2Reward; break;
 						case 39405: value = BS.ProtocolCode.AckGetHighestKilled2Reward; break;
 						case 40001: value = BS.ProtocolCode.SendGmCommand; break;
-						case 40100: value = BS.ProtocolCode.CreateTeam; break;
-						case 40101: value = BS.ProtocolCode.ReqJoinTeam; break;
+						case 40100: value = BS.ProtocolCode.CreateTeam__v40100; break;
+						case 40101: value = BS.ProtocolCode.ReqJoinTeam__v40101; break;
 						case 40102: value = BS.ProtocolCode.ReplyInvitation; break;
 						case 40103: value = BS.ProtocolCode.ReqKickFromTeam; break;
-						case 40104: value = BS.ProtocolCode.ReqLeaveTeam; break;
+						case 40104: value = BS.ProtocolCode.ReqLeaveTeam__v40104; break;
 						case 40105: value = BS.ProtocolCode.ReqTemporaryLeave; break;
-						case 40200: value = BS.ProtocolCode.ReqTeamList; break;
+						case 40200: value = BS.ProtocolCode.ReqTeamList__v40200; break;
 						case 40201: value = BS.ProtocolCode.AckTeamList; break;
 						case 40300: value = BS.ProtocolCode.SendChatMessage; break;
 						case 40301: value = BS.ProtocolCode.SendBroadcastData; break;
@@ -614,8 +614,8 @@ public sealed class LanteTia : TypeModel {
 						case 50004: value = BS.ProtocolCode.JoinGroupChannel; break;
 						case 50005: value = BS.ProtocolCode.LeaveGroupChannel; break;
 						case 50006: value = BS.ProtocolCode.NotifyAoiVisible; break;
-						case 50007: value = BS.ProtocolCode.ReqExchange; break;
-						case 50008: value = BS.ProtocolCode.AckExchange; break;
+						case 50007: value = BS.ProtocolCode.ReqExchange__v50007; break;
+						case 50008: value = BS.ProtocolCode.AckExchange__v50008; break;
 						case 50009: value = BS.ProtocolCode.RecipExchange; break;
 						case 50010: value = BS.ProtocolCode.NotifyExchangeOption; break;
 						case 50011: value = BS.ProtocolCode.NotifyExchangeReply; break;

@@ -4,7 +4,7 @@
 /// below must therefore match the contract the receiving side reads with. Renumbering a field here
 /// without changing the reader makes the reader treat it as an unknown field.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes one ReqUseMaterial to dest as field 1 (code), field 2 (seq) and field 3 (count), in
     /// ascending field number, then any extension data. No length prefix or end marker for the

@@ -13,7 +13,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // bytes.
         if (code != 21003)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The ranges list every accepted code. A new enum value needs its own range here, or
             // it is rejected. For example, 20062 passes but 20063 throws.
             bool knownCode =
@@ -74,10 +74,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // Unlike code, seq and count are always written, even when zero. Field numbers 1–3 must
         // match what the reader expects.
         long num2 = obj.seq;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
         int num3 = obj.count;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         // Any unknown fields kept on obj are written back after the known ones.
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);

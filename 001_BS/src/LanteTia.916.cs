@@ -61,9 +61,9 @@ public sealed partial class LanteTia : TypeModel
                         case(11): instance.code = global::BS.ProtocolCode.ReqPlayerInfo; break;
                         case(12): instance.code = global::BS.ProtocolCode.RetPlayerInfo; break;
                         case(13): instance.code = global::BS.ProtocolCode.OnBeKick; break;
-                        case(14): instance.code = global::BS.ProtocolCode.ReqServerTime; break;
+                        case(14): instance.code = global::BS.ProtocolCode.ReqServerTime__v14; break;
                         case(15): instance.code = global::BS.ProtocolCode.RetServerTime; break;
-                        case(16): instance.code = global::BS.ProtocolCode.KeepAlive; break;
+                        case(16): instance.code = global::BS.ProtocolCode.KeepAlive__v16; break;
                         case(17): instance.code = global::BS.ProtocolCode.UpdateEnergy; break;
                         case(18): instance.code = global::BS.ProtocolCode.UpdateExp; break;
                         case(19): instance.code = global::BS.ProtocolCode.ModifyName; break;
@@ -176,7 +176,7 @@ public sealed partial class LanteTia : TypeModel
                         // 20015 onward continues the 200xx run after the 202xx cases. As above,
                         // the position has no effect on matching.
                         case(20015): instance.code = global::BS.ProtocolCode.ActivExendUpdata; break;
-                        case(20016): instance.code = global::BS.ProtocolCode.ActivityInfo; break;
+                        case(20016): instance.code = global::BS.ProtocolCode.ActivityInfo__v20016; break;
                         case(20017): instance.code = global::BS.ProtocolCode.ActExtensionInfo; break;
                         case(20018): instance.code = global::BS.ProtocolCode.ActExtensionStep; break;
                         case(20019): instance.code = global::BS.ProtocolCode.ActivityTempInfoNtf; break;
@@ -277,7 +277,7 @@ public sealed partial class LanteTia : TypeModel
                         case(20736): instance.code = global::BS.ProtocolCode.ReqCatLikeUpdate; break;
                         case(20737): instance.code = global::BS.ProtocolCode.RspCatLikeUpdate; break;
                         case(20738): instance.code = global::BS.ProtocolCode.ReqStarLevelRankList; break;
-                        case(20801): instance.code = global::BS.ProtocolCode.ReqFriendList; break;
+                        case(20801): instance.code = global::BS.ProtocolCode.ReqFriendList__v20801; break;
                         case(20802): instance.code = global::BS.ProtocolCode.RspFriendList; break;
                         case(20803): instance.code = global::BS.ProtocolCode.ReqFriendGiveLove; break;
                         case(20804): instance.code = global::BS.ProtocolCode.RspFriendGiveLove; break;
@@ -285,7 +285,7 @@ public sealed partial class LanteTia : TypeModel
                         case(20806): instance.code = global::BS.ProtocolCode.RspFriendTakeLove; break;
                         case(20807): instance.code = global::BS.ProtocolCode.ReqFriendApply; break;
                         case(20808): instance.code = global::BS.ProtocolCode.RspFriendApply; break;
-                        case(20809): instance.code = global::BS.ProtocolCode.ReqFriendApplyList; break;
+                        case(20809): instance.code = global::BS.ProtocolCode.ReqFriendApplyList__v20809; break;
                         case(20810): instance.code = global::BS.ProtocolCode.RspFriendApplyList; break;
                         case(20811): instance.code = global::BS.ProtocolCode.ReqFriendOption; break;
                         case(20812): instance.code = global::BS.ProtocolCode.RspFriendOption; break;
@@ -402,7 +402,7 @@ public sealed partial class LanteTia : TypeModel
                         case(33014): instance.code = global::BS.ProtocolCode.RspGetMonArchDesc; break;
                         case(33015): instance.code = global::BS.ProtocolCode.ReqGetMonthCard; break;
                         case(33016): instance.code = global::BS.ProtocolCode.RspGetMonthCard; break;
-                        case(33017): instance.code = global::BS.ProtocolCode.ReqBuyMonthCard; break;
+                        case(33017): instance.code = global::BS.ProtocolCode.ReqBuyMonthCard__v33017; break;
                         case(33018): instance.code = global::BS.ProtocolCode.RspBuyMonthCard; break;
                         case(33019): instance.code = global::BS.ProtocolCode.ReqGetNewMonthCard; break;
                         case(33020): instance.code = global::BS.ProtocolCode.RspGetNewMonthCard; break;
@@ -420,7 +420,7 @@ public sealed partial class LanteTia : TypeModel
                         case(34012): instance.code = global::BS.ProtocolCode.RspBuyBeatGiftPackage; break;
                         case(34013): instance.code = global::BS.ProtocolCode.ReqGetAndIsCouponValid; break;
                         case(34014): instance.code = global::BS.ProtocolCode.RspGetAndIsCouponValid; break;
-                        case(34015): instance.code = global::BS.ProtocolCode.ReqUseCoupon; break;
+                        case(34015): instance.code = global::BS.ProtocolCode.ReqUseCoupon__v34015; break;
                         case(34016): instance.code = global::BS.ProtocolCode.RspUseCoupon; break;
                         case(34017): instance.code = global::BS.ProtocolCode.ReqGetCouponCodeList; break;
                         case(34018): instance.code = global::BS.ProtocolCode.RspGetCouponCodeList; break;
@@ -470,9 +470,9 @@ public sealed partial class LanteTia : TypeModel
                         case(36009): instance.code = global::BS.ProtocolCode.RspDrawLotteryPool; break;
                         case(37000): instance.code = global::BS.ProtocolCode.GuildInfoQueryReq; break;
                         case(37001): instance.code = global::BS.ProtocolCode.GuildInfoQueryRes; break;
-                        case(37002): instance.code = global::BS.ProtocolCode.CreateGuildReq; break;
+                        case(37002): instance.code = global::BS.ProtocolCode.CreateGuildReq__v37002; break;
                         case(37003): instance.code = global::BS.ProtocolCode.CreateGuildRes; break;
-                        case(37004): instance.code = global::BS.ProtocolCode.JoinGuildReq; break;
+                        case(37004): instance.code = global::BS.ProtocolCode.JoinGuildReq__v37004; break;
                         case(37005): instance.code = global::BS.ProtocolCode.JoinGuildRes; break;
                         case(37006): instance.code = global::BS.ProtocolCode.QuickJoinReq; break;
                         case(37007): instance.code = global::BS.ProtocolCode.QuickJoinRes; break;
@@ -496,7 +496,7 @@ public sealed partial class LanteTia : TypeModel
                         case(37025): instance.code = global::BS.ProtocolCode.ChangeAppTypeRes; break;
                         case(37026): instance.code = global::BS.ProtocolCode.ChangeAppLvReq; break;
                         case(37027): instance.code = global::BS.ProtocolCode.ChangeAppLvRes; break;
-                        case(37028): instance.code = global::BS.ProtocolCode.GuildDonateReq; break;
+                        case(37028): instance.code = global::BS.ProtocolCode.GuildDonateReq__v37028; break;
                         case(37029): instance.code = global::BS.ProtocolCode.GuildDonateRes; break;
                         case(37030): instance.code = global::BS.ProtocolCode.GuildDismissReq; break;
                         case(37031): instance.code = global::BS.ProtocolCode.GuildDismissRes; break;

@@ -77,7 +77,7 @@ public sealed partial class LanteTia : TypeModel {
     // A code equal to 20019 writes no field 1 at all, so such a message carries only seq, count
     // and extension data.
     if((int)code!=ReqUseSystemItemDefaultCode) {
-      ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+      ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
       if(IsKnownReqUseSystemItemCode((int)code)) {
         ProtoWriter.WriteInt32((int)code,writer);
       } else {
@@ -86,10 +86,10 @@ public sealed partial class LanteTia : TypeModel {
     }
     long seq = value.seq;
     // Seq and count are always written, even when zero.
-    ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+    ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
     ProtoWriter.WriteInt64(seq,writer);
     int count = value.count;
-    ProtoWriter.WriteFieldHeader(3,WireType.Varint,writer);
+    ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);
     ProtoWriter.WriteInt32(count,writer);
     // Extension data goes after the known fields.
     ProtoWriter.AppendExtensionData((IExtensible)value,writer);

@@ -1,4 +1,4 @@
-using MELVANIA;
+using BS;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// A protobuf-net TypeModel holding read routines for specific message types. Each routine decodes
 /// fields by number and maps enum wire values through explicit tables.
 /// </summary>
-public sealed class LanteTia : TypeModel
+public sealed partial class LanteTia : TypeModel
 {
 	/// <summary>
 	/// Reads one ReqViewModeShop from the reader, merging into message when one is given and

@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// them changes the bytes every peer receives. Any change on this side must be matched on the
 /// reading side.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
     /// <summary>
     /// Writes the fields of one AckDeleteBuilding into dest: first field 1 (the result code), then
     /// every field 2 (sequence numbers), then any stored extension data. Known fields go out in
@@ -249,7 +249,7 @@ public sealed class LanteTia : TypeModel {
                 case global::BS.ProtocolCode.CanNotFindDispacthBuilding:
                     ProtoWriter.WriteInt32(10034, dest);
                     break;
-                case global::BS.ProtocolCode.ServerBusy:
+                case global::BS.ProtocolCode.ServerBusy__v10035:
                     ProtoWriter.WriteInt32(10035, dest);
                     break;
                 case global::BS.ProtocolCode.CanNotDealThatRequest:
@@ -1735,7 +1735,7 @@ public sealed class LanteTia : TypeModel {
                 case global::BS.ProtocolCode.AchievementReceiveCoinNotEnough:
                     ProtoWriter.WriteInt32(42005, dest);
                     break;
-                case global::BS.ProtocolCode.AchievementNotExist:
+                case global::BS.ProtocolCode.AchievementNotExist__v42006:
                     ProtoWriter.WriteInt32(42006, dest);
                     break;
                 case global::BS.ProtocolCode.AchievementTitleNotExist:

@@ -3,7 +3,7 @@
 /// defaults and accepted enum values are decided here rather than by reflection at run time. Any
 /// change to them must be matched by whatever reads the same messages.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 	
 	/// <summary>
 	/// This writes one ReqViewSiegeDefenseLog into dest, in this order: an exact-type check, then

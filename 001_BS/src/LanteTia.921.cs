@@ -2,7 +2,7 @@
 /// Type model whose per-type Read methods decode protobuf messages field by field. Each Read here
 /// covers one message type: ReqViewSiegeDefenseLog.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Reads one ReqViewSiegeDefenseLog from the reader. obj is either null, for a new object, or
@@ -52,14 +52,14 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				{
 				// 0 maps to NONE. A code of 0 is therefore a valid value, not a missing one.
 				case 0: tmp = global::BS.ProtocolCode.NONE; break;
-				case 1: tmp = global::BS.ProtocolCode.Version; break;
-				case 2: tmp = global::BS.ProtocolCode.Success; break;
+				case 1: tmp = global::BS.ProtocolCode.Version__v1; break;
+				case 2: tmp = global::BS.ProtocolCode.Success__v2; break;
 				case 3: tmp = global::BS.ProtocolCode.Final; break;
 				case 10: tmp = global::BS.ProtocolCode.ReqAuth; break;
 				case 11: tmp = global::BS.ProtocolCode.ReqAuthVerify; break;
 				case 12: tmp = global::BS.ProtocolCode.ReqSetServerInfo; break;
 				case 13: tmp = global::BS.ProtocolCode.ReqRegist; break;
-				case 14: tmp = global::BS.ProtocolCode.ReqLogin; break;
+				case 14: tmp = global::BS.ProtocolCode.ReqLogin__v14; break;
 				case 15: tmp = global::BS.ProtocolCode.ReqCharacterDelete; break;
 				case 16: tmp = global::BS.ProtocolCode.ReqCharacterDeleteCancel; break;
 				case 17: tmp = global::BS.ProtocolCode.ReqCharacterRenameChange; break;
@@ -68,7 +68,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				// the two numbers arrived is not kept.
 				case 19: tmp = global::BS.ProtocolCode.ReqGuildRenameChange; break;
 				case 20: tmp = global::BS.ProtocolCode.ReqSelectCharacter; break;
-				case 21: tmp = global::BS.ProtocolCode.ReqCreateCharacter; break;
+				case 21: tmp = global::BS.ProtocolCode.ReqCreateCharacter__v21; break;
 				case 10101: tmp = global::BS.ProtocolCode.SysMsg; break;
 				case 10102: tmp = global::BS.ProtocolCode.SysMsg_u10102; break;
 				case 10103: tmp = global::BS.ProtocolCode.SysMsg_u10103; break;
@@ -85,7 +85,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case 10002: tmp = global::BS.ProtocolCode.NoticeNotLogin; break;
 				case 10003: tmp = global::BS.ProtocolCode.ServerShutdown; break;
 				case 10004: tmp = global::BS.ProtocolCode.ClientShutdown; break;
-				case 10005: tmp = global::BS.ProtocolCode.Echo; break;
+				case 10005: tmp = global::BS.ProtocolCode.Echo__v10005; break;
 				case 10006: tmp = global::BS.ProtocolCode.EchoResult; break;
 				case 10007: tmp = global::BS.ProtocolCode.NoticeDBState; break;
 				case 10008: tmp = global::BS.ProtocolCode.NoticeApplyHackIPPort; break;
@@ -135,7 +135,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case 20002: tmp = global::BS.ProtocolCode.UpdateKeyboardSetting; break;
 				case 20003: tmp = global::BS.ProtocolCode.ResetKeyboardSetting; break;
 				case 20004: tmp = global::BS.ProtocolCode.UpdateKeyboardBattery; break;
-				case 20005: tmp = global::BS.ProtocolCode.BuyItem; break;
+				case 20005: tmp = global::BS.ProtocolCode.BuyItem__v20005; break;
 				case 20006: tmp = global::BS.ProtocolCode.SellItem; break;
 				case 20007: tmp = global::BS.ProtocolCode.ArrangeItem; break;
 				case 20008: tmp = global::BS.ProtocolCode.ReqPmSelected; break;
@@ -292,7 +292,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case 20907: tmp = global::BS.ProtocolCode.ReqChuseokExchangeItem; break;
 				case 20908: tmp = global::BS.ProtocolCode.ReqChuseokItemEquip; break;
 				case 20909: tmp = global::BS.ProtocolCode.NoticeChuseok; break;
-				case 20910: tmp = global::BS.ProtocolCode.ReqRoulette; break;
+				case 20910: tmp = global::BS.ProtocolCode.ReqRoulette__v20910; break;
 				case 20911: tmp = global::BS.ProtocolCode.NoticeRoulette; break;
 				case 20912: tmp = global::BS.ProtocolCode.ReqRouletteExchange; break;
 				case 20913: tmp = global::BS.ProtocolCode.ReqRouletteHardmodeData; break;
@@ -317,23 +317,23 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case 21004: tmp = global::BS.ProtocolCode.NoticeEventArenaGiveUp; break;
 				case 21005: tmp = global::BS.ProtocolCode.NoticeEventArenaGiveUpFail; break;
 				case 21006: tmp = global::BS.ProtocolCode.ReqEventArenaLevelEnter; break;
-				case 30001: tmp = global::BS.ProtocolCode.ReqGuild; break;
-				case 30002: tmp = global::BS.ProtocolCode.ReqGuildCreate; break;
+				case 30001: tmp = global::BS.ProtocolCode.ReqGuild__v30001; break;
+				case 30002: tmp = global::BS.ProtocolCode.ReqGuildCreate__v30002; break;
 				case 30003: tmp = global::BS.ProtocolCode.NoticeGuildResult; break;
 				case 30004: tmp = global::BS.ProtocolCode.NoticeGuildInvite; break;
-				case 30005: tmp = global::BS.ProtocolCode.ReqGuildJoin; break;
+				case 30005: tmp = global::BS.ProtocolCode.ReqGuildJoin__v30005; break;
 				case 30006: tmp = global::BS.ProtocolCode.NoticeGuildMemberUpdate; break;
-				case 30007: tmp = global::BS.ProtocolCode.ReqGuildExit; break;
+				case 30007: tmp = global::BS.ProtocolCode.ReqGuildExit__v30007; break;
 				case 30008: tmp = global::BS.ProtocolCode.ReqGuildKick; break;
 				case 30009: tmp = global::BS.ProtocolCode.NoticeGuildJoined; break;
 				// Same member as wire value 19. Either number reads back as ReqGuildRenameChange.
-				case 30010: tmp = global::BS.ProtocolCode.ReqGuildRenameChange; break;
+				case 30010: tmp = global::BS.ProtocolCode.ReqGuildRenameChange__v30010; break;
 				case 30011: tmp = global::BS.ProtocolCode.ReqGuildDropAll; break;
 				case 30012: tmp = global::BS.ProtocolCode.ReqGuildMasterChange; break;
 				case 30013: tmp = global::BS.ProtocolCode.NoticeGuildJoinCancel; break;
-				case 30014: tmp = global::BS.ProtocolCode.ReqGuildMemberList; break;
+				case 30014: tmp = global::BS.ProtocolCode.ReqGuildMemberList__v30014; break;
 				case 30015: tmp = global::BS.ProtocolCode.ReqGuildMemberListRemake; break;
-				case 30016: tmp = global::BS.ProtocolCode.ReqGuildInvite; break;
+				case 30016: tmp = global::BS.ProtocolCode.ReqGuildInvite__v30016; break;
 				case 30017: tmp = global::BS.ProtocolCode.ReqGuildInviteCancel; break;
 				case 31001: tmp = global::BS.ProtocolCode.ReqGuildVisitor; break;
 				case 31002: tmp = global::BS.ProtocolCode.NoticeGuildVisitorResult; break;
@@ -505,12 +505,12 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case 38002: tmp = global::BS.ProtocolCode.ReqChattingReport; break;
 				case 38003: tmp = global::BS.ProtocolCode.AssignAuthority; break;
 				case 38004: tmp = global::BS.ProtocolCode.NoticeAssignedAuthority; break;
-				case 38005: tmp = global::BS.ProtocolCode.ReqZone; break;
+				case 38005: tmp = global::BS.ProtocolCode.ReqZone__v38005; break;
 				case 38006: tmp = global::BS.ProtocolCode.UpdateZone; break;
 				case 38007: tmp = global::BS.ProtocolCode.UpdateZoneUsers; break;
 				case 38008: tmp = global::BS.ProtocolCode.UpdateZoneUserInfo; break;
-				case 38009: tmp = global::BS.ProtocolCode.BlockUser; break;
-				case 38010: tmp = global::BS.ProtocolCode.UnblockUser; break;
+				case 38009: tmp = global::BS.ProtocolCode.BlockUser__v38009; break;
+				case 38010: tmp = global::BS.ProtocolCode.UnblockUser__v38010; break;
 				case 38011: tmp = global::BS.ProtocolCode.ReqIpBlock; break;
 				case 38012: tmp = global::BS.ProtocolCode.NoticeChatBlocked; break;
 				case 38013: tmp = global::BS.ProtocolCode.NoticePatchStart; break;
@@ -575,7 +575,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 				case 40401: tmp = global::BS.ProtocolCode.ReqRepeatQuest; break;
 				case 40402: tmp = global::BS.ProtocolCode.SelectRepeatQuest; break;
 				case 40403: tmp = global::BS.ProtocolCode.ReqRepeatQuestDrop; break;
-				case 40500: tmp = global::BS.ProtocolCode.ReqExchange; break;
+				case 40500: tmp = global::BS.ProtocolCode.ReqExchange__v40500; break;
 				case 40501: tmp = global::BS.ProtocolCode.ReqExchangeGCListItem; break;
 				case 40502: tmp = global::BS.ProtocolCode.NoticeChangeCoin; break;
 				case 40503: tmp = global::BS.ProtocolCode.NoticeGainItemList; break;

@@ -27,77 +27,77 @@ public sealed partial class LanteTia : TypeModel
         // gem = 0 takes two bytes. A negative int is sign-extended to 64 bits and always takes ten
         // bytes after the header.
         int gem = obj.gem;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gem, writer);
         int gold = obj.gold;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gold, writer);
         int iron = obj.iron;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iron, writer);
         int food = obj.food;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(food, writer);
         int stamina = obj.stamina;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(stamina, writer);
         int hena = obj.hena;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(hena, writer);
         int centum = obj.centum;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(centum, writer);
         int shell = obj.shell;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(shell, writer);
         int guildcoin = obj.guildcoin;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(guildcoin, writer);
         // Local variable names are not part of the format. Only the field number and wire type in
         // each header decide where a value lands on the reading side.
         int refiningstone = obj.refiningstone1;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(refiningstone, writer);
         int refiningstone2 = obj.refiningstone2;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(refiningstone2, writer);
         int refiningstone3 = obj.refiningstone3;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(refiningstone3, writer);
         int refiningstone4 = obj.refiningstone4;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32(refiningstone4, writer);
         int refiningstone5 = obj.refiningstone5;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt32(refiningstone5, writer);
         int refiningstone6 = obj.refiningstone6;
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteInt32(refiningstone6, writer);
         int coin = obj.coin1;
         // From field 16 on, the header needs two bytes. (16 << 3) | 0 = 128 exceeds the 7 payload
         // bits of a single varint byte, so fields 16 to 27 each cost one byte more than fields 1
         // to 15.
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteInt32(coin, writer);
         int coin2 = obj.coin2;
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         ProtoWriter.WriteInt32(coin2, writer);
         int coin3 = obj.coin3;
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
         ProtoWriter.WriteInt32(coin3, writer);
         int coin4 = obj.coin4;
-        ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
         ProtoWriter.WriteInt32(coin4, writer);
         int maxstamina = obj.maxstamina;
-        ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
         ProtoWriter.WriteInt32(maxstamina, writer);
         // staminatime is 64-bit. WriteInt64 here and ReadInt64 in Read must stay paired, since
         // narrowing either side cannot carry values outside the int range.
         long staminatime = obj.staminatime;
-        ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
         ProtoWriter.WriteInt64(staminatime, writer);
         int dailystaminanum = obj.dailystaminanum;
-        ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
         ProtoWriter.WriteInt32(dailystaminanum, writer);
         // From here on, a zero value writes nothing. On the reading side an absent field leaves
         // the target's current value in place. Merging into an existing object whose field holds a
@@ -106,35 +106,35 @@ public sealed partial class LanteTia : TypeModel
         if(hasSkillPoints)
         {
             int skillPoints = obj.skillPoints;
-            ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
             ProtoWriter.WriteInt32(skillPoints, writer);
         }
         bool hasMaxSkillPoints = obj.maxSkillPoints != 0;
         if(hasMaxSkillPoints)
         {
             int maxSkillPoints = obj.maxSkillPoints;
-            ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
             ProtoWriter.WriteInt32(maxSkillPoints, writer);
         }
         bool hasSkillPointsTime = obj.skillPointsTime != 0L;
         if(hasSkillPointsTime)
         {
             long skillPointsTime = obj.skillPointsTime;
-            ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
             ProtoWriter.WriteInt64(skillPointsTime, writer);
         }
         bool hasDailySkillPointsNum = obj.dailySkillPointsNum != 0;
         if(hasDailySkillPointsNum)
         {
             int dailySkillPointsNum = obj.dailySkillPointsNum;
-            ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
             ProtoWriter.WriteInt32(dailySkillPointsNum, writer);
         }
         bool hasDaemblem = obj.daemblem != 0;
         if(hasDaemblem)
         {
             int daemblem = obj.daemblem;
-            ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
             ProtoWriter.WriteInt32(daemblem, writer);
         }
         // Fields that were unknown when this object was read are written back here, after all
@@ -566,133 +566,133 @@ public sealed partial class LanteTia : TypeModel
         if(hasGem)
         {
             int gem = obj.gem;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(gem, writer);
         }
         bool hasGold = obj.gold != 0;
         if(hasGold)
         {
             int gold = obj.gold;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(gold, writer);
         }
         bool hasIron = obj.iron != 0;
         if(hasIron)
         {
             int iron = obj.iron;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iron, writer);
         }
         bool hasFood = obj.food != 0;
         if(hasFood)
         {
             int food = obj.food;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(food, writer);
         }
         bool hasStamina = obj.stamina != 0;
         if(hasStamina)
         {
             int stamina = obj.stamina;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(stamina, writer);
         }
         bool hasHena = obj.hena != 0;
         if(hasHena)
         {
             int hena = obj.hena;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(hena, writer);
         }
         bool hasCentum = obj.centum != 0;
         if(hasCentum)
         {
             int centum = obj.centum;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(centum, writer);
         }
         bool hasShell = obj.shell != 0;
         if(hasShell)
         {
             int shell = obj.shell;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(shell, writer);
         }
         bool hasGuildcoin = obj.guildcoin != 0;
         if(hasGuildcoin)
         {
             int guildcoin = obj.guildcoin;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(guildcoin, writer);
         }
         bool hasRefiningstone1 = obj.refiningstone1 != 0;
         if(hasRefiningstone1)
         {
             int refiningstone = obj.refiningstone1;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(refiningstone, writer);
         }
         bool hasRefiningstone2 = obj.refiningstone2 != 0;
         if(hasRefiningstone2)
         {
             int refiningstone2 = obj.refiningstone2;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(refiningstone2, writer);
         }
         bool hasRefiningstone3 = obj.refiningstone3 != 0;
         if(hasRefiningstone3)
         {
             int refiningstone3 = obj.refiningstone3;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(refiningstone3, writer);
         }
         bool hasRefiningstone4 = obj.refiningstone4 != 0;
         if(hasRefiningstone4)
         {
             int refiningstone4 = obj.refiningstone4;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(refiningstone4, writer);
         }
         bool hasRefiningstone5 = obj.refiningstone5 != 0;
         if(hasRefiningstone5)
         {
             int refiningstone5 = obj.refiningstone5;
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32(refiningstone5, writer);
         }
         bool hasRefiningstone6 = obj.refiningstone6 != 0;
         if(hasRefiningstone6)
         {
             int refiningstone6 = obj.refiningstone6;
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt32(refiningstone6, writer);
         }
         bool hasCoin1 = obj.coin1 != 0;
         if(hasCoin1)
         {
             int coin = obj.coin1;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(coin, writer);
         }
         bool hasCoin2 = obj.coin2 != 0;
         if(hasCoin2)
         {
             int coin2 = obj.coin2;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(coin2, writer);
         }
         bool hasCoin3 = obj.coin3 != 0;
         if(hasCoin3)
         {
             int coin3 = obj.coin3;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt32(coin3, writer);
         }
         bool hasCoin4 = obj.coin4 != 0;
         if(hasCoin4)
         {
             int coin4 = obj.coin4;
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
             ProtoWriter.WriteInt32(coin4, writer);
         }
         // Field numbers 20 and 21 mean different members in the two types. Here they carry
@@ -703,14 +703,14 @@ public sealed partial class LanteTia : TypeModel
         if(hasSkillPoints)
         {
             int skillPoints = obj.skillPoints;
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
             ProtoWriter.WriteInt32(skillPoints, writer);
         }
         bool hasDaemblem = obj.daemblem != 0;
         if(hasDaemblem)
         {
             int daemblem = obj.daemblem;
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
             ProtoWriter.WriteInt32(daemblem, writer);
         }
         // Unknown fields captured by Read(ResourceBase) are appended after the known ones, so they

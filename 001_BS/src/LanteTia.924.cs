@@ -352,10 +352,10 @@ public sealed partial class LanteTia : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.SoulShop), instance.GetType());
 		}
 		int count = instance.count;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(count, dest);
 		long lasttime = instance.lasttime;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(lasttime, dest);
 		List<global::BS.SoulShopSlot> slots = instance.slots;
 		// A null list and an empty list both write nothing for field 3. On read, either case
@@ -459,13 +459,13 @@ public sealed partial class LanteTia : TypeModel {
 		int slot = instance.slot;
 		// The header for field 1 as a varint is (1 << 3) | 0 = 8. A slot value of 300 then takes
 		// two bytes, 0xAC 0x02.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(slot, dest);
 		long endtime = instance.endtime;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(endtime, dest);
 		int herocode = instance.herocode;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(herocode, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -608,16 +608,16 @@ public sealed partial class LanteTia : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.SuddenAttack), instance.GetType());
 		}
 		int total = instance.total;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(total, dest);
 		int win = instance.win;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(win, dest);
 		int lastindex = instance.lastindex;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(lastindex, dest);
 		long lastplaytime = instance.lastplaytime;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(lastplaytime, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -701,7 +701,7 @@ public sealed partial class LanteTia : TypeModel {
 		// userId is written even when 0. nickname is the only member here that can be absent from
 		// the wire.
 		long userId = instance.userId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(userId, dest);
 		string nickname = instance.nickname;
 		if (nickname != null)
@@ -710,13 +710,13 @@ public sealed partial class LanteTia : TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteString(nickname, dest);
 		}
 		int level = instance.level;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
 		int icon = instance.icon;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(icon, dest);
 		int frame = instance.frame;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(frame, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -907,7 +907,7 @@ public sealed partial class LanteTia : TypeModel {
 	/// change the wire format. Any member without a case here throws.
 	/// </summary>
 	private static void Write(global::BS.SystemChatType instance, global::ProtoBuf.ProtoWriter dest) {
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (instance) {
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);

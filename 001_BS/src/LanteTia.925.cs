@@ -17,7 +17,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         BS.SystemChatType member_type = obj.type;
         // Field 1 as varint gives header byte (1 << 3) | 0 = 0x08. IN_MOBA_MANUAL then follows as
         // 0x0A, so the whole field is the two bytes 08 0A.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (member_type)
         {
             case BS.SystemChatType.IN_BATTLE:
@@ -57,10 +57,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 break;
         }
         int member_code = obj.code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(member_code, dest);
         int member_amount = obj.amount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(member_amount, dest);
         string member_val = obj.val;
         if(member_val != null) {
@@ -174,15 +174,15 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         // seq is a 64-bit varint and is always written, even when zero. A negative value takes the
         // full 10 bytes.
         long member_seq = obj.seq;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(member_seq, dest);
         int member_code = obj.code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Negative int32 values are sign-extended to 64 bits on the wire. A code of -1
             // therefore costs 10 bytes, not 5.
             ProtoBuf.ProtoWriter.WriteInt32(member_code, dest);
         int member_count = obj.count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(member_count, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -223,7 +223,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         if(obj.GetType()!= typeof(BS.TargetSiegeLeague)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.TargetSiegeLeague), obj.GetType());
         
         long member_userId = obj.userId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(member_userId, dest);
         string member_nickname = obj.nickname;
         // Only null is skipped here. Unlike val in SystemChatTypeCodeAmount, an empty nickname is
@@ -233,25 +233,25 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(member_nickname, dest);
         }
         int member_level = obj.level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(member_level, dest);
         int member_appellcode = obj.appellcode;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(member_appellcode, dest);
         int member_icon = obj.icon;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(member_icon, dest);
         int member_frame = obj.frame;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(member_frame, dest);
         int member_leadercode = obj.leadercode;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(member_leadercode, dest);
         int member_point = obj.point;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(member_point, dest);
         int member_shield = obj.shield;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(member_shield, dest);
         int member_grade = obj.grade;
         // grade is the only field in this record that is left out when zero. The others from level
@@ -260,7 +260,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         if(member_grade != 0) {
             // Field 10 as varint gives header byte (10 << 3) | 0 = 0x50. A header still fits in
             // one byte up to field 15.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(member_grade, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -348,10 +348,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         // start and end are written independently. Nothing in this serializer checks their order
         // or range, so an end before start passes through unchanged.
         long member_start = obj.start;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(member_start, dest);
         long member_end = obj.end;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(member_end, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -388,7 +388,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         // RewardType uses wire numbers 1 to 27 with no 0. A default-initialised enum value reaches
         // ThrowEnumException unless its member is one of the listed names.
         BS.RewardType member_type = obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (member_type)
         {
             case BS.RewardType.GOLD:
@@ -481,10 +481,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 break;
         }
         int member_code = obj.code;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(member_code, dest);
         int member_amount = obj.amount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(member_amount, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -618,7 +618,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         // GameMode differs from the other two enums because None maps to wire 0. A default
         // GameMode is therefore written rather than rejected.
         BS.GameMode member_mode = obj.mode;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // The mapping covers None through COMPETITION as 0 to 10 in declaration order. Any other
         // value, such as a cast integer, goes to ThrowEnumException.
         switch (member_mode)
@@ -683,13 +683,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         // All three timestamps are 64-bit varints and are always written, even when zero. A value
         // such as 1,700,000,000,000 needs 6 bytes, and 1,700,000,000 needs 5.
         long member_expiretime = obj.expiretime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(member_expiretime, dest);
         long member_updatetime = obj.updatetime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(member_updatetime, dest);
         long member_viewtime = obj.viewtime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(member_viewtime, dest);
         // Extension data is emitted after field 5 and keeps any fields that were unknown when this
         // object was read.

@@ -56,7 +56,7 @@ public sealed partial class LanteTia : TypeModel
 				}
 				else if (num == 5)
 				{
-					mode = BS.GameMode.Arena;
+					mode = BS.GameMode.Arena__v5;
 				}
 				else if (num == 6)
 				{

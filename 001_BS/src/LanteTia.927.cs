@@ -9,7 +9,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// type and goes on to Write as null. The writer is only passed through; this method neither
     /// creates nor releases it.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoBuf.ProtoWriter writer) {
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter writer) {
         // There is no default case. A negative key, or one of 650 or more, matches nothing, and
         // the method returns without writing anything or raising an error. A caller that must
         // catch unknown keys has to check the range itself, because this method gives no sign that

@@ -285,7 +285,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		case 262: return Read((BS.AttendanceInfo)value, source);
 		case 263: return Read((BS.AttendDelta)value, source);
 		case 264: return Read((BS.AttendInfo)value, source);
-		case 265: return Read((BS.BCAuctionNotification)value, source);
+		case 265: return _265(value, source);
 		case 266: return Read((BS.BCBlockedServer)value, source);
 		case 267: return Read((BS.BCChannelChat)value, source);
 		case 268: return Read((BS.BCDarkArenaDefenses)value, source);
@@ -303,7 +303,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		case 278: return Read((BS.BuildingBattle)value, source);
 		case 279: return Read((BS.BuildingHP)value, source);
 		case 280: return Read((BS.BuildingPos)value, source);
-		case 281: return Read((BS.CachedReward)value, source);
+		case 281: return _281(value, source);
 		case 282: return Read((BS.CampaignAchievement)value, source);
 		case 283: return Read((BS.CampaignInfo)value, source);
 		case 284: return Read((BS.CampaignStage)value, source);
@@ -316,7 +316,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		case 291: return Read((BS.CharacterSimple)value, source);
 		case 292: return Read((BS.CharacterUpdate)value, source);
 		case 293: return Read((BS.Chat)value, source);
-		case 294: return Read((BS.CheckPendingPurchase)value, source);
+		case 294: return _294(value, source);
 		case 295: return Read((BS.CodeCount)value, source);
 		case 296: return Read((BS.ConditionalReward)value, source);
 		case 297: return Read((BS.DailyMission)value, source);
@@ -327,32 +327,32 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		case 302: return Read((BS.Debt)value, source);
 		case 303: return Read((BS.DetailCharacterBattle)value, source);
 		case 304: return Read((BS.EquipInfo)value, source);
-		case 305: return Read((BS.EquipInfoList)value, source);
+		case 305: return _305(value, source);
 		case 306: return Read((BS.EquippedItem)value, source);
-		case 307: return Read((BS.EquippedList)value, source);
+		case 307: return _307(value, source);
 		case 308: return Read((BS.EventInfo)value, source);
 		case 309: return Read((BS.EventReward)value, source);
-		case 310: return Read((BS.ExchangedSoul)value, source);
+		case 310: return _310(value, source);
 		case 311: return Read((BS.ExpDungeonInfo)value, source);
 		case 312: return Read((BS.Expedition)value, source);
-		case 313: return Read((BS.ExpeditionData)value, source);
+		case 313: return _313(value, source);
 		case 314: return Read((BS.FreeGambleInfo)value, source);
 		case 315: return Read((BS.Friend)value, source);
 		case 316: return Read((BS.FriendAreaInfo)value, source);
-		case 317: return Read((BS.FriendAreaList)value, source);
+		case 317: return _317(value, source);
 		case 318: return Read((BS.GambleRawList)value, source);
-		case 319: return Read((BS.GameDB)value, source);
+		case 319: return _319(value, source);
 		case 320: return Read((BS.Gear)value, source);
 		case 321: return Read((BS.Guild)value, source);
 		case 322: return Read((BS.GuildChatMessage)value, source);
 		case 323: return Read((BS.GuildMember)value, source);
-		case 324: return Read((BS.HasNewMailInfo)value, source);
+		case 324: return _324(value, source);
 		case 325: return Read((BS.Header)value, source);
 		case 326: return Read((BS.InfinityInfo)value, source);
-		case 327: return Read((BS.ItemCreateData)value, source);
-		case 328: return Read((BS.ItemCreater)value, source);
+		case 327: return _327(value, source);
+		case 328: return _328(value, source);
 		case 329: return Read((BS.Item)value, source);
-		case 330: return Read((BS.KeyData)value, source);
+		case 330: return _330(value, source);
 		case 331: return Read((BS.Leader)value, source);
 		case 332: return Read((BS.Leader2)value, source);
 		case 333: return Read((BS.Lineup)value, source);
@@ -363,18 +363,18 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		case 338: return Read((BS.Metric)value, source);
 		case 339: return Read((BS.Minion)value, source);
 		case 340: return Read((BS.MinionPlaces)value, source);
-		case 341: return Read((BS.MyInfoMinion)value, source);
+		case 341: return _341(value, source);
 		case 342: return Read((BS.NoticeChatInfo)value, source);
 		case 343: return Read((BS.OtherUser)value, source);
 		case 344: return Read((BS.PackageShop)value, source);
 		case 345: return Read((BS.Ping)value, source);
-		case 346: return Read((BS.PlatformFriendInfo)value, source);
+		case 346: return _346(value, source);
 		case 347: return Read((BS.PlatinumGamble)value, source);
 		// RawPacket and RawResponse are read here like any other record. This method does not
 		// unwrap them.
 		case 348: return Read((BS.Pong)value, source);
 		case 349: return Read((BS.ProductInfo)value, source);
-		case 350: return Read((BS.ProductList)value, source);
+		case 350: return _350(value, source);
 		case 351: return Read((BS.PurchaseOrder)value, source);
 		// Keys 360 to 618 are the requests, each at its reply's key plus 358. A request added
 		// without its reply, or the reverse, breaks that offset for every name after it.
@@ -382,8 +382,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		case 353: return Read((BS.PushTypeInfo)value, source);
 		case 354: return Read((BS.Quest)value, source);
 		case 355: return Read((BS.Rank)value, source);
-		case 356: return Read((BS.RawPacket)value, source);
-		case 357: return Read((BS.RawResponse)value, source);
+		case 356: return _356(value, source);
+		case 357: return _357(value, source);
 		case 358: return Read((BS.Recipe)value, source);
 		case 359: return Read((BS.RegularStaminaSchedule)value, source);
 		case 360: return Read((BS.ReqAbandonSiege)value, source);
@@ -650,10 +650,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		case 619: return Read((BS.Resource)value, source);
 		case 620: return Read((BS.ResourceBase)value, source);
 		case 621: return Read((BS.Reward)value, source);
-		case 622: return Read((BS.RewardData)value, source);
+		case 622: return _622(value, source);
 		case 623: return Read((BS.RewardDelta)value, source);
 		case 624: return Read((BS.RewardSoulStone)value, source);
-		case 625: return Read((BS.ShopBase)value, source);
+		case 625: return _625(value, source);
 		case 626: return Read((BS.ShopData)value, source);
 		case 627: return Read((BS.ShopInfo)value, source);
 		case 628: return Read((BS.SiegeHistory)value, source);
@@ -665,7 +665,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		case 634: return Read((BS.SuddenAttack)value, source);
 		case 635: return Read((BS.SuggestedUser)value, source);
 		case 636: return Read((BS.SystemChatInfo)value, source);
-		case 637: return Read((BS.SystemChatTypeCode)value, source);
+		case 637: return _637(value, source);
 		case 638: return Read((BS.SystemChatTypeCodeAmount)value, source);
 		case 639: return Read((BS.SystemItem)value, source);
 		case 640: return Read((BS.TargetSiegeLeague)value, source);

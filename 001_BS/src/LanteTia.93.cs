@@ -52,7 +52,7 @@ public sealed partial class LanteTia : TypeModel
         // back.
         if ((int)code != 20008)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, ckDeleteCharacterWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, ckDeleteCharacterWriter);
             // The header is already written, so an unknown code throws after partial output.
             if (IsKnownAckDeleteCharacterCode((int)code))
                 ProtoWriter.WriteInt32((int)code, ckDeleteCharacterWriter);
@@ -68,7 +68,7 @@ public sealed partial class LanteTia : TypeModel
                 long current = enumerator.Current;
                 // Each id gets its own unpacked field 2 entry. A null or empty list writes
                 // nothing.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, ckDeleteCharacterWriter);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, ckDeleteCharacterWriter);
                 ProtoWriter.WriteInt64(current, ckDeleteCharacterWriter);
             }
         }

@@ -1,4 +1,4 @@
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 	private static BS.AckDeleteCharacter Read(BS.AckDeleteCharacter obj, ProtoBuf.ProtoReader source) {
 		BS.ProtocolCode code = default(BS.ProtocolCode);
 		int num;
@@ -14,7 +14,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 				}
 
 				field = source.ReadInt32();
-				if (IsProtocolCode(field)) {
+				if (IsProtocolCode_LanteTia_94(field)) {
 					code = (BS.ProtocolCode)field;
 				} else {
 					// This throws, so a code outside the known set never reaches obj.code.
@@ -79,7 +79,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
 	/// Bounds are inclusive and the ranges leave gaps: 3 and 10 pass, 4 and 9 fail; 40001 is a
 	/// single allowed value.
 	/// </summary>
-	private static bool IsProtocolCode(int value) {
+	private static bool IsProtocolCode_LanteTia_94(int value) {
 		return (value >= 0 && value <= 3)
 			|| (value >= 10 && value <= 21)
 			|| (value >= 10001 && value <= 10050)

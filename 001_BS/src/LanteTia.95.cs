@@ -48,7 +48,7 @@ public sealed partial class LanteTia : TypeModel {
 				// appears when the code differs from it.
 				if (val != global::BS.ProtocolCode.ProtocolCode_AckDeleteDevice)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					if (IsAckDeleteDeviceProtocolCode((int)val)) ProtoWriter.WriteInt32((int)val, writer);
 					else ProtoWriter.ThrowEnumException(writer, val);
 				}
@@ -56,7 +56,7 @@ public sealed partial class LanteTia : TypeModel {
 				// False is never written.
 				if(b)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteBoolean(b, writer);
 				}
 				// Extension data kept on the object is written after fields 1 and 2.

@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 

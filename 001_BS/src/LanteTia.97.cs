@@ -8,7 +8,7 @@ using BS;
 /// operation code and field 2 the sequence numbers; every other field number is kept as extension
 /// data.
 /// </summary>
-public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Merges the fields found in source into instance, or into a new AckDeleteItem when instance
 	/// is null. Fields may arrive in any order and any number of times. The result is never null:

@@ -284,8 +284,8 @@ public sealed partial class LanteTia : TypeModel
 	case ProtocolCode.AckSeekMaze: ProtoWriter.WriteInt32((Int32)20914, b); break;
 	case ProtocolCode.ReqUpdateMapList: ProtoWriter.WriteInt32((Int32)20915, b); break;
 	case ProtocolCode.AckUpdateMapList: ProtoWriter.WriteInt32((Int32)20916, b); break;
-	case ProtocolCode.ReqMapInfo: ProtoWriter.WriteInt32((Int32)20917, b); break;
-	case ProtocolCode.AckMapInfo: ProtoWriter.WriteInt32((Int32)20918, b); break;
+	case ProtocolCode.ReqMapInfo__v20917: ProtoWriter.WriteInt32((Int32)20917, b); break;
+	case ProtocolCode.AckMapInfo__v20918: ProtoWriter.WriteInt32((Int32)20918, b); break;
 	case ProtocolCode.ReqMapCluePoint: ProtoWriter.WriteInt32((Int32)20919, b); break;
 	case ProtocolCode.AckMapCluePoint: ProtoWriter.WriteInt32((Int32)20920, b); break;
 	case ProtocolCode.ReqClueTransport: ProtoWriter.WriteInt32((Int32)20921, b); break;
@@ -301,7 +301,7 @@ public sealed partial class LanteTia : TypeModel
 	case ProtocolCode.QueryScriptListChanged: ProtoWriter.WriteInt32((Int32)21003, b); break;
 	case ProtocolCode.QueryScriptContentRequest: ProtoWriter.WriteInt32((Int32)21004, b); break;
 	case ProtocolCode.QueryScriptContentResponse: ProtoWriter.WriteInt32((Int32)21005, b); break;
-	case ProtocolCode.TestProtocol: ProtoWriter.WriteInt32((Int32)21006, b); break;
+	case ProtocolCode.TestProtocol__v21006: ProtoWriter.WriteInt32((Int32)21006, b); break;
 	case ProtocolCode.SNSTestProtocol: ProtoWriter.WriteInt32((Int32)30001, b); break;
 	case ProtocolCode.SNSEnterRequest: ProtoWriter.WriteInt32((Int32)30002, b); break;
 	case ProtocolCode.SNSEnterSuccess: ProtoWriter.WriteInt32((Int32)30003, b); break;
@@ -442,9 +442,9 @@ public sealed partial class LanteTia : TypeModel
 	case ProtocolCode.AckOrderList: ProtoWriter.WriteInt32((Int32)37001, b); break;
 	case ProtocolCode.ReqMyOrder: ProtoWriter.WriteInt32((Int32)37002, b); break;
 	case ProtocolCode.AckMyOrder: ProtoWriter.WriteInt32((Int32)37003, b); break;
-	case ProtocolCode.ReqSubmit: ProtoWriter.WriteInt32((Int32)37004, b); break;
+	case ProtocolCode.ReqSubmit__v37004: ProtoWriter.WriteInt32((Int32)37004, b); break;
 	case ProtocolCode.AckSubmit: ProtoWriter.WriteInt32((Int32)37005, b); break;
-	case ProtocolCode.ReqMyItems: ProtoWriter.WriteInt32((Int32)37006, b); break;
+	case ProtocolCode.ReqMyItems__v37006: ProtoWriter.WriteInt32((Int32)37006, b); break;
 	case ProtocolCode.AckMyItems: ProtoWriter.WriteInt32((Int32)37007, b); break;
 	case ProtocolCode.AckMyNookInfo: ProtoWriter.WriteInt32((Int32)37008, b); break;
 	case ProtocolCode.ReqNookNPCTrade: ProtoWriter.WriteInt32((Int32)37009, b); break;
@@ -486,9 +486,9 @@ public sealed partial class LanteTia : TypeModel
 	case ProtocolCode.ReqStallBooth: ProtoWriter.WriteInt32((Int32)37101, b); break;
 	case ProtocolCode.ReqMailOfMine: ProtoWriter.WriteInt32((Int32)38000, b); break;
 	case ProtocolCode.AckMailOfMine: ProtoWriter.WriteInt32((Int32)38001, b); break;
-	case ProtocolCode.ReqMail: ProtoWriter.WriteInt32((Int32)38002, b); break;
-	case ProtocolCode.AckMail: ProtoWriter.WriteInt32((Int32)38003, b); break;
-	case ProtocolCode.ReqDeleteMail: ProtoWriter.WriteInt32((Int32)38004, b); break;
+	case ProtocolCode.ReqMail__v38002: ProtoWriter.WriteInt32((Int32)38002, b); break;
+	case ProtocolCode.AckMail__v38003: ProtoWriter.WriteInt32((Int32)38003, b); break;
+	case ProtocolCode.ReqDeleteMail__v38004: ProtoWriter.WriteInt32((Int32)38004, b); break;
 	case ProtocolCode.AskAnnexProcessBySys: ProtoWriter.WriteInt32((Int32)38005, b); break;
 	case ProtocolCode.RequestSendTaskCreateMail: ProtoWriter.WriteInt32((Int32)38006, b); break;
 	case ProtocolCode.RequestSendTaskCommitMail: ProtoWriter.WriteInt32((Int32)38007, b); break;
@@ -530,9 +530,9 @@ public sealed partial class LanteTia : TypeModel
 	case ProtocolCode.ReqPrivateMessage: ProtoWriter.WriteInt32((Int32)39201, b); break;
 	case ProtocolCode.NTFPrivateSendSuccess: ProtoWriter.WriteInt32((Int32)39202, b); break;
 	case ProtocolCode.ReqChatBlock: ProtoWriter.WriteInt32((Int32)39203, b); break;
-	case ProtocolCode.ReqAddBlackList: ProtoWriter.WriteInt32((Int32)39300, b); break;
+	case ProtocolCode.ReqAddBlackList__v39300: ProtoWriter.WriteInt32((Int32)39300, b); break;
 	case ProtocolCode.NTFBlackListAdd: ProtoWriter.WriteInt32((Int32)39301, b); break;
-	case ProtocolCode.ReqRemoveBlackList: ProtoWriter.WriteInt32((Int32)39302, b); break;
+	case ProtocolCode.ReqRemoveBlackList__v39302: ProtoWriter.WriteInt32((Int32)39302, b); break;
 	case ProtocolCode.NTFBlackListRemove: ProtoWriter.WriteInt32((Int32)39303, b); break;
 	case ProtocolCode.NTFBlackListInit: ProtoWriter.WriteInt32((Int32)39304, b); break;
 	case ProtocolCode.ReqAtBlackList: ProtoWriter.WriteInt32((Int32)39305, b); break;

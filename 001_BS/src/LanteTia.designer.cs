@@ -5,7 +5,7 @@ using pbf = global::ProtoBuf;
 
 public sealed partial class LanteTia : pbf::Meta.TypeModel
 {
-    private static global::BS.ReqRecoverAccount Read0_Body(global::BS.ReqRecoverAccount obj, pbf::ProtoReader reader)
+    private static global::BS.ReqRecoverAccount Read(global::BS.ReqRecoverAccount obj, pbf::ProtoReader reader)
     {
         global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
         global::BS.Platform authPlatform = default(global::BS.Platform);
@@ -417,7 +417,7 @@ public sealed partial class LanteTia : pbf::Meta.TypeModel
                     case 37001: code = global::BS.ProtocolCode.SYNC_BOX; break;
                     case 37002: code = global::BS.ProtocolCode.GET_MIXER; break;
                     case 37003: code = global::BS.ProtocolCode.OPEN_ALL_BOX; break;
-                    case 37004: code = global::BS.ProtocolCode.OPEN_BOX; break;
+                    case 37004: code = global::BS.ProtocolCode.OPEN_BOX__v37004; break;
                     case 37005: code = global::BS.ProtocolCode.GET_VAULT; break;
                     case 37006: code = global::BS.ProtocolCode.BUY_VAULT; break;
                     case 37007: code = global::BS.ProtocolCode.BUYABLE_VAULT; break;
@@ -502,7 +502,7 @@ public sealed partial class LanteTia : pbf::Meta.TypeModel
                     case 39106: code = global::BS.ProtocolCode.CLOSE_PRIORITY; break;
                     case 39107: code = global::BS.ProtocolCode.CLEAR_MESSAGES; break;
                     case 39200: code = global::BS.ProtocolCode.GET_FRIENDS_INFO; break;
-                    case 39201: code = global::BS.ProtocolCode.ADD_FRIEND; break;
+                    case 39201: code = global::BS.ProtocolCode.ADD_FRIEND__v39201; break;
                     case 39202: code = global::BS.ProtocolCode.REMOVE_FRIEND; break;
                     case 39203: code = global::BS.ProtocolCode.FRIEND_HE_SERVICE; break;
                     case 39300: code = global::BS.ProtocolCode.ADD_SECRET_INFO; break;
@@ -584,7 +584,7 @@ public sealed partial class LanteTia : pbf::Meta.TypeModel
                     case 50003: code = global::BS.ProtocolCode.REMOVE_CHARACTER; break;
                     case 50004: code = global::BS.ProtocolCode.GET_CHARACTER; break;
                     case 50005: code = global::BS.ProtocolCode.REMOVE_ALL_CHARACTER; break;
-                    case 50006: code = global::BS.ProtocolCode.PLAY; break;
+                    case 50006: code = global::BS.ProtocolCode.PLAY__v50006; break;
                     case 50007: code = global::BS.ProtocolCode.GET_CHARACTERS_SKILL_NAMES; break;
                     case 50008: code = global::BS.ProtocolCode.CHANGE_CHARACTERS_SKILL_NAME; break;
                     case 50009: code = global::BS.ProtocolCode.CREATE_GUILD_GAME_ACTIVITY; break;

@@ -81,7 +81,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             instance.code = MELVANIA.ProtocolCode.REQ_CLOSE_SOCKET;
                             break;
                         case 12:
-                            instance.code = MELVANIA.ProtocolCode.REQ_USER_LOGIN;
+                            instance.code = MELVANIA.ProtocolCode.REQ_USER_LOGIN__v12;
                             break;
                         case 13:
                             instance.code = MELVANIA.ProtocolCode.REQ_USER_UNLOGIN;

@@ -1277,7 +1277,7 @@ public sealed partial class LanteTia : TypeModel {
                         break;
                     // 36010 to 36999 have no case.
                     case 37000:
-                        code = global::BS.ProtocolCode.PlayerInfoReq;
+                        code = global::BS.ProtocolCode.PlayerInfoReq__v37000;
                         break;
                     case 37001:
                         code = global::BS.ProtocolCode.getModifiedRecord;

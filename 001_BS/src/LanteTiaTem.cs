@@ -1,4 +1,4 @@
-using MELVANIA;
+using BS;
 
 public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {

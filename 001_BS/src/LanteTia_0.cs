@@ -97,10 +97,10 @@ public sealed partial class LanteTia : TypeModel
 					code = ProtocolCode.REQ_USERDATADELETE;
 					break;
 				case 10101:
-					code = ProtocolCode.REQ_SIGNUP;
+					code = ProtocolCode.REQ_SIGNUP__v10101;
 					break;
 				case 10102:
-					code = ProtocolCode.REQ_LOGIN;
+					code = ProtocolCode.REQ_LOGIN__v10102;
 					break;
 				case 10103:
 					code = ProtocolCode.REQ_LOGIN_SNSCONNECT;
@@ -115,7 +115,7 @@ public sealed partial class LanteTia : TypeModel
 					code = ProtocolCode.REQ_FBAPPREQUESTDELETE;
 					break;
 				case 10107:
-					code = ProtocolCode.REQ_PLAYERINFO;
+					code = ProtocolCode.REQ_PLAYERINFO__v10107;
 					break;
 				case 10108:
 					code = ProtocolCode.REQ_TUTORIALPROGRESS;
@@ -304,7 +304,7 @@ public sealed partial class LanteTia : TypeModel
 					code = ProtocolCode.REQ_EQUIP_SELL;
 					break;
 				case 20008:
-					code = ProtocolCode.REQ_EQUIP_UPGRADE;
+					code = ProtocolCode.REQ_EQUIP_UPGRADE__v20008;
 					break;
 				case 20009:
 					code = ProtocolCode.REQ_EQUIP_ENHANCEMENT;
@@ -1688,7 +1688,7 @@ public sealed partial class LanteTia : TypeModel
 				// The member named NONE is bound to wire value 42001, not to 0. Code that builds
 				// or tests these messages must send 42001 to get NONE, because a zero gives DOT.
 				case 42001:
-					code = ProtocolCode.NONE;
+					code = ProtocolCode.NONE__v42001;
 					break;
 				case 42002:
 					code = ProtocolCode.RECEIPT_FORMAT_IS_INVALID;

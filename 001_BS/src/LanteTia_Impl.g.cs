@@ -7,7 +7,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         global::BS.ProtocolCode protocolCode = value.code;
         if ((int) protocolCode != 50014)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((int) protocolCode)
             {
                 case 0:
@@ -1740,7 +1740,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(value.day, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
     }

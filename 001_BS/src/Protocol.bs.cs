@@ -3,7 +3,7 @@ using BS;
 /// Type model for the BS protocol. The part here reads AckGetJoinGuild through protobuf-net's
 /// ProtoReader.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one AckGetJoinGuild from the current position of source up to the end of its message.
@@ -48,7 +48,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                     // carrying it throws below.
                     switch (value)
                     {
-                        case 0: code = ProtocolCode.AckCreateGuild; break;
+                        case 0: code = ProtocolCode.AckCreateGuild__v0; break;
                         case 1: code = ProtocolCode.AckGetNotJoinGuilds; break;
                         case 2: code = ProtocolCode.AckGetJoinGuild; break;
                         case 3: code = ProtocolCode.AckGetGuildMemberList; break;
@@ -68,7 +68,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                         case 10102: code = ProtocolCode.AckPlatRetentionState; break;
                         case 10103: code = ProtocolCode.AckSDKPayState; break;
                         case 10104: code = ProtocolCode.AckSystemNoticeList; break;
-                        case 10105: code = ProtocolCode.AckCreateAccount; break;
+                        case 10105: code = ProtocolCode.AckCreateAccount__v10105; break;
                         case 10106: code = ProtocolCode.AckNotifyKickPlayer; break;
                         case 10107: code = ProtocolCode.AckCheckChannelStatus; break;
                         case 10108: code = ProtocolCode.AckPushPayOrderNo; break;
@@ -76,13 +76,13 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                         case 10110: code = ProtocolCode.AckCheckNewPaySDK; break;
                         case 10111: code = ProtocolCode.AckAddExtraGold; break;
                         case 10112: code = ProtocolCode.AckClearArenaCD; break;
-                        case 10001: code = ProtocolCode.AckLogin; break;
-                        case 10002: code = ProtocolCode.AckSelectServer; break;
+                        case 10001: code = ProtocolCode.AckLogin__v10001; break;
+                        case 10002: code = ProtocolCode.AckSelectServer__v10002; break;
                         case 10003: code = ProtocolCode.AckServerList; break;
                         case 10004: code = ProtocolCode.AckDeleteRoleList; break;
                         case 10005: code = ProtocolCode.AckCreateRoleList; break;
                         case 10006: code = ProtocolCode.AckRoleList; break;
-                        case 10007: code = ProtocolCode.AckCreateRole; break;
+                        case 10007: code = ProtocolCode.AckCreateRole__v10007; break;
                         case 10008: code = ProtocolCode.AckDeleteRole; break;
                         case 10009: code = ProtocolCode.AckRecoveryRole; break;
                         case 10010: code = ProtocolCode.AckResetRoleAppearance; break;
@@ -236,7 +236,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                         case 20714: code = ProtocolCode.AckPassThePublicBenefitOrder; break;
                         case 20715: code = ProtocolCode.AckBuyPassThePublicBenefitOrder; break;
                         case 20716: code = ProtocolCode.AckGetPassThePublicBenefitOrderReward; break;
-                        case 20717: code = ProtocolCode.AckRefreshTask; break;
+                        case 20717: code = ProtocolCode.AckRefreshTask__v20717; break;
                         case 20718: code = ProtocolCode.AckPlayerSkillUse; break;
                         case 20719: code = ProtocolCode.AckPlayerLeaveCamp; break;
                         case 20720: code = ProtocolCode.AckReceiveNuclearMissile; break;
@@ -301,7 +301,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                         case 20925: code = ProtocolCode.AckFriendOnlineState; break;
                         case 20926: code = ProtocolCode.NoticeFriendOnlineState; break;
                         case 20927: code = ProtocolCode.AckSwornList; break;
-                        case 20928: code = ProtocolCode.AckAcceptFriend; break;
+                        case 20928: code = ProtocolCode.AckAcceptFriend__v20928; break;
                         case 21001: code = ProtocolCode.AckSearchPeopleOccLevls; break;
                         case 21002: code = ProtocolCode.AckSearchFactionInfo; break;
                         case 21003: code = ProtocolCode.AckSearchPlayerInfomation; break;
@@ -316,7 +316,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                         case 30006: code = ProtocolCode.SyncContainerList; break;
                         case 30007: code = ProtocolCode.AckAddContainer; break;
                         case 30008: code = ProtocolCode.AckDelContainer; break;
-                        case 30009: code = ProtocolCode.AckMoveItem; break;
+                        case 30009: code = ProtocolCode.AckMoveItem__v30009; break;
                         case 30010: code = ProtocolCode.AckSplitItem; break;
                         case 30011: code = ProtocolCode.AckMergeItem; break;
                         case 30012: code = ProtocolCode.AckCompareItemData; break;
@@ -424,20 +424,20 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                         case 34043: code = ProtocolCode.AckModifyQuickPurchase; break;
                         case 34044: code = ProtocolCode.AckCancelQuickPurchase; break;
                         case 34045: code = ProtocolCode.AckGuildEntrust; break;
-                        case 35000: code = ProtocolCode.AckGetMailList; break;
-                        case 35001: code = ProtocolCode.AckSendMail; break;
+                        case 35000: code = ProtocolCode.AckGetMailList__v35000; break;
+                        case 35001: code = ProtocolCode.AckSendMail__v35001; break;
                         case 35002: code = ProtocolCode.NoticeNewMail; break;
                         case 35003: code = ProtocolCode.AckOpenMailRead; break;
                         case 35004: code = ProtocolCode.AckRecvMailItem; break;
-                        case 35005: code = ProtocolCode.AckDelMail; break;
+                        case 35005: code = ProtocolCode.AckDelMail__v35005; break;
                         case 35006: code = ProtocolCode.AckDelMailRead; break;
                         case 35007: code = ProtocolCode.AckLockMail; break;
                         case 36000: code = ProtocolCode.AckUpTopTask; break;
                         case 36001: code = ProtocolCode.NoticeAddTask; break;
                         case 36002: code = ProtocolCode.AckGetTask; break;
                         case 36003: code = ProtocolCode.AckTakeBackTask; break;
-                        case 36004: code = ProtocolCode.AckFinishTask; break;
-                        case 36005: code = ProtocolCode.AckSubmitTask; break;
+                        case 36004: code = ProtocolCode.AckFinishTask__v36004; break;
+                        case 36005: code = ProtocolCode.AckSubmitTask__v36005; break;
                         case 36006: code = ProtocolCode.AckGetTaskReward; break;
                         case 36007: code = ProtocolCode.AckShowTask; break;
                         case 36008: code = ProtocolCode.AckSyncTaskUpdate; break;
@@ -594,7 +594,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
                         case 42001: code = ProtocolCode.AckMailLogListInfo; break;
                         case 42002: code = ProtocolCode.AckMailChildMsgListInfo; break;
                         case 42003: code = ProtocolCode.AckFilterOutMail; break;
-                        case 42004: code = ProtocolCode.AckSendMsg; break;
+                        case 42004: code = ProtocolCode.AckSendMsg__v42004; break;
                         case 42005: code = ProtocolCode.AckRecvMsgNotification; break;
                         case 42006: code = ProtocolCode.AckAgreedAgent; break;
                         case 42007: code = ProtocolCode.AckRecvShareAssitionSupplyRequest; break;

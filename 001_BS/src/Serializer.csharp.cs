@@ -22,7 +22,7 @@ if (obj.code != BS.ProtocolCode.AddPartnerReq)
 // The header is written before the switch picks a value. If the switch throws, the stream already
 // holds a header with no value behind it, so any output from a failed call must be discarded
 // rather than sent.
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 // Each case fixes the number that goes on the wire for one enum member. The peer decodes these
 // numbers, so editing one changes that message's meaning for every receiver. The numbers do not
 // follow the order of the cases, so read each one from its own case.
@@ -41,7 +41,7 @@ switch(obj.code) {
     case BS.ProtocolCode.ReqInfoMoreInfo: ProtoWriter.WriteInt32((int)13, writer); break;
     case BS.ProtocolCode.RspInfoMoreInfo: ProtoWriter.WriteInt32((int)14, writer); break;
     case BS.ProtocolCode.ReqCreateRole: ProtoWriter.WriteInt32((int)15, writer); break;
-    case BS.ProtocolCode.RspCreateRole: ProtoWriter.WriteInt32((int)16, writer); break;
+    case BS.ProtocolCode.RspCreateRole__v16: ProtoWriter.WriteInt32((int)16, writer); break;
     case BS.ProtocolCode.ReqLoadRole: ProtoWriter.WriteInt32((int)17, writer); break;
     case BS.ProtocolCode.RspLoadRole: ProtoWriter.WriteInt32((int)18, writer); break;
     case BS.ProtocolCode.ReqSelectRole: ProtoWriter.WriteInt32((int)19, writer); break;
@@ -182,7 +182,7 @@ switch(obj.code) {
     case BS.ProtocolCode.NotifyCardAwake: ProtoWriter.WriteInt32((int)20049, writer); break;
     case BS.ProtocolCode.ReqCardAwake: ProtoWriter.WriteInt32((int)20050, writer); break;
     case BS.ProtocolCode.RspCardAwake: ProtoWriter.WriteInt32((int)20051, writer); break;
-    case BS.ProtocolCode.ReqSendChat: ProtoWriter.WriteInt32((int)20052, writer); break;
+    case BS.ProtocolCode.ReqSendChat__v20052: ProtoWriter.WriteInt32((int)20052, writer); break;
     case BS.ProtocolCode.RspSendChat: ProtoWriter.WriteInt32((int)20053, writer); break;
     case BS.ProtocolCode.NotifyCardTaskList: ProtoWriter.WriteInt32((int)20054, writer); break;
     case BS.ProtocolCode.ReqAcceptCardTask: ProtoWriter.WriteInt32((int)20055, writer); break;
@@ -422,7 +422,7 @@ switch(obj.code) {
     case BS.ProtocolCode.RspSetAchievementTerm: ProtoWriter.WriteInt32((int)35002, writer); break;
     case BS.ProtocolCode.ReqGetAchievementInfos: ProtoWriter.WriteInt32((int)35003, writer); break;
     case BS.ProtocolCode.RspGetAchievementInfos: ProtoWriter.WriteInt32((int)35004, writer); break;
-    case BS.ProtocolCode.ReqAchievementReward: ProtoWriter.WriteInt32((int)35005, writer); break;
+    case BS.ProtocolCode.ReqAchievementReward__v35005: ProtoWriter.WriteInt32((int)35005, writer); break;
     case BS.ProtocolCode.RspAchievementReward: ProtoWriter.WriteInt32((int)35006, writer); break;
     case BS.ProtocolCode.ReqAchievementInitiative: ProtoWriter.WriteInt32((int)35007, writer); break;
     case BS.ProtocolCode.ReqSimpleOperationSetting: ProtoWriter.WriteInt32((int)36000, writer); break;
@@ -481,16 +481,16 @@ switch(obj.code) {
     case BS.ProtocolCode.ForceSubmit: ProtoWriter.WriteInt32((int)37043, writer); break;
     case BS.ProtocolCode.ReqLiudao: ProtoWriter.WriteInt32((int)37100, writer); break;
     case BS.ProtocolCode.RspLiudao: ProtoWriter.WriteInt32((int)37101, writer); break;
-    case BS.ProtocolCode.CreateRoom: ProtoWriter.WriteInt32((int)38000, writer); break;
+    case BS.ProtocolCode.CreateRoom__v38000: ProtoWriter.WriteInt32((int)38000, writer); break;
     case BS.ProtocolCode.CreateRoomRsp: ProtoWriter.WriteInt32((int)38001, writer); break;
     case BS.ProtocolCode.PerfectInfo: ProtoWriter.WriteInt32((int)38002, writer); break;
     case BS.ProtocolCode.PerfectInfoRsp: ProtoWriter.WriteInt32((int)38003, writer); break;
-    case BS.ProtocolCode.RoomList: ProtoWriter.WriteInt32((int)38004, writer); break;
+    case BS.ProtocolCode.RoomList__v38004: ProtoWriter.WriteInt32((int)38004, writer); break;
     case BS.ProtocolCode.RoomListRsp: ProtoWriter.WriteInt32((int)38005, writer); break;
     case BS.ProtocolCode.InRoom: ProtoWriter.WriteInt32((int)38006, writer); break;
     case BS.ProtocolCode.InRoomRsp: ProtoWriter.WriteInt32((int)38007, writer); break;
     case BS.ProtocolCode.ReadyFight: ProtoWriter.WriteInt32((int)38008, writer); break;
-    case BS.ProtocolCode.Kick: ProtoWriter.WriteInt32((int)38009, writer); break;
+    case BS.ProtocolCode.Kick__v38009: ProtoWriter.WriteInt32((int)38009, writer); break;
     case BS.ProtocolCode.KickRsp: ProtoWriter.WriteInt32((int)38010, writer); break;
     case BS.ProtocolCode.SetVisiable: ProtoWriter.WriteInt32((int)38011, writer); break;
     case BS.ProtocolCode.SetVisiableRsp: ProtoWriter.WriteInt32((int)38012, writer); break;
@@ -499,15 +499,15 @@ switch(obj.code) {
     case BS.ProtocolCode.ClearRoomRsp: ProtoWriter.WriteInt32((int)38101, writer); break;
     case BS.ProtocolCode.ClearMongyRoom: ProtoWriter.WriteInt32((int)38102, writer); break;
     case BS.ProtocolCode.ClearMongyRoomRsp: ProtoWriter.WriteInt32((int)38103, writer); break;
-    case BS.ProtocolCode.LeaveRoom: ProtoWriter.WriteInt32((int)38104, writer); break;
+    case BS.ProtocolCode.LeaveRoom__v38104: ProtoWriter.WriteInt32((int)38104, writer); break;
     case BS.ProtocolCode.LeaveRoomRsp: ProtoWriter.WriteInt32((int)38105, writer); break;
     case BS.ProtocolCode.ReqClearAllMonyRoom: ProtoWriter.WriteInt32((int)38106, writer); break;
     case BS.ProtocolCode.RspClearAllMonyRoom: ProtoWriter.WriteInt32((int)38107, writer); break;
-    case BS.ProtocolCode.RoomStart: ProtoWriter.WriteInt32((int)39000, writer); break;
+    case BS.ProtocolCode.RoomStart__v39000: ProtoWriter.WriteInt32((int)39000, writer); break;
     case BS.ProtocolCode.RoomStartRsp: ProtoWriter.WriteInt32((int)39001, writer); break;
-    case BS.ProtocolCode.NotifyRoomStart: ProtoWriter.WriteInt32((int)39002, writer); break;
+    case BS.ProtocolCode.NotifyRoomStart__v39002: ProtoWriter.WriteInt32((int)39002, writer); break;
     case BS.ProtocolCode.NotifyReadyStart: ProtoWriter.WriteInt32((int)39003, writer); break;
-    case BS.ProtocolCode.RoomReady: ProtoWriter.WriteInt32((int)39004, writer); break;
+    case BS.ProtocolCode.RoomReady__v39004: ProtoWriter.WriteInt32((int)39004, writer); break;
     case BS.ProtocolCode.RoomReadyRsp: ProtoWriter.WriteInt32((int)39005, writer); break;
     case BS.ProtocolCode.NotifyRoomInfoChange: ProtoWriter.WriteInt32((int)39006, writer); break;
     case BS.ProtocolCode.NotifyJoinRoomCountDown: ProtoWriter.WriteInt32((int)39007, writer); break;
@@ -552,22 +552,22 @@ switch(obj.code) {
     case BS.ProtocolCode.BenchRsp: ProtoWriter.WriteInt32((int)40201, writer); break;
     case BS.ProtocolCode.GuildTeamChat: ProtoWriter.WriteInt32((int)40300, writer); break;
     case BS.ProtocolCode.GuildTeamChatRsp: ProtoWriter.WriteInt32((int)40301, writer); break;
-    case BS.ProtocolCode.ReqJoinGuild: ProtoWriter.WriteInt32((int)40400, writer); break;
-    case BS.ProtocolCode.ReqGuildInfo: ProtoWriter.WriteInt32((int)40401, writer); break;
+    case BS.ProtocolCode.ReqJoinGuild__v40400: ProtoWriter.WriteInt32((int)40400, writer); break;
+    case BS.ProtocolCode.ReqGuildInfo__v40401: ProtoWriter.WriteInt32((int)40401, writer); break;
     case BS.ProtocolCode.ReqApplyMembers: ProtoWriter.WriteInt32((int)40402, writer); break;
     case BS.ProtocolCode.GuildListRsp: ProtoWriter.WriteInt32((int)40403, writer); break;
-    case BS.ProtocolCode.GuildInfo: ProtoWriter.WriteInt32((int)40500, writer); break;
+    case BS.ProtocolCode.GuildInfo__v40500: ProtoWriter.WriteInt32((int)40500, writer); break;
     case BS.ProtocolCode.ApplyMemberList: ProtoWriter.WriteInt32((int)40501, writer); break;
     case BS.ProtocolCode.PermitJoinGuild: ProtoWriter.WriteInt32((int)40502, writer); break;
     case BS.ProtocolCode.ChatMessage: ProtoWriter.WriteInt32((int)40503, writer); break;
-    case BS.ProtocolCode.ReqKickMember: ProtoWriter.WriteInt32((int)40504, writer); break;
+    case BS.ProtocolCode.ReqKickMember__v40504: ProtoWriter.WriteInt32((int)40504, writer); break;
     case BS.ProtocolCode.GuildOptRsp: ProtoWriter.WriteInt32((int)40505, writer); break;
     case BS.ProtocolCode.UpdateGuildNotice: ProtoWriter.WriteInt32((int)40510, writer); break;
     case BS.ProtocolCode.OperateMemberRsp: ProtoWriter.WriteInt32((int)40511, writer); break;
     // These cases are listed out of numeric order, after 40510 and 40511. Numbering is taken only
     // from each case, not from the line order.
     case BS.ProtocolCode.ReqMemberDuty: ProtoWriter.WriteInt32((int)40506, writer); break;
-    case BS.ProtocolCode.ReqLeaveGuild: ProtoWriter.WriteInt32((int)40507, writer); break;
+    case BS.ProtocolCode.ReqLeaveGuild__v40507: ProtoWriter.WriteInt32((int)40507, writer); break;
     case BS.ProtocolCode.MemberRankInfo: ProtoWriter.WriteInt32((int)40508, writer); break;
     case BS.ProtocolCode.ApplyMemberReq: ProtoWriter.WriteInt32((int)40509, writer); break;
     case BS.ProtocolCode.GuildChatListReq: ProtoWriter.WriteInt32((int)40610, writer); break;

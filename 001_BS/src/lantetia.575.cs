@@ -9,7 +9,7 @@ using ProtoBuf.Meta;
 /// Subclass of the protobuf-net TypeModel whose members read one message type each from the wire,
 /// without runtime reflection over the target type.
 /// </summary>
-public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Reads one ReqDeployAttackMinion from reader. If obj is given, fields are merged into it; if
@@ -68,7 +68,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 					code = ProtocolCode.SELECT_PROLE_SUCCESS;
 					break;
 				case 3:
-					code = ProtocolCode.HEARTBEAT;
+					code = ProtocolCode.HEARTBEAT__v3;
 					break;
 				// There is no case for 4 through 9. Those values go to the default branch and
 				// throw.
@@ -106,7 +106,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 					code = ProtocolCode.BuyBattleSpeedFailed;
 					break;
 				case 21:
-					code = ProtocolCode.HEARTBEAT_RESPONSE;
+					code = ProtocolCode.HEARTBEAT_RESPONSE__v21;
 					break;
 				// This block starts at 10101, ahead of the 10001 block further down. The order of
 				// labels does not affect matching.
@@ -1109,7 +1109,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 					code = ProtocolCode.GetLimitSaleCrateResetFailed;
 					break;
 				case 34010:
-					code = ProtocolCode.GetMonthCardReward;
+					code = ProtocolCode.GetMonthCardReward__v34010;
 					break;
 				case 34011:
 					code = ProtocolCode.GetMonthCardRewardSucceed;
@@ -1118,7 +1118,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 					code = ProtocolCode.GetMonthCardRewardFailed;
 					break;
 				case 34013:
-					code = ProtocolCode.BuyMonthCard;
+					code = ProtocolCode.BuyMonthCard__v34013;
 					break;
 				case 34014:
 					code = ProtocolCode.BuyMonthCardSucceed;
@@ -1216,7 +1216,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 					code = ProtocolCode.ASKFundInfoFailed;
 					break;
 				case 35003:
-					code = ProtocolCode.BuyFund;
+					code = ProtocolCode.BuyFund__v35003;
 					break;
 				case 35004:
 					code = ProtocolCode.BuyFundSucceed;
@@ -1261,13 +1261,13 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 					code = ProtocolCode.FLODOActivity;
 					break;
 				case 37000:
-					code = ProtocolCode.REQ_ACHIEVEMENT_INFO;
+					code = ProtocolCode.REQ_ACHIEVEMENT_INFO__v37000;
 					break;
 				case 37001:
-					code = ProtocolCode.GET_ACHIEVEMENT_INFO;
+					code = ProtocolCode.GET_ACHIEVEMENT_INFO__v37001;
 					break;
 				case 37002:
-					code = ProtocolCode.GET_ACHIEVEMENT_REWARD;
+					code = ProtocolCode.GET_ACHIEVEMENT_REWARD__v37002;
 					break;
 				case 37003:
 					code = ProtocolCode.GET_ACHIEVEMENT_REWARD_SUCCESS;
@@ -1501,7 +1501,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 					code = ProtocolCode.GROUPON_INFO_UPDATE;
 					break;
 				case 39100:
-					code = ProtocolCode.REQ_ACTIVITY_GIFT_INFO;
+					code = ProtocolCode.REQ_ACTIVITY_GIFT_INFO__v39100;
 					break;
 				case 39101:
 					code = ProtocolCode.GET_ACTIVITY_GIFT_INFO;
@@ -1713,7 +1713,7 @@ public sealed class LanteTia : ProtoBuf.Meta.TypeModel
 					code = ProtocolCode.ReqOpenServiceInfo;
 					break;
 				case 42002:
-					code = ProtocolCode.GetOpenServiceInfo;
+					code = ProtocolCode.GetOpenServiceInfo__v42002;
 					break;
 				case 42003:
 					code = ProtocolCode.ReSetServiceFirstCharge;

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// types and enum wire numbers in this class are the contract with the peer. Changing any of them
 /// changes the bytes on the wire.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 
     /// <summary>
     /// Writes one AckCheckWorldBoss in this order: field 1, the protocol code as a varint, only
@@ -144,7 +144,7 @@ public sealed class LanteTia : TypeModel {
                 break;
             // The 10001 to 10050 block starts here. 10001 encodes as the two varint bytes 91 4E,
             // since 10001 = 78 × 128 + 17.
-            case BS.ProtocolCode.LoginCode:
+            case BS.ProtocolCode.LoginCode__v10001:
                 ProtoWriter.WriteInt32(10001, writer);
                 break;
             case BS.ProtocolCode.AckLoginCode:
@@ -314,7 +314,7 @@ public sealed class LanteTia : TypeModel {
             case BS.ProtocolCode.AckSimpleTime:
                 ProtoWriter.WriteInt32(20006, writer);
                 break;
-            case BS.ProtocolCode.Echo:
+            case BS.ProtocolCode.Echo__v20007:
                 ProtoWriter.WriteInt32(20007, writer);
                 break;
             case BS.ProtocolCode.AckEcho:
@@ -1687,7 +1687,7 @@ public sealed class LanteTia : TypeModel {
             case BS.ProtocolCode.SynthesisEquip:
                 ProtoWriter.WriteInt32(40612, writer);
                 break;
-            case BS.ProtocolCode.AckSynthesisEquip:
+            case BS.ProtocolCode.AckSynthesisEquip__v40613:
                 ProtoWriter.WriteInt32(40613, writer);
                 break;
             case BS.ProtocolCode.StarEqInheritSuperAdvance:
@@ -1723,7 +1723,7 @@ public sealed class LanteTia : TypeModel {
             case BS.ProtocolCode.SplitItem:
                 ProtoWriter.WriteInt32(41000, writer);
                 break;
-            case BS.ProtocolCode.AckSplitItem:
+            case BS.ProtocolCode.AckSplitItem__v41001:
                 ProtoWriter.WriteInt32(41001, writer);
                 break;
             // In this block the Ack_ members are numbered three above the like-named members, not

@@ -55,7 +55,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     case 13: pickCode = global::BS.ProtocolCode.ServerMaintainStartResponse; break;
                     case 14: pickCode = global::BS.ProtocolCode.ServerMaintainEnd; break;
                     case 15: pickCode = global::BS.ProtocolCode.ServerMaintainEndResponse; break;
-                    case 16: pickCode = global::BS.ProtocolCode.SendChat; break;
+                    case 16: pickCode = global::BS.ProtocolCode.SendChat__v16; break;
                     case 17: pickCode = global::BS.ProtocolCode.SendChatResponse; break;
                     case 18: pickCode = global::BS.ProtocolCode.RecvChat; break;
                     case 19: pickCode = global::BS.ProtocolCode.RecvChatResponse; break;
@@ -79,7 +79,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     case 10002: pickCode = global::BS.ProtocolCode.ChangePasswordResponse; break;
                     case 10003: pickCode = global::BS.ProtocolCode.WithDraw; break;
                     case 10004: pickCode = global::BS.ProtocolCode.WithDrawResponse; break;
-                    case 10005: pickCode = global::BS.ProtocolCode.GetUserInfo; break;
+                    case 10005: pickCode = global::BS.ProtocolCode.GetUserInfo__v10005; break;
                     case 10006: pickCode = global::BS.ProtocolCode.GetUserInfoResponse; break;
                     case 10007: pickCode = global::BS.ProtocolCode.GetProductableList; break;
                     case 10008: pickCode = global::BS.ProtocolCode.GetProductableListResponse; break;
@@ -127,7 +127,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     case 10050: pickCode = global::BS.ProtocolCode.CheckValidAdultYearResponse; break;
                     case 20001: pickCode = global::BS.ProtocolCode.GetItemInfo; break;
                     case 20002: pickCode = global::BS.ProtocolCode.GetItemInfoResponse; break;
-                    case 20003: pickCode = global::BS.ProtocolCode.Heartbeat; break;
+                    case 20003: pickCode = global::BS.ProtocolCode.Heartbeat__v20003; break;
                     case 20004: pickCode = global::BS.ProtocolCode.HeartbeatResponse; break;
                     case 20005: pickCode = global::BS.ProtocolCode.RequestCash; break;
                     case 20006: pickCode = global::BS.ProtocolCode.RequestCashResponse; break;
@@ -214,11 +214,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     case 20526: pickCode = global::BS.ProtocolCode.MailBoxDeleteResponse; break;
                     case 20601: pickCode = global::BS.ProtocolCode.SyncFriends; break;
                     case 20602: pickCode = global::BS.ProtocolCode.SyncFriendsResponse; break;
-                    case 20603: pickCode = global::BS.ProtocolCode.AddFriend; break;
+                    case 20603: pickCode = global::BS.ProtocolCode.AddFriend__v20603; break;
                     case 20604: pickCode = global::BS.ProtocolCode.AddFriendResponse; break;
                     case 20605: pickCode = global::BS.ProtocolCode.AcceptFriend; break;
                     case 20606: pickCode = global::BS.ProtocolCode.AcceptFriendResponse; break;
-                    case 20607: pickCode = global::BS.ProtocolCode.DeleteFriend; break;
+                    case 20607: pickCode = global::BS.ProtocolCode.DeleteFriend__v20607; break;
                     case 20608: pickCode = global::BS.ProtocolCode.DeleteFriendResponse; break;
                     case 20609: pickCode = global::BS.ProtocolCode.SearchFriend; break;
                     case 20610: pickCode = global::BS.ProtocolCode.SearchFriendResponse; break;
@@ -272,7 +272,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     case 20810: pickCode = global::BS.ProtocolCode.MigrationItemsResponse; break;
                     case 20811: pickCode = global::BS.ProtocolCode.SwapItems; break;
                     case 20812: pickCode = global::BS.ProtocolCode.SwapItemsResponse; break;
-                    case 20813: pickCode = global::BS.ProtocolCode.EquipItem; break;
+                    case 20813: pickCode = global::BS.ProtocolCode.EquipItem__v20813; break;
                     case 20814: pickCode = global::BS.ProtocolCode.EquipItemResponse; break;
                     case 20815: pickCode = global::BS.ProtocolCode.GetEquipItemList; break;
                     // 30000 sits among the 209xx cases and has no request partner in this switch.
@@ -366,7 +366,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     case 32002: pickCode = global::BS.ProtocolCode.GetQuestLinkResponse; break;
                     case 32003: pickCode = global::BS.ProtocolCode.StartQuest; break;
                     case 32004: pickCode = global::BS.ProtocolCode.StartQuestResponse; break;
-                    case 32005: pickCode = global::BS.ProtocolCode.EndQuest; break;
+                    case 32005: pickCode = global::BS.ProtocolCode.EndQuest__v32005; break;
                     case 32006: pickCode = global::BS.ProtocolCode.EndQuestResponse; break;
                     case 32007: pickCode = global::BS.ProtocolCode.AddMarkedQuest; break;
                     case 32008: pickCode = global::BS.ProtocolCode.AddMarkedQuestResponse; break;
@@ -507,7 +507,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     case 37101: pickCode = global::BS.ProtocolCode.CheckGuildBeginnerPrizeResponse; break;
                     case 38000: pickCode = global::BS.ProtocolCode.GetGuildInfo; break;
                     case 38001: pickCode = global::BS.ProtocolCode.GetGuildInfoResponse; break;
-                    case 38002: pickCode = global::BS.ProtocolCode.GuildCreate; break;
+                    case 38002: pickCode = global::BS.ProtocolCode.GuildCreate__v38002; break;
                     case 38003: pickCode = global::BS.ProtocolCode.GuildCreateResponse; break;
                     case 38004: pickCode = global::BS.ProtocolCode.GuildRegistNotice; break;
                     case 38005: pickCode = global::BS.ProtocolCode.GuildRegistNoticeResponse; break;
@@ -515,7 +515,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     case 38007: pickCode = global::BS.ProtocolCode.ChangeMasterIdResponse; break;
                     case 38008: pickCode = global::BS.ProtocolCode.MasterGiveUp; break;
                     case 38009: pickCode = global::BS.ProtocolCode.MasterGiveUpResponse; break;
-                    case 38010: pickCode = global::BS.ProtocolCode.GuildSearch; break;
+                    case 38010: pickCode = global::BS.ProtocolCode.GuildSearch__v38010; break;
                     case 38011: pickCode = global::BS.ProtocolCode.GuildSearchResponse; break;
                     case 38012: pickCode = global::BS.ProtocolCode.GuildMemberSearch; break;
                     case 38013: pickCode = global::BS.ProtocolCode.GuildMemberSearchResponse; break;
@@ -527,13 +527,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     case 38105: pickCode = global::BS.ProtocolCode.CheckGuildInvitationResponse; break;
                     case 38106: pickCode = global::BS.ProtocolCode.AcceptGuildInvitation; break;
                     case 38107: pickCode = global::BS.ProtocolCode.AcceptGuildInvitationResponse; break;
-                    case 39000: pickCode = global::BS.ProtocolCode.MailSend; break;
+                    case 39000: pickCode = global::BS.ProtocolCode.MailSend__v39000; break;
                     case 39001: pickCode = global::BS.ProtocolCode.MailSendResponse; break;
                     case 39002: pickCode = global::BS.ProtocolCode.MailSend2; break;
                     case 39003: pickCode = global::BS.ProtocolCode.MailSend2Response; break;
                     case 39004: pickCode = global::BS.ProtocolCode.MailGuildAll; break;
                     case 39005: pickCode = global::BS.ProtocolCode.MailGuildAllResponse; break;
-                    case 39006: pickCode = global::BS.ProtocolCode.MailRead; break;
+                    case 39006: pickCode = global::BS.ProtocolCode.MailRead__v39006; break;
                     case 39007: pickCode = global::BS.ProtocolCode.MailReadResponse; break;
                     case 39008: pickCode = global::BS.ProtocolCode.MailItem; break;
                     case 39009: pickCode = global::BS.ProtocolCode.MailItemResponse; break;
@@ -577,7 +577,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     case 40201: pickCode = global::BS.ProtocolCode.BlacklistResponse; break;
                     case 40300: pickCode = global::BS.ProtocolCode.PrivacyAtThisTime; break;
                     case 40301: pickCode = global::BS.ProtocolCode.PrivacyAtThisTimeResponse; break;
-                    case 40400: pickCode = global::BS.ProtocolCode.Chat; break;
+                    case 40400: pickCode = global::BS.ProtocolCode.Chat__v40400; break;
                     case 40401: pickCode = global::BS.ProtocolCode.ChatResponse; break;
                     case 40402: pickCode = global::BS.ProtocolCode.ChatFromServer; break;
                     case 40403: pickCode = global::BS.ProtocolCode.ChatFromServerResponse; break;
@@ -606,22 +606,22 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     case 40700: pickCode = global::BS.ProtocolCode.NoticeChatting; break;
                     case 40701: pickCode = global::BS.ProtocolCode.NoticeChattingResponse; break;
                     case 40800: pickCode = global::BS.ProtocolCode.Block; break;
-                    case 40801: pickCode = global::BS.ProtocolCode.BlockResponse; break;
+                    case 40801: pickCode = global::BS.ProtocolCode.BlockResponse__v40801; break;
                     case 40900: pickCode = global::BS.ProtocolCode.Note; break;
                     case 40901: pickCode = global::BS.ProtocolCode.NoteResponse; break;
                     case 41000: pickCode = global::BS.ProtocolCode.SentimentEffect; break;
                     case 41001: pickCode = global::BS.ProtocolCode.SentimentEffectResponse; break;
-                    case 42001: pickCode = global::BS.ProtocolCode.ChatTeam; break;
+                    case 42001: pickCode = global::BS.ProtocolCode.ChatTeam__v42001; break;
                     case 42002: pickCode = global::BS.ProtocolCode.ChatTeamResponse; break;
-                    case 42003: pickCode = global::BS.ProtocolCode.ChatGuild; break;
+                    case 42003: pickCode = global::BS.ProtocolCode.ChatGuild__v42003; break;
                     case 42004: pickCode = global::BS.ProtocolCode.ChatGuildResponse; break;
                     case 42005: pickCode = global::BS.ProtocolCode.ChatChannel; break;
                     case 42006: pickCode = global::BS.ProtocolCode.ChatChannelResponse; break;
-                    case 42007: pickCode = global::BS.ProtocolCode.ChatPrivate; break;
+                    case 42007: pickCode = global::BS.ProtocolCode.ChatPrivate__v42007; break;
                     case 42008: pickCode = global::BS.ProtocolCode.ChatPrivateResponse; break;
                     // 42009 to 42012 have no case and throw. 42021 below is accepted without a
                     // response partner.
-                    case 42013: pickCode = global::BS.ProtocolCode.ChatShout; break;
+                    case 42013: pickCode = global::BS.ProtocolCode.ChatShout__v42013; break;
                     case 42014: pickCode = global::BS.ProtocolCode.ChatShoutResponse; break;
                     case 42015: pickCode = global::BS.ProtocolCode.ChatFromServerChat; break;
                     case 42016: pickCode = global::BS.ProtocolCode.ChatFromServerChatResponse; break;

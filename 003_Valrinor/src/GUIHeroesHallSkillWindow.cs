@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 
 using BS;
-using LanteTia;
 
 public class GUIHeroesHallSkillWindow : MonoBehaviour
 {

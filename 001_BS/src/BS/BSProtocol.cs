@@ -1850,6 +1850,7 @@ namespace BS
 	/// member added to MSG needs a matching entry here with the same number, or the two enums stop
 	/// being interchangeable.
 	/// </summary>
+#if false
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ProtocolCode")]
 	public enum ProtocolCode
 	{
@@ -3619,7 +3620,9 @@ namespace BS
 		[global::ProtoBuf.ProtoEnum(Name=@"UNIQUE_ASSIGN_RESULT5", Value=50015)]
 		UNIQUE_ASSIGN_RESULT5 = 50015
 	}
+#endif
 	
+#if false
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqSetFrame")]
 	public partial class ReqSetFrame : global::ProtoBuf.IExtensible
 	{
@@ -3681,4 +3684,5 @@ namespace BS
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
+#endif
 }

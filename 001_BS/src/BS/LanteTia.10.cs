@@ -2,8 +2,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace BS
-{
+using BS;
     public sealed partial class LanteTia : TypeModel
     {
         
@@ -733,4 +732,3 @@ namespace BS
             return instance;
         }
     }
-}

@@ -1,8 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace BS
-{
+using BS;
   public sealed partial class LanteTia : TypeModel
   {
     /// <summary>
@@ -1911,4 +1910,3 @@ namespace BS
       return instance;
     }
   }
-}

@@ -2,6 +2,7 @@
 namespace BS
 {
 
+#if false
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AckGetGameDB")]
     public partial class AckGetGameDB : global::ProtoBuf.IExtensible
     {
@@ -78,6 +79,7 @@ namespace BS
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
+#endif
 
 }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

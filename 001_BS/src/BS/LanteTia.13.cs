@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -75,5 +74,4 @@ namespace BS
         }
     }
     
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,8 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
 
-    [global::ProtoBuf.Meta.TypeModel.CompiledSerializer]
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -667,7 +665,7 @@ namespace BS
                         // the same input merges into the record already read instead of replacing
                         // it. This matches how protobuf treats a repeated embedded message. Only
                         // field 2 merges; a repeated field 1 simply overwrites.
-                        global::BS.SoulShop soulshop = global::BS.LanteTia.Read(instance.soulshop, source);
+                        global::BS.SoulShop soulshop = LanteTia.Read(instance.soulshop, source);
                         // Every StartSubItem must be paired with this call, even when the nested
                         // record is empty. EndSubItem checks that the reader stopped exactly at
                         // the sub-item boundary and restores the outer limit. Without it, the
@@ -709,6 +707,5 @@ namespace BS
         }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -5,8 +5,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
-namespace BS
-{
+using BS;
 	public sealed partial class LanteTia : TypeModel
 	{
 		/// <summary>
@@ -46,7 +45,7 @@ namespace BS
 						switch (codeValue)
 						{
 							case (int)ProtocolCode.FAILURE: code = ProtocolCode.FAILURE; break;
-							case (int)ProtocolCode.SUCCESS: code = ProtocolCode.SUCCESS; break;
+							case (int)ProtocolCode.SUCCESS__v1: code = ProtocolCode.SUCCESS__v1; break;
 							case (int)ProtocolCode.ERROR_SERVER_DOWN: code = ProtocolCode.ERROR_SERVER_DOWN; break;
 							case (int)ProtocolCode.ERROR_VERSION_MISMATCH: code = ProtocolCode.ERROR_VERSION_MISMATCH; break;
 							case (int)ProtocolCode.ERROR_ALREADY_LOGGED_IN: code = ProtocolCode.ERROR_ALREADY_LOGGED_IN; break;
@@ -108,7 +107,7 @@ namespace BS
 							case (int)ProtocolCode.INVITE_KAKAO: code = ProtocolCode.INVITE_KAKAO; break;
 							case (int)ProtocolCode.UPDATE_USER_FLAG: code = ProtocolCode.UPDATE_USER_FLAG; break;
 							case (int)ProtocolCode.CONFIRM_SEND_WEEKLY_BOOST_MAIL: code = ProtocolCode.CONFIRM_SEND_WEEKLY_BOOST_MAIL; break;
-							case (int)ProtocolCode.REQ_LOGIN: code = ProtocolCode.REQ_LOGIN; break;
+							case (int)ProtocolCode.REQ_LOGIN__v10036: code = ProtocolCode.REQ_LOGIN__v10036; break;
 							case (int)ProtocolCode.COM_ATTACH_FACEBOOK: code = ProtocolCode.COM_ATTACH_FACEBOOK; break;
 							case (int)ProtocolCode.COM_ATTACH_GOOGLE: code = ProtocolCode.COM_ATTACH_GOOGLE; break;
 							case (int)ProtocolCode.BS_ATTACH_FACEBOOK: code = ProtocolCode.BS_ATTACH_FACEBOOK; break;
@@ -1218,4 +1217,3 @@ namespace BS
 		}
 	}
 
-}

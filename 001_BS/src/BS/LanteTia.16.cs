@@ -3,13 +3,12 @@ using ProtoBuf.Meta;
 using BS;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
     /// <summary>
     /// Only the reader for AckLogStat is shown in this class. It works directly against
     /// ProtoReader: each field header's number decides how that field's payload is consumed.
     /// </summary>
-    public sealed class LanteTia : TypeModel
+    public sealed partial class LanteTia : TypeModel
     {
         /// <summary>
         /// Reads one AckLogStat from source and returns it, never null. instance may be null, in
@@ -731,4 +730,3 @@ namespace BS
             return instance;
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
 
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
@@ -2434,5 +2433,4 @@ namespace BS
             while (false);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

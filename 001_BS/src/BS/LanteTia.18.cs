@@ -34,7 +34,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     global::BS.ProtocolCode code = obj.code;
     // FAIL is the declared default, so it is left off the wire and a reader that finds field 1
     // absent gets FAIL back.
-    if (code != global::BS.ProtocolCode.FAIL)
+    if (code != global::BS.ProtocolCode.FAIL__v39003)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // A code outside the enum throws rather than writing an arbitrary number.

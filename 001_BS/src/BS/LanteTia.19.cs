@@ -1,6 +1,6 @@
 using System;
 #pragma warning disable 1591
-namespace BS {
+using BS;
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Serializes an AckReinforceHero as field 1 (code, varint), then field 2 (hero,
@@ -125,5 +125,4 @@ namespace BS {
         }
 
     }
-}
 #pragma warning restore 1591

@@ -3,8 +3,7 @@ using System.Reflection;
 using ProtoBuf.Meta;
 using ProtoBuf;
 using BS;
-namespace BS
-{
+using BS;
     //AckConnectGuestToPlatform
     public sealed partial class LanteTia : TypeModel
     {
@@ -79,4 +78,3 @@ namespace BS
 		return value;
 	}
     }
-}

@@ -2,8 +2,7 @@
 using ProtoBuf;
 using System;
 using System.Collections.Generic;
-namespace BS
-{
+using BS;
     public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -353,7 +352,7 @@ namespace BS
                             // Packed form: one length prefix followed by bare varints with no
                             // per-item headers.
                             var subItemToken = ProtoReader.StartSubItem(reader);
-                            while(ProtoReader.HasSubValue(WireType.Varint, reader)) dayofweekreset.Add(reader.ReadInt32());
+                            while(ProtoReader.HasSubValue(WireType.Variant, reader)) dayofweekreset.Add(reader.ReadInt32());
                             // The token from StartSubItem has to reach this call so the reader
                             // returns to the bounds of the enclosing message.
                             ProtoReader.EndSubItem(subItemToken, reader);
@@ -381,7 +380,7 @@ namespace BS
                         else
                         {
                             var subItemToken = ProtoReader.StartSubItem(reader);
-                            while(ProtoReader.HasSubValue(WireType.Varint, reader)) dayofweeknum.Add(reader.ReadInt32());
+                            while(ProtoReader.HasSubValue(WireType.Variant, reader)) dayofweeknum.Add(reader.ReadInt32());
                             ProtoReader.EndSubItem(subItemToken, reader);
                         }
                         break;
@@ -425,7 +424,7 @@ namespace BS
                             // Packed cooldowns: one length prefix, then 64-bit varints until the
                             // block's length is used up.
                             var subItemToken = ProtoReader.StartSubItem(reader);
-                            while(ProtoReader.HasSubValue(WireType.Varint, reader)) cooldown.Add(reader.ReadInt64());
+                            while(ProtoReader.HasSubValue(WireType.Variant, reader)) cooldown.Add(reader.ReadInt64());
                             ProtoReader.EndSubItem(subItemToken, reader);
                         }
                         break;
@@ -477,5 +476,4 @@ namespace BS
             return obj;
         }
     }
-}
 #pragma warning restore CS0612, CS0618, CS1591, CS3021, IDE0079, IDE1006

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021
 
-namespace BS {
+using BS;
     public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Each row is an inclusive low/high pair, so { 40001, 40001 } admits only 40001. Row order
@@ -59,7 +59,7 @@ namespace BS {
                         if (source.WireType == ProtoBuf.WireType.String)
                         {
                             var tmp_subToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) tmp_list.Add(source.ReadInt32());
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) tmp_list.Add(source.ReadInt32());
                             ProtoBuf.ProtoReader.EndSubItem(tmp_subToken, source);
                         }
                         else
@@ -81,6 +81,5 @@ namespace BS {
             return instance;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
 
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
@@ -79,7 +78,7 @@ namespace BS
             {
                 // The header goes out before the range check, so a rejected code leaves field 1's
                 // header already in dest when the exception is thrown.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 if (IsWritableAckSendWhisperCode((int)code))
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)code, dest);
@@ -93,6 +92,5 @@ namespace BS
         }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

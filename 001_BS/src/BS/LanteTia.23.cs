@@ -1,5 +1,5 @@
 using scg=global::System.Collections.Generic;
-namespace BS {
+using BS;
 
     public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         /// <summary>
@@ -147,7 +147,7 @@ namespace BS {
                     // StartSubItem limits the nested Read to this field's bytes. It must be paired
                     // with EndSubItem, or the outer loop would resume at the wrong position.
                     ProtoBuf.SubItemToken token_subBuilder = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    subBuilder = global::BS.LanteTia.Read(subBuilder, reader);
+                    subBuilder = LanteTia.Read(subBuilder, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token_subBuilder, reader);
                     // The guard keeps the earlier metric if the nested Read hands back null.
                     if (subBuilder != null) obj.metric = subBuilder;
@@ -162,7 +162,7 @@ namespace BS {
                     // as field 5.
                     subBuilder0 = obj.friend;
                     ProtoBuf.SubItemToken token_subBuilder0 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    subBuilder0 = global::BS.LanteTia.Read(subBuilder0, reader);
+                    subBuilder0 = LanteTia.Read(subBuilder0, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token_subBuilder0, reader);
                     if (subBuilder0 != null) obj.friend = subBuilder0;
                     continue;
@@ -174,7 +174,7 @@ namespace BS {
                     }
                     subBuilder1 = obj.leader;
                     ProtoBuf.SubItemToken token_subBuilder1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    subBuilder1 = global::BS.LanteTia.Read(subBuilder1, reader);
+                    subBuilder1 = LanteTia.Read(subBuilder1, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token_subBuilder1, reader);
                     if (subBuilder1 != null) obj.leader = subBuilder1;
                     continue;
@@ -186,7 +186,7 @@ namespace BS {
                     }
                     subBuilder2 = obj.resource;
                     ProtoBuf.SubItemToken token_subBuilder2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    subBuilder2 = global::BS.LanteTia.Read(subBuilder2, reader);
+                    subBuilder2 = LanteTia.Read(subBuilder2, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token_subBuilder2, reader);
                     if (subBuilder2 != null) obj.resource = subBuilder2;
                     continue;
@@ -208,4 +208,3 @@ namespace BS {
             return obj;
         }
     }
-}

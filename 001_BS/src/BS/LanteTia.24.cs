@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BS {
+using BS;
 
   public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
@@ -50,7 +50,7 @@ namespace BS {
         case global::BS.ProtocolCode.TimeClientRequestIncrementValue: global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
         // The wire numbers jump from 3 to 10 here, and no case below produces 4 to 9. Success
         // becomes 08 0A.
-        case global::BS.ProtocolCode.Success: global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+        case global::BS.ProtocolCode.Success__v10: global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
         case global::BS.ProtocolCode.AlreadyInActivity: global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
         case global::BS.ProtocolCode.UnSupportParams: global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
         case global::BS.ProtocolCode.UnSupportActivity: global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
@@ -721,6 +721,5 @@ namespace BS {
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
   }
-}
 
 #pragma warning restore 1591

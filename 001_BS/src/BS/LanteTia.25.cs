@@ -1,5 +1,4 @@
-namespace BS
-{
+using BS;
 	public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 	{
 
@@ -576,7 +575,7 @@ namespace BS
                             // numbers 20013 to 20062 continue the run that 20012 broke off.
                             case 20013:
                                 {
-                                    _code = BS.ProtocolCode.C2S_UseItem;
+                                    _code = BS.ProtocolCode.C2S_UseItem__v20013;
                                     break;
                                 }
                             case 20014:
@@ -636,7 +635,7 @@ namespace BS
                                 }
                             case 20021:
                                 {
-                                    _code = BS.ProtocolCode.C2S_ExchangeItem;
+                                    _code = BS.ProtocolCode.C2S_ExchangeItem__v20021;
                                     break;
                                 }
                             case 20022:
@@ -651,7 +650,7 @@ namespace BS
                                 }
                             case 20024:
                                 {
-                                    _code = BS.ProtocolCode.C2S_DeleteItem;
+                                    _code = BS.ProtocolCode.C2S_DeleteItem__v20024;
                                     break;
                                 }
                             case 20025:
@@ -3035,4 +3034,3 @@ namespace BS
             return value;
         }
     }
-}

@@ -3,8 +3,7 @@ using pm = global::ProtoBuf.Meta;
 using pb = global::ProtoBuf;
 using st = global::System;
 using sc = global::System.ComponentModel;
-namespace  BS
-{
+using BS;
     public sealed partial class LanteTia : pm::TypeModel {
         /// <summary>
         /// Writes one AckUseExpItem as protobuf fields in ascending field order. Field 1 is the
@@ -33,7 +32,7 @@ namespace  BS
                 // Field 1 is a varint, so its header is (1 << 3) | 0, the single byte 0x08. The
                 // header is written before the value is checked. If the default branch throws, the
                 // header is already in the output and the partial stream must not be used.
-                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
                 // This switch is an allow list rather than a conversion. Each case writes the same
                 // number it matched, so the wire value is the enum's integer value. Any integer
                 // that is not listed falls to the default branch and throws, including one cast
@@ -1835,6 +1834,5 @@ namespace  BS
     }
     
     
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

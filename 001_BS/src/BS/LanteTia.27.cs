@@ -1,4 +1,4 @@
-namespace BS {
+using BS;
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;
@@ -163,4 +163,3 @@ namespace BS {
             return instance;
         }
     }
-}

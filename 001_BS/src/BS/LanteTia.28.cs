@@ -9,6 +9,7 @@ namespace BS
     /// A reused number makes two names share one value, and converting that value back to a name
     /// can give either of them.
     /// </summary>
+#if false
     public enum ProtocolCode
     {
         /// <summary>
@@ -592,6 +593,7 @@ namespace BS
         , GemShopping_V50014 = 50014
         , GemShopping_V50015 = 50015
     }
+#endif
 
     /// <summary>
     /// Only properties marked ProtoMember are serialized. New state added to this class needs its

@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace BS {
+using BS;
 	public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 
 		/// <summary>
@@ -686,6 +686,5 @@ namespace BS {
 			return instance;
 		}
 	}
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612, NullableWarning
-namespace BS {
+using BS;
 
   #region Serializer implementation
 
@@ -462,10 +462,10 @@ namespace BS {
                 case 37001: valueCode = ProtocolCode.SC_MAIL_INFO_PAGE; break;
                 case 37002: valueCode = ProtocolCode.CS_MAIL_INFO; break;
                 case 37003: valueCode = ProtocolCode.SC_MAIL_INFO; break;
-                case 37004: valueCode = ProtocolCode.CS_MAIL_DELETE; break;
+                case 37004: valueCode = ProtocolCode.CS_MAIL_DELETE__v37004; break;
                 case 37005: valueCode = ProtocolCode.SC_MAIL_DELETE; break;
                 case 37006: valueCode = ProtocolCode.CS_MAIL_ATTACH; break;
-                case 37007: valueCode = ProtocolCode.SC_MAIL_ATTACH; break;
+                case 37007: valueCode = ProtocolCode.SC_MAIL_ATTACH__v37007; break;
                 case 37008: valueCode = ProtocolCode.CS_MAIL_PAST; break;
                 case 37009: valueCode = ProtocolCode.SC_MAIL_PAST; break;
                 case 37010: valueCode = ProtocolCode.CS_LEAGUE_INFO; break;
@@ -627,7 +627,7 @@ namespace BS {
                 case 42016: valueCode = ProtocolCode.SC_EQUIP_WEAR; break;
                 case 42017: valueCode = ProtocolCode.CS_EQUIP_REMOVE; break;
                 case 42018: valueCode = ProtocolCode.SC_EQUIP_REMOVE; break;
-                case 42019: valueCode = ProtocolCode.CS_USE_ITEM; break;
+                case 42019: valueCode = ProtocolCode.CS_USE_ITEM__v42019; break;
                 case 42020: valueCode = ProtocolCode.SC_USE_ITEMS; break;
                 case 42021: valueCode = ProtocolCode.SC_PLAYER_TOWER_INFO; break;
                 case 50001: valueCode = ProtocolCode.CS_TOWER_INFO; break;
@@ -713,4 +713,3 @@ namespace BS {
   }
   #endregion
 #pragma warning restore CS1591, CS0612, NullableWarning
-}

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
 
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
@@ -351,7 +350,7 @@ namespace BS
                                 code = BS.ProtocolCode.ReqUseGoods;
                                 break;
                             case 20107:
-                                code = BS.ProtocolCode.ReqSellItem;
+                                code = BS.ProtocolCode.ReqSellItem__v20107;
                                 break;
                             case 20108:
                                 code = BS.ProtocolCode.ReqGridItemPos;
@@ -517,7 +516,7 @@ namespace BS
                                 code = BS.ProtocolCode.ReqCheckActiv;
                                 break;
                             case 20057:
-                                code = BS.ProtocolCode.ReqResetTalent;
+                                code = BS.ProtocolCode.ReqResetTalent__v20057;
                                 break;
                             case 20058:
                                 code = BS.ProtocolCode.ReqTouchGodTextureAmin;
@@ -705,10 +704,10 @@ namespace BS
                                 code = BS.ProtocolCode.ReqCommonMail;
                                 break;
                             case 20802:
-                                code = BS.ProtocolCode.ReqReadMail;
+                                code = BS.ProtocolCode.ReqReadMail__v20802;
                                 break;
                             case 20803:
-                                code = BS.ProtocolCode.ReqDelMail;
+                                code = BS.ProtocolCode.ReqDelMail__v20803;
                                 break;
                             case 20804:
                                 code = BS.ProtocolCode.ReqDrawMailItem;
@@ -754,10 +753,10 @@ namespace BS
                                 break;
                             // Numbers 20816 through 20900 have no label.
                             case 20901:
-                                code = BS.ProtocolCode.ReqPrivateChat;
+                                code = BS.ProtocolCode.ReqPrivateChat__v20901;
                                 break;
                             case 20902:
-                                code = BS.ProtocolCode.ReqChat;
+                                code = BS.ProtocolCode.ReqChat__v20902;
                                 break;
                             case 20903:
                                 code = BS.ProtocolCode.ReqTrumpetChat;
@@ -842,7 +841,7 @@ namespace BS
                                 code = BS.ProtocolCode.ReqClinetOption;
                                 break;
                             case 21002:
-                                code = BS.ProtocolCode.ReqLock;
+                                code = BS.ProtocolCode.ReqLock__v21002;
                                 break;
                             case 21003:
                                 code = BS.ProtocolCode.ReqUnLock;
@@ -871,10 +870,10 @@ namespace BS
                                 code = BS.ProtocolCode.RespChangeFrdGroup;
                                 break;
                             case 30005:
-                                code = BS.ProtocolCode.ReqFriendList;
+                                code = BS.ProtocolCode.ReqFriendList__v30005;
                                 break;
                             case 30006:
-                                code = BS.ProtocolCode.ReqBlackList;
+                                code = BS.ProtocolCode.ReqBlackList__v30006;
                                 break;
                             case 30007:
                                 code = BS.ProtocolCode.ReqFindFrd;
@@ -911,7 +910,7 @@ namespace BS
                                 break;
                             // Numbers 30018 through 31000 have no label.
                             case 31001:
-                                code = BS.ProtocolCode.ReqCreateTeam;
+                                code = BS.ProtocolCode.ReqCreateTeam__v31001;
                                 break;
                             case 31002:
                                 code = BS.ProtocolCode.ReqAddceTeam;
@@ -923,10 +922,10 @@ namespace BS
                                 code = BS.ProtocolCode.ReqFocusTeam;
                                 break;
                             case 31005:
-                                code = BS.ProtocolCode.ReqLeaveTeam;
+                                code = BS.ProtocolCode.ReqLeaveTeam__v31005;
                                 break;
                             case 31006:
-                                code = BS.ProtocolCode.ReqKickTeam;
+                                code = BS.ProtocolCode.ReqKickTeam__v31006;
                                 break;
                             case 31007:
                                 code = BS.ProtocolCode.ReqExchangeTeamCaptain;
@@ -971,7 +970,7 @@ namespace BS
                                 code = BS.ProtocolCode.ReqNpcTeamFocur;
                                 break;
                             case 31021:
-                                code = BS.ProtocolCode.ReqTeamSetting;
+                                code = BS.ProtocolCode.ReqTeamSetting__v31021;
                                 break;
                             case 31022:
                                 code = BS.ProtocolCode.ReqPickTeamSetting;
@@ -996,19 +995,19 @@ namespace BS
                                 break;
                             // Numbers 31029 through 32000 have no label.
                             case 32001:
-                                code = BS.ProtocolCode.ReqCreateGuild;
+                                code = BS.ProtocolCode.ReqCreateGuild__v32001;
                                 break;
                             case 32002:
-                                code = BS.ProtocolCode.ReqJoinGuild;
+                                code = BS.ProtocolCode.ReqJoinGuild__v32002;
                                 break;
                             case 32003:
-                                code = BS.ProtocolCode.ReqExitGuild;
+                                code = BS.ProtocolCode.ReqExitGuild__v32003;
                                 break;
                             case 32004:
                                 code = BS.ProtocolCode.ReqAcceptGuild;
                                 break;
                             case 32005:
-                                code = BS.ProtocolCode.ReqKickOutGuild;
+                                code = BS.ProtocolCode.ReqKickOutGuild__v32005;
                                 break;
                             case 32006:
                                 code = BS.ProtocolCode.ReqSetGuildPost;
@@ -1042,10 +1041,10 @@ namespace BS
                                 code = BS.ProtocolCode.ReqApplyJoinDelFlag;
                                 break;
                             case 33006:
-                                code = BS.ProtocolCode.ReqSearchGuild;
+                                code = BS.ProtocolCode.ReqSearchGuild__v33006;
                                 break;
                             case 33007:
-                                code = BS.ProtocolCode.ReqRefreshGuild;
+                                code = BS.ProtocolCode.ReqRefreshGuild__v33007;
                                 break;
                             case 33008:
                                 code = BS.ProtocolCode.ReqAutoReceiveApproList;
@@ -1063,7 +1062,7 @@ namespace BS
                                 code = BS.ProtocolCode.ReqGuildConflictJudge;
                                 break;
                             case 33013:
-                                code = BS.ProtocolCode.ReqJoinGuildActivity;
+                                code = BS.ProtocolCode.ReqJoinGuildActivity__v33013;
                                 break;
                             case 33014:
                                 code = BS.ProtocolCode.ReqLeaveGuildActivity;
@@ -1091,7 +1090,7 @@ namespace BS
                                 code = BS.ProtocolCode.ReqSendChatIm;
                                 break;
                             case 34002:
-                                code = BS.ProtocolCode.ReqSendMail;
+                                code = BS.ProtocolCode.ReqSendMail__v34002;
                                 break;
                             case 34003:
                                 code = BS.ProtocolCode.ReqInviteFrdChatRoom;
@@ -1171,7 +1170,7 @@ namespace BS
                                 code = BS.ProtocolCode.ReqSetMassRight;
                                 break;
                             case 34032:
-                                code = BS.ProtocolCode.ReqMemberList;
+                                code = BS.ProtocolCode.ReqMemberList__v34032;
                                 break;
                             case 34033:
                                 code = BS.ProtocolCode.ReqSetMemberRight;
@@ -1186,7 +1185,7 @@ namespace BS
                                 code = BS.ProtocolCode.AgreeMassInvitation;
                                 break;
                             case 34037:
-                                code = BS.ProtocolCode.ReqChangeLeader;
+                                code = BS.ProtocolCode.ReqChangeLeader__v34037;
                                 break;
                             case 34038:
                                 code = BS.ProtocolCode.CreateMassGroup;
@@ -1217,7 +1216,7 @@ namespace BS
                                 code = BS.ProtocolCode.ReqCallSystemNpc;
                                 break;
                             case 35001:
-                                code = BS.ProtocolCode.ReqTalk;
+                                code = BS.ProtocolCode.ReqTalk__v35001;
                                 break;
                             case 35002:
                                 code = BS.ProtocolCode.AckSaveDialogStep;
@@ -1321,7 +1320,7 @@ namespace BS
                                 code = BS.ProtocolCode.ReqFecthSkillData;
                                 break;
                             case 37017:
-                                code = BS.ProtocolCode.ReqLearnSkill;
+                                code = BS.ProtocolCode.ReqLearnSkill__v37017;
                                 break;
                             case 37018:
                                 code = BS.ProtocolCode.ReqSetSkillSolt;
@@ -1413,7 +1412,7 @@ namespace BS
                                 code = BS.ProtocolCode.ReqEnterStage;
                                 break;
                             case 38001:
-                                code = BS.ProtocolCode.ReqEnterScene;
+                                code = BS.ProtocolCode.ReqEnterScene__v38001;
                                 break;
                             case 38002:
                                 code = BS.ProtocolCode.ReqEnterStageScene;
@@ -1428,7 +1427,7 @@ namespace BS
                                 code = BS.ProtocolCode.ReqLeaveSceneQueue;
                                 break;
                             case 38006:
-                                code = BS.ProtocolCode.ReqTransform;
+                                code = BS.ProtocolCode.ReqTransform__v38006;
                                 break;
                             case 38007:
                                 code = BS.ProtocolCode.AckBossRefreashInfo;
@@ -1865,5 +1864,4 @@ namespace BS
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

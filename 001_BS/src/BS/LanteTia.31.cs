@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -649,7 +648,7 @@ namespace BS
                     case global::BS.ProtocolCode.BattleBuffActive: global::ProtoBuf.ProtoWriter.WriteInt32(50007, dest); break;
                     case global::BS.ProtocolCode.BattleSingleTime: global::ProtoBuf.ProtoWriter.WriteInt32(50008, dest); break;
                     case global::BS.ProtocolCode.BattleSingleStart: global::ProtoBuf.ProtoWriter.WriteInt32(50009, dest); break;
-                    case global::BS.ProtocolCode.BattleResult: global::ProtoBuf.ProtoWriter.WriteInt32(50010, dest); break;
+                    case global::BS.ProtocolCode.BattleResult__v50010: global::ProtoBuf.ProtoWriter.WriteInt32(50010, dest); break;
                     case global::BS.ProtocolCode.ResultValue: global::ProtoBuf.ProtoWriter.WriteInt32(50011, dest); break;
                     case global::BS.ProtocolCode.BattleHide: global::ProtoBuf.ProtoWriter.WriteInt32(50012, dest); break;
                     case global::BS.ProtocolCode.MapMessageOld: global::ProtoBuf.ProtoWriter.WriteInt32(50013, dest); break;
@@ -687,6 +686,5 @@ namespace BS
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

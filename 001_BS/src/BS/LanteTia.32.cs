@@ -2,8 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
-namespace BS
-{
+using BS;
   public sealed partial class LanteTia : TypeModel
   {
     /// <summary>
@@ -1884,4 +1883,3 @@ namespace BS
     }
     
   }
-}

@@ -2,7 +2,7 @@ using BS;
 using ProtoBuf.Meta;
 using ProtoBuf;
 using ProtoBuf.Serializers;
-namespace BS {
+using BS;
 public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads one ReqArenaRank from the reader. If instance is null a new one is created; otherwise
@@ -141,5 +141,4 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
         }
         return instance;
     }
-}
 }

@@ -1,5 +1,5 @@
-namespace BS {
-  public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+using BS;
+  public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     private const int DefaultProtocolCode = 31001;
 
     /// <summary>
@@ -64,4 +64,3 @@ namespace BS {
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
     }
   }
-}

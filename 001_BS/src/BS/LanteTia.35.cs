@@ -1,10 +1,9 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace BS
-{
+using BS;
 // Serializer
-    public sealed class LanteTia : TypeModel
+    public sealed partial class LanteTia : TypeModel
     {
           /// <summary>
           /// Writes one ReqCancelJoinGuild into writer as protobuf fields: field 1 holds the
@@ -50,7 +49,7 @@ namespace BS
                   // and what it holds is not a complete message. The field number and wire type
                   // must match what the reader expects for the code field; any other number would
                   // be a different field to the reader.
-                  ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                  ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                   // The wire value comes from this table, not from the enum's underlying numbers.
                   // Renumbering or reordering ProtocolCode members therefore does not change the
                   // bytes, but every member that can be sent needs its own case here, and a member
@@ -977,7 +976,7 @@ namespace BS
                     case ProtocolCode.REQ_ACC_TASK_REWARD:
                       ProtoWriter.WriteInt32(31012, writer);
                       break;
-                    case ProtocolCode.REQ_ROULETTE_INFO:
+                    case ProtocolCode.REQ_ROULETTE_INFO__v31013:
                       ProtoWriter.WriteInt32(31013, writer);
                       break;
                     case ProtocolCode.REQ_ROULETTE_INFO_OTHER:
@@ -1235,7 +1234,7 @@ namespace BS
                     case ProtocolCode.REQ_SEND_TECH_VOUCHER:
                       ProtoWriter.WriteInt32(34042, writer);
                       break;
-                    case ProtocolCode.REQ_EVALUATION_REWARD:
+                    case ProtocolCode.REQ_EVALUATION_REWARD__v34043:
                       ProtoWriter.WriteInt32(34043, writer);
                       break;
                     case ProtocolCode.REQ_ACTIVITY_PASS_ACTIVE:
@@ -1886,4 +1885,3 @@ namespace BS
             ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
           }
         }
-}

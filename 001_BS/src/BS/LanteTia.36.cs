@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 
-namespace BS {
-public sealed class LanteTia : TypeModel {
+using BS;
+public sealed partial class LanteTia : TypeModel {
 	#region Output
 
 	private static void Write(global::BS.ReqChangeItemOption obj, global::ProtoBuf.ProtoWriter dest)
@@ -23,5 +23,4 @@ public sealed class LanteTia : TypeModel {
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	#endregion
-}
 }

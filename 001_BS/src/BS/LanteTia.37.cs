@@ -1,5 +1,4 @@
-namespace BS
-{
+using BS;
     using global::System;
     using global::ProtoBuf;
     using global::ProtoBuf.Meta;
@@ -9,7 +8,7 @@ namespace BS
     /// names each enum member explicitly, so the wire numbers of ProtocolCode are fixed here and do
     /// not depend on the enum's own numeric values.
     /// </summary>
-    public sealed class LanteTia
+    public sealed partial class LanteTia
         : TypeModel
     {
         /// <summary>
@@ -769,4 +768,3 @@ namespace BS
             return obj;
         }
     }
-}

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace BS {
+using BS;
   public sealed partial class LanteTia : TypeModel {
     /// <summary>
     /// Fills a ReqConstructCompleteBuilding from the reader. If obj is null, a new instance is
@@ -2392,4 +2392,4 @@ namespace BS {
       return obj;
     }
   } /* LanteTia */
-} /* BS */
+ /* BS */

@@ -1,7 +1,6 @@
 using System.Runtime;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
         private static BS.ReqDelegateGuild Read(BS.ReqDelegateGuild value, ProtoBuf.ProtoReader source)
@@ -116,5 +115,4 @@ namespace BS
             return value;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

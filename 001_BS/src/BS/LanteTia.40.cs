@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
 
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
@@ -664,4 +663,3 @@ namespace BS
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
         }
     }
-}

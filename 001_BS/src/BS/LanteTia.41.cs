@@ -1,6 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace BS {
+using BS;
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protogen", "3.0.15.0 (Revision 26f3a6a380ceb2ad3f8090329a3443d03b646ce3)")]
 	public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 		/// <summary>
@@ -54,7 +54,7 @@ namespace BS {
 							case 13: __pbn__code = BS.ProtocolCode.SM_RECONNECTION_HANDOFF; break;
 							case 14: __pbn__code = BS.ProtocolCode.SM_APPLICATION; break;
 							case 15: __pbn__code = BS.ProtocolCode.SM_UPDATE_USER; break;
-							case 16: __pbn__code = BS.ProtocolCode.DISCONNECT; break;
+							case 16: __pbn__code = BS.ProtocolCode.DISCONNECT__v16; break;
 							case 17: __pbn__code = BS.ProtocolCode.SM_GROUP_CHAT; break;
 							case 18: __pbn__code = BS.ProtocolCode.SM_INSTANCED_STORE_CHANGED; break;
 							case 19: __pbn__code = BS.ProtocolCode.SM_SHARD_INSTANCE_CHANGED; break;
@@ -76,8 +76,8 @@ namespace BS {
 							case 10111: __pbn__code = BS.ProtocolCode.RAW_WEBSOCKET_INDIVIDUAL_MESSAGE; break;
 							case 10112: __pbn__code = BS.ProtocolCode.RAW_WEBSOCKET_SEEDED_USER; break;
 							// 10001 through 10050 form one unbroken run.
-							case 10001: __pbn__code = BS.ProtocolCode.AUTHENTICATE; break;
-							case 10002: __pbn__code = BS.ProtocolCode.LOGOUT; break;
+							case 10001: __pbn__code = BS.ProtocolCode.AUTHENTICATE__v10001; break;
+							case 10002: __pbn__code = BS.ProtocolCode.LOGOUT__v10002; break;
 							case 10003: __pbn__code = BS.ProtocolCode.SAVE_PLAYER_DEBUG_INFORMATION; break;
 							case 10004: __pbn__code = BS.ProtocolCode.READ_PLAYER_DEBUG_INFORMATION; break;
 							case 10005: __pbn__code = BS.ProtocolCode.ACHIEVE_TROPHIES; break;
@@ -411,13 +411,13 @@ namespace BS {
 							case 34002: __pbn__code = BS.ProtocolCode.PLAYER_DROPPED_ROOM; break;
 							case 34003: __pbn__code = BS.ProtocolCode.AUTHORITATIVE_START_MATCH; break;
 							case 34004: __pbn__code = BS.ProtocolCode.AUTHORITATIVE_END_MATCH; break;
-							case 34005: __pbn__code = BS.ProtocolCode.GAME_START; break;
+							case 34005: __pbn__code = BS.ProtocolCode.GAME_START__v34005; break;
 							case 34006: __pbn__code = BS.ProtocolCode.GAME_START_DONE; break;
 							case 34007: __pbn__code = BS.ProtocolCode.LEAVE_LOBBY; break;
 							case 34008: __pbn__code = BS.ProtocolCode.LEAVE_ROOM; break;
 							case 34009: __pbn__code = BS.ProtocolCode.END_MATCH; break;
 							case 34010: __pbn__code = BS.ProtocolCode.ALL_PLAYERS_READY; break;
-							case 34011: __pbn__code = BS.ProtocolCode.PLAYER_READY; break;
+							case 34011: __pbn__code = BS.ProtocolCode.PLAYER_READY__v34011; break;
 							case 34012: __pbn__code = BS.ProtocolCode.AUTHORITATIVE_END_MATCH_BEGIN; break;
 							case 34013: __pbn__code = BS.ProtocolCode.AUTHORITATIVE_END_MATCH_LEAVE; break;
 							case 34014: __pbn__code = BS.ProtocolCode.AUTHORITATIVE_END_MATCH_OUT_OF_SYNC; break;
@@ -707,4 +707,3 @@ namespace BS {
 			return obj;
 		}
     }
-}

@@ -1,9 +1,9 @@
-namespace BS {
+using BS;
     /// <summary>
     /// This part holds the static write routine for ReqGetEvents. The routine is private, so only
     /// code inside this model can call it.
     /// </summary>
-    public sealed class LanteTia : ProtoBuf.Meta.TypeModel {
+    public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Writes one ReqGetEvents in a fixed order. Field 1 comes first and holds the protocol
         /// code unless it equals the default. Any retained extension data comes last.
@@ -234,7 +234,7 @@ namespace BS {
                     case BS.ProtocolCode.SC_NOTIFY_BACKSWAMPED_TICKET:
                     case BS.ProtocolCode.SC_NOTIFY_BACKSWAMPED_TICKET_PERIOD:
                     case BS.ProtocolCode.SC_USER_STATUS_NOTIFY:
-                    case BS.ProtocolCode.SC_CHAT:
+                    case BS.ProtocolCode.SC_CHAT__v20729:
                     case BS.ProtocolCode.SC_CHECK_INFORMATION_SL:
                     case BS.ProtocolCode.SC_PRECHECK_INFORMATION_SL:
                     case BS.ProtocolCode.SC_COMMON_REPLY_SL:
@@ -634,4 +634,3 @@ namespace BS {
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
         }
     }
-}

@@ -1,4 +1,4 @@
-namespace BS {
+using BS;
 using global::System;
 using global::System.Collections;
 using global::ProtoBuf;
@@ -7,7 +7,7 @@ using global::ProtoBuf.Meta;
 /// Holds the per-type read routines for the message types it handles, starting with
 /// ReqGetGuildInfo.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
 /// <summary>
 /// Fills a ReqGetGuildInfo from the reader. If instance is given, fields read here are merged into
 /// it. If it is null, a new object is made the first time any field is met. Every branch replaces
@@ -35,9 +35,9 @@ case (int)BS.ProtocolCode.ReqLoad: instance.code = BS.ProtocolCode.ReqLoad;break
 case (int)BS.ProtocolCode.ReqForLogin: instance.code = BS.ProtocolCode.ReqForLogin;break;
 case (int)BS.ProtocolCode.ReqAccount: instance.code = BS.ProtocolCode.ReqAccount;break;
 case (int)BS.ProtocolCode.ReqWechat: instance.code = BS.ProtocolCode.ReqWechat;break;
-case (int)BS.ProtocolCode.ReqGetGuildInfo: instance.code = BS.ProtocolCode.ReqGetGuildInfo;break;
+case (int)BS.ProtocolCode.ReqGetGuildInfo__v10: instance.code = BS.ProtocolCode.ReqGetGuildInfo__v10;break;
 case (int)BS.ProtocolCode.ReqGetGuildApply: instance.code = BS.ProtocolCode.ReqGetGuildApply;break;
-case (int)BS.ProtocolCode.ReqCreateGuild: instance.code = BS.ProtocolCode.ReqCreateGuild;break;
+case (int)BS.ProtocolCode.ReqCreateGuild__v12: instance.code = BS.ProtocolCode.ReqCreateGuild__v12;break;
 case (int)BS.ProtocolCode.ReqGuildJoinApply: instance.code = BS.ProtocolCode.ReqGuildJoinApply;break;
 case (int)BS.ProtocolCode.ReqGuildJoinUpdateAutoPass: instance.code = BS.ProtocolCode.ReqGuildJoinUpdateAutoPass;break;
 case (int)BS.ProtocolCode.ReqGuildCancelJoinApply: instance.code = BS.ProtocolCode.ReqGuildCancelJoinApply;break;
@@ -138,7 +138,7 @@ case (int)BS.ProtocolCode.ReqFetchBattleLegendAchievementReward: instance.code =
 case (int)BS.ProtocolCode.ReqFetchTaskDegreeReward: instance.code = BS.ProtocolCode.ReqFetchTaskDegreeReward;break;
 case (int)BS.ProtocolCode.ReqUnlockTree: instance.code = BS.ProtocolCode.ReqUnlockTree;break;
 case (int)BS.ProtocolCode.ReqLearnSkill: instance.code = BS.ProtocolCode.ReqLearnSkill;break;
-case (int)BS.ProtocolCode.ReqUpgradeSkill: instance.code = BS.ProtocolCode.ReqUpgradeSkill;break;
+case (int)BS.ProtocolCode.ReqUpgradeSkill__v20204: instance.code = BS.ProtocolCode.ReqUpgradeSkill__v20204;break;
 case (int)BS.ProtocolCode.ReqUpgradeRune: instance.code = BS.ProtocolCode.ReqUpgradeRune;break;
 case (int)BS.ProtocolCode.ReqLearnRune: instance.code = BS.ProtocolCode.ReqLearnRune;break;
 case (int)BS.ProtocolCode.ReqUnlockRune: instance.code = BS.ProtocolCode.ReqUnlockRune;break;
@@ -289,8 +289,8 @@ case (int)BS.ProtocolCode.ReqAutomatonStopChallenge: instance.code = BS.Protocol
 case (int)BS.ProtocolCode.ReqAutomatonClaim: instance.code = BS.ProtocolCode.ReqAutomatonClaim;break;
 case (int)BS.ProtocolCode.ReqAutomatonGetConditionReward: instance.code = BS.ProtocolCode.ReqAutomatonGetConditionReward;break;
 case (int)BS.ProtocolCode.ReqPoint: instance.code = BS.ProtocolCode.ReqPoint;break;
-case (int)BS.ProtocolCode.ReqVersion: instance.code = BS.ProtocolCode.ReqVersion;break;
-case (int)BS.ProtocolCode.ReqPing: instance.code = BS.ProtocolCode.ReqPing;break;
+case (int)BS.ProtocolCode.ReqVersion__v21005: instance.code = BS.ProtocolCode.ReqVersion__v21005;break;
+case (int)BS.ProtocolCode.ReqPing__v21006: instance.code = BS.ProtocolCode.ReqPing__v21006;break;
 case (int)BS.ProtocolCode.ReqRed: instance.code = BS.ProtocolCode.ReqRed;break;
 case (int)BS.ProtocolCode.ReqGetServerTime: instance.code = BS.ProtocolCode.ReqGetServerTime;break;
 case (int)BS.ProtocolCode.ReqJoinGuildActivity: instance.code = BS.ProtocolCode.ReqJoinGuildActivity;break;
@@ -329,4 +329,4 @@ if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqGetGui
 return instance; 
 } // method
 } // type        
-} // namespace
+ // namespace

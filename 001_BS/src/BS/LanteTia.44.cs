@@ -1,4 +1,4 @@
-namespace BS {
+using BS;
   public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
 #pragma warning disable 1591, 0612
@@ -688,4 +688,3 @@ namespace BS {
 
 #pragma warning restore 1591, 0612
         }
-}

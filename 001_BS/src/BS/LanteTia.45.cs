@@ -1,13 +1,12 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace BS
-{
+using BS;
 	/// <summary>
 	/// Serializer model with one static read method per message type; this part reads
 	/// ReqGetSpecialRewardList.
 	/// </summary>
-	public sealed class LanteTia : TypeModel
+	public sealed partial class LanteTia : TypeModel
 	{
 		/// <summary>
 		/// Reads one ReqGetSpecialRewardList from source into instance, creating it when null.
@@ -880,7 +879,7 @@ namespace BS
 						valueCode = ProtocolCode.PushTaskHallRedPoint;
 						break;
 					case 30013:
-						valueCode = ProtocolCode.ReqSearchPlayer;
+						valueCode = ProtocolCode.ReqSearchPlayer__v30013;
 						break;
 					case 30014:
 						valueCode = ProtocolCode.RespSearchPlayer;
@@ -901,7 +900,7 @@ namespace BS
 						valueCode = ProtocolCode.RespLoadPlayerMailBox;
 						break;
 					case 31003:
-						valueCode = ProtocolCode.ReqReadMail;
+						valueCode = ProtocolCode.ReqReadMail__v31003;
 						break;
 					case 31004:
 						valueCode = ProtocolCode.RespReadMail;
@@ -913,7 +912,7 @@ namespace BS
 						valueCode = ProtocolCode.RespReceiveMail;
 						break;
 					case 31007:
-						valueCode = ProtocolCode.ReqDeleteMail;
+						valueCode = ProtocolCode.ReqDeleteMail__v31007;
 						break;
 					case 31008:
 						valueCode = ProtocolCode.RespDeleteMail;
@@ -994,7 +993,7 @@ namespace BS
 						valueCode = ProtocolCode.PushDailyCompleted;
 						break;
 					case 32006:
-						valueCode = ProtocolCode.ReqBindPhone;
+						valueCode = ProtocolCode.ReqBindPhone__v32006;
 						break;
 					case 32007:
 						valueCode = ProtocolCode.RespBindPhone;
@@ -1111,7 +1110,7 @@ namespace BS
 						valueCode = ProtocolCode.ReqSendNoticeLimit;
 						break;
 					case 34015:
-						valueCode = ProtocolCode.ReqSendNotice;
+						valueCode = ProtocolCode.ReqSendNotice__v34015;
 						break;
 					case 34016:
 						valueCode = ProtocolCode.RespSendNotice;
@@ -1222,19 +1221,19 @@ namespace BS
 						valueCode = ProtocolCode.RespFriendProfile;
 						break;
 					case 36002:
-						valueCode = ProtocolCode.ReqFriendAdd;
+						valueCode = ProtocolCode.ReqFriendAdd__v36002;
 						break;
 					case 36003:
 						valueCode = ProtocolCode.RespFriendAdd;
 						break;
 					case 36004:
-						valueCode = ProtocolCode.ReqFriendRemove;
+						valueCode = ProtocolCode.ReqFriendRemove__v36004;
 						break;
 					case 36005:
 						valueCode = ProtocolCode.RespFriendRemove;
 						break;
 					case 36006:
-						valueCode = ProtocolCode.ReqFriendApply;
+						valueCode = ProtocolCode.ReqFriendApply__v36006;
 						break;
 					case 36007:
 						valueCode = ProtocolCode.RespFriendApply;
@@ -1243,7 +1242,7 @@ namespace BS
 						valueCode = ProtocolCode.PushFriendApply;
 						break;
 					case 36009:
-						valueCode = ProtocolCode.ReqFriendRefuse;
+						valueCode = ProtocolCode.ReqFriendRefuse__v36009;
 						break;
 					case 37000:
 						valueCode = ProtocolCode.ReqShareRender;
@@ -1450,7 +1449,7 @@ namespace BS
 						valueCode = ProtocolCode.RespSetVipWeekCardFree;
 						break;
 					case 39000:
-						valueCode = ProtocolCode.ReqBulletin;
+						valueCode = ProtocolCode.ReqBulletin__v39000;
 						break;
 					case 39001:
 						valueCode = ProtocolCode.RespBulletin;
@@ -1510,7 +1509,7 @@ namespace BS
 						valueCode = ProtocolCode.RespCheckModifyCSUrl;
 						break;
 					case 39200:
-						valueCode = ProtocolCode.ReqBankerInfo;
+						valueCode = ProtocolCode.ReqBankerInfo__v39200;
 						break;
 					case 39201:
 						valueCode = ProtocolCode.RespBankerInfo;
@@ -1629,7 +1628,7 @@ namespace BS
 					// 40510 and 40511 come before 40506 to 40509 here; the order has no effect on
 					// matching.
 					case 40510:
-						valueCode = ProtocolCode.ReqOrderList;
+						valueCode = ProtocolCode.ReqOrderList__v40510;
 						break;
 					case 40511:
 						valueCode = ProtocolCode.RespOrderList;
@@ -1831,4 +1830,3 @@ namespace BS
 			return instance;
 		}
 	}
-}

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
 
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
@@ -309,7 +308,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.GetOperationIdList;
                                 break;
                             case 10045:
-                                code = global::BS.ProtocolCode.NotifyGameStart;
+                                code = global::BS.ProtocolCode.NotifyGameStart__v10045;
                                 break;
                             case 10046:
                                 code = global::BS.ProtocolCode.RestoreRoomId;
@@ -330,7 +329,7 @@ namespace BS
                             // 20101 block, and then at 20015. Read together, 20001 to 20062 has no
                             // gaps, even though it is split into three places here.
                             case 20001:
-                                code = global::BS.ProtocolCode.Login;
+                                code = global::BS.ProtocolCode.Login__v20001;
                                 break;
                             case 20002:
                                 code = global::BS.ProtocolCode.CreateUser;
@@ -414,7 +413,7 @@ namespace BS
                             // 20201 to 20204 sits between 20014 and 20015 in this table. Values
                             // 20205 to 20520 are not listed and throw.
                             case 20201:
-                                code = global::BS.ProtocolCode.CreateAccount;
+                                code = global::BS.ProtocolCode.CreateAccount__v20201;
                                 break;
                             case 20202:
                                 code = global::BS.ProtocolCode.CreateGuest;
@@ -573,10 +572,10 @@ namespace BS
                                 break;
                             // 20521 to 20526 is contiguous. Values 20527 to 20600 throw.
                             case 20521:
-                                code = global::BS.ProtocolCode.CreateRoom;
+                                code = global::BS.ProtocolCode.CreateRoom__v20521;
                                 break;
                             case 20522:
-                                code = global::BS.ProtocolCode.ExitRoom;
+                                code = global::BS.ProtocolCode.ExitRoom__v20522;
                                 break;
                             case 20523:
                                 code = global::BS.ProtocolCode.EnterTrainingMap;
@@ -592,7 +591,7 @@ namespace BS
                                 break;
                             // 20601 to 20610 is contiguous. Values 20611 to 20700 throw.
                             case 20601:
-                                code = global::BS.ProtocolCode.StartGame;
+                                code = global::BS.ProtocolCode.StartGame__v20601;
                                 break;
                             case 20602:
                                 code = global::BS.ProtocolCode.CreateRoomAndEnterGame;
@@ -669,7 +668,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.RoomGridIncreaseCount;
                                 break;
                             case 20716:
-                                code = global::BS.ProtocolCode.RoomInfo;
+                                code = global::BS.ProtocolCode.RoomInfo__v20716;
                                 break;
                             case 20717:
                                 code = global::BS.ProtocolCode.CloneRight;
@@ -742,7 +741,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.LoadGameComplete;
                                 break;
                             case 20802:
-                                code = global::BS.ProtocolCode.GameResult;
+                                code = global::BS.ProtocolCode.GameResult__v20802;
                                 break;
                             case 20803:
                                 code = global::BS.ProtocolCode.FeverTimeCheck;
@@ -786,7 +785,7 @@ namespace BS
                             // 30000 is placed among the 20000 codes. Together with 30001 to 30017
                             // further down, it makes 30000 to 30017 one unbroken run.
                             case 30000:
-                                code = global::BS.ProtocolCode.EnterGame;
+                                code = global::BS.ProtocolCode.EnterGame__v30000;
                                 break;
                             // 20901 to 20928 is contiguous. Values 20929 to 21000 throw.
                             case 20901:
@@ -805,7 +804,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.HackUserInfo;
                                 break;
                             case 20906:
-                                code = global::BS.ProtocolCode.PingCheck;
+                                code = global::BS.ProtocolCode.PingCheck__v20906;
                                 break;
                             case 20907:
                                 code = global::BS.ProtocolCode.CongestionRoomInfo;
@@ -876,7 +875,7 @@ namespace BS
                             // 21001 to 21006 is the only run in the 21000 range. Everything from
                             // 21007 up to 29999 throws.
                             case 21001:
-                                code = global::BS.ProtocolCode.CreateGuild;
+                                code = global::BS.ProtocolCode.CreateGuild__v21001;
                                 break;
                             case 21002:
                                 code = global::BS.ProtocolCode.SearchGuild;
@@ -1150,7 +1149,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.ReqHeroEquipChange;
                                 break;
                             case 34009:
-                                code = global::BS.ProtocolCode.ReqHeroEnhance;
+                                code = global::BS.ProtocolCode.ReqHeroEnhance__v34009;
                                 break;
                             case 34010:
                                 code = global::BS.ProtocolCode.ReqHeroCrucible;
@@ -1162,10 +1161,10 @@ namespace BS
                                 code = global::BS.ProtocolCode.ReqSampleCostume;
                                 break;
                             case 34013:
-                                code = global::BS.ProtocolCode.SellItem;
+                                code = global::BS.ProtocolCode.SellItem__v34013;
                                 break;
                             case 34014:
-                                code = global::BS.ProtocolCode.BuyItem;
+                                code = global::BS.ProtocolCode.BuyItem__v34014;
                                 break;
                             case 34015:
                                 code = global::BS.ProtocolCode.GemstoneMarketList;
@@ -1632,7 +1631,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.GuildDelegateMember;
                                 break;
                             case 39404:
-                                code = global::BS.ProtocolCode.GuildDonation;
+                                code = global::BS.ProtocolCode.GuildDonation__v39404;
                                 break;
                             case 39405:
                                 code = global::BS.ProtocolCode.GuildBanMember;
@@ -1902,5 +1901,4 @@ namespace BS
         }
     }
 
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

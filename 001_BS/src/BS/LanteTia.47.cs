@@ -1,5 +1,4 @@
-namespace BS
-{
+using BS;
     using global::System;
     using global::System.Collections;
     using global::ProtoBuf;
@@ -628,7 +627,7 @@ namespace BS
                             case  39404: __pbn__code = global::BS.ProtocolCode.RespZNCrocodileFirstSwipeStart; break;
                             case  39405: __pbn__code = global::BS.ProtocolCode.RespZNJoinViewGetStatus; break;
                             // Value 40001 is the only one accepted between 39405 and 40100.
-                            case  40001: __pbn__code = global::BS.ProtocolCode.HeartBeat; break;
+                            case  40001: __pbn__code = global::BS.ProtocolCode.HeartBeat__v40001; break;
                             // This block covers 40100 to 40105.
                             case  40100: __pbn__code = global::BS.ProtocolCode.RespDDWGetListInCurrentRound; break;
                             case  40101: __pbn__code = global::BS.ProtocolCode.RespDDWRequestPrepareActiveDetail; break;
@@ -750,4 +749,3 @@ namespace BS
             return instance;
         }
     }
-}

@@ -1,12 +1,11 @@
 using BS;
 
-namespace BS
-{
+using BS;
     /// <summary>
     /// A protobuf-net TypeModel whose per-type readers decode messages straight from a ProtoReader,
     /// without reflection over attributes.
     /// </summary>
-    public sealed class LanteTia : ProtoBuf.Meta.TypeModel
+    public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Reads one ReqGetWorldBossReward from reader. If message is non-null, its fields are
@@ -688,4 +687,3 @@ namespace BS
             return message;
         }
     }
-}

@@ -1,5 +1,4 @@
-namespace BS
-{
+using BS;
 
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel 
     {
@@ -19,7 +18,7 @@ namespace BS
                 // that finds no field 1 falls back to it.
                 if(value != 10043)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                     // These ranges are the only codes accepted for writing. Any other value throws
                     // instead of being sent.
                     bool defined =
@@ -90,4 +89,3 @@ namespace BS
             }
         }
     }
-}

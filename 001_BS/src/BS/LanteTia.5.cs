@@ -1,4 +1,4 @@
-namespace BS {
+using BS;
     using ProtoBuf;
     using System;
     using System.Collections.Generic;
@@ -1823,7 +1823,7 @@ namespace BS {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(en.Current, dest);
                         // Overload resolution picks this class's BS.Material writer from the
                         // static type of en.Current.
-                        BS.LanteTia.Write(en.Current, dest);
+                        LanteTia.Write(en.Current, dest);
                         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
@@ -1838,7 +1838,7 @@ namespace BS {
                 if ((value != null)) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
-                    BS.LanteTia.Write(value, dest);
+                    LanteTia.Write(value, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -1849,4 +1849,3 @@ namespace BS {
             ProtoBuf.ProtoWriter.AppendExtensionData(typedInstance, dest);
         }
     }
-}

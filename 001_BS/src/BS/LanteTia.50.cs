@@ -1,11 +1,10 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace BS
-{
+using BS;
 #pragma warning disable CS0612
     /// <summary>
     /// A protobuf-net TypeModel. The member shown decodes ReqLeaveSKNS from a ProtoReader.
     /// </summary>
-    public sealed class LanteTia : global::ProtoBuf.Meta.TypeModel
+    public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Reads one ReqLeaveSKNS from source. If value is null, a new object is created; otherwise
@@ -710,5 +709,4 @@ namespace BS
         }
     }
 #pragma warning restore CS0612
-}
 #pragma warning restore CS1591, CS0612, CS3021

@@ -1,7 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace BS
-{
+using BS;
     public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -69,7 +68,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResSignOut;
                                 break;
                             case 10:
-                                code = global::BS.ProtocolCode.ReqAccount;
+                                code = global::BS.ProtocolCode.ReqAccount__v10;
                                 break;
                             case 11:
                                 code = global::BS.ProtocolCode.ResAccount;
@@ -105,7 +104,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResCharList;
                                 break;
                             case 10101:
-                                code = global::BS.ProtocolCode.ReqGuildCreate;
+                                code = global::BS.ProtocolCode.ReqGuildCreate__v10101;
                                 break;
                             case 10102:
                                 code = global::BS.ProtocolCode.ResGuildCreate;
@@ -135,7 +134,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResGuildExit;
                                 break;
                             case 10111:
-                                code = global::BS.ProtocolCode.ReqGuildMemberKick;
+                                code = global::BS.ProtocolCode.ReqGuildMemberKick__v10111;
                                 break;
                             case 10112:
                                 code = global::BS.ProtocolCode.ResGuildMemberKick;
@@ -181,7 +180,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResGuildMyStatus;
                                 break;
                             case 10013:
-                                code = global::BS.ProtocolCode.ReqGuildInfo;
+                                code = global::BS.ProtocolCode.ReqGuildInfo__v10013;
                                 break;
                             case 10014:
                                 code = global::BS.ProtocolCode.ResGuildInfo;
@@ -381,10 +380,10 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResClanMyInfo;
                                 break;
                             case 20203:
-                                code = global::BS.ProtocolCode.ReqClanInfo;
+                                code = global::BS.ProtocolCode.ReqClanInfo__v20203;
                                 break;
                             case 20204:
-                                code = global::BS.ProtocolCode.ResClanInfo;
+                                code = global::BS.ProtocolCode.ResClanInfo__v20204;
                                 break;
                             // 20015 to 20062 resume here, after the 20201 to 20204 block. The
                             // sequence that starts at 20001 is therefore spread across three
@@ -552,10 +551,10 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResSquadSkillIncrease;
                                 break;
                             case 20601:
-                                code = global::BS.ProtocolCode.ReqFriendList;
+                                code = global::BS.ProtocolCode.ReqFriendList__v20601;
                                 break;
                             case 20602:
-                                code = global::BS.ProtocolCode.ResFriendList;
+                                code = global::BS.ProtocolCode.ResFriendList__v20602;
                                 break;
                             case 20603:
                                 code = global::BS.ProtocolCode.ReqFriendSearch;
@@ -576,10 +575,10 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResFriendRandom;
                                 break;
                             case 20609:
-                                code = global::BS.ProtocolCode.ReqFriendAdd;
+                                code = global::BS.ProtocolCode.ReqFriendAdd__v20609;
                                 break;
                             case 20610:
-                                code = global::BS.ProtocolCode.ResFriendAdd;
+                                code = global::BS.ProtocolCode.ResFriendAdd__v20610;
                                 break;
                             case 20701:
                                 code = global::BS.ProtocolCode.ReqFrontList;
@@ -594,13 +593,13 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResFrontSetup;
                                 break;
                             case 20705:
-                                code = global::BS.ProtocolCode.ReqQuestList;
+                                code = global::BS.ProtocolCode.ReqQuestList__v20705;
                                 break;
                             case 20706:
                                 code = global::BS.ProtocolCode.ResQuestList;
                                 break;
                             case 20707:
-                                code = global::BS.ProtocolCode.ReqBattleInfo;
+                                code = global::BS.ProtocolCode.ReqBattleInfo__v20707;
                                 break;
                             case 20708:
                                 code = global::BS.ProtocolCode.ResBattleInfo;
@@ -663,7 +662,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResBattleTeamGive;
                                 break;
                             case 20728:
-                                code = global::BS.ProtocolCode.ReqBattleEnd;
+                                code = global::BS.ProtocolCode.ReqBattleEnd__v20728;
                                 break;
                             case 20729:
                                 code = global::BS.ProtocolCode.ResBattleEnd;
@@ -696,7 +695,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResSoloBossEnd;
                                 break;
                             case 20801:
-                                code = global::BS.ProtocolCode.ReqPartyCreate;
+                                code = global::BS.ProtocolCode.ReqPartyCreate__v20801;
                                 break;
                             case 20802:
                                 code = global::BS.ProtocolCode.ResPartyCreate;
@@ -714,16 +713,16 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResPartyLeader;
                                 break;
                             case 20807:
-                                code = global::BS.ProtocolCode.ReqPartyLeave;
+                                code = global::BS.ProtocolCode.ReqPartyLeave__v20807;
                                 break;
                             case 20808:
                                 code = global::BS.ProtocolCode.ResPartyLeave;
                                 break;
                             case 20809:
-                                code = global::BS.ProtocolCode.ReqPartyJoin;
+                                code = global::BS.ProtocolCode.ReqPartyJoin__v20809;
                                 break;
                             case 20810:
-                                code = global::BS.ProtocolCode.ResPartyJoin;
+                                code = global::BS.ProtocolCode.ResPartyJoin__v20810;
                                 break;
                             case 20811:
                                 code = global::BS.ProtocolCode.ReqPartyInfo;
@@ -732,7 +731,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResPartyInfo;
                                 break;
                             case 20813:
-                                code = global::BS.ProtocolCode.ReqPartyList;
+                                code = global::BS.ProtocolCode.ReqPartyList__v20813;
                                 break;
                             case 20814:
                                 code = global::BS.ProtocolCode.ResPartyList;
@@ -832,13 +831,13 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResBattleResume;
                                 break;
                             case 21001:
-                                code = global::BS.ProtocolCode.ReqLogin;
+                                code = global::BS.ProtocolCode.ReqLogin__v21001;
                                 break;
                             case 21002:
-                                code = global::BS.ProtocolCode.ResLogin;
+                                code = global::BS.ProtocolCode.ResLogin__v21002;
                                 break;
                             case 21003:
-                                code = global::BS.ProtocolCode.ReqLogout;
+                                code = global::BS.ProtocolCode.ReqLogout__v21003;
                                 break;
                             case 21004:
                                 code = global::BS.ProtocolCode.ResLogout;
@@ -1079,7 +1078,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.ReqGold;
                                 break;
                             case 34002:
-                                code = global::BS.ProtocolCode.ResGold;
+                                code = global::BS.ProtocolCode.ResGold__v34002;
                                 break;
                             case 34003:
                                 code = global::BS.ProtocolCode.ReqRelic;
@@ -1204,16 +1203,16 @@ namespace BS
                             // 34046 to 34999 are not mapped. This block starts at 35000 itself
                             // rather than at 35001.
                             case 35000:
-                                code = global::BS.ProtocolCode.ReqAddFriend;
+                                code = global::BS.ProtocolCode.ReqAddFriend__v35000;
                                 break;
                             case 35001:
-                                code = global::BS.ProtocolCode.ResAddFriend;
+                                code = global::BS.ProtocolCode.ResAddFriend__v35001;
                                 break;
                             case 35002:
                                 code = global::BS.ProtocolCode.ReqDeleteFriend;
                                 break;
                             case 35003:
-                                code = global::BS.ProtocolCode.ResDeleteFriend;
+                                code = global::BS.ProtocolCode.ResDeleteFriend__v35003;
                                 break;
                             case 35004:
                                 code = global::BS.ProtocolCode.ReqFriendRandomSlot;
@@ -1222,13 +1221,13 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResFriendRandomSlot;
                                 break;
                             case 35006:
-                                code = global::BS.ProtocolCode.ReqGuildMemberInfo;
+                                code = global::BS.ProtocolCode.ReqGuildMemberInfo__v35006;
                                 break;
                             case 35007:
                                 code = global::BS.ProtocolCode.ResGuildMemberInfo;
                                 break;
                             case 36000:
-                                code = global::BS.ProtocolCode.ReqTutorial;
+                                code = global::BS.ProtocolCode.ReqTutorial__v36000;
                                 break;
                             case 36001:
                                 code = global::BS.ProtocolCode.ResTutorial;
@@ -1404,19 +1403,19 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResMail;
                                 break;
                             case 38002:
-                                code = global::BS.ProtocolCode.ReqMailRead;
+                                code = global::BS.ProtocolCode.ReqMailRead__v38002;
                                 break;
                             case 38003:
                                 code = global::BS.ProtocolCode.ResMailRead;
                                 break;
                             case 38004:
-                                code = global::BS.ProtocolCode.ReqMailAttach;
+                                code = global::BS.ProtocolCode.ReqMailAttach__v38004;
                                 break;
                             case 38005:
                                 code = global::BS.ProtocolCode.ResMailAttach;
                                 break;
                             case 38006:
-                                code = global::BS.ProtocolCode.ReqMailDelete;
+                                code = global::BS.ProtocolCode.ReqMailDelete__v38006;
                                 break;
                             case 38007:
                                 code = global::BS.ProtocolCode.ResMailDelete;
@@ -1542,7 +1541,7 @@ namespace BS
                                 code = global::BS.ProtocolCode.ResShopList;
                                 break;
                             case 39302:
-                                code = global::BS.ProtocolCode.ReqShopBuy;
+                                code = global::BS.ProtocolCode.ReqShopBuy__v39302;
                                 break;
                             case 39303:
                                 code = global::BS.ProtocolCode.ResShopBuy;
@@ -1872,10 +1871,10 @@ namespace BS
                                 pushPlatform = global::BS.Platform.Linux;
                                 break;
                             case 6:
-                                pushPlatform = global::BS.Platform.Windows;
+                                pushPlatform = global::BS.Platform.Windows__v6;
                                 break;
                             case 7:
-                                pushPlatform = global::BS.Platform.Apple;
+                                pushPlatform = global::BS.Platform.Apple__v7;
                                 break;
                             case 8:
                                 pushPlatform = global::BS.Platform.AndroidAppStore;
@@ -2193,4 +2192,3 @@ namespace BS
         }
 
     }
-}

@@ -1,5 +1,4 @@
-namespace BS
-{
+using BS;
 	using pb = global::ProtoBuf;
 
 	#region Messages
@@ -125,4 +124,3 @@ namespace BS
 	}
 
 	#endregion
-}

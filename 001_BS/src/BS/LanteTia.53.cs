@@ -1,6 +1,5 @@
 using ProtoBuf;using ProtoBuf.Meta;using BS;
-namespace BS
-{
+using BS;
 
     public sealed partial class LanteTia : TypeModel
     {
@@ -654,4 +653,3 @@ namespace BS
              ProtoWriter.AppendExtensionData(obj, writer);
          }
     }
-}

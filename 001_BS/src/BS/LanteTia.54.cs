@@ -2,6 +2,7 @@
 namespace BS
 {
 
+#if false
     /// <summary>
     /// ReqMaterialList carries one field, the operation code at tag 1. Its default is
     /// N_EXTERNAL_WEBVIEW_LOGIN_REQUEST (20601), which is neither zero nor C_REQ_MATERIAL_LIST
@@ -50,6 +51,7 @@ namespace BS
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
+#endif
 
 }
 
@@ -68,6 +70,7 @@ namespace BS
     /// equals its member name; keep the two in step when renaming, because the Name is what a
     /// generated schema shows.
     /// </summary>
+#if false
     [ProtoBuf.ProtoContract()]
     public enum ProtocolCode
     {
@@ -1881,5 +1884,6 @@ namespace BS
         [ProtoBuf.ProtoEnum(Name = @"S_RES_REQ_GAME_CONN", Value = 50015)]
         S_RES_REQ_GAME_CONN = 50015
     }
+#endif
 
 }

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
     public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
 
@@ -15,7 +14,7 @@ namespace BS
             // must assume that value when the field is absent.
             if (@code != BS.ProtocolCode.Message_ReqRefreshExpedition)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 if (global::System.Enum.IsDefined(typeof(BS.ProtocolCode), @code))
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(((int)@code), dest);
@@ -28,10 +27,9 @@ namespace BS
             }
             int index = instance.index;
             // Index is always written, even when zero.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(index, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,5 +1,4 @@
-namespace BS
-{
+using BS;
 
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
@@ -1914,4 +1913,3 @@ namespace BS
         }
         #endregion
     }
-}

@@ -3,8 +3,7 @@ using ProtoBuf.Meta;
 using BS;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
     public sealed partial class LanteTia : TypeModel
     {
         /// <summary>
@@ -1902,5 +1901,4 @@ namespace BS
             return value;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

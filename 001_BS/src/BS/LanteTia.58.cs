@@ -2,8 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
 public sealed partial class LanteTia : TypeModel
 {
     /// <summary>
@@ -34,7 +33,7 @@ public sealed partial class LanteTia : TypeModel
             // Field 1 with wire type Varint encodes as the single byte (1 << 3) | 0 = 0x08. Worked
             // example: REQ_START_ARENA is 20001, which encodes as the varint A1 9C 01, so the
             // whole field is 08 A1 9C 01.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // The number sent is chosen by these explicit arms, not by casting the enum. The wire
             // numbers are the contract with the server, and the C# enum's underlying values may
             // differ freely. Renaming or reordering members is harmless. Changing a number in an
@@ -130,7 +129,7 @@ public sealed partial class LanteTia : TypeModel
                 case ProtocolCode.REQ_CHATTING:
                     ProtoWriter.WriteInt32(10111, b);
                     break;
-                case ProtocolCode.NOTIFY_CHATTING:
+                case ProtocolCode.NOTIFY_CHATTING__v10112:
                     ProtoWriter.WriteInt32(10112, b);
                     break;
                 // REQ_START_TEAM is 10001 but comes after 10112 in this list. The 10001–10112
@@ -1589,10 +1588,10 @@ public sealed partial class LanteTia : TypeModel
                 case ProtocolCode.ACK_NEW_EVENT_ADDED:
                     ProtoWriter.WriteInt32(40103, b);
                     break;
-                case ProtocolCode.REQ_NOTICE_LIST:
+                case ProtocolCode.REQ_NOTICE_LIST__v40104:
                     ProtoWriter.WriteInt32(40104, b);
                     break;
-                case ProtocolCode.ACK_NOTICE_LIST:
+                case ProtocolCode.ACK_NOTICE_LIST__v40105:
                     ProtoWriter.WriteInt32(40105, b);
                     break;
                 case ProtocolCode.REQ_NOTIFY_LIST:
@@ -1817,7 +1816,7 @@ public sealed partial class LanteTia : TypeModel
         long targetId = a.targetId;
         // Field 2 carries no default check and is written even when targetId is 0 (10 00). Its
         // header byte is (2 << 3) | 0 = 0x10.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         // int64 is written as a plain varint of the two's-complement value, not zigzag. 5 gives 05
         // and 300 gives AC 02. Any negative id takes the full ten bytes.
         ProtoWriter.WriteInt64(targetId, b);
@@ -1826,5 +1825,4 @@ public sealed partial class LanteTia : TypeModel
         // those bytes follow the known fields in the output.
         ProtoWriter.AppendExtensionData((IExtensible) a, b);
     }
-}
 }

@@ -1,7 +1,7 @@
 #pragma warning disable CS1591, CS0612, CS3021
 using System.Collections.Generic;
 
-namespace BS {
+using BS;
   public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -1805,7 +1805,7 @@ namespace BS {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Passes null, so no earlier entry is handed in for reuse, and each entry ends up as
               // its own list element.
-              BS.BuildingPos instance1 = BS.LanteTia.Read((BS.BuildingPos) null, source);
+              BS.BuildingPos instance1 = LanteTia.Read((BS.BuildingPos) null, source);
               // Must pair with the StartSubItem above before anything else is read. Without it the
               // reader stays confined to the finished entry and the next header is read from the
               // wrong place.
@@ -1846,6 +1846,5 @@ namespace BS {
     }
   }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

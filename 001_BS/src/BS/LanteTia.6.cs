@@ -1,8 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Runtime.CompilerServices;
-namespace BS
-{
+using BS;
 	public sealed partial class LanteTia : TypeModel
 	{
 		#region Read Methods
@@ -90,13 +89,13 @@ namespace BS
 							case 10108: value = BS.ProtocolCode.AckEquipItem; break;
 							case 10109: value = BS.ProtocolCode.ReqChangeEquipItemUsage; break;
 							case 10110: value = BS.ProtocolCode.AckChangeEquipItemUsage; break;
-							case 10111: value = BS.ProtocolCode.ReqUseItem; break;
-							case 10112: value = BS.ProtocolCode.AckUseItem; break;
+							case 10111: value = BS.ProtocolCode.ReqUseItem__v10111; break;
+							case 10112: value = BS.ProtocolCode.AckUseItem__v10112; break;
 							// The 100xx request and acknowledgement pairs follow the 101xx block.
 							// Numbers from 10051 to 10100 have no case and are rejected.
-							case 10001: value = BS.ProtocolCode.ReqLogin; break;
-							case 10002: value = BS.ProtocolCode.AckLogin; break;
-							case 10003: value = BS.ProtocolCode.ReqMove; break;
+							case 10001: value = BS.ProtocolCode.ReqLogin__v10001; break;
+							case 10002: value = BS.ProtocolCode.AckLogin__v10002; break;
+							case 10003: value = BS.ProtocolCode.ReqMove__v10003; break;
 							case 10004: value = BS.ProtocolCode.AckMove; break;
 							case 10005: value = BS.ProtocolCode.ReqDash; break;
 							case 10006: value = BS.ProtocolCode.AckDash; break;
@@ -110,7 +109,7 @@ namespace BS
 							case 10014: value = BS.ProtocolCode.AckFlight; break;
 							case 10015: value = BS.ProtocolCode.ReqExpFlight; break;
 							case 10016: value = BS.ProtocolCode.AckExpFlight; break;
-							case 10017: value = BS.ProtocolCode.ReqMyInfo; break;
+							case 10017: value = BS.ProtocolCode.ReqMyInfo__v10017; break;
 							case 10018: value = BS.ProtocolCode.AckMyInfo; break;
 							case 10019: value = BS.ProtocolCode.ReqSayChatMsg; break;
 							case 10020: value = BS.ProtocolCode.AckSayChatMsg; break;
@@ -120,13 +119,13 @@ namespace BS
 							case 10024: value = BS.ProtocolCode.AckActionMsg; break;
 							case 10025: value = BS.ProtocolCode.ReqIAmDoing; break;
 							case 10026: value = BS.ProtocolCode.AckIAmDoing; break;
-							case 10027: value = BS.ProtocolCode.ReqServerTime; break;
-							case 10028: value = BS.ProtocolCode.AckServerTime; break;
+							case 10027: value = BS.ProtocolCode.ReqServerTime__v10027; break;
+							case 10028: value = BS.ProtocolCode.AckServerTime__v10028; break;
 							case 10029: value = BS.ProtocolCode.ReqPartyRoom; break;
 							case 10030: value = BS.ProtocolCode.AckPartyRoom; break;
 							case 10031: value = BS.ProtocolCode.ReqStartBattle; break;
 							case 10032: value = BS.ProtocolCode.AckStartBattle; break;
-							case 10033: value = BS.ProtocolCode.ReqReady; break;
+							case 10033: value = BS.ProtocolCode.ReqReady__v10033; break;
 							case 10034: value = BS.ProtocolCode.AckReady; break;
 							case 10035: value = BS.ProtocolCode.ReqConnectedToBs; break;
 							case 10036: value = BS.ProtocolCode.AckConnectedToBs; break;
@@ -136,12 +135,12 @@ namespace BS
 							case 10040: value = BS.ProtocolCode.AckGreetings; break;
 							case 10041: value = BS.ProtocolCode.ReqTalk; break;
 							case 10042: value = BS.ProtocolCode.AckTalk; break;
-							case 10043: value = BS.ProtocolCode.ReqGetResource; break;
-							case 10044: value = BS.ProtocolCode.AckGetResource; break;
+							case 10043: value = BS.ProtocolCode.ReqGetResource__v10043; break;
+							case 10044: value = BS.ProtocolCode.AckGetResource__v10044; break;
 							case 10045: value = BS.ProtocolCode.ReqSyncDungeon; break;
 							case 10046: value = BS.ProtocolCode.AckSyncDungeon; break;
-							case 10047: value = BS.ProtocolCode.ReqReborn; break;
-							case 10048: value = BS.ProtocolCode.AckReborn; break;
+							case 10047: value = BS.ProtocolCode.ReqReborn__v10047; break;
+							case 10048: value = BS.ProtocolCode.AckReborn__v10048; break;
 							case 10049: value = BS.ProtocolCode.ReqResurrection; break;
 							case 10050: value = BS.ProtocolCode.AckResurrection; break;
 							// From here the assignments carry an extra space after the equals
@@ -380,7 +379,7 @@ namespace BS
 							case 31028: value =  BS.ProtocolCode.AckPieceSlotOpen; break;
 							case 32001: value =  BS.ProtocolCode.AckKneadedMeat; break;
 							case 32002: value =  BS.ProtocolCode.AckBeauty; break;
-							case 32003: value =  BS.ProtocolCode.AckEnchantWeapon; break;
+							case 32003: value =  BS.ProtocolCode.AckEnchantWeapon__v32003; break;
 							case 32004: value =  BS.ProtocolCode.AckBloodAlliance; break;
 							case 32005: value =  BS.ProtocolCode.AckFusion; break;
 							case 32006: value =  BS.ProtocolCode.AckIntergrateGrafting; break;
@@ -414,7 +413,7 @@ namespace BS
 							case 34004: value =  BS.ProtocolCode.AckAbyssInput; break;
 							case 34005: value =  BS.ProtocolCode.AckAbyssHistoryCardSetting; break;
 							case 34006: value =  BS.ProtocolCode.AckAbyssSetting; break;
-							case 34007: value =  BS.ProtocolCode.AckExpedition; break;
+							case 34007: value =  BS.ProtocolCode.AckExpedition__v34007; break;
 							case 34008: value =  BS.ProtocolCode.AckIllusionChange; break;
 							case 34009: value =  BS.ProtocolCode.AckChangeIllusionStar; break;
 							case 34010: value =  BS.ProtocolCode.AckExtraRemoteSetting; break;
@@ -557,8 +556,8 @@ namespace BS
 							case 39105: value =  BS.ProtocolCode.AckGiveupHunting; break;
 							case 39106: value =  BS.ProtocolCode.ReqCompleteHunting; break;
 							case 39107: value =  BS.ProtocolCode.AckCompleteHunting; break;
-							case 39200: value =  BS.ProtocolCode.ReqChangeJob; break;
-							case 39201: value =  BS.ProtocolCode.AckChangeJob; break;
+							case 39200: value =  BS.ProtocolCode.ReqChangeJob__v39200; break;
+							case 39201: value =  BS.ProtocolCode.AckChangeJob__v39201; break;
 							case 39202: value =  BS.ProtocolCode.ReqDirectReceiveOwnJob; break;
 							case 39203: value =  BS.ProtocolCode.AckDirectReceiveOwnJob; break;
 							case 39300: value =  BS.ProtocolCode.ReqReadyFlyingSkill; break;
@@ -567,10 +566,10 @@ namespace BS
 							case 39303: value =  BS.ProtocolCode.AckHuntaholic; break;
 							case 39304: value =  BS.ProtocolCode.ReqForgetSkill; break;
 							case 39305: value =  BS.ProtocolCode.AckForgetSkill; break;
-							case 39306: value =  BS.ProtocolCode.ReqLearnSkill; break;
-							case 39307: value =  BS.ProtocolCode.AckLearnSkill; break;
-							case 39400: value =  BS.ProtocolCode.ReqPartyJoin; break;
-							case 39401: value =  BS.ProtocolCode.AckPartyJoin; break;
+							case 39306: value =  BS.ProtocolCode.ReqLearnSkill__v39306; break;
+							case 39307: value =  BS.ProtocolCode.AckLearnSkill__v39307; break;
+							case 39400: value =  BS.ProtocolCode.ReqPartyJoin__v39400; break;
+							case 39401: value =  BS.ProtocolCode.AckPartyJoin__v39401; break;
 							case 39402: value =  BS.ProtocolCode.ReqSummonedOnPartyJoin; break;
 							case 39403: value =  BS.ProtocolCode.AckSummonedOnPartyJoin; break;
 							case 39404: value =  BS.ProtocolCode.ReqPvpGroupBattleTimer; break;
@@ -623,7 +622,7 @@ namespace BS
 							case 42001: value =  BS.ProtocolCode.ListPoint; break;
 							case 42002: value =  BS.ProtocolCode.SetPoint; break;
 							case 42003: value =  BS.ProtocolCode.ListPurchase; break;
-							case 42004: value =  BS.ProtocolCode.Purchase; break;
+							case 42004: value =  BS.ProtocolCode.Purchase__v42004; break;
 							case 42005: value =  BS.ProtocolCode.ResetIllusionHintMission; break;
 							case 42006: value =  BS.ProtocolCode.IllusionStarMax; break;
 							case 42007: value =  BS.ProtocolCode.IllusionFixOption; break;
@@ -762,4 +761,3 @@ namespace BS
 		}
 		#endregion
 	}
-}

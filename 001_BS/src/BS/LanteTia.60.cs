@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace BS
-{
+using BS;
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -697,6 +696,5 @@ namespace BS
             return obj;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

@@ -3,8 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS
-{
+using BS;
 	public sealed partial class LanteTia : TypeModel {
 		/// <summary>
 		/// Serializes an AckEndWorldBoss as protobuf fields in ascending order. Field 1 is the
@@ -29,7 +28,7 @@ namespace BS
 				// The header for field 1 goes out before the code is looked up. If the switch
 				// below throws, the writer already holds this header with nothing after it. The
 				// bytes written so far are then not a complete message.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				// Each member is mapped to its wire number by hand, not by casting the enum, so
 				// the numbers in this switch are the protocol. Changing one changes what every
 				// peer receives. The cases are not in numeric order, and their order has no effect
@@ -124,7 +123,7 @@ namespace BS
 					case BS.ProtocolCode.UpdateBuff: ProtoWriter.WriteInt32(((int)10048), writer); break;
 					case BS.ProtocolCode.RechargeSucessAck: ProtoWriter.WriteInt32(((int)10049), writer); break;
 					case BS.ProtocolCode.IosPayReq: ProtoWriter.WriteInt32(((int)10050), writer); break;
-					case BS.ProtocolCode.Login: ProtoWriter.WriteInt32(((int)20001), writer); break;
+					case BS.ProtocolCode.Login__v20001: ProtoWriter.WriteInt32(((int)20001), writer); break;
 					case BS.ProtocolCode.LoginRes: ProtoWriter.WriteInt32(((int)20002), writer); break;
 					case BS.ProtocolCode.Apps: ProtoWriter.WriteInt32(((int)20003), writer); break;
 					case BS.ProtocolCode.AppsRes: ProtoWriter.WriteInt32(((int)20004), writer); break;
@@ -383,7 +382,7 @@ namespace BS
 					case BS.ProtocolCode.GetOnLineNumRes: ProtoWriter.WriteInt32(((int)33018), writer); break;
 					case BS.ProtocolCode.QuitRoomReq: ProtoWriter.WriteInt32(((int)33019), writer); break;
 					case BS.ProtocolCode.QuitRoomRes: ProtoWriter.WriteInt32(((int)33020), writer); break;
-					case BS.ProtocolCode.JoinRoomReq: ProtoWriter.WriteInt32(((int)34001), writer); break;
+					case BS.ProtocolCode.JoinRoomReq__v34001: ProtoWriter.WriteInt32(((int)34001), writer); break;
 					case BS.ProtocolCode.JoinRoomRes: ProtoWriter.WriteInt32(((int)34002), writer); break;
 					case BS.ProtocolCode.CreateOrJoinRoomReq: ProtoWriter.WriteInt32(((int)34003), writer); break;
 					case BS.ProtocolCode.CreateOrJoinRoomRes: ProtoWriter.WriteInt32(((int)34004), writer); break;
@@ -412,7 +411,7 @@ namespace BS
 					case BS.ProtocolCode.ExchangeSnakeRes: ProtoWriter.WriteInt32(((int)34031), writer); break;
 					case BS.ProtocolCode.GetZooSnakesReq: ProtoWriter.WriteInt32(((int)34032), writer); break;
 					case BS.ProtocolCode.GetZooSnakesRes: ProtoWriter.WriteInt32(((int)34033), writer); break;
-					case BS.ProtocolCode.BuyGoldReq: ProtoWriter.WriteInt32(((int)34034), writer); break;
+					case BS.ProtocolCode.BuyGoldReq__v34034: ProtoWriter.WriteInt32(((int)34034), writer); break;
 					case BS.ProtocolCode.BuyGoldRes: ProtoWriter.WriteInt32(((int)34035), writer); break;
 					case BS.ProtocolCode.GetUserCenter: ProtoWriter.WriteInt32(((int)34036), writer); break;
 					case BS.ProtocolCode.GetUserCenterRes: ProtoWriter.WriteInt32(((int)34037), writer); break;
@@ -424,10 +423,10 @@ namespace BS
 					case BS.ProtocolCode.GetRecommondInfo: ProtoWriter.WriteInt32(((int)34043), writer); break;
 					case BS.ProtocolCode.GetRecommondInfoRes: ProtoWriter.WriteInt32(((int)34044), writer); break;
 					case BS.ProtocolCode.GetRecommondGameHistory: ProtoWriter.WriteInt32(((int)34045), writer); break;
-					case BS.ProtocolCode.SetUserInfo: ProtoWriter.WriteInt32(((int)35000), writer); break;
+					case BS.ProtocolCode.SetUserInfo__v35000: ProtoWriter.WriteInt32(((int)35000), writer); break;
 					case BS.ProtocolCode.SetUserInfoRes: ProtoWriter.WriteInt32(((int)35001), writer); break;
-					case BS.ProtocolCode.GetUserInfo: ProtoWriter.WriteInt32(((int)35002), writer); break;
-					case BS.ProtocolCode.GetUserInfoRes: ProtoWriter.WriteInt32(((int)35003), writer); break;
+					case BS.ProtocolCode.GetUserInfo__v35002: ProtoWriter.WriteInt32(((int)35002), writer); break;
+					case BS.ProtocolCode.GetUserInfoRes__v35003: ProtoWriter.WriteInt32(((int)35003), writer); break;
 					case BS.ProtocolCode.UserFollow: ProtoWriter.WriteInt32(((int)35004), writer); break;
 					case BS.ProtocolCode.UserUnFollow: ProtoWriter.WriteInt32(((int)35005), writer); break;
 					case BS.ProtocolCode.UserFollowRes: ProtoWriter.WriteInt32(((int)35006), writer); break;
@@ -442,9 +441,9 @@ namespace BS
 					case BS.ProtocolCode.GetSuperWhite2: ProtoWriter.WriteInt32(((int)36007), writer); break;
 					case BS.ProtocolCode.GetSuperWhitePD: ProtoWriter.WriteInt32(((int)36008), writer); break;
 					case BS.ProtocolCode.GetSuperWhitePDRes: ProtoWriter.WriteInt32(((int)36009), writer); break;
-					case BS.ProtocolCode.GetMail: ProtoWriter.WriteInt32(((int)37000), writer); break;
+					case BS.ProtocolCode.GetMail__v37000: ProtoWriter.WriteInt32(((int)37000), writer); break;
 					case BS.ProtocolCode.GetMailRes: ProtoWriter.WriteInt32(((int)37001), writer); break;
-					case BS.ProtocolCode.ReadMail: ProtoWriter.WriteInt32(((int)37002), writer); break;
+					case BS.ProtocolCode.ReadMail__v37002: ProtoWriter.WriteInt32(((int)37002), writer); break;
 					case BS.ProtocolCode.ReadMailRes: ProtoWriter.WriteInt32(((int)37003), writer); break;
 					case BS.ProtocolCode.ReceiveMailAward: ProtoWriter.WriteInt32(((int)37004), writer); break;
 					case BS.ProtocolCode.ReceiveMailAwardRes: ProtoWriter.WriteInt32(((int)37005), writer); break;
@@ -580,13 +579,13 @@ namespace BS
 					case BS.ProtocolCode.ReqRechargeVoucher: ProtoWriter.WriteInt32(((int)40610), writer); break;
 					case BS.ProtocolCode.ResRechargeVoucher: ProtoWriter.WriteInt32(((int)40611), writer); break;
 					case BS.ProtocolCode.RechargeWithCoupon: ProtoWriter.WriteInt32(((int)40612), writer); break;
-					case BS.ProtocolCode.GetSvrTime: ProtoWriter.WriteInt32(((int)40613), writer); break;
+					case BS.ProtocolCode.GetSvrTime__v40613: ProtoWriter.WriteInt32(((int)40613), writer); break;
 					case BS.ProtocolCode.LogReq: ProtoWriter.WriteInt32(((int)40614), writer); break;
 					case BS.ProtocolCode.Lmb: ProtoWriter.WriteInt32(((int)40615), writer); break;
 					case BS.ProtocolCode.ClickBtn: ProtoWriter.WriteInt32(((int)40616), writer); break;
 					// Empty is an ordinary code written as 40617. It is not the value that leaves
 					// field 1 out; that is the check at the top of the method.
-					case BS.ProtocolCode.Empty: ProtoWriter.WriteInt32(((int)40617), writer); break;
+					case BS.ProtocolCode.Empty__v40617: ProtoWriter.WriteInt32(((int)40617), writer); break;
 					case BS.ProtocolCode.IPReq: ProtoWriter.WriteInt32(((int)40700), writer); break;
 					case BS.ProtocolCode.IPRes: ProtoWriter.WriteInt32(((int)40701), writer); break;
 					case BS.ProtocolCode.Android_ver: ProtoWriter.WriteInt32(((int)40800), writer); break;
@@ -599,13 +598,13 @@ namespace BS
 					case BS.ProtocolCode.GetUnreadMsgRes: ProtoWriter.WriteInt32(((int)42002), writer); break;
 					case BS.ProtocolCode.ReadAllMsgReq: ProtoWriter.WriteInt32(((int)42003), writer); break;
 					case BS.ProtocolCode.ReadAllMsgRes: ProtoWriter.WriteInt32(((int)42004), writer); break;
-					case BS.ProtocolCode.GetMsgListReq: ProtoWriter.WriteInt32(((int)42005), writer); break;
+					case BS.ProtocolCode.GetMsgListReq__v42005: ProtoWriter.WriteInt32(((int)42005), writer); break;
 					case BS.ProtocolCode.GetMsgListRes: ProtoWriter.WriteInt32(((int)42006), writer); break;
 					case BS.ProtocolCode.GetMsgDetailReq: ProtoWriter.WriteInt32(((int)42007), writer); break;
 					case BS.ProtocolCode.GetMsgDetailRes: ProtoWriter.WriteInt32(((int)42008), writer); break;
 					case BS.ProtocolCode.SetUserStateReq: ProtoWriter.WriteInt32(((int)42009), writer); break;
 					case BS.ProtocolCode.SetUserStateRes: ProtoWriter.WriteInt32(((int)42010), writer); break;
-					case BS.ProtocolCode.RecordList: ProtoWriter.WriteInt32(((int)42013), writer); break;
+					case BS.ProtocolCode.RecordList__v42013: ProtoWriter.WriteInt32(((int)42013), writer); break;
 					case BS.ProtocolCode.RecordListRes: ProtoWriter.WriteInt32(((int)42014), writer); break;
 					case BS.ProtocolCode.WithLoginReq: ProtoWriter.WriteInt32(((int)42015), writer); break;
 					case BS.ProtocolCode.WithLoginRes: ProtoWriter.WriteInt32(((int)42016), writer); break;
@@ -658,13 +657,13 @@ namespace BS
 			// plain varint, not zigzag, so a negative rank such as -1 takes ten bytes after the
 			// header.
 			long myrank = obj.myrank;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(myrank, writer);
 			// Same rules as myrank. Example: a total of 300 is written as 0x20 0xAC 0x02. That is
 			// the field 4 header ((4 << 3) | 0), then the low seven bits 0x2C with the
 			// continuation bit set, then 300 >> 7 = 2.
 			long total = obj.total;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(total, writer);
 			// This is the last step, after the known fields. It re-emits any fields kept in the
 			// object's extension data, so fields this type does not declare can survive a
@@ -674,5 +673,4 @@ namespace BS
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -2,8 +2,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace BS
-{
+using BS;
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
 
@@ -3049,7 +3048,7 @@ namespace BS
                             // 05 followed by five bytes, exactly those five bytes are read as the
                             // Item.
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::BS.Item item = global::BS.LanteTia.Read(updateditem, source);
+                            global::BS.Item item = LanteTia.Read(updateditem, source);
                             // EndSubItem has to be paired with the token returned by StartSubItem.
                             // It restores the outer limit so the loop continues with the next
                             // field of this message rather than inside the item.
@@ -3095,7 +3094,7 @@ namespace BS
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Each entry is read with null, so every material becomes a new
                                 // object and nothing carries over between entries.
-                                global::BS.Material item2 = global::BS.LanteTia.Read((global::BS.Material)null, source);
+                                global::BS.Material item2 = LanteTia.Read((global::BS.Material)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list2.Add(item2);
                             }
@@ -3115,7 +3114,7 @@ namespace BS
                             // length-prefixed and its header byte is 0x22.
                             global::BS.Resource resource = instance.resource;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::BS.Resource resource2 = global::BS.LanteTia.Read(resource, source);
+                            global::BS.Resource resource2 = LanteTia.Read(resource, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             global::BS.Resource val3 = resource2;
                             // A null result keeps the resource already held.
@@ -3137,7 +3136,7 @@ namespace BS
                             // is length-prefixed and its header byte is 0x2A.
                             global::BS.Metric metric = instance.metric;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::BS.Metric metric2 = global::BS.LanteTia.Read(metric, source);
+                            global::BS.Metric metric2 = LanteTia.Read(metric, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             global::BS.Metric val4 = metric2;
                             // A null result keeps the metric already held.
@@ -3183,4 +3182,3 @@ namespace BS
 
     }
 
-}

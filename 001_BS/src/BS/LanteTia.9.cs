@@ -4,8 +4,7 @@ using ProtoBuf.Meta;
 using ProtoBuf;
 using ProtoBuf.Serializers;
 
-namespace BS
-{
+using BS;
     public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
 		#pragma warning disable CS0169, CS0649, CS1591, CA1507
@@ -679,4 +678,3 @@ namespace BS
 			ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
 		}
     }
-}

@@ -2,8 +2,7 @@
 #pragma warning disable CS0612
 #pragma warning disable CS3021
 #pragma warning disable IDE1006
-namespace BS
-{
+using BS;
     /// <summary>
     /// Not all protobuf-net C# serializers are CLS compliant
     /// </summary>
@@ -17,7 +16,7 @@ namespace BS
         /// overwritten, and null means create one. Fields missing from the input keep their current
         /// values.
         /// </summary>
-        private static global::BS.ReqAddMaterial Read_ReqAddMaterial(global::BS.ReqAddMaterial instance, global::ProtoBuf.ProtoReader source)
+        private static global::BS.ReqAddMaterial Read(global::BS.ReqAddMaterial instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             // A header of zero means the end of the message, which stops the loop.
@@ -81,7 +80,6 @@ namespace BS
         
         #pragma warning restore CS0169, CS3003
     }
-}
 #pragma warning restore CS1591
 #pragma warning restore CS0612
 #pragma warning restore CS3021

@@ -3,8 +3,7 @@ using ProtoBuf.Meta;
 using ProtoBuf;
 using ProtocolCode = BS.ProtocolCode;
 
-namespace BS
-{
+using BS;
 
 /// <summary>
 /// Serializer model for the BS message types. Each private Write overload sends one message type's
@@ -12,7 +11,7 @@ namespace BS
 /// any change to a message's fields or to ProtocolCode has to be carried into the matching overload
 /// by hand.
 /// </summary>
-public sealed class LanteTia : TypeModel {
+public sealed partial class LanteTia : TypeModel {
         /// <summary>
         /// Writes one AckCancelJoinGuild in this order: field 1 (code, varint), field 2 (guild,
         /// length-prefixed sub-message), field 3 (member, length-prefixed sub-message), then any
@@ -1896,4 +1895,3 @@ public sealed class LanteTia : TypeModel {
         }
 }
 
-}

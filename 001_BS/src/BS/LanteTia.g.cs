@@ -1,12 +1,12 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace BS {
+using BS;
 
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
         private static void Write(global::BS.AckStartSuddenAttack obj, global::ProtoBuf.ProtoWriter dest) {
             if(obj.GetType() != typeof(global::BS.AckStartSuddenAttack)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckStartSuddenAttack), obj.GetType());
             var tmp1 = obj.code;
             if((int)tmp1 != 40105) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch((int)tmp1) {
                     case 0: case 1: case 2: case 3:
                     case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19: case 20: case 21:
@@ -101,5 +101,4 @@ namespace BS {
         }
     }
 
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

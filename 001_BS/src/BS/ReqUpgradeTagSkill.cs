@@ -75,6 +75,7 @@ namespace BS
         /// three. Every member here fits in three bytes or fewer. A new member needs a number not
         /// already used in this enum, or two commands become indistinguishable on the wire.
         /// </summary>
+#if false
         public enum ProtocolCode
         {
 
@@ -687,11 +688,13 @@ namespace BS
 			CS_CODE_COSMOTAG_UNUSE = 50014,
 			CS_CODE_COSMOTAG_EXCHG_PET = 50015
         }
+#endif
 
 		/// <summary>
 		/// The numbers, not the names, are what go on the wire through the classtype field. The
 		/// members run 1 to 5 with no 0, so the zero default of the field matches none of them.
 		/// </summary>
+#if false
 		public enum ClassType
 		{
 		/// <summary>
@@ -704,4 +707,5 @@ namespace BS
 		CLASS_TYPE_QS = 4,
 		CLASS_TYPE_SM = 5
 		}
+#endif
 }

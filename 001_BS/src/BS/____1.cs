@@ -10,6 +10,7 @@ namespace BS
 	/// numeric order (ResAddBPlayer 20013 follows 20112, ReqPlayerResult 33015 sits before 33010),
 	/// so nothing here may assume the list is sorted.
 	/// </summary>
+#if false
 	public enum ProtocolCode
 	{
 		/// <summary>
@@ -602,11 +603,13 @@ namespace BS
 		ReqMgWalkGridCheck = 50014,
 		ResMgWalkGridNpc = 50015
 	}
+#endif
 
 	/// <summary>
 	/// Values run without gaps from 0 to 10. SINGLE_OP_SINGLE is 0 and is what an unset mode reads
 	/// as. Renumbering any entry changes what already-serialized messages mean.
 	/// </summary>
+#if false
 	public enum GameMode
 	{
 		SINGLE_OP_SINGLE = 0,
@@ -621,7 +624,9 @@ namespace BS
 		GANG_OP_OTHERS = 9,
 		GANG_OP_MANY = 10
 	}
+#endif
 
+#if false
 	/// <summary>
 	/// The contract name matches the class name. It only affects generated schema text; the wire
 	/// format depends on the ProtoMember numbers alone.
@@ -681,4 +686,5 @@ namespace BS
 			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
+#endif
 }

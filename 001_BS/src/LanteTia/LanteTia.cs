@@ -3,8 +3,6 @@ using BS;
 using ProtoBuf;
 using System.Collections.Generic;
 
-namespace LanteTia
-{
     public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
         // inclusive ranges of protocol code values accepted on the wire
@@ -146,4 +144,3 @@ namespace LanteTia
             ProtoWriter.AppendExtensionData(message, dest);
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace LanteTia
-{
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -1885,4 +1883,3 @@ namespace LanteTia
     
     }
     
-}

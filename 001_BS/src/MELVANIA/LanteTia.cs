@@ -3,8 +3,7 @@ using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using System.Collections.Generic;
 
-namespace MELVANIA
-{
+using BS;
     public sealed partial class LanteTia : TypeModel
     {
         /// <summary>
@@ -688,4 +687,3 @@ namespace MELVANIA
             }}if(obj==null) ProtoReader.NoteObject(obj=new AckMaterialList(), reader);return obj;
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace NSLanteTia_0
-{
   using pb = global::ProtoBuf;
   using System;
   using pbm = global::ProtoBuf.Meta;
@@ -42,7 +40,7 @@ namespace NSLanteTia_0
         // The header is written once, before the switch, so each case writes only the value and
         // never its own header. The header byte is (1 << 3) | 0 = 0x08: field 1, varint wire type.
         // The value that follows must be written as a varint to match.
-        pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // The number written for each code comes only from this table. It does not come from the
         // order of the cases or from each member's position in the enum. Several blocks are listed
         // out of numeric order, which is harmless because a switch does not depend on case order.
@@ -1883,4 +1881,3 @@ namespace NSLanteTia_0
   }
 
   #pragma warning restore CS1591, CS0612, CS3021, IDE1006, IDE0079
-}

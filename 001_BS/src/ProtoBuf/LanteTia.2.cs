@@ -1,5 +1,5 @@
 using ProtoBuf.Meta;
-namespace ProtoBuf {
+using ProtoBuf;
     /// <summary>
     /// Provides protocol-buffer serialization capability for the entire model. 
     /// </summary>
@@ -72,7 +72,7 @@ namespace ProtoBuf {
             // that default back.
             if(writeObject.code != global::BS.ProtocolCode.CT_Ack_ShowWorldBossReward)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 int codeValue = (int)writeObject.code;
                 bool knownCode = false;
                 // Linear scan, so order is irrelevant. The first matching range ends it.
@@ -99,17 +99,17 @@ namespace ProtoBuf {
             // each taking a 10-byte varint.
             if(writeObject.gem != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(writeObject.gem, dest);
             }
             if(writeObject.coin1 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(writeObject.coin1, dest);
             }
             if(writeObject.gold != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(writeObject.gold, dest);
             }
             // Unknown fields kept from an earlier read are re-emitted after the known ones, so
@@ -117,4 +117,3 @@ namespace ProtoBuf {
             ProtoBuf.ProtoWriter.AppendExtensionData(writeObject, dest);
         }
     }
-}

@@ -3,9 +3,8 @@ using ProtoBuf.Serializers;
 using System;
 using System.Collections.Generic;
 
-namespace ProtoBuf
-{
-    public sealed partial class LanteTia : Meta.TypeModel
+using ProtoBuf;
+    public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Reads one AckGetMailReward from source, filling the caller's instance in place when
@@ -305,7 +304,7 @@ namespace ProtoBuf
                                 val = global::BS.ProtocolCode.EnterGame;
                                 break;
                             case 20003:
-                                val = global::BS.ProtocolCode.CreateUser;
+                                val = global::BS.ProtocolCode.CreateUser__v20003;
                                 break;
                             case 20004:
                                 val = global::BS.ProtocolCode.BindAccount;
@@ -350,7 +349,7 @@ namespace ProtoBuf
                                 val = global::BS.ProtocolCode.UnlockLevelFunction;
                                 break;
                             case 20106:
-                                val = global::BS.ProtocolCode.PlayerLogin;
+                                val = global::BS.ProtocolCode.PlayerLogin__v20106;
                                 break;
                             case 20107:
                                 val = global::BS.ProtocolCode.BuyFund;
@@ -842,7 +841,7 @@ namespace ProtoBuf
                                 val = global::BS.ProtocolCode.ArenaSettingHero;
                                 break;
                             case 21004:
-                                val = global::BS.ProtocolCode.ArenaGetReward;
+                                val = global::BS.ProtocolCode.ArenaGetReward__v21004;
                                 break;
                             case 21005:
                                 val = global::BS.ProtocolCode.ArenaRankInfo;
@@ -1517,7 +1516,7 @@ namespace ProtoBuf
                                 val = global::BS.ProtocolCode.ArenaSavePointFight;
                                 break;
                             case 39107:
-                                val = global::BS.ProtocolCode.ArenaGetPointReward;
+                                val = global::BS.ProtocolCode.ArenaGetPointReward__v39107;
                                 break;
                             case 39200:
                                 val = global::BS.ProtocolCode.ArenaReceivePointRewardAll;
@@ -1837,7 +1836,7 @@ namespace ProtoBuf
                                 SubItemToken token2 = ProtoReader.StartSubItem(source);
                                 // Reads varints until the block is used up. An empty block adds
                                 // nothing and leaves list2 as it was.
-                                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
                                     // Each element is a varint read as a 64-bit id.
                                     list2.Add(source.ReadInt64());
@@ -1993,4 +1992,3 @@ namespace ProtoBuf
 
 
     }
-}

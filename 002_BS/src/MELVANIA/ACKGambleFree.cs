@@ -3,7 +3,7 @@ using System.ComponentModel;
 using ProtoBuf;
 using System.Collections.Generic;
 
-namespace MELVANIA
+namespace BS
 {
     /// <summary>
     /// Reply to a free gamble draw. Fields 2 to 8 are required, so protobuf-net always writes them,

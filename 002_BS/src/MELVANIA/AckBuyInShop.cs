@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Reply to ReqBuyInShop. Every payload member is optional: reward and metric stay null,
     /// rawlist stays empty and premiumSingleOpenCount stays 0 when the server leaves them out.

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Reply to ReqDoneRoyalrumble. The nine counters at tags 2 to 10 are required and always
     /// written. Reward and metric are optional and stay null when the server leaves them out.

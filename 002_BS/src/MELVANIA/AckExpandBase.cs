@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Reply to ReqExpandBase. It carries the new expand value, the resource, and the buildings
     /// list, which is empty rather than null when none are sent.

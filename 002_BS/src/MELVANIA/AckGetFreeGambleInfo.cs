@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Reply to ReqGetFreeGambleInfo. Its whole payload is one nested FreeGambleInfo.
     /// </summary>

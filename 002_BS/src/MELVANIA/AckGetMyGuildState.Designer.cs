@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021
 
-namespace MELVANIA
+namespace BS
 {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AckGetMyGuildState")]
   public partial class AckGetMyGuildState : global::ProtoBuf.IExtensible

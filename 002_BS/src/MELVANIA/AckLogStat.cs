@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 
-namespace MELVANIA
+namespace BS
 {
     /// <summary>
     /// Carries only code, which is omitted at its default. An encoded reply can therefore be zero

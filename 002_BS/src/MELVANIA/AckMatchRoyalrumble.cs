@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AckMatchRoyalrumble")]
     public class AckMatchRoyalrumble : global::ProtoBuf.IExtensible
     {

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using MELVANIA;
+using BS;
 using ProtoBuf;
 using System.ComponentModel;
 
-namespace MELVANIA {
+namespace BS {
     [Serializable, ProtoContract(Name = @"AckMyInfoSiege")]
     public class AckMyInfoSiege : IExtensible {
 

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Reply to a reset. It carries playcount and resetcount, which are always written, plus an
     /// optional resource that is null when left out.

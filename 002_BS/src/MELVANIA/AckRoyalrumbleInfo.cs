@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Uses the same names under the same tag numbers 2 to 10 as AckDoneRoyalrumble, but has no
     /// reward or metric.

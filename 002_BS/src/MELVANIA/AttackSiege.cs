@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using MELVANIA;
+using BS;
 using ProtoBuf;
 using System.ComponentModel;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Members are matched on the wire by field number, not by the Name strings. Renumbering breaks
     /// peers built from the same contract, while renaming a property does not.

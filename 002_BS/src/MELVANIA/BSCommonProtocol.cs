@@ -1,6 +1,6 @@
 using ProtoBuf;
 
-namespace MELVANIA
+namespace BS
 {
 	/// <summary>
 	/// Wire contract for event kinds. Numbers start at 1 with no zero member, so an unset field or

@@ -1,4 +1,4 @@
-namespace MELVANIA
+namespace BS
 {
     using global::System;
     using ProtoBuf;

@@ -3,7 +3,7 @@ using ProtoBuf;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-namespace MELVANIA {
+namespace BS {
 
 #region Cs 類別成員總摘要
 /**

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// A nested message carried in AckGetFreeGambleInfo.info. It has no code member, so its own
     /// fields start at tag 1.

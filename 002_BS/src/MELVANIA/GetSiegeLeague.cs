@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using System.ComponentModel;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// One entry of SiegeLeague.targets. Fields 1 to 9 are required and always written, zeros
     /// included. Only grade is optional.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA
+namespace BS
 {
 	/// <summary>
 	/// Field numbers, names and DataFormat below are the wire contract shared with the peer, so

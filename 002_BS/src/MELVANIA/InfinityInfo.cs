@@ -3,7 +3,7 @@ using System.ComponentModel;
 using ProtoBuf;
 
 
-namespace MELVANIA
+namespace BS
 {
     /// <summary>
     /// Fields 1 to 7 are required and always written; goldDay and expDay are optional flags.

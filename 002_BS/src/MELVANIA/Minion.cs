@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using System.ComponentModel;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Carries only the code field, so the request has no parameters.
     /// </summary>

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA
+namespace BS
 {
     /// <summary>
     /// Buys a booster identified by shopCode. The field is required, so a shopCode of 0 is still

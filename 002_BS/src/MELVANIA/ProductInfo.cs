@@ -3,7 +3,7 @@ using System.ComponentModel;
 using ProtoBuf;
 using System.Collections.Generic;
 
-namespace MELVANIA
+namespace BS
 {
     /// <summary>
     /// Requests the product list for one game mode. mode is required, so it is written even when it

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using ProtoBuf;
 using System.Collections.Generic;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// This carries nothing but code. With code at its default nothing is written, so a zero-length
     /// body decodes to this type with its default code.

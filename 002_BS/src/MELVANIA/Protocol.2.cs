@@ -1,4 +1,4 @@
-namespace MELVANIA
+namespace BS
 {
 	using PBase = ProtoBuf;
 	using System;
@@ -48,14 +48,15 @@ namespace MELVANIA
 			set { _rewardtime = value; }
 		}
 		/// <summary>
-		/// The list has only a getter because deserialization appends into the existing instance.
-		/// It is never null. An empty list writes nothing, so empty and absent arrive the same way.
+		/// The list starts empty; the serializer's Read sets the list it fills, so it has a setter.
+		/// An empty list writes nothing, so empty and absent arrive the same way.
 		/// </summary>
-		private readonly List<GambleRawList> _rawlist = new List<GambleRawList>();
+		private List<GambleRawList> _rawlist = new List<GambleRawList>();
 		[PBase.ProtoMemberAttribute(4, Name=@"rawlist", DataFormat = PBase.DataFormat.Default)]
 		public List<GambleRawList> rawlist
 		{
 			get { return _rawlist; }
+			set { _rawlist = value; }
 		}
 		private Reward _reward = null;
 		/// <summary>
@@ -283,11 +284,12 @@ namespace MELVANIA
 			get { return _code; }
 			set { _code = value; }
 		}
-		private readonly List<int> _list = new List<int>();
+		private List<int> _list = new List<int>();
 		[ProtoMember(2, Name = @"list", DataFormat = DataFormat.TwosComplement)]
 		public List<int> list
 		{
 			get { return _list; }
+			set { _list = value; }
 		}
 		Reward _reward;
 		[ProtoMember(3, IsRequired = true, Name = @"reward", DataFormat = DataFormat.Default)]

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA
+namespace BS
 {
     #region Sign up
     /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 
-namespace MELVANIA
+namespace BS
 {
     [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name = @"ReqChangeNickname")]
     public class ReqChangeNickname : global::ProtoBuf.IExtensible

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 
-namespace MELVANIA
+namespace BS
 {
     /// <summary>
     /// Only the member numbers identify fields on the wire. Property names can change freely, but

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Sent when a match in this mode ends. All four counters are required, so each one is written
     /// even when it is 0.

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// No payload besides the code, which is skipped while at its default, so the request
     /// serializes as an empty body.

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Request to use a free draw. gambleIndex is required, so it is written even when 0, and index
     /// 0 reaches the server as a sent value.

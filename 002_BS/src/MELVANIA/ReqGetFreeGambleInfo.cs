@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Asks for the free draw state. The only payload is the code, which is skipped at its default,
     /// so the body serializes empty.

@@ -1,4 +1,4 @@
-namespace MELVANIA
+namespace BS
 {
   /// <summary>
   /// The member numbers below identify each field on the wire, so changing one stops old and new

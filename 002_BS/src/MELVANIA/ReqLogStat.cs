@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 
-namespace MELVANIA
+namespace BS
 {
     [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name = @"ReqLogStat")]
     public class ReqLogStat : global::ProtoBuf.IExtensible

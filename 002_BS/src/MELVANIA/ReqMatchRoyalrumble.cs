@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Request with no payload beyond its code. With the code at its default, the serialized
     /// message is empty.

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Carries only its code. An instance left at defaults serializes to zero bytes, because the
     /// code equals its DefaultValue and is skipped.

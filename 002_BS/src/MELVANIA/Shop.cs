@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-namespace MELVANIA {
+namespace BS {
     /// <summary>
     /// Asks about the shop for one mode. mode is required and is written even when it is the enum's
     /// zero value.

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 
-namespace MELVANIA
+namespace BS
 {
     /// <summary>
     /// One name/value pair inside ReqLogStat.fields. Both parts are strings, so any numeric value

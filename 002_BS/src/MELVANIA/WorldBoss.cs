@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 
-namespace MELVANIA
+namespace BS
 {
     /// <summary>
     /// Nested, as required field 3, inside AckGetWorldBossInfo. All scalar members are required, so

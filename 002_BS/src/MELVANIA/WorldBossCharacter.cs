@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 
-namespace MELVANIA
+namespace BS
 {
     /// <summary>
     /// Entry in the characters lists of WorldBossRanker and WorldBoss. Every member is required, so

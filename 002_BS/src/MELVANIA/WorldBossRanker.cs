@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 
-namespace MELVANIA
+namespace BS
 {
     /// <summary>
     /// One entry of AckGetWorldBossInfo.ranks. All scalar members are required, so each entry

@@ -1,4 +1,4 @@
-namespace MELVANIA
+namespace BS
 {
     /// <summary>
     /// Wire value of each member is its ProtoEnum Value, not its position; renumbering or reusing a

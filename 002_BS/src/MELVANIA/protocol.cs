@@ -1,4 +1,4 @@
-namespace MELVANIA
+namespace BS
 {
   /// <summary>
   /// Hero details of a team leader, sent as one message. Tags are not in declaration order: each

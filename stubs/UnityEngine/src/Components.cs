@@ -77,6 +77,12 @@ namespace UnityEngine
         }
     }
 
+    // The listener: only the master volume is kept; no audio is output.
+    public class AudioListener : Behaviour
+    {
+        public static float volume { get; set; } = 1f;
+    }
+
     // A sound source: it keeps its clip and playing state; no audio is output.
     public class AudioSource : Behaviour
     {

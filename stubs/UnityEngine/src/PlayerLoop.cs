@@ -91,6 +91,7 @@ namespace UnityEngine
             s_LevelToLoad = null;
             Time.ResetState();
             PlayerPrefs.DeleteAll();
+            AudioListener.volume = 1f;
             Application.ResetState();
             Random.InitState(0);
             Input.ResetState();

@@ -1,12 +1,10 @@
 //auto generated code
-using Proto.BS;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 
 
-namespace Proto.BS
-{
+using BS;
     public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
 
@@ -14,9 +12,9 @@ namespace Proto.BS
         /// Merges into instance when one is given; otherwise creates it on the first field, or at
         /// the end for an empty message.
         /// </summary>
-        private static Proto.BS.AckGetSID Read(Proto.BS.AckGetSID instance, ProtoBuf.ProtoReader source)
+        private static BS.AckGetSID Read(BS.AckGetSID instance, ProtoBuf.ProtoReader source)
         {
-            Proto.BS.ProtocolCode x9;
+            BS.ProtocolCode x9;
             while (source.ReadFieldHeader() > 0)
             {
                 switch (source.FieldNumber)
@@ -25,7 +23,7 @@ namespace Proto.BS
                         {
                             if (instance == null)
                             {
-                                ProtoBuf.ProtoReader.NoteObject(instance = new Proto.BS.AckGetSID(), source);
+                                ProtoBuf.ProtoReader.NoteObject(instance = new BS.AckGetSID(), source);
                             }
 
                             var num6 = source.ReadInt32();
@@ -48,7 +46,7 @@ namespace Proto.BS
                     case 2: // sid
                         if (instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject(instance = new Proto.BS.AckGetSID(), source);
+                            ProtoBuf.ProtoReader.NoteObject(instance = new BS.AckGetSID(), source);
                         }
 
                         var text = source.ReadString();
@@ -62,7 +60,7 @@ namespace Proto.BS
                     default:
                         if (instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject(instance = new Proto.BS.AckGetSID(), source);
+                            ProtoBuf.ProtoReader.NoteObject(instance = new BS.AckGetSID(), source);
                         }
 
                         // Unknown fields are kept on the instance so they survive
@@ -73,9 +71,8 @@ namespace Proto.BS
             }
             if (instance == null)
             {
-                ProtoBuf.ProtoReader.NoteObject(instance = new Proto.BS.AckGetSID(), source);
+                ProtoBuf.ProtoReader.NoteObject(instance = new BS.AckGetSID(), source);
             }
             return instance;
         }
     }
-}

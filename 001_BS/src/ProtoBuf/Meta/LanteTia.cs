@@ -1,5 +1,4 @@
-namespace ProtoBuf.Meta
-{
+using ProtoBuf; using ProtoBuf.Meta;
     public sealed partial class LanteTia : TypeModel
     {
         /// <summary>
@@ -708,4 +707,3 @@ namespace ProtoBuf.Meta
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}

@@ -1,0 +1,42 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace BS {
+    /// <summary>
+    /// AckBuyDarkArenaStamina: members, numbers and types as LanteTia writes and reads them.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AckBuyDarkArenaStamina")]
+    public class AckBuyDarkArenaStamina : global::ProtoBuf.IExtensible {
+        private BS.ProtocolCode _code = BS.ProtocolCode.ACK_BuyDarkArenaStamina;
+        private BS.Resource _resource;
+        private BS.DarkArenaUserRank _myrank;
+
+        private global::ProtoBuf.IExtension extensionObject;
+		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(BS.ProtocolCode.ACK_BuyDarkArenaStamina)]
+		public BS.ProtocolCode code
+		{
+			get { return _code; }
+			set { _code = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"resource", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public BS.Resource resource
+		{
+			get { return _resource; }
+			set { _resource = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"myrank", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public BS.DarkArenaUserRank myrank
+		{
+			get { return _myrank; }
+			set { _myrank = value; }
+		}
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	}
+}

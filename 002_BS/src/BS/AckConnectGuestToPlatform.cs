@@ -1,0 +1,44 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace BS {
+    /// <summary>
+    /// AckConnectGuestToPlatform: members, numbers and types as LanteTia writes and reads them.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AckConnectGuestToPlatform")]
+    public class AckConnectGuestToPlatform : global::ProtoBuf.IExtensible {
+        private BS.ProtocolCode _code = BS.ProtocolCode.ACK_ConnectGuestToPlatform;
+        private string _legacyid = "";
+        private string _sid = "";
+
+        private global::ProtoBuf.IExtension extensionObject;
+		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(BS.ProtocolCode.ACK_ConnectGuestToPlatform)]
+		public BS.ProtocolCode code
+		{
+			get { return _code; }
+			set { _code = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"legacyid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(@"")]
+		public string legacyid
+		{
+			get { return _legacyid; }
+			set { _legacyid = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"sid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(@"")]
+		public string sid
+		{
+			get { return _sid; }
+			set { _sid = value; }
+		}
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace BS {
+    /// <summary>
+    /// AckSuggestArena: members, numbers and types as LanteTia writes and reads them.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AckSuggestArena")]
+    public class AckSuggestArena : global::ProtoBuf.IExtensible {
+        private BS.ProtocolCode _code = BS.ProtocolCode.ACK_SuggestArena;
+        private readonly global::System.Collections.Generic.List<BS.UserRank> _users = new global::System.Collections.Generic.List<BS.UserRank>();
+        private BS.UserRank _myrank;
+        private long _ranktime;
+
+        private global::ProtoBuf.IExtension extensionObject;
+		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(BS.ProtocolCode.ACK_SuggestArena)]
+		public BS.ProtocolCode code
+		{
+			get { return _code; }
+			set { _code = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(2, Name=@"users", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<BS.UserRank> users
+		{
+			get { return _users; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"myrank", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public BS.UserRank myrank
+		{
+			get { return _myrank; }
+			set { _myrank = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"ranktime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long ranktime
+		{
+			get { return _ranktime; }
+			set { _ranktime = value; }
+		}
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	}
+}

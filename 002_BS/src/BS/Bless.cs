@@ -1,0 +1,3 @@
+// The namespace that common_protocol.cs imports; no type of it is used.
+namespace Bless {
+}

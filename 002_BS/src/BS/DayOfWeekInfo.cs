@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace BS {
+    /// <summary>
+    /// DayOfWeekInfo: members, numbers and types as LanteTia writes and reads them.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DayOfWeekInfo")]
+    public class DayOfWeekInfo : global::ProtoBuf.IExtensible {
+        private readonly global::System.Collections.Generic.List<int> _codes = new global::System.Collections.Generic.List<int>();
+        private readonly global::System.Collections.Generic.List<int> _dayofweeknum = new global::System.Collections.Generic.List<int>();
+        private readonly global::System.Collections.Generic.List<int> _dayofweekreset = new global::System.Collections.Generic.List<int>();
+        private readonly global::System.Collections.Generic.List<long> _cooldown = new global::System.Collections.Generic.List<long>();
+        private readonly global::System.Collections.Generic.List<BS.DayOfWeekCompletedInfo> _completed = new global::System.Collections.Generic.List<BS.DayOfWeekCompletedInfo>();
+
+        private global::ProtoBuf.IExtension extensionObject;
+		
+		[global::ProtoBuf.ProtoMember(1, Name=@"codes", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<int> codes
+		{
+			get { return _codes; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(2, Name=@"dayofweeknum", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<int> dayofweeknum
+		{
+			get { return _dayofweeknum; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(3, Name=@"dayofweekreset", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<int> dayofweekreset
+		{
+			get { return _dayofweekreset; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(4, Name=@"cooldown", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<long> cooldown
+		{
+			get { return _cooldown; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(5, Name=@"completed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<BS.DayOfWeekCompletedInfo> completed
+		{
+			get { return _completed; }
+		}
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	}
+}

@@ -1,0 +1,107 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace BS {
+    /// <summary>
+    /// ReqRecoverAccount: members, numbers and types as LanteTia writes and reads them.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqRecoverAccount")]
+    public class ReqRecoverAccount : global::ProtoBuf.IExtensible {
+        private BS.ProtocolCode _code = BS.ProtocolCode.REQ_RecoverAccount;
+        private BS.Platform _authPlatform = BS.Platform.PF_NONE;
+        private string _token = "";
+        private long _userId = default(long);
+        private BS.Platform _pushPlatform = BS.Platform.PF_NONE;
+        private string _deviceID = "";
+        private string _advertisingID = "";
+        private string _macAddress = "";
+        private string _email = "";
+        private string _packageName = "";
+
+        private global::ProtoBuf.IExtension extensionObject;
+		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(BS.ProtocolCode.REQ_RecoverAccount)]
+		public BS.ProtocolCode code
+		{
+			get { return _code; }
+			set { _code = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"authPlatform", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(BS.Platform.PF_NONE)]
+		public BS.Platform authPlatform
+		{
+			get { return _authPlatform; }
+			set { _authPlatform = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(@"")]
+		public string token
+		{
+			get { return _token; }
+			set { _token = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"userId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(long))]
+		public long userId
+		{
+			get { return _userId; }
+			set { _userId = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"pushPlatform", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(BS.Platform.PF_NONE)]
+		public BS.Platform pushPlatform
+		{
+			get { return _pushPlatform; }
+			set { _pushPlatform = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"deviceID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(@"")]
+		public string deviceID
+		{
+			get { return _deviceID; }
+			set { _deviceID = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"advertisingID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(@"")]
+		public string advertisingID
+		{
+			get { return _advertisingID; }
+			set { _advertisingID = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"macAddress", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(@"")]
+		public string macAddress
+		{
+			get { return _macAddress; }
+			set { _macAddress = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(@"")]
+		public string email
+		{
+			get { return _email; }
+			set { _email = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"packageName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(@"")]
+		public string packageName
+		{
+			get { return _packageName; }
+			set { _packageName = value; }
+		}
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace BS {
+    /// <summary>
+    /// ReqSellGear: members, numbers and types as LanteTia writes and reads them.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqSellGear")]
+    public class ReqSellGear : global::ProtoBuf.IExtensible {
+        private BS.ProtocolCode _code = BS.ProtocolCode.REQ_SellGear;
+        private int _gearCode;
+        private int _count;
+
+        private global::ProtoBuf.IExtension extensionObject;
+		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(BS.ProtocolCode.REQ_SellGear)]
+		public BS.ProtocolCode code
+		{
+			get { return _code; }
+			set { _code = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"gearCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int gearCode
+		{
+			get { return _gearCode; }
+			set { _gearCode = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int count
+		{
+			get { return _count; }
+			set { _count = value; }
+		}
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace BS {
+    /// <summary>
+    /// ReqSkillUpgrade: members, numbers and types as LanteTia writes and reads them.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqSkillUpgrade")]
+    public class ReqSkillUpgrade : global::ProtoBuf.IExtensible {
+        private BS.ProtocolCode _code = BS.ProtocolCode.REQ_SkillUpgrade;
+        private long _seq;
+        private int _slot;
+
+        private global::ProtoBuf.IExtension extensionObject;
+		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(BS.ProtocolCode.REQ_SkillUpgrade)]
+		public BS.ProtocolCode code
+		{
+			get { return _code; }
+			set { _code = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"seq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long seq
+		{
+			get { return _seq; }
+			set { _seq = value; }
+		}
+		
+		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"slot", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int slot
+		{
+			get { return _slot; }
+			set { _slot = value; }
+		}
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	}
+}
