@@ -49,7 +49,8 @@ public class SerializerTests
     public void SubtypeIsRefused()
     {
         var message = new BS.AckGambleFree { reward = new DerivedReward() };
-        Assert.Throws<InvalidOperationException>(() => new LanteTia().Serialize(new MemoryStream(), message));
+        var e = Assert.Throws<InvalidOperationException>(() => new LanteTia().Serialize(new MemoryStream(), message));
+        Assert.Contains("sub-type", e.Message);
     }
 
     [Fact]

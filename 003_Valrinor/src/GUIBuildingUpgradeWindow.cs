@@ -200,7 +200,7 @@ public class GUIBuildingUpgradeWindow : GUIBuildingBaseWindow
         ConstructReuslt testResult = UserAccountInfo.Instance.CanUpgradeBuilding(
             this.gameBuilding.buildingInfo, this.gameBuilding.buildingInfo.Zone);
 
-        if (testResult != ConstructReuslt.Success)
+        if (testResult != ConstructReuslt.OK)
         {
             GUIMessageDialog.ShowDialog("건물 업그레이드",
                 GameStringTable.GetConstructText(testResult),

@@ -19,4 +19,8 @@ public class GUIEventAlarm : MonoBehaviour {
 		// calls.
 		alarm.isShow = true;
 	}
+
+	// EventAlarm broadcasts these two to the HUD.
+	public void SetAlarm(EventAlarmAction alarm) { Show(alarm); }
+	public void HideAlarm() { Show(null); }
 }

@@ -371,7 +371,7 @@ public class GUIGameReadyCampaignWindow : GUIGameReadyCommonWindow
 
         // The attribute warning applies only on hard or above, for the normal team, based on its
         // first entry.
-        if ( CachedData.isCheckAttributeFomCampaign == false && CampaignMapInfo.CampaignDifficulty >= CampaignDifficulty.Type.hard && teamType == TeamType.Normal &&
+        if ( CachedData.isCheckAttributeFomCampaign == false && CampaignMapInfo.CampaignDifficulty >= CampaignDifficulty.Type.hard && teamType == TeamType.Campaign &&
             UserAccountInfo.TeamFormation[(int)teamType] != null && UserAccountInfo.TeamFormation[(int)teamType].Entries[0] != null )
         {
             // 속성 서로 티어로 메치 확인

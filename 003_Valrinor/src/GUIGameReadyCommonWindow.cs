@@ -7,7 +7,7 @@ using UnityEngine;
 /// </summary>
 public class GUIGameReadyCommonWindow : MonoBehaviour
 {
-    public TeamType teamType = TeamType.Normal;
+    public TeamType teamType = TeamType.Campaign;
     public GUIGameReadyWindow uiGameReadyWindow;
     protected UILabel uiTitle;
     [System.Obsolete()] protected GameObject objPlayCountInfo;

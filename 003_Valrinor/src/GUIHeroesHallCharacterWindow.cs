@@ -267,7 +267,7 @@ public class GUIHeroesHallCharacterWindow : MonoBehaviour
 				break;
 			case Rarity.Elite:
 			case Rarity.Legendary:
-			case Rarity.Unique:
+			case Rarity.Unique__v6:
 				BackgroundEffect.spriteName = "hero dais-eff";
 				break;
 			case Rarity.Light:

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public class GUIUnregisterwindow : MonoBehaviour
+public class GUIUnregisterWindow : MonoBehaviour
 {
 	public UILabel uiCode;
 	public UIInput uiInput;

@@ -44,6 +44,8 @@ public enum ItemType {
 	stamp = 11,
 	hero = 12,
 	gear = 13,
+	material = 14,
+	recipe = 15,
 }
 
 public enum LineupHideState {

@@ -134,8 +134,8 @@ public class KakaoPluginForAndroid : KakaoPlugin
 	}
 
     /// <summary>
-    /// kakaoSupportOS is a bit mask. For example, a flag of 2 in a mask of 3 gives 3 &amp; 2 = 2,
+    /// kakaoSupportOS is a bit mask. For example, the Android flag 1 in a mask of 3 gives 3 &amp; 1 = 1,
     /// which is above 0, so Android counts as supported.
     /// </summary>
-    public override bool IsSupportOS() { return (UserAccountInfo.Instance.kakaoSupportOS & (int)KakaoSupportOS.kakao_support_os_android) > 0; }
+    public override bool IsSupportOS() { return (UserAccountInfo.Instance.kakaoSupportOS & (int)KakaoSupportOS.android) > 0; }
 }

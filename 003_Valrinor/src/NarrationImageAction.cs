@@ -21,7 +21,7 @@ public class NarrationImageAction : NarrationAction
         else
         {
 			GUIEventPanel.NarrationScreen.HideBackImage(fadeTime);
-			while(GUIEventPanel.NarrationScreen.IsImageShowing() == false)
+			while(GUIEventPanel.NarrationScreen.IsImageShowing() == true)
 			{
 				yield return null;
 			}

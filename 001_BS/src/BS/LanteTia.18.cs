@@ -5,8 +5,8 @@ namespace BS
   public partial class AckPreparePurchase : global::ProtoBuf.IExtensible
   {
     [global::ProtoBuf.ProtoMember(1)]
-    [global::System.ComponentModel.DefaultValue(ProtocolCode.FAIL)]
-    public ProtocolCode code { get; set; } = ProtocolCode.FAIL;
+    [global::System.ComponentModel.DefaultValue(ProtocolCode.FAIL__v39003)]
+    public ProtocolCode code { get; set; } = ProtocolCode.FAIL__v39003;
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = false)]
     public string itemId { get; set; } = "";

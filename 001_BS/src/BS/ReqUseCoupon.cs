@@ -2,7 +2,7 @@ namespace BS {
 
   [ProtoBuf.ProtoContract()]
   public partial class ReqUseCoupon : ProtoBuf.IExtensible {
-    private BS.ProtocolCode _code = default(BS.ProtocolCode);
+    private BS.ProtocolCode _code = BS.ProtocolCode.MSG_REQ_USE_COUPON;
     /// <summary>
     /// protobuf-net leaves field 1 off the wire while code equals MSG_REQ_USE_COUPON, and a reader
     /// that finds no field 1 gives MSG_REQ_USE_COUPON.

@@ -9,7 +9,7 @@ namespace BS {
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqEndChallenge")]
     public class ReqEndChallenge : global::ProtoBuf.IExtensible {
-        private BS.ProtocolCode _code = BS.ProtocolCode.REQ_EndChallenge;
+        private BS.ProtocolCode _code = BS.ProtocolCode.REQ_EndChallenge__v20737;
         private int _difficulty;
         private int _stage;
         private int _time;
@@ -18,7 +18,7 @@ namespace BS {
         private global::ProtoBuf.IExtension extensionObject;
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(BS.ProtocolCode.REQ_EndChallenge)]
+		[global::System.ComponentModel.DefaultValue(BS.ProtocolCode.REQ_EndChallenge__v20737)]
 		public BS.ProtocolCode code
 		{
 			get { return _code; }

@@ -8,14 +8,14 @@ namespace BS {
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqStartChallenge")]
     public class ReqStartChallenge : global::ProtoBuf.IExtensible {
-        private BS.ProtocolCode _code = BS.ProtocolCode.REQ_StartChallenge;
+        private BS.ProtocolCode _code = BS.ProtocolCode.REQ_StartChallenge__v20735;
         private int _difficulty;
         private int _stage;
 
         private global::ProtoBuf.IExtension extensionObject;
 		
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(BS.ProtocolCode.REQ_StartChallenge)]
+		[global::System.ComponentModel.DefaultValue(BS.ProtocolCode.REQ_StartChallenge__v20735)]
 		public BS.ProtocolCode code
 		{
 			get { return _code; }

@@ -1,0 +1,8 @@
+using System;
+
+[Serializable]
+public class CampaignMissionBaseData
+{
+	public int index;
+	public int timeValue;
+}

@@ -1,0 +1,111 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// The narration screen of the event panel: a (black) screen with a background image, chapter
+/// info and captions. A caption is a label that hides itself after its show time.
+/// </summary>
+public class GUINarrationScreen : MonoBehaviour
+{
+	public int maxCaptions = 4;
+
+	protected bool isOpen;
+	protected bool blackScreen;
+	protected string backImageName;
+	protected bool imageShowing;
+	protected NarrationChapterAction chapter;
+	protected List<UILabel> captions = new List<UILabel>();
+
+	public bool BlackScreen { get { return blackScreen; } }
+	public string BackImageName { get { return backImageName; } }
+	public NarrationChapterAction Chapter { get { return chapter; } }
+
+	public void Open(NarrationScreenAction action, bool black)
+	{
+		blackScreen = black;
+		isOpen = true;
+	}
+
+	public void Close(float fadeTime)
+	{
+		StopAllCoroutines();
+		if (fadeTime > 0f && isOpen) {
+			StartCoroutine(CloseAfter(fadeTime));
+		}
+		else {
+			isOpen = false;
+		}
+	}
+
+	private IEnumerator CloseAfter(float time)
+	{
+		yield return new WaitForSeconds(time);
+		isOpen = false;
+	}
+
+	public bool IsOpen()
+	{
+		return isOpen;
+	}
+
+	/// <summary>
+	/// Shows the caption for its show time; null when maxCaptions captions already show.
+	/// </summary>
+	public UILabel ShowCaption(NarrationCaptionAction action)
+	{
+		UILabel label = null;
+		foreach (UILabel caption in captions) {
+			if (!caption.gameObject.activeSelf) {
+				label = caption;
+				break;
+			}
+		}
+		if (label == null) {
+			if (captions.Count >= maxCaptions) {
+				return null;
+			}
+			GameObject go = new GameObject("Caption");
+			go.transform.parent = transform;
+			label = go.AddComponent<UILabel>();
+			captions.Add(label);
+		}
+		label.text = action.captionText;
+		label.gameObject.SetActive(true);
+		StartCoroutine(HideCaption(label, action.showTime));
+		return label;
+	}
+
+	private IEnumerator HideCaption(UILabel label, float time)
+	{
+		yield return new WaitForSeconds(time);
+		label.gameObject.SetActive(false);
+	}
+
+	public void ShowChapterInfo(NarrationChapterAction action)
+	{
+		chapter = action;
+	}
+
+	public void HideChapterInfo()
+	{
+		chapter = null;
+	}
+
+	public void ShowBackImage(NarrationImageAction action)
+	{
+		backImageName = action.imageName;
+		imageShowing = true;
+	}
+
+	public void HideBackImage(float fadeTime)
+	{
+		backImageName = null;
+		imageShowing = false;
+	}
+
+	public bool IsImageShowing()
+	{
+		return imageShowing;
+	}
+}

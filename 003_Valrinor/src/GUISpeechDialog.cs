@@ -1,0 +1,37 @@
+using UnityEngine;
+
+/// <summary>
+/// The speech dialog of the event panel: shows a dialog line; its close button (OnClose) ends the
+/// dialog action that opened it.
+/// </summary>
+public class GUISpeechDialog : MonoBehaviour
+{
+	public UILabel uiText;
+
+	protected DialogAction action;
+	protected bool isOpen;
+
+	public bool IsOpen { get { return isOpen; } }
+	public string Text { get { return (action != null) ? action.dialogText : null; } }
+
+	public void Open(DialogAction dialogAction)
+	{
+		action = dialogAction;
+		if (uiText != null) {
+			uiText.text = action.dialogText;
+		}
+		isOpen = true;
+	}
+
+	public void Close()
+	{
+		isOpen = false;
+	}
+
+	public void OnClose()
+	{
+		if (action != null) {
+			action.OnEndDialog();
+		}
+	}
+}

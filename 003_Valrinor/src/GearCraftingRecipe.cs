@@ -1,0 +1,8 @@
+using System;
+
+[Serializable]
+public class GearCraftingRecipe
+{
+	public int gearIndex;
+	public int quantity;
+}

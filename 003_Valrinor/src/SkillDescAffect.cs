@@ -1,0 +1,11 @@
+using System;
+
+[Serializable]
+public class SkillDescAffect
+{
+	public string affectType;
+	public Affect.VALUE valueType;
+	public float valueA;
+	public float valueB;
+	public float valueC;
+}
