@@ -104,8 +104,6 @@ public class EventActionTests
         var seqObject = SequenceObject("Move_Test", "Move_Start", out EventSequencer seq);
         var move = Action<InstructMoveAction>(seqObject, "move");
         move.eventTag = "Reached";
-        move.focusTag = string.Empty;
-        move.findingInfo = new InstructAction.FocusObjectFindingInfo();
         ActiveObject(seqObject, "after", new GameObject[0], new[] { wall });
         seqObject.SetActive(true);
         PlayerLoop.Step();
@@ -144,7 +142,6 @@ public class EventActionTests
         speech.speakerPawn = speaker;
         speech.lookAtTransform = listener.transform;
         speech.dialogText = "Hello";
-        speech.localizedDialogSet = new LocalizedTextSet();
         speech.inactiveGame = true;
         seqObject.SetActive(true);
         PlayerLoop.Step();

@@ -60,7 +60,6 @@ public class GameplayTests
             new MissionInfo { state = MissionInfo.MissionState.Active, type = MissionInfo.MissionType.ReachDestination, position = destination, radius = 0.5f }
         });
         spawner.enemyType = EnemyType.Normal;
-        GameDataSet.Instance.FindCharBaseData("hero_lindel").hpMax = 1000;
 
         Assert.True(PlayerLoop.RunUntil(() => spawner.GetMissionActor() != null, 100));
         var pawn = (GamePawn)spawner.GetMissionActor();
@@ -93,7 +92,6 @@ public class GameplayTests
         var spawner = go.AddComponent<PawnSpawner>();
         spawner.id = "hero_lindel";
         spawner.prefab = prefab;
-        spawner.missions = new MissionInfo[0];
         spawner.awakeWhenStart = false;
         spawner.awakeTime = 0.5f;
         spawner.attachAIObject = new GameObject("AttachedAI");

@@ -9,8 +9,6 @@ public class ActorState
 {
 	private ActorStateMachine machine;
 
-	public ActorState() {}
-
 	protected MonoBehaviour Owner
 	{
 		get { return machine.Owner; }

@@ -3,9 +3,6 @@
 /// </summary>
 public class ArenaInfo
 {
-	/// <summary>Plays per day.</summary>
-	public const int MaxStamina = 5;
-
 	public int Rank;
 	public int Win;
 	public int Total;

@@ -7,20 +7,9 @@ public class ArenaUserInfo
 {
 	public long Seq;
 	public string NickName = string.Empty;
-	public int Level;
-	public int Rank;
 	public TeamFormation Team = new TeamFormation();
 
 	public ArenaUserInfo() {}
-
-	public ArenaUserInfo(BS.UserRank rank)
-	{
-		Seq = rank.userId;
-		NickName = rank.nickname;
-		Level = rank.level;
-		Rank = rank.rank;
-		SetTeam(rank.lineup);
-	}
 
 	/// <summary>
 	/// The opponent's team as the match start sends it (its heroes with their skills).

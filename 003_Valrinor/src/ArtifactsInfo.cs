@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 /// <summary>
 /// One artifact (equipment piece): its table data and, for one the player holds, its seq, craft
-/// (upgrade) level and the hero and slot it is equipped in.
+/// (upgrade) level and the hero it is equipped on.
 /// </summary>
 public class ArtifactsInfo
 {
@@ -12,7 +12,6 @@ public class ArtifactsInfo
 	protected long seqNo;
 	protected int craft;
 	protected long charSeqNo;
-	protected int slot = -1;
 
 	private CommonItemInfo commonInfo = new CommonItemInfo();	// 임시 보관 용도
 
@@ -52,23 +51,21 @@ public class ArtifactsInfo
 	}
 
 	/// <summary>
-	/// Takes the server's values: seq, craft level and the hero and slot holding it.
+	/// Takes the server's values: seq, craft level and the hero holding it.
 	/// </summary>
 	public void SetData(BS.Item item)
 	{
 		seqNo = item.seq;
 		craft = item.craft;
 		charSeqNo = item.charId;
-		slot = item.charId > 0 ? item.slot : -1;
 	}
 
 	/// <summary>
-	/// Marks the artifact as held by that hero in that slot; charSeq 0 takes it off.
+	/// Marks the artifact as held by that hero; charSeq 0 takes it off.
 	/// </summary>
-	public void SetEquip(long charSeq, int slot)
+	public void SetEquip(long charSeq)
 	{
 		charSeqNo = charSeq;
-		this.slot = charSeq > 0 ? slot : -1;
 	}
 	#endregion
 
@@ -83,10 +80,6 @@ public class ArtifactsInfo
 
 	public long charSeq {
 		get { return charSeqNo; }
-	}
-
-	public int Slot {
-		get { return slot; }
 	}
 
 	public bool Equiped {

@@ -3,8 +3,4 @@
 /// </summary>
 public class BuildingController : AIController
 {
-	public GameBuilding Building
-	{
-		get { return Unit as GameBuilding; }
-	}
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// One building: its table data, its level data and, for one the player owns, the server's seq,
-/// zone, state and the time its upgrade ends.
+/// zone and state.
 /// </summary>
 public class BuildingInfo
 {
@@ -15,7 +15,6 @@ public class BuildingInfo
 	protected int level;
 	protected int zone;
 	protected BS.BuildingState state;
-	protected ulong endTime;
 
 	protected BuildingInfo() {}
 
@@ -37,14 +36,13 @@ public class BuildingInfo
 	}
 
 	/// <summary>
-	/// Takes the server's values: seq, zone, level, state and upgrade end time.
+	/// Takes the server's values: seq, zone, level and state.
 	/// </summary>
 	public void SetData(BS.Building building)
 	{
 		seq = building.seq;
 		zone = building.zone;
 		state = building.state;
-		endTime = building.endtime;
 		SetLevel(building.level);
 	}
 
@@ -56,10 +54,6 @@ public class BuildingInfo
 	}
 
 	#region Properties
-	public BuildingBaseData Data {
-		get { return data; }
-	}
-
 	public string Id {
 		get { return data.id; }
 	}
@@ -82,10 +76,6 @@ public class BuildingInfo
 
 	public BS.BuildingState State {
 		get { return state; }
-	}
-
-	public ulong EndTime {
-		get { return endTime; }
 	}
 
 	public string DispName {

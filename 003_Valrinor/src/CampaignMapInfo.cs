@@ -58,22 +58,6 @@ public class CampaignMapInfo
 		return info;
 	}
 
-	/// <summary>
-	/// Takes the server's record of the stage at one difficulty.
-	/// </summary>
-	public void SetStage(int difficulty, BS.CampaignStage stage)
-	{
-		if (stage == null || difficulty < 0 || difficulty >= DifficultyCount)
-			return;
-		clearStar[difficulty] = stage.star;
-		playCount[difficulty] = stage.count;
-		resetCount[difficulty] = stage.resetcount;
-		if (state[difficulty] == State.New)
-			state[difficulty] = State.Open;
-		if (stage.star > 0)
-			state[difficulty] = State.Clear;
-	}
-
 	#region Properties
 	public CampaignMapBaseData Data {
 		get { return data; }
@@ -113,10 +97,6 @@ public class CampaignMapInfo
 
 	public int[] HellMission {
 		get { return data.hellMission; }
-	}
-
-	public int timeValue {
-		get { return data.timeValue; }
 	}
 
 	public string dispName {

@@ -6,20 +6,7 @@ using System.Collections.Generic;
 public class DarkArenaUserInfo
 {
 	public long Seq;
-	public string NickName = string.Empty;
-	public int Level;
-	public int Rank;
 	public List<TeamFormation> Lineups = new List<TeamFormation>();
-
-	public DarkArenaUserInfo() {}
-
-	public DarkArenaUserInfo(BS.DarkArenaUserRank rank)
-	{
-		Seq = rank.userId;
-		NickName = rank.nickname;
-		Level = rank.level;
-		Rank = rank.rank;
-	}
 
 	public void SetLineups(List<BS.LineupSimple> lineups)
 	{

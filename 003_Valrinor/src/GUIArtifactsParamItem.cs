@@ -9,7 +9,6 @@ public class GUIArtifactsParamItem : MonoBehaviour
 	protected UILabel uiValue;
 
 	private ArtifactsParam data;
-	public ArtifactsParam Data { get { return data; } }
 
 	protected void Awake()
 	{

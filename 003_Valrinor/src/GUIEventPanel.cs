@@ -15,10 +15,7 @@ public class GUIEventPanel : MonoBehaviour
 	public GUISpeechDialog speechDialog;
 	public GUINarrationScreen narrationScreen;
 
-	protected GameObject focusObject;
 	protected GameObject redDot;
-	protected bool dimmed;
-	protected bool blockInput;
 
 	private static GUIEventPanel Instance
 	{
@@ -35,10 +32,6 @@ public class GUIEventPanel : MonoBehaviour
 	public static GUIInstructPoint InstructPoint { get { return Instance.instructPoint; } }
 	public static GUISpeechDialog SpeechDialog { get { return Instance.speechDialog; } }
 	public static GUINarrationScreen NarrationScreen { get { return Instance.narrationScreen; } }
-
-	public static GameObject FocusObject { get { return Instance.focusObject; } }
-	public static bool IsDimmed { get { return Instance.dimmed; } }
-	public static bool IsInputBlocked { get { return Instance.blockInput; } }
 
 	protected void Awake()
 	{
@@ -71,15 +64,11 @@ public class GUIEventPanel : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Focuses the object: with dimmed the rest of the screen darkens, with blockInput only the
-	/// focus takes input; the red dot, if any, shows.
+	/// Focuses the object; the red dot, if any, shows.
 	/// </summary>
 	public static void SetEventFocus(GameObject focus, bool dimmed, bool blockInput, GameObject redDot = null)
 	{
 		GUIEventPanel panel = Instance;
-		panel.focusObject = focus;
-		panel.dimmed = dimmed;
-		panel.blockInput = blockInput;
 		if (panel.redDot != null && panel.redDot != redDot) {
 			panel.redDot.SetActive(false);
 		}
@@ -92,9 +81,6 @@ public class GUIEventPanel : MonoBehaviour
 	public static void ResetEventFocus()
 	{
 		GUIEventPanel panel = Instance;
-		panel.focusObject = null;
-		panel.dimmed = false;
-		panel.blockInput = false;
 		if (panel.redDot != null) {
 			panel.redDot.SetActive(false);
 			panel.redDot = null;

@@ -7,11 +7,7 @@ public class GUIGuideTip : MonoBehaviour
 {
 	public UILabel uiText;
 
-	protected bool isOpen;
 	protected string text;
-
-	public bool IsOpen { get { return isOpen; } }
-	public string Text { get { return text; } }
 
 	public void Open(GuideTipAction action)
 	{
@@ -19,11 +15,9 @@ public class GUIGuideTip : MonoBehaviour
 		if (uiText != null) {
 			uiText.text = text;
 		}
-		isOpen = true;
 	}
 
 	public void Close()
 	{
-		isOpen = false;
 	}
 }

@@ -1,10 +1,8 @@
-using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
 /// The head-up display over one unit: name, health bar, target arrow, status icons and the texts
-/// that pop up (damage, healing, experience, affects, speech). The last shown text of each kind
-/// is kept.
+/// that pop up (damage, healing, experience, affects, speech).
 /// </summary>
 public class GUIHeadUpInfo : MonoBehaviour
 {
@@ -22,37 +20,21 @@ public class GUIHeadUpInfo : MonoBehaviour
 	public UILabel uiName;
 	public UILabel uiText;
 
-	protected GameUnit owner;
-	protected bool showName = true;
-	protected bool showHPBar = true;
-	protected bool showTargetArrow;
-	protected HashSet<UnitStatus> statusIcons = new HashSet<UnitStatus>();
-	protected string lastText;
-	protected string commonIcon;
-
-	public GameUnit Owner { get { return owner; } }
-	public string LastText { get { return lastText; } }
-	public bool IsNameShown { get { return showName; } }
-	public bool IsHPBarShown { get { return showHPBar; } }
-	public bool IsTargetArrowShown { get { return showTargetArrow; } }
-
 	public void SetOwner(GameUnit unit)
 	{
-		owner = unit;
 		if (uiName != null && unit != null) {
 			GamePawn pawn = unit as GamePawn;
 			uiName.text = (pawn != null && !string.IsNullOrEmpty(pawn.dispName)) ? pawn.dispName : unit.id;
 		}
 	}
 
-	public void EnableName(bool enable) { showName = enable; }
-	public void EnableHPBar(bool enable) { showHPBar = enable; }
-	public void EnableTargetArrow(bool enable) { showTargetArrow = enable; }
+	public void EnableName(bool enable) { }
+	public void EnableHPBar(bool enable) { }
+	public void EnableTargetArrow(bool enable) { }
 
-	public bool IsStatusShown(UnitStatus status) { return statusIcons.Contains(status); }
-	public void ShowStatusIcon(UnitStatus status) { statusIcons.Add(status); }
-	public void HideStatusIcon(UnitStatus status) { statusIcons.Remove(status); }
-	public void ShowCommonIcon(string iconName) { commonIcon = iconName; }
+	public void ShowStatusIcon(UnitStatus status) { }
+	public void HideStatusIcon(UnitStatus status) { }
+	public void ShowCommonIcon(string iconName) { }
 
 	public void ShowHitDamageAmount(float amount, bool critical)
 	{
@@ -86,7 +68,6 @@ public class GUIHeadUpInfo : MonoBehaviour
 
 	private void ShowText(string text)
 	{
-		lastText = text;
 		if (uiText != null) {
 			uiText.text = text;
 		}

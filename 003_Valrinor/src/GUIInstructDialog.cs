@@ -9,10 +9,6 @@ public class GUIInstructDialog : MonoBehaviour
 	public UILabel uiText;
 
 	protected InstructDialogAction action;
-	protected bool isOpen;
-
-	public bool IsOpen { get { return isOpen; } }
-	public string Text { get { return (action != null) ? action.guideText : null; } }
 
 	public void Open(InstructDialogAction dialogAction)
 	{
@@ -20,12 +16,10 @@ public class GUIInstructDialog : MonoBehaviour
 		if (uiText != null) {
 			uiText.text = action.guideText;
 		}
-		isOpen = true;
 	}
 
 	public void Close()
 	{
-		isOpen = false;
 	}
 
 	public void OnClose()

@@ -9,14 +9,11 @@ public class GUIItemIcon : MonoBehaviour
 	public UISprite uiGlow;
 	public TweenScale glowTween;
 
-	public GearBaseData Data { get; private set; }
-
 	/// <summary>
 	/// Scrolls and shards show their scrap icon, other gear the icon named after its index.
 	/// </summary>
 	public void SetData(GearBaseData data)
 	{
-		Data = data;
 		string scrapIcon = GUIHelper.GetScrapIcon(data);
 		uiIcon.spriteName = scrapIcon ?? S.Format("gear_{0}", data.index);
 	}

@@ -17,14 +17,6 @@ public class GUILevelTransaction : MonoBehaviour
 		get { return isInFading; }
 	}
 
-	/// <summary>
-	/// 0 shows the screen, 1 covers it.
-	/// </summary>
-	public float Alpha
-	{
-		get { return alpha; }
-	}
-
 	public float GetFadeTime()
 	{
 		return fadeTime;

@@ -11,19 +11,11 @@ public class GUINarrationScreen : MonoBehaviour
 	public int maxCaptions = 4;
 
 	protected bool isOpen;
-	protected bool blackScreen;
-	protected string backImageName;
 	protected bool imageShowing;
-	protected NarrationChapterAction chapter;
 	protected List<UILabel> captions = new List<UILabel>();
-
-	public bool BlackScreen { get { return blackScreen; } }
-	public string BackImageName { get { return backImageName; } }
-	public NarrationChapterAction Chapter { get { return chapter; } }
 
 	public void Open(NarrationScreenAction action, bool black)
 	{
-		blackScreen = black;
 		isOpen = true;
 	}
 
@@ -84,23 +76,19 @@ public class GUINarrationScreen : MonoBehaviour
 
 	public void ShowChapterInfo(NarrationChapterAction action)
 	{
-		chapter = action;
 	}
 
 	public void HideChapterInfo()
 	{
-		chapter = null;
 	}
 
 	public void ShowBackImage(NarrationImageAction action)
 	{
-		backImageName = action.imageName;
 		imageShowing = true;
 	}
 
 	public void HideBackImage(float fadeTime)
 	{
-		backImageName = null;
 		imageShowing = false;
 	}
 

@@ -8,16 +8,8 @@ public class GameHUD : BaseHUD
 {
 	public GameObject[] hideInCinematic;
 
-	protected bool cinematicMode;
-
-	public bool IsCinematicMode
-	{
-		get { return cinematicMode; }
-	}
-
 	public void SetCinemaicMode(bool enable)
 	{
-		cinematicMode = enable;
 		if (hideInCinematic != null) {
 			foreach (GameObject go in hideInCinematic) {
 				if (go != null) {

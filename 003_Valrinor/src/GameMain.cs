@@ -7,12 +7,6 @@ using UnityEngine;
 /// </summary>
 public class GameMain : MonoBehaviour
 {
-	private static GameMain instance;
-
-	public static GameMain Instance {
-		get { return instance; }
-	}
-
 	/// <summary>True once the managers run and the first server request has come back.</summary>
 	public bool IsUp { get; private set; }
 
@@ -21,7 +15,6 @@ public class GameMain : MonoBehaviour
 
 	void Awake()
 	{
-		instance = this;
 		DontDestroyOnLoad(gameObject);
 
 		Net.Controller controller = Net.Controller.Instance;
@@ -50,11 +43,5 @@ public class GameMain : MonoBehaviour
 			else
 				Debug.Log("GameMain: ReqTime failed, playing offline");
 		});
-	}
-
-	void OnDestroy()
-	{
-		if (instance == this)
-			instance = null;
 	}
 }

@@ -8,13 +8,6 @@ public class HomeTownMode : SceneMode
 	public Transform buildingRoot;
 	public Transform viewPoint;
 
-	protected GameBuilding focusBuilding;
-
-	public GameBuilding FocusBuilding
-	{
-		get { return focusBuilding; }
-	}
-
 	/// <summary>
 	/// The object of the building with that id, or null.
 	/// </summary>
@@ -55,7 +48,6 @@ public class HomeTownMode : SceneMode
 
 	public void SetBuildingFocus(GameBuilding building)
 	{
-		focusBuilding = building;
 		if (building != null) {
 			MoveViewPoint(building.transform.position, 0.5f);
 		}

@@ -4,5 +4,4 @@
 public class KakaoUserInfo
 {
 	public long UserID;
-	public string nickName;
 }

@@ -4,7 +4,6 @@
 /// </summary>
 public class ModeShopItemInfo
 {
-	public int slot;
 	public ModeShopCategory Category;
 	public CommonItemInfo commonItemInfo;
 	/// <summary>The price: which currency (code) and how much (count).</summary>

@@ -139,7 +139,7 @@ public partial class ProtocolController : MonoBehaviour
                 {
                     ArtifactsInfo info = UserAccountInfo.Instance.FindIArtifactsFromInventory(itemSeq);
                     if (info != null)
-                        info.SetEquip(charSeq, slot);
+                        info.SetEquip(charSeq);
 
                     if (result != null)
                     {
@@ -262,7 +262,7 @@ public partial class ProtocolController : MonoBehaviour
                     for (int i = 0; i < inventory.Count; i++)
                     {
                         if (inventory[i].charSeq == charSeq)
-                            inventory[i].SetEquip(0, -1);
+                            inventory[i].SetEquip(0);
                     }
                     UserAccountInfo.Instance.UpdateBattlePoint(ack.character);
 

@@ -17,10 +17,6 @@ public class RewardInfo
 		SetRewardInfo(reward);
 	}
 
-	public BS.Reward Reward {
-		get { return reward; }
-	}
-
 	/// <summary>
 	/// What was gained, one entry per item kind; null until a reward is set.
 	/// </summary>

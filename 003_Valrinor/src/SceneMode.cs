@@ -12,13 +12,6 @@ public class SceneMode : MonoBehaviour
 	[System.NonSerialized]
 	public bool isInitMode;
 
-	protected bool cinematicMode;
-
-	public bool IsCinematicMode
-	{
-		get { return cinematicMode; }
-	}
-
 	/// <summary>
 	/// Called by the changer when the mode starts; the mode is ready (isInitMode) when it returns.
 	/// </summary>
@@ -34,7 +27,6 @@ public class SceneMode : MonoBehaviour
 
 	public void SetCinemaicMode(bool enable)
 	{
-		cinematicMode = enable;
 		if (hideInCinematic != null) {
 			foreach (GameObject go in hideInCinematic) {
 				if (go != null) {

@@ -23,10 +23,6 @@ public class SetArtifactsInfo
 		return info;
 	}
 
-	public string dispName {
-		get { return data.localizedNames[LanguageController.current]; }
-	}
-
 	public string ReferenceImage {
 		get { return data.referenceImage; }
 	}

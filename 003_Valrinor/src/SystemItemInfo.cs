@@ -29,10 +29,6 @@ public class SystemItemInfo
 		return info;
 	}
 
-	public SystemItemBaseData Data {
-		get { return data; }
-	}
-
 	public SystemItemType Type {
 		get { return data.type; }
 	}

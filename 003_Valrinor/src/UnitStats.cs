@@ -88,11 +88,6 @@ public class UnitStats
 		set { moveSpeed = value; }
 	}
 
-	public StatsMask Mask
-	{
-		get { return statsMask; }
-	}
-
 	public void SetStatsMask(StatsMask mask)
 	{
 		statsMask = mask;

@@ -52,10 +52,6 @@ namespace Net {
 			set { serverAddress = value; }
 		}
 
-		public bool IsConnected {
-			get { return connected; }
-		}
-
 		/// <summary>
 		/// Assigns the request's sequence number at once and returns the routine that sends it and
 		/// waits for the reply; yield it from a coroutine. Afterwards GetResponsePacket(seq) hands

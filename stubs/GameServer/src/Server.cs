@@ -20,7 +20,6 @@ namespace GameServer
         readonly object gate = new object();
         readonly Dictionary<string, Action<object, object>> fills = new Dictionary<string, Action<object, object>>();
         readonly Dictionary<string, byte[]> rawBodies = new Dictionary<string, byte[]>();
-        readonly Dictionary<string, int> errors = new Dictionary<string, int>();
         readonly List<object> requests = new List<object>();
         Thread thread;
 
@@ -66,12 +65,6 @@ namespace GameServer
         public void ReplyRaw(string reqName, byte[] body)
         {
             lock (gate) rawBodies[reqName] = body;
-        }
-
-        /// <summary>Answers the request type reqName with this error code and no ack.</summary>
-        public void ReplyError(string reqName, int errorCode)
-        {
-            lock (gate) errors[reqName] = errorCode;
         }
 
         /// <summary>The requests received so far, as read with the model.</summary>
@@ -126,8 +119,7 @@ namespace GameServer
             lock (gate)
             {
                 requests.Add(request);
-                if (errors.TryGetValue(reqName, out error)) { }
-                else if (rawBodies.TryGetValue(reqName, out ackBytes)) { }
+                if (rawBodies.TryGetValue(reqName, out ackBytes)) { }
                 else
                 {
                     fills.TryGetValue(ackType.Name, out fill);

@@ -65,10 +65,49 @@ namespace UnityEngine
                 foreach (Type t in new[] { req.m_Type0, req.m_Type1, req.m_Type2 })
                     if (t != null && GetComponent(t) == null) AddComponent(t);
             var c = (Component)Activator.CreateInstance(componentType, true);
+            FillSerializedDefaults(c, 0);
             c.m_GameObject = this;
             m_Components.Add(c);
             if (activeInHierarchy) PlayerLoop.Wake(c);
             return c;
+        }
+
+        // As Unity's serializer does for a new component: a serialized field left null becomes "" (string),
+        // an empty array or List<T>, or a new instance of its [Serializable] class, filled the same way down to depth 7.
+        static void FillSerializedDefaults(object target, int depth)
+        {
+            if (depth > 7) return;
+            for (Type t = target.GetType(); t != null && t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component) && t != typeof(object); t = t.BaseType)
+            {
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (f.IsInitOnly || f.IsNotSerialized || (!f.IsPublic && !f.IsDefined(typeof(SerializeField), false))) continue;
+                    Type ft = f.FieldType;
+                    object value = f.GetValue(target);
+                    if (value == null)
+                    {
+                        if (ft == typeof(string)) value = "";
+                        else if (ft.IsArray && ft.GetArrayRank() == 1 && IsSerializedElement(ft.GetElementType())) value = Array.CreateInstance(ft.GetElementType(), 0);
+                        else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>) && IsSerializedElement(ft.GetGenericArguments()[0])) value = Activator.CreateInstance(ft);
+                        else if (IsSerializableClass(ft) && ft.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null) value = Activator.CreateInstance(ft, true);
+                        else continue;
+                        f.SetValue(target, value);
+                    }
+                    if (IsSerializableClass(ft)) FillSerializedDefaults(value, depth + 1);
+                }
+            }
+        }
+
+        static bool IsSerializableClass(Type t)
+        {
+            return t.IsClass && !t.IsAbstract && t.IsSerializable && !typeof(Object).IsAssignableFrom(t) && !typeof(Delegate).IsAssignableFrom(t)
+                && !t.IsArray && !t.IsGenericType && t.Namespace != "System" && !(t.Namespace ?? "").StartsWith("System.");
+        }
+
+        static bool IsSerializedElement(Type t)
+        {
+            return t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t) || IsSerializableClass(t)
+                || (t.IsValueType && (t.IsSerializable || t.Namespace == "UnityEngine"));
         }
 
         public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
