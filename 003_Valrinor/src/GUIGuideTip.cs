@@ -15,9 +15,11 @@ public class GUIGuideTip : MonoBehaviour
 		if (uiText != null) {
 			uiText.text = text;
 		}
+		gameObject.SetActive(true);
 	}
 
 	public void Close()
 	{
+		gameObject.SetActive(false);
 	}
 }

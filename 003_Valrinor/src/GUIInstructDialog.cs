@@ -16,10 +16,12 @@ public class GUIInstructDialog : MonoBehaviour
 		if (uiText != null) {
 			uiText.text = action.guideText;
 		}
+		gameObject.SetActive(true);
 	}
 
 	public void Close()
 	{
+		gameObject.SetActive(false);
 	}
 
 	public void OnClose()

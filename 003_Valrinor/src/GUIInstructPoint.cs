@@ -7,9 +7,14 @@ public class GUIInstructPoint : MonoBehaviour
 {
 	public void Show(GameObject pointTarget, Vector2 pointOffset)
 	{
+		if (pointTarget != null) {
+			transform.position = pointTarget.transform.position + (Vector3)pointOffset;
+		}
+		gameObject.SetActive(pointTarget != null);
 	}
 
 	public void Hide()
 	{
+		gameObject.SetActive(false);
 	}
 }

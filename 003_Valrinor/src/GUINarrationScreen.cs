@@ -13,6 +13,7 @@ public class GUINarrationScreen : MonoBehaviour
 	protected bool isOpen;
 	protected bool imageShowing;
 	protected List<UILabel> captions = new List<UILabel>();
+	protected UILabel chapterInfo;
 
 	public void Open(NarrationScreenAction action, bool black)
 	{
@@ -76,10 +77,20 @@ public class GUINarrationScreen : MonoBehaviour
 
 	public void ShowChapterInfo(NarrationChapterAction action)
 	{
+		if (chapterInfo == null) {
+			GameObject go = new GameObject("ChapterInfo");
+			go.transform.parent = transform;
+			chapterInfo = go.AddComponent<UILabel>();
+		}
+		chapterInfo.text = action.headline + "\n" + action.title;
+		chapterInfo.gameObject.SetActive(true);
 	}
 
 	public void HideChapterInfo()
 	{
+		if (chapterInfo != null) {
+			chapterInfo.gameObject.SetActive(false);
+		}
 	}
 
 	public void ShowBackImage(NarrationImageAction action)
