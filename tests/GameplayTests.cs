@@ -59,6 +59,7 @@ public class GameplayTests
         var spawner = Spawner(PawnPrefab(), new[] {
             new MissionInfo { state = MissionInfo.MissionState.Active, type = MissionInfo.MissionType.ReachDestination, position = destination, radius = 0.5f }
         });
+        spawner.id = "enemy_goblin";
         spawner.enemyType = EnemyType.Normal;
 
         Assert.True(PlayerLoop.RunUntil(() => spawner.GetMissionActor() != null, 100));
@@ -67,8 +68,8 @@ public class GameplayTests
         Assert.Equal(2, pawn.TeamNo);
         Assert.True(pawn.Controller.EnableAI);
         float factor = GameDataSet.Instance.enemyStatsFactorTable[(int)EnemyType.Normal - 1].hp;
-        Assert.Equal((int)(1000 * factor), (int)pawn.Stats._hpMax);   // the character's health, scaled by its enemy type
-        Assert.NotEqual(1000, (int)pawn.Stats._hpMax);
+        Assert.Equal((int)(300 * factor), (int)pawn.Stats._hpMax);   // the character's health, scaled by its enemy type
+        Assert.NotEqual(300, (int)pawn.Stats._hpMax);
         Assert.Equal((int)pawn.Stats._hpMax, (int)pawn.Stats._hp);
 
         PlayerLoop.Run(10);

@@ -54,6 +54,38 @@ public class NetTests
     }
 
     [Fact]
+    public void AnExpItemRaisesTheHeroAndAnErrorReplyShowsTheTextOfItsCodeAndLeavesTheHero()
+    {
+        Boot.Game();
+        PawnInfo hero = UserAccountInfo.Instance.UpdateMyCharacter(new BS.Character { seq = 9002, code = 2, level = 3 });
+        Boot.Server.Reply<BS.AckUseExpItem>(ack => ack.character = new BS.Character { seq = 9002, code = 2, level = 4 });
+        bool? result = null;
+
+        ProtocolController.AsyncReqUseExpItem(77, 9002, 1, r => result = r);
+        Assert.True(Boot.RunUntil(() => result != null));
+        Assert.True(result);
+        Assert.Equal(4, hero.Level);
+
+        // 30007 carries several ErrorCode names: the dialog shows its row's text, in the current language.
+        Boot.Server.Reply<BS.AckUseExpItem>(ack => ack.character = new BS.Character { seq = 9002, code = 2, level = 11 });
+        Boot.Server.ReplyError("ReqUseExpItem", BS.ErrorCode.NotEnough);
+        result = null;
+        ProtocolController.AsyncReqUseExpItem(77, 9002, 1, r => result = r);
+        Assert.True(Boot.RunUntil(() => result != null));
+        Assert.False(result);
+        Assert.Equal(4, hero.Level);
+        GUIMessageDialog dialog = (GUIMessageDialog)GUIPopupWindow.Find("MessageDialog");
+        Assert.Equal("재화가 부족합니다.", dialog.uiMessage.text);
+
+        // A code with no row shows its number.
+        Boot.Server.ReplyError("ReqUseExpItem", BS.ErrorCode.SystemError);
+        result = null;
+        ProtocolController.AsyncReqUseExpItem(77, 9002, 1, r => result = r);
+        Assert.True(Boot.RunUntil(() => result != null));
+        Assert.Equal("80000", dialog.uiMessage.text);
+    }
+
+    [Fact]
     public void WhenTheServerIsGoneTheRequestFailsAndTheControllerReportsTheDisconnect()
     {
         Boot.Game();

@@ -211,6 +211,10 @@ public class WindowTests
         Assert.Equal(new long[] { 11, 12 }, window.uiArtifactsPanel.GetChildList<GUIArtifactsItem>().Select(i => i.Data.SeqNo));
         Assert.Equal("2/100", Text(window, "RightFrame/Top/ItemCount"));
         Assert.Same(inventory[0], window.uiBlacksmithUpgradeWindow.uiTargetItem.Data);
+        // Its power and stats: the set's bonus first, then its own.
+        Assert.Equal("15", Text(window.uiBlacksmithUpgradeWindow, "CenterInfo/Power/Value"));
+        Assert.Equal(new[] { "Hp Max +50", "Attacking Power +15" }, window.uiBlacksmithUpgradeWindow.uiArtifactsStatsPanel
+            .GetChildList<GUIArtifactsParamItem>().Select(i => Text(i, "Name") + " " + Text(i, "Value")));
 
         // Sale: a click chooses an artifact and prices it; selling sends its seq to the server.
         window.OnClickTap(window.transform.FindChild("RightFrame/Tap/Sale").gameObject);
@@ -348,6 +352,7 @@ public class WindowTests
 
         Assert.Equal("Steel Boots", window.InfoPane.ItemName.text);
         Assert.Equal("[ff0000]레벨 5 필요[-]", window.InfoPane.RequiresLevelLabel.text);
+        Assert.Equal(new[] { "Hp Max +40", "Dodge Prob +0.02", "", "" }, window.InfoPane.StatLabels.Select(l => l.text));
         GUICraftRecipePane recipe = window.ScrollPanel.GetComponentInChildren<GUICraftRecipePane>();
         Assert.Equal("1,500", recipe.GoldCostLabel.text);
         Assert.True(recipe.Recipe2Part.gameObject.activeSelf);

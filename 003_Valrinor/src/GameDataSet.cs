@@ -78,6 +78,10 @@ public class GameDataSet : MonoBehaviour
 	/// Where each item can be had (NavigationInfo.GetMapList).
 	/// </summary>
 	public NavigationInfo.Place[] navigationTable = new NavigationInfo.Place[0];
+	/// <summary>
+	/// The text of each error code the server or the client's own checks raise.
+	/// </summary>
+	public ServerErrorCodeData[] serverErrorCodeDataTable = new ServerErrorCodeData[0];
 
 	protected void Awake()
 	{
@@ -205,6 +209,11 @@ public class GameDataSet : MonoBehaviour
 	public SkillDescInfoBaseData FindSkillDescInfoData(string skillId)
 	{
 		return Array.Find(skillDescInfoDataTable, d => d.id == skillId);
+	}
+
+	public ServerErrorCodeData FindServerErrorCodeData(BS.ErrorCode code)
+	{
+		return Array.Find(serverErrorCodeDataTable, d => d.errorCode == code);
 	}
 
 	public string GetAffectString(Affect.TYPE type)

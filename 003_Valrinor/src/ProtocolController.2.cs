@@ -1046,9 +1046,9 @@ public partial class ProtocolController : UnityEngine.MonoBehaviour
 					MetricInfo.Instance.Set(ack.metric);
 					
 					// success needs both a parsed ack and a packet without an error flag. The
-					// metric is updated in either case once the ack parses.
+					// metric is updated in either case once the ack parses, the hero only on success.
 					success = !packet.HasError;
-					if(!success)
+					if(success)
 					{
 						UserAccountInfo.Instance.UpdateMyCharacter(ack.character);
 					}

@@ -74,16 +74,20 @@ public partial class ProtocolController : MonoBehaviour
     public class ErrorHelperClass : IErrorHandler
     {
         /// <summary>
-        /// Shows the error in a message dialog. Returns false for success codes, which need no
-        /// message.
+        /// Shows the error in a message dialog: the text of the code's row in the game data, in the
+        /// current language, or the code's number when it has no row (a number carries several
+        /// ErrorCode names, so the name is not shown). Returns false for success codes, which need
+        /// no message.
         /// </summary>
         public bool Handle(ErrorCode code)
         {
             if (code == ErrorCode.NoError)
                 return false;
 
-            ALDebug.LogError("ProtocolController error : " + code);
-            GUIMessageDialog.ShowDialog(string.Empty, S.Format("{0} ({1})", code, (int)code), GUIMessageDialog.MessageType.NoButton);
+            ALDebug.LogError("ProtocolController error : " + (int)code);
+            ServerErrorCodeData data = GameDataSet.Instance.FindServerErrorCodeData(code);
+            string text = data != null ? data.localizedDescs[LanguageController.current] : ((int)code).ToString();
+            GUIMessageDialog.ShowDialog(string.Empty, text, GUIMessageDialog.MessageType.NoButton);
             return true;
         }
 

@@ -1,6 +1,7 @@
 // Game server stand-in (not the game's server): a plain HTTP server on 127.0.0.1 for runs and tests.
 // It reads each request (POST /<ReqType>?seq=N, body written with the LanteTia model) and answers the
-// paired ack (ReqX -> AckX) with the ack's own code and the fields a test gives it; nothing else.
+// paired ack (ReqX -> AckX) with the ack's own code and the fields a test gives it, under the error
+// code a test gives it (0 unless set); nothing else.
 // Reply body: int32 error code, int32 flags (bit 0: an ack follows), then the ack's bytes.
 using System;
 using System.Collections.Generic;
@@ -20,6 +21,7 @@ namespace GameServer
         readonly object gate = new object();
         readonly Dictionary<string, Action<object, object>> fills = new Dictionary<string, Action<object, object>>();
         readonly Dictionary<string, byte[]> rawBodies = new Dictionary<string, byte[]>();
+        readonly Dictionary<string, int> errors = new Dictionary<string, int>();
         readonly List<object> requests = new List<object>();
         Thread thread;
 
@@ -65,6 +67,12 @@ namespace GameServer
         public void ReplyRaw(string reqName, byte[] body)
         {
             lock (gate) rawBodies[reqName] = body;
+        }
+
+        /// <summary>Answers the request type reqName with this error code; its ack still follows as set.</summary>
+        public void ReplyError(string reqName, BS.ErrorCode error)
+        {
+            lock (gate) errors[reqName] = (int)error;
         }
 
         /// <summary>The requests received so far, as read with the model.</summary>
@@ -119,6 +127,7 @@ namespace GameServer
             lock (gate)
             {
                 requests.Add(request);
+                errors.TryGetValue(reqName, out error);
                 if (rawBodies.TryGetValue(reqName, out ackBytes)) { }
                 else
                 {
