@@ -127,8 +127,8 @@ public class EventActionTests
         Assert.True(pawn.Controller.IsInState("StandByState"));
     }
 
-    // A speech line turns the speaker to whom it speaks to, stops the game while the dialog shows, and ends when the
-    // player closes the dialog; the game runs again.
+    // A speech line turns the speaker to whom it speaks to, shows in the speech dialog's label and stops the game while
+    // the dialog shows, and ends when the player closes the dialog; the game runs again.
     [Fact]
     public void SpeechDialogHoldsTheGameUntilThePlayerClosesIt()
     {
@@ -150,13 +150,15 @@ public class EventActionTests
         PlayerLoop.Run(20);
         Assert.Same(speech, seq.CurrentAction);
         Assert.True(GUIEventPanel.SpeechDialog.IsOpen);
-        Assert.Equal("Hello", GUIEventPanel.SpeechDialog.Text);
+        Assert.Equal("Hello", GUIEventPanel.SpeechDialog.uiText.text);
+        Assert.True(GUIEventPanel.SpeechDialog.gameObject.activeSelf);
         Assert.Equal(0f, Time.timeScale);
         Assert.InRange(speaker.desireRotation.eulerAngles.y, 89f, 91f);
 
         GUIEventPanel.SpeechDialog.OnClose();
         Assert.True(PlayerLoop.RunUntil(() => EventSequencer.ActiveSeq == null, 10));
         Assert.False(GUIEventPanel.SpeechDialog.IsOpen);
+        Assert.False(GUIEventPanel.SpeechDialog.gameObject.activeSelf);
         Assert.Equal(1f, Time.timeScale);
     }
 

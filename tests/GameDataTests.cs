@@ -146,8 +146,7 @@ public class GameDataTests
     public void EventAlarmShowsTheFirstHintOnTheHudAndAOneTimeHintOnlyOnce()
     {
         Boot.Game();
-        GameObject hudAlarm = GUIPopupWindow.CreatePlaceholder(typeof(GUIEventAlarm), "EventAlarm", BaseHUD.HUD.transform);
-        hudAlarm.SetActive(true);
+        GUIEventAlarm hudAlarm = BaseHUD.HUD.GetComponentsInChildren<GUIEventAlarm>(true).Single();
 
         GameObject root = new GameObject("EventAlarm");
         root.SetActive(false);
@@ -166,16 +165,16 @@ public class GameDataTests
         // The event hint outranks the base one.
         alarm.Show();
         Assert.Same(festival, alarm.ActiveAlarm);
-        Assert.Equal("The festival is on", hudAlarm.GetComponent<GUIEventAlarm>().uiDesc.text);
+        Assert.Equal("The festival is on", hudAlarm.uiDesc.text);
         Assert.True(festival.isShow);
 
         // Once shown, the one-time hint gives way.
         alarm.Show();
         Assert.Same(build, alarm.ActiveAlarm);
-        Assert.Equal("Build a mine", hudAlarm.GetComponent<GUIEventAlarm>().uiDesc.text);
+        Assert.Equal("Build a mine", hudAlarm.uiDesc.text);
 
         alarm.Hide();
-        Assert.False(hudAlarm.activeSelf);
+        Assert.False(hudAlarm.gameObject.activeSelf);
     }
 
     [Fact]

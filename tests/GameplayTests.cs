@@ -1,5 +1,6 @@
 // Gameplay components of 003_Valrinor (job 5), each placed on GameObjects in the running game (Boot.Game) and run
 // under the stand-in's player loop: a spawner spawns a pawn that walks its mission, a turret picks its target.
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -171,5 +172,31 @@ public class GameplayTests
         minion.transform.position = new Vector3(0f, 0f, 15f);
         Assert.True(PlayerLoop.RunUntil(() => turret.AimTarget == hero, 100));
         Assert.True(turret.IsInState("ChasingState"));
+    }
+    // A unit's head-up info stands under the HUD's panel and follows the unit on screen once a camera looks at it.
+    [Fact]
+    public void HeadUpInfoFollowsItsPawnOnTheHudPanel()
+    {
+        Boot.Game();
+        int exceptions = 0;
+        Application.logMessageReceived += (text, stack, type) => { if (type == LogType.Exception) exceptions++; };
+        var camera = new GameObject("Camera").AddComponent<Camera>();
+        camera.transform.position = new Vector3(0f, 0f, -10f);
+        GamePawn pawn = Enemy("Hero", Vector3.zero, UnitType.Hero);
+        pawn.dispName = "Lindel";
+        new GameObject("HeadUpInfo").AddComponent<HeadUpInfo>().transform.parent = pawn.transform;
+        PlayerLoop.Run(3);
+
+        UIFollowTarget follow = BaseHUD.HUD.GetComponentsInChildren<UIFollowTarget>().Single();
+        Assert.Same(BaseHUD.HUD.GetComponent<UIPanel>(), follow.uiPanel);
+        Assert.Equal("Lindel", follow.GetComponent<GUIHeadUpInfo>().uiName.text);
+        Assert.Equal(Vector3.zero, follow.transform.localPosition);
+
+        pawn.transform.position = new Vector3(2f, 1f, 0f);
+        PlayerLoop.Run(2);
+        Vector3 view = camera.WorldToViewportPoint(pawn.transform.position);
+        Assert.Equal(new Vector3(follow.uiPanel.width * (view.x - 0.5f), follow.uiPanel.height * (view.y - 0.5f), 0f), follow.transform.localPosition);
+        Assert.True(follow.transform.localPosition.x > 0f && follow.transform.localPosition.y > 0f);
+        Assert.Equal(0, exceptions);
     }
 }

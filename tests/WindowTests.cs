@@ -311,7 +311,16 @@ public class WindowTests
         PawnInfo lindel = PawnInfo.Create("hero_lindel", 2, default(BS.Rarity), 3, new[] { 2, 1, 0, 0, 0 }, 0, 101);
         PawnInfo mira = PawnInfo.Create("hero_mira", 1, default(BS.Rarity), 5, null, 0, 102);
 
-        GUIHeroesHallWindow window = (GUIHeroesHallWindow)GUIListWindow.Show("HeroesHallWindow", lindel, new List<PawnInfo> { lindel, mira });
+        UserAccountInfo.Instance.myPawnHeroList.AddRange(new[] { lindel, mira });
+
+        // The hall's hero list on the HUD lists the player's heroes; adding one opens the hall at it.
+        GUIHeroesHallCharacterListWindow list = BaseHUD.HUD.GetComponentsInChildren<GUIHeroesHallCharacterListWindow>(true).Single();
+        list.Show(null);
+        List<GUICharacterMoreInfoItem> items = list.uiCommonPanel.GetChildList<GUICharacterMoreInfoItem>();
+        Assert.Equal(new[] { lindel, mira }, items.Select(i => i.CurPawnInfo).OrderBy(p => p.id));
+        list.OnAddCharacter(items.Single(i => i.CurPawnInfo == lindel));
+        GUIHeroesHallWindow window = (GUIHeroesHallWindow)GUIPopupWindow.Find("HeroesHallWindow");
+        Assert.True(window.gameObject.activeSelf);
 
         Assert.Same(lindel, window.SelectedPawn);
         Assert.Equal("린델", window.uiCharacterWindow.uiName.text);
@@ -446,8 +455,8 @@ public class WindowTests
     public void UnregisterWindowLeavesOnlyWhenTheShownCodeIsTypedBack()
     {
         Boot.Game();
-        GUIUnregisterWindow window = GUIPopupWindow.CreatePlaceholder(typeof(GUIUnregisterWindow), "UnregisterWindow", BaseHUD.HUD.transform).GetComponent<GUIUnregisterWindow>();
-        window.gameObject.SetActive(true);
+        GUIPopupWindow.Show("OptionWindow");
+        GUIUnregisterWindow window = GUIPopupWindow.Find("OptionWindow").GetComponentsInChildren<GUIUnregisterWindow>(true).Single();
         PlayerLoop.Step();
         Assert.False(window.gameObject.activeSelf);
         window.Show();

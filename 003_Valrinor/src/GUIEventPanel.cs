@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// The GUI that scripted events use: the guide tip, the instruct dialog and pointer, the speech
 /// dialog, the narration screen, and the focus on one object (the rest dimmed, input blocked). Missing parts are added
-/// blank, and the panel itself is made on first use when the scene has none.
+/// as their placeholders (with their labels), and the panel itself is made on first use when the scene has none.
 /// </summary>
 public class GUIEventPanel : MonoBehaviour
 {
@@ -56,9 +56,9 @@ public class GUIEventPanel : MonoBehaviour
 			part = GetComponentInChildren<T>();
 		}
 		if (part == null) {
-			GameObject child = new GameObject(partName);
-			child.transform.parent = transform;
-			part = child.AddComponent<T>();
+			GameObject child = GUIPopupWindow.CreatePlaceholder(typeof(T), partName, transform);
+			child.SetActive(true);
+			part = child.GetComponent<T>();
 		}
 		return part;
 	}

@@ -21,11 +21,13 @@ public class GUISpeechDialog : MonoBehaviour
 			uiText.text = action.dialogText;
 		}
 		isOpen = true;
+		gameObject.SetActive(true);
 	}
 
 	public void Close()
 	{
 		isOpen = false;
+		gameObject.SetActive(false);
 	}
 
 	public void OnClose()
