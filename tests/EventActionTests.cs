@@ -160,6 +160,39 @@ public class EventActionTests
         Assert.Equal(1f, Time.timeScale);
     }
 
+    // A fade and a scene mode change run on the game's own fader and scene modes: the sequence ends, the lock goes and
+    // the next sequence starts.
+    [Fact]
+    public void FadeAndSceneModeChangeEndTheirSequenceAndTheNextOneStarts()
+    {
+        Boot.Game();
+        Assert.True(PlayerLoop.RunUntil(() => !SceneModeChanger.IsInFading(), 100));   // the home town fades in first
+        Assert.Equal("HomeTownMode", SceneModeChanger.ActiveSceneMode.name);
+        var first = SequenceObject("Fade_Test", "Fade_Start", out EventSequencer _);
+        var fade = Action<FadeScreenAction>(first, "fade");
+        fade.fadeOut = true;
+        fade.fadeTime = 0.1f;
+        Action<ChangeSceneModeAction>(first, "mode").sceneMode = "HeroesHallMode";
+        first.SetActive(true);
+        var wall = new GameObject("Wall");
+        var second = SequenceObject("Next_Test", "Next_Start", out EventSequencer _);
+        ActiveObject(second, "hide", new GameObject[0], new[] { wall });
+        second.SetActive(true);
+        PlayerLoop.Step();
+
+        EventSequencer.TriggerEvent("Fade_Start", null);
+        Assert.True(PlayerLoop.RunUntil(() => EventSequencer.ActiveSeq == null, 100));
+        Assert.False(LockPanel.Instance.gameObject.activeSelf);
+        Assert.Equal(1f, GameController.Instance.fader.GetFadeTime());                  // the step's fade time is undone
+        Assert.True(PlayerLoop.RunUntil(() => !SceneModeChanger.IsInFading(), 200));
+        Assert.Equal("HeroesHallMode", SceneModeChanger.ActiveSceneMode.name);
+        Assert.True(SceneModeChanger.ActiveSceneMode.isInitMode);
+
+        Assert.True(wall.activeSelf);
+        EventSequencer.TriggerEvent("Next_Start", null);
+        Assert.True(PlayerLoop.RunUntil(() => !wall.activeSelf, 100));
+    }
+
     [Fact]
     public void SequenceWhoseConditionFailsDoesNotStart()
     {

@@ -250,6 +250,7 @@ public class WindowTests
         window.OnGameStart();
         Assert.True(Boot.RunUntil(() => Boot.Server.Requests.OfType<BS.ReqStartCampaign>().Any()));
         Assert.Equal(2, Boot.Server.Requests.OfType<BS.ReqStartCampaign>().Single().stage);
+        Assert.True(Boot.RunUntil(() => Application.loadedLevelName == "Campaign_1_2"));   // the home town's fader loads the stage
 
         // Without the stamina, the start points to where stamina is had instead.
         UserAccountInfo.Instance.SetResource(new BS.Resource { stamina = 1, maxstamina = 30 });
@@ -271,6 +272,7 @@ public class WindowTests
         window.OnGameStart();
         Assert.True(Boot.RunUntil(() => Boot.Server.Requests.OfType<BS.ReqStartArena>().Any()));
         Assert.Equal(77L, Boot.Server.Requests.OfType<BS.ReqStartArena>().Single().targetId);
+        Assert.True(Boot.RunUntil(() => Application.loadedLevelName == "PVP_Colosseum"));
     }
 
     [Fact]

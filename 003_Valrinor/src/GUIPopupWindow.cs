@@ -216,7 +216,7 @@ public class GUIPopupWindow : MonoBehaviour
 			JsonData children = table[t.Name];
 			foreach (string path in children.Keys)
 				if (!path.StartsWith("#") && !path.StartsWith("@"))
-					AddChild(obj.transform, path, (string)children[path]);
+					AddChild(obj.transform, path, (string)children[path], depth, links);
 		}
 
 		Component component = obj.GetComponent(type);
@@ -337,7 +337,7 @@ public class GUIPopupWindow : MonoBehaviour
 		return prefabRoot;
 	}
 
-	static void AddChild(Transform root, string path, string componentName)
+	static void AddChild(Transform root, string path, string componentName, int depth, List<KeyValuePair<Component, FieldInfo>> links)
 	{
 		// "." names the object itself.
 		Transform node = root;
@@ -354,7 +354,10 @@ public class GUIPopupWindow : MonoBehaviour
 		if (string.IsNullOrEmpty(componentName))
 			return;
 		Type type = FindType(componentName);
-		if (type != null && node.GetComponent(type) == null)
+		// One of the game's own components gets its references as the placeholder's own does.
+		if (type != null && type.Assembly == typeof(GUIPopupWindow).Assembly)
+			Build(node.gameObject, type, depth + 1, links);
+		else if (type != null && node.GetComponent(type) == null)
 			node.gameObject.AddComponent(type);
 	}
 

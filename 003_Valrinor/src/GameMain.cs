@@ -26,7 +26,15 @@ public class GameMain : MonoBehaviour
 		gameObject.AddComponent<UserAccountInfo>();
 		Debug.Log("GameMain: UserAccountInfo up");
 
+		GameObject fader = new GameObject("Fader");
+		fader.tag = "Fader";
+		fader.transform.parent = transform;
+		fader.AddComponent<GUILevelTransaction>();
 		gameObject.AddComponent<GameController>();
+
+		GameObject town = GUIPopupWindow.CreatePlaceholder(typeof(SceneModeChanger), "SceneModeChanger", transform);
+		town.GetComponent<SceneModeChanger>().startMode = "HomeTownMode";
+		town.SetActive(true);
 
 		GUIPopupWindow.CreatePlaceholder(typeof(BaseHUD), "HUD", gameObject.AddComponent<GameDataSet>().transform).SetActive(true);
 
