@@ -254,6 +254,7 @@ public class WindowTests
         window.OnGameStart();
         Assert.True(Boot.RunUntil(() => Boot.Server.Requests.OfType<BS.ReqStartCampaign>().Any()));
         Assert.Equal(2, Boot.Server.Requests.OfType<BS.ReqStartCampaign>().Single().stage);
+        Assert.True(Boot.RunUntil(() => Application.loadedLevelName == "Campaign_1_2"));   // the home town's fader loads the stage
 
         // Without the stamina, the start points to where stamina is had instead.
         UserAccountInfo.Instance.SetResource(new BS.Resource { stamina = 1, maxstamina = 30 });
@@ -275,6 +276,7 @@ public class WindowTests
         window.OnGameStart();
         Assert.True(Boot.RunUntil(() => Boot.Server.Requests.OfType<BS.ReqStartArena>().Any()));
         Assert.Equal(77L, Boot.Server.Requests.OfType<BS.ReqStartArena>().Single().targetId);
+        Assert.True(Boot.RunUntil(() => Application.loadedLevelName == "PVP_Colosseum"));
     }
 
     [Fact]
@@ -317,8 +319,8 @@ public class WindowTests
 
         UserAccountInfo.Instance.myPawnHeroList.AddRange(new[] { lindel, mira });
 
-        // The hall's hero list on the HUD lists the player's heroes; adding one opens the hall at it.
-        GUIHeroesHallCharacterListWindow list = BaseHUD.HUD.GetComponentsInChildren<GUIHeroesHallCharacterListWindow>(true).Single();
+        // The hero list of the hall's scene mode lists the player's heroes; adding one opens the hall at it.
+        GUIHeroesHallCharacterListWindow list = UnityEngine.Object.FindObjectOfType<SceneModeChanger>().GetComponentsInChildren<GUIHeroesHallCharacterListWindow>(true).Single();
         list.Show(null);
         List<GUICharacterMoreInfoItem> items = list.uiCommonPanel.GetChildList<GUICharacterMoreInfoItem>();
         Assert.Equal(new[] { lindel, mira }, items.Select(i => i.CurPawnInfo).OrderBy(p => p.id));
