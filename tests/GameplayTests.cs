@@ -172,4 +172,29 @@ public class GameplayTests
         Assert.True(PlayerLoop.RunUntil(() => turret.AimTarget == hero, 100));
         Assert.True(turret.IsInState("ChasingState"));
     }
+
+    // A building creator copies its prefab, whose stats carry over into the copy (as Unity's serializer carries
+    // them) before the creator scales them; the prefab keeps its own.
+    [Fact]
+    public void BuildingCreatorScalesThePrefabsStats()
+    {
+        Boot.Game();
+        var prefab = new GameObject("MinePrefab").AddComponent<GameBuilding>();
+        prefab.Stats._hpMax = 500;
+        prefab.Stats._attackingPower = 30;
+        var creator = new GameObject("Creator").AddComponent<BuildingCreator>();
+        creator.id = "iron_mine";
+        creator.level = 1;
+        creator.prefab = prefab.gameObject;
+        creator.healthMultiply = 2f;
+        creator.addHealth = 25;
+        creator.attackPowerMultiply = 1.5f;
+        creator.addAttackPower = 5;
+
+        GameBuilding building = creator.CreateBuildingImmediate();
+
+        Assert.Equal(1025, (int)building.Stats._hp);
+        Assert.Equal(50, (int)building.Stats._attackingPower);
+        Assert.Equal(500, (int)prefab.Stats._hpMax);
+    }
 }

@@ -222,6 +222,30 @@ public class WindowTests
         Assert.True(Boot.RunUntil(() => Boot.Server.Requests.OfType<BS.ReqSellItem>().Any()));
         Assert.Equal(new long[] { 12 }, Boot.Server.Requests.OfType<BS.ReqSellItem>().Single().seqs);
 
+        // Manufacture: a click on a recipe reaches its tab, which shows the materials it takes; a
+        // craft takes them off, or takes the server's counts when the ack has them.
+        UserAccountInfo.Instance.gold = 1000;
+        UserAccountInfo.Instance.stuffInventory.Add(StuffInfo.Create(101, 12));
+        UserAccountInfo.Instance.recipeInventory.Add(RecipeInfo.Create(302, 2));
+        window.OnClickTap(window.transform.FindChild("RightFrame/Tap/Manufacture").gameObject);
+        GUIBlacksmithManufactureWindow manufacture = window.uiBlacksmithManufactureWindow;
+        StuffInfo ore = UserAccountInfo.Instance.FindIStuffFromInventory(101);
+        for (int craft = 0; craft < 2; craft++)
+        {
+            window.uiRecipePanel.GetChildList<GUIRecipeItem>()[0].OnClick();
+            Assert.Equal(craft == 0 ? "12/5" : "7/5", Text(manufacture.uiStuffNeedList[0], "Count"));
+            Assert.Equal("200", Text(manufacture, "bottomInfo/UpgradeButton/Value"));
+            manufacture.OnManufacture();
+            Assert.True(Boot.RunUntil(() => ore.count == (craft == 0 ? 7 : 3) && !LockPanel.Instance.gameObject.activeSelf && Text(manufacture.uiStuffNeedList[0], "Count") == string.Empty));
+            Boot.Server.Reply<BS.AckCombineByRecipe>(ack => ack.curmaterials.Add(new BS.Material { code = 101, count = 3 }));
+        }
+        Assert.Equal(2, Boot.Server.Requests.OfType<BS.ReqCombineByRecipe>().Count(r => r.index == 302));
+
+        // Stuff: a click on a material reaches its tab, which names it.
+        window.OnClickTap(window.transform.FindChild("RightFrame/Tap/Stuff").gameObject);
+        window.uiStuffPanel.GetChildList<GUIStuffBookItem>()[0].OnClick();
+        Assert.Equal("[D급재료] 철광석", Text(window.uiBlacksmithStuffWindow, "Top/Name"));
+
         // Back closes the smithy.
         window.OnBack();
         Assert.False(window.gameObject.activeSelf);
@@ -244,7 +268,7 @@ public class WindowTests
         Assert.Equal("X6", window.uiStaminaValue.text);
         Assert.Equal(2, window.uiEnemyPanel.GetChildList<GUICommonItem>().Count);
         Assert.Equal(new[] { "hero_lindel", "hero_mira" }, window.uiRecommandPanel.GetChildList<GUICommonItem>().Select(i => i.Data.id));
-        Assert.Equal(new[] { "artifact_sword_d", "501" }, window.uiRewardPanel.GetChildList<GUICommonItem>().Select(i => i.Data.id));
+        Assert.Equal(new[] { "stuff_leather", "artifact_sword_d", "501" }, window.uiRewardPanel.GetChildList<GUICommonItem>().Select(i => i.Data.id));
 
         // Start asks the server to start the stage.
         window.OnGameStart();
@@ -271,6 +295,21 @@ public class WindowTests
         window.OnGameStart();
         Assert.True(Boot.RunUntil(() => Boot.Server.Requests.OfType<BS.ReqStartArena>().Any()));
         Assert.Equal(77L, Boot.Server.Requests.OfType<BS.ReqStartArena>().Single().targetId);
+
+        // A play reset: short of its gems, the gem dialog opens and nothing is bought; with them,
+        // the reset is bought from the server.
+        UserAccountInfo.Instance.myArenaInfo.chargingCost = 80;
+        dialog.HideWindow();
+        foreach (int gems in new[] { 79, 500 })
+        {
+            UserAccountInfo.Instance.gem = gems;
+            window.uiArenaWindow.OnChargingPlayCount();
+            ((GUIMessageDialog)GUIPopupWindow.Find("MessageDialog")).OnOK();
+            Assert.Equal(gems < 80, dialog.gameObject.activeSelf);
+            dialog.HideWindow();
+        }
+        Assert.True(Boot.RunUntil(() => Boot.Server.Requests.OfType<BS.ReqBuyArenaStamina>().Any()));
+        Assert.Single(Boot.Server.Requests.OfType<BS.ReqBuyArenaStamina>());
     }
 
     [Fact]
@@ -325,6 +364,13 @@ public class WindowTests
         window.OnPrev();
         Assert.Same(lindel, window.SelectedPawn);
 
+        // Changed stats pop up one after another: a gain, then a loss.
+        lindel.hpMax += 60;
+        lindel.physicalArmor -= 5;
+        window.uiCharacterWindow.OnRefresh(true);
+        PlayerLoop.Run(20);
+        Assert.Equal(new[] { "+60", "-5" }, window.uiCharacterWindow.uiChangeStats.GetComponentsInChildren<UILabel>().Select(l => l.text.Split(' ').Last()));
+
         // Raising a skill needs skill points; with them the raise goes to the server.
         GUISkillUpgradeItem slash = window.uiSkillWindow.uiCommonPanel.GetChildList<GUISkillUpgradeItem>()[0];
         slash.OnUpgrade();
@@ -373,10 +419,11 @@ public class WindowTests
         GUICampaignDropInfoWindow window = (GUICampaignDropInfoWindow)GUIPopupWindow.Show("CampaignDropInfoWindow", map);
 
         Assert.Equal("고블린 동굴", window.uiTitle.text);
-        // The artifact and the gear go to the artifacts section; no soul stone drops here.
-        Assert.Equal(new[] { true, true, false, false }, window.artifactsInfo.itemList.Select(i => i.gameObject.activeSelf));
-        Assert.Equal("철검", Text(window.artifactsInfo.itemList[0], "Name"));
-        Assert.Equal(string.Empty, Text(window.artifactsInfo.itemList[0], "Count"));
+        // The material, the artifact and the gear go to the artifacts section; no soul stone drops here.
+        Assert.Equal(new[] { true, true, true, false }, window.artifactsInfo.itemList.Select(i => i.gameObject.activeSelf));
+        Assert.Equal("가죽", Text(window.artifactsInfo.itemList[0], "Name"));
+        Assert.Equal("철검", Text(window.artifactsInfo.itemList[1], "Name"));
+        Assert.Equal(string.Empty, Text(window.artifactsInfo.itemList[1], "Count"));
         Assert.True(window.soulStoneInfo.uiEmpty.gameObject.activeSelf);
         Assert.False(window.artifactsInfo.uiEmpty.gameObject.activeSelf);
 

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// What a campaign stage can drop at one difficulty: every item, and the gears and soul stones
-/// apart, as the drop info window lists them.
+/// What a campaign stage can drop at one difficulty: every item, and the gears (with the artifacts
+/// and materials) and soul stones apart, as the drop info window lists them.
 /// </summary>
 public class CampaignDropListInfo
 {
@@ -29,6 +29,11 @@ public class CampaignDropListInfo
 		switch (drop.itemType) {
 		case ItemType.soulStone:
 			return CommonItemInfo.CreateSoulStone(drop.index, drop.count);
+		case ItemType.material: {
+				// Each drop makes its own StuffInfo, so the info object it hands back is the drop's own.
+				StuffInfo stuff = StuffInfo.Create(drop.index, drop.count);
+				return stuff != null ? stuff.GetCommonInfo() : null;
+			}
 		case ItemType.gear: {
 				GearInfo gear = GearInfo.Create(drop.index, drop.count, 0);
 				if (gear == null)
@@ -67,8 +72,11 @@ public class CampaignDropListInfo
 		return null;
 	}
 
+	/// <summary>
+	/// Everything but the soul stones: gears, artifacts and materials.
+	/// </summary>
 	public List<CommonItemInfo> GearCommonInfoList {
-		get { return commonItemList.FindAll(item => item.itemType == ItemType.gear || item.itemType == ItemType.artifact); }
+		get { return commonItemList.FindAll(item => item.itemType != ItemType.soulStone); }
 	}
 
 	public List<CommonItemInfo> PawnSoulStoneCommonInfoList {

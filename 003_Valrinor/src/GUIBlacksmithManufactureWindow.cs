@@ -197,9 +197,12 @@ public class GUIBlacksmithManufactureWindow : MonoBehaviour {
 	/// </summary>
 	private IEnumerator ReqManufacture() {
 		bool bError = false;
+		bool bCounted = false;
 		ArtifactsInfo newArtifacts = null;
 		if (ProtocolController.Instance != null) {
 			yield return ProtocolController.AsyncReqCombineByRecipe(uiSelectedItem.Data.Index, new System.Collections.Generic.List<long>(), (result) => {
+				// The server's counts of the materials, when the ack has them, are already taken.
+				bCounted = result != null && result.curmaterials.Count > 0;
 				if (result == null) {
 					bError = true;
 				}
@@ -235,7 +238,9 @@ public class GUIBlacksmithManufactureWindow : MonoBehaviour {
 
 		// Materials are deducted only after the effect has finished, because the effect reads the
 		// ingredient slots that Refresh would clear.
-		UseSuff(uiSelectedItem.Data);
+		if (!bCounted) {
+			UseSuff(uiSelectedItem.Data);
+		}
 		Refresh();
 
 		BaseHUD.HUD.UpdateUI();

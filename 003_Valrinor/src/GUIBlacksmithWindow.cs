@@ -176,7 +176,11 @@ public class GUIBlacksmithWindow : GUIListWindow
     #endregion
 
     #region Message Receivers
-    public void OnClickItem(GUIArtifactsItem item)
+    /// <summary>
+    /// Any item of the shared panels (artifact, recipe or material) goes to the active tab, whose
+    /// OnClickItem takes that item's type.
+    /// </summary>
+    public void OnClickItem(MonoBehaviour item)
     {
         if (null != objCurWindow)
         {

@@ -157,9 +157,9 @@ public class GUIGameReadyArenaWindow : GUIGameReadyCommonWindow
 				(result) =>{
 					if (result == 1)
 					{
-						// When CheckGem returns true, no charge request is sent and the gem dialog
-						// opens instead.
-						if (UserAccountInfo.Instance.CheckGem(UserAccountInfo.Instance.myArenaInfo.ChargingCostForReset, true))
+						// Short of gems (CheckGem false), no charge request is sent and the gem
+						// dialog opens instead.
+						if (!UserAccountInfo.Instance.CheckGem(UserAccountInfo.Instance.myArenaInfo.ChargingCostForReset, true))
 						{
 							GUINavigationDialog.ShowDialog(GUINavigationDialog.Type.GemButton, string.Empty, null);
 							return;

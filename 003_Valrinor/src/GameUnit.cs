@@ -40,7 +40,7 @@ public class GameUnit : GameActor
 	[NonSerialized] public bool EnableSilence;
 	[NonSerialized] public int SerialKillCount;
 
-	protected UnitStats stats;
+	[SerializeField] protected UnitStats stats;
 	protected AIController controller;
 	protected HeadUpInfo headUpInfo;
 	protected bool isDead;

@@ -440,7 +440,7 @@ public partial class ProtocolController : MonoBehaviour
 
     /// <summary>
     /// Crafts by recipe. On a parsed ack the spent artifacts leave the inventory, the reward is
-    /// added and the resources are replaced; the materials spent are taken off by the window.
+    /// added, the materials take the server's counts (curmaterials) and the resources are replaced.
     /// The callback gets the ack, or null on any failure.
     /// </summary>
     private IEnumerator ReqCombineByRecipe(int index, List<long> artifactSeqs, System.Action<AckCombineByRecipe> result = null)
@@ -474,6 +474,7 @@ public partial class ProtocolController : MonoBehaviour
                         RewardInfo reward = new RewardInfo(ack.reward);
                         reward.ApplyReward();
                     }
+                    UserAccountInfo.Instance.SetMaterials(ack.curmaterials);
                     if (ack.resource != null)
                         UserAccountInfo.Instance.SetResource(ack.resource);
                 }

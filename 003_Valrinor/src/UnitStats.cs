@@ -60,10 +60,10 @@ public class UnitStats
 	public bool ignoreMagicalDamage;
 	public bool ignoreMassDamage;
 
-	private float attackSpeed = 1f;
-	private float moveSpeed = 1f;
-	private StatsMask statsMask;
-	private GameUnit owner;
+	[SerializeField] private float attackSpeed = 1f;
+	[SerializeField] private float moveSpeed = 1f;
+	[SerializeField] private StatsMask statsMask;
+	[SerializeField] private GameUnit owner;
 
 	public UnitStats(GameUnit owner)
 	{

@@ -98,7 +98,7 @@ namespace UnityEngine
             }
         }
 
-        static bool IsSerializableClass(Type t)
+        internal static bool IsSerializableClass(Type t)
         {
             return t.IsClass && !t.IsAbstract && t.IsSerializable && !typeof(Object).IsAssignableFrom(t) && !typeof(Delegate).IsAssignableFrom(t)
                 && !t.IsArray && !t.IsGenericType && t.Namespace != "System" && !(t.Namespace ?? "").StartsWith("System.");

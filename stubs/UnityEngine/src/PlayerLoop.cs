@@ -313,10 +313,10 @@ namespace UnityEngine
         }
 
         // Copies what Unity copies: public and [SerializeField] fields (and auto-property backing fields);
-        // references into the copied tree point at the copies, arrays and lists are copied.
-        static void CopyFields(Component from, Component to, Dictionary<Object, Object> map)
+        // references into the copied tree point at the copies, arrays, lists and [Serializable] classes are copied.
+        static void CopyFields(object from, object to, Dictionary<Object, Object> map)
         {
-            for (Type t = from.GetType(); t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
+            for (Type t = from.GetType(); t != typeof(object) && t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
             {
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
@@ -341,6 +341,14 @@ namespace UnityEngine
                 var nl = (IList)Activator.CreateInstance(value.GetType());
                 foreach (object item in list) nl.Add(Remap(item, map));
                 return nl;
+            }
+            if (value != null && GameObject.IsSerializableClass(value.GetType()))
+            {
+                Type t = value.GetType();
+                object copy = t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null
+                    ? Activator.CreateInstance(t, true) : System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(t);
+                CopyFields(value, copy, map);
+                return copy;
             }
             return value;
         }
