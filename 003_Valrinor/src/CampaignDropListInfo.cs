@@ -30,7 +30,6 @@ public class CampaignDropListInfo
 		case ItemType.soulStone:
 			return CommonItemInfo.CreateSoulStone(drop.index, drop.count);
 		case ItemType.material: {
-				// Each drop makes its own StuffInfo, so the info object it hands back is the drop's own.
 				StuffInfo stuff = StuffInfo.Create(drop.index, drop.count);
 				return stuff != null ? stuff.GetCommonInfo() : null;
 			}
@@ -72,11 +71,8 @@ public class CampaignDropListInfo
 		return null;
 	}
 
-	/// <summary>
-	/// Everything but the soul stones: gears, artifacts and materials.
-	/// </summary>
 	public List<CommonItemInfo> GearCommonInfoList {
-		get { return commonItemList.FindAll(item => item.itemType != ItemType.soulStone); }
+		get { return commonItemList.FindAll(item => item.itemType == ItemType.gear || item.itemType == ItemType.artifact || item.itemType == ItemType.material); }
 	}
 
 	public List<CommonItemInfo> PawnSoulStoneCommonInfoList {

@@ -31,8 +31,7 @@ public class PawnInfo
 	public ArtifactsInfo[] artifactsSlots = new ArtifactsInfo[ArtifactsSlotCount];
 	public EquippedGearInfo[] gearSlots = new EquippedGearInfo[GearSlotCount];
 
-	// Stats, from the character data. Nothing in the game's code or data says how they follow the
-	// level, stars, gear or artifacts, so they stay the table's.
+	// Stats, from the character data.
 	public int hpMax;
 	public int regenHp;
 	public int attackingPower;
