@@ -10,7 +10,7 @@ namespace BS
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, Name = @"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsRequired = false)]
 		[global::System.ComponentModel.DefaultValue((ProtocolCode)10048)]
-		public ProtocolCode code;
+		public ProtocolCode code = (ProtocolCode)10048;
 
 		/// <summary>
 		/// Optional; stays null when the reply carries no flag data.
