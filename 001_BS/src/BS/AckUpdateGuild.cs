@@ -11,7 +11,7 @@ namespace BS
 		/// protobuf-net leaves code off the wire when it equals this default value.
 		/// </summary>
 		[DefaultValue(ProtocolCode.ACK_UPDATE_GUILD)]
-		public ProtocolCode code;
+		public ProtocolCode code = ProtocolCode.ACK_UPDATE_GUILD;
 		public Guild guild;
 
 		private IExtension extensionObject;
