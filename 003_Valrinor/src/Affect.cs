@@ -310,7 +310,10 @@ public class Affect
                     break;
 
                 case TYPE.FUNC_REVIVE:
-                    pawn.Revive(appliedValue);
+                    if (pawn != null)
+                    {
+                        pawn.Revive(appliedValue);
+                    }
                     break;
 
                 case TYPE.FUNC_DISENCHANT_BUFF:
@@ -608,7 +611,7 @@ public class Affect
                     unit.disablePlayerControl = true;
                     break;
                 case TYPE.FUNC_REVIVE_TEAM :
-                    if (pawn != null && pawn.Controller.playerTeamInfo != null)
+                    if (pawn != null && pawn.Controller != null && pawn.Controller.playerTeamInfo != null)
                     {
                         pawn.Controller.playerTeamInfo.ReviveTeam(appliedValue);
                     }
