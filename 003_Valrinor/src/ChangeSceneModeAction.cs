@@ -7,7 +7,7 @@ public class ChangeSceneModeAction : EventAction {
 	public override void EndAction() {
 		base.EndAction();
 		// Skipped when this mode is already active, so the current mode is not re-entered.
-		if(SceneModeChanger.ActiveSceneMode.name == sceneMode) {
+		if(SceneModeChanger.ActiveSceneMode != null && SceneModeChanger.ActiveSceneMode.name == sceneMode) {
 			return;
 		}
 		
