@@ -29,11 +29,10 @@ public class DownLoadData
         }
         else
         {
+            bundleDataDictionary.Clear();
             for (var i = 0; i < dataList.Count; i++)
             {
-                // Dictionary.Add throws on a repeated bundle name, whether it repeats inside the
-                // saved file or comes from an earlier Check on this same instance, because the
-                // dictionary is never cleared.
+                // Dictionary.Add throws on a bundle name that repeats inside the saved file.
                 bundleDataDictionary.Add(dataList[i].bundleName,dataList[i]);
             }
             
