@@ -233,7 +233,7 @@ public class GUIBlacksmithUpgradeWindow : MonoBehaviour
         }
                     
         // 만약 아이템이 사라졌으면 첫번째 아이템중의 하나를 표시해준다.
-        if (null != uiSelectedItem && null != uiTargetItem && null != uiTargetItem.Data && uiTargetItem.Data == uiSelectedItem.Data && !uiTargetItem.Data.Equiped)
+        if (null != uiSelectedItem && null != uiTargetItem && null != uiTargetItem.Data && uiTargetItem.Data == uiSelectedItem.Data && !uiTargetItem.Data.Equiped && artifactsList.Contains(uiTargetItem.Data))
         {
             Show(uiTargetItem.Data);
         }
