@@ -19,6 +19,8 @@ public class GUIComposeMaterialItem : MonoBehaviour
 
     protected ComposeItemInfo data;
 
+    private bool bLocked;
+
     protected void Awake()
     {
         uiCount = transform.FindChild("Count").GetComponent<UILabel>();
@@ -28,6 +30,15 @@ public class GUIComposeMaterialItem : MonoBehaviour
 
         if (transform.FindChild("UpgradeButton/ValueGold"))
             uiPrice = transform.FindChild("UpgradeButton/ValueGold").GetComponent<UILabel>();
+    }
+
+    protected void OnDestroy()
+    {
+        if (bLocked)
+        {
+            bLocked = false;
+            LockPanel.Instance.Lock(false);
+        }
     }
 
     #region Views
@@ -128,7 +139,10 @@ public class GUIComposeMaterialItem : MonoBehaviour
     {
         // Input is locked only while an event sequence is active, for the one-second effect.
         if (null != EventSequencer.ActiveSeq)
+        {
+            bLocked = true;
             LockPanel.Instance.Lock(true);
+        }
 
         if (null != effectSound)
         {
@@ -141,7 +155,10 @@ public class GUIComposeMaterialItem : MonoBehaviour
 
         yield return new WaitForSeconds(1.0f);
 
-        if (null != EventSequencer.ActiveSeq)
+        if (bLocked)
+        {
+            bLocked = false;
             LockPanel.Instance.Lock(false);
+        }
     }
 }
