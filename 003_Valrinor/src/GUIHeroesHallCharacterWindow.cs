@@ -66,7 +66,7 @@ public class GUIHeroesHallCharacterWindow : MonoBehaviour
 		SetFigureData();
         // Snapshot taken after the figure is set up; it is the baseline for stat-change popups and
         // for detecting a level change in UpdateExpUI.
-        originalCharacterInfo = characterInfo.Clone() as PawnInfo;
+        originalCharacterInfo = characterInfo != null ? characterInfo.Clone() as PawnInfo : null;
         uiLevelUpTween.gameObject.SetActive(false);
 		SetUI();
 
@@ -76,7 +76,7 @@ public class GUIHeroesHallCharacterWindow : MonoBehaviour
 
     public void UpdateCharacter()
     {
-        originalCharacterInfo = uiHeroesHallWindow.SelectedPawn.Clone() as PawnInfo;
+        originalCharacterInfo = uiHeroesHallWindow.SelectedPawn != null ? uiHeroesHallWindow.SelectedPawn.Clone() as PawnInfo : null;
         SetFigureData();
         SetUI();
         CheckForLazyLoad();
