@@ -35,6 +35,11 @@ public class GUIHeroSkillRow : MonoBehaviour
     /// </summary>
     public void updateSkill(PawnInfo pawn, SkillInfo info, GUIHeroesHallWindow heroesHallWindow)
     {
+        if (this.pawn != pawn && gamePawn != null)
+        {
+            Destroy(gamePawn.gameObject);
+            gamePawn = null;
+        }
         this.pawn = pawn;
         this.info = info;
         this.heroesHallWindow = heroesHallWindow;
@@ -96,7 +101,7 @@ public class GUIHeroSkillRow : MonoBehaviour
     }
 
     /// <summary>
-    /// Builds the tooltip from a game pawn that is created once per row and cached. The stat-based
+    /// Builds the tooltip from a game pawn that is created once per bound pawn and cached. The stat-based
     /// values are read from it. If the pawn or the skill description can't be found, the localized
     /// fallback text is returned.
     /// </summary>
