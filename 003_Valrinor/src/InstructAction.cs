@@ -67,7 +67,7 @@ public abstract class InstructAction : EventAction {
         GUIEventPanel.SetEventFocus(this.focusObject, !this.noDimmed, !this.allowInput, this.redDot);
         if (this.sound != null)
             AudioSource.PlayClipAtPoint(this.sound, Vector3.zero);
-        if (this.effectPrefab != null){
+        if (this.effectPrefab != null && this.focusObject != null){
             // Spawned at the focus object and parented to it, so the effect follows it.
             GameObject target = EffectSpawner.EffectPool.Spawn(this.effectPrefab.transform, focusObject.transform.position, focusObject.transform.rotation).gameObject;
             target.transform.parent = focusObject.transform;
