@@ -94,7 +94,7 @@ public class InstructPressAction : InstructAction
 		{
 			gamePawn.eventTouch -= Goal;
 		}
-		else
+		else if(inputListener != null)
 		{
 			inputListener.eventPress -= Goal;
 		}
