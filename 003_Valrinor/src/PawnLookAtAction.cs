@@ -33,9 +33,9 @@ public class PawnLookAtAction : PawnControlAction
         
         if(waitingForAction)
         {
-            // Waits until the Euler angles differ by a squared magnitude of at most 1 (a 1-degree
-            // gap on one axis gives 1, which ends it), or the pawn is gone or dead.
-            while(controlPawn != null && controlPawn.IsAlive() && (controlPawn.cachedTransform.rotation.eulerAngles - controlPawn.desireRotation.eulerAngles).sqrMagnitude > 1)
+            // Waits until the rotations differ by an angle of at most 1 degree (a 1-degree
+            // gap ends it), or the pawn is gone or dead.
+            while(controlPawn != null && controlPawn.IsAlive() && Quaternion.Angle(controlPawn.cachedTransform.rotation, controlPawn.desireRotation) > 1)
             {
                 yield return null;
             }
