@@ -24,7 +24,7 @@ public class PawnResurrectionAction : PawnControlAction
     public override IEnumerator Coroutine()
     {
         // Waits while in ResurrectState; with waitingForAction off the step ends at once.
-        while(waitingForAction && controlPawn.IsInState("ResurrectState") == true)
+        while(waitingForAction && controlPawn != null && controlPawn.IsInState("ResurrectState") == true)
         {
             yield return null;
         }
