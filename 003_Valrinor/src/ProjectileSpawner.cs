@@ -87,7 +87,8 @@ public class ProjectileSpawner {
 		
 	public static GameProjectile SpawnInstance(GameObject prefab, Vector3 position, Quaternion rotation)
 	{
-		GameObject projectileObj = ProjectilePool.Spawn(prefab.transform, position, rotation).gameObject;
+		Transform projectileTrans = ProjectilePool.Spawn(prefab.transform, position, rotation);
+		GameObject projectileObj = projectileTrans != null ? projectileTrans.gameObject : null;
 		if(projectileObj == null)
 			return null;
 			
