@@ -502,9 +502,7 @@ public partial class ProtocolController : UnityEngine.MonoBehaviour
 			}
 			else if(result != null)
 			{
-				// A reply without a body reports true here, while one whose body does not parse
-				// reports false.
-				result(true);
+				result(false);
 			}
 		}
 		else

@@ -93,7 +93,7 @@ public partial class ProtocolController : MonoBehaviour
             {
                 if (result != null)
                 {
-                    result(true);
+                    result(false);
                 }
             }
         }
