@@ -253,7 +253,7 @@ public class TurretController : BuildingController
 				break;
 		}
 
-		mindController = instigator.Controller;
+		mindController = instigator != null ? instigator.Controller : null;
 		mindState = mind;
 
 		base.ChangeMindState(mind, instigator, duration);
