@@ -88,11 +88,16 @@ namespace BelvoLor.SDK.Internal
 				{
 					result = task.Invoke ();
 				}
+				catch (Exception ex)
+				{
+					result = new SKResult<T> ();
+					result.code = SKResult.SKResultCode.ClientException;
+					result.description = ex.Message;
+				}
 				finally
 				{
 				    TestEnv.safeRelease();
 				}
-				// If task throws, Produce is never reached and Acquire waits forever.
 				f.Produce (result);
 			});
 			return f;
@@ -112,6 +117,12 @@ namespace BelvoLor.SDK.Internal
 				try
 				{
 					result = task.Invoke ();
+				}
+				catch (Exception ex)
+				{
+					result = new SKResult ();
+					result.code = SKResult.SKResultCode.ClientException;
+					result.description = ex.Message;
 				}
 				finally
 				{
