@@ -74,8 +74,11 @@ namespace BelvoLor.SDK.Internal
 					ret.description = ex.Message;
 				}
 				else {
-					// With an exception handler supplied, the handler is not invoked and the
-					// partly filled result is returned as is.
+					// With an exception handler supplied, the result is marked as a client
+					// exception and passed to the handler before it is returned.
+					ret.code = SKResult.SKResultCode.ClientException;
+					ret.description = ex.Message;
+					exceptionHandler(ret);
 					return ret;
 				}
 			}
@@ -107,8 +110,8 @@ namespace BelvoLor.SDK.Internal
 					ret.description	= ex.Message;
 				}
 				else {
-					// Unlike the generic overload, this one passes the partly filled result to the
-					// handler before returning it.
+					ret.code = SKResult.SKResultCode.ClientException;
+					ret.description	= ex.Message;
 					exceptionHandler(ret);
 					return ret;
 				}
