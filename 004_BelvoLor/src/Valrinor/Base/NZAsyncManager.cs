@@ -71,9 +71,16 @@ namespace Valrinor.Base
                 }
 
 				NZDebug.Enter ("NZAsyncManager::StartWorkItem");
-				// An exception from the action skips the detach below, unlike ThreadProc, which
-				// catches it.
-				a();
+				// An exception from the action is caught and logged, as in ThreadProc, so the
+				// detach below still runs.
+				try
+				{
+					a();
+				}
+				catch (System.Exception e)
+				{
+					NZDebug.Exception(e);
+				}
 				NZDebug.Leave ("NZAsyncManager::StartWorkItem");
 
                 if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.Android)
@@ -180,7 +187,14 @@ namespace Valrinor.Base
 					Action action = _mainThreadactions.Dequeue() as Action;
 					if (action != null)
 					{
-						action();
+						try
+						{
+							action();
+						}
+						catch (System.Exception e)
+						{
+							NZDebug.Exception(e);
+						}
 					}
 				}
 				
