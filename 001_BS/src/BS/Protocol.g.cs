@@ -4,7 +4,7 @@ namespace BS
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqUpdateGuild")]
 	public partial class ReqUpdateGuild : global::ProtoBuf.IExtensible
 	{
-		private BS.ProtocolCode _code;
+		private BS.ProtocolCode _code = BS.ProtocolCode.PushGuildMi_Start;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(BS.ProtocolCode.PushGuildMi_Start)]
 		public BS.ProtocolCode code
