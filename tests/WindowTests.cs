@@ -255,6 +255,23 @@ public class WindowTests
         Assert.False(window.gameObject.activeSelf);
     }
 
+    // A sale on the Upgrade tab shows the first artifact left, not the one sold.
+    [Fact]
+    public void BlacksmithUpgradeTabShowsTheFirstArtifactLeftAfterASale()
+    {
+        Boot.Game();
+        List<ArtifactsInfo> inventory = UserAccountInfo.Instance.artifactsInventory;
+        inventory.Add(ArtifactsInfo.Create(201, 11, 0));
+        inventory.Add(ArtifactsInfo.Create(202, 12, 0));
+        GUIBlacksmithWindow window = (GUIBlacksmithWindow)GUIListWindow.Show("BlacksmithWindow");
+
+        window.OnClickItem(window.uiArtifactsPanel.GetChildList<GUIArtifactsItem>()[1]);
+        window.uiBlacksmithUpgradeWindow.OnSale();
+        ((GUIMessageDialog)GUIPopupWindow.Find("MessageDialog")).OnOK();
+        Assert.True(Boot.RunUntil(() => inventory.Count == 1));
+        Assert.Same(inventory[0], window.uiBlacksmithUpgradeWindow.uiTargetItem.Data);
+    }
+
     [Fact]
     public void GameReadyWindowShowsTheCampaignMapAndStartsItOnTheServer()
     {
