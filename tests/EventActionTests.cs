@@ -195,6 +195,62 @@ public class EventActionTests
         Assert.True(PlayerLoop.RunUntil(() => !wall.activeSelf, 100));
     }
 
+    // A pawn turning across north to face its target ends the look step; a resurrection step whose pawn tag finds
+    // no pawn ends at once.
+    [Fact]
+    public void PawnStepsEndWhenThePawnFacesItsTargetOrIsNotFound()
+    {
+        Boot.Game();
+        var pawnObject = new GameObject("Looker");
+        pawnObject.transform.rotation = Quaternion.Euler(0f, 350f, 0f);
+        var pawn = pawnObject.AddComponent<GamePawn>();
+        var target = new GameObject("Ahead").transform;
+        target.position = new Vector3(0f, 0f, 10f);
+        var wall = new GameObject("Wall");
+
+        var seqObject = SequenceObject("Pawn_Test", "Pawn_Start", out EventSequencer _);
+        var look = Action<PawnLookAtAction>(seqObject, "look");
+        look.controlPawn = pawn;
+        look.targetTrasform = target;
+        Action<PawnResurrectionAction>(seqObject, "resurrect").pawnTag = "Nobody";
+        ActiveObject(seqObject, "hide", new GameObject[0], new[] { wall });
+        seqObject.SetActive(true);
+        PlayerLoop.Step();
+
+        EventSequencer.TriggerEvent("Pawn_Start", null);
+        Assert.True(PlayerLoop.RunUntil(() => EventSequencer.ActiveSeq == null, 300));
+        Assert.False(wall.activeSelf);
+    }
+
+    // A press step whose focus is missing ends at once, also with an effect set; one whose pawn is destroyed while it
+    // waits ends and takes its pointer down.
+    [Fact]
+    public void PressStepEndsWhenItsFocusIsMissingOrItsPawnIsDestroyed()
+    {
+        Boot.Game();
+        var pawnObject = new GameObject("Target");
+        pawnObject.AddComponent<GamePawn>();
+        var wall = new GameObject("Wall");
+
+        var seqObject = SequenceObject("Press_Test", "Press_Start", out EventSequencer seq);
+        var missing = Action<InstructPressAction>(seqObject, "missing");
+        missing.focusTag = "Gone";
+        missing.effectPrefab = new GameObject("Effect");
+        var press = Action<InstructPressAction>(seqObject, "press");
+        press.focusTag = "Target";
+        ActiveObject(seqObject, "hide", new GameObject[0], new[] { wall });
+        seqObject.SetActive(true);
+        PlayerLoop.Step();
+
+        EventSequencer.TriggerEvent("Press_Start", null);
+        Assert.True(PlayerLoop.RunUntil(() => seq.CurrentAction == press, 50));
+        Assert.True(GUIEventPanel.InstructPoint.gameObject.activeSelf);
+        UnityEngine.Object.Destroy(pawnObject);
+        Assert.True(PlayerLoop.RunUntil(() => EventSequencer.ActiveSeq == null, 50));
+        Assert.False(wall.activeSelf);
+        Assert.False(GUIEventPanel.InstructPoint.gameObject.activeSelf);
+    }
+
     [Fact]
     public void SequenceWhoseConditionFailsDoesNotStart()
     {
