@@ -54,6 +54,19 @@ public class NetTests
     }
 
     [Fact]
+    public void AReplyWithoutAnAckMakesTheClassBookUpgradeReportFailure()
+    {
+        Boot.Game();
+        Boot.Server.ReplyRaw("ReqUpgradeTagSkill", null);
+        bool? result = null;
+
+        ProtocolController.AsyncReqUpgradeTagSkill(CharacterClassID.Type.Warrior, r => result = r);
+        Assert.True(Boot.RunUntil(() => result != null));
+
+        Assert.False(result);
+    }
+
+    [Fact]
     public void AnExpItemRaisesTheHeroAndAnErrorReplyShowsTheTextOfItsCodeAndLeavesTheHero()
     {
         Boot.Game();
