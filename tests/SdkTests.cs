@@ -104,6 +104,24 @@ public class SdkTests
     }
 
     [Fact]
+    public void Async_ThrowingWorkLeavesLaterWorkRunning()
+    {
+        StartSdk();
+        // A future whose task throws gets a client error, so Acquire does not wait forever.
+        var future = BelvoLor.SDK.Internal.Async.RunAsync<bool>((Func<SKResult<bool>>)(() => throw new InvalidOperationException("boom")));
+        SKResult<bool> got = null;
+        var acquire = new Thread(() => got = future.Acquire()) { IsBackground = true };
+        acquire.Start();
+        Assert.True(acquire.Join(5000), "Acquire never returned");
+        Assert.Equal(SKResult.SKResultCode.ClientException, got.code);
+
+        // A throwing work item or main-thread action neither ends the process nor stops later callbacks.
+        SKApplication.asyncManager.RunAsync(() => throw new InvalidOperationException("boom"));
+        SKApplication.asyncManager.QueueOnMainThread(() => throw new InvalidOperationException("boom"));
+        Assert.True(Async<SKResult>(cb => SKApplication.Pause(cb)).isSuccess);
+    }
+
+    [Fact]
     public void Account_ReadFromReplyAndBuiltLocally()
     {
         StartSdk();
