@@ -101,6 +101,10 @@ public class SdkTests
 
         Assert.True(SKAuth.Logout().isSuccess);
         Assert.True(Async<SKResult>(cb => SKAuth.Unauthorize(cb)).isSuccess);
+
+        // A reply cut short is a client error, not a success.
+        TestEnv.defineResponse("SKNS://Auth.login", "[200]");
+        Assert.Equal(SKResult.SKResultCode.ClientException, SKAuth.Login(SKAccount.SKIdpCode.Google).code);
     }
 
     [Fact]
