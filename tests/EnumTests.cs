@@ -4,7 +4,7 @@ using Xunit;
 
 // BS enums (issue 5): each serializer piece names the codes its own way; the merged enum must give every
 // name the number its own file means, so a code written under one piece's name reads back under the
-// name of the piece that reads it. ReqHasNewMail: Write in LanteTia.706.cs, Read in LanteTia.707.cs.
+// name of the piece that reads it. ReqHasNewMail: LanteTia.ReqHasNewMail.Write.cs / .Read.cs.
 public class EnumTests
 {
     static ReqHasNewMail RoundTrip(ReqHasNewMail msg)

@@ -1470,7 +1470,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as AckUseSystemItem declares them (001_BS/src/BS/LanteTia.28.cs).
+    // Fields as AckUseSystemItem declares them (001_BS/src/BS/AckUseSystemItem.cs).
     private static void Write(global::BS.AckUseSystemItem obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.AckUseSystemItem))
