@@ -87,7 +87,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as AckCheatKey declares them (002_BS/src/MELVANIA/Cheat_.cs).
+    // Fields as AckCheatKey declares them (002_BS/src/BS/Cheat_.cs).
     private static void Write(global::BS.AckCheatKey obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.AckCheatKey))
@@ -113,7 +113,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as AckCheckWorldBoss declares them (002_BS/src/MELVANIA/AckCheckWorldBoss.cs).
+    // Fields as AckCheckWorldBoss declares them (002_BS/src/BS/AckCheckWorldBoss.cs).
     private static global::BS.AckCheckWorldBoss Read(global::BS.AckCheckWorldBoss value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -206,7 +206,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as AckCompleteTutorial declares them (002_BS/src/MELVANIA/Protocol.2.cs).
+    // Fields as AckCompleteTutorial declares them (002_BS/src/BS/AckGetTimeReward-UserProfile.cs).
     private static global::BS.AckCompleteTutorial Read(global::BS.AckCompleteTutorial value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -242,7 +242,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as AckDenyJoinGuild declares them (002_BS/src/MELVANIA/AckDenyJoinGuild.Designer.cs).
+    // Fields as AckDenyJoinGuild declares them (002_BS/src/BS/AckDenyJoinGuild.Designer.cs).
     private static global::BS.AckDenyJoinGuild Read(global::BS.AckDenyJoinGuild value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -329,7 +329,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as AckDisbandGuild declares them (002_BS/src/MELVANIA/Guild.cs).
+    // Fields as AckDisbandGuild declares them (002_BS/src/BS/GuildMessages.cs).
     private static void Write(global::BS.AckDisbandGuild obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.AckDisbandGuild))
@@ -357,7 +357,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as AckDoneRoyalrumble declares them (002_BS/src/MELVANIA/AckDoneRoyalrumble.cs).
+    // Fields as AckDoneRoyalrumble declares them (002_BS/src/BS/AckDoneRoyalrumble.cs).
     private static void Write(global::BS.AckDoneRoyalrumble obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.AckDoneRoyalrumble))
@@ -464,7 +464,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as AckGambleFree declares them (002_BS/src/MELVANIA/ACKGambleFree.cs).
+    // Fields as AckGambleFree declares them (002_BS/src/BS/ACKGambleFree.cs).
     private static void Write(global::BS.AckGambleFree obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.AckGambleFree))
@@ -566,7 +566,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as AckGetInfinityInfo declares them (002_BS/src/MELVANIA/InfinityInfo.cs).
+    // Fields as AckGetInfinityInfo declares them (002_BS/src/BS/InfinityInfo.cs).
     private static global::BS.AckGetInfinityInfo Read(global::BS.AckGetInfinityInfo value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -640,7 +640,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as AckGetSiegeLeague declares them (002_BS/src/MELVANIA/GetSiegeLeague.cs).
+    // Fields as AckGetSiegeLeague declares them (002_BS/src/BS/GetSiegeLeague.cs).
     private static void Write(global::BS.AckGetSiegeLeague obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.AckGetSiegeLeague))
@@ -779,7 +779,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as AckGuildChat declares them (002_BS/src/MELVANIA/Guild.cs).
+    // Fields as AckGuildChat declares them (002_BS/src/BS/GuildMessages.cs).
     private static global::BS.AckGuildChat Read(global::BS.AckGuildChat value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -905,7 +905,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as AckLogStat declares them (002_BS/src/MELVANIA/AckLogStat.cs).
+    // Fields as AckLogStat declares them (002_BS/src/BS/AckLogStat.cs).
     private static void Write(global::BS.AckLogStat obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.AckLogStat))
@@ -925,7 +925,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as AckMinionInfo declares them (002_BS/src/MELVANIA/Minion.cs).
+    // Fields as AckMinionInfo declares them (002_BS/src/BS/MinionMessages.cs).
     private static global::BS.AckMinionInfo Read(global::BS.AckMinionInfo value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -989,7 +989,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as AckRefreshMaterialProductList declares them (002_BS/src/MELVANIA/ProductMaterialInfo.cs).
+    // Fields as AckRefreshMaterialProductList declares them (002_BS/src/BS/ProductMaterialInfo.cs).
     private static void Write(global::BS.AckRefreshMaterialProductList obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.AckRefreshMaterialProductList))
@@ -1028,7 +1028,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as AckSetIcon declares them (002_BS/src/MELVANIA/AckSetIcon.cs).
+    // Fields as AckSetIcon declares them (002_BS/src/BS/AckSetIcon.cs).
     private static global::BS.AckSetIcon Read(global::BS.AckSetIcon value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -1069,7 +1069,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as AckSetUserFlag declares them (002_BS/src/MELVANIA/AckSetUserFlag.cs).
+    // Fields as AckSetUserFlag declares them (002_BS/src/BS/AckSetUserFlag.cs).
     private static void Write(global::BS.AckSetUserFlag obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.AckSetUserFlag))
@@ -1442,7 +1442,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as AckUpdateGuild declares them (002_BS/src/MELVANIA/Guild.cs).
+    // Fields as AckUpdateGuild declares them (002_BS/src/BS/GuildMessages.cs).
     private static void Write(global::BS.AckUpdateGuild obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.AckUpdateGuild))
@@ -1498,7 +1498,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as BCGuildChat declares them (002_BS/src/MELVANIA/Guild.cs).
+    // Fields as BCGuildChat declares them (002_BS/src/BS/GuildMessages.cs).
     private static global::BS.BCGuildChat Read(global::BS.BCGuildChat value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -2810,7 +2810,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as Recipe declares them (002_BS/src/MELVANIA/ItemData.cs).
+    // Fields as Recipe declares them (002_BS/src/BS/ItemData.cs).
     private static void Write(global::BS.Recipe obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.Recipe))
@@ -2829,7 +2829,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as Recipe declares them (002_BS/src/MELVANIA/ItemData.cs).
+    // Fields as Recipe declares them (002_BS/src/BS/ItemData.cs).
     private static global::BS.Recipe Read(global::BS.Recipe value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -2870,7 +2870,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as RegularStaminaSchedule declares them (002_BS/src/MELVANIA/Protocol.2.cs).
+    // Fields as RegularStaminaSchedule declares them (002_BS/src/BS/AckGetTimeReward-UserProfile.cs).
     private static void Write(global::BS.RegularStaminaSchedule obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.RegularStaminaSchedule))
@@ -2886,7 +2886,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as RegularStaminaSchedule declares them (002_BS/src/MELVANIA/Protocol.2.cs).
+    // Fields as RegularStaminaSchedule declares them (002_BS/src/BS/AckGetTimeReward-UserProfile.cs).
     private static global::BS.RegularStaminaSchedule Read(global::BS.RegularStaminaSchedule value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -3009,7 +3009,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as ReqBuyMaterialProduct declares them (002_BS/src/MELVANIA/ProductMaterialInfo.cs).
+    // Fields as ReqBuyMaterialProduct declares them (002_BS/src/BS/ProductMaterialInfo.cs).
     private static global::BS.ReqBuyMaterialProduct Read(global::BS.ReqBuyMaterialProduct value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -3050,7 +3050,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as ReqBuyProduceBooster declares them (002_BS/src/MELVANIA/ProductBoosterInfo.cs).
+    // Fields as ReqBuyProduceBooster declares them (002_BS/src/BS/ProductBoosterInfo.cs).
     private static void Write(global::BS.ReqBuyProduceBooster obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.ReqBuyProduceBooster))
@@ -3160,7 +3160,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as ReqChangeLanguage declares them (002_BS/src/MELVANIA/ReqChangeLanguage.cs).
+    // Fields as ReqChangeLanguage declares them (002_BS/src/BS/ReqChangeLanguage.cs).
     private static void Write(global::BS.ReqChangeLanguage obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.ReqChangeLanguage))
@@ -3186,7 +3186,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as ReqChangeNickname declares them (002_BS/src/MELVANIA/ReqChangeNickname.cs).
+    // Fields as ReqChangeNickname declares them (002_BS/src/BS/ReqChangeNickname.cs).
     private static global::BS.ReqChangeNickname Read(global::BS.ReqChangeNickname value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -3227,7 +3227,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as ReqDenyGuildMaster declares them (002_BS/src/MELVANIA/Guild.cs).
+    // Fields as ReqDenyGuildMaster declares them (002_BS/src/BS/GuildMessages.cs).
     private static void Write(global::BS.ReqDenyGuildMaster obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.ReqDenyGuildMaster))
@@ -3250,7 +3250,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as ReqDisbandGuild declares them (002_BS/src/MELVANIA/Guild.cs).
+    // Fields as ReqDisbandGuild declares them (002_BS/src/BS/GuildMessages.cs).
     private static void Write(global::BS.ReqDisbandGuild obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.ReqDisbandGuild))
@@ -3273,7 +3273,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as ReqDisbandGuild declares them (002_BS/src/MELVANIA/Guild.cs).
+    // Fields as ReqDisbandGuild declares them (002_BS/src/BS/GuildMessages.cs).
     private static global::BS.ReqDisbandGuild Read(global::BS.ReqDisbandGuild value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -3349,7 +3349,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as ReqGetAccumulationEvents declares them (002_BS/src/MELVANIA/Cheat_.cs).
+    // Fields as ReqGetAccumulationEvents declares them (002_BS/src/BS/Cheat_.cs).
     private static void Write(global::BS.ReqGetAccumulationEvents obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.ReqGetAccumulationEvents))
@@ -3369,7 +3369,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as ReqGetAccumulationEvents declares them (002_BS/src/MELVANIA/Cheat_.cs).
+    // Fields as ReqGetAccumulationEvents declares them (002_BS/src/BS/Cheat_.cs).
     private static global::BS.ReqGetAccumulationEvents Read(global::BS.ReqGetAccumulationEvents value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -3469,7 +3469,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as ReqGetGameDB declares them (002_BS/src/MELVANIA/Cheat_.cs).
+    // Fields as ReqGetGameDB declares them (002_BS/src/BS/Cheat_.cs).
     private static void Write(global::BS.ReqGetGameDB obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.ReqGetGameDB))
@@ -3495,7 +3495,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as ReqGetInfinityInfo declares them (002_BS/src/MELVANIA/InfinityInfo.cs).
+    // Fields as ReqGetInfinityInfo declares them (002_BS/src/BS/InfinityInfo.cs).
     private static void Write(global::BS.ReqGetInfinityInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.ReqGetInfinityInfo))
@@ -3845,7 +3845,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as ReqSetFrame declares them (002_BS/src/MELVANIA/ReqSetFrame.cs).
+    // Fields as ReqSetFrame declares them (002_BS/src/BS/ReqSetFrame.cs).
     private static void Write(global::BS.ReqSetFrame obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.ReqSetFrame))
@@ -3960,7 +3960,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as ReqViewModeShop declares them (002_BS/src/MELVANIA/Shop.cs).
+    // Fields as ReqViewModeShop declares them (002_BS/src/BS/Shop.cs).
     private static void Write(global::BS.ReqViewModeShop obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.ReqViewModeShop))
@@ -4688,7 +4688,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as RewardSoulStone declares them (002_BS/src/MELVANIA/ItemData.cs).
+    // Fields as RewardSoulStone declares them (002_BS/src/BS/ItemData.cs).
     private static void Write(global::BS.RewardSoulStone obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.RewardSoulStone))
@@ -4704,7 +4704,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as RewardSoulStone declares them (002_BS/src/MELVANIA/ItemData.cs).
+    // Fields as RewardSoulStone declares them (002_BS/src/BS/ItemData.cs).
     private static global::BS.RewardSoulStone Read(global::BS.RewardSoulStone value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -4844,7 +4844,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as WorldBossCharacter declares them (002_BS/src/MELVANIA/WorldBossCharacter.cs).
+    // Fields as WorldBossCharacter declares them (002_BS/src/BS/WorldBossCharacter.cs).
     private static void Write(global::BS.WorldBossCharacter obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.WorldBossCharacter))
@@ -4870,7 +4870,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as WorldBossCharacter declares them (002_BS/src/MELVANIA/WorldBossCharacter.cs).
+    // Fields as WorldBossCharacter declares them (002_BS/src/BS/WorldBossCharacter.cs).
     private static global::BS.WorldBossCharacter Read(global::BS.WorldBossCharacter value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -4921,7 +4921,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as WorldBossRanker declares them (002_BS/src/MELVANIA/WorldBossRanker.cs).
+    // Fields as WorldBossRanker declares them (002_BS/src/BS/WorldBossRanker.cs).
     private static void Write(global::BS.WorldBossRanker obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.WorldBossRanker))
@@ -4963,7 +4963,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as WorldBossRanker declares them (002_BS/src/MELVANIA/WorldBossRanker.cs).
+    // Fields as WorldBossRanker declares them (002_BS/src/BS/WorldBossRanker.cs).
     private static global::BS.WorldBossRanker Read(global::BS.WorldBossRanker value, global::ProtoBuf.ProtoReader source)
     {
         int field;
