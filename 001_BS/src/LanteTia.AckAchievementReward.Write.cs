@@ -7,7 +7,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
   private const int DefaultAckAchievementRewardCode = 35003;
 
   // Inclusive ranges of the protocol codes that may be written.
-  private static readonly int[,] KnownProtocolCodeRanges_LanteTia_8 = new int[,]
+  private static readonly int[,] KnownProtocolCodeRanges_AckAchievementRewardWrite = new int[,]
   {
     { 0, 3 },
     { 10, 21 },
@@ -56,12 +56,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     { 50001, 50015 }
   };
 
-  private static bool IsKnownProtocolCode_LanteTia_8(int value)
+  private static bool IsKnownProtocolCode_AckAchievementRewardWrite(int value)
   {
-    for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_8.GetLength(0); i++)
+    for (int i = 0; i < KnownProtocolCodeRanges_AckAchievementRewardWrite.GetLength(0); i++)
     {
       // Both bounds are inclusive, so { 40001, 40001 } admits that one code only.
-      if (value >= KnownProtocolCodeRanges_LanteTia_8[i, 0] && value <= KnownProtocolCodeRanges_LanteTia_8[i, 1])
+      if (value >= KnownProtocolCodeRanges_AckAchievementRewardWrite[i, 0] && value <= KnownProtocolCodeRanges_AckAchievementRewardWrite[i, 1])
         return true;
     }
     return false;
@@ -79,7 +79,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // A code outside every range throws through ThrowEnumException instead of writing a value.
-      if (LanteTia.IsKnownProtocolCode_LanteTia_8((int) code))
+      if (LanteTia.IsKnownProtocolCode_AckAchievementRewardWrite((int) code))
         ProtoBuf.ProtoWriter.WriteInt32((int) code, dest);
       else
         ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) code);

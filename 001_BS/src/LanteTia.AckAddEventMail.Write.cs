@@ -14,7 +14,7 @@ public sealed partial class LanteTia : TypeModel {
     /// Each pair is an inclusive {low, high} range, e.g. {0, 3} allows 0, 1, 2 and 3. Order does
     /// not matter, overlaps collapse in the set, and a pair with low above high adds nothing.
     /// </summary>
-    private static readonly int[][] ProtocolCodeRanges_LanteTia_16 = new int[][] {
+    private static readonly int[][] ProtocolCodeRanges_AckAddEventMailWrite = new int[][] {
         new[] { 0, 3 }, new[] { 10, 21 },
         new[] { 10101, 10112 }, new[] { 10001, 10050 },
         new[] { 20001, 20012 }, new[] { 20101, 20112 }, new[] { 20013, 20014 },
@@ -39,14 +39,14 @@ public sealed partial class LanteTia : TypeModel {
     };
 
     /// <summary>
-    /// Must stay declared after ProtocolCodeRanges_LanteTia_16, because static initializers run in textual
+    /// Must stay declared after ProtocolCodeRanges_AckAddEventMailWrite, because static initializers run in textual
     /// order and the ranges would otherwise still be null here.
     /// </summary>
-    private static readonly HashSet<int> KnownProtocolCodes_LanteTia_16 = BuildKnownProtocolCodes_LanteTia_16();
+    private static readonly HashSet<int> KnownProtocolCodes_AckAddEventMailWrite = BuildKnownProtocolCodes_AckAddEventMailWrite();
 
-    private static HashSet<int> BuildKnownProtocolCodes_LanteTia_16() {
+    private static HashSet<int> BuildKnownProtocolCodes_AckAddEventMailWrite() {
         HashSet<int> codes = new HashSet<int>();
-        foreach (int[] range in ProtocolCodeRanges_LanteTia_16) {
+        foreach (int[] range in ProtocolCodeRanges_AckAddEventMailWrite) {
             for (int code = range[0]; code <= range[1]; code++) {
                 codes.Add(code);
             }
@@ -66,7 +66,7 @@ public sealed partial class LanteTia : TypeModel {
             // this header is already in the writer.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             int c = (int)d;
-            if (KnownProtocolCodes_LanteTia_16.Contains(c)) {
+            if (KnownProtocolCodes_AckAddEventMailWrite.Contains(c)) {
                 ProtoBuf.ProtoWriter.WriteInt32(c, b);
             }
             else {

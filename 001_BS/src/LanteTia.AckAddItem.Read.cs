@@ -8,7 +8,7 @@ public sealed partial class LanteTia : TypeModel
     /// Each row is an inclusive {low, high} pair of accepted codes. A single-code row such as
     /// {40001, 40001} accepts only that value.
     /// </summary>
-    private static readonly int[,] ProtocolCodeRanges_LanteTia_19 =
+    private static readonly int[,] ProtocolCodeRanges_AckAddItemRead =
     {
         { 0, 3 },
         { 10, 21 },
@@ -57,11 +57,11 @@ public sealed partial class LanteTia : TypeModel
         { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_19(int value)
+    private static bool IsKnownProtocolCode_AckAddItemRead(int value)
     {
-        for (int i = 0; i < ProtocolCodeRanges_LanteTia_19.GetLength(0); i++)
+        for (int i = 0; i < ProtocolCodeRanges_AckAddItemRead.GetLength(0); i++)
         {
-            if (value >= ProtocolCodeRanges_LanteTia_19[i, 0] && value <= ProtocolCodeRanges_LanteTia_19[i, 1])
+            if (value >= ProtocolCodeRanges_AckAddItemRead[i, 0] && value <= ProtocolCodeRanges_AckAddItemRead[i, 1])
             {
                 return true;
             }
@@ -98,7 +98,7 @@ public sealed partial class LanteTia : TypeModel
                         ProtoReader.NoteObject(item4, reader);
                     }
                     int enumValue = reader.ReadInt32();
-                    if (IsKnownProtocolCode_LanteTia_19(enumValue))
+                    if (IsKnownProtocolCode_AckAddItemRead(enumValue))
                     {
                         code = (ProtocolCode) enumValue;
                     }

@@ -1,9 +1,9 @@
 public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
-    private const int DefaultProtocolCode_LanteTia_18 = 20024;
+    private const int DefaultProtocolCode_AckAddItemWrite = 20024;
 
     // Inclusive pairs of first and last known protocol code values.
-    private static readonly int[] KnownProtocolCodeRanges_LanteTia_18 =
+    private static readonly int[] KnownProtocolCodeRanges_AckAddItemWrite =
     {
         0, 3,
         10, 21,
@@ -52,13 +52,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         50001, 50015,
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_18(int code)
+    private static bool IsKnownProtocolCode_AckAddItemWrite(int code)
     {
         // Entries are read as inclusive first/last pairs, so the array must keep an even length
         // with first <= last in each pair. For example, 20030 matches the 20001..20062 pair.
-        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_18.Length; i += 2)
+        for (int i = 0; i < KnownProtocolCodeRanges_AckAddItemWrite.Length; i += 2)
         {
-            if (code >= KnownProtocolCodeRanges_LanteTia_18[i] && code <= KnownProtocolCodeRanges_LanteTia_18[i + 1])
+            if (code >= KnownProtocolCodeRanges_AckAddItemWrite[i] && code <= KnownProtocolCodeRanges_AckAddItemWrite[i + 1])
             {
                 return true;
             }
@@ -76,10 +76,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         }
         global::BS.ProtocolCode val = obj.code;
         // 20024 is never written, so a reader must treat a missing field 1 as 20024.
-        if ((int)val != DefaultProtocolCode_LanteTia_18)
+        if ((int)val != DefaultProtocolCode_AckAddItemWrite)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            if (IsKnownProtocolCode_LanteTia_18((int)val))
+            if (IsKnownProtocolCode_AckAddItemWrite((int)val))
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
             }

@@ -10,9 +10,9 @@ public sealed partial class LanteTia : TypeModel
     /// Built once per type load; every member code must be added here or replies that carry it will
     /// fail to decode.
     /// </summary>
-    private static readonly HashSet<int> KnownProtocolCodes_LanteTia_25 = BuildKnownProtocolCodes_LanteTia_25();
+    private static readonly HashSet<int> KnownProtocolCodes_AckArenaRankRead = BuildKnownProtocolCodes_AckArenaRankRead();
 
-    private static HashSet<int> BuildKnownProtocolCodes_LanteTia_25()
+    private static HashSet<int> BuildKnownProtocolCodes_AckArenaRankRead()
     {
         HashSet<int> codes = new HashSet<int>();
         AddCodes(codes, 0, 3);
@@ -94,10 +94,10 @@ public sealed partial class LanteTia : TypeModel
                         instance = local;
                     }
                     int codeValue = source.ReadInt32();
-                    // Only codes listed in KnownProtocolCodes_LanteTia_25 become a ProtocolCode; any other
+                    // Only codes listed in KnownProtocolCodes_AckArenaRankRead become a ProtocolCode; any other
                     // value makes ThrowEnumException fail the read, so code never holds an
                     // unlisted number.
-                    if (KnownProtocolCodes_LanteTia_25.Contains(codeValue))
+                    if (KnownProtocolCodes_AckArenaRankRead.Contains(codeValue))
                         fieldValue1 = (global::BS.ProtocolCode)codeValue;
                     else
                         source.ThrowEnumException(typeof(global::BS.ProtocolCode), codeValue);

@@ -9,9 +9,9 @@ public sealed partial class LanteTia : TypeModel
     /// <summary>
     /// Built once when the type initialises, so each Write only does a set lookup.
     /// </summary>
-    private static readonly HashSet<int> KnownProtocolCodes_LanteTia_57 = CreateKnownProtocolCodes_LanteTia_57();
+    private static readonly HashSet<int> KnownProtocolCodes_AckChangeItemOptionWrite = CreateKnownProtocolCodes_AckChangeItemOptionWrite();
 
-    private static HashSet<int> CreateKnownProtocolCodes_LanteTia_57()
+    private static HashSet<int> CreateKnownProtocolCodes_AckChangeItemOptionWrite()
     {
         // Each row is an inclusive {first, last} pair: {34021, 34024} adds 4 codes and {30000,
         // 30000} adds one. Rows need no order, and overlaps do no harm because the set drops
@@ -50,12 +50,12 @@ public sealed partial class LanteTia : TypeModel
         if (((object)r).GetType() != typeof(AckChangeItemOption))
             TypeModel.ThrowUnexpectedSubtype(typeof(AckChangeItemOption), ((object)r).GetType());
         ProtocolCode code = r.code;
-        // A code of 20046 writes no field 1 at all. Any other code must be in KnownProtocolCodes_LanteTia_57,
+        // A code of 20046 writes no field 1 at all. Any other code must be in KnownProtocolCodes_AckChangeItemOptionWrite,
         // or serialisation throws.
         if ((int)code != 20046)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (KnownProtocolCodes_LanteTia_57.Contains((int)code))
+            if (KnownProtocolCodes_AckChangeItemOptionWrite.Contains((int)code))
                 ProtoWriter.WriteInt32((int)code, writer);
             else
                 ProtoWriter.ThrowEnumException(writer, code);

@@ -8,55 +8,55 @@ public sealed partial class LanteTia : TypeModel {
     /// Protocol codes the reader accepts, built once; a field-1 value outside these ranges aborts
     /// the read.
     /// </summary>
-    private static readonly HashSet<int> KnownProtocolCodes_LanteTia_71 = CreateKnownProtocolCodes_LanteTia_71();
+    private static readonly HashSet<int> KnownProtocolCodes_AckCheckSIDRead = CreateKnownProtocolCodes_AckCheckSIDRead();
 
-    private static HashSet<int> CreateKnownProtocolCodes_LanteTia_71() {
+    private static HashSet<int> CreateKnownProtocolCodes_AckCheckSIDRead() {
         HashSet<int> codes = new HashSet<int>();
-        AddCodeRange_LanteTia_71(codes, 0, 3);
-        AddCodeRange_LanteTia_71(codes, 10, 21);
-        AddCodeRange_LanteTia_71(codes, 10001, 10050);
-        AddCodeRange_LanteTia_71(codes, 10101, 10112);
-        AddCodeRange_LanteTia_71(codes, 20001, 20062);
-        AddCodeRange_LanteTia_71(codes, 20101, 20112);
-        AddCodeRange_LanteTia_71(codes, 20201, 20204);
-        AddCodeRange_LanteTia_71(codes, 20521, 20526);
-        AddCodeRange_LanteTia_71(codes, 20601, 20610);
-        AddCodeRange_LanteTia_71(codes, 20701, 20738);
-        AddCodeRange_LanteTia_71(codes, 20801, 20815);
-        AddCodeRange_LanteTia_71(codes, 20901, 20928);
-        AddCodeRange_LanteTia_71(codes, 21001, 21006);
-        AddCodeRange_LanteTia_71(codes, 30000, 30017);
-        AddCodeRange_LanteTia_71(codes, 31001, 31028);
-        AddCodeRange_LanteTia_71(codes, 32001, 32010);
-        AddCodeRange_LanteTia_71(codes, 33001, 33020);
-        AddCodeRange_LanteTia_71(codes, 34001, 34018);
-        AddCodeRange_LanteTia_71(codes, 34021, 34024);
-        AddCodeRange_LanteTia_71(codes, 34027, 34045);
-        AddCodeRange_LanteTia_71(codes, 35000, 35007);
-        AddCodeRange_LanteTia_71(codes, 36000, 36009);
-        AddCodeRange_LanteTia_71(codes, 37000, 37043);
-        AddCodeRange_LanteTia_71(codes, 37100, 37101);
-        AddCodeRange_LanteTia_71(codes, 38000, 38013);
-        AddCodeRange_LanteTia_71(codes, 38100, 38107);
-        AddCodeRange_LanteTia_71(codes, 39000, 39011);
-        AddCodeRange_LanteTia_71(codes, 39100, 39107);
-        AddCodeRange_LanteTia_71(codes, 39200, 39203);
-        AddCodeRange_LanteTia_71(codes, 39300, 39307);
-        AddCodeRange_LanteTia_71(codes, 39400, 39405);
-        AddCodeRange_LanteTia_71(codes, 40001, 40001);
-        AddCodeRange_LanteTia_71(codes, 40100, 40105);
-        AddCodeRange_LanteTia_71(codes, 40200, 40201);
-        AddCodeRange_LanteTia_71(codes, 40300, 40301);
-        AddCodeRange_LanteTia_71(codes, 40400, 40403);
-        AddCodeRange_LanteTia_71(codes, 40500, 40511);
-        AddCodeRange_LanteTia_71(codes, 40610, 40617);
-        AddCodeRange_LanteTia_71(codes, 40700, 40701);
-        AddCodeRange_LanteTia_71(codes, 40800, 40801);
-        AddCodeRange_LanteTia_71(codes, 40900, 40901);
-        AddCodeRange_LanteTia_71(codes, 41000, 41001);
-        AddCodeRange_LanteTia_71(codes, 42001, 42008);
-        AddCodeRange_LanteTia_71(codes, 42013, 42021);
-        AddCodeRange_LanteTia_71(codes, 50001, 50015);
+        AddCodeRange_AckCheckSIDRead(codes, 0, 3);
+        AddCodeRange_AckCheckSIDRead(codes, 10, 21);
+        AddCodeRange_AckCheckSIDRead(codes, 10001, 10050);
+        AddCodeRange_AckCheckSIDRead(codes, 10101, 10112);
+        AddCodeRange_AckCheckSIDRead(codes, 20001, 20062);
+        AddCodeRange_AckCheckSIDRead(codes, 20101, 20112);
+        AddCodeRange_AckCheckSIDRead(codes, 20201, 20204);
+        AddCodeRange_AckCheckSIDRead(codes, 20521, 20526);
+        AddCodeRange_AckCheckSIDRead(codes, 20601, 20610);
+        AddCodeRange_AckCheckSIDRead(codes, 20701, 20738);
+        AddCodeRange_AckCheckSIDRead(codes, 20801, 20815);
+        AddCodeRange_AckCheckSIDRead(codes, 20901, 20928);
+        AddCodeRange_AckCheckSIDRead(codes, 21001, 21006);
+        AddCodeRange_AckCheckSIDRead(codes, 30000, 30017);
+        AddCodeRange_AckCheckSIDRead(codes, 31001, 31028);
+        AddCodeRange_AckCheckSIDRead(codes, 32001, 32010);
+        AddCodeRange_AckCheckSIDRead(codes, 33001, 33020);
+        AddCodeRange_AckCheckSIDRead(codes, 34001, 34018);
+        AddCodeRange_AckCheckSIDRead(codes, 34021, 34024);
+        AddCodeRange_AckCheckSIDRead(codes, 34027, 34045);
+        AddCodeRange_AckCheckSIDRead(codes, 35000, 35007);
+        AddCodeRange_AckCheckSIDRead(codes, 36000, 36009);
+        AddCodeRange_AckCheckSIDRead(codes, 37000, 37043);
+        AddCodeRange_AckCheckSIDRead(codes, 37100, 37101);
+        AddCodeRange_AckCheckSIDRead(codes, 38000, 38013);
+        AddCodeRange_AckCheckSIDRead(codes, 38100, 38107);
+        AddCodeRange_AckCheckSIDRead(codes, 39000, 39011);
+        AddCodeRange_AckCheckSIDRead(codes, 39100, 39107);
+        AddCodeRange_AckCheckSIDRead(codes, 39200, 39203);
+        AddCodeRange_AckCheckSIDRead(codes, 39300, 39307);
+        AddCodeRange_AckCheckSIDRead(codes, 39400, 39405);
+        AddCodeRange_AckCheckSIDRead(codes, 40001, 40001);
+        AddCodeRange_AckCheckSIDRead(codes, 40100, 40105);
+        AddCodeRange_AckCheckSIDRead(codes, 40200, 40201);
+        AddCodeRange_AckCheckSIDRead(codes, 40300, 40301);
+        AddCodeRange_AckCheckSIDRead(codes, 40400, 40403);
+        AddCodeRange_AckCheckSIDRead(codes, 40500, 40511);
+        AddCodeRange_AckCheckSIDRead(codes, 40610, 40617);
+        AddCodeRange_AckCheckSIDRead(codes, 40700, 40701);
+        AddCodeRange_AckCheckSIDRead(codes, 40800, 40801);
+        AddCodeRange_AckCheckSIDRead(codes, 40900, 40901);
+        AddCodeRange_AckCheckSIDRead(codes, 41000, 41001);
+        AddCodeRange_AckCheckSIDRead(codes, 42001, 42008);
+        AddCodeRange_AckCheckSIDRead(codes, 42013, 42021);
+        AddCodeRange_AckCheckSIDRead(codes, 50001, 50015);
         return codes;
     }
 
@@ -64,7 +64,7 @@ public sealed partial class LanteTia : TypeModel {
     /// Both ends are inclusive, so (40001, 40001) adds one code and (10, 21) adds twelve; first
     /// greater than last adds nothing.
     /// </summary>
-    private static void AddCodeRange_LanteTia_71(HashSet<int> codes, int first, int last) {
+    private static void AddCodeRange_AckCheckSIDRead(HashSet<int> codes, int first, int last) {
         for (int code = first; code <= last; code++) {
             codes.Add(code);
         }
@@ -85,7 +85,7 @@ public sealed partial class LanteTia : TypeModel {
                     int rawCode = source.ReadInt32();
                     // Rejects codes outside the known set instead of casting them into an
                     // undeclared enum value.
-                    if (!KnownProtocolCodes_LanteTia_71.Contains(rawCode)) source.ThrowEnumException(typeof(global::BS.ProtocolCode), rawCode);
+                    if (!KnownProtocolCodes_AckCheckSIDRead.Contains(rawCode)) source.ThrowEnumException(typeof(global::BS.ProtocolCode), rawCode);
                     code = (global::BS.ProtocolCode)rawCode;
                     value.code = code;
                     break;

@@ -1,11 +1,11 @@
 public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
-  private const int DefaultProtocolCode_LanteTia_79 = 10046;
+  private const int DefaultProtocolCode_AckConnectGuestToPlatformWrite = 10046;
 
   /// <summary>
   /// Flat list of inclusive low/high pairs, read two at a time, so its length must stay even; the
   /// pair 40001, 40001 admits only 40001.
   /// </summary>
-  private static readonly int[] KnownProtocolCodeRanges_LanteTia_79 = {
+  private static readonly int[] KnownProtocolCodeRanges_AckConnectGuestToPlatformWrite = {
     0, 3,
     10, 21,
     10001, 10050,
@@ -53,9 +53,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     50001, 50015
   };
 
-  private static bool IsKnownProtocolCode_LanteTia_79(int code) {
-    for(int i = 0; i < KnownProtocolCodeRanges_LanteTia_79.Length; i += 2) {
-      if(code >= KnownProtocolCodeRanges_LanteTia_79[i] && code <= KnownProtocolCodeRanges_LanteTia_79[i + 1]) return true;
+  private static bool IsKnownProtocolCode_AckConnectGuestToPlatformWrite(int code) {
+    for(int i = 0; i < KnownProtocolCodeRanges_AckConnectGuestToPlatformWrite.Length; i += 2) {
+      if(code >= KnownProtocolCodeRanges_AckConnectGuestToPlatformWrite[i] && code <= KnownProtocolCodeRanges_AckConnectGuestToPlatformWrite[i + 1]) return true;
     }
     return false;
   }
@@ -64,9 +64,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     if(((object)obj).GetType() != typeof(BS.AckConnectGuestToPlatform)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckConnectGuestToPlatform), ((object)obj).GetType());
     BS.ProtocolCode val = obj.code;
     // The default code is never written, so a reader must assume 10046 when field 1 is absent.
-    if((int)val != DefaultProtocolCode_LanteTia_79) {
+    if((int)val != DefaultProtocolCode_AckConnectGuestToPlatformWrite) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-      if(IsKnownProtocolCode_LanteTia_79((int)val)) {
+      if(IsKnownProtocolCode_AckConnectGuestToPlatformWrite((int)val)) {
         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
       } else {
         ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);

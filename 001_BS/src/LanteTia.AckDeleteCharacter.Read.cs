@@ -14,7 +14,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 				}
 
 				field = source.ReadInt32();
-				if (IsProtocolCode_LanteTia_94(field)) {
+				if (IsProtocolCode_AckDeleteCharacterRead(field)) {
 					code = (BS.ProtocolCode)field;
 				} else {
 					// This throws, so a code outside the known set never reaches obj.code.
@@ -79,7 +79,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 	/// Bounds are inclusive and the ranges leave gaps: 3 and 10 pass, 4 and 9 fail; 40001 is a
 	/// single allowed value.
 	/// </summary>
-	private static bool IsProtocolCode_LanteTia_94(int value) {
+	private static bool IsProtocolCode_AckDeleteCharacterRead(int value) {
 		return (value >= 0 && value <= 3)
 			|| (value >= 10 && value <= 21)
 			|| (value >= 10001 && value <= 10050)

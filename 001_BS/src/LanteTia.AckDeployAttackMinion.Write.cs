@@ -4,7 +4,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     /// Bounds are inclusive, and the list is not sorted. Any match returns true, so the order of
     /// the pairs does not matter.
     /// </summary>
-    private static readonly int[,] KnownProtocolCodeRanges_LanteTia_103 =
+    private static readonly int[,] KnownProtocolCodeRanges_AckDeployAttackMinionWrite =
     {
         { 0, 3 }, { 10, 21 },
         { 10101, 10112 }, { 10001, 10050 },
@@ -22,11 +22,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_103(int value)
+    private static bool IsKnownProtocolCode_AckDeployAttackMinionWrite(int value)
     {
-        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_103.GetLength(0); i++)
+        for (int i = 0; i < KnownProtocolCodeRanges_AckDeployAttackMinionWrite.GetLength(0); i++)
         {
-            if (value >= KnownProtocolCodeRanges_LanteTia_103[i, 0] && value <= KnownProtocolCodeRanges_LanteTia_103[i, 1])
+            if (value >= KnownProtocolCodeRanges_AckDeployAttackMinionWrite[i, 0] && value <= KnownProtocolCodeRanges_AckDeployAttackMinionWrite[i, 1])
             {
                 return true;
             }
@@ -50,7 +50,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // header already written.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 
-            if (IsKnownProtocolCode_LanteTia_103((int)code))
+            if (IsKnownProtocolCode_AckDeployAttackMinionWrite((int)code))
                 ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
             else
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)code);

@@ -3,7 +3,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 	/// Inclusive low/high pairs: even index low, odd index high, so the length must stay even. A
 	/// pair like 40001, 40001 admits that one code only.
 	/// </summary>
-	private static readonly int[] KnownProtocolCodeRanges_LanteTia_133 = new int[] {
+	private static readonly int[] KnownProtocolCodeRanges_AckEquipGearRead = new int[] {
 		0, 3,
 		10, 21,
 		10001, 10050,
@@ -51,9 +51,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 		50001, 50015
 	};
 
-	private static bool IsKnownProtocolCode_LanteTia_133(int value) {
-		for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_133.Length; i += 2) {
-			if (value >= KnownProtocolCodeRanges_LanteTia_133[i] && value <= KnownProtocolCodeRanges_LanteTia_133[i + 1]) {
+	private static bool IsKnownProtocolCode_AckEquipGearRead(int value) {
+		for (int i = 0; i < KnownProtocolCodeRanges_AckEquipGearRead.Length; i += 2) {
+			if (value >= KnownProtocolCodeRanges_AckEquipGearRead[i] && value <= KnownProtocolCodeRanges_AckEquipGearRead[i + 1]) {
 				return true;
 			}
 		}
@@ -72,7 +72,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 					obj = obj6;
 				}
 				int num2 = source.ReadInt32();
-				if (IsKnownProtocolCode_LanteTia_133(num2)) {
+				if (IsKnownProtocolCode_AckEquipGearRead(num2)) {
 					field_code = (global::BS.ProtocolCode)num2;
 				} else {
 					// An unlisted code stops the read here, so it never reaches obj.code.

@@ -9,7 +9,7 @@ public sealed partial class LanteTia : TypeModel
     /// Each row is an inclusive {low, high} pair. Rows need not be sorted or disjoint, because any
     /// single match is enough.
     /// </summary>
-    private static readonly int[,] KnownProtocolCodeRanges_LanteTia_136 =
+    private static readonly int[,] KnownProtocolCodeRanges_AckEquipMultiItemWrite =
     {
         { 0, 3 }, { 10, 21 }, { 10101, 10112 }, { 10001, 10050 },
         { 20001, 20012 }, { 20101, 20112 }, { 20013, 20014 }, { 20201, 20204 },
@@ -26,11 +26,11 @@ public sealed partial class LanteTia : TypeModel
         { 42013, 42021 }, { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_136(int code)
+    private static bool IsKnownProtocolCode_AckEquipMultiItemWrite(int code)
     {
-        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_136.GetLength(0); i++)
+        for (int i = 0; i < KnownProtocolCodeRanges_AckEquipMultiItemWrite.GetLength(0); i++)
         {
-            if (code >= KnownProtocolCodeRanges_LanteTia_136[i, 0] && code <= KnownProtocolCodeRanges_LanteTia_136[i, 1])
+            if (code >= KnownProtocolCodeRanges_AckEquipMultiItemWrite[i, 0] && code <= KnownProtocolCodeRanges_AckEquipMultiItemWrite[i, 1])
                 return true;
         }
         return false;
@@ -52,7 +52,7 @@ public sealed partial class LanteTia : TypeModel
             global::BS.ProtocolCode tmp;
             tmp = (global::BS.ProtocolCode)val;
             // Codes outside every range throw here, after the field 1 header has already gone out.
-            if (IsKnownProtocolCode_LanteTia_136((int)tmp)) { ProtoWriter.WriteInt32((int)tmp, b); }
+            if (IsKnownProtocolCode_AckEquipMultiItemWrite((int)tmp)) { ProtoWriter.WriteInt32((int)tmp, b); }
             else { ProtoWriter.ThrowEnumException(b, tmp); }
             
         }

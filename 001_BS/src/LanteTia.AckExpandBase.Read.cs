@@ -9,7 +9,7 @@ public sealed partial class LanteTia : TypeModel
     /// Codes are listed as inclusive start/end pairs. For example, 10, 21 adds the 12 codes from 10
     /// to 21, and 40001, 40001 adds just that one code.
     /// </summary>
-    private static readonly HashSet<int> ProtocolCodeValues_LanteTia_145 = BuildProtocolCodeValues(
+    private static readonly HashSet<int> ProtocolCodeValues_AckExpandBaseRead = BuildProtocolCodeValues(
         0, 3,
         10, 21,
         10001, 10050,
@@ -97,7 +97,7 @@ public sealed partial class LanteTia : TypeModel
                     int raw = source.ReadInt32();
                     // A value outside the listed ranges throws here instead of being cast to an
                     // undefined ProtocolCode.
-                    if (!ProtocolCodeValues_LanteTia_145.Contains(raw))
+                    if (!ProtocolCodeValues_AckExpandBaseRead.Contains(raw))
                         source.ThrowEnumException(typeof (BS.ProtocolCode), raw);
                     value = (BS.ProtocolCode) raw;
                     instance.code = value;

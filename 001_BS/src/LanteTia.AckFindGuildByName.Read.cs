@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 		/// Each row is an inclusive {low, high} pair of accepted result codes; a single code such
 		/// as 40001 uses equal bounds. Rows need not be sorted.
 		/// </summary>
-		private static readonly int[,] ProtocolCodeRanges_LanteTia_148 =
+		private static readonly int[,] ProtocolCodeRanges_AckFindGuildByNameRead =
 		{
 			{ 0, 3 },
 			{ 10, 21 },
@@ -57,12 +57,12 @@ using ProtoBuf.Meta;
 			{ 50001, 50015 }
 		};
 
-		private static bool IsProtocolCode_LanteTia_148(int value)
+		private static bool IsProtocolCode_AckFindGuildByNameRead(int value)
 		{
-			for (int i = 0; i < ProtocolCodeRanges_LanteTia_148.GetLength(0); i++)
+			for (int i = 0; i < ProtocolCodeRanges_AckFindGuildByNameRead.GetLength(0); i++)
 			{
 				// Both bounds are inclusive, so 20062 passes and 20063 fails.
-				if (value >= ProtocolCodeRanges_LanteTia_148[i, 0] && value <= ProtocolCodeRanges_LanteTia_148[i, 1])
+				if (value >= ProtocolCodeRanges_AckFindGuildByNameRead[i, 0] && value <= ProtocolCodeRanges_AckFindGuildByNameRead[i, 1])
 				{
 					return true;
 				}
@@ -127,7 +127,7 @@ using ProtoBuf.Meta;
 						obj = ackFindGuildByName;
 					}
 					int value = reader.ReadInt32();
-					if (IsProtocolCode_LanteTia_148(value))
+					if (IsProtocolCode_AckFindGuildByNameRead(value))
 					{
 						code = (BS.ProtocolCode)value;
 					}

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class LanteTia : TypeModel
 {
-    private static readonly HashSet<int> KnownProtocolCodes_LanteTia_149 = CreateKnownProtocolCodes();
+    private static readonly HashSet<int> KnownProtocolCodes_AckFindOtherUserWrite = CreateKnownProtocolCodes();
 
     /// <summary>
     /// Range order does not matter, and overlapping ranges are only stored once.
@@ -88,7 +88,7 @@ public sealed partial class LanteTia : TypeModel
             // The field header goes out before the code is checked, so an unknown code throws with
             // the header already written and the output left incomplete.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            if (KnownProtocolCodes_LanteTia_149.Contains((int)key))
+            if (KnownProtocolCodes_AckFindOtherUserWrite.Contains((int)key))
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)key, dest);
             }

@@ -27,7 +27,7 @@ public sealed partial class LanteTia : TypeModel
                         int value = reader.ReadInt32();
                         // An unlisted code throws instead of being stored as an undefined enum
                         // value.
-                        if (!IsKnownProtocolCode_LanteTia_177(value))
+                        if (!IsKnownProtocolCode_AckGetExpedition(value))
                         {
                             reader.ThrowEnumException(typeof(ProtocolCode), value);
                         }
@@ -72,7 +72,7 @@ public sealed partial class LanteTia : TypeModel
         return message;
     }
 
-    private static bool IsKnownProtocolCode_LanteTia_177(int value)
+    private static bool IsKnownProtocolCode_AckGetExpedition(int value)
     {
         // Values in the gaps are rejected, e.g. 22 or 10051.
         return (value >= 0 && value <= 3)

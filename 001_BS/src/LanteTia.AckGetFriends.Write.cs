@@ -5,13 +5,13 @@ using ProtoBuf;
 
 public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
-    const int DefaultProtocolCode_LanteTia_181 = 20908;
+    const int DefaultProtocolCode_AckGetFriendsWrite = 20908;
 
     /// <summary>
     /// Ranges are inclusive and unsorted. Order does not matter because the scan stops at the first
     /// range that contains the value. For example, 20908 falls in 20901–20928.
     /// </summary>
-    static readonly int[,] KnownProtocolCodeRanges_LanteTia_181 =
+    static readonly int[,] KnownProtocolCodeRanges_AckGetFriendsWrite =
     {
         { 0, 3 },
         { 10, 21 },
@@ -65,11 +65,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         { 50001, 50015 },
     };
 
-    static bool IsKnownProtocolCode_LanteTia_181(int value)
+    static bool IsKnownProtocolCode_AckGetFriendsWrite(int value)
     {
-        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_181.GetLength(0); i++)
+        for (int i = 0; i < KnownProtocolCodeRanges_AckGetFriendsWrite.GetLength(0); i++)
         {
-            if (value >= KnownProtocolCodeRanges_LanteTia_181[i, 0] && value <= KnownProtocolCodeRanges_LanteTia_181[i, 1])
+            if (value >= KnownProtocolCodeRanges_AckGetFriendsWrite[i, 0] && value <= KnownProtocolCodeRanges_AckGetFriendsWrite[i, 1])
                 return true;
         }
         return false;
@@ -85,12 +85,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         BS.ProtocolCode code;
         code = (BS.ProtocolCode)obj.code;
         // A code equal to the default is never written or checked, so field 1 is simply absent.
-        if ((int)code != DefaultProtocolCode_LanteTia_181)
+        if ((int)code != DefaultProtocolCode_AckGetFriendsWrite)
         {
             // The field header goes out before the code is checked, so an unknown code throws
             // after the header is already written.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            if (IsKnownProtocolCode_LanteTia_181((int)code))
+            if (IsKnownProtocolCode_AckGetFriendsWrite((int)code))
                 ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
             else
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);

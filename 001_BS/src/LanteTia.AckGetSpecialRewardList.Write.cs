@@ -14,51 +14,51 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 
     private static HashSet<int> CreateSpecialRewardListProtocolCodes() {
         HashSet<int> codes = new HashSet<int>();
-        AddProtocolCodeRange_LanteTia_211(codes, 0, 3);
-        AddProtocolCodeRange_LanteTia_211(codes, 10, 21);
-        AddProtocolCodeRange_LanteTia_211(codes, 10101, 10112);
-        AddProtocolCodeRange_LanteTia_211(codes, 10001, 10050);
-        AddProtocolCodeRange_LanteTia_211(codes, 20001, 20062);
-        AddProtocolCodeRange_LanteTia_211(codes, 20101, 20112);
-        AddProtocolCodeRange_LanteTia_211(codes, 20201, 20204);
-        AddProtocolCodeRange_LanteTia_211(codes, 20521, 20526);
-        AddProtocolCodeRange_LanteTia_211(codes, 20601, 20610);
-        AddProtocolCodeRange_LanteTia_211(codes, 20701, 20738);
-        AddProtocolCodeRange_LanteTia_211(codes, 20801, 20815);
-        AddProtocolCodeRange_LanteTia_211(codes, 20901, 20928);
-        AddProtocolCodeRange_LanteTia_211(codes, 21001, 21006);
-        AddProtocolCodeRange_LanteTia_211(codes, 30000, 30017);
-        AddProtocolCodeRange_LanteTia_211(codes, 31001, 31028);
-        AddProtocolCodeRange_LanteTia_211(codes, 32001, 32010);
-        AddProtocolCodeRange_LanteTia_211(codes, 33001, 33020);
-        AddProtocolCodeRange_LanteTia_211(codes, 34001, 34018);
-        AddProtocolCodeRange_LanteTia_211(codes, 34021, 34024);
-        AddProtocolCodeRange_LanteTia_211(codes, 34027, 34045);
-        AddProtocolCodeRange_LanteTia_211(codes, 35000, 35007);
-        AddProtocolCodeRange_LanteTia_211(codes, 36000, 36009);
-        AddProtocolCodeRange_LanteTia_211(codes, 37000, 37043);
-        AddProtocolCodeRange_LanteTia_211(codes, 37100, 37101);
-        AddProtocolCodeRange_LanteTia_211(codes, 38000, 38013);
-        AddProtocolCodeRange_LanteTia_211(codes, 38100, 38107);
-        AddProtocolCodeRange_LanteTia_211(codes, 39000, 39011);
-        AddProtocolCodeRange_LanteTia_211(codes, 39100, 39107);
-        AddProtocolCodeRange_LanteTia_211(codes, 39200, 39203);
-        AddProtocolCodeRange_LanteTia_211(codes, 39300, 39307);
-        AddProtocolCodeRange_LanteTia_211(codes, 39400, 39405);
-        AddProtocolCodeRange_LanteTia_211(codes, 40001, 40001);
-        AddProtocolCodeRange_LanteTia_211(codes, 40100, 40105);
-        AddProtocolCodeRange_LanteTia_211(codes, 40200, 40201);
-        AddProtocolCodeRange_LanteTia_211(codes, 40300, 40301);
-        AddProtocolCodeRange_LanteTia_211(codes, 40400, 40403);
-        AddProtocolCodeRange_LanteTia_211(codes, 40500, 40511);
-        AddProtocolCodeRange_LanteTia_211(codes, 40610, 40617);
-        AddProtocolCodeRange_LanteTia_211(codes, 40700, 40701);
-        AddProtocolCodeRange_LanteTia_211(codes, 40800, 40801);
-        AddProtocolCodeRange_LanteTia_211(codes, 40900, 40901);
-        AddProtocolCodeRange_LanteTia_211(codes, 41000, 41001);
-        AddProtocolCodeRange_LanteTia_211(codes, 42001, 42008);
-        AddProtocolCodeRange_LanteTia_211(codes, 42013, 42021);
-        AddProtocolCodeRange_LanteTia_211(codes, 50001, 50015);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 0, 3);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 10, 21);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 10101, 10112);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 10001, 10050);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 20001, 20062);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 20101, 20112);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 20201, 20204);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 20521, 20526);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 20601, 20610);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 20701, 20738);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 20801, 20815);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 20901, 20928);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 21001, 21006);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 30000, 30017);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 31001, 31028);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 32001, 32010);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 33001, 33020);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 34001, 34018);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 34021, 34024);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 34027, 34045);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 35000, 35007);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 36000, 36009);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 37000, 37043);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 37100, 37101);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 38000, 38013);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 38100, 38107);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 39000, 39011);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 39100, 39107);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 39200, 39203);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 39300, 39307);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 39400, 39405);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 40001, 40001);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 40100, 40105);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 40200, 40201);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 40300, 40301);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 40400, 40403);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 40500, 40511);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 40610, 40617);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 40700, 40701);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 40800, 40801);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 40900, 40901);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 41000, 41001);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 42001, 42008);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 42013, 42021);
+        AddProtocolCodeRange_AckGetSpecialRewardListWrite(codes, 50001, 50015);
         return codes;
     }
 
@@ -66,7 +66,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// Both bounds are inclusive, so (40001, 40001) adds one code. If first is greater than last,
     /// nothing is added.
     /// </summary>
-    private static void AddProtocolCodeRange_LanteTia_211(HashSet<int> codes, int first, int last) {
+    private static void AddProtocolCodeRange_AckGetSpecialRewardListWrite(HashSet<int> codes, int first, int last) {
         for (int code = first; code <= last; code++) {
             codes.Add(code);
         }

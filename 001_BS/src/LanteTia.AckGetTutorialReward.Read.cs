@@ -6,9 +6,9 @@ using System.Collections.Generic;
 
 public sealed partial class LanteTia : TypeModel
 {
-    private static readonly HashSet<int> KnownProtocolCodes_LanteTia_220 = CreateKnownProtocolCodes_LanteTia_220();
+    private static readonly HashSet<int> KnownProtocolCodes_AckGetTutorialRewardRead = CreateKnownProtocolCodes_AckGetTutorialRewardRead();
 
-    private static HashSet<int> CreateKnownProtocolCodes_LanteTia_220()
+    private static HashSet<int> CreateKnownProtocolCodes_AckGetTutorialRewardRead()
     {
         int[][] ranges =
         {
@@ -55,7 +55,7 @@ public sealed partial class LanteTia : TypeModel
                         // Only codes listed in the ranges are accepted, and any other value throws
                         // instead of being stored, so a new server code must be added to the table
                         // first.
-                        if (KnownProtocolCodes_LanteTia_220.Contains(value)) code = (BS.ProtocolCode)value;
+                        if (KnownProtocolCodes_AckGetTutorialRewardRead.Contains(value)) code = (BS.ProtocolCode)value;
                         else source.ThrowEnumException(typeof(BS.ProtocolCode), value);
                     }
                     structure.code = code;

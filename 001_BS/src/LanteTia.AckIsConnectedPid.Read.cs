@@ -9,7 +9,7 @@ public sealed partial class LanteTia : TypeModel
     /// Each pair is an inclusive low/high range of accepted codes. Values in the gaps are rejected,
     /// e.g. 20520 fails but 20521 and 20526 pass.
     /// </summary>
-    private static readonly int[][] ProtocolCodeRanges_LanteTia_240 = new int[][]
+    private static readonly int[][] ProtocolCodeRanges_AckIsConnectedPidRead = new int[][]
     {
         new int[] { 0, 3 },
         new int[] { 10, 21 },
@@ -60,7 +60,7 @@ public sealed partial class LanteTia : TypeModel
 
     private static bool IsDefinedProtocolCode(int value)
     {
-        foreach (int[] range in ProtocolCodeRanges_LanteTia_240)
+        foreach (int[] range in ProtocolCodeRanges_AckIsConnectedPidRead)
         {
             if (value >= range[0] && value <= range[1])
             {

@@ -3,7 +3,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// Inclusive {low, high} pairs. A code is known if it falls in any pair, so 20062 passes and
     /// 20063 fails. Codes in the gaps between pairs are rejected.
     /// </summary>
-    private static readonly int[,] KnownProtocolCodeRanges_LanteTia_247 = {
+    private static readonly int[,] KnownProtocolCodeRanges_AckLeaveGuildRead = {
         { 0, 3 }, { 10, 21 },
         { 10001, 10050 }, { 10101, 10112 },
         { 20001, 20062 }, { 20101, 20112 }, { 20201, 20204 }, { 20521, 20526 },
@@ -21,9 +21,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_247(int code) {
-        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_247.GetLength(0); i++) {
-            if (code >= KnownProtocolCodeRanges_LanteTia_247[i, 0] && code <= KnownProtocolCodeRanges_LanteTia_247[i, 1]) {
+    private static bool IsKnownProtocolCode_AckLeaveGuildRead(int code) {
+        for (int i = 0; i < KnownProtocolCodeRanges_AckLeaveGuildRead.GetLength(0); i++) {
+            if (code >= KnownProtocolCodeRanges_AckLeaveGuildRead[i, 0] && code <= KnownProtocolCodeRanges_AckLeaveGuildRead[i, 1]) {
                 return true;
             }
         }
@@ -43,7 +43,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 }
 
                 int rawCode = source.ReadInt32();
-                if (!IsKnownProtocolCode_LanteTia_247(rawCode)) {
+                if (!IsKnownProtocolCode_AckLeaveGuildRead(rawCode)) {
                     // An unknown code throws here, so value.code never takes an unlisted value.
                     source.ThrowEnumException(typeof(BS.ProtocolCode), rawCode);
                 }

@@ -10,7 +10,7 @@ public sealed partial class LanteTia : TypeModel
     /// A code equal to this value is never written, so readers must assume it when field 1 is
     /// absent.
     /// </summary>
-    private const int DefaultProtocolCode_LanteTia_266 = 20112;
+    private const int DefaultProtocolCode_AckPromoteHeroWrite = 20112;
 
     private static void Write(BS.AckPromoteHero obj, ProtoWriter writer)
     {
@@ -21,7 +21,7 @@ public sealed partial class LanteTia : TypeModel
 
         BS.ProtocolCode val = obj.code;
         // obj.code
-        if((int)val != DefaultProtocolCode_LanteTia_266)
+        if((int)val != DefaultProtocolCode_AckPromoteHeroWrite)
         {
             // obj.code numeric tag = 1
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

@@ -10,7 +10,7 @@ public sealed partial class LanteTia: TypeModel
     /// <summary>
     /// Each row is an inclusive {low, high} pair, e.g. 20805 is known via {20801, 20815}.
     /// </summary>
-    private static readonly int[,] ProtocolCodeRanges_LanteTia_272 =
+    private static readonly int[,] ProtocolCodeRanges_AckReadMailWrite =
     {
         { 0, 3 }, { 10, 21 },
         { 10001, 10050 }, { 10101, 10112 },
@@ -30,11 +30,11 @@ public sealed partial class LanteTia: TypeModel
         { 42013, 42021 }, { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_272(int value)
+    private static bool IsKnownProtocolCode_AckReadMailWrite(int value)
     {
-        for (int i = 0; i < ProtocolCodeRanges_LanteTia_272.GetLength(0); i++)
+        for (int i = 0; i < ProtocolCodeRanges_AckReadMailWrite.GetLength(0); i++)
         {
-            if (value >= ProtocolCodeRanges_LanteTia_272[i, 0] && value <= ProtocolCodeRanges_LanteTia_272[i, 1])
+            if (value >= ProtocolCodeRanges_AckReadMailWrite[i, 0] && value <= ProtocolCodeRanges_AckReadMailWrite[i, 1])
             {
                 return true;
             }
@@ -59,7 +59,7 @@ public sealed partial class LanteTia: TypeModel
             // The header goes out before the range check, so an unknown code throws after field
             // 1's header is written.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            if (IsKnownProtocolCode_LanteTia_272((int)f))
+            if (IsKnownProtocolCode_AckReadMailWrite((int)f))
             {
                 ProtoWriter.WriteInt32((int)f, b);
             }

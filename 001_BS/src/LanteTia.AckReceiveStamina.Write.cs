@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 public sealed partial class LanteTia : TypeModel 
 {
         // Inclusive ranges of protocol code values that may be written, as (first, last) pairs.
-        private static readonly int[] ProtocolCodeRanges_LanteTia_274 = 
+        private static readonly int[] ProtocolCodeRanges_AckReceiveStaminaWrite = 
         {
             0, 3,
             10, 21,
@@ -52,15 +52,15 @@ public sealed partial class LanteTia : TypeModel
             50001, 50015
         };
 
-        private static bool IsKnownProtocolCode_LanteTia_274(int value) 
+        private static bool IsKnownProtocolCode_AckReceiveStaminaWrite(int value) 
         {
             // The table holds (first, last) pairs, so it must keep an even length or
-            // ProtocolCodeRanges_LanteTia_274[i + 1] would run past the end.
-            for (int i = 0; i < ProtocolCodeRanges_LanteTia_274.Length; i += 2) 
+            // ProtocolCodeRanges_AckReceiveStaminaWrite[i + 1] would run past the end.
+            for (int i = 0; i < ProtocolCodeRanges_AckReceiveStaminaWrite.Length; i += 2) 
             {
                 // Both bounds are inclusive, so the pair (40001, 40001) admits exactly 40001,
                 // while gaps such as 4 to 9 are rejected.
-                if (value >= ProtocolCodeRanges_LanteTia_274[i] && value <= ProtocolCodeRanges_LanteTia_274[i + 1]) 
+                if (value >= ProtocolCodeRanges_AckReceiveStaminaWrite[i] && value <= ProtocolCodeRanges_AckReceiveStaminaWrite[i + 1]) 
                 {
                     return true;
                 }
@@ -83,7 +83,7 @@ public sealed partial class LanteTia : TypeModel
                     // The header is written before the range check, so an unknown code throws with
                     // the header already in the output.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                    if (IsKnownProtocolCode_LanteTia_274((int)val)) {
+                    if (IsKnownProtocolCode_AckReceiveStaminaWrite((int)val)) {
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                     } else {
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);

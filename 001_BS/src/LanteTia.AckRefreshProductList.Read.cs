@@ -8,7 +8,7 @@ public sealed partial class LanteTia : TypeModel
     /// Each pair is an inclusive low and high bound on a known protocol code, so { 40001, 40001 }
     /// admits exactly 40001. A code in no pair is rejected when field 1 is read.
     /// </summary>
-    private static readonly int[][] KnownProtocolCodeRanges_LanteTia_298 = new int[][]
+    private static readonly int[][] KnownProtocolCodeRanges_AckRefreshProductListRead = new int[][]
     {
         new[] { 0, 3 }, new[] { 10, 21 },
         new[] { 10001, 10050 }, new[] { 10101, 10112 },
@@ -28,9 +28,9 @@ public sealed partial class LanteTia : TypeModel
         new[] { 42013, 42021 }, new[] { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_298(int value)
+    private static bool IsKnownProtocolCode_AckRefreshProductListRead(int value)
     {
-        foreach (int[] range in KnownProtocolCodeRanges_LanteTia_298)
+        foreach (int[] range in KnownProtocolCodeRanges_AckRefreshProductListRead)
         {
             if (value >= range[0] && value <= range[1])
             {
@@ -59,7 +59,7 @@ public sealed partial class LanteTia : TypeModel
                     ProtoReader.NoteObject(obj, source);
                 }
                 num2 = source.ReadInt32();
-                if (!IsKnownProtocolCode_LanteTia_298(num2))
+                if (!IsKnownProtocolCode_AckRefreshProductListRead(num2))
                 {
                     // ThrowEnumException raises an error, so the code field is never set from an
                     // unknown value.

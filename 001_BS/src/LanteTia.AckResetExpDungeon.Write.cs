@@ -1,5 +1,5 @@
 public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
-    private const int DefaultProtocolCode_LanteTia_315 = 38107;
+    private const int DefaultProtocolCode_AckResetExpDungeonWrite = 38107;
 
     private static void Write(BS.AckResetExpDungeon message, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted, because this writer knows only these four fields.
@@ -9,9 +9,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         BS.ProtocolCode code = message.code;
         // The default code is left out so the reader falls back to it. Reset and count are always
         // written, even when zero.
-        if ((int)code != DefaultProtocolCode_LanteTia_315) {
+        if ((int)code != DefaultProtocolCode_AckResetExpDungeonWrite) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            if (IsKnownProtocolCode_LanteTia_315((int)code)) {
+            if (IsKnownProtocolCode_AckResetExpDungeonWrite((int)code)) {
                 ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
             } else {
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
@@ -40,7 +40,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Bounds are inclusive. For example, the default 38107 is the last value of 38100–38107.
     /// </summary>
-    private static bool IsKnownProtocolCode_LanteTia_315(int value) {
+    private static bool IsKnownProtocolCode_AckResetExpDungeonWrite(int value) {
         return InRange(value, 0, 3)
             || InRange(value, 10, 21)
             || InRange(value, 10001, 10050)

@@ -3,7 +3,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
     /// Each row is an inclusive {low, high} pair, so {10, 21} admits 12 codes. Only codes in these
     /// rows pass the write check.
     /// </summary>
-    private static readonly int[,] KnownProtocolCodeRanges_LanteTia_326 = new int[,] {
+    private static readonly int[,] KnownProtocolCodeRanges_AckRewardTestWrite = new int[,] {
         { 0, 3 }, { 10, 21 }, { 10001, 10050 }, { 10101, 10112 },
         { 20001, 20062 }, { 20101, 20112 }, { 20201, 20204 }, { 20521, 20526 },
         { 20601, 20610 }, { 20701, 20738 }, { 20801, 20815 }, { 20901, 20928 },
@@ -19,17 +19,17 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
     };
 
     /// <summary>
-    /// Must stay below KnownProtocolCodeRanges_LanteTia_326 in this file, because static fields initialize in
+    /// Must stay below KnownProtocolCodeRanges_AckRewardTestWrite in this file, because static fields initialize in
     /// textual order and the builder would otherwise read a null array.
     /// </summary>
-    private static readonly global::System.Collections.Generic.HashSet<int> KnownProtocolCodes_LanteTia_326 = BuildKnownProtocolCodes_LanteTia_326();
+    private static readonly global::System.Collections.Generic.HashSet<int> KnownProtocolCodes_AckRewardTestWrite = BuildKnownProtocolCodes_AckRewardTestWrite();
 
-    private static global::System.Collections.Generic.HashSet<int> BuildKnownProtocolCodes_LanteTia_326()
+    private static global::System.Collections.Generic.HashSet<int> BuildKnownProtocolCodes_AckRewardTestWrite()
         {
             global::System.Collections.Generic.HashSet<int> codes = new global::System.Collections.Generic.HashSet<int>();
-            for(int i = 0; i < KnownProtocolCodeRanges_LanteTia_326.GetLength(0); i++)
+            for(int i = 0; i < KnownProtocolCodeRanges_AckRewardTestWrite.GetLength(0); i++)
             {
-                for(int value = KnownProtocolCodeRanges_LanteTia_326[i, 0]; value <= KnownProtocolCodeRanges_LanteTia_326[i, 1]; value++)
+                for(int value = KnownProtocolCodeRanges_AckRewardTestWrite[i, 0]; value <= KnownProtocolCodeRanges_AckRewardTestWrite[i, 1]; value++)
                     codes.Add(value);
             }
             return codes;
@@ -46,7 +46,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
             // The default code is left off the wire, so field 1 appears only for other codes.
             if(code != global::BS.ProtocolCode.SUCCESST) { 
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                if(KnownProtocolCodes_LanteTia_326.Contains((int) code))
+                if(KnownProtocolCodes_AckRewardTestWrite.Contains((int) code))
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) code, writer);
                 else
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);

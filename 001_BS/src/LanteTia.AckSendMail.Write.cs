@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 public sealed partial class LanteTia : TypeModel
 {
 	// Inclusive ranges of the protocol codes that may be written.
-	private static readonly int[,] ProtocolCodeRanges_LanteTia_343 = {
+	private static readonly int[,] ProtocolCodeRanges_AckSendMailWrite = {
 		{ 0, 3 }, { 10, 21 },
 		{ 10101, 10112 }, { 10001, 10050 },
 		{ 20001, 20012 }, { 20101, 20112 }, { 20013, 20014 }, { 20201, 20204 }, { 20015, 20062 },
@@ -22,10 +22,10 @@ public sealed partial class LanteTia : TypeModel
 		{ 50001, 50015 }
 	};
 
-	private static bool IsKnownProtocolCode_LanteTia_343(int value) {
+	private static bool IsKnownProtocolCode_AckSendMailWrite(int value) {
 		// A linear scan means range order and overlap do not change the result.
-		for (int i = 0; i < ProtocolCodeRanges_LanteTia_343.GetLength(0); i++) {
-			if (value >= ProtocolCodeRanges_LanteTia_343[i, 0] && value <= ProtocolCodeRanges_LanteTia_343[i, 1]) {
+		for (int i = 0; i < ProtocolCodeRanges_AckSendMailWrite.GetLength(0); i++) {
+			if (value >= ProtocolCodeRanges_AckSendMailWrite[i, 0] && value <= ProtocolCodeRanges_AckSendMailWrite[i, 1]) {
 				return true;
 			}
 		}
@@ -43,7 +43,7 @@ public sealed partial class LanteTia : TypeModel
 		// also bypasses the range check.
 		if ((int)val != 20802) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			if (IsKnownProtocolCode_LanteTia_343((int)val)) {
+			if (IsKnownProtocolCode_AckSendMailWrite((int)val)) {
 				ProtoWriter.WriteInt32((int)val, dest);
 			} else {
 				ProtoWriter.ThrowEnumException(dest, val);

@@ -2,9 +2,9 @@ using System.Collections.Generic;
 
 public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
-    private static readonly HashSet<int> ProtocolCodeValues_LanteTia_353 = BuildProtocolCodeValues_LanteTia_353();
+    private static readonly HashSet<int> ProtocolCodeValues_AckSetAppellationRead = BuildProtocolCodeValues_AckSetAppellationRead();
 
-    private static HashSet<int> BuildProtocolCodeValues_LanteTia_353()
+    private static HashSet<int> BuildProtocolCodeValues_AckSetAppellationRead()
     {
         // Each pair is an inclusive range: {0, 3} adds 0 through 3, and {40001, 40001} adds only
         // 40001.
@@ -60,7 +60,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             {
                 int value = reader.ReadInt32();
                 // Codes outside these ranges throw rather than being stored.
-                if (!ProtocolCodeValues_LanteTia_353.Contains(value))
+                if (!ProtocolCodeValues_AckSetAppellationRead.Contains(value))
                 {
                     reader.ThrowEnumException(typeof(BS.ProtocolCode), value);
                 }

@@ -10,7 +10,7 @@ public sealed partial class LanteTia : TypeModel
     /// Each pair is an inclusive {low, high} range. A code outside every range makes the writer
     /// throw.
     /// </summary>
-    private static readonly int[][] KnownProtocolCodeRanges_LanteTia_363 =
+    private static readonly int[][] KnownProtocolCodeRanges_AckSetPushBlocksWrite =
     {
         new[] { 0, 3 }, new[] { 10, 21 },
         new[] { 10001, 10050 }, new[] { 10101, 10112 },
@@ -32,9 +32,9 @@ public sealed partial class LanteTia : TypeModel
         new[] { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_363(int value)
+    private static bool IsKnownProtocolCode_AckSetPushBlocksWrite(int value)
     {
-        foreach (int[] range in KnownProtocolCodeRanges_LanteTia_363)
+        foreach (int[] range in KnownProtocolCodeRanges_AckSetPushBlocksWrite)
         {
             if (value >= range[0] && value <= range[1]) return true;
         }
@@ -52,7 +52,7 @@ public sealed partial class LanteTia : TypeModel
         if ((int)code != DefaultAckSetPushBlocksCode)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (IsKnownProtocolCode_LanteTia_363((int)code))
+            if (IsKnownProtocolCode_AckSetPushBlocksWrite((int)code))
             {
                 ProtoWriter.WriteInt32((int)code, writer);
             }

@@ -5,7 +5,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     #region Write methods
     private const int AckStartDarkArenaDefaultCode = 42004;
 
-    private static readonly System.Collections.Generic.HashSet<int> KnownProtocolCodes_LanteTia_381 = BuildProtocolCodes(
+    private static readonly System.Collections.Generic.HashSet<int> KnownProtocolCodes_AckStartDarkArenaWrite = BuildProtocolCodes(
         0, 3,
         10, 21,
         10001, 10050,
@@ -76,7 +76,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The field header is already in dest when an unknown code throws, so the stream is
             // left holding a partial field.
-            if(KnownProtocolCodes_LanteTia_381.Contains(code))
+            if(KnownProtocolCodes_AckStartDarkArenaWrite.Contains(code))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(code, dest);
             }

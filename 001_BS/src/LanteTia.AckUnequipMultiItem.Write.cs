@@ -12,7 +12,7 @@ public sealed partial class LanteTia : TypeModel
     /// <summary>
     /// Each pair holds an inclusive lower and upper bound, so {40001, 40001} admits only 40001.
     /// </summary>
-    private static readonly int[][] KnownProtocolCodeRanges_LanteTia_408 =
+    private static readonly int[][] KnownProtocolCodeRanges_AckUnequipMultiItemWrite =
     {
         new[] { 0, 3 },
         new[] { 10, 21 },
@@ -61,10 +61,10 @@ public sealed partial class LanteTia : TypeModel
         new[] { 50001, 50015 },
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_408(ProtocolCode code)
+    private static bool IsKnownProtocolCode_AckUnequipMultiItemWrite(ProtocolCode code)
     {
         int value = (int)code;
-        foreach (int[] range in KnownProtocolCodeRanges_LanteTia_408)
+        foreach (int[] range in KnownProtocolCodeRanges_AckUnequipMultiItemWrite)
         {
             if (value >= range[0] && value <= range[1])
             {
@@ -89,7 +89,7 @@ public sealed partial class LanteTia : TypeModel
         if ((int)code != DefaultAckUnequipMultiItemCode)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (IsKnownProtocolCode_LanteTia_408(code))
+            if (IsKnownProtocolCode_AckUnequipMultiItemWrite(code))
             {
                 ProtoWriter.WriteInt32((int)code, writer);
             }

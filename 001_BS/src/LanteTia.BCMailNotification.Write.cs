@@ -9,7 +9,7 @@ public sealed partial class LanteTia : TypeModel
     private const int DefaultMailNotificationCode = 20813;
 
     // Inclusive ranges of the protocol code values that may be written.
-    private static readonly HashSet<int> KnownProtocolCodes_LanteTia_444 = BuildProtocolCodes_LanteTia_444(
+    private static readonly HashSet<int> KnownProtocolCodes_BCMailNotificationWrite = BuildProtocolCodes_BCMailNotificationWrite(
         0, 3,
         10, 21,
         10001, 10050,
@@ -56,7 +56,7 @@ public sealed partial class LanteTia : TypeModel
         42013, 42021,
         50001, 50015);
 
-    private static HashSet<int> BuildProtocolCodes_LanteTia_444(params int[] ranges)
+    private static HashSet<int> BuildProtocolCodes_BCMailNotificationWrite(params int[] ranges)
     {
         HashSet<int> codes = new HashSet<int>();
         // Arguments are read as inclusive low/high pairs. A trailing odd value is ignored, and a
@@ -85,7 +85,7 @@ public sealed partial class LanteTia : TypeModel
         if ((int)code != DefaultMailNotificationCode)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (KnownProtocolCodes_LanteTia_444.Contains((int)code))
+            if (KnownProtocolCodes_BCMailNotificationWrite.Contains((int)code))
             {
                 ProtoWriter.WriteInt32((int)code, writer);
             }

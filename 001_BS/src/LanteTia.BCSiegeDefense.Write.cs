@@ -10,7 +10,7 @@ public sealed partial class LanteTia : TypeModel {
 	private const int DefaultSiegeDefenseCode = 34045;
 
 	// Inclusive ranges of the protocol code values known on the wire.
-	private static readonly int[] ProtocolCodeRanges_LanteTia_448 = {
+	private static readonly int[] ProtocolCodeRanges_BCSiegeDefenseWrite = {
 		0, 3,
 		10, 21,
 		10101, 10112,
@@ -63,14 +63,14 @@ public sealed partial class LanteTia : TypeModel {
 		50001, 50015
 	};
 
-	private static readonly HashSet<int> KnownProtocolCodes_LanteTia_448 = BuildKnownProtocolCodes_LanteTia_448();
+	private static readonly HashSet<int> KnownProtocolCodes_BCSiegeDefenseWrite = BuildKnownProtocolCodes_BCSiegeDefenseWrite();
 
-	private static HashSet<int> BuildKnownProtocolCodes_LanteTia_448() {
+	private static HashSet<int> BuildKnownProtocolCodes_BCSiegeDefenseWrite() {
 		HashSet<int> codes = new HashSet<int>();
 		// Entries are inclusive start,end pairs in any order; the array length must stay even or i
 		// + 1 overruns.
-		for(int i = 0; i < ProtocolCodeRanges_LanteTia_448.Length; i += 2) {
-			for(int value = ProtocolCodeRanges_LanteTia_448[i]; value <= ProtocolCodeRanges_LanteTia_448[i + 1]; value++) {
+		for(int i = 0; i < ProtocolCodeRanges_BCSiegeDefenseWrite.Length; i += 2) {
+			for(int value = ProtocolCodeRanges_BCSiegeDefenseWrite[i]; value <= ProtocolCodeRanges_BCSiegeDefenseWrite[i + 1]; value++) {
 				codes.Add(value);
 			}
 		}
@@ -87,7 +87,7 @@ public sealed partial class LanteTia : TypeModel {
 		if((int)code != DefaultSiegeDefenseCode) {
 			ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
 			int codeValue = (int)code;
-			if(KnownProtocolCodes_LanteTia_448.Contains(codeValue)) {
+			if(KnownProtocolCodes_BCSiegeDefenseWrite.Contains(codeValue)) {
 				ProtoWriter.WriteInt32(codeValue,writer);
 			} else {
 				ProtoWriter.ThrowEnumException(writer,code);

@@ -4,13 +4,13 @@ using System;
 
 public sealed partial class LanteTia : TypeModel
 {
-    private const int DefaultProtocolCode_LanteTia_490 = 20003;
+    private const int DefaultProtocolCode_ReqAddCharacterWrite = 20003;
 
     /// <summary>
     /// Each pair is an inclusive range with the low bound first, so { 0, 3 } admits 0, 1, 2 and 3.
     /// Order between pairs does not matter.
     /// </summary>
-    private static readonly int[][] ProtocolCodeRanges_LanteTia_490 = new int[][]
+    private static readonly int[][] ProtocolCodeRanges_ReqAddCharacterWrite = new int[][]
     {
         new[] { 0, 3 },
         new[] { 10, 21 },
@@ -62,12 +62,12 @@ public sealed partial class LanteTia : TypeModel
         new[] { 50001, 50015 },
     };
 
-    private static readonly HashSet<int> KnownProtocolCodes_LanteTia_490 = BuildKnownProtocolCodes_LanteTia_490();
+    private static readonly HashSet<int> KnownProtocolCodes_ReqAddCharacterWrite = BuildKnownProtocolCodes_ReqAddCharacterWrite();
 
-    private static HashSet<int> BuildKnownProtocolCodes_LanteTia_490()
+    private static HashSet<int> BuildKnownProtocolCodes_ReqAddCharacterWrite()
     {
         HashSet<int> codes = new HashSet<int>();
-        foreach (int[] range in ProtocolCodeRanges_LanteTia_490)
+        foreach (int[] range in ProtocolCodeRanges_ReqAddCharacterWrite)
         {
             for (int value = range[0]; value <= range[1]; value++)
             {
@@ -87,12 +87,12 @@ public sealed partial class LanteTia : TypeModel
         BS.ProtocolCode code = a.code;
         // The default code 20003 is left off the wire entirely, so field 1 is present only for
         // other codes.
-        if ((int)code != DefaultProtocolCode_LanteTia_490)
+        if ((int)code != DefaultProtocolCode_ReqAddCharacterWrite)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // Only codes inside one of the listed ranges are written; any other value throws
             // instead.
-            if (KnownProtocolCodes_LanteTia_490.Contains((int)code))
+            if (KnownProtocolCodes_ReqAddCharacterWrite.Contains((int)code))
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)code, b);
             }

@@ -9,55 +9,55 @@ public sealed partial class LanteTia : TypeModel {
     /// Every ProtocolCode value the decoder accepts. A new enum member must be added here, or
     /// requests carrying it fail to decode.
     /// </summary>
-    private static readonly HashSet<int> KnownProtocolCodes_LanteTia_499 = BuildKnownProtocolCodes_LanteTia_499();
+    private static readonly HashSet<int> KnownProtocolCodes_ReqAddSystemItemRead = BuildKnownProtocolCodes_ReqAddSystemItemRead();
 
-    private static HashSet<int> BuildKnownProtocolCodes_LanteTia_499() {
+    private static HashSet<int> BuildKnownProtocolCodes_ReqAddSystemItemRead() {
         HashSet<int> codes = new HashSet<int>();
-        AddCodes_LanteTia_499(codes, 0, 3);
-        AddCodes_LanteTia_499(codes, 10, 21);
-        AddCodes_LanteTia_499(codes, 10001, 10050);
-        AddCodes_LanteTia_499(codes, 10101, 10112);
-        AddCodes_LanteTia_499(codes, 20001, 20062);
-        AddCodes_LanteTia_499(codes, 20101, 20112);
-        AddCodes_LanteTia_499(codes, 20201, 20204);
-        AddCodes_LanteTia_499(codes, 20521, 20526);
-        AddCodes_LanteTia_499(codes, 20601, 20610);
-        AddCodes_LanteTia_499(codes, 20701, 20738);
-        AddCodes_LanteTia_499(codes, 20801, 20815);
-        AddCodes_LanteTia_499(codes, 20901, 20928);
-        AddCodes_LanteTia_499(codes, 21001, 21006);
-        AddCodes_LanteTia_499(codes, 30000, 30017);
-        AddCodes_LanteTia_499(codes, 31001, 31028);
-        AddCodes_LanteTia_499(codes, 32001, 32010);
-        AddCodes_LanteTia_499(codes, 33001, 33020);
-        AddCodes_LanteTia_499(codes, 34001, 34018);
-        AddCodes_LanteTia_499(codes, 34021, 34024);
-        AddCodes_LanteTia_499(codes, 34027, 34045);
-        AddCodes_LanteTia_499(codes, 35000, 35007);
-        AddCodes_LanteTia_499(codes, 36000, 36009);
-        AddCodes_LanteTia_499(codes, 37000, 37043);
-        AddCodes_LanteTia_499(codes, 37100, 37101);
-        AddCodes_LanteTia_499(codes, 38000, 38013);
-        AddCodes_LanteTia_499(codes, 38100, 38107);
-        AddCodes_LanteTia_499(codes, 39000, 39011);
-        AddCodes_LanteTia_499(codes, 39100, 39107);
-        AddCodes_LanteTia_499(codes, 39200, 39203);
-        AddCodes_LanteTia_499(codes, 39300, 39307);
-        AddCodes_LanteTia_499(codes, 39400, 39405);
-        AddCodes_LanteTia_499(codes, 40001, 40001);
-        AddCodes_LanteTia_499(codes, 40100, 40105);
-        AddCodes_LanteTia_499(codes, 40200, 40201);
-        AddCodes_LanteTia_499(codes, 40300, 40301);
-        AddCodes_LanteTia_499(codes, 40400, 40403);
-        AddCodes_LanteTia_499(codes, 40500, 40511);
-        AddCodes_LanteTia_499(codes, 40610, 40617);
-        AddCodes_LanteTia_499(codes, 40700, 40701);
-        AddCodes_LanteTia_499(codes, 40800, 40801);
-        AddCodes_LanteTia_499(codes, 40900, 40901);
-        AddCodes_LanteTia_499(codes, 41000, 41001);
-        AddCodes_LanteTia_499(codes, 42001, 42008);
-        AddCodes_LanteTia_499(codes, 42013, 42021);
-        AddCodes_LanteTia_499(codes, 50001, 50015);
+        AddCodes_ReqAddSystemItemRead(codes, 0, 3);
+        AddCodes_ReqAddSystemItemRead(codes, 10, 21);
+        AddCodes_ReqAddSystemItemRead(codes, 10001, 10050);
+        AddCodes_ReqAddSystemItemRead(codes, 10101, 10112);
+        AddCodes_ReqAddSystemItemRead(codes, 20001, 20062);
+        AddCodes_ReqAddSystemItemRead(codes, 20101, 20112);
+        AddCodes_ReqAddSystemItemRead(codes, 20201, 20204);
+        AddCodes_ReqAddSystemItemRead(codes, 20521, 20526);
+        AddCodes_ReqAddSystemItemRead(codes, 20601, 20610);
+        AddCodes_ReqAddSystemItemRead(codes, 20701, 20738);
+        AddCodes_ReqAddSystemItemRead(codes, 20801, 20815);
+        AddCodes_ReqAddSystemItemRead(codes, 20901, 20928);
+        AddCodes_ReqAddSystemItemRead(codes, 21001, 21006);
+        AddCodes_ReqAddSystemItemRead(codes, 30000, 30017);
+        AddCodes_ReqAddSystemItemRead(codes, 31001, 31028);
+        AddCodes_ReqAddSystemItemRead(codes, 32001, 32010);
+        AddCodes_ReqAddSystemItemRead(codes, 33001, 33020);
+        AddCodes_ReqAddSystemItemRead(codes, 34001, 34018);
+        AddCodes_ReqAddSystemItemRead(codes, 34021, 34024);
+        AddCodes_ReqAddSystemItemRead(codes, 34027, 34045);
+        AddCodes_ReqAddSystemItemRead(codes, 35000, 35007);
+        AddCodes_ReqAddSystemItemRead(codes, 36000, 36009);
+        AddCodes_ReqAddSystemItemRead(codes, 37000, 37043);
+        AddCodes_ReqAddSystemItemRead(codes, 37100, 37101);
+        AddCodes_ReqAddSystemItemRead(codes, 38000, 38013);
+        AddCodes_ReqAddSystemItemRead(codes, 38100, 38107);
+        AddCodes_ReqAddSystemItemRead(codes, 39000, 39011);
+        AddCodes_ReqAddSystemItemRead(codes, 39100, 39107);
+        AddCodes_ReqAddSystemItemRead(codes, 39200, 39203);
+        AddCodes_ReqAddSystemItemRead(codes, 39300, 39307);
+        AddCodes_ReqAddSystemItemRead(codes, 39400, 39405);
+        AddCodes_ReqAddSystemItemRead(codes, 40001, 40001);
+        AddCodes_ReqAddSystemItemRead(codes, 40100, 40105);
+        AddCodes_ReqAddSystemItemRead(codes, 40200, 40201);
+        AddCodes_ReqAddSystemItemRead(codes, 40300, 40301);
+        AddCodes_ReqAddSystemItemRead(codes, 40400, 40403);
+        AddCodes_ReqAddSystemItemRead(codes, 40500, 40511);
+        AddCodes_ReqAddSystemItemRead(codes, 40610, 40617);
+        AddCodes_ReqAddSystemItemRead(codes, 40700, 40701);
+        AddCodes_ReqAddSystemItemRead(codes, 40800, 40801);
+        AddCodes_ReqAddSystemItemRead(codes, 40900, 40901);
+        AddCodes_ReqAddSystemItemRead(codes, 41000, 41001);
+        AddCodes_ReqAddSystemItemRead(codes, 42001, 42008);
+        AddCodes_ReqAddSystemItemRead(codes, 42013, 42021);
+        AddCodes_ReqAddSystemItemRead(codes, 50001, 50015);
         return codes;
     }
 
@@ -65,7 +65,7 @@ public sealed partial class LanteTia : TypeModel {
     /// Both ends are inclusive, so (40001, 40001) adds one code and first greater than last adds
     /// none.
     /// </summary>
-    private static void AddCodes_LanteTia_499(HashSet<int> codes, int first, int last) {
+    private static void AddCodes_ReqAddSystemItemRead(HashSet<int> codes, int first, int last) {
         for (int code = first; code <= last; code++)
             codes.Add(code);
     }
@@ -85,7 +85,7 @@ public sealed partial class LanteTia : TypeModel {
                     int value = source.ReadInt32();
                     // Values outside the known ranges raise an enum exception instead of being
                     // cast to ProtocolCode.
-                    if (!KnownProtocolCodes_LanteTia_499.Contains(value))
+                    if (!KnownProtocolCodes_ReqAddSystemItemRead.Contains(value))
                         source.ThrowEnumException(typeof(ProtocolCode), value);
                     message.code = (ProtocolCode)value;
                     continue;

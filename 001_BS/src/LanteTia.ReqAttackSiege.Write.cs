@@ -4,68 +4,68 @@ using ProtoBuf.Meta;
 using System.Collections.Generic;
 
 public sealed partial class LanteTia : TypeModel {
-    private const int DefaultProtocolCode_LanteTia_504 = 34005;
+    private const int DefaultProtocolCode_ReqAttackSiegeWrite = 34005;
 
     /// <summary>
     /// The ranges are inclusive and have gaps, so 34019 and 34020 are rejected while 34018 and
     /// 34021 are accepted.
     /// </summary>
-    private static readonly HashSet<int> KnownProtocolCodes_LanteTia_504 = BuildKnownProtocolCodes_LanteTia_504();
+    private static readonly HashSet<int> KnownProtocolCodes_ReqAttackSiegeWrite = BuildKnownProtocolCodes_ReqAttackSiegeWrite();
 
-    private static HashSet<int> BuildKnownProtocolCodes_LanteTia_504() {
+    private static HashSet<int> BuildKnownProtocolCodes_ReqAttackSiegeWrite() {
         HashSet<int> codes = new HashSet<int>();
-        AddCodeRange_LanteTia_504(codes, 0, 3);
-        AddCodeRange_LanteTia_504(codes, 10, 21);
-        AddCodeRange_LanteTia_504(codes, 10001, 10050);
-        AddCodeRange_LanteTia_504(codes, 10101, 10112);
-        AddCodeRange_LanteTia_504(codes, 20001, 20062);
-        AddCodeRange_LanteTia_504(codes, 20101, 20112);
-        AddCodeRange_LanteTia_504(codes, 20201, 20204);
-        AddCodeRange_LanteTia_504(codes, 20521, 20526);
-        AddCodeRange_LanteTia_504(codes, 20601, 20610);
-        AddCodeRange_LanteTia_504(codes, 20701, 20738);
-        AddCodeRange_LanteTia_504(codes, 20801, 20815);
-        AddCodeRange_LanteTia_504(codes, 20901, 20928);
-        AddCodeRange_LanteTia_504(codes, 21001, 21006);
-        AddCodeRange_LanteTia_504(codes, 30000, 30017);
-        AddCodeRange_LanteTia_504(codes, 31001, 31028);
-        AddCodeRange_LanteTia_504(codes, 32001, 32010);
-        AddCodeRange_LanteTia_504(codes, 33001, 33020);
-        AddCodeRange_LanteTia_504(codes, 34001, 34018);
-        AddCodeRange_LanteTia_504(codes, 34021, 34024);
-        AddCodeRange_LanteTia_504(codes, 34027, 34045);
-        AddCodeRange_LanteTia_504(codes, 35000, 35007);
-        AddCodeRange_LanteTia_504(codes, 36000, 36009);
-        AddCodeRange_LanteTia_504(codes, 37000, 37043);
-        AddCodeRange_LanteTia_504(codes, 37100, 37101);
-        AddCodeRange_LanteTia_504(codes, 38000, 38013);
-        AddCodeRange_LanteTia_504(codes, 38100, 38107);
-        AddCodeRange_LanteTia_504(codes, 39000, 39011);
-        AddCodeRange_LanteTia_504(codes, 39100, 39107);
-        AddCodeRange_LanteTia_504(codes, 39200, 39203);
-        AddCodeRange_LanteTia_504(codes, 39300, 39307);
-        AddCodeRange_LanteTia_504(codes, 39400, 39405);
-        AddCodeRange_LanteTia_504(codes, 40001, 40001);
-        AddCodeRange_LanteTia_504(codes, 40100, 40105);
-        AddCodeRange_LanteTia_504(codes, 40200, 40201);
-        AddCodeRange_LanteTia_504(codes, 40300, 40301);
-        AddCodeRange_LanteTia_504(codes, 40400, 40403);
-        AddCodeRange_LanteTia_504(codes, 40500, 40511);
-        AddCodeRange_LanteTia_504(codes, 40610, 40617);
-        AddCodeRange_LanteTia_504(codes, 40700, 40701);
-        AddCodeRange_LanteTia_504(codes, 40800, 40801);
-        AddCodeRange_LanteTia_504(codes, 40900, 40901);
-        AddCodeRange_LanteTia_504(codes, 41000, 41001);
-        AddCodeRange_LanteTia_504(codes, 42001, 42008);
-        AddCodeRange_LanteTia_504(codes, 42013, 42021);
-        AddCodeRange_LanteTia_504(codes, 50001, 50015);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 0, 3);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 10, 21);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 10001, 10050);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 10101, 10112);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 20001, 20062);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 20101, 20112);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 20201, 20204);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 20521, 20526);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 20601, 20610);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 20701, 20738);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 20801, 20815);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 20901, 20928);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 21001, 21006);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 30000, 30017);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 31001, 31028);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 32001, 32010);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 33001, 33020);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 34001, 34018);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 34021, 34024);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 34027, 34045);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 35000, 35007);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 36000, 36009);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 37000, 37043);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 37100, 37101);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 38000, 38013);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 38100, 38107);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 39000, 39011);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 39100, 39107);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 39200, 39203);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 39300, 39307);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 39400, 39405);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 40001, 40001);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 40100, 40105);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 40200, 40201);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 40300, 40301);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 40400, 40403);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 40500, 40511);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 40610, 40617);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 40700, 40701);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 40800, 40801);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 40900, 40901);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 41000, 41001);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 42001, 42008);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 42013, 42021);
+        AddCodeRange_ReqAttackSiegeWrite(codes, 50001, 50015);
         return codes;
     }
 
     /// <summary>
     /// Both ends are included, so first equal to last adds one code and first above last adds none.
     /// </summary>
-    private static void AddCodeRange_LanteTia_504(HashSet<int> codes, int first, int last) {
+    private static void AddCodeRange_ReqAttackSiegeWrite(HashSet<int> codes, int first, int last) {
         for(int code = first; code <= last; code++) codes.Add(code);
     }
 
@@ -77,10 +77,10 @@ public sealed partial class LanteTia : TypeModel {
         int codeValue = (int)value;
         // The default code 34005 is left out of the stream entirely, so a reader must take a
         // missing field 1 to mean 34005.
-        if(codeValue != DefaultProtocolCode_LanteTia_504) {
+        if(codeValue != DefaultProtocolCode_ReqAttackSiegeWrite) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            // Only codes listed in KnownProtocolCodes_LanteTia_504 are written; any other enum value throws.
-            if(KnownProtocolCodes_LanteTia_504.Contains(codeValue)) {
+            // Only codes listed in KnownProtocolCodes_ReqAttackSiegeWrite are written; any other enum value throws.
+            if(KnownProtocolCodes_ReqAttackSiegeWrite.Contains(codeValue)) {
                 ProtoWriter.WriteInt32(codeValue, dest);
             } else {
                 ProtoWriter.ThrowEnumException(dest, value);

@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class LanteTia : TypeModel {
     // Inclusive ranges of the protocol codes the wire format accepts, as (first, last) pairs.
-    private static readonly int[] KnownProtocolCodeRanges_LanteTia_506 = {
+    private static readonly int[] KnownProtocolCodeRanges_ReqAttendGuildWrite = {
         0, 3,
         10, 21,
         10001, 10050,
@@ -55,9 +55,9 @@ public sealed partial class LanteTia : TypeModel {
     /// Linear scan over inclusive pairs. 40001 matches the one-code pair (40001, 40001), while
     /// 20063 falls between 20062 and 20101 and is rejected.
     /// </summary>
-    private static bool IsKnownProtocolCode_LanteTia_506(int value) {
-        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_506.Length; i += 2) {
-            if (value >= KnownProtocolCodeRanges_LanteTia_506[i] && value <= KnownProtocolCodeRanges_LanteTia_506[i + 1]) {
+    private static bool IsKnownProtocolCode_ReqAttendGuildWrite(int value) {
+        for (int i = 0; i < KnownProtocolCodeRanges_ReqAttendGuildWrite.Length; i += 2) {
+            if (value >= KnownProtocolCodeRanges_ReqAttendGuildWrite[i] && value <= KnownProtocolCodeRanges_ReqAttendGuildWrite[i + 1]) {
                 return true;
             }
         }
@@ -76,7 +76,7 @@ public sealed partial class LanteTia : TypeModel {
             // The header is written before the range check, so an unknown code throws after its
             // header is already written.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (IsKnownProtocolCode_LanteTia_506((int) code)) {
+            if (IsKnownProtocolCode_ReqAttendGuildWrite((int) code)) {
                 ProtoWriter.WriteInt32((int) code, writer);
             } else {
                 ProtoWriter.ThrowEnumException(writer, code);

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 sealed public partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
 	// Inclusive ranges (low, high) of the values defined for BS.ProtocolCode.
-	private static readonly int[] KnownProtocolCodeRanges_lantetia_523 =
+	private static readonly int[] KnownProtocolCodeRanges_ReqCancelJoinGuildRead =
 	{
 		0, 3,
 		10, 21,
@@ -53,12 +53,12 @@ sealed public partial class LanteTia : ProtoBuf.Meta.TypeModel
 		50001, 50015,
 	};
 
-	private static bool IsKnownProtocolCode_lantetia_523(int code)
+	private static bool IsKnownProtocolCode_ReqCancelJoinGuildRead(int code)
 	{
 		// Steps by two over (low, high) pairs; 20050 matches the 20001–20062 pair.
-		for (int i = 0; i < KnownProtocolCodeRanges_lantetia_523.Length; i += 2)
+		for (int i = 0; i < KnownProtocolCodeRanges_ReqCancelJoinGuildRead.Length; i += 2)
 		{
-			if (code >= KnownProtocolCodeRanges_lantetia_523[i] && code <= KnownProtocolCodeRanges_lantetia_523[i + 1]) return true;
+			if (code >= KnownProtocolCodeRanges_ReqCancelJoinGuildRead[i] && code <= KnownProtocolCodeRanges_ReqCancelJoinGuildRead[i + 1]) return true;
 		}
 		return false;
 	}
@@ -76,7 +76,7 @@ sealed public partial class LanteTia : ProtoBuf.Meta.TypeModel
 
 					// Codes outside every range throw rather than being cast, so code only ever
 					// holds a defined value.
-					if(IsKnownProtocolCode_lantetia_523(obj)) cd=(global::BS.ProtocolCode)obj;
+					if(IsKnownProtocolCode_ReqCancelJoinGuildRead(obj)) cd=(global::BS.ProtocolCode)obj;
 					else source.ThrowEnumException(typeof(global::BS.ProtocolCode), obj);
 					value.code = cd; continue;
 				}

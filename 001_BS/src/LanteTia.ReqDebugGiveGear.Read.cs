@@ -5,7 +5,7 @@ using BS;
 public sealed partial class LanteTia : TypeModel
 {
 	// Inclusive ranges (start, end) of the protocol code values accepted on the wire.
-	private static readonly int[] KnownProtocolCodeRanges_LanteTia_560 =
+	private static readonly int[] KnownProtocolCodeRanges_ReqDebugGiveGearRead =
 	{
 		0, 3,
 		10, 21,
@@ -59,11 +59,11 @@ public sealed partial class LanteTia : TypeModel
 	/// greater than its end. For example, 20003 is accepted by 20001–20062, while 22 falls just
 	/// past 10–21 and is rejected.
 	/// </summary>
-	private static bool IsKnownProtocolCode_LanteTia_560(int value)
+	private static bool IsKnownProtocolCode_ReqDebugGiveGearRead(int value)
 	{
-		for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_560.Length; i += 2)
+		for (int i = 0; i < KnownProtocolCodeRanges_ReqDebugGiveGearRead.Length; i += 2)
 		{
-			if (value >= KnownProtocolCodeRanges_LanteTia_560[i] && value <= KnownProtocolCodeRanges_LanteTia_560[i + 1])
+			if (value >= KnownProtocolCodeRanges_ReqDebugGiveGearRead[i] && value <= KnownProtocolCodeRanges_ReqDebugGiveGearRead[i + 1])
 			{
 				return true;
 			}
@@ -111,7 +111,7 @@ public sealed partial class LanteTia : TypeModel
 					a = reqDebugGiveGear3;
 				}
 				num = b.ReadInt32();
-				if (IsKnownProtocolCode_LanteTia_560(num))
+				if (IsKnownProtocolCode_ReqDebugGiveGearRead(num))
 				{
 					code = (ProtocolCode)num;
 				}

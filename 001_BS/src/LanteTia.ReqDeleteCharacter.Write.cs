@@ -5,7 +5,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     /// Each pair is an inclusive start and end, so { 30000, 30000 } allows exactly one code. Order
     /// and overlap do not matter, because the set drops duplicates.
     /// </summary>
-    private static readonly int[][] ProtocolCodeRanges_LanteTia_564 =
+    private static readonly int[][] ProtocolCodeRanges_ReqDeleteCharacterWrite =
     {
         new[] { 0, 3 },
         new[] { 10, 21 },
@@ -58,15 +58,15 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     };
 
     /// <summary>
-    /// Static initializers run in textual order, so ProtocolCodeRanges_LanteTia_564 must stay declared above
+    /// Static initializers run in textual order, so ProtocolCodeRanges_ReqDeleteCharacterWrite must stay declared above
     /// this field or the build reads a null array.
     /// </summary>
-    private static readonly System.Collections.Generic.HashSet<int> KnownProtocolCodes_LanteTia_564 = BuildKnownProtocolCodes_LanteTia_564();
+    private static readonly System.Collections.Generic.HashSet<int> KnownProtocolCodes_ReqDeleteCharacterWrite = BuildKnownProtocolCodes_ReqDeleteCharacterWrite();
 
-    private static System.Collections.Generic.HashSet<int> BuildKnownProtocolCodes_LanteTia_564()
+    private static System.Collections.Generic.HashSet<int> BuildKnownProtocolCodes_ReqDeleteCharacterWrite()
     {
         System.Collections.Generic.HashSet<int> codes = new System.Collections.Generic.HashSet<int>();
-        foreach(int[] range in ProtocolCodeRanges_LanteTia_564)
+        foreach(int[] range in ProtocolCodeRanges_ReqDeleteCharacterWrite)
         {
             for(int code = range[0]; code <= range[1]; code++)
             {
@@ -91,7 +91,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             // header already written.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             int code = (int) val;
-            if(KnownProtocolCodes_LanteTia_564.Contains(code))
+            if(KnownProtocolCodes_ReqDeleteCharacterWrite.Contains(code))
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(code, writer);
             }

@@ -5,7 +5,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// Each pair is an inclusive low-to-high range of accepted codes, so 40001 to 40001 admits only
     /// 40001.
     /// </summary>
-    private static readonly int[][] KnownProtocolCodeRanges_LanteTia_568 = {
+    private static readonly int[][] KnownProtocolCodeRanges_ReqDeleteItemWrite = {
         new[] { 0, 3 },
         new[] { 10, 21 },
         new[] { 10001, 10050 },
@@ -53,8 +53,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         new[] { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_568(int value) {
-        foreach (int[] range in KnownProtocolCodeRanges_LanteTia_568) {
+    private static bool IsKnownProtocolCode_ReqDeleteItemWrite(int value) {
+        foreach (int[] range in KnownProtocolCodeRanges_ReqDeleteItemWrite) {
             if (value >= range[0] && value <= range[1]) {
                 return true;
             }
@@ -75,7 +75,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             int value = (int)code;
             // A code outside every range throws instead of being written, even though the field
             // header has already been emitted.
-            if (IsKnownProtocolCode_LanteTia_568(value)) {
+            if (IsKnownProtocolCode_ReqDeleteItemWrite(value)) {
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             } else {
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);

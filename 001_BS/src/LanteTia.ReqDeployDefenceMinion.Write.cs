@@ -3,12 +3,12 @@ using ProtoBuf.Meta;
 using BS;
 
 public sealed partial class LanteTia : TypeModel {
-    private const int DefaultProtocolCode_LanteTia_578 = 34029;
+    private const int DefaultProtocolCode_ReqDeployDefenceMinionWrite = 34029;
 
     /// <summary>
     /// All ranges are inclusive. The default 34029 falls inside 34027–34045.
     /// </summary>
-    private static bool IsDefinedProtocolCode_LanteTia_578(int value) {
+    private static bool IsDefinedProtocolCode_ReqDeployDefenceMinionWrite(int value) {
         return (value >= 0 && value <= 3)
             || (value >= 10 && value <= 21)
             || (value >= 10001 && value <= 10050)
@@ -62,11 +62,11 @@ public sealed partial class LanteTia : TypeModel {
         var code = instance.code;
         // A code equal to the default is left out entirely, so a reader must take an absent field
         // 1 as 34029.
-        if (((int)code) != DefaultProtocolCode_LanteTia_578) {
+        if (((int)code) != DefaultProtocolCode_ReqDeployDefenceMinionWrite) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             var codeValue = code;
             // A code outside every range throws rather than being written as a raw number.
-            if (IsDefinedProtocolCode_LanteTia_578((int)codeValue))
+            if (IsDefinedProtocolCode_ReqDeployDefenceMinionWrite((int)codeValue))
                 ProtoBuf.ProtoWriter.WriteInt32((int)codeValue, dest);
             else ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)codeValue);
         }

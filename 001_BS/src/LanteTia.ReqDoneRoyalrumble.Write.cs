@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class LanteTia : TypeModel
 {
-    private const int DefaultProtocolCode_LanteTia_587 = 20713;
+    private const int DefaultProtocolCode_ReqDoneRoyalrumbleWrite = 20713;
 
     private static void Write(BS.ReqDoneRoyalrumble packet, ProtoWriter writer)
     {
@@ -15,7 +15,7 @@ public sealed partial class LanteTia : TypeModel
 
         BS.ProtocolCode code = packet.code;
         // The default code is left out, so field 1 appears only for other codes.
-        if ((int)code != DefaultProtocolCode_LanteTia_587)
+        if ((int)code != DefaultProtocolCode_ReqDoneRoyalrumbleWrite)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if (Enum.IsDefined(typeof(BS.ProtocolCode), code))

@@ -5,7 +5,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 	/// Ranges are inclusive and have gaps. For example, 3 and 10050 are accepted, but 4 and 22 are
 	/// rejected.
 	/// </summary>
-	private static bool IsDefinedProtocolCode_LanteTia_592(int value) {
+	private static bool IsDefinedProtocolCode_ReqEndAttackSiegeRead(int value) {
 		return (value >= 0 && value <= 3)
 			|| (value >= 10 && value <= 21)
 			|| (value >= 10001 && value <= 10050)
@@ -69,7 +69,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 				value = reader.ReadInt32();
 				// A value outside the defined codes throws instead of being cast, so an unknown
 				// number never lands in the enum field.
-				if(IsDefinedProtocolCode_LanteTia_592(value)) {
+				if(IsDefinedProtocolCode_ReqEndAttackSiegeRead(value)) {
 					code = (BS.ProtocolCode)value;
 				}
 				else {

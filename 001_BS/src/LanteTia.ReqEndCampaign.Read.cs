@@ -24,7 +24,7 @@ public sealed partial class LanteTia : TypeModel
     new[] { 50001, 50015 }
   };
 
-  private static bool IsDefinedProtocolCode_LanteTia_594(int value)
+  private static bool IsDefinedProtocolCode_ReqEndCampaignRead(int value)
   {
     foreach (var range in DefinedProtocolCodeRanges)
     {
@@ -50,7 +50,7 @@ public sealed partial class LanteTia : TypeModel
           int __code = reader.ReadInt32();
           // Casting an int to an enum never fails in C#, so undefined codes must be checked here
           // or they would be stored silently. ThrowEnumException rejects the message instead.
-          if (!IsDefinedProtocolCode_LanteTia_594(__code)) reader.ThrowEnumException(typeof(ProtocolCode), __code);
+          if (!IsDefinedProtocolCode_ReqEndCampaignRead(__code)) reader.ThrowEnumException(typeof(ProtocolCode), __code);
           instance.code = (ProtocolCode)__code;
           break;
         case 2:

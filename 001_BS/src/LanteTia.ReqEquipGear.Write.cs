@@ -8,7 +8,7 @@ public sealed partial class LanteTia : TypeModel
 /// <summary>
 /// Inclusive pairs of lowest and highest known code; { 40001, 40001 } allows that code alone.
 /// </summary>
-private static readonly int[][] KnownProtocolCodeRanges_LanteTia_606 =
+private static readonly int[][] KnownProtocolCodeRanges_ReqEquipGearWrite =
 {
 	new[] { 0, 3 }, new[] { 10, 21 },
 	new[] { 10001, 10050 }, new[] { 10101, 10112 },
@@ -27,9 +27,9 @@ private static readonly int[][] KnownProtocolCodeRanges_LanteTia_606 =
 	new[] { 40900, 40901 }, new[] { 41000, 41001 }, new[] { 42001, 42008 },
 	new[] { 42013, 42021 }, new[] { 50001, 50015 },
 };
-private static bool IsKnownProtocolCode_LanteTia_606(int value)
+private static bool IsKnownProtocolCode_ReqEquipGearWrite(int value)
 {
-	foreach (var range in KnownProtocolCodeRanges_LanteTia_606)
+	foreach (var range in KnownProtocolCodeRanges_ReqEquipGearWrite)
 	{
 		if (value >= range[0] && value <= range[1]) return true;
 	}
@@ -47,7 +47,7 @@ private static void Write(BS.ReqEquipGear obj, ProtoWriter dest)
 		// already written to dest.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		int code = (int)field_0;
-		if (IsKnownProtocolCode_LanteTia_606(code)) ProtoWriter.WriteInt32(code, dest);
+		if (IsKnownProtocolCode_ReqEquipGearWrite(code)) ProtoWriter.WriteInt32(code, dest);
 		else ProtoWriter.ThrowEnumException(dest, field_0);
 	}
 	// Fields 2 to 4 are always written, even when zero.

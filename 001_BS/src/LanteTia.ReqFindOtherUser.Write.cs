@@ -5,14 +5,14 @@ using BS;
 
 public sealed partial class LanteTia : TypeModel
 {
-    private const ProtocolCode DefaultProtocolCode_LanteTia_626 = (ProtocolCode)10107;
+    private const ProtocolCode DefaultProtocolCode_ReqFindOtherUserWrite = (ProtocolCode)10107;
 
     private static void Write(ReqFindOtherUser obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ReqFindOtherUser)) TypeModel.ThrowUnexpectedSubtype(typeof(ReqFindOtherUser), obj.GetType());
         // Fields equal to their defaults are left off the wire, so the reading side must assume
         // the same default of 10107.
-        if (obj.code != DefaultProtocolCode_LanteTia_626)
+        if (obj.code != DefaultProtocolCode_ReqFindOtherUserWrite)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (Enum.IsDefined(typeof(ProtocolCode), obj.code)) ProtoWriter.WriteInt32((Int32)obj.code, dest);

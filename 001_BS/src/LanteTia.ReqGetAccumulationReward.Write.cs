@@ -1,5 +1,5 @@
 public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
-    private const int DefaultProtocolCode_LanteTia_632 = 39306;
+    private const int DefaultProtocolCode_ReqGetAccumulationRewardWrite = 39306;
     private const int FirstEventType = 1;
     private const int LastEventType = 31;
 
@@ -11,7 +11,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         BS.ProtocolCode code = value.code;
         // Field 1 is left out when it equals the default code, so the default is sent as no bytes
         // at all.
-        if ((int)code != DefaultProtocolCode_LanteTia_632) {
+        if ((int)code != DefaultProtocolCode_ReqGetAccumulationRewardWrite) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if (System.Enum.IsDefined(typeof(BS.ProtocolCode), code)) {
                 ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);

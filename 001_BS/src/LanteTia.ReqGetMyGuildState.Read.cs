@@ -3,7 +3,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
     /// Inclusive lower and upper bounds of every defined protocol code, one pair per row. Rows are
     /// not sorted, so the lookup scans them all and row order does not matter.
     /// </summary>
-    private static readonly int[,] ProtocolCodeRanges_LanteTia_669 = new int[,] {
+    private static readonly int[,] ProtocolCodeRanges_ReqGetMyGuildStateRead = new int[,] {
         { 0, 3 }, { 10, 21 }, { 10101, 10112 }, { 10001, 10050 },
         { 20001, 20012 }, { 20101, 20112 }, { 20013, 20014 }, { 20201, 20204 },
         { 20015, 20062 }, { 20521, 20526 }, { 20601, 20610 }, { 20701, 20738 },
@@ -20,8 +20,8 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 
     private static global::BS.ProtocolCode ReadBS_ProtocolCode(global::ProtoBuf.ProtoReader source) {
         int value = source.ReadInt32();
-        for (int i = 0; i < ProtocolCodeRanges_LanteTia_669.GetLength(0); i++) {
-            if (value >= ProtocolCodeRanges_LanteTia_669[i, 0] && value <= ProtocolCodeRanges_LanteTia_669[i, 1]) {
+        for (int i = 0; i < ProtocolCodeRanges_ReqGetMyGuildStateRead.GetLength(0); i++) {
+            if (value >= ProtocolCodeRanges_ReqGetMyGuildStateRead[i, 0] && value <= ProtocolCodeRanges_ReqGetMyGuildStateRead[i, 1]) {
                 return (global::BS.ProtocolCode)value;
             }
         }

@@ -6,7 +6,7 @@ public sealed partial class LanteTia : TypeModel {
 	/// Each row is an inclusive {low, high} pair, and a code is valid if it falls in any row, so
 	/// row order does not matter. For example, 20062 passes and 20063 fails.
 	/// </summary>
-	private static readonly int[,] ProtocolCodeRanges_LanteTia_675 = {
+	private static readonly int[,] ProtocolCodeRanges_ReqGetRanksRead = {
 		{ 0, 3 }, { 10, 21 },
 		{ 10001, 10050 }, { 10101, 10112 },
 		{ 20001, 20062 }, { 20101, 20112 }, { 20201, 20204 }, { 20521, 20526 },
@@ -24,9 +24,9 @@ public sealed partial class LanteTia : TypeModel {
 		{ 50001, 50015 }
 	};
 
-	private static bool IsProtocolCode_LanteTia_675(int value) {
-		for (int i = 0; i < ProtocolCodeRanges_LanteTia_675.GetLength(0); i++) {
-			if (value >= ProtocolCodeRanges_LanteTia_675[i, 0] && value <= ProtocolCodeRanges_LanteTia_675[i, 1]) {
+	private static bool IsProtocolCode_ReqGetRanksRead(int value) {
+		for (int i = 0; i < ProtocolCodeRanges_ReqGetRanksRead.GetLength(0); i++) {
+			if (value >= ProtocolCodeRanges_ReqGetRanksRead[i, 0] && value <= ProtocolCodeRanges_ReqGetRanksRead[i, 1]) {
 				return true;
 			}
 		}
@@ -44,7 +44,7 @@ public sealed partial class LanteTia : TypeModel {
 					ProtoReader.NoteObject(singleton, source);
 				}
 				num2 = source.ReadInt32();
-				if (!IsProtocolCode_LanteTia_675(num2)) {
+				if (!IsProtocolCode_ReqGetRanksRead(num2)) {
 					source.ThrowEnumException(typeof(BS.ProtocolCode), num2);
 				}
 				singleton.code = (BS.ProtocolCode)num2;

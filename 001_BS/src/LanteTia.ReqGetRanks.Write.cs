@@ -13,7 +13,7 @@ public sealed partial class LanteTia : TypeModel
 	/// Each row is an inclusive low/high pair, and a single code appears as equal bounds, as in
 	/// 40001 to 40001.
 	/// </summary>
-	private static readonly int[,] KnownProtocolCodeRanges_LanteTia_674 =
+	private static readonly int[,] KnownProtocolCodeRanges_ReqGetRanksWrite =
 	{
 		{ 0, 3 }, { 10, 21 },
 		{ 10001, 10050 }, { 10101, 10112 },
@@ -33,11 +33,11 @@ public sealed partial class LanteTia : TypeModel
 		{ 50001, 50015 }
 	};
 
-	private static bool IsKnownProtocolCode_LanteTia_674(int value)
+	private static bool IsKnownProtocolCode_ReqGetRanksWrite(int value)
 	{
-		for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_674.GetLength(0); i++)
+		for (int i = 0; i < KnownProtocolCodeRanges_ReqGetRanksWrite.GetLength(0); i++)
 		{
-			if (value >= KnownProtocolCodeRanges_LanteTia_674[i, 0] && value <= KnownProtocolCodeRanges_LanteTia_674[i, 1])
+			if (value >= KnownProtocolCodeRanges_ReqGetRanksWrite[i, 0] && value <= KnownProtocolCodeRanges_ReqGetRanksWrite[i, 1])
 			{
 				return true;
 			}
@@ -58,7 +58,7 @@ public sealed partial class LanteTia : TypeModel
 		if ((int)code != DefaultRankProtocolCode)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			if (IsKnownProtocolCode_LanteTia_674((int)code))
+			if (IsKnownProtocolCode_ReqGetRanksWrite((int)code))
 			{
 				ProtoWriter.WriteInt32((int)code, b);
 			}

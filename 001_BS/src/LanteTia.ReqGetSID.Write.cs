@@ -1,13 +1,13 @@
 public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
-    private const int DefaultProtocolCode_LanteTia_677 = 10101;
+    private const int DefaultProtocolCode_ReqGetSIDWrite = 10101;
     private const int PlatformCount = 9;
 
     /// <summary>
     /// Each row is an inclusive { low, high } pair; a row like { 40001, 40001 } admits one value.
     /// The scan stops at the first match, so row order does not matter.
     /// </summary>
-    private static readonly int[,] KnownProtocolCodeRanges_LanteTia_677 = {
+    private static readonly int[,] KnownProtocolCodeRanges_ReqGetSIDWrite = {
         { 0, 3 }, { 10, 21 },
         { 10001, 10050 }, { 10101, 10112 },
         { 20001, 20062 }, { 20101, 20112 }, { 20201, 20204 },
@@ -25,9 +25,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_677(int value) {
-        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_677.GetLength(0); i++) {
-            if (value >= KnownProtocolCodeRanges_LanteTia_677[i, 0] && value <= KnownProtocolCodeRanges_LanteTia_677[i, 1]) {
+    private static bool IsKnownProtocolCode_ReqGetSIDWrite(int value) {
+        for (int i = 0; i < KnownProtocolCodeRanges_ReqGetSIDWrite.GetLength(0); i++) {
+            if (value >= KnownProtocolCodeRanges_ReqGetSIDWrite[i, 0] && value <= KnownProtocolCodeRanges_ReqGetSIDWrite[i, 1]) {
                 return true;
             }
         }
@@ -40,11 +40,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqGetSID), message.GetType());
         }
         BS.ProtocolCode code = message.code;
-        // Field 1 is left out when it equals DefaultProtocolCode_LanteTia_677, so a reader must assume 10101
+        // Field 1 is left out when it equals DefaultProtocolCode_ReqGetSIDWrite, so a reader must assume 10101
         // whenever field 1 is absent.
-        if ((int)code != DefaultProtocolCode_LanteTia_677) {
+        if ((int)code != DefaultProtocolCode_ReqGetSIDWrite) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            if (IsKnownProtocolCode_LanteTia_677((int)code)) {
+            if (IsKnownProtocolCode_ReqGetSIDWrite((int)code)) {
                 ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
             } else {
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);

@@ -13,7 +13,7 @@ public sealed partial class LanteTia : TypeModel
     /// Each row is an inclusive pair, so { 30000, 30000 } admits only 30000. Row order and overlaps
     /// do not matter once the pairs are flattened into a set.
     /// </summary>
-    private static readonly int[,] KnownProtocolCodeRanges_LanteTia_690 =
+    private static readonly int[,] KnownProtocolCodeRanges_ReqGetTimeRewardWrite =
     {
         { 0, 3 }, { 10, 21 },
         { 10101, 10112 }, { 10001, 10050 },
@@ -33,17 +33,17 @@ public sealed partial class LanteTia : TypeModel
     };
 
     /// <summary>
-    /// Must stay below KnownProtocolCodeRanges_LanteTia_690, because static initializers run in textual order
+    /// Must stay below KnownProtocolCodeRanges_ReqGetTimeRewardWrite, because static initializers run in textual order
     /// and the ranges would still be null here.
     /// </summary>
-    private static readonly HashSet<int> KnownProtocolCodes_LanteTia_690 = BuildKnownProtocolCodes_LanteTia_690();
+    private static readonly HashSet<int> KnownProtocolCodes_ReqGetTimeRewardWrite = BuildKnownProtocolCodes_ReqGetTimeRewardWrite();
 
-    private static HashSet<int> BuildKnownProtocolCodes_LanteTia_690()
+    private static HashSet<int> BuildKnownProtocolCodes_ReqGetTimeRewardWrite()
     {
         HashSet<int> codes = new HashSet<int>();
-        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_690.GetLength(0); i++)
+        for (int i = 0; i < KnownProtocolCodeRanges_ReqGetTimeRewardWrite.GetLength(0); i++)
         {
-            for (int code = KnownProtocolCodeRanges_LanteTia_690[i, 0]; code <= KnownProtocolCodeRanges_LanteTia_690[i, 1]; code++)
+            for (int code = KnownProtocolCodeRanges_ReqGetTimeRewardWrite[i, 0]; code <= KnownProtocolCodeRanges_ReqGetTimeRewardWrite[i, 1]; code++)
             {
                 codes.Add(code);
             }
@@ -64,7 +64,7 @@ public sealed partial class LanteTia : TypeModel
         {
             // The header is already written when an unknown code throws.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (KnownProtocolCodes_LanteTia_690.Contains((int) code))
+            if (KnownProtocolCodes_ReqGetTimeRewardWrite.Contains((int) code))
             {
                 ProtoWriter.WriteInt32((int) code, writer);
             }

@@ -7,7 +7,7 @@ public sealed partial class LanteTia : TypeModel
 {
 
     // Inclusive ranges (first, last) of the protocol codes this reader accepts.
-    private static readonly int[] KnownProtocolCodeRanges_LanteTia_701 =
+    private static readonly int[] KnownProtocolCodeRanges_ReqGiveSpecialRewardRead =
     {
         0, 3,
         10, 21,
@@ -61,13 +61,13 @@ public sealed partial class LanteTia : TypeModel
         50001, 50015,
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_701(int value)
+    private static bool IsKnownProtocolCode_ReqGiveSpecialRewardRead(int value)
     {
         // The ranges are not in ascending order, so every pair is checked with no early exit. The
         // array must hold an even count.
-        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_701.Length; i += 2)
+        for (int i = 0; i < KnownProtocolCodeRanges_ReqGiveSpecialRewardRead.Length; i += 2)
         {
-            if (value >= KnownProtocolCodeRanges_LanteTia_701[i] && value <= KnownProtocolCodeRanges_LanteTia_701[i + 1])
+            if (value >= KnownProtocolCodeRanges_ReqGiveSpecialRewardRead[i] && value <= KnownProtocolCodeRanges_ReqGiveSpecialRewardRead[i + 1])
                 return true;
         }
         return false;
@@ -87,7 +87,7 @@ public sealed partial class LanteTia : TypeModel
                     int value = source.ReadInt32();
                     // A code outside every range throws instead of being cast, so an undefined
                     // value never reaches x.code.
-                    if (!IsKnownProtocolCode_LanteTia_701(value)) source.ThrowEnumException(typeof(ProtocolCode), value);
+                    if (!IsKnownProtocolCode_ReqGiveSpecialRewardRead(value)) source.ThrowEnumException(typeof(ProtocolCode), value);
                     x.code = (ProtocolCode)value;
                     break;
 

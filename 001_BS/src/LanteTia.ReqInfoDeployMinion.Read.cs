@@ -7,7 +7,7 @@ public sealed partial class LanteTia : TypeModel
     /// Each row is an inclusive {low, high} pair: {0, 3} admits 0 through 3, and a single code
     /// repeats its bound, as {40001, 40001}.
     /// </summary>
-    private static readonly int[,] ProtocolCodeRanges_LanteTia_711 =
+    private static readonly int[,] ProtocolCodeRanges_ReqInfoDeployMinionRead =
     {
         { 0, 3 }, { 10, 21 },
         { 10001, 10050 }, { 10101, 10112 },
@@ -31,17 +31,17 @@ public sealed partial class LanteTia : TypeModel
     };
 
     /// <summary>
-    /// Must stay below ProtocolCodeRanges_LanteTia_711: static fields initialize in textual order, so moving it
+    /// Must stay below ProtocolCodeRanges_ReqInfoDeployMinionRead: static fields initialize in textual order, so moving it
     /// above would build from a null array.
     /// </summary>
-    private static readonly HashSet<int> ProtocolCodeValues_LanteTia_711 = BuildProtocolCodeValues_LanteTia_711();
+    private static readonly HashSet<int> ProtocolCodeValues_ReqInfoDeployMinionRead = BuildProtocolCodeValues_ReqInfoDeployMinionRead();
 
-    private static HashSet<int> BuildProtocolCodeValues_LanteTia_711()
+    private static HashSet<int> BuildProtocolCodeValues_ReqInfoDeployMinionRead()
     {
         var values = new HashSet<int>();
-        for (int i = 0; i < ProtocolCodeRanges_LanteTia_711.GetLength(0); i++)
+        for (int i = 0; i < ProtocolCodeRanges_ReqInfoDeployMinionRead.GetLength(0); i++)
         {
-            for (int value = ProtocolCodeRanges_LanteTia_711[i, 0]; value <= ProtocolCodeRanges_LanteTia_711[i, 1]; value++)
+            for (int value = ProtocolCodeRanges_ReqInfoDeployMinionRead[i, 0]; value <= ProtocolCodeRanges_ReqInfoDeployMinionRead[i, 1]; value++)
             {
                 values.Add(value);
             }
@@ -72,7 +72,7 @@ public sealed partial class LanteTia : TypeModel
                 ProtoBuf.ProtoReader.NoteObject(a, b);
             }
             int num2 = b.ReadInt32();
-            if (ProtocolCodeValues_LanteTia_711.Contains(num2))
+            if (ProtocolCodeValues_ReqInfoDeployMinionRead.Contains(num2))
             {
                 code = (BS.ProtocolCode)num2;
             }

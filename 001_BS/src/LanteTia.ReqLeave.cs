@@ -10,7 +10,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// Each row is an inclusive {low, high} pair, so {40001, 40001} allows one code. Row order
     /// doesn't matter because every row is scanned.
     /// </summary>
-    private static readonly int[,] KnownProtocolCodeRanges_LanteTia_721 = {
+    private static readonly int[,] KnownProtocolCodeRanges_ReqLeave = {
         { 0, 3 }, { 10, 21 },
         { 10001, 10050 }, { 10101, 10112 },
         { 20001, 20062 }, { 20101, 20112 }, { 20201, 20204 }, { 20521, 20526 },
@@ -28,9 +28,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         { 50001, 50015 },
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_721(int value) {
-        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_721.GetLength(0); i++) {
-            if (value >= KnownProtocolCodeRanges_LanteTia_721[i, 0] && value <= KnownProtocolCodeRanges_LanteTia_721[i, 1]) return true;
+    private static bool IsKnownProtocolCode_ReqLeave(int value) {
+        for (int i = 0; i < KnownProtocolCodeRanges_ReqLeave.GetLength(0); i++) {
+            if (value >= KnownProtocolCodeRanges_ReqLeave[i, 0] && value <= KnownProtocolCodeRanges_ReqLeave[i, 1]) return true;
         }
         return false;
     }
@@ -46,7 +46,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             // The header is written before the code is checked, so an unknown code throws after
             // the header is already in the writer.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            if(IsKnownProtocolCode_LanteTia_721((int)tmp2)) {
+            if(IsKnownProtocolCode_ReqLeave((int)tmp2)) {
                 ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, writer);
             } else {
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp2);

@@ -7,7 +7,7 @@ public sealed partial class LanteTia : TypeModel
 	/// <summary>
 	/// Each row is an inclusive {low, high} pair; {40001, 40001} admits exactly one code.
 	/// </summary>
-	private static readonly int[,] KnownProtocolCodeRanges_LanteTia_728 = new int[,]
+	private static readonly int[,] KnownProtocolCodeRanges_ReqMatchSiegeLeagueWrite = new int[,]
 	{
 		{ 0, 3 },
 		{ 10, 21 },
@@ -56,11 +56,11 @@ public sealed partial class LanteTia : TypeModel
 		{ 50001, 50015 }
 	};
 
-	private static bool IsKnownProtocolCode_LanteTia_728(int value)
+	private static bool IsKnownProtocolCode_ReqMatchSiegeLeagueWrite(int value)
 	{
-		for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_728.GetLength(0); i++)
+		for (int i = 0; i < KnownProtocolCodeRanges_ReqMatchSiegeLeagueWrite.GetLength(0); i++)
 		{
-			if (value >= KnownProtocolCodeRanges_LanteTia_728[i, 0] && value <= KnownProtocolCodeRanges_LanteTia_728[i, 1])
+			if (value >= KnownProtocolCodeRanges_ReqMatchSiegeLeagueWrite[i, 0] && value <= KnownProtocolCodeRanges_ReqMatchSiegeLeagueWrite[i, 1])
 			{
 				return true;
 			}
@@ -84,7 +84,7 @@ public sealed partial class LanteTia : TypeModel
 			// header already on the writer.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			int value = (int)code;
-			if (IsKnownProtocolCode_LanteTia_728(value))
+			if (IsKnownProtocolCode_ReqMatchSiegeLeagueWrite(value))
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 			}

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class LanteTia : TypeModel {
   // Inclusive ranges of the protocol codes this serializer knows how to write.
-  private static readonly int[][] KnownProtocolCodeRanges_LanteTia_741 = {
+  private static readonly int[][] KnownProtocolCodeRanges_ReqPromoteCharacterGradeWrite = {
     new[] { 0, 3 },
     new[] { 10, 21 },
     new[] { 10001, 10050 },
@@ -52,8 +52,8 @@ public sealed partial class LanteTia : TypeModel {
     new[] { 50001, 50015 },
   };
 
-  private static bool IsKnownProtocolCode_LanteTia_741(int code) {
-    foreach (int[] range in KnownProtocolCodeRanges_LanteTia_741) {
+  private static bool IsKnownProtocolCode_ReqPromoteCharacterGradeWrite(int code) {
+    foreach (int[] range in KnownProtocolCodeRanges_ReqPromoteCharacterGradeWrite) {
       if (code >= range[0] && code <= range[1]) {
         return true;
       }
@@ -72,7 +72,7 @@ public sealed partial class LanteTia : TypeModel {
     if ((int)code != 20107) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Ranges are inclusive, so 20101 and 20112 both count as known.
-        if (IsKnownProtocolCode_LanteTia_741((int)code)) {
+        if (IsKnownProtocolCode_ReqPromoteCharacterGradeWrite((int)code)) {
             ProtoWriter.WriteInt32((int)code, writer);
         } else {
             ProtoWriter.ThrowEnumException(writer, code);

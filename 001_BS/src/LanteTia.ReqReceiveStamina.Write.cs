@@ -6,7 +6,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     /// Each pair is an inclusive low–high range. Gaps are rejected, so 34019 and 34020 fail while
     /// 34018 and 34021 pass. The order of the pairs does not matter to the lookup.
     /// </summary>
-    private static readonly int[][] KnownProtocolCodeRanges_LanteTia_751 =
+    private static readonly int[][] KnownProtocolCodeRanges_ReqReceiveStaminaWrite =
     {
         new[] { 0, 3 },
         new[] { 10, 21 },
@@ -55,9 +55,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         new[] { 50001, 50015 },
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_751(int value)
+    private static bool IsKnownProtocolCode_ReqReceiveStaminaWrite(int value)
     {
-        foreach (int[] range in KnownProtocolCodeRanges_LanteTia_751)
+        foreach (int[] range in KnownProtocolCodeRanges_ReqReceiveStaminaWrite)
         {
             if (value >= range[0] && value <= range[1]) return true;
         }
@@ -75,7 +75,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         if((int) code != DefaultReqReceiveStaminaCode)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            if(IsKnownProtocolCode_LanteTia_751((int) code))
+            if(IsKnownProtocolCode_ReqReceiveStaminaWrite((int) code))
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32((int) code, writer);
             }

@@ -1,13 +1,13 @@
 public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
     #pragma warning disable 169, 612
-    private const int DefaultProtocolCode_LanteTia_756 = 37028;
+    private const int DefaultProtocolCode_ReqRecommendGuildWrite = 37028;
 
     /// <summary>
     /// Each row is an inclusive {low, high} pair. Rows are not sorted, which is fine because the
     /// lookup scans every row.
     /// </summary>
-    private static readonly int[,] KnownProtocolCodeRanges_LanteTia_756 =
+    private static readonly int[,] KnownProtocolCodeRanges_ReqRecommendGuildWrite =
     {
         { 0, 3 }, { 10, 21 },
         { 10101, 10112 }, { 10001, 10050 },
@@ -26,11 +26,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_756(int value)
+    private static bool IsKnownProtocolCode_ReqRecommendGuildWrite(int value)
     {
-        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_756.GetLength(0); i++)
+        for (int i = 0; i < KnownProtocolCodeRanges_ReqRecommendGuildWrite.GetLength(0); i++)
         {
-            if (value >= KnownProtocolCodeRanges_LanteTia_756[i, 0] && value <= KnownProtocolCodeRanges_LanteTia_756[i, 1])
+            if (value >= KnownProtocolCodeRanges_ReqRecommendGuildWrite[i, 0] && value <= KnownProtocolCodeRanges_ReqRecommendGuildWrite[i, 1])
                 return true;
         }
         return false;
@@ -44,10 +44,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::BS.ProtocolCode code = message.code;
         // A code equal to 37028 writes no field 1 at all, so a reader must supply the same default
         // when the field is absent.
-        if ((int)code != DefaultProtocolCode_LanteTia_756)
+        if ((int)code != DefaultProtocolCode_ReqRecommendGuildWrite)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            if (IsKnownProtocolCode_LanteTia_756((int)code))
+            if (IsKnownProtocolCode_ReqRecommendGuildWrite((int)code))
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
             else
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);

@@ -8,7 +8,7 @@ public sealed partial class LanteTia : TypeModel
     /// rejected, e.g. 4 through 9 and 22 through 10000. A row with equal ends, such as {40001,
     /// 40001}, admits a single code.
     /// </summary>
-    private static readonly int[,] KnownProtocolCodeRanges_LanteTia_761 = new int[,]
+    private static readonly int[,] KnownProtocolCodeRanges_ReqRecordDownloadTimeRead = new int[,]
     {
         { 0, 3 },
         { 10, 21 },
@@ -61,11 +61,11 @@ public sealed partial class LanteTia : TypeModel
     /// This is a linear scan over every row, so row order does not affect the result. Both bounds
     /// are inclusive, so 3 and 10 pass while 9 fails.
     /// </summary>
-    private static bool IsKnownProtocolCode_LanteTia_761(int value)
+    private static bool IsKnownProtocolCode_ReqRecordDownloadTimeRead(int value)
     {
-        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_761.GetLength(0); i++)
+        for (int i = 0; i < KnownProtocolCodeRanges_ReqRecordDownloadTimeRead.GetLength(0); i++)
         {
-            if (value >= KnownProtocolCodeRanges_LanteTia_761[i, 0] && value <= KnownProtocolCodeRanges_LanteTia_761[i, 1])
+            if (value >= KnownProtocolCodeRanges_ReqRecordDownloadTimeRead[i, 0] && value <= KnownProtocolCodeRanges_ReqRecordDownloadTimeRead[i, 1])
             {
                 return true;
             }
@@ -95,7 +95,7 @@ public sealed partial class LanteTia : TypeModel
                     instance = reqRecordDownloadTime;
                 }
                 int value = source.ReadInt32();
-                if (IsKnownProtocolCode_LanteTia_761(value))
+                if (IsKnownProtocolCode_ReqRecordDownloadTimeRead(value))
                 {
                     code = (BS.ProtocolCode)value;
                 }

@@ -5,7 +5,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// Each pair is an inclusive {low, high} range of accepted codes. The list is not sorted, since
     /// 10101 comes before 10001, so lookups must scan every entry.
     /// </summary>
-    private static readonly int[][] KnownProtocolCodeRanges_LanteTia_766 = {
+    private static readonly int[][] KnownProtocolCodeRanges_ReqRecordTutorialStepChangeWrite = {
         new[] { 0, 3 },
         new[] { 10, 21 },
         new[] { 10101, 10112 },
@@ -53,8 +53,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         new[] { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_766(int code) {
-        foreach (int[] range in KnownProtocolCodeRanges_LanteTia_766) {
+    private static bool IsKnownProtocolCode_ReqRecordTutorialStepChangeWrite(int code) {
+        foreach (int[] range in KnownProtocolCodeRanges_ReqRecordTutorialStepChangeWrite) {
             // Both ends count, so 40001 matches {40001, 40001} and 10112 matches {10101, 10112}.
             if (code >= range[0] && code <= range[1]) {
                 return true;
@@ -74,7 +74,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         // The default code is skipped, so a message carrying it costs no bytes for field 1.
         if (val != BS.ProtocolCode.RecordTutorialStepChangeReq) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            if (IsKnownProtocolCode_LanteTia_766((int)val)) {
+            if (IsKnownProtocolCode_ReqRecordTutorialStepChangeWrite((int)val)) {
                 ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
             } else {
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);

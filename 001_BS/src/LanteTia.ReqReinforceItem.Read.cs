@@ -2,7 +2,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Each row is an inclusive {low, high} pair; {40001, 40001} admits only 40001.
     /// </summary>
-    private static readonly int[,] KnownProtocolCodeRanges_LanteTia_781 = {
+    private static readonly int[,] KnownProtocolCodeRanges_ReqReinforceItemRead = {
         { 0, 3 }, { 10, 21 },
         { 10001, 10050 }, { 10101, 10112 },
         { 20001, 20062 }, { 20101, 20112 }, { 20201, 20204 }, { 20521, 20526 },
@@ -20,9 +20,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_781(int value) {
-        for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_781.GetLength(0); i++) {
-            if (value >= KnownProtocolCodeRanges_LanteTia_781[i, 0] && value <= KnownProtocolCodeRanges_LanteTia_781[i, 1]) {
+    private static bool IsKnownProtocolCode_ReqReinforceItemRead(int value) {
+        for (int i = 0; i < KnownProtocolCodeRanges_ReqReinforceItemRead.GetLength(0); i++) {
+            if (value >= KnownProtocolCodeRanges_ReqReinforceItemRead[i, 0] && value <= KnownProtocolCodeRanges_ReqReinforceItemRead[i, 1]) {
                 return true;
             }
         }
@@ -43,7 +43,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                     int value = reader.ReadInt32();
                     // Codes outside the listed ranges throw instead of being cast to an undefined
                     // enum value.
-                    if (!IsKnownProtocolCode_LanteTia_781(value)) {
+                    if (!IsKnownProtocolCode_ReqReinforceItemRead(value)) {
                         reader.ThrowEnumException(typeof(BS.ProtocolCode), value);
                     }
                     item.code = (BS.ProtocolCode)value;

@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
     /// Inclusive low/high pairs, not sorted, so the lookup scans every pair. The length must stay
     /// even; a pair like 30000, 30000 admits a single code.
     /// </summary>
-    private static readonly int[] KnownProtocolCodeRanges_LanteTia_802 =
+    private static readonly int[] KnownProtocolCodeRanges_ReqRewardAttendGuildWrite =
     {
       0, 3,
       10, 21,
@@ -60,11 +60,11 @@ using ProtoBuf.Meta;
       50001, 50015,
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_802(int value)
+    private static bool IsKnownProtocolCode_ReqRewardAttendGuildWrite(int value)
     {
-      for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_802.Length; i += 2)
+      for (int i = 0; i < KnownProtocolCodeRanges_ReqRewardAttendGuildWrite.Length; i += 2)
       {
-        if (value >= KnownProtocolCodeRanges_LanteTia_802[i] && value <= KnownProtocolCodeRanges_LanteTia_802[i + 1])
+        if (value >= KnownProtocolCodeRanges_ReqRewardAttendGuildWrite[i] && value <= KnownProtocolCodeRanges_ReqRewardAttendGuildWrite[i + 1])
           return true;
       }
       return false;
@@ -81,7 +81,7 @@ using ProtoBuf.Meta;
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The header is already written when an unknown code throws.
-        if (IsKnownProtocolCode_LanteTia_802((int) code))
+        if (IsKnownProtocolCode_ReqRewardAttendGuildWrite((int) code))
           ProtoWriter.WriteInt32((int) code, writer);
         else
           ProtoWriter.ThrowEnumException(writer, (object) code);

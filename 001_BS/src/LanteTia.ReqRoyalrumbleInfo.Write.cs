@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 public sealed partial class LanteTia : TypeModel {
 	private const int RoyalrumbleInfoDefaultCode = 20711;
 
-	private static readonly int[,] KnownProtocolCodeRanges_LanteTia_805 = {
+	private static readonly int[,] KnownProtocolCodeRanges_ReqRoyalrumbleInfoWrite = {
 		{ 0, 3 }, { 10, 21 },
 		{ 10001, 10050 }, { 10101, 10112 },
 		{ 20001, 20062 }, { 20101, 20112 }, { 20201, 20204 }, { 20521, 20526 },
@@ -21,9 +21,9 @@ public sealed partial class LanteTia : TypeModel {
 		{ 50001, 50015 }
 	};
 
-	private static bool IsKnownProtocolCode_LanteTia_805(int value) {
-		for (int i = 0; i < KnownProtocolCodeRanges_LanteTia_805.GetLength(0); i++) {
-			if (value >= KnownProtocolCodeRanges_LanteTia_805[i, 0] && value <= KnownProtocolCodeRanges_LanteTia_805[i, 1]) return true;
+	private static bool IsKnownProtocolCode_ReqRoyalrumbleInfoWrite(int value) {
+		for (int i = 0; i < KnownProtocolCodeRanges_ReqRoyalrumbleInfoWrite.GetLength(0); i++) {
+			if (value >= KnownProtocolCodeRanges_ReqRoyalrumbleInfoWrite[i, 0] && value <= KnownProtocolCodeRanges_ReqRoyalrumbleInfoWrite[i, 1]) return true;
 		}
 		return false;
 	}
@@ -34,7 +34,7 @@ public sealed partial class LanteTia : TypeModel {
 		if ((int) code != RoyalrumbleInfoDefaultCode)
 		{
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			if (IsKnownProtocolCode_LanteTia_805((int) code))
+			if (IsKnownProtocolCode_ReqRoyalrumbleInfoWrite((int) code))
 			{
 				ProtoWriter.WriteInt32((int) code, dest);
 			}

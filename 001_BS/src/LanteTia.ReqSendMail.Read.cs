@@ -4,7 +4,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// Each pair is an inclusive low-high range of accepted codes, so 40001 to 40001 accepts just
     /// 40001. Ranges are scanned one by one, so their order only affects speed.
     /// </summary>
-    private static readonly int[][] ProtocolCodeRanges_LanteTia_821 = {
+    private static readonly int[][] ProtocolCodeRanges_ReqSendMailRead = {
         new[] { 0, 3 },
         new[] { 10, 21 },
         new[] { 10001, 10050 },
@@ -52,8 +52,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         new[] { 50001, 50015 },
     };
 
-    private static bool IsKnownProtocolCode_LanteTia_821(int value) {
-        foreach (int[] range in ProtocolCodeRanges_LanteTia_821) {
+    private static bool IsKnownProtocolCode_ReqSendMailRead(int value) {
+        foreach (int[] range in ProtocolCodeRanges_ReqSendMailRead) {
             if (value >= range[0] && value <= range[1]) {
                 return true;
             }
@@ -75,7 +75,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                     int code = reader.ReadInt32();
                     // Checked before the cast, because casting any int to the enum succeeds and
                     // would store an undefined code.
-                    if (!IsKnownProtocolCode_LanteTia_821(code)) {
+                    if (!IsKnownProtocolCode_ReqSendMailRead(code)) {
                         reader.ThrowEnumException(typeof(BS.ProtocolCode), code);
                     }
                     mail.code = (BS.ProtocolCode)code;

@@ -9,9 +9,9 @@ public sealed partial class LanteTia : TypeModel
     // Default protocol code of the skill upgrade request; it is not written to the stream.
     const int SkillUpgradeDefaultCode = 20105;
 
-    static readonly HashSet<int> KnownProtocolCodes_LanteTia_856 = BuildKnownProtocolCodes_LanteTia_856();
+    static readonly HashSet<int> KnownProtocolCodes_ReqSkillUpgradeWrite = BuildKnownProtocolCodes_ReqSkillUpgradeWrite();
 
-    static HashSet<int> BuildKnownProtocolCodes_LanteTia_856()
+    static HashSet<int> BuildKnownProtocolCodes_ReqSkillUpgradeWrite()
     {
         var codes = new HashSet<int>();
         // Each pair is an inclusive lower and upper bound, so { 20101, 20112 } adds 12 codes,
@@ -54,7 +54,7 @@ public sealed partial class LanteTia : TypeModel
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // The header is already written before an unknown code throws.
-            if (KnownProtocolCodes_LanteTia_856.Contains((int)code))
+            if (KnownProtocolCodes_ReqSkillUpgradeWrite.Contains((int)code))
                 ProtoWriter.WriteInt32((int)code, dest);
             else
                 ProtoWriter.ThrowEnumException(dest, code);

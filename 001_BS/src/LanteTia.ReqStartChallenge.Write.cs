@@ -2,13 +2,13 @@ using ProtoBuf.Meta;
 
 public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
-    private const int DefaultProtocolCode_LanteTia_861 = 20735;
+    private const int DefaultProtocolCode_ReqStartChallengeWrite = 20735;
 
     /// <summary>
     /// Each pair is an inclusive {low, high} range with low &lt;= high, so { 40001, 40001 } admits
     /// only 40001.
     /// </summary>
-    private static readonly int[][] KnownProtocolCodeRanges_LanteTia_861 =
+    private static readonly int[][] KnownProtocolCodeRanges_ReqStartChallengeWrite =
     {
         new[] { 0, 3 },
         new[] { 10, 21 },
@@ -60,9 +60,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Linear scan that returns on the first matching range, so the order of ranges has no effect.
     /// </summary>
-    private static bool IsKnownProtocolCode_LanteTia_861(int value)
+    private static bool IsKnownProtocolCode_ReqStartChallengeWrite(int value)
     {
-        foreach (int[] range in KnownProtocolCodeRanges_LanteTia_861)
+        foreach (int[] range in KnownProtocolCodeRanges_ReqStartChallengeWrite)
         {
             if (value >= range[0] && value <= range[1])
             {
@@ -83,10 +83,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // write code blocks
         BS.ProtocolCode code = obj.code;
         // A code equal to the default writes nothing for field 1, so a reader sees it as absent.
-        if((int)code != DefaultProtocolCode_LanteTia_861)
+        if((int)code != DefaultProtocolCode_ReqStartChallengeWrite)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            if(IsKnownProtocolCode_LanteTia_861((int)code))
+            if(IsKnownProtocolCode_ReqStartChallengeWrite((int)code))
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)code, dest);
             }

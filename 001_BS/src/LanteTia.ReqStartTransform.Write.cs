@@ -17,7 +17,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // The header is written before the range check, so an unknown code throws with the
             // header already in the stream.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            if (IsKnownProtocolCode_LanteTia_876((int)val))
+            if (IsKnownProtocolCode_ReqStartTransformWrite((int)val))
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
             }
@@ -45,7 +45,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     /// All bounds are inclusive. For example, 40614 falls in 40610–40617 and passes, while 40609
     /// matches no range and makes Write throw.
     /// </summary>
-    private static bool IsKnownProtocolCode_LanteTia_876(int value)
+    private static bool IsKnownProtocolCode_ReqStartTransformWrite(int value)
     {
         return (value >= 0 && value <= 3)
             || (value >= 10 && value <= 21)

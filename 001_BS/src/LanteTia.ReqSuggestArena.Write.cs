@@ -6,7 +6,7 @@ private const int ReqSuggestArenaDefaultCode = 33007;
 /// <summary>
 /// Inclusive low/high pairs. The length must stay even, because the scan reads index i + 1.
 /// </summary>
-private static readonly int[] ProtocolCodeRanges_LanteTia_880 = {
+private static readonly int[] ProtocolCodeRanges_ReqSuggestArenaWrite = {
 0, 3,
 10, 21,
 10001, 10050,
@@ -54,9 +54,9 @@ private static readonly int[] ProtocolCodeRanges_LanteTia_880 = {
 50001, 50015
 };
 
-private static bool IsKnownProtocolCode_LanteTia_880(int value) {
-for(int i = 0; i < ProtocolCodeRanges_LanteTia_880.Length; i += 2) {
-if(value >= ProtocolCodeRanges_LanteTia_880[i] && value <= ProtocolCodeRanges_LanteTia_880[i + 1]) return true;
+private static bool IsKnownProtocolCode_ReqSuggestArenaWrite(int value) {
+for(int i = 0; i < ProtocolCodeRanges_ReqSuggestArenaWrite.Length; i += 2) {
+if(value >= ProtocolCodeRanges_ReqSuggestArenaWrite[i] && value <= ProtocolCodeRanges_ReqSuggestArenaWrite[i + 1]) return true;
 }
 return false;
 }
@@ -68,7 +68,7 @@ int code = (int)obj.code;
 // A code equal to the default is not written, so a reader must take 33007 when field 1 is absent.
 if(code != ReqSuggestArenaDefaultCode) {
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-if(IsKnownProtocolCode_LanteTia_880(code)) {
+if(IsKnownProtocolCode_ReqSuggestArenaWrite(code)) {
 ProtoWriter.WriteInt32(code, dest);
 } else {
 ProtoWriter.ThrowEnumException(dest, obj.code);

@@ -5,7 +5,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     /// rejected, so 22 and 10051 both fail. A new enum member needs a matching range here, or
     /// messages carrying it will fail to read.
     /// </summary>
-    private static bool IsKnownProtocolCode_LanteTia_910(int value)
+    private static bool IsKnownProtocolCode_ReqUseCoupon(int value)
     {
         return (value >= 0 && value <= 3)
             || (value >= 10 && value <= 21)
@@ -76,7 +76,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             instance = reqUseCoupon;
                         }
                         int value = source.ReadInt32();
-                        if (IsKnownProtocolCode_LanteTia_910(value))
+                        if (IsKnownProtocolCode_ReqUseCoupon(value))
                         {
                             data = (global::BS.ProtocolCode)value;
                         }
