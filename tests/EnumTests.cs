@@ -2,7 +2,7 @@ using System.IO;
 using BS;
 using Xunit;
 
-// BS enums (issue 5): each serializer piece names the codes its own way; the merged enum must give every
+// BS enums: each serializer piece names the codes its own way; the merged enum must give every
 // name the number its own file means, so a code written under one piece's name reads back under the
 // name of the piece that reads it. ReqHasNewMail: LanteTia.ReqHasNewMail.Write.cs / .Read.cs.
 public class EnumTests

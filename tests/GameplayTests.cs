@@ -81,7 +81,7 @@ public class GameplayTests
         Assert.True(PlayerLoop.RunUntil(() => pawn.Controller.IsInState("StandByState") && (pawn.transform.position - destination).magnitude < 0.2f, 500));
     }
 
-    // Awake, Start, Update and a coroutine waiting with WaitForSeconds run in that order (issue 8): the spawner's Awake
+    // Awake, Start, Update and a coroutine waiting with WaitForSeconds run in that order: the spawner's Awake
     // puts its AI object away, its Start coroutine prepares the unit and waits awakeTime before it spawns, and the
     // spawned pawn's Update turns it.
     [Fact]
