@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// The Kakao wrapper (003 KakaoPlugin.2.cs) reaches the Java side through the game's ALPluginManager and
+// The Kakao wrapper (003 KakaoPlugin.cs) reaches the Java side through the game's ALPluginManager and
 // ALAndroidPlugin; here the Java side is the Unity stand-in's AndroidJavaObject, which records each call.
 public class PlatformGlueTests
 {

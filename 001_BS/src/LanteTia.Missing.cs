@@ -87,7 +87,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as AckCheatKey declares them (002_BS/src/BS/Cheat_.cs).
+    // Fields as AckCheatKey declares them (002_BS/src/BS/ReqCheatKey-AckRecordMissingAsset.cs).
     private static void Write(global::BS.AckCheatKey obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.AckCheatKey))
@@ -3349,7 +3349,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as ReqGetAccumulationEvents declares them (002_BS/src/BS/Cheat_.cs).
+    // Fields as ReqGetAccumulationEvents declares them (002_BS/src/BS/ReqCheatKey-AckRecordMissingAsset.cs).
     private static void Write(global::BS.ReqGetAccumulationEvents obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.ReqGetAccumulationEvents))
@@ -3369,7 +3369,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    // Fields as ReqGetAccumulationEvents declares them (002_BS/src/BS/Cheat_.cs).
+    // Fields as ReqGetAccumulationEvents declares them (002_BS/src/BS/ReqCheatKey-AckRecordMissingAsset.cs).
     private static global::BS.ReqGetAccumulationEvents Read(global::BS.ReqGetAccumulationEvents value, global::ProtoBuf.ProtoReader source)
     {
         int field;
@@ -3469,7 +3469,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    // Fields as ReqGetGameDB declares them (002_BS/src/BS/Cheat_.cs).
+    // Fields as ReqGetGameDB declares them (002_BS/src/BS/ReqCheatKey-AckRecordMissingAsset.cs).
     private static void Write(global::BS.ReqGetGameDB obj, global::ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(global::BS.ReqGetGameDB))

@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// The hero detail window of the heroes hall (opened as "HeroesHallWindow" with the hero in arg1
 /// and the heroes to page through in arg2): the hero's page, its skills and its stats. Its parts
-/// are the classes of GUIHeroesHallWindow.cs.
+/// are the classes of GUIHeroSkillRowsAndStats.cs.
 /// </summary>
 public class GUIHeroesHallWindow : GUIListWindow
 {

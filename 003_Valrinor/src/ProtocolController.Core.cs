@@ -760,7 +760,7 @@ public partial class ProtocolController : MonoBehaviour
     }
     #endregion
 
-    #region Skill & Gear (the helpers' requests)
+    #region Skill & Gear
     public static Coroutine AsyncReqSkillLevelUp(long heroSeq, int slot, int count, System.Action<bool> result = null)
     {
         if (instance != null)
