@@ -9,8 +9,8 @@ namespace BS
 		/// protobuf-net skips writing code when it equals the DefaultValue below.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, Name = @"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsRequired = false)]
-		[global::System.ComponentModel.DefaultValue((ProtocolCode)10048)]
-		public ProtocolCode code = (ProtocolCode)10048;
+		[global::System.ComponentModel.DefaultValue(ProtocolCode.ACK_SetUserFlag)]
+		public ProtocolCode code = ProtocolCode.ACK_SetUserFlag;
 
 		/// <summary>
 		/// Optional; stays null when the reply carries no flag data.
