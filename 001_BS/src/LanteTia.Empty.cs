@@ -1,6 +1,0 @@
-using BS;
-using ProtoBuf;
-using ProtoBuf.Meta;
-
-public sealed partial class LanteTia : TypeModel {
-}
