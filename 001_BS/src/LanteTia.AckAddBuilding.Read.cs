@@ -667,9 +667,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 						// the first field in the stream.
 						if (instance == null)
 						{
-							BS.AckAddBuilding val2 = new BS.AckAddBuilding();
-							ProtoBuf.ProtoReader.NoteObject(val2, source);
-							instance = val2;
+							BS.AckAddBuilding created = new BS.AckAddBuilding();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						// StartSubItem limits the reader to this length-prefixed field. EndSubItem
 						// must follow the nested read with the same token: it checks that the
@@ -681,12 +681,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 						// same message therefore lands on the result of the first.
 						BS.Building val3 = Read(instance.building, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						BS.Building val4 = val3;
+						BS.Building building = val3;
 						// The assignment is skipped when the nested read yields null, so an
 						// existing building is kept rather than cleared.
-						if (val4 != null)
+						if (building != null)
 						{
-							instance.building = val4;
+							instance.building = building;
 						}
 						break;
 					}
@@ -698,20 +698,20 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 						// may come first.
 						if (instance == null)
 						{
-							BS.AckAddBuilding val5 = new BS.AckAddBuilding();
-							ProtoBuf.ProtoReader.NoteObject(val5, source);
-							instance = val5;
+							BS.AckAddBuilding created = new BS.AckAddBuilding();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
 						// As with field 2, the current resource is handed in so a repeated field 3
 						// merges into the object already read rather than replacing it.
 						BS.Resource val6 = Read(instance.resource, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						BS.Resource val7 = val6;
+						BS.Resource resource = val6;
 						// A null result leaves any earlier resource in place.
-						if (val7 != null)
+						if (resource != null)
 						{
-							instance.resource = val7;
+							instance.resource = resource;
 						}
 						break;
 					}
@@ -720,9 +720,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 					default:
 						if (instance == null)
 						{
-							BS.AckAddBuilding val8 = new BS.AckAddBuilding();
-							ProtoBuf.ProtoReader.NoteObject(val8, source);
-							instance = val8;
+							BS.AckAddBuilding created = new BS.AckAddBuilding();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						// Field numbers other than 1, 2 and 3 are kept as raw extension data on
 						// the instance instead of being skipped, so they survive a later write.
@@ -739,9 +739,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			// are never assigned and keep whatever the constructor gives them.
 			if (instance == null)
 			{
-				BS.AckAddBuilding val9 = new BS.AckAddBuilding();
-				ProtoBuf.ProtoReader.NoteObject(val9, source);
-				instance = val9;
+				BS.AckAddBuilding created = new BS.AckAddBuilding();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			return instance;
 		}

@@ -23,10 +23,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 // instead of being replaced.
                 if (obj == null)
                 {
-                    global::BS.AckAddEventMail val4 = new global::BS.AckAddEventMail();
+                    global::BS.AckAddEventMail created = new global::BS.AckAddEventMail();
                     // Registers the new instance with the reader before any data is stored on it.
-                    global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                    obj = val4;
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 // Appends the current field to the extension data of obj.
                 source.AppendExtensionData(obj);
@@ -35,9 +35,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    global::BS.AckAddEventMail val2 = new global::BS.AckAddEventMail();
-                    global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                    obj = val2;
+                    global::BS.AckAddEventMail created = new global::BS.AckAddEventMail();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 // Read as a signed 32-bit value, so negative numbers reach the switch and are
                 // rejected there.
@@ -144,9 +144,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // An empty message still yields a new instance, with code left at its default.
         if (obj == null)
         {
-            global::BS.AckAddEventMail val3 = new global::BS.AckAddEventMail();
-            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-            obj = val3;
+            global::BS.AckAddEventMail created = new global::BS.AckAddEventMail();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }

@@ -1833,34 +1833,34 @@ public sealed partial class LanteTia : TypeModel
       // Fields 2 to 5 have no default check, so they are always written, even when the value is
       // zero. A zero heroboosttime still costs two bytes (10 00). A reader therefore always finds
       // these fields, unlike field 1.
-      long val0 = obj.heroboosttime;
+      long heroboosttime = obj.heroboosttime;
       // The Variant header must stay paired with WriteInt64. The value is a plain two's-complement
       // varint, not zigzag. For example, 3600 is written as 10 90 1C, but -1 takes ten bytes after
       // the header (FF FF FF FF FF FF FF FF FF 01). Negative durations are legal here but large.
       ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      ProtoWriter.WriteInt64(val0, dest);
+      ProtoWriter.WriteInt64(heroboosttime, dest);
       // Fields 3 and 5 use Fixed32 because a float always takes exactly four bytes. The header's
       // wire type and the WriteSingle call must change together.
-      float val1 = obj.heroboost;
+      float heroboost = obj.heroboost;
       ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
       // The bytes are the IEEE 754 single in little-endian order. For example, 1.5f is written as
       // 1D 00 00 C0 3F. NaN and infinity pass through unchanged, because nothing here checks the
       // range.
-      ProtoWriter.WriteSingle(val1, dest);
+      ProtoWriter.WriteSingle(heroboost, dest);
       // The account duration uses the same encoding as field 2: always present, a two's-complement
       // varint, and ten bytes when negative.
-      long val2 = obj.accountboosttime;
+      long accountboosttime = obj.accountboosttime;
       ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-      ProtoWriter.WriteInt64(val2, dest);
+      ProtoWriter.WriteInt64(accountboosttime, dest);
       // The account rate uses the same encoding as field 3. For example, 2.0f is written as 2D 00
       // 00 00 40.
-      float val3 = obj.accountboost;
+      float accountboost = obj.accountboost;
       ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest);
-      ProtoWriter.WriteSingle(val3, dest);
+      ProtoWriter.WriteSingle(accountboost, dest);
       // Only the resource field is optional. When it is null, field 6 is left out entirely, with
       // no header and no length. A reader then leaves its own resource at whatever its default is.
-      global::BS.Resource val4 = obj.resource;
-      if(val4 != null) {
+      global::BS.Resource resource = obj.resource;
+      if(resource != null) {
         // The String wire type is protobuf's length-delimited kind, which is also used for nested
         // messages. The length is not known yet at this point. It is settled when EndSubItem
         // closes the token.
@@ -1869,11 +1869,11 @@ public sealed partial class LanteTia : TypeModel
         // can track nesting. Every StartSubItem must be closed by EndSubItem with its own token
         // before any other field of the outer message is written, or the length prefix and the
         // bytes after it will not line up.
-        SubItemToken token0 = ProtoWriter.StartSubItem(val4, dest);
+        SubItemToken token0 = ProtoWriter.StartSubItem(resource, dest);
         // This call goes to the Resource overload of Write, so the nested message's fields and any
         // of its own exact-type checks apply here. If that call throws, the sub-item is never
         // closed, and dest holds a half-framed message that can no longer be used.
-        Write(val4, dest);
+        Write(resource, dest);
         // Closing the sub-item fixes field 6's length to the byte count Write produced. For
         // example, a Resource that serializes to 5 bytes gives 32 05 followed by those 5 bytes.
         ProtoWriter.EndSubItem(token0, dest);

@@ -1871,11 +1871,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // The token from StartSubItem must be passed to the matching EndSubItem, which writes
             // the length of everything written in between. The nested Write must finish between
             // the two calls, or the prefix will not match the content.
-            ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem((object)reward, protoWriter);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)reward, protoWriter);
             // This resolves to the Write overload for BS.Reward, chosen by the argument's static
             // type.
             Write(reward, protoWriter);
-            ProtoBuf.ProtoWriter.EndSubItem(val2, protoWriter);
+            ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
         }
         // A null list and an empty list both write nothing for field 4. A reader cannot tell them
         // apart, and gets back whatever its own default for the list is.
@@ -1893,9 +1893,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, protoWriter);
                 // Each element gets its own token. That token has to be closed before the next
                 // element's header is written.
-                ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object)subItem, protoWriter);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)subItem, protoWriter);
                 Write(subItem, protoWriter);
-                ProtoBuf.ProtoWriter.EndSubItem(val3, protoWriter);
+                ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
             }
         }
         // A null metric writes nothing for field 5, just as a null reward does for field 3.
@@ -1904,9 +1904,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         {
             // Field 5 is length-delimited, with tag byte (5 << 3) | 2 = 0x2A.
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, protoWriter);
-            ProtoBuf.SubItemToken val4 = ProtoBuf.ProtoWriter.StartSubItem((object)metric, protoWriter);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)metric, protoWriter);
             Write(metric, protoWriter);
-            ProtoBuf.ProtoWriter.EndSubItem(val4, protoWriter);
+            ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
         }
         // Extension data goes last, after fields 1 to 5. Fields kept from an earlier read are
         // written back out, so a message passed through keeps the fields this code does not know

@@ -2963,14 +2963,14 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 // StartSubItem opens a length-prefixed region whose length is not yet known. The
                 // returned token must be handed to EndSubItem on this same writer before the next
                 // field is written, so the prefix covers exactly this member's bytes.
-                global::ProtoBuf.SubItemToken val2 = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, b);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, b);
                 // The GuildMember overload of Write fills in that member's own fields inside the
                 // open region. Everything it writes counts toward the length recorded when the
                 // region closes.
                 global::LanteTia.Write(current, b);
                 // Closing the region fixes the length prefix for this member. A member that writes
                 // no fields still yields the two bytes 12 00.
-                global::ProtoBuf.ProtoWriter.EndSubItem(val2, b);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
         }
         // Fields that an earlier read kept but this model does not know are appended after fields

@@ -46,28 +46,28 @@ using BS;
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckGetSID), a.GetType());
             }
-            BS.ProtocolCode val0 = a.code;
+            BS.ProtocolCode code = a.code;
             // 10102 is treated as the default code and leaves no bytes at all, so a reader has to
             // supply it again when field 1 is absent. It is also inside the 10101–10112 range.
-            if((int)val0 != 10102)
+            if((int)code != 10102)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 // Codes outside every range throw instead of being written as a raw integer.
-                if(IsKnownAckGetSIDCode((int)val0))
+                if(IsKnownAckGetSIDCode((int)code))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)val0, b);
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)code, b);
                 }
                 else
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, val0);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, code);
                 }
             }
-            string val1 = a.sid;
+            string sid = a.sid;
             // A null sid omits field 2 entirely. An empty string is still written.
-            if(val1 != null)
+            if(sid != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.ProtoWriter.WriteString(val1, b);
+                global::ProtoBuf.ProtoWriter.WriteString(sid, b);
             }
             // Extension data goes last, after the known fields.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);

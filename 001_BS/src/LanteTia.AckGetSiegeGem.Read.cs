@@ -51,9 +51,9 @@ public sealed partial class LanteTia : TypeModel {
                     var tok15 = ProtoBuf.ProtoReader.StartSubItem(source);
                     sub = Read(sub, source);
                     ProtoBuf.ProtoReader.EndSubItem(tok15, source);
-                    var val15 = sub;
-                    if (val15 != null)
-                        instance.league = val15;
+                    var league = sub;
+                    if (league != null)
+                        instance.league = league;
                   }
                   continue;
                 case 3:
@@ -67,9 +67,9 @@ public sealed partial class LanteTia : TypeModel {
                     var tok16 = ProtoBuf.ProtoReader.StartSubItem(source);
                     sub = Read(sub, source);
                     ProtoBuf.ProtoReader.EndSubItem(tok16, source);
-                    var val16 = sub;
-                    if (val16 != null)
-                        instance.reward = val16;
+                    var reward = sub;
+                    if (reward != null)
+                        instance.reward = reward;
                   }
                   continue;
                 case 4:
@@ -83,9 +83,9 @@ public sealed partial class LanteTia : TypeModel {
                     var tok17 = ProtoBuf.ProtoReader.StartSubItem(source);
                     sub = Read(sub, source);
                     ProtoBuf.ProtoReader.EndSubItem(tok17, source);
-                    var val17 = sub;
-                    if (val17 != null)
-                        instance.metric = val17;
+                    var metric = sub;
+                    if (metric != null)
+                        instance.metric = metric;
                   }
                   continue;
               }

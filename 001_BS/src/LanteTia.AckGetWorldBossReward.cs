@@ -24,7 +24,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckGetWorldBossReward), ((object)a).GetType());
 
         // code
-        global::BS.ProtocolCode val686 = a.code;
+        global::BS.ProtocolCode code = a.code;
         // Declared outside the if but only assigned inside it. It is read only inside the same
         // block, which satisfies C# definite assignment without an initial value.
         global::BS.ProtocolCode val687;
@@ -33,7 +33,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // absent field 1 means the message carried INVALID_DUEL_ZONE. The test compares enum
         // members, so changing that member's underlying C# value does not change which code is
         // skipped.
-        if (val686 != global::BS.ProtocolCode.INVALID_DUEL_ZONE)
+        if (code != global::BS.ProtocolCode.INVALID_DUEL_ZONE)
         {
             // The header goes out before the code is mapped. If the chain below reaches its final
             // else and throws, the tag has already been written with no value after it. The output
@@ -47,7 +47,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             // so a new entry cannot be placed by scanning for the highest number. For example,
             // CMD_CREATE_GUILD_WRONG_FORMAT writes 20013 after a run of 201xx codes, and
             // ACK_EXCHANGE_CRYSTAL_TO_ENERGY_INVALID_STATE writes 30000 among 209xx codes.
-            val687 = val686;
+            val687 = code;
             // The first matching branch wins, and later entries cost one more comparison each. A
             // code near the end, such as COMMON_DB_EXCEPTION, is compared against every branch
             // above it. Every number written is non-negative, so WriteInt32 emits a plain varint
@@ -637,15 +637,15 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         }
 
         // reward
-        global::BS.Reward val688 = a.reward;
+        global::BS.Reward reward = a.reward;
         // One token serves both sub-items. Each StartSubItem below is closed by its own EndSubItem
         // before the next one starts, so a token never has to outlive its block. If nested
         // sub-items were ever opened at the same time, each would need its own token.
-        global::ProtoBuf.SubItemToken val689;
+        global::ProtoBuf.SubItemToken token;
         // A null reward writes nothing for field 2, not even a header. That is different from a
         // non-null Reward whose writer emits no bytes: it still costs two bytes, the tag 0x12 and
         // a zero length 0x00, and shows up on the wire as a present but empty reward.
-        if (val688 == null) { }
+        if (reward == null) { }
         else
         {
             // The header must come before StartSubItem, because the length prefix StartSubItem
@@ -656,39 +656,39 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             // finishes. The returned token records where the block began and must be handed back
             // to EndSubItem on this same writer. The instance is passed so the writer can keep
             // track of which objects are currently open while nesting.
-            val689 = global::ProtoBuf.ProtoWriter.StartSubItem((object)val688, b);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem((object)reward, b);
             // Calls the overload chosen for a Reward argument. Every byte it writes lands inside
             // the block opened above and is counted in its length. It must write only the Reward
             // body, without its own outer field header, or that header would be counted twice.
-            LanteTia.Write(val688, b);
+            LanteTia.Write(reward, b);
             // Closes the block and fixes its length prefix, which is itself a varint. Worked
             // example: a 5-byte Reward body gives 0x12, 0x05 and the 5 body bytes, 7 bytes in all.
             // A 200-byte body needs a two-byte length, so 1 + 2 + 200 = 203 bytes. If this call
             // were skipped, the metric and any extension data after it would be measured as part
             // of the reward, and the length would never be settled.
-            global::ProtoBuf.ProtoWriter.EndSubItem(val689, b);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
 
         // metric
-        global::BS.Metric val690 = a.metric;
+        global::BS.Metric metric = a.metric;
         // The same null rule as reward applies to field 3. A null metric writes no header. A
         // non-null Metric whose writer emits nothing still costs the two bytes 0x1A 0x00.
-        if (val690 == null) { }
+        if (metric == null) { }
         else
         {
             // Field 3, length-delimited. The tag byte is (3 << 3) | 2 = 0x1A. As with the reward,
             // it must be written before the block is opened.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-            // Reuses val689. When reward was null, this is the first assignment. Otherwise the
+            // Reuses token. When reward was null, this is the first assignment. Otherwise the
             // reward's token was already handed to EndSubItem above. Either way no open block is
             // overwritten.
-            val689 = global::ProtoBuf.ProtoWriter.StartSubItem((object)val690, b);
+            token = global::ProtoBuf.ProtoWriter.StartSubItem((object)metric, b);
             // Calls the overload chosen for a Metric argument. Its output is counted in field 3's
             // length, and it must not write its own outer header.
-            LanteTia.Write(val690, b);
+            LanteTia.Write(metric, b);
             // Settles field 3's length. It must pair with the token from the StartSubItem just
             // above, not with any earlier one.
-            global::ProtoBuf.ProtoWriter.EndSubItem(val689, b);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
 
         // Re-emits any fields that were kept as extension data, after all known fields. A message

@@ -1849,7 +1849,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                         // element as the end of its message: its own ReadFieldHeader returns 0
                         // there. The token must be handed back to the matching EndSubItem, which
                         // restores the outer limit and moves past the element.
-                        global::ProtoBuf.SubItemToken val5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null means no existing object is handed to the element reader to
                         // merge into. Each wire element therefore becomes its own list entry, even
                         // when two elements carry identical fields.
@@ -1857,7 +1857,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                         // EndSubItem must run before the next header is read. Without it, the
                         // reader would still be limited to the element just finished, and
                         // TryReadFieldHeader would see no further data.
-                        global::ProtoBuf.ProtoReader.EndSubItem(val5, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // Elements are added in the order they appear on the wire.
                         obj4.Add(val6);
                     }
@@ -1908,7 +1908,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     // In the packed form the whole run of values sits inside one length-delimited
                     // block. The block is opened so that HasSubValue can tell when its bytes are
                     // used up.
-                    global::ProtoBuf.SubItemToken val2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // HasSubValue stays true while bytes remain in the packed block, and it takes
                     // the expected element wire type Variant. A block of length zero adds nothing
                     // and is valid. The values are appended in wire order, with no sorting or
@@ -1920,7 +1920,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     }
                     // Closing the block restores the outer message limit. Any bytes left unread
                     // inside the block would otherwise count as part of the surrounding message.
-                    global::ProtoBuf.ProtoReader.EndSubItem(val2, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     break;
                 }
                 // Reached for every field number other than 1, 2 and 3, including fields a newer

@@ -1810,12 +1810,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // platform throws after the header is already in dest. The tag is (2 << 3) | 0 = 0x10.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // Read into a local once, so the switch and any exception both see the same value.
-        global::BS.Platform val2 = obj.purchasePlatform;
+        global::BS.Platform purchasePlatform = obj.purchasePlatform;
         // Platform members are pinned to wire numbers 0 to 8 in this table. These happen to follow
         // declaration order here, but the bytes depend on the table and not on the enum's
         // underlying values. A platform added without a case throws in the default branch instead
         // of being written.
-        switch (val2)
+        switch (purchasePlatform)
         {
             case global::BS.Platform.iOS:
 				// iOS maps to 0 and is still written as 10 00. Because field 2 is never omitted, a
@@ -1853,7 +1853,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 				// Throws for any Platform value with no case above, including values cast from
 				// integers that name no member. The header for field 2 has already been written at
 				// that point.
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val2);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, purchasePlatform);
 				break;
         }
         // Field 3 is always written, even when it is zero. The tag is (3 << 3) | 0 = 0x18. Worked

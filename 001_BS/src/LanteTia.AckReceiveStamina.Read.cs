@@ -1821,11 +1821,11 @@ public sealed partial class LanteTia : TypeModel
 				// outer message. If the nested read did not end exactly at the declared length,
 				// protobuf-net raises an error here.
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				global::BS.Friend val2 = obj;
+				global::BS.Friend friend = obj;
 				// A null result leaves the current friend as it was instead of clearing it.
-				if (val2 != null)
+				if (friend != null)
 				{
-					instance.friend = val2;
+					instance.friend = friend;
 				}
 				break;
 			}
@@ -1846,12 +1846,12 @@ public sealed partial class LanteTia : TypeModel
 				// Closes the sub-item opened for field 3. It must run before the next outer header
 				// is read, or the outer loop would read inside the reward's bytes.
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				global::BS.Reward val2 = obj;
+				global::BS.Reward reward = obj;
 				// Only a non-null result replaces reward, so an existing value survives a null
 				// from the nested read.
-				if (val2 != null)
+				if (reward != null)
 				{
-					instance.reward = val2;
+					instance.reward = reward;
 				}
 				break;
 			}
@@ -1871,11 +1871,11 @@ public sealed partial class LanteTia : TypeModel
 				// Pairs with the StartSubItem above and hands the reader back to the outer
 				// message.
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				global::BS.Metric val2 = obj;
+				global::BS.Metric metric = obj;
 				// metric is overwritten only by a non-null result.
-				if (val2 != null)
+				if (metric != null)
 				{
-					instance.metric = val2;
+					instance.metric = metric;
 				}
 				break;
 			}

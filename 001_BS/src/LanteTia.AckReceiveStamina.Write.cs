@@ -89,29 +89,29 @@ public sealed partial class LanteTia : TypeModel
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
                     }
                 }
-                global::BS.Friend val2 = obj.friend;
+                global::BS.Friend friend = obj.friend;
                 // A null part is left out entirely; no header is written for it.
-                if (val2 != null) {
+                if (friend != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                     // Each token must reach its own EndSubItem, which closes this length-delimited
                     // part before the next field starts.
-                    global::ProtoBuf.SubItemToken val3 = global::ProtoBuf.ProtoWriter.StartSubItem(val2, writer);
-                    global::LanteTia.Write(val2, writer);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(friend, writer);
+                    global::LanteTia.Write(friend, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
-                global::BS.Reward val4 = obj.reward;
-                if (val4 != null) {
+                global::BS.Reward reward = obj.reward;
+                if (reward != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken val5 = global::ProtoBuf.ProtoWriter.StartSubItem(val4, writer);
-                    global::LanteTia.Write(val4, writer);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(val5, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
+                    global::LanteTia.Write(reward, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
-                global::BS.Metric val6 = obj.metric;
-                if (val6 != null) {
+                global::BS.Metric metric = obj.metric;
+                if (metric != null) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken val7 = global::ProtoBuf.ProtoWriter.StartSubItem(val6, writer);
-                    global::LanteTia.Write(val6, writer);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(val7, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(metric, writer);
+                    global::LanteTia.Write(metric, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
                 // Extension data always goes after the known fields 1 to 4.
                 global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);

@@ -21,13 +21,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         }
         // The enum is read into a local once. The default test and the switch then both see the
         // same value, even if obj.code is a property with logic behind it.
-        global::BS.ProtocolCode val0 = obj.code;
+        global::BS.ProtocolCode code = obj.code;
         // Field 1 is omitted entirely when the code equals ACK_GuildShopOrderEvaluateReply, which
         // this serializer treats as the field's default. Whoever reads the message must apply that
         // same default to a missing field 1. Otherwise a reply carrying this code would decode as
         // whatever that side uses for an absent enum. Changing the member named here changes what
         // an empty field 1 means on the wire, so both ends have to change together.
-        if(val0 != global::BS.ProtocolCode.ACK_GuildShopOrderEvaluateReply)
+        if(code != global::BS.ProtocolCode.ACK_GuildShopOrderEvaluateReply)
         {
             // The header is field 1 with wire type Variant, which encodes as the single tag byte
             // (1 << 3) | 0 = 0x08. It is emitted before the switch picks a value. If the switch
@@ -39,7 +39,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             // member's position or underlying value in C#. To add a protocol code, add a case here
             // with its agreed wire number. A member with no case falls through to the throw at the
             // bottom.
-            switch(val0)
+            switch(code)
             {
             // A wire value of 0 is still written explicitly, because the skip above tests the enum
             // member, not the number. REQ_LOGIN_BS therefore costs two bytes, 0x08 0x00, rather
@@ -642,7 +642,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             // matches no named member. ThrowEnumException raises an exception, and because the
             // header at the top of this block was already written, dest is left with a dangling
             // tag.
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val0); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
             }
         }
         // A null list and an empty list produce identical output, since no field 2 bytes are

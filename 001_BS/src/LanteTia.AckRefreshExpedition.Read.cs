@@ -50,13 +50,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 3:
-                    global::BS.Reward val10;
+                    global::BS.Reward reward;
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.AckRefreshExpedition(), source);
-                    val10 = obj.reward;
+                    reward = obj.reward;
                     var val11 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    val10 = Read(val10, source);
+                    reward = Read(reward, source);
                     ProtoBuf.ProtoReader.EndSubItem(val11, source);
-                    var tmp12 = val10;
+                    var tmp12 = reward;
                     // A null result leaves any existing reward in place instead of clearing it.
                     if (tmp12 != null)
                     {

@@ -12,13 +12,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // AckReinforceItem.code
 if (obj.GetType() != typeof(BS.AckReinforceItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckReinforceItem), obj.GetType());
         // code is read once into a local, so the default test and the switch see the same value.
-        BS.ProtocolCode val80 = obj.code;
+        BS.ProtocolCode code = obj.code;
         // Field 1 is left out entirely when code equals LOGIC_BAG_RESET_TRAIN_NO_NEW_ATTR, which
         // serves as the field's default. Its wire number, shown by its case below, is 20034, not
         // 0. A reader gets this value back only if it applies the same default to a missing field
         // 1, so the default used on the reading side must stay in step with this comparison. Every
         // other member is written, including JG_BAG_SAVE_ITEM, which goes out as 0.
-        if (val80 != BS.ProtocolCode.LOGIC_BAG_RESET_TRAIN_NO_NEW_ATTR)
+        if (code != BS.ProtocolCode.LOGIC_BAG_RESET_TRAIN_NO_NEW_ATTR)
         {
         // The header is written before the value is looked up. When the switch reaches its default
         // branch and throws, a field-1 tag byte is already in dest with no value after it. That
@@ -30,7 +30,7 @@ if (obj.GetType() != typeof(BS.AckReinforceItem)) global::ProtoBuf.Meta.TypeMode
         // The cases are not in numeric order and the numbers have gaps, so a member's wire number
         // cannot be inferred from its position. A member added to the enum needs its own case
         // here, or serialising it throws.
-        switch (val80)
+        switch (code)
         {
             
             // This is the only case that writes wire number 0. It is still written, as 08 00,
@@ -1783,7 +1783,7 @@ if (obj.GetType() != typeof(BS.AckReinforceItem)) global::ProtoBuf.Meta.TypeMode
                 // to BS.ProtocolCode that names no member. ThrowEnumException aborts the write
                 // after the field-1 header has already been emitted. None of fields 2 to 6 and no
                 // extension data are written in that case.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val80);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
                 break;
         }
         }

@@ -8,21 +8,21 @@ public sealed partial class LanteTia: ProtoBuf.Meta.TypeModel {
 	{
 		if (((object)(value.GetType()) != typeof(BS.AckSuggestDarkArena)))
 				TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckSuggestDarkArena),(value.GetType()));
-		ProtocolCode val1 = default(ProtocolCode);
+		ProtocolCode code = default(ProtocolCode);
 		// Field 1 is left out when the code is RES_SUG_DARKARENA, so a reader must take a missing
 		// field 1 as that value.
 		if (((ProtocolCode)(value.code) != ProtocolCode.RES_SUG_DARKARENA))
 		{
 			ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)(ProtoBuf.WireType.Variant), writer);
-			val1 = (ProtocolCode)(value.code);
+			code = (ProtocolCode)(value.code);
 			// An undefined code throws instead of writing a number other readers cannot map.
-			if (Enum.IsDefined(typeof(ProtocolCode), val1))
+			if (Enum.IsDefined(typeof(ProtocolCode), code))
 			{
-				ProtoWriter.WriteInt32(((int)val1), writer);
+				ProtoWriter.WriteInt32(((int)code), writer);
 			}
 			else
 			{
-				ProtoWriter.ThrowEnumException(writer, (object)val1);
+				ProtoWriter.ThrowEnumException(writer, (object)code);
 			}
 		}
 		if (((System.Collections.Generic.List<BS.DarkArenaUserRank>)(value.users) != null))
@@ -32,12 +32,12 @@ public sealed partial class LanteTia: ProtoBuf.Meta.TypeModel {
 			{
 				for (; enumerator.MoveNext(); )
 				{
-					BS.DarkArenaUserRank val2 = enumerator.Current;
+					BS.DarkArenaUserRank current = enumerator.Current;
 					// Each user is its own length-prefixed field 2, in list order. A null or empty
 					// list writes nothing.
 					ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)(ProtoBuf.WireType.String), writer);
-					ProtoBuf.SubItemToken token1 = (ProtoWriter.StartSubItem(val2, writer));
-					Write(val2, writer);
+					ProtoBuf.SubItemToken token1 = (ProtoWriter.StartSubItem(current, writer));
+					Write(current, writer);
 					ProtoWriter.EndSubItem(token1, writer);
 				}
 			}

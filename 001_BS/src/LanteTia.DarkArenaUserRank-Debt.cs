@@ -16,116 +16,116 @@ public sealed partial class LanteTia : TypeModel
         if(obj.GetType() != typeof(global::BS.DarkArenaUserRank))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.DarkArenaUserRank), obj.GetType());
         
-        long val1 = obj.userId;
-        if (val1 != 0L) {
+        long userId = obj.userId;
+        if (userId != 0L) {
             // The header is (field << 3) | wire type. For field 1 as a varint that is the single
             // byte 8.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(val1, writer);
+            ProtoWriter.WriteInt64(userId, writer);
         }
 
-        string val2 = obj.nickname;
-        if (val2 != null && val2 != ""){
+        string nickname = obj.nickname;
+        if (nickname != null && nickname != ""){
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(val2, writer);
+            ProtoWriter.WriteString(nickname, writer);
         }
 
-        int val3 = obj.icon;
-        if (val3 != 0) {
+        int icon = obj.icon;
+        if (icon != 0) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // A negative int is written as a sign-extended 64-bit varint, so -1 costs ten bytes.
             // Values from 0 to 127 cost one byte.
-            ProtoWriter.WriteInt32(val3, writer);
+            ProtoWriter.WriteInt32(icon, writer);
         }
 
-        int val4 = obj.level;
-        if (val4 != 0) {
+        int level = obj.level;
+        if (level != 0) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val4, writer);
+            ProtoWriter.WriteInt32(level, writer);
         }
 
-        int val5 = obj.rank;
-        if (val5 != 0) {
+        int rank = obj.rank;
+        if (rank != 0) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val5, writer);
+            ProtoWriter.WriteInt32(rank, writer);
         }
 
-        int val6 = obj.best;
-        if (val6 != 0) {
+        int best = obj.best;
+        if (best != 0) {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val6, writer);
+            ProtoWriter.WriteInt32(best, writer);
         }
 
-        int val7 = obj.total;
-        if (val7 != 0) {
+        int total = obj.total;
+        if (total != 0) {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val7, writer);
+            ProtoWriter.WriteInt32(total, writer);
         }
 
-        int val8 = obj.win;
-        if (val8 != 0) {
+        int win = obj.win;
+        if (win != 0) {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val8, writer);
+            ProtoWriter.WriteInt32(win, writer);
         }
 
-        int val9 = obj.stamina;
-        if (val9 != 0) {
+        int stamina = obj.stamina;
+        if (stamina != 0) {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val9, writer);
+            ProtoWriter.WriteInt32(stamina, writer);
         }
 
-        long val10 = obj.cooltime;
-        if (val10 != 0L) {
+        long cooltime = obj.cooltime;
+        if (cooltime != 0L) {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(val10, writer);
+            ProtoWriter.WriteInt64(cooltime, writer);
         }
 
-        long val11 = obj.playtime;
-        if (val11 != 0L) {
+        long playtime = obj.playtime;
+        if (playtime != 0L) {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(val11, writer);
+            ProtoWriter.WriteInt64(playtime, writer);
         }
 
-        int val12 = obj.chargenum;
-        if (val12 != 0) {
+        int chargenum = obj.chargenum;
+        if (chargenum != 0) {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val12, writer);
+            ProtoWriter.WriteInt32(chargenum, writer);
         }
 
-        float val13 = obj.percentage;
+        float percentage = obj.percentage;
         // -0f compares equal to 0f and is skipped, so it reads back as positive zero. NaN compares
         // unequal to 0f, so it is written.
-        if (val13 != 0f) {
+        if (percentage != 0f) {
             // Fixed32 always takes four bytes after the one-byte header (13 << 3) | 5 = 109,
             // whatever the value.
             ProtoWriter.WriteFieldHeader(13, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(val13, writer);
+            ProtoWriter.WriteSingle(percentage, writer);
         }
 
-        int val14 = obj.totalDefensePower;
-        if (val14 != 0) {
+        int totalDefensePower = obj.totalDefensePower;
+        if (totalDefensePower != 0) {
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val14, writer);
+            ProtoWriter.WriteInt32(totalDefensePower, writer);
         }
 
-        long val15 = obj.guildID;
-        if (val15 != 0L) {
+        long guildID = obj.guildID;
+        if (guildID != 0L) {
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(val15, writer);
+            ProtoWriter.WriteInt64(guildID, writer);
         }
 
-        int val16 = obj.guildIcon;
+        int guildIcon = obj.guildIcon;
         // From field 16 on, the header takes two bytes, because 16 << 3 = 128 no longer fits in
         // one varint byte. Field 17 as a string gives (17 << 3) | 2 = 138, also two bytes.
-        if (val16 != 0) {
+        if (guildIcon != 0) {
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val16, writer);
+            ProtoWriter.WriteInt32(guildIcon, writer);
         }
 
-        string val17 = obj.guildName;
-        if (val17 != null && val17 != ""){
+        string guildName = obj.guildName;
+        if (guildName != null && guildName != ""){
             ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
-            ProtoWriter.WriteString(val17, writer);
+            ProtoWriter.WriteString(guildName, writer);
         }
 
         // Unknown fields captured on read are emitted after all known fields. A message passed
@@ -165,10 +165,10 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    string val2 = reader.ReadString();
+                    string nickname = reader.ReadString();
                     // A null string leaves the previous value in place instead of clearing it.
-                    if (val2 != null) {
-                        obj.nickname = val2;
+                    if (nickname != null) {
+                        obj.nickname = nickname;
                     }
                     continue;
                 }
@@ -178,8 +178,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    int val3 = reader.ReadInt32();
-                    obj.icon = val3;
+                    int icon = reader.ReadInt32();
+                    obj.icon = icon;
                     continue;
                 }
 
@@ -188,8 +188,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    int val4 = reader.ReadInt32();
-                    obj.level = val4;
+                    int level = reader.ReadInt32();
+                    obj.level = level;
                     continue;
                 }
                 
@@ -198,8 +198,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    int val5 = reader.ReadInt32();
-                    obj.rank = val5;
+                    int rank = reader.ReadInt32();
+                    obj.rank = rank;
                     continue;
                 }
                 
@@ -208,8 +208,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    int val6 = reader.ReadInt32();
-                    obj.best = val6;
+                    int best = reader.ReadInt32();
+                    obj.best = best;
                     continue;
                 }
                 
@@ -218,8 +218,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    int val7 = reader.ReadInt32();
-                    obj.total = val7;
+                    int total = reader.ReadInt32();
+                    obj.total = total;
                     continue;
                 }
                 
@@ -228,8 +228,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    int val8 = reader.ReadInt32();
-                    obj.win = val8;
+                    int win = reader.ReadInt32();
+                    obj.win = win;
                     continue;
                 }
                 
@@ -238,8 +238,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    int val9 = reader.ReadInt32();
-                    obj.stamina = val9;
+                    int stamina = reader.ReadInt32();
+                    obj.stamina = stamina;
                     continue;
                 }
 
@@ -248,8 +248,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    long val10 = reader.ReadInt64();
-                    obj.cooltime = val10;
+                    long cooltime = reader.ReadInt64();
+                    obj.cooltime = cooltime;
                     continue;
                 }
 
@@ -258,8 +258,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    long val11 = reader.ReadInt64();
-                    obj.playtime = val11;
+                    long playtime = reader.ReadInt64();
+                    obj.playtime = playtime;
                     continue;
                 }
 
@@ -268,8 +268,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    int val12 = reader.ReadInt32();
-                    obj.chargenum = val12;
+                    int chargenum = reader.ReadInt32();
+                    obj.chargenum = chargenum;
                     continue;
                 }
                 
@@ -278,8 +278,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    float val13 = reader.ReadSingle();
-                    obj.percentage = val13;
+                    float percentage = reader.ReadSingle();
+                    obj.percentage = percentage;
                     continue;
                 }
                 
@@ -288,8 +288,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    int val14 = reader.ReadInt32();
-                    obj.totalDefensePower = val14;
+                    int totalDefensePower = reader.ReadInt32();
+                    obj.totalDefensePower = totalDefensePower;
                     continue;
                 }
 
@@ -298,8 +298,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    long val15 = reader.ReadInt64();
-                    obj.guildID = val15;
+                    long guildID = reader.ReadInt64();
+                    obj.guildID = guildID;
                     continue;
                 }
 
@@ -308,8 +308,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    int val16 = reader.ReadInt32();
-                    obj.guildIcon = val16;
+                    int guildIcon = reader.ReadInt32();
+                    obj.guildIcon = guildIcon;
                     continue;
                 }
                 
@@ -318,9 +318,9 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DarkArenaUserRank(), reader);
                     
-                    string val17 = reader.ReadString();
-                    if (val17 != null) {
-                        obj.guildName = val17;
+                    string guildName = reader.ReadString();
+                    if (guildName != null) {
+                        obj.guildName = guildName;
                     }
                     continue;
                 }
@@ -354,21 +354,21 @@ public sealed partial class LanteTia : TypeModel
         if(obj.GetType() != typeof(global::BS.DayOfWeekCompletedInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.DayOfWeekCompletedInfo), obj.GetType());
 
-        List<int> val1 = obj.difficulties;
-        if (val1 != null) {
+        List<int> difficulties = obj.difficulties;
+        if (difficulties != null) {
             int index1 = 0;
-            for (int count1 = val1.Count; index1 < count1; ++index1) {
+            for (int count1 = difficulties.Count; index1 < count1; ++index1) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val1[index1], writer);
+                ProtoWriter.WriteInt32(difficulties[index1], writer);
             }
         }
 
-        List<bool> val2 = obj.completed;
-        if (val2 != null) {
+        List<bool> completed = obj.completed;
+        if (completed != null) {
             int index2 = 0;
-            for (int count2 = val2.Count; index2 < count2; ++index2) {
+            for (int count2 = completed.Count; index2 < count2; ++index2) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteBoolean(val2[index2], writer);
+                ProtoWriter.WriteBoolean(completed[index2], writer);
             }
         }
 
@@ -391,9 +391,9 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DayOfWeekCompletedInfo(), reader);
                     
-                    List<int> val1 = obj.difficulties;
-                    if (val1 == null) {
-                        val1 = new List<int>();
+                    List<int> difficulties = obj.difficulties;
+                    if (difficulties == null) {
+                        difficulties = new List<int>();
                     }
 
                     // Both encodings of a repeated varint field are accepted. Unpacked has one
@@ -408,7 +408,7 @@ public sealed partial class LanteTia : TypeModel
                         // other header is left for the outer loop. Elements of this field that
                         // come later, after other fields, are still appended on a later pass.
                         do {
-                            val1.Add(reader.ReadInt32());
+                            difficulties.Add(reader.ReadInt32());
                         } while (reader.TryReadFieldHeader(num));
                     }
                     else {
@@ -416,7 +416,7 @@ public sealed partial class LanteTia : TypeModel
                         // HasSubValue turns false once the packed length is used up. EndSubItem
                         // then returns the reader to the enclosing message.
                         while (ProtoReader.HasSubValue(WireType.Variant, reader)){
-                            val1.Add(reader.ReadInt32());
+                            difficulties.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subItemToken, reader);
                     }
@@ -429,22 +429,22 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DayOfWeekCompletedInfo(), reader);
                     
-                    List<bool> val2 = obj.completed;
-                    if (val2 == null) {
-                        val2 = new List<bool>();
+                    List<bool> completed = obj.completed;
+                    if (completed == null) {
+                        completed = new List<bool>();
                     }
 
                     if (reader.WireType != WireType.String) {
                         int num = fieldNumber;
                         do {
                             // Any nonzero varint reads as true.
-                            val2.Add(reader.ReadBoolean());
+                            completed.Add(reader.ReadBoolean());
                         } while (reader.TryReadFieldHeader(num));
                     }
                     else {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                         while (ProtoReader.HasSubValue(WireType.Variant, reader)){
-                            val2.Add(reader.ReadBoolean());
+                            completed.Add(reader.ReadBoolean());
                         }
                         ProtoReader.EndSubItem(subItemToken, reader);
                     }
@@ -477,49 +477,49 @@ public sealed partial class LanteTia : TypeModel
         if(obj.GetType() != typeof(global::BS.DayOfWeekInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.DayOfWeekInfo), obj.GetType());
 
-        List<int> val1 = obj.codes;
-        if (val1 != null) {
+        List<int> codes = obj.codes;
+        if (codes != null) {
             int index1 = 0;
-            for (int count1 = val1.Count; index1 < count1; ++index1) {
+            for (int count1 = codes.Count; index1 < count1; ++index1) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val1[index1], writer);
+                ProtoWriter.WriteInt32(codes[index1], writer);
             }
         }
         
-        List<int> val2 = obj.dayofweeknum;
-        if (val2 != null) {
+        List<int> dayofweeknum = obj.dayofweeknum;
+        if (dayofweeknum != null) {
             int index2 = 0;
-            for (int count2 = val2.Count; index2 < count2; ++index2) {
+            for (int count2 = dayofweeknum.Count; index2 < count2; ++index2) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val2[index2], writer);
+                ProtoWriter.WriteInt32(dayofweeknum[index2], writer);
             }
         }
 
-        List<int> val3 = obj.dayofweekreset;
-        if (val3 != null) {
+        List<int> dayofweekreset = obj.dayofweekreset;
+        if (dayofweekreset != null) {
             int index3 = 0;
-            for (int count3 = val3.Count; index3 < count3; ++index3) {
+            for (int count3 = dayofweekreset.Count; index3 < count3; ++index3) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val3[index3], writer);
+                ProtoWriter.WriteInt32(dayofweekreset[index3], writer);
             }
         }
 
         // cooldown is the one 64-bit list in this type. Its writer and reader use WriteInt64 and
         // ReadInt64 as a pair, and both must change together.
-        List<long> val4 = obj.cooldown;
-        if (val4 != null) {
+        List<long> cooldown = obj.cooldown;
+        if (cooldown != null) {
             int index4 = 0;
-            for (int count4 = val4.Count; index4 < count4; ++index4) {
+            for (int count4 = cooldown.Count; index4 < count4; ++index4) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-                ProtoWriter.WriteInt64(val4[index4], writer);
+                ProtoWriter.WriteInt64(cooldown[index4], writer);
             }
         }
 
-        List<global::BS.DayOfWeekCompletedInfo> val5 = obj.completed;
-        if (val5 != null) {
+        List<global::BS.DayOfWeekCompletedInfo> completed = obj.completed;
+        if (completed != null) {
             int index5 = 0;
-            for(int count5 = val5.Count; index5 < count5; ++index5) {
-                global::BS.DayOfWeekCompletedInfo modelObject = val5[index5];
+            for(int count5 = completed.Count; index5 < count5; ++index5) {
+                global::BS.DayOfWeekCompletedInfo modelObject = completed[index5];
                 // Nested messages use WireType.String. StartSubItem and EndSubItem wrap the
                 // element's bytes with a length prefix, which lets a reader skip an element it
                 // does not model.
@@ -547,21 +547,21 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DayOfWeekInfo(), reader);
                     
-                    List<int> val1 = obj.codes;
-                    if (val1 == null) {
-                        val1 = new List<int>();
+                    List<int> codes = obj.codes;
+                    if (codes == null) {
+                        codes = new List<int>();
                     }
 
                     if (reader.WireType != WireType.String) {
                         int num = fieldNumber;
                         do {
-                            val1.Add(reader.ReadInt32());
+                            codes.Add(reader.ReadInt32());
                         } while (reader.TryReadFieldHeader(num));
                     }
                     else {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                         while (ProtoReader.HasSubValue(WireType.Variant, reader)){
-                            val1.Add(reader.ReadInt32());
+                            codes.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subItemToken, reader);
                     }
@@ -574,21 +574,21 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DayOfWeekInfo(), reader);
                     
-                    List<int> val2 = obj.dayofweeknum;
-                    if (val2 == null) {
-                        val2 = new List<int>();
+                    List<int> dayofweeknum = obj.dayofweeknum;
+                    if (dayofweeknum == null) {
+                        dayofweeknum = new List<int>();
                     }
 
                     if (reader.WireType != WireType.String) {
                         int num = fieldNumber;
                         do {
-                            val2.Add(reader.ReadInt32());
+                            dayofweeknum.Add(reader.ReadInt32());
                         } while (reader.TryReadFieldHeader(num));
                     }
                     else {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                         while (ProtoReader.HasSubValue(WireType.Variant, reader)){
-                            val2.Add(reader.ReadInt32());
+                            dayofweeknum.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subItemToken, reader);
                     }
@@ -601,21 +601,21 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DayOfWeekInfo(), reader);
                     
-                    List<int> val3 = obj.dayofweekreset;
-                    if (val3 == null) {
-                        val3 = new List<int>();
+                    List<int> dayofweekreset = obj.dayofweekreset;
+                    if (dayofweekreset == null) {
+                        dayofweekreset = new List<int>();
                     }
 
                     if (reader.WireType != WireType.String) {
                         int num = fieldNumber;
                         do {
-                            val3.Add(reader.ReadInt32());
+                            dayofweekreset.Add(reader.ReadInt32());
                         } while (reader.TryReadFieldHeader(num));
                     }
                     else {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                         while (ProtoReader.HasSubValue(WireType.Variant, reader)){
-                            val3.Add(reader.ReadInt32());
+                            dayofweekreset.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subItemToken, reader);
                     }
@@ -628,21 +628,21 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DayOfWeekInfo(), reader);
                     
-                    List<long> val4 = obj.cooldown;
-                    if (val4 == null) {
-                        val4 = new List<long>();
+                    List<long> cooldown = obj.cooldown;
+                    if (cooldown == null) {
+                        cooldown = new List<long>();
                     }
 
                     if (reader.WireType != WireType.String) {
                         int num = fieldNumber;
                         do {
-                            val4.Add(reader.ReadInt64());
+                            cooldown.Add(reader.ReadInt64());
                         } while (reader.TryReadFieldHeader(num));
                     }
                     else {
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                         while (ProtoReader.HasSubValue(WireType.Variant, reader)){
-                            val4.Add(reader.ReadInt64());
+                            cooldown.Add(reader.ReadInt64());
                         }
                         ProtoReader.EndSubItem(subItemToken, reader);
                     }
@@ -655,9 +655,9 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.DayOfWeekInfo(), reader);
                     
-                    List<global::BS.DayOfWeekCompletedInfo> val5 = obj.completed;
-                    if (val5 == null) {
-                        val5 = new List<global::BS.DayOfWeekCompletedInfo>();
+                    List<global::BS.DayOfWeekCompletedInfo> completed = obj.completed;
+                    if (completed == null) {
+                        completed = new List<global::BS.DayOfWeekCompletedInfo>();
                     }
 
                     // Each element is read into a fresh object, because null is passed to Read.
@@ -672,7 +672,7 @@ public sealed partial class LanteTia : TypeModel
                     
                         ProtoReader.EndSubItem(val5subItemToken, reader);
                         
-                        val5.Add(val);
+                        completed.Add(val);
 
                     } while(reader.TryReadFieldHeader(num));
 
@@ -704,28 +704,28 @@ public sealed partial class LanteTia : TypeModel
         if(obj.GetType() != typeof(global::BS.Debt))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.Debt), obj.GetType());
 
-        int val1 = obj.gem;
-        if (val1 != 0) {
+        int gem = obj.gem;
+        if (gem != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val1, writer);
+            ProtoWriter.WriteInt32(gem, writer);
         }
 
-        int val2 = obj.gold;
-        if (val2 != 0) {
+        int gold = obj.gold;
+        if (gold != 0) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val2, writer);
+            ProtoWriter.WriteInt32(gold, writer);
         }
 
-        int val3 = obj.iron;
-        if (val3 != 0) {
+        int iron = obj.iron;
+        if (iron != 0) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val3, writer);
+            ProtoWriter.WriteInt32(iron, writer);
         }
 
-        int val4 = obj.food;
-        if (val4 != 0) {
+        int food = obj.food;
+        if (food != 0) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(val4, writer);
+            ProtoWriter.WriteInt32(food, writer);
         }
 
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -748,8 +748,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.Debt(), reader);
                     
-                    int val1 = reader.ReadInt32();
-                    obj.gem = val1;
+                    int gem = reader.ReadInt32();
+                    obj.gem = gem;
                     continue;
                 }
             
@@ -758,8 +758,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.Debt(), reader);
                     
-                    int val2 = reader.ReadInt32();
-                    obj.gold = val2;
+                    int gold = reader.ReadInt32();
+                    obj.gold = gold;
                     continue;
                 }
             
@@ -768,8 +768,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.Debt(), reader);
                     
-                    int val3 = reader.ReadInt32();
-                    obj.iron = val3;
+                    int iron = reader.ReadInt32();
+                    obj.iron = iron;
                     continue;
                 }
                 
@@ -778,8 +778,8 @@ public sealed partial class LanteTia : TypeModel
                     if(obj == null)
                         ProtoReader.NoteObject(obj = new global::BS.Debt(), reader);
                     
-                    int val4 = reader.ReadInt32();
-                    obj.food = val4;
+                    int food = reader.ReadInt32();
+                    obj.food = food;
                     continue;
                 }
 

@@ -13,90 +13,90 @@ public sealed partial class LanteTia : TypeModel
 			long val = obj.friendId;
 		        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		        ProtoWriter.WriteInt64(val, dest);
-			string val2 = obj.friendNick;
+			string friendNick = obj.friendNick;
 		// Only null is skipped here, so an empty nick is still written and reads back as "".
-		if (val2 != null)
+		if (friendNick != null)
 		{
 					ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-			        ProtoWriter.WriteString(val2, dest);
+			        ProtoWriter.WriteString(friendNick, dest);
 		}
-			int val3 = obj.friendLevel;
+			int friendLevel = obj.friendLevel;
 		        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val3, dest);
-			int val4 = obj.friendIcon;
+		        ProtoWriter.WriteInt32(friendLevel, dest);
+			int friendIcon = obj.friendIcon;
 		        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val4, dest);
-			int val5 = obj.friendFrame;
+		        ProtoWriter.WriteInt32(friendIcon, dest);
+			int friendFrame = obj.friendFrame;
 		        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val5, dest);
-			int val6 = obj.appellcode;
+		        ProtoWriter.WriteInt32(friendFrame, dest);
+			int appellcode = obj.appellcode;
 		        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val6, dest);
-			int val7 = obj.recvStamina;
+		        ProtoWriter.WriteInt32(appellcode, dest);
+			int recvStamina = obj.recvStamina;
 		        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val7, dest);
-			int val8 = obj.received;
+		        ProtoWriter.WriteInt32(recvStamina, dest);
+			int received = obj.received;
 		        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val8, dest);
-			long val9 = obj.sendTime;
+		        ProtoWriter.WriteInt32(received, dest);
+			long sendTime = obj.sendTime;
 		        ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt64(val9, dest);
-			global::BS.FriendStatus val10 = obj.status;
+		        ProtoWriter.WriteInt64(sendTime, dest);
+			global::BS.FriendStatus status = obj.status;
 		        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 		        // The wire value comes from this switch, not from the enum's numeric value, so
 		        // reordering FriendStatus members leaves the wire format unchanged. A value
 		        // outside the three cases throws after the field header has already been written.
-		        switch(val10)
+		        switch(status)
 		        {
 		            case global::BS.FriendStatus.General: ProtoWriter.WriteInt32(0, dest); break;
 		            case global::BS.FriendStatus.Pending: ProtoWriter.WriteInt32(1, dest); break;
 		            case global::BS.FriendStatus.Deleted: ProtoWriter.WriteInt32(2, dest); break;
-		            default: ProtoWriter.ThrowEnumException(dest, val10); break;
+		            default: ProtoWriter.ThrowEnumException(dest, status); break;
 		        }
-			int val11 = obj.code;
+			int code = obj.code;
 		        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val11, dest);
-			int val12 = obj.level;
+		        ProtoWriter.WriteInt32(code, dest);
+			int level = obj.level;
 		        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val12, dest);
+		        ProtoWriter.WriteInt32(level, dest);
 			// Friend has no field 13, so rank goes out as 14. On read, a field 13 falls to the
 			// default case and is kept as extension data. Giving 13 to a new member would change
 			// how such inputs are read.
-			int val13 = obj.rank;
+			int rank = obj.rank;
 		        ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val13, dest);
-			long val14 = obj.endcooltime;
+		        ProtoWriter.WriteInt32(rank, dest);
+			long endcooltime = obj.endcooltime;
 		        // Field numbers 16 and up need a two-byte tag. For example, field 16 with Varint
 		        // gives (16 << 3) | 0 = 128, which needs a second varint byte. Fields 1 to 15 take
 		        // one byte, so renumbering a field across 15/16 changes the message size.
 		        ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt64(val14, dest);
-			long val15 = obj.logintime;
+		        ProtoWriter.WriteInt64(endcooltime, dest);
+			long logintime = obj.logintime;
 		        ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt64(val15, dest);
-			long val16 = obj.updatetime;
+		        ProtoWriter.WriteInt64(logintime, dest);
+			long updatetime = obj.updatetime;
 		        ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt64(val16, dest);
-			string val17 = obj.facebook;
+		        ProtoWriter.WriteInt64(updatetime, dest);
+			string facebook = obj.facebook;
 		// Unlike friendNick, an empty facebook string is not written at all. On read the member
 		// then keeps whatever the new or passed-in object already holds, so "" does not round-trip
 		// as "".
-		if ((val17 != null) && (val17 != ""))
+		if ((facebook != null) && (facebook != ""))
 		{
 					ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, dest);
-			        ProtoWriter.WriteString(val17, dest);
+			        ProtoWriter.WriteString(facebook, dest);
 		}
-			string val18 = obj.kakao;
-		if ((val18 != null) && (val18 != ""))
+			string kakao = obj.kakao;
+		if ((kakao != null) && (kakao != ""))
 		{
 					ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, dest);
-			        ProtoWriter.WriteString(val18, dest);
+			        ProtoWriter.WriteString(kakao, dest);
 		}
-			global::BS.Rarity val19 = obj.rarity;
+			global::BS.Rarity rarity = obj.rarity;
 		        ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
 		        // Rarity has 16 wire values, 0 to 15. A new member must be added here and in the
 		        // Read switch, or writing it throws.
-		        switch(val19)
+		        switch(rarity)
 		        {
 		            case global::BS.Rarity.General: ProtoWriter.WriteInt32(0, dest); break;
 		            case global::BS.Rarity.N: ProtoWriter.WriteInt32(1, dest); break;
@@ -114,11 +114,11 @@ public sealed partial class LanteTia : TypeModel
 		            case global::BS.Rarity.SSRPPP: ProtoWriter.WriteInt32(13, dest); break;
 		            case global::BS.Rarity.UR__v14: ProtoWriter.WriteInt32(14, dest); break;
 		            case global::BS.Rarity.LR: ProtoWriter.WriteInt32(15, dest); break;
-		            default: ProtoWriter.ThrowEnumException(dest, val19); break;
+		            default: ProtoWriter.ThrowEnumException(dest, rarity); break;
 		        }
-			int val20 = obj.stars;
+			int stars = obj.stars;
 		        ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val20, dest);
+		        ProtoWriter.WriteInt32(stars, dest);
         // Unknown fields captured on read are re-emitted last, after the known fields, so a
         // read-then-write round trip keeps fields this model does not map.
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -134,69 +134,69 @@ public sealed partial class LanteTia : TypeModel
 					ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 			        ProtoWriter.WriteString(val, dest);
 		}
-			long val2 = obj.userId;
+			long userId = obj.userId;
 		        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt64(val2, dest);
-			string val3 = obj.nickname;
-		if (val3 != null)
+		        ProtoWriter.WriteInt64(userId, dest);
+			string nickname = obj.nickname;
+		if (nickname != null)
 		{
 					ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-			        ProtoWriter.WriteString(val3, dest);
+			        ProtoWriter.WriteString(nickname, dest);
 		}
-			int val4 = obj.appellcode;
+			int appellcode = obj.appellcode;
 		        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val4, dest);
-			int val5 = obj.icon;
+		        ProtoWriter.WriteInt32(appellcode, dest);
+			int icon = obj.icon;
 		        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val5, dest);
-			int val6 = obj.frame;
+		        ProtoWriter.WriteInt32(icon, dest);
+			int frame = obj.frame;
 		        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val6, dest);
-			int val7 = obj.gender;
+		        ProtoWriter.WriteInt32(frame, dest);
+			int gender = obj.gender;
 		        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val7, dest);
-			string val8 = obj.lang;
-		if (val8 != null)
+		        ProtoWriter.WriteInt32(gender, dest);
+			string lang = obj.lang;
+		if (lang != null)
 		{
 					ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-			        ProtoWriter.WriteString(val8, dest);
+			        ProtoWriter.WriteString(lang, dest);
 		}
-			int val9 = obj.exp;
+			int exp = obj.exp;
 		        ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val9, dest);
-			int val10 = obj.level;
+		        ProtoWriter.WriteInt32(exp, dest);
+			int level = obj.level;
 		        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val10, dest);
+		        ProtoWriter.WriteInt32(level, dest);
 			// Every numeric member is always written, even when it is 0. Only null strings are
 			// left out, so a zero boost time still costs a tag and one byte.
-			long val11 = obj.heroboosttime;
+			long heroboosttime = obj.heroboosttime;
 		        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt64(val11, dest);
-			float val12 = obj.heroboost;
+		        ProtoWriter.WriteInt64(heroboosttime, dest);
+			float heroboost = obj.heroboost;
 		        // A Fixed32 float always takes a one-byte tag plus 4 bytes, whatever its value.
 		        // Reads must use ReadSingle with the same wire type.
 		        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Fixed32, dest);
-		        ProtoWriter.WriteSingle(val12, dest);
-			long val13 = obj.accountboosttime;
+		        ProtoWriter.WriteSingle(heroboost, dest);
+			long accountboosttime = obj.accountboosttime;
 		        ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt64(val13, dest);
-			float val14 = obj.accountboost;
+		        ProtoWriter.WriteInt64(accountboosttime, dest);
+			float accountboost = obj.accountboost;
 		        ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Fixed32, dest);
-		        ProtoWriter.WriteSingle(val14, dest);
-			long val15 = obj.produceboosttime;
+		        ProtoWriter.WriteSingle(accountboost, dest);
+			long produceboosttime = obj.produceboosttime;
 		        ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt64(val15, dest);
-			float val16 = obj.produceboost;
+		        ProtoWriter.WriteInt64(produceboosttime, dest);
+			float produceboost = obj.produceboost;
 		        ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Fixed32, dest);
-		        ProtoWriter.WriteSingle(val16, dest);
+		        ProtoWriter.WriteSingle(produceboost, dest);
 			// A negative int32 goes out as a 10-byte varint, because it is sign-extended to 64
 			// bits. For example, an offset of -300 costs 11 bytes with its tag, while 300 costs 3.
-			int val17 = obj.timezoneOffset;
+			int timezoneOffset = obj.timezoneOffset;
 		        ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val17, dest);
-			int val18 = obj.expand;
+		        ProtoWriter.WriteInt32(timezoneOffset, dest);
+			int expand = obj.expand;
 		        ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
-		        ProtoWriter.WriteInt32(val18, dest);
+		        ProtoWriter.WriteInt32(expand, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static void Write(BS.FriendStatus obj, ProtoWriter dest)

@@ -35,12 +35,12 @@ int val = obj.index;
 
         ProtoWriter.WriteInt32(val, writer);
 
-int val2 = obj.soldout;
+int soldout = obj.soldout;
 
 
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 
-        ProtoWriter.WriteInt32(val2, writer);
+        ProtoWriter.WriteInt32(soldout, writer);
 
         // Unrecognised fields kept from an earlier read are written back here, so they survive a
         // round trip.

@@ -16,13 +16,13 @@ public sealed partial class LanteTia : TypeModel {
         if (obj.GetType() != typeof(BS.ReqCheckWorldBoss)) ThrowUnexpectedSubtype(typeof(BS.ReqCheckWorldBoss), obj.GetType());
         // An enum cast never checks range, so any integer in obj.code gets through this line. A
         // value outside the table is caught only by the switch's default branch.
-        BS.ProtocolCode val3 = (BS.ProtocolCode)obj.code;
+        BS.ProtocolCode code = (BS.ProtocolCode)obj.code;
         // C__CLEAR_BLOCK_CHECK (40510) is the field default and is left out of the stream, which
         // saves 4 bytes (08 BE BC 02). A reader gets the same value back only if it also treats
         // 40510 as the default for an absent field 1. If the default changes on one side alone,
         // every omitted code turns into the other side's default. Zero is not the default here, so
         // a code of 0 is still written.
-        if (val3 != BS.ProtocolCode.C__CLEAR_BLOCK_CHECK) {
+        if (code != BS.ProtocolCode.C__CLEAR_BLOCK_CHECK) {
             // The header goes out before the value is known to be valid. It is field 1 with wire
             // type Variant, one byte: 1 << 3 | 0 = 0x08. If the switch then throws for an unknown
             // code, dest already holds this header with no value after it, so the stream must be
@@ -34,7 +34,7 @@ public sealed partial class LanteTia : TypeModel {
             // value cannot both appear. Label order has no effect on the output, and several
             // groups below sit out of numeric order. A new member needs its own label here, or it
             // throws at the default branch.
-            switch (val3)
+            switch (code)
             {
             // 0 is written explicitly as 08 00. Codes 0–3 and 10–21 are accepted only through
             // casts of bare numbers; no member names appear for them in these labels.
@@ -2977,7 +2977,7 @@ public sealed partial class LanteTia : TypeModel {
             // Any value without a label lands here, such as 4 or 34019. ThrowEnumException throws,
             // so control never reaches the extension step, and the header written above is left in
             // dest without a value.
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val3); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
             }
         }
         // This step runs whether or not field 1 was written. Extension data, meaning fields obj

@@ -16,7 +16,7 @@ public sealed partial class LanteTia : TypeModel {
         // Holds the mapped code for the current field-1 occurrence. Every listed case sets it
         // before it is stored, and the default branch throws. So its initial value is never
         // written to obj.code.
-        BS.ProtocolCode val27 = default(BS.ProtocolCode);
+        BS.ProtocolCode code = default(BS.ProtocolCode);
         int num;
         // ReadFieldHeader returns the next field number, or 0 at the end of this message's data,
         // which ends the loop. Field numbers may repeat. Each repeat of field 1 is decoded again,
@@ -49,1766 +49,1766 @@ public sealed partial class LanteTia : TypeModel {
                     // entirely leaves obj.code as it was before this call, which is not the same
                     // as receiving 0.
                     case 0:
-                        val27 = BS.ProtocolCode.None;
+                        code = BS.ProtocolCode.None;
                         break;
                     case 1:
-                        val27 = BS.ProtocolCode.MsgChangeTicketReq;
+                        code = BS.ProtocolCode.MsgChangeTicketReq;
                         break;
                     case 2:
-                        val27 = BS.ProtocolCode.MsgChangeTicketRep;
+                        code = BS.ProtocolCode.MsgChangeTicketRep;
                         break;
                     case 3:
-                        val27 = BS.ProtocolCode.MsgChangeMoneyPush;
+                        code = BS.ProtocolCode.MsgChangeMoneyPush;
                         break;
                     // Values 4 to 9 have no case and are rejected. The accepted run resumes at 10
                     // and continues through 21.
                     case 10:
-                        val27 = BS.ProtocolCode.MsgGetChangeMoneyLogReq;
+                        code = BS.ProtocolCode.MsgGetChangeMoneyLogReq;
                         break;
                     case 11:
-                        val27 = BS.ProtocolCode.MsgGetChangeMoneyLogRep;
+                        code = BS.ProtocolCode.MsgGetChangeMoneyLogRep;
                         break;
                     case 12:
-                        val27 = BS.ProtocolCode.MsgGetMoneyReq;
+                        code = BS.ProtocolCode.MsgGetMoneyReq;
                         break;
                     case 13:
-                        val27 = BS.ProtocolCode.MsgGetMoneyRep;
+                        code = BS.ProtocolCode.MsgGetMoneyRep;
                         break;
                     case 14:
-                        val27 = BS.ProtocolCode.MsgGetTicketReq;
+                        code = BS.ProtocolCode.MsgGetTicketReq;
                         break;
                     case 15:
-                        val27 = BS.ProtocolCode.MsgGetTicketRep;
+                        code = BS.ProtocolCode.MsgGetTicketRep;
                         break;
                     case 16:
-                        val27 = BS.ProtocolCode.MsgGetTicketBroadcast;
+                        code = BS.ProtocolCode.MsgGetTicketBroadcast;
                         break;
                     case 17:
-                        val27 = BS.ProtocolCode.MsgGetMoneyBroadcast;
+                        code = BS.ProtocolCode.MsgGetMoneyBroadcast;
                         break;
                     case 18:
-                        val27 = BS.ProtocolCode.MsgGetChangeTicketLogReq;
+                        code = BS.ProtocolCode.MsgGetChangeTicketLogReq;
                         break;
                     case 19:
-                        val27 = BS.ProtocolCode.MsgGetChangeTicketLogRep;
+                        code = BS.ProtocolCode.MsgGetChangeTicketLogRep;
                         break;
                     case 20:
-                        val27 = BS.ProtocolCode.MsgChangePrestigePush;
+                        code = BS.ProtocolCode.MsgChangePrestigePush;
                         break;
                     case 21:
-                        val27 = BS.ProtocolCode.MsgGetPrestigeBroadcast;
+                        code = BS.ProtocolCode.MsgGetPrestigeBroadcast;
                         break;
                     // 10101 to 10112 are listed without gaps, and 10113 is rejected. Values 22 to
                     // 10000 have no case at all.
                     case 10101:
-                        val27 = BS.ProtocolCode.GetChampionPlayerReq;
+                        code = BS.ProtocolCode.GetChampionPlayerReq;
                         break;
                     case 10102:
-                        val27 = BS.ProtocolCode.GetChampionPlayerRep;
+                        code = BS.ProtocolCode.GetChampionPlayerRep;
                         break;
                     case 10103:
-                        val27 = BS.ProtocolCode.GetChampionTeamNoReq;
+                        code = BS.ProtocolCode.GetChampionTeamNoReq;
                         break;
                     case 10104:
-                        val27 = BS.ProtocolCode.GetChampionTeamNoRep;
+                        code = BS.ProtocolCode.GetChampionTeamNoRep;
                         break;
                     case 10105:
-                        val27 = BS.ProtocolCode.GetChampionTeamInfoReq;
+                        code = BS.ProtocolCode.GetChampionTeamInfoReq;
                         break;
                     case 10106:
-                        val27 = BS.ProtocolCode.GetChampionTeamInfoRep;
+                        code = BS.ProtocolCode.GetChampionTeamInfoRep;
                         break;
                     case 10107:
-                        val27 = BS.ProtocolCode.GetChampionTeamPracticeInfoReq;
+                        code = BS.ProtocolCode.GetChampionTeamPracticeInfoReq;
                         break;
                     case 10108:
-                        val27 = BS.ProtocolCode.GetChampionTeamPracticeInfoRep;
+                        code = BS.ProtocolCode.GetChampionTeamPracticeInfoRep;
                         break;
                     case 10109:
-                        val27 = BS.ProtocolCode.PushChampionRest;
+                        code = BS.ProtocolCode.PushChampionRest;
                         break;
                     case 10110:
-                        val27 = BS.ProtocolCode.GetChampionApplyInfoReq;
+                        code = BS.ProtocolCode.GetChampionApplyInfoReq;
                         break;
                     case 10111:
-                        val27 = BS.ProtocolCode.GetChampionApplyInfoRep;
+                        code = BS.ProtocolCode.GetChampionApplyInfoRep;
                         break;
                     case 10112:
-                        val27 = BS.ProtocolCode.MsgChampionReset;
+                        code = BS.ProtocolCode.MsgChampionReset;
                         break;
                     // The 100xx cases come after the 101xx cases in the source, which has no
                     // effect on matching. 10001 to 10050 are all listed, and 10051 is rejected.
                     case 10001:
-                        val27 = BS.ProtocolCode.MsgHeartbeatReq;
+                        code = BS.ProtocolCode.MsgHeartbeatReq;
                         break;
                     case 10002:
-                        val27 = BS.ProtocolCode.MsgHeartbeatRep;
+                        code = BS.ProtocolCode.MsgHeartbeatRep;
                         break;
                     case 10003:
-                        val27 = BS.ProtocolCode.MsgSimpleDataPushID;
+                        code = BS.ProtocolCode.MsgSimpleDataPushID;
                         break;
                     case 10004:
-                        val27 = BS.ProtocolCode.MsgBannerCheckReq;
+                        code = BS.ProtocolCode.MsgBannerCheckReq;
                         break;
                     case 10005:
-                        val27 = BS.ProtocolCode.MsgBannerCheckRep;
+                        code = BS.ProtocolCode.MsgBannerCheckRep;
                         break;
                     case 10006:
-                        val27 = BS.ProtocolCode.MsgStartPingReq;
+                        code = BS.ProtocolCode.MsgStartPingReq;
                         break;
                     case 10007:
-                        val27 = BS.ProtocolCode.MsgStartPingRep;
+                        code = BS.ProtocolCode.MsgStartPingRep;
                         break;
                     case 10008:
-                        val27 = BS.ProtocolCode.MsgCrossServerReq;
+                        code = BS.ProtocolCode.MsgCrossServerReq;
                         break;
                     case 10009:
-                        val27 = BS.ProtocolCode.MsgCrossServerRep;
+                        code = BS.ProtocolCode.MsgCrossServerRep;
                         break;
                     case 10010:
-                        val27 = BS.ProtocolCode.MsgEveryDayReset;
+                        code = BS.ProtocolCode.MsgEveryDayReset;
                         break;
                     case 10011:
-                        val27 = BS.ProtocolCode.MsgQuitRequest;
+                        code = BS.ProtocolCode.MsgQuitRequest;
                         break;
                     case 10012:
-                        val27 = BS.ProtocolCode.MsgQuitReply;
+                        code = BS.ProtocolCode.MsgQuitReply;
                         break;
                     case 10013:
-                        val27 = BS.ProtocolCode.MsgKillClientReq;
+                        code = BS.ProtocolCode.MsgKillClientReq;
                         break;
                     case 10014:
-                        val27 = BS.ProtocolCode.MsgKillClientRep;
+                        code = BS.ProtocolCode.MsgKillClientRep;
                         break;
                     case 10015:
-                        val27 = BS.ProtocolCode.MsgOJMatchAddReq;
+                        code = BS.ProtocolCode.MsgOJMatchAddReq;
                         break;
                     case 10016:
-                        val27 = BS.ProtocolCode.MsgOJMatchAddRep;
+                        code = BS.ProtocolCode.MsgOJMatchAddRep;
                         break;
                     case 10017:
-                        val27 = BS.ProtocolCode.MsgOJMatchCancelReq;
+                        code = BS.ProtocolCode.MsgOJMatchCancelReq;
                         break;
                     case 10018:
-                        val27 = BS.ProtocolCode.MsgOJMatchCancelRep;
+                        code = BS.ProtocolCode.MsgOJMatchCancelRep;
                         break;
                     case 10019:
-                        val27 = BS.ProtocolCode.MsgOjMatchEndPush;
+                        code = BS.ProtocolCode.MsgOjMatchEndPush;
                         break;
                     case 10020:
-                        val27 = BS.ProtocolCode.MsgOJMatchHireReq;
+                        code = BS.ProtocolCode.MsgOJMatchHireReq;
                         break;
                     case 10021:
-                        val27 = BS.ProtocolCode.MsgOJMatchHireRep;
+                        code = BS.ProtocolCode.MsgOJMatchHireRep;
                         break;
                     case 10022:
-                        val27 = BS.ProtocolCode.MsgOJMatchMeleeStrategyReq;
+                        code = BS.ProtocolCode.MsgOJMatchMeleeStrategyReq;
                         break;
                     case 10023:
-                        val27 = BS.ProtocolCode.MsgOJMatchMeleeStrategyRep;
+                        code = BS.ProtocolCode.MsgOJMatchMeleeStrategyRep;
                         break;
                     case 10024:
-                        val27 = BS.ProtocolCode.MsgOJMatchRangeStrategyReq;
+                        code = BS.ProtocolCode.MsgOJMatchRangeStrategyReq;
                         break;
                     case 10025:
-                        val27 = BS.ProtocolCode.MsgOJMatchRangeStrategyRep;
+                        code = BS.ProtocolCode.MsgOJMatchRangeStrategyRep;
                         break;
                     case 10026:
-                        val27 = BS.ProtocolCode.MsgOJMatchStrategyReq;
+                        code = BS.ProtocolCode.MsgOJMatchStrategyReq;
                         break;
                     case 10027:
-                        val27 = BS.ProtocolCode.MsgOJMatchStrategyRep;
+                        code = BS.ProtocolCode.MsgOJMatchStrategyRep;
                         break;
                     case 10028:
-                        val27 = BS.ProtocolCode.MsgOJMatchUpdateReq;
+                        code = BS.ProtocolCode.MsgOJMatchUpdateReq;
                         break;
                     case 10029:
-                        val27 = BS.ProtocolCode.MsgOJMatchUpdateRep;
+                        code = BS.ProtocolCode.MsgOJMatchUpdateRep;
                         break;
                     case 10030:
-                        val27 = BS.ProtocolCode.MsgOJMatchTeamUpdatePush;
+                        code = BS.ProtocolCode.MsgOJMatchTeamUpdatePush;
                         break;
                     case 10031:
-                        val27 = BS.ProtocolCode.MsgOJMatchMeleeStrategyStaticReq;
+                        code = BS.ProtocolCode.MsgOJMatchMeleeStrategyStaticReq;
                         break;
                     case 10032:
-                        val27 = BS.ProtocolCode.MsgOJMatchMeleeStrategyStaticRep;
+                        code = BS.ProtocolCode.MsgOJMatchMeleeStrategyStaticRep;
                         break;
                     case 10033:
-                        val27 = BS.ProtocolCode.MsgOJMatchRangeStrategyStaticReq;
+                        code = BS.ProtocolCode.MsgOJMatchRangeStrategyStaticReq;
                         break;
                     case 10034:
-                        val27 = BS.ProtocolCode.MsgOJMatchRangeStrategyStaticRep;
+                        code = BS.ProtocolCode.MsgOJMatchRangeStrategyStaticRep;
                         break;
                     case 10035:
-                        val27 = BS.ProtocolCode.MsgOJMatchCloudInfoReq;
+                        code = BS.ProtocolCode.MsgOJMatchCloudInfoReq;
                         break;
                     case 10036:
-                        val27 = BS.ProtocolCode.MsgOJMatchCloudInfoRep;
+                        code = BS.ProtocolCode.MsgOJMatchCloudInfoRep;
                         break;
                     case 10037:
-                        val27 = BS.ProtocolCode.MsgOJMatchHeroInfoReq;
+                        code = BS.ProtocolCode.MsgOJMatchHeroInfoReq;
                         break;
                     case 10038:
-                        val27 = BS.ProtocolCode.MsgOJMatchHeroInfoRep;
+                        code = BS.ProtocolCode.MsgOJMatchHeroInfoRep;
                         break;
                     case 10039:
-                        val27 = BS.ProtocolCode.MsgOJMatchReq;
+                        code = BS.ProtocolCode.MsgOJMatchReq;
                         break;
                     case 10040:
-                        val27 = BS.ProtocolCode.MsgOJMatchRep;
+                        code = BS.ProtocolCode.MsgOJMatchRep;
                         break;
                     case 10041:
-                        val27 = BS.ProtocolCode.MsgSweepStrategyReq;
+                        code = BS.ProtocolCode.MsgSweepStrategyReq;
                         break;
                     case 10042:
-                        val27 = BS.ProtocolCode.MsgSweepStrategyRep;
+                        code = BS.ProtocolCode.MsgSweepStrategyRep;
                         break;
                     case 10043:
-                        val27 = BS.ProtocolCode.MsgOJMatchCloudInfoReqV3;
+                        code = BS.ProtocolCode.MsgOJMatchCloudInfoReqV3;
                         break;
                     case 10044:
-                        val27 = BS.ProtocolCode.MsgOJMatchCloudInfoRepV3;
+                        code = BS.ProtocolCode.MsgOJMatchCloudInfoRepV3;
                         break;
                     case 10045:
-                        val27 = BS.ProtocolCode.MsgOJMatchStrategyReqV2;
+                        code = BS.ProtocolCode.MsgOJMatchStrategyReqV2;
                         break;
                     case 10046:
-                        val27 = BS.ProtocolCode.MsgOJMatchStrategyRepV2;
+                        code = BS.ProtocolCode.MsgOJMatchStrategyRepV2;
                         break;
                     case 10047:
-                        val27 = BS.ProtocolCode.MsgOJMatchWagerReq;
+                        code = BS.ProtocolCode.MsgOJMatchWagerReq;
                         break;
                     case 10048:
-                        val27 = BS.ProtocolCode.MsgOJMatchWagerRep;
+                        code = BS.ProtocolCode.MsgOJMatchWagerRep;
                         break;
                     case 10049:
-                        val27 = BS.ProtocolCode.MsgOJMatchStageInfoPush;
+                        code = BS.ProtocolCode.MsgOJMatchStageInfoPush;
                         break;
                     case 10050:
-                        val27 = BS.ProtocolCode.MsgCheckTimeNewReq;
+                        code = BS.ProtocolCode.MsgCheckTimeNewReq;
                         break;
                     // The 200xx run is split. 20001 to 20012 are here, 20013 and 20014 follow the
                     // 201xx cases, and 20015 to 20062 follow the 202xx cases. A new case can go
                     // anywhere but must not repeat a number, since duplicate case labels do not
                     // compile.
                     case 20001:
-                        val27 = BS.ProtocolCode.MsgCreateTeamReq;
+                        code = BS.ProtocolCode.MsgCreateTeamReq;
                         break;
                     case 20002:
-                        val27 = BS.ProtocolCode.MsgCreateTeamRep;
+                        code = BS.ProtocolCode.MsgCreateTeamRep;
                         break;
                     case 20003:
-                        val27 = BS.ProtocolCode.MsgReqEnterTeam;
+                        code = BS.ProtocolCode.MsgReqEnterTeam;
                         break;
                     case 20004:
-                        val27 = BS.ProtocolCode.MsgRepEnterTeam;
+                        code = BS.ProtocolCode.MsgRepEnterTeam;
                         break;
                     case 20005:
-                        val27 = BS.ProtocolCode.MsgJoinTeamNtf;
+                        code = BS.ProtocolCode.MsgJoinTeamNtf;
                         break;
                     case 20006:
-                        val27 = BS.ProtocolCode.MsgRepJoinTeamNtf;
+                        code = BS.ProtocolCode.MsgRepJoinTeamNtf;
                         break;
                     case 20007:
-                        val27 = BS.ProtocolCode.MsgCmdOutTeam;
+                        code = BS.ProtocolCode.MsgCmdOutTeam;
                         break;
                     case 20008:
-                        val27 = BS.ProtocolCode.MsgOutTeamBroadcast;
+                        code = BS.ProtocolCode.MsgOutTeamBroadcast;
                         break;
                     case 20009:
-                        val27 = BS.ProtocolCode.MsgChangeCaptain;
+                        code = BS.ProtocolCode.MsgChangeCaptain;
                         break;
                     case 20010:
-                        val27 = BS.ProtocolCode.MsgCaptainBroadcast;
+                        code = BS.ProtocolCode.MsgCaptainBroadcast;
                         break;
                     case 20011:
-                        val27 = BS.ProtocolCode.MsgModifyTeam;
+                        code = BS.ProtocolCode.MsgModifyTeam;
                         break;
                     case 20012:
-                        val27 = BS.ProtocolCode.MsgReoveTeamMember;
+                        code = BS.ProtocolCode.MsgReoveTeamMember;
                         break;
                     // 20101 to 20112 are listed here, and 20113 to 20200 are rejected.
                     case 20101:
-                        val27 = BS.ProtocolCode.MsgSearchTeamReq;
+                        code = BS.ProtocolCode.MsgSearchTeamReq;
                         break;
                     case 20102:
-                        val27 = BS.ProtocolCode.MsgSearchTeamRep;
+                        code = BS.ProtocolCode.MsgSearchTeamRep;
                         break;
                     case 20103:
-                        val27 = BS.ProtocolCode.MsgGetNearTeamReq;
+                        code = BS.ProtocolCode.MsgGetNearTeamReq;
                         break;
                     case 20104:
-                        val27 = BS.ProtocolCode.MsgGetNearTeamRep;
+                        code = BS.ProtocolCode.MsgGetNearTeamRep;
                         break;
                     case 20105:
-                        val27 = BS.ProtocolCode.MsgRecommendTeamReq;
+                        code = BS.ProtocolCode.MsgRecommendTeamReq;
                         break;
                     case 20106:
-                        val27 = BS.ProtocolCode.MsgRecommendTeamRep;
+                        code = BS.ProtocolCode.MsgRecommendTeamRep;
                         break;
                     case 20107:
-                        val27 = BS.ProtocolCode.MsgMatchSuccessedReq;
+                        code = BS.ProtocolCode.MsgMatchSuccessedReq;
                         break;
                     case 20108:
-                        val27 = BS.ProtocolCode.MsgMatchSuccessedRep;
+                        code = BS.ProtocolCode.MsgMatchSuccessedRep;
                         break;
                     case 20109:
-                        val27 = BS.ProtocolCode.MsgRecommendRompReq;
+                        code = BS.ProtocolCode.MsgRecommendRompReq;
                         break;
                     case 20110:
-                        val27 = BS.ProtocolCode.MsgRecommendRompRep;
+                        code = BS.ProtocolCode.MsgRecommendRompRep;
                         break;
                     case 20111:
-                        val27 = BS.ProtocolCode.MsgSearchRompReq;
+                        code = BS.ProtocolCode.MsgSearchRompReq;
                         break;
                     case 20112:
-                        val27 = BS.ProtocolCode.MsgSearchRompRep;
+                        code = BS.ProtocolCode.MsgSearchRompRep;
                         break;
                     case 20013:
-                        val27 = BS.ProtocolCode.MsgInvitationReq;
+                        code = BS.ProtocolCode.MsgInvitationReq;
                         break;
                     case 20014:
-                        val27 = BS.ProtocolCode.MsgInvitationRep;
+                        code = BS.ProtocolCode.MsgInvitationRep;
                         break;
                     // Only 20201 to 20204 exist in this run, so 20205 is rejected.
                     case 20201:
-                        val27 = BS.ProtocolCode.MsgCreateRompReq;
+                        code = BS.ProtocolCode.MsgCreateRompReq;
                         break;
                     case 20202:
-                        val27 = BS.ProtocolCode.MsgCreateRompRep;
+                        code = BS.ProtocolCode.MsgCreateRompRep;
                         break;
                     case 20203:
-                        val27 = BS.ProtocolCode.MsgRompNameReq;
+                        code = BS.ProtocolCode.MsgRompNameReq;
                         break;
                     case 20204:
-                        val27 = BS.ProtocolCode.MsgRompNameRep;
+                        code = BS.ProtocolCode.MsgRompNameRep;
                         break;
                     case 20015:
-                        val27 = BS.ProtocolCode.MsgReqJoinRomp;
+                        code = BS.ProtocolCode.MsgReqJoinRomp;
                         break;
                     case 20016:
-                        val27 = BS.ProtocolCode.MsgRepJoinRomp;
+                        code = BS.ProtocolCode.MsgRepJoinRomp;
                         break;
                     case 20017:
-                        val27 = BS.ProtocolCode.MsgJoinRompNtf;
+                        code = BS.ProtocolCode.MsgJoinRompNtf;
                         break;
                     case 20018:
-                        val27 = BS.ProtocolCode.MsgRepJoinRompNtf;
+                        code = BS.ProtocolCode.MsgRepJoinRompNtf;
                         break;
                     case 20019:
-                        val27 = BS.ProtocolCode.MsgCmdOutRomp;
+                        code = BS.ProtocolCode.MsgCmdOutRomp;
                         break;
                     case 20020:
-                        val27 = BS.ProtocolCode.MsgOutRompBroadcast;
+                        code = BS.ProtocolCode.MsgOutRompBroadcast;
                         break;
                     case 20021:
-                        val27 = BS.ProtocolCode.MsgChangeChiefByChief;
+                        code = BS.ProtocolCode.MsgChangeChiefByChief;
                         break;
                     case 20022:
-                        val27 = BS.ProtocolCode.MsgChiefBroadcastByChief;
+                        code = BS.ProtocolCode.MsgChiefBroadcastByChief;
                         break;
                     case 20023:
-                        val27 = BS.ProtocolCode.MsgModifyRomp;
+                        code = BS.ProtocolCode.MsgModifyRomp;
                         break;
                     case 20024:
-                        val27 = BS.ProtocolCode.MsgCheckTeamChatReq;
+                        code = BS.ProtocolCode.MsgCheckTeamChatReq;
                         break;
                     case 20025:
-                        val27 = BS.ProtocolCode.MsgCheckTeamChatRep;
+                        code = BS.ProtocolCode.MsgCheckTeamChatRep;
                         break;
                     case 20026:
-                        val27 = BS.ProtocolCode.MsgGetMemberInfoReq;
+                        code = BS.ProtocolCode.MsgGetMemberInfoReq;
                         break;
                     case 20027:
-                        val27 = BS.ProtocolCode.MsgGetMemberInfoRep;
+                        code = BS.ProtocolCode.MsgGetMemberInfoRep;
                         break;
                     case 20028:
-                        val27 = BS.ProtocolCode.MsgAcceptRompInvitation;
+                        code = BS.ProtocolCode.MsgAcceptRompInvitation;
                         break;
                     case 20029:
-                        val27 = BS.ProtocolCode.MsgCaptainBroadcastByCaptain;
+                        code = BS.ProtocolCode.MsgCaptainBroadcastByCaptain;
                         break;
                     case 20030:
-                        val27 = BS.ProtocolCode.MsgReoveRompTeamMember;
+                        code = BS.ProtocolCode.MsgReoveRompTeamMember;
                         break;
                     case 20031:
-                        val27 = BS.ProtocolCode.MsgReadyStatusReq;
+                        code = BS.ProtocolCode.MsgReadyStatusReq;
                         break;
                     case 20032:
-                        val27 = BS.ProtocolCode.MsgReadyStatusRep;
+                        code = BS.ProtocolCode.MsgReadyStatusRep;
                         break;
                     case 20033:
-                        val27 = BS.ProtocolCode.MsgMatchReadyReq;
+                        code = BS.ProtocolCode.MsgMatchReadyReq;
                         break;
                     case 20034:
-                        val27 = BS.ProtocolCode.MsgMatchReadyRep;
+                        code = BS.ProtocolCode.MsgMatchReadyRep;
                         break;
                     case 20035:
-                        val27 = BS.ProtocolCode.MsgMatchReadyCancel;
+                        code = BS.ProtocolCode.MsgMatchReadyCancel;
                         break;
                     case 20036:
-                        val27 = BS.ProtocolCode.MsgMatchReadyCancelRep;
+                        code = BS.ProtocolCode.MsgMatchReadyCancelRep;
                         break;
                     case 20037:
-                        val27 = BS.ProtocolCode.MsgMatchReadyPush;
+                        code = BS.ProtocolCode.MsgMatchReadyPush;
                         break;
                     case 20038:
-                        val27 = BS.ProtocolCode.MsgChangeRomp;
+                        code = BS.ProtocolCode.MsgChangeRomp;
                         break;
                     case 20039:
-                        val27 = BS.ProtocolCode.MsgChangeRompNameReq;
+                        code = BS.ProtocolCode.MsgChangeRompNameReq;
                         break;
                     case 20040:
-                        val27 = BS.ProtocolCode.MsgChangeRompNameRep;
+                        code = BS.ProtocolCode.MsgChangeRompNameRep;
                         break;
                     case 20041:
-                        val27 = BS.ProtocolCode.MsgGetMatchInfoReq;
+                        code = BS.ProtocolCode.MsgGetMatchInfoReq;
                         break;
                     case 20042:
-                        val27 = BS.ProtocolCode.MsgGetMatchInfoRep;
+                        code = BS.ProtocolCode.MsgGetMatchInfoRep;
                         break;
                     case 20043:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupCreate;
+                        code = BS.ProtocolCode.MsgOrcViewGroupCreate;
                         break;
                     case 20044:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupJoin;
+                        code = BS.ProtocolCode.MsgOrcViewGroupJoin;
                         break;
                     case 20045:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupLeave;
+                        code = BS.ProtocolCode.MsgOrcViewGroupLeave;
                         break;
                     case 20046:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupKick;
+                        code = BS.ProtocolCode.MsgOrcViewGroupKick;
                         break;
                     case 20047:
-                        val27 = BS.ProtocolCode.MsgOrcViewInvitation;
+                        code = BS.ProtocolCode.MsgOrcViewInvitation;
                         break;
                     case 20048:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupDismiss;
+                        code = BS.ProtocolCode.MsgOrcViewGroupDismiss;
                         break;
                     case 20049:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupAccept;
+                        code = BS.ProtocolCode.MsgOrcViewGroupAccept;
                         break;
                     case 20050:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupReject;
+                        code = BS.ProtocolCode.MsgOrcViewGroupReject;
                         break;
                     case 20051:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupListReq;
+                        code = BS.ProtocolCode.MsgOrcViewGroupListReq;
                         break;
                     case 20052:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupListRep;
+                        code = BS.ProtocolCode.MsgOrcViewGroupListRep;
                         break;
                     case 20053:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupInfoReq;
+                        code = BS.ProtocolCode.MsgOrcViewGroupInfoReq;
                         break;
                     case 20054:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupInfoRep;
+                        code = BS.ProtocolCode.MsgOrcViewGroupInfoRep;
                         break;
                     case 20055:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupInfoMsg;
+                        code = BS.ProtocolCode.MsgOrcViewGroupInfoMsg;
                         break;
                     case 20056:
-                        val27 = BS.ProtocolCode.MsgOrcViewTarGroupInfoReq;
+                        code = BS.ProtocolCode.MsgOrcViewTarGroupInfoReq;
                         break;
                     case 20057:
-                        val27 = BS.ProtocolCode.MsgOrcViewTarGroupInfoRep;
+                        code = BS.ProtocolCode.MsgOrcViewTarGroupInfoRep;
                         break;
                     case 20058:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupApplicantListReq;
+                        code = BS.ProtocolCode.MsgOrcViewGroupApplicantListReq;
                         break;
                     case 20059:
-                        val27 = BS.ProtocolCode.MsgOrcViewGroupApplicantListRep;
+                        code = BS.ProtocolCode.MsgOrcViewGroupApplicantListRep;
                         break;
                     case 20060:
-                        val27 = BS.ProtocolCode.MsgChangeTeamNameReq;
+                        code = BS.ProtocolCode.MsgChangeTeamNameReq;
                         break;
                     case 20061:
-                        val27 = BS.ProtocolCode.MsgChangeTeamNameRep;
+                        code = BS.ProtocolCode.MsgChangeTeamNameRep;
                         break;
                     case 20062:
-                        val27 = BS.ProtocolCode.MsgOrcViewCheckGroupTeamChatReq;
+                        code = BS.ProtocolCode.MsgOrcViewCheckGroupTeamChatReq;
                         break;
                     // After 20062 the next listed code is 20521. Every value from 20063 to 20520
                     // is rejected.
                     case 20521:
-                        val27 = BS.ProtocolCode.MsgSendSweetHeartReq;
+                        code = BS.ProtocolCode.MsgSendSweetHeartReq;
                         break;
                     case 20522:
-                        val27 = BS.ProtocolCode.MsgSendSweetHeartRep;
+                        code = BS.ProtocolCode.MsgSendSweetHeartRep;
                         break;
                     case 20523:
-                        val27 = BS.ProtocolCode.MsgSweetFriendsReq;
+                        code = BS.ProtocolCode.MsgSweetFriendsReq;
                         break;
                     case 20524:
-                        val27 = BS.ProtocolCode.MsgSweetFriendsRep;
+                        code = BS.ProtocolCode.MsgSweetFriendsRep;
                         break;
                     case 20525:
-                        val27 = BS.ProtocolCode.MsgGetSweetHeartNumReq;
+                        code = BS.ProtocolCode.MsgGetSweetHeartNumReq;
                         break;
                     case 20526:
-                        val27 = BS.ProtocolCode.MsgGetSweetHeartNumRep;
+                        code = BS.ProtocolCode.MsgGetSweetHeartNumRep;
                         break;
                     case 20601:
-                        val27 = BS.ProtocolCode.MsgGetDungeonInfoNewReq;
+                        code = BS.ProtocolCode.MsgGetDungeonInfoNewReq;
                         break;
                     case 20602:
-                        val27 = BS.ProtocolCode.MsgGetDungeonInfoNewRep;
+                        code = BS.ProtocolCode.MsgGetDungeonInfoNewRep;
                         break;
                     case 20603:
-                        val27 = BS.ProtocolCode.MsgGetScienceStatusNewReq;
+                        code = BS.ProtocolCode.MsgGetScienceStatusNewReq;
                         break;
                     case 20604:
-                        val27 = BS.ProtocolCode.MsgGetScienceStatusNewRep;
+                        code = BS.ProtocolCode.MsgGetScienceStatusNewRep;
                         break;
                     case 20605:
-                        val27 = BS.ProtocolCode.MsgGetInstanceIndexReq;
+                        code = BS.ProtocolCode.MsgGetInstanceIndexReq;
                         break;
                     case 20606:
-                        val27 = BS.ProtocolCode.MsgGetInstanceIndexRep;
+                        code = BS.ProtocolCode.MsgGetInstanceIndexRep;
                         break;
                     case 20607:
-                        val27 = BS.ProtocolCode.MsgPreBattleReq;
+                        code = BS.ProtocolCode.MsgPreBattleReq;
                         break;
                     case 20608:
-                        val27 = BS.ProtocolCode.MsgPreBattleRep;
+                        code = BS.ProtocolCode.MsgPreBattleRep;
                         break;
                     case 20609:
-                        val27 = BS.ProtocolCode.MsgSweepNewReq;
+                        code = BS.ProtocolCode.MsgSweepNewReq;
                         break;
                     case 20610:
-                        val27 = BS.ProtocolCode.MsgSweepNewRep;
+                        code = BS.ProtocolCode.MsgSweepNewRep;
                         break;
                     case 20701:
-                        val27 = BS.ProtocolCode.MsgGetSkillInfoReq;
+                        code = BS.ProtocolCode.MsgGetSkillInfoReq;
                         break;
                     case 20702:
-                        val27 = BS.ProtocolCode.MsgGetSkillInfoRep;
+                        code = BS.ProtocolCode.MsgGetSkillInfoRep;
                         break;
                     case 20703:
-                        val27 = BS.ProtocolCode.MsgEnhanceSkillReq;
+                        code = BS.ProtocolCode.MsgEnhanceSkillReq;
                         break;
                     case 20704:
-                        val27 = BS.ProtocolCode.MsgEnhanceSkillRep;
+                        code = BS.ProtocolCode.MsgEnhanceSkillRep;
                         break;
                     case 20705:
-                        val27 = BS.ProtocolCode.MsgLearUnassignedSkillReq;
+                        code = BS.ProtocolCode.MsgLearUnassignedSkillReq;
                         break;
                     case 20706:
-                        val27 = BS.ProtocolCode.MsgLearUnassignedSkillRep;
+                        code = BS.ProtocolCode.MsgLearUnassignedSkillRep;
                         break;
                     case 20707:
-                        val27 = BS.ProtocolCode.MsgBondActionReq;
+                        code = BS.ProtocolCode.MsgBondActionReq;
                         break;
                     case 20708:
-                        val27 = BS.ProtocolCode.MsgBondActionRep;
+                        code = BS.ProtocolCode.MsgBondActionRep;
                         break;
                     case 20709:
-                        val27 = BS.ProtocolCode.MsgDialogActionReq;
+                        code = BS.ProtocolCode.MsgDialogActionReq;
                         break;
                     case 20710:
-                        val27 = BS.ProtocolCode.MsgDialogActionRep;
+                        code = BS.ProtocolCode.MsgDialogActionRep;
                         break;
                     case 20711:
-                        val27 = BS.ProtocolCode.MsgBondFightReq;
+                        code = BS.ProtocolCode.MsgBondFightReq;
                         break;
                     case 20712:
-                        val27 = BS.ProtocolCode.MsgBondFightRep;
+                        code = BS.ProtocolCode.MsgBondFightRep;
                         break;
                     case 20713:
-                        val27 = BS.ProtocolCode.MsgBondTurnReq;
+                        code = BS.ProtocolCode.MsgBondTurnReq;
                         break;
                     case 20714:
-                        val27 = BS.ProtocolCode.MsgBondTurnRep;
+                        code = BS.ProtocolCode.MsgBondTurnRep;
                         break;
                     case 20715:
-                        val27 = BS.ProtocolCode.MsgBondSkillMountReq;
+                        code = BS.ProtocolCode.MsgBondSkillMountReq;
                         break;
                     case 20716:
-                        val27 = BS.ProtocolCode.MsgBondSkillMountRep;
+                        code = BS.ProtocolCode.MsgBondSkillMountRep;
                         break;
                     case 20717:
-                        val27 = BS.ProtocolCode.MsgChangeSkillActionReq;
+                        code = BS.ProtocolCode.MsgChangeSkillActionReq;
                         break;
                     case 20718:
-                        val27 = BS.ProtocolCode.MsgChangeSkillActionRep;
+                        code = BS.ProtocolCode.MsgChangeSkillActionRep;
                         break;
                     case 20719:
-                        val27 = BS.ProtocolCode.MsgResetSkillActionQueueReq;
+                        code = BS.ProtocolCode.MsgResetSkillActionQueueReq;
                         break;
                     case 20720:
-                        val27 = BS.ProtocolCode.MsgDeleteAssignedSkillReq;
+                        code = BS.ProtocolCode.MsgDeleteAssignedSkillReq;
                         break;
                     case 20721:
-                        val27 = BS.ProtocolCode.MsgCleanDungeonCDReq;
+                        code = BS.ProtocolCode.MsgCleanDungeonCDReq;
                         break;
                     case 20722:
-                        val27 = BS.ProtocolCode.MsgCleanDungeonCDRep;
+                        code = BS.ProtocolCode.MsgCleanDungeonCDRep;
                         break;
                     case 20723:
-                        val27 = BS.ProtocolCode.MsgGetHonourInfoNewReq;
+                        code = BS.ProtocolCode.MsgGetHonourInfoNewReq;
                         break;
                     case 20724:
-                        val27 = BS.ProtocolCode.MsgGetHonourInfoNewRep;
+                        code = BS.ProtocolCode.MsgGetHonourInfoNewRep;
                         break;
                     case 20725:
-                        val27 = BS.ProtocolCode.MsgTowerEventInquireReq;
+                        code = BS.ProtocolCode.MsgTowerEventInquireReq;
                         break;
                     case 20726:
-                        val27 = BS.ProtocolCode.MsgTowerEventInquireRep;
+                        code = BS.ProtocolCode.MsgTowerEventInquireRep;
                         break;
                     case 20727:
-                        val27 = BS.ProtocolCode.MsgTowerEventLevelUPReq;
+                        code = BS.ProtocolCode.MsgTowerEventLevelUPReq;
                         break;
                     case 20728:
-                        val27 = BS.ProtocolCode.MsgTowerEventLevelUPRep;
+                        code = BS.ProtocolCode.MsgTowerEventLevelUPRep;
                         break;
                     case 20729:
-                        val27 = BS.ProtocolCode.MsgTowerEventChooseLvUpReq;
+                        code = BS.ProtocolCode.MsgTowerEventChooseLvUpReq;
                         break;
                     case 20730:
-                        val27 = BS.ProtocolCode.MsgTowerEventChooseLvUpRep;
+                        code = BS.ProtocolCode.MsgTowerEventChooseLvUpRep;
                         break;
                     case 20731:
-                        val27 = BS.ProtocolCode.MsgGuildInstanceListInfoReq;
+                        code = BS.ProtocolCode.MsgGuildInstanceListInfoReq;
                         break;
                     case 20732:
-                        val27 = BS.ProtocolCode.MsgGuildInstanceListInfoRep;
+                        code = BS.ProtocolCode.MsgGuildInstanceListInfoRep;
                         break;
                     case 20733:
-                        val27 = BS.ProtocolCode.MsgAccountsInfoReq;
+                        code = BS.ProtocolCode.MsgAccountsInfoReq;
                         break;
                     case 20734:
-                        val27 = BS.ProtocolCode.MsgAccountsInfoRep;
+                        code = BS.ProtocolCode.MsgAccountsInfoRep;
                         break;
                     case 20735:
-                        val27 = BS.ProtocolCode.MsgWolfListReq;
+                        code = BS.ProtocolCode.MsgWolfListReq;
                         break;
                     case 20736:
-                        val27 = BS.ProtocolCode.MsgWolfListRep;
+                        code = BS.ProtocolCode.MsgWolfListRep;
                         break;
                     case 20737:
-                        val27 = BS.ProtocolCode.MsgGetGuildInstanceIndexReq;
+                        code = BS.ProtocolCode.MsgGetGuildInstanceIndexReq;
                         break;
                     case 20738:
-                        val27 = BS.ProtocolCode.MsgGetGuildInstanceIndexRep;
+                        code = BS.ProtocolCode.MsgGetGuildInstanceIndexRep;
                         break;
                     case 20801:
-                        val27 = BS.ProtocolCode.MsgRePlayReq;
+                        code = BS.ProtocolCode.MsgRePlayReq;
                         break;
                     case 20802:
-                        val27 = BS.ProtocolCode.MsgRePlayRep;
+                        code = BS.ProtocolCode.MsgRePlayRep;
                         break;
                     case 20803:
-                        val27 = BS.ProtocolCode.MsgRePlaySkillReq;
+                        code = BS.ProtocolCode.MsgRePlaySkillReq;
                         break;
                     case 20804:
-                        val27 = BS.ProtocolCode.MsgRePlaySkillRep;
+                        code = BS.ProtocolCode.MsgRePlaySkillRep;
                         break;
                     case 20805:
-                        val27 = BS.ProtocolCode.MsgRePlayHistoryReq;
+                        code = BS.ProtocolCode.MsgRePlayHistoryReq;
                         break;
                     case 20806:
-                        val27 = BS.ProtocolCode.MsgRePlayHistoryRep;
+                        code = BS.ProtocolCode.MsgRePlayHistoryRep;
                         break;
                     case 20807:
-                        val27 = BS.ProtocolCode.MsgGetBossInfoReq;
+                        code = BS.ProtocolCode.MsgGetBossInfoReq;
                         break;
                     case 20808:
-                        val27 = BS.ProtocolCode.MsgGetBossInfoRep;
+                        code = BS.ProtocolCode.MsgGetBossInfoRep;
                         break;
                     case 20809:
-                        val27 = BS.ProtocolCode.MsgSaveExtraInfoReq;
+                        code = BS.ProtocolCode.MsgSaveExtraInfoReq;
                         break;
                     case 20810:
-                        val27 = BS.ProtocolCode.MsgSaveExtraInfoRep;
+                        code = BS.ProtocolCode.MsgSaveExtraInfoRep;
                         break;
                     case 20811:
-                        val27 = BS.ProtocolCode.MsgGetExtraInfoReq;
+                        code = BS.ProtocolCode.MsgGetExtraInfoReq;
                         break;
                     case 20812:
-                        val27 = BS.ProtocolCode.MsgGetExtraInfoRep;
+                        code = BS.ProtocolCode.MsgGetExtraInfoRep;
                         break;
                     case 20813:
-                        val27 = BS.ProtocolCode.MsgRePlaySkill2Req;
+                        code = BS.ProtocolCode.MsgRePlaySkill2Req;
                         break;
                     case 20814:
-                        val27 = BS.ProtocolCode.MsgRePlaySkill2Rep;
+                        code = BS.ProtocolCode.MsgRePlaySkill2Rep;
                         break;
                     case 20815:
-                        val27 = BS.ProtocolCode.MsgRePlayHistory2Req;
+                        code = BS.ProtocolCode.MsgRePlayHistory2Req;
                         break;
                     // 30000 sits among the 208xx codes but is matched by value like any other
                     // case. It maps to MsgDarkArenaRankReq, the code this message type is named
                     // for. Field 1 still accepts any listed code, so nothing here checks that the
                     // code matches the message.
                     case 30000:
-                        val27 = BS.ProtocolCode.MsgDarkArenaRankReq;
+                        code = BS.ProtocolCode.MsgDarkArenaRankReq;
                         break;
                     case 20901:
-                        val27 = BS.ProtocolCode.MsgMailReq;
+                        code = BS.ProtocolCode.MsgMailReq;
                         break;
                     case 20902:
-                        val27 = BS.ProtocolCode.MsgMailRep;
+                        code = BS.ProtocolCode.MsgMailRep;
                         break;
                     case 20903:
-                        val27 = BS.ProtocolCode.MsgDeleteMailReq;
+                        code = BS.ProtocolCode.MsgDeleteMailReq;
                         break;
                     case 20904:
-                        val27 = BS.ProtocolCode.MsgDeleteMailRep;
+                        code = BS.ProtocolCode.MsgDeleteMailRep;
                         break;
                     case 20905:
-                        val27 = BS.ProtocolCode.MsgPickUpEnclosureMailReq;
+                        code = BS.ProtocolCode.MsgPickUpEnclosureMailReq;
                         break;
                     case 20906:
-                        val27 = BS.ProtocolCode.MsgPickUpEnclosureMailRep;
+                        code = BS.ProtocolCode.MsgPickUpEnclosureMailRep;
                         break;
                     case 20907:
-                        val27 = BS.ProtocolCode.MsgChangeMailReadStateReq;
+                        code = BS.ProtocolCode.MsgChangeMailReadStateReq;
                         break;
                     case 20908:
-                        val27 = BS.ProtocolCode.MsgChangeMailReadStateRep;
+                        code = BS.ProtocolCode.MsgChangeMailReadStateRep;
                         break;
                     case 20909:
-                        val27 = BS.ProtocolCode.MsgPickUpAllMailReq;
+                        code = BS.ProtocolCode.MsgPickUpAllMailReq;
                         break;
                     case 20910:
-                        val27 = BS.ProtocolCode.MsgPickUpAllMailRep;
+                        code = BS.ProtocolCode.MsgPickUpAllMailRep;
                         break;
                     case 20911:
-                        val27 = BS.ProtocolCode.MsgDeleteAllReadMailReq;
+                        code = BS.ProtocolCode.MsgDeleteAllReadMailReq;
                         break;
                     case 20912:
-                        val27 = BS.ProtocolCode.MsgDeleteAllReadMailRep;
+                        code = BS.ProtocolCode.MsgDeleteAllReadMailRep;
                         break;
                     case 20913:
-                        val27 = BS.ProtocolCode.MsgMailTempCreate;
+                        code = BS.ProtocolCode.MsgMailTempCreate;
                         break;
                     case 20914:
-                        val27 = BS.ProtocolCode.MsgMailTempDelete;
+                        code = BS.ProtocolCode.MsgMailTempDelete;
                         break;
                     case 20915:
-                        val27 = BS.ProtocolCode.MsgMailTempSave;
+                        code = BS.ProtocolCode.MsgMailTempSave;
                         break;
                     case 20916:
-                        val27 = BS.ProtocolCode.MsgNoticeMailGet;
+                        code = BS.ProtocolCode.MsgNoticeMailGet;
                         break;
                     case 20917:
-                        val27 = BS.ProtocolCode.MsgNoticeDismModifyBannerGet;
+                        code = BS.ProtocolCode.MsgNoticeDismModifyBannerGet;
                         break;
                     case 20918:
-                        val27 = BS.ProtocolCode.MsgMailUnopenedReq;
+                        code = BS.ProtocolCode.MsgMailUnopenedReq;
                         break;
                     case 20919:
-                        val27 = BS.ProtocolCode.MsgMailUnopenedRep;
+                        code = BS.ProtocolCode.MsgMailUnopenedRep;
                         break;
                     case 20920:
-                        val27 = BS.ProtocolCode.MsgMailReadReq;
+                        code = BS.ProtocolCode.MsgMailReadReq;
                         break;
                     case 20921:
-                        val27 = BS.ProtocolCode.MsgMailReadRep;
+                        code = BS.ProtocolCode.MsgMailReadRep;
                         break;
                     case 20922:
-                        val27 = BS.ProtocolCode.MsgGetHaveEnclosureMailReq;
+                        code = BS.ProtocolCode.MsgGetHaveEnclosureMailReq;
                         break;
                     case 20923:
-                        val27 = BS.ProtocolCode.MsgGetHaveEnclosureMailRep;
+                        code = BS.ProtocolCode.MsgGetHaveEnclosureMailRep;
                         break;
                     case 20924:
-                        val27 = BS.ProtocolCode.MsgRealTimeMailTypeReq;
+                        code = BS.ProtocolCode.MsgRealTimeMailTypeReq;
                         break;
                     case 20925:
-                        val27 = BS.ProtocolCode.MsgRealTimeMailTypePush;
+                        code = BS.ProtocolCode.MsgRealTimeMailTypePush;
                         break;
                     case 20926:
-                        val27 = BS.ProtocolCode.MsgMailTempLoad;
+                        code = BS.ProtocolCode.MsgMailTempLoad;
                         break;
                     case 20927:
-                        val27 = BS.ProtocolCode.MsgWorldMessageSend;
+                        code = BS.ProtocolCode.MsgWorldMessageSend;
                         break;
                     case 20928:
-                        val27 = BS.ProtocolCode.MsgWorldMessageTransmitNotice;
+                        code = BS.ProtocolCode.MsgWorldMessageTransmitNotice;
                         break;
                     case 21001:
-                        val27 = BS.ProtocolCode.MsgPickUpHaveEnclosureMailReq;
+                        code = BS.ProtocolCode.MsgPickUpHaveEnclosureMailReq;
                         break;
                     case 21002:
-                        val27 = BS.ProtocolCode.MsgPickUpHaveEnclosureMailRep;
+                        code = BS.ProtocolCode.MsgPickUpHaveEnclosureMailRep;
                         break;
                     case 21003:
-                        val27 = BS.ProtocolCode.MsgComplainGoreEvaluationReq;
+                        code = BS.ProtocolCode.MsgComplainGoreEvaluationReq;
                         break;
                     case 21004:
-                        val27 = BS.ProtocolCode.MsgComplainGoreEvaluationRep;
+                        code = BS.ProtocolCode.MsgComplainGoreEvaluationRep;
                         break;
                     case 21005:
-                        val27 = BS.ProtocolCode.MsgComplainKnowledgeReq;
+                        code = BS.ProtocolCode.MsgComplainKnowledgeReq;
                         break;
                     case 21006:
-                        val27 = BS.ProtocolCode.MsgComplainKnowledgeRep;
+                        code = BS.ProtocolCode.MsgComplainKnowledgeRep;
                         break;
                     // Apart from 30000, nothing between 21007 and 30000 has a case, so for example
                     // 25000 is rejected.
                     case 30001:
-                        val27 = BS.ProtocolCode.MsgAdvertisementStatusReq;
+                        code = BS.ProtocolCode.MsgAdvertisementStatusReq;
                         break;
                     case 30002:
-                        val27 = BS.ProtocolCode.MsgAdvertisementStatusRep;
+                        code = BS.ProtocolCode.MsgAdvertisementStatusRep;
                         break;
                     case 30003:
-                        val27 = BS.ProtocolCode.MsgAdvertisementStatusPush;
+                        code = BS.ProtocolCode.MsgAdvertisementStatusPush;
                         break;
                     case 30004:
-                        val27 = BS.ProtocolCode.MsgChargeAdvertisementReq;
+                        code = BS.ProtocolCode.MsgChargeAdvertisementReq;
                         break;
                     case 30005:
-                        val27 = BS.ProtocolCode.MsgChargeAdvertisementRep;
+                        code = BS.ProtocolCode.MsgChargeAdvertisementRep;
                         break;
                     case 30006:
-                        val27 = BS.ProtocolCode.MsgGetLimitToBuyInfoReq;
+                        code = BS.ProtocolCode.MsgGetLimitToBuyInfoReq;
                         break;
                     case 30007:
-                        val27 = BS.ProtocolCode.MsgGetLimitToBuyInfoRep;
+                        code = BS.ProtocolCode.MsgGetLimitToBuyInfoRep;
                         break;
                     case 30008:
-                        val27 = BS.ProtocolCode.MsgLimitToBuyReq;
+                        code = BS.ProtocolCode.MsgLimitToBuyReq;
                         break;
                     case 30009:
-                        val27 = BS.ProtocolCode.MsgLimitToBuyRep;
+                        code = BS.ProtocolCode.MsgLimitToBuyRep;
                         break;
                     case 30010:
-                        val27 = BS.ProtocolCode.MsgRefreshLimitToBuyReq;
+                        code = BS.ProtocolCode.MsgRefreshLimitToBuyReq;
                         break;
                     case 30011:
-                        val27 = BS.ProtocolCode.MsgRefreshLimitToBuyRep;
+                        code = BS.ProtocolCode.MsgRefreshLimitToBuyRep;
                         break;
                     case 30012:
-                        val27 = BS.ProtocolCode.MsgMonthCardStatusReq;
+                        code = BS.ProtocolCode.MsgMonthCardStatusReq;
                         break;
                     case 30013:
-                        val27 = BS.ProtocolCode.MsgMonthCardStatusRep;
+                        code = BS.ProtocolCode.MsgMonthCardStatusRep;
                         break;
                     case 30014:
-                        val27 = BS.ProtocolCode.MsgMonthCardGetRewardReq;
+                        code = BS.ProtocolCode.MsgMonthCardGetRewardReq;
                         break;
                     case 30015:
-                        val27 = BS.ProtocolCode.MsgMonthCardGetRewardRep;
+                        code = BS.ProtocolCode.MsgMonthCardGetRewardRep;
                         break;
                     case 30016:
-                        val27 = BS.ProtocolCode.MsgMonthCardBroadcast;
+                        code = BS.ProtocolCode.MsgMonthCardBroadcast;
                         break;
                     case 30017:
-                        val27 = BS.ProtocolCode.MsgLimitToBuyRefreshPush;
+                        code = BS.ProtocolCode.MsgLimitToBuyRefreshPush;
                         break;
                     case 31001:
-                        val27 = BS.ProtocolCode.MsgAddBenefitsReq;
+                        code = BS.ProtocolCode.MsgAddBenefitsReq;
                         break;
                     case 31002:
-                        val27 = BS.ProtocolCode.MsgAddBenefitsRep;
+                        code = BS.ProtocolCode.MsgAddBenefitsRep;
                         break;
                     case 31003:
-                        val27 = BS.ProtocolCode.MsgDeleteBenefitsReq;
+                        code = BS.ProtocolCode.MsgDeleteBenefitsReq;
                         break;
                     case 31004:
-                        val27 = BS.ProtocolCode.MsgDeleteBenefitsRep;
+                        code = BS.ProtocolCode.MsgDeleteBenefitsRep;
                         break;
                     case 31005:
-                        val27 = BS.ProtocolCode.MsgGetAllBenefitsReq;
+                        code = BS.ProtocolCode.MsgGetAllBenefitsReq;
                         break;
                     case 31006:
-                        val27 = BS.ProtocolCode.MsgGetAllBenefitsRep;
+                        code = BS.ProtocolCode.MsgGetAllBenefitsRep;
                         break;
                     case 31007:
-                        val27 = BS.ProtocolCode.MsgGetUnusedBenefitsReq;
+                        code = BS.ProtocolCode.MsgGetUnusedBenefitsReq;
                         break;
                     case 31008:
-                        val27 = BS.ProtocolCode.MsgGetUnusedBenefitsRep;
+                        code = BS.ProtocolCode.MsgGetUnusedBenefitsRep;
                         break;
                     case 31009:
-                        val27 = BS.ProtocolCode.MsgReceiveBenefitsBuyingReq;
+                        code = BS.ProtocolCode.MsgReceiveBenefitsBuyingReq;
                         break;
                     case 31010:
-                        val27 = BS.ProtocolCode.MsgReceiveBenefitsBuyingRep;
+                        code = BS.ProtocolCode.MsgReceiveBenefitsBuyingRep;
                         break;
                     case 31011:
-                        val27 = BS.ProtocolCode.MsgGetAllBenefitsDetailReq;
+                        code = BS.ProtocolCode.MsgGetAllBenefitsDetailReq;
                         break;
                     case 31012:
-                        val27 = BS.ProtocolCode.MsgGetAllBenefitsDetailRep;
+                        code = BS.ProtocolCode.MsgGetAllBenefitsDetailRep;
                         break;
                     case 31013:
-                        val27 = BS.ProtocolCode.MsgReceiveActivityMoneyReq;
+                        code = BS.ProtocolCode.MsgReceiveActivityMoneyReq;
                         break;
                     case 31014:
-                        val27 = BS.ProtocolCode.MsgReceiveActivityMoneyRep;
+                        code = BS.ProtocolCode.MsgReceiveActivityMoneyRep;
                         break;
                     case 31015:
-                        val27 = BS.ProtocolCode.MsgBenefitsRemainReq;
+                        code = BS.ProtocolCode.MsgBenefitsRemainReq;
                         break;
                     case 31016:
-                        val27 = BS.ProtocolCode.MsgBenefitsRemainRep;
+                        code = BS.ProtocolCode.MsgBenefitsRemainRep;
                         break;
                     case 31017:
-                        val27 = BS.ProtocolCode.MsgBenefitsRefreshTimeReq;
+                        code = BS.ProtocolCode.MsgBenefitsRefreshTimeReq;
                         break;
                     case 31018:
-                        val27 = BS.ProtocolCode.MsgBenefitsRefreshTimeRep;
+                        code = BS.ProtocolCode.MsgBenefitsRefreshTimeRep;
                         break;
                     case 31019:
-                        val27 = BS.ProtocolCode.MsgBenefitsEffectReq;
+                        code = BS.ProtocolCode.MsgBenefitsEffectReq;
                         break;
                     case 31020:
-                        val27 = BS.ProtocolCode.MsgBenefitsEffectRep;
+                        code = BS.ProtocolCode.MsgBenefitsEffectRep;
                         break;
                     case 31021:
-                        val27 = BS.ProtocolCode.MsgReceivePatchPayReq;
+                        code = BS.ProtocolCode.MsgReceivePatchPayReq;
                         break;
                     case 31022:
-                        val27 = BS.ProtocolCode.MsgReceivePatchPayRep;
+                        code = BS.ProtocolCode.MsgReceivePatchPayRep;
                         break;
                     case 31023:
-                        val27 = BS.ProtocolCode.MsgBenefitsExchangeReq;
+                        code = BS.ProtocolCode.MsgBenefitsExchangeReq;
                         break;
                     case 31024:
-                        val27 = BS.ProtocolCode.MsgBenefitsExchangeRep;
+                        code = BS.ProtocolCode.MsgBenefitsExchangeRep;
                         break;
                     case 31025:
-                        val27 = BS.ProtocolCode.MsgDungeonBenefitsReq;
+                        code = BS.ProtocolCode.MsgDungeonBenefitsReq;
                         break;
                     case 31026:
-                        val27 = BS.ProtocolCode.MsgDungeonBenefitsRep;
+                        code = BS.ProtocolCode.MsgDungeonBenefitsRep;
                         break;
                     case 31027:
-                        val27 = BS.ProtocolCode.MsgBenefitsBuyingReq;
+                        code = BS.ProtocolCode.MsgBenefitsBuyingReq;
                         break;
                     case 31028:
-                        val27 = BS.ProtocolCode.MsgBenefitsBuyingRep;
+                        code = BS.ProtocolCode.MsgBenefitsBuyingRep;
                         break;
                     case 32001:
-                        val27 = BS.ProtocolCode.MsgGetCampaignDataReq;
+                        code = BS.ProtocolCode.MsgGetCampaignDataReq;
                         break;
                     case 32002:
-                        val27 = BS.ProtocolCode.MsgGetCampaignDataRep;
+                        code = BS.ProtocolCode.MsgGetCampaignDataRep;
                         break;
                     case 32003:
-                        val27 = BS.ProtocolCode.MsgCompleteCampaignAchievementReq;
+                        code = BS.ProtocolCode.MsgCompleteCampaignAchievementReq;
                         break;
                     case 32004:
-                        val27 = BS.ProtocolCode.MsgCompleteCampaignAchievementRep;
+                        code = BS.ProtocolCode.MsgCompleteCampaignAchievementRep;
                         break;
                     case 32005:
-                        val27 = BS.ProtocolCode.MsgHaveRewardCampaignReq;
+                        code = BS.ProtocolCode.MsgHaveRewardCampaignReq;
                         break;
                     case 32006:
-                        val27 = BS.ProtocolCode.MsgHaveRewardCampaignRep;
+                        code = BS.ProtocolCode.MsgHaveRewardCampaignRep;
                         break;
                     case 32007:
-                        val27 = BS.ProtocolCode.MsgCompletePayCampaignReq;
+                        code = BS.ProtocolCode.MsgCompletePayCampaignReq;
                         break;
                     case 32008:
-                        val27 = BS.ProtocolCode.MsgCompletePayCampaignRep;
+                        code = BS.ProtocolCode.MsgCompletePayCampaignRep;
                         break;
                     case 32009:
-                        val27 = BS.ProtocolCode.MsgGetCampaignYetReq;
+                        code = BS.ProtocolCode.MsgGetCampaignYetReq;
                         break;
                     case 32010:
-                        val27 = BS.ProtocolCode.MsgGetCampaignYetRep;
+                        code = BS.ProtocolCode.MsgGetCampaignYetRep;
                         break;
                     case 33001:
-                        val27 = BS.ProtocolCode.MsgGetSignInReq;
+                        code = BS.ProtocolCode.MsgGetSignInReq;
                         break;
                     case 33002:
-                        val27 = BS.ProtocolCode.MsgGetSignInRep;
+                        code = BS.ProtocolCode.MsgGetSignInRep;
                         break;
                     case 33003:
-                        val27 = BS.ProtocolCode.MsgGetSignInGodReq;
+                        code = BS.ProtocolCode.MsgGetSignInGodReq;
                         break;
                     case 33004:
-                        val27 = BS.ProtocolCode.MsgGetSignInGodRep;
+                        code = BS.ProtocolCode.MsgGetSignInGodRep;
                         break;
                     case 33005:
-                        val27 = BS.ProtocolCode.MsgGetMarkReq;
+                        code = BS.ProtocolCode.MsgGetMarkReq;
                         break;
                     case 33006:
-                        val27 = BS.ProtocolCode.MsgGetMarkRep;
+                        code = BS.ProtocolCode.MsgGetMarkRep;
                         break;
                     case 33007:
-                        val27 = BS.ProtocolCode.MsgGetTeamMarkReq;
+                        code = BS.ProtocolCode.MsgGetTeamMarkReq;
                         break;
                     case 33008:
-                        val27 = BS.ProtocolCode.MsgGetTeamMarkRep;
+                        code = BS.ProtocolCode.MsgGetTeamMarkRep;
                         break;
                     case 33009:
-                        val27 = BS.ProtocolCode.MsgGetSignInTotalReq;
+                        code = BS.ProtocolCode.MsgGetSignInTotalReq;
                         break;
                     case 33010:
-                        val27 = BS.ProtocolCode.MsgGetSignInTotalRep;
+                        code = BS.ProtocolCode.MsgGetSignInTotalRep;
                         break;
                     case 33011:
-                        val27 = BS.ProtocolCode.MsgGetSignInTotalFirstReq;
+                        code = BS.ProtocolCode.MsgGetSignInTotalFirstReq;
                         break;
                     case 33012:
-                        val27 = BS.ProtocolCode.MsgGetSignInTotalFirstRep;
+                        code = BS.ProtocolCode.MsgGetSignInTotalFirstRep;
                         break;
                     case 33013:
-                        val27 = BS.ProtocolCode.MsgGetSignInData;
+                        code = BS.ProtocolCode.MsgGetSignInData;
                         break;
                     case 33014:
-                        val27 = BS.ProtocolCode.MsgGetSignInInfoReq;
+                        code = BS.ProtocolCode.MsgGetSignInInfoReq;
                         break;
                     case 33015:
-                        val27 = BS.ProtocolCode.MsgGetSignInInfoRep;
+                        code = BS.ProtocolCode.MsgGetSignInInfoRep;
                         break;
                     case 33016:
-                        val27 = BS.ProtocolCode.MsgGetFestivalSignInInfoReq;
+                        code = BS.ProtocolCode.MsgGetFestivalSignInInfoReq;
                         break;
                     case 33017:
-                        val27 = BS.ProtocolCode.MsgGetFestivalSignInInfoRep;
+                        code = BS.ProtocolCode.MsgGetFestivalSignInInfoRep;
                         break;
                     case 33018:
-                        val27 = BS.ProtocolCode.MsgGetFestivalSignInReq;
+                        code = BS.ProtocolCode.MsgGetFestivalSignInReq;
                         break;
                     case 33019:
-                        val27 = BS.ProtocolCode.MsgGetFestivalSignInRep;
+                        code = BS.ProtocolCode.MsgGetFestivalSignInRep;
                         break;
                     case 33020:
-                        val27 = BS.ProtocolCode.MsgGetFestivalSignInBroadcast;
+                        code = BS.ProtocolCode.MsgGetFestivalSignInBroadcast;
                         break;
                     case 34001:
-                        val27 = BS.ProtocolCode.MsgGetAnnouncementReq;
+                        code = BS.ProtocolCode.MsgGetAnnouncementReq;
                         break;
                     case 34002:
-                        val27 = BS.ProtocolCode.MsgGetAnnouncementRep;
+                        code = BS.ProtocolCode.MsgGetAnnouncementRep;
                         break;
                     case 34003:
-                        val27 = BS.ProtocolCode.MsgAddAnnouncementReq;
+                        code = BS.ProtocolCode.MsgAddAnnouncementReq;
                         break;
                     case 34004:
-                        val27 = BS.ProtocolCode.MsgAddAnnouncementRep;
+                        code = BS.ProtocolCode.MsgAddAnnouncementRep;
                         break;
                     case 34005:
-                        val27 = BS.ProtocolCode.MsgDeleteAnnouncementReq;
+                        code = BS.ProtocolCode.MsgDeleteAnnouncementReq;
                         break;
                     case 34006:
-                        val27 = BS.ProtocolCode.MsgDeleteAnnouncementRep;
+                        code = BS.ProtocolCode.MsgDeleteAnnouncementRep;
                         break;
                     case 34007:
-                        val27 = BS.ProtocolCode.MsgDeleteAllAnnouncementReq;
+                        code = BS.ProtocolCode.MsgDeleteAllAnnouncementReq;
                         break;
                     case 34008:
-                        val27 = BS.ProtocolCode.MsgDeleteAllAnnouncementRep;
+                        code = BS.ProtocolCode.MsgDeleteAllAnnouncementRep;
                         break;
                     case 34009:
-                        val27 = BS.ProtocolCode.MsgGetSystemBulletinReq;
+                        code = BS.ProtocolCode.MsgGetSystemBulletinReq;
                         break;
                     case 34010:
-                        val27 = BS.ProtocolCode.MsgGetSystemBulletinRep;
+                        code = BS.ProtocolCode.MsgGetSystemBulletinRep;
                         break;
                     case 34011:
-                        val27 = BS.ProtocolCode.MsgUpdateAnnouncementReq;
+                        code = BS.ProtocolCode.MsgUpdateAnnouncementReq;
                         break;
                     case 34012:
-                        val27 = BS.ProtocolCode.MsgUpdateAnnouncementRep;
+                        code = BS.ProtocolCode.MsgUpdateAnnouncementRep;
                         break;
                     case 34013:
-                        val27 = BS.ProtocolCode.MsgGetSystemBulletinBroadcast;
+                        code = BS.ProtocolCode.MsgGetSystemBulletinBroadcast;
                         break;
                     case 34014:
-                        val27 = BS.ProtocolCode.MsgGetSystemBulletinReq2;
+                        code = BS.ProtocolCode.MsgGetSystemBulletinReq2;
                         break;
                     case 34015:
-                        val27 = BS.ProtocolCode.MsgGetSystemBulletinRep2;
+                        code = BS.ProtocolCode.MsgGetSystemBulletinRep2;
                         break;
                     case 34016:
-                        val27 = BS.ProtocolCode.MsgAddAnnouncementItemReq;
+                        code = BS.ProtocolCode.MsgAddAnnouncementItemReq;
                         break;
                     case 34017:
-                        val27 = BS.ProtocolCode.MsgAddAnnouncementItemRep;
+                        code = BS.ProtocolCode.MsgAddAnnouncementItemRep;
                         break;
                     case 34018:
-                        val27 = BS.ProtocolCode.MsgUpdateAnnouncementItemReq;
+                        code = BS.ProtocolCode.MsgUpdateAnnouncementItemReq;
                         break;
                     // The run skips 34019 and 34020. Those two values have no case and are
                     // rejected.
                     case 34021:
-                        val27 = BS.ProtocolCode.MsgUpdateAnnouncementItemRep;
+                        code = BS.ProtocolCode.MsgUpdateAnnouncementItemRep;
                         break;
                     case 34022:
-                        val27 = BS.ProtocolCode.MsgDeleteAnnouncementItemReq;
+                        code = BS.ProtocolCode.MsgDeleteAnnouncementItemReq;
                         break;
                     case 34023:
-                        val27 = BS.ProtocolCode.MsgDeleteAnnouncementItemRep;
+                        code = BS.ProtocolCode.MsgDeleteAnnouncementItemRep;
                         break;
                     case 34024:
-                        val27 = BS.ProtocolCode.MsgGetSystemBulletinBroadcast2;
+                        code = BS.ProtocolCode.MsgGetSystemBulletinBroadcast2;
                         break;
                     // Likewise 34025 and 34026 have no case, so the accepted values jump from
                     // 34024 to 34027.
                     case 34027:
-                        val27 = BS.ProtocolCode.MsgEndAnnouncementReq;
+                        code = BS.ProtocolCode.MsgEndAnnouncementReq;
                         break;
                     case 34028:
-                        val27 = BS.ProtocolCode.MsgEndAnnouncementRep;
+                        code = BS.ProtocolCode.MsgEndAnnouncementRep;
                         break;
                     case 34029:
-                        val27 = BS.ProtocolCode.MsgGetSystemBulletinRep2Single;
+                        code = BS.ProtocolCode.MsgGetSystemBulletinRep2Single;
                         break;
                     case 34030:
-                        val27 = BS.ProtocolCode.MsgAddGMMailReq;
+                        code = BS.ProtocolCode.MsgAddGMMailReq;
                         break;
                     case 34031:
-                        val27 = BS.ProtocolCode.MsgAddGMMailRep;
+                        code = BS.ProtocolCode.MsgAddGMMailRep;
                         break;
                     case 34032:
-                        val27 = BS.ProtocolCode.MsgGetMailReportInfoRep;
+                        code = BS.ProtocolCode.MsgGetMailReportInfoRep;
                         break;
                     case 34033:
-                        val27 = BS.ProtocolCode.MsgDeleteGMMailReq;
+                        code = BS.ProtocolCode.MsgDeleteGMMailReq;
                         break;
                     case 34034:
-                        val27 = BS.ProtocolCode.MsgDeleteGMMailRep;
+                        code = BS.ProtocolCode.MsgDeleteGMMailRep;
                         break;
                     case 34035:
-                        val27 = BS.ProtocolCode.MsgChangeGMMailReq;
+                        code = BS.ProtocolCode.MsgChangeGMMailReq;
                         break;
                     case 34036:
-                        val27 = BS.ProtocolCode.MsgChangeGMMailRep;
+                        code = BS.ProtocolCode.MsgChangeGMMailRep;
                         break;
                     case 34037:
-                        val27 = BS.ProtocolCode.MsgSendGMMailReq;
+                        code = BS.ProtocolCode.MsgSendGMMailReq;
                         break;
                     case 34038:
-                        val27 = BS.ProtocolCode.MsgSendGMMailRep;
+                        code = BS.ProtocolCode.MsgSendGMMailRep;
                         break;
                     case 34039:
-                        val27 = BS.ProtocolCode.MsgGetGMMailReq;
+                        code = BS.ProtocolCode.MsgGetGMMailReq;
                         break;
                     case 34040:
-                        val27 = BS.ProtocolCode.MsgGetGMMailRep;
+                        code = BS.ProtocolCode.MsgGetGMMailRep;
                         break;
                     case 34041:
-                        val27 = BS.ProtocolCode.MsgGetMainPageInfoReq2;
+                        code = BS.ProtocolCode.MsgGetMainPageInfoReq2;
                         break;
                     case 34042:
-                        val27 = BS.ProtocolCode.MsgGetMainPageInfoRep2;
+                        code = BS.ProtocolCode.MsgGetMainPageInfoRep2;
                         break;
                     case 34043:
-                        val27 = BS.ProtocolCode.MsgGetGMMailReq2;
+                        code = BS.ProtocolCode.MsgGetGMMailReq2;
                         break;
                     case 34044:
-                        val27 = BS.ProtocolCode.MsgGetGMMailRep2;
+                        code = BS.ProtocolCode.MsgGetGMMailRep2;
                         break;
                     case 34045:
-                        val27 = BS.ProtocolCode.MsgGetSpecificMailReq2;
+                        code = BS.ProtocolCode.MsgGetSpecificMailReq2;
                         break;
                     // 34045 is the last 340xx code, so 34046 to 34999 are rejected and the next
                     // run starts at 35000.
                     case 35000:
-                        val27 = BS.ProtocolCode.MsgRealTimeChatReq;
+                        code = BS.ProtocolCode.MsgRealTimeChatReq;
                         break;
                     case 35001:
-                        val27 = BS.ProtocolCode.MsgRealTimeChatRep;
+                        code = BS.ProtocolCode.MsgRealTimeChatRep;
                         break;
                     case 35002:
-                        val27 = BS.ProtocolCode.MsgWorldBroadcastChatReq;
+                        code = BS.ProtocolCode.MsgWorldBroadcastChatReq;
                         break;
                     case 35003:
-                        val27 = BS.ProtocolCode.MsgWorldBroadcastChatRep;
+                        code = BS.ProtocolCode.MsgWorldBroadcastChatRep;
                         break;
                     case 35004:
-                        val27 = BS.ProtocolCode.MsgClubSendChatReq;
+                        code = BS.ProtocolCode.MsgClubSendChatReq;
                         break;
                     case 35005:
-                        val27 = BS.ProtocolCode.MsgClubSendChatRep;
+                        code = BS.ProtocolCode.MsgClubSendChatRep;
                         break;
                     case 35006:
-                        val27 = BS.ProtocolCode.MsgTargetTeamInfo;
+                        code = BS.ProtocolCode.MsgTargetTeamInfo;
                         break;
                     case 35007:
-                        val27 = BS.ProtocolCode.MsgAccusationChannelReq;
+                        code = BS.ProtocolCode.MsgAccusationChannelReq;
                         break;
                     case 36000:
-                        val27 = BS.ProtocolCode.MsgQueryActionConditionReq;
+                        code = BS.ProtocolCode.MsgQueryActionConditionReq;
                         break;
                     case 36001:
-                        val27 = BS.ProtocolCode.MsgQueryActionConditionRep;
+                        code = BS.ProtocolCode.MsgQueryActionConditionRep;
                         break;
                     case 36002:
-                        val27 = BS.ProtocolCode.MsgQueryIndexReq;
+                        code = BS.ProtocolCode.MsgQueryIndexReq;
                         break;
                     case 36003:
-                        val27 = BS.ProtocolCode.MsgQueryIndexRep;
+                        code = BS.ProtocolCode.MsgQueryIndexRep;
                         break;
                     case 36004:
-                        val27 = BS.ProtocolCode.MsgTriggerConditionReq;
+                        code = BS.ProtocolCode.MsgTriggerConditionReq;
                         break;
                     case 36005:
-                        val27 = BS.ProtocolCode.MsgTriggerConditionRep;
+                        code = BS.ProtocolCode.MsgTriggerConditionRep;
                         break;
                     case 36006:
-                        val27 = BS.ProtocolCode.MsgTriggerIndexReq;
+                        code = BS.ProtocolCode.MsgTriggerIndexReq;
                         break;
                     case 36007:
-                        val27 = BS.ProtocolCode.MsgTriggerIndexRep;
+                        code = BS.ProtocolCode.MsgTriggerIndexRep;
                         break;
                     case 36008:
-                        val27 = BS.ProtocolCode.MsgReceiveActionCondition;
+                        code = BS.ProtocolCode.MsgReceiveActionCondition;
                         break;
                     case 36009:
-                        val27 = BS.ProtocolCode.MsgEncryptedReq;
+                        code = BS.ProtocolCode.MsgEncryptedReq;
                         break;
                     case 37000:
-                        val27 = BS.ProtocolCode.MsgGetMainPageInfoReq;
+                        code = BS.ProtocolCode.MsgGetMainPageInfoReq;
                         break;
                     case 37001:
-                        val27 = BS.ProtocolCode.MsgGetMainPageInfoRep;
+                        code = BS.ProtocolCode.MsgGetMainPageInfoRep;
                         break;
                     case 37002:
-                        val27 = BS.ProtocolCode.MsgChangePlayerNameReq;
+                        code = BS.ProtocolCode.MsgChangePlayerNameReq;
                         break;
                     case 37003:
-                        val27 = BS.ProtocolCode.MsgChangePlayerNameRep;
+                        code = BS.ProtocolCode.MsgChangePlayerNameRep;
                         break;
                     case 37004:
-                        val27 = BS.ProtocolCode.MsgEarthSwitchReq;
+                        code = BS.ProtocolCode.MsgEarthSwitchReq;
                         break;
                     case 37005:
-                        val27 = BS.ProtocolCode.MsgEarthSwitchRep;
+                        code = BS.ProtocolCode.MsgEarthSwitchRep;
                         break;
                     case 37006:
-                        val27 = BS.ProtocolCode.MsgGetEssentialInfoReq;
+                        code = BS.ProtocolCode.MsgGetEssentialInfoReq;
                         break;
                     case 37007:
-                        val27 = BS.ProtocolCode.MsgGetMainPageNotificationReq;
+                        code = BS.ProtocolCode.MsgGetMainPageNotificationReq;
                         break;
                     case 37008:
-                        val27 = BS.ProtocolCode.MsgGetMainPageNotificationRep;
+                        code = BS.ProtocolCode.MsgGetMainPageNotificationRep;
                         break;
                     case 37009:
-                        val27 = BS.ProtocolCode.MsgSetWorldChatToggleReq;
+                        code = BS.ProtocolCode.MsgSetWorldChatToggleReq;
                         break;
                     case 37010:
-                        val27 = BS.ProtocolCode.MsgSetWorldChatToggleRep;
+                        code = BS.ProtocolCode.MsgSetWorldChatToggleRep;
                         break;
                     case 37011:
-                        val27 = BS.ProtocolCode.MsgGetGuildSimpleInfoReq;
+                        code = BS.ProtocolCode.MsgGetGuildSimpleInfoReq;
                         break;
                     case 37012:
-                        val27 = BS.ProtocolCode.MsgGetGuildSimpleInfoRep;
+                        code = BS.ProtocolCode.MsgGetGuildSimpleInfoRep;
                         break;
                     case 37013:
-                        val27 = BS.ProtocolCode.MsgGetWorldChatToggleReq;
+                        code = BS.ProtocolCode.MsgGetWorldChatToggleReq;
                         break;
                     case 37014:
-                        val27 = BS.ProtocolCode.MsgGetWorldChatToggleRep;
+                        code = BS.ProtocolCode.MsgGetWorldChatToggleRep;
                         break;
                     case 37015:
-                        val27 = BS.ProtocolCode.MsgWorldChatReq;
+                        code = BS.ProtocolCode.MsgWorldChatReq;
                         break;
                     case 37016:
-                        val27 = BS.ProtocolCode.MsgWorldChatRep;
+                        code = BS.ProtocolCode.MsgWorldChatRep;
                         break;
                     case 37017:
-                        val27 = BS.ProtocolCode.MsgCoupleChatReq;
+                        code = BS.ProtocolCode.MsgCoupleChatReq;
                         break;
                     case 37018:
-                        val27 = BS.ProtocolCode.MsgCoupleChatRep;
+                        code = BS.ProtocolCode.MsgCoupleChatRep;
                         break;
                     case 37019:
-                        val27 = BS.ProtocolCode.MsgChatReq;
+                        code = BS.ProtocolCode.MsgChatReq;
                         break;
                     case 37020:
-                        val27 = BS.ProtocolCode.MsgChatRep;
+                        code = BS.ProtocolCode.MsgChatRep;
                         break;
                     case 37021:
-                        val27 = BS.ProtocolCode.MsgCoupleChatNotify;
+                        code = BS.ProtocolCode.MsgCoupleChatNotify;
                         break;
                     case 37022:
-                        val27 = BS.ProtocolCode.MsgGetFinalReadinessReq;
+                        code = BS.ProtocolCode.MsgGetFinalReadinessReq;
                         break;
                     case 37023:
-                        val27 = BS.ProtocolCode.MsgGetFinalReadinessRep;
+                        code = BS.ProtocolCode.MsgGetFinalReadinessRep;
                         break;
                     case 37024:
-                        val27 = BS.ProtocolCode.MsgGetEssentialInfoReq2;
+                        code = BS.ProtocolCode.MsgGetEssentialInfoReq2;
                         break;
                     case 37025:
-                        val27 = BS.ProtocolCode.MsgGetEssentialInfoRep2;
+                        code = BS.ProtocolCode.MsgGetEssentialInfoRep2;
                         break;
                     case 37026:
-                        val27 = BS.ProtocolCode.MsgGetProfessionsStateReq;
+                        code = BS.ProtocolCode.MsgGetProfessionsStateReq;
                         break;
                     case 37027:
-                        val27 = BS.ProtocolCode.MsgGetProfessionsStateRep;
+                        code = BS.ProtocolCode.MsgGetProfessionsStateRep;
                         break;
                     case 37028:
-                        val27 = BS.ProtocolCode.MsgChangeProfessionsReq;
+                        code = BS.ProtocolCode.MsgChangeProfessionsReq;
                         break;
                     case 37029:
-                        val27 = BS.ProtocolCode.MsgChangeProfessionsRep;
+                        code = BS.ProtocolCode.MsgChangeProfessionsRep;
                         break;
                     case 37030:
-                        val27 = BS.ProtocolCode.MsgWatchOutNoticeReq;
+                        code = BS.ProtocolCode.MsgWatchOutNoticeReq;
                         break;
                     case 37031:
-                        val27 = BS.ProtocolCode.MsgWatchOutNoticeRep;
+                        code = BS.ProtocolCode.MsgWatchOutNoticeRep;
                         break;
                     case 37032:
-                        val27 = BS.ProtocolCode.MsgWatchOutNoticeCloseReq;
+                        code = BS.ProtocolCode.MsgWatchOutNoticeCloseReq;
                         break;
                     case 37033:
-                        val27 = BS.ProtocolCode.MsgWatchOutNoticeCloseRep;
+                        code = BS.ProtocolCode.MsgWatchOutNoticeCloseRep;
                         break;
                     case 37034:
-                        val27 = BS.ProtocolCode.MsgWatchOutNoticeImmediatelyReq;
+                        code = BS.ProtocolCode.MsgWatchOutNoticeImmediatelyReq;
                         break;
                     case 37035:
-                        val27 = BS.ProtocolCode.MsgHasPermissionCustomizeSkillReq;
+                        code = BS.ProtocolCode.MsgHasPermissionCustomizeSkillReq;
                         break;
                     case 37036:
-                        val27 = BS.ProtocolCode.MsgHasPermissionCustomizeSkillRep;
+                        code = BS.ProtocolCode.MsgHasPermissionCustomizeSkillRep;
                         break;
                     case 37037:
-                        val27 = BS.ProtocolCode.MsgGeneralmenagerInfoReq;
+                        code = BS.ProtocolCode.MsgGeneralmenagerInfoReq;
                         break;
                     case 37038:
-                        val27 = BS.ProtocolCode.MsgGeneralmenagerInfoRep;
+                        code = BS.ProtocolCode.MsgGeneralmenagerInfoRep;
                         break;
                     case 37039:
-                        val27 = BS.ProtocolCode.MsgGetProfessionsStateReq2;
+                        code = BS.ProtocolCode.MsgGetProfessionsStateReq2;
                         break;
                     case 37040:
-                        val27 = BS.ProtocolCode.MsgGetProfessionsStateRep2;
+                        code = BS.ProtocolCode.MsgGetProfessionsStateRep2;
                         break;
                     case 37041:
-                        val27 = BS.ProtocolCode.MsgGetPowerUpInfoReq;
+                        code = BS.ProtocolCode.MsgGetPowerUpInfoReq;
                         break;
                     case 37042:
-                        val27 = BS.ProtocolCode.MsgGetPowerUpInfoRep;
+                        code = BS.ProtocolCode.MsgGetPowerUpInfoRep;
                         break;
                     case 37043:
-                        val27 = BS.ProtocolCode.MsgExportDataByGMReq;
+                        code = BS.ProtocolCode.MsgExportDataByGMReq;
                         break;
                     // 37044 to 37099 have no case. Only 37100 and 37101 are accepted in the 371xx
                     // range.
                     case 37100:
-                        val27 = BS.ProtocolCode.MsgGetSeasonActivityInfoReq;
+                        code = BS.ProtocolCode.MsgGetSeasonActivityInfoReq;
                         break;
                     case 37101:
-                        val27 = BS.ProtocolCode.MsgGetSeasonActivityInfoRep;
+                        code = BS.ProtocolCode.MsgGetSeasonActivityInfoRep;
                         break;
                     case 38000:
-                        val27 = BS.ProtocolCode.MsgTalkNPCReq;
+                        code = BS.ProtocolCode.MsgTalkNPCReq;
                         break;
                     case 38001:
-                        val27 = BS.ProtocolCode.MsgTalkNPCRep;
+                        code = BS.ProtocolCode.MsgTalkNPCRep;
                         break;
                     case 38002:
-                        val27 = BS.ProtocolCode.MsgSaveTalkSelectReq;
+                        code = BS.ProtocolCode.MsgSaveTalkSelectReq;
                         break;
                     case 38003:
-                        val27 = BS.ProtocolCode.MsgSaveTalkSelectRep;
+                        code = BS.ProtocolCode.MsgSaveTalkSelectRep;
                         break;
                     case 38004:
-                        val27 = BS.ProtocolCode.MsgSaveGOTalkSelectReq;
+                        code = BS.ProtocolCode.MsgSaveGOTalkSelectReq;
                         break;
                     case 38005:
-                        val27 = BS.ProtocolCode.MsgSaveGOTalkSelectRep;
+                        code = BS.ProtocolCode.MsgSaveGOTalkSelectRep;
                         break;
                     case 38006:
-                        val27 = BS.ProtocolCode.MsgGetFriendInfoReq;
+                        code = BS.ProtocolCode.MsgGetFriendInfoReq;
                         break;
                     case 38007:
-                        val27 = BS.ProtocolCode.MsgGetFriendInfoRep;
+                        code = BS.ProtocolCode.MsgGetFriendInfoRep;
                         break;
                     case 38008:
-                        val27 = BS.ProtocolCode.MsgGetGMTalkNPCReq;
+                        code = BS.ProtocolCode.MsgGetGMTalkNPCReq;
                         break;
                     case 38009:
-                        val27 = BS.ProtocolCode.MsgGetGMTalkNPCRep;
+                        code = BS.ProtocolCode.MsgGetGMTalkNPCRep;
                         break;
                     case 38010:
-                        val27 = BS.ProtocolCode.MsgSetGMTalkNPCReq;
+                        code = BS.ProtocolCode.MsgSetGMTalkNPCReq;
                         break;
                     case 38011:
-                        val27 = BS.ProtocolCode.MsgSetGMTalkNPCRep;
+                        code = BS.ProtocolCode.MsgSetGMTalkNPCRep;
                         break;
                     case 38012:
-                        val27 = BS.ProtocolCode.MsgIsInformationInvalidReq;
+                        code = BS.ProtocolCode.MsgIsInformationInvalidReq;
                         break;
                     case 38013:
-                        val27 = BS.ProtocolCode.MsgIsInformationInvalidRep;
+                        code = BS.ProtocolCode.MsgIsInformationInvalidRep;
                         break;
                     // 38014 to 38099 are rejected. The 381xx run covers 38100 to 38107.
                     case 38100:
-                        val27 = BS.ProtocolCode.MsgCreateSoloTeamReq;
+                        code = BS.ProtocolCode.MsgCreateSoloTeamReq;
                         break;
                     case 38101:
-                        val27 = BS.ProtocolCode.MsgCreateSoloTeamRep;
+                        code = BS.ProtocolCode.MsgCreateSoloTeamRep;
                         break;
                     case 38102:
-                        val27 = BS.ProtocolCode.MsgAssignCharacterReq;
+                        code = BS.ProtocolCode.MsgAssignCharacterReq;
                         break;
                     case 38103:
-                        val27 = BS.ProtocolCode.MsgAssignCharacterRep;
+                        code = BS.ProtocolCode.MsgAssignCharacterRep;
                         break;
                     case 38104:
-                        val27 = BS.ProtocolCode.MsgGetCharacterTableReq;
+                        code = BS.ProtocolCode.MsgGetCharacterTableReq;
                         break;
                     case 38105:
-                        val27 = BS.ProtocolCode.MsgGetCharacterTableRep;
+                        code = BS.ProtocolCode.MsgGetCharacterTableRep;
                         break;
                     case 38106:
-                        val27 = BS.ProtocolCode.MsgGMChangeLevelReq;
+                        code = BS.ProtocolCode.MsgGMChangeLevelReq;
                         break;
                     case 38107:
-                        val27 = BS.ProtocolCode.MsgGMChangeLevelRep;
+                        code = BS.ProtocolCode.MsgGMChangeLevelRep;
                         break;
                     case 39000:
-                        val27 = BS.ProtocolCode.MsgPVPVictoryList;
+                        code = BS.ProtocolCode.MsgPVPVictoryList;
                         break;
                     case 39001:
-                        val27 = BS.ProtocolCode.MsgFoundBuildingsReq;
+                        code = BS.ProtocolCode.MsgFoundBuildingsReq;
                         break;
                     case 39002:
-                        val27 = BS.ProtocolCode.MsgFoundBuildingsRep;
+                        code = BS.ProtocolCode.MsgFoundBuildingsRep;
                         break;
                     case 39003:
-                        val27 = BS.ProtocolCode.MsgStoreBuildingsDataReq;
+                        code = BS.ProtocolCode.MsgStoreBuildingsDataReq;
                         break;
                     case 39004:
-                        val27 = BS.ProtocolCode.MsgStoreBuildingsDataRep;
+                        code = BS.ProtocolCode.MsgStoreBuildingsDataRep;
                         break;
                     case 39005:
-                        val27 = BS.ProtocolCode.MsgCaptureBuildingsReq;
+                        code = BS.ProtocolCode.MsgCaptureBuildingsReq;
                         break;
                     case 39006:
-                        val27 = BS.ProtocolCode.MsgCaptureBuildingsRep;
+                        code = BS.ProtocolCode.MsgCaptureBuildingsRep;
                         break;
                     case 39007:
-                        val27 = BS.ProtocolCode.MsgPveBattleReq;
+                        code = BS.ProtocolCode.MsgPveBattleReq;
                         break;
                     case 39008:
-                        val27 = BS.ProtocolCode.MsgPveBattleRep;
+                        code = BS.ProtocolCode.MsgPveBattleRep;
                         break;
                     case 39009:
-                        val27 = BS.ProtocolCode.MsgGetPVPSkirmishRobotReq;
+                        code = BS.ProtocolCode.MsgGetPVPSkirmishRobotReq;
                         break;
                     case 39010:
-                        val27 = BS.ProtocolCode.MsgGetPVPSkirmishRobotRep;
+                        code = BS.ProtocolCode.MsgGetPVPSkirmishRobotRep;
                         break;
                     case 39011:
-                        val27 = BS.ProtocolCode.MsgDelPlayerReq;
+                        code = BS.ProtocolCode.MsgDelPlayerReq;
                         break;
                     case 39100:
-                        val27 = BS.ProtocolCode.MsgSearchSkirmishReq;
+                        code = BS.ProtocolCode.MsgSearchSkirmishReq;
                         break;
                     case 39101:
-                        val27 = BS.ProtocolCode.MsgSearchSkirmishRep;
+                        code = BS.ProtocolCode.MsgSearchSkirmishRep;
                         break;
                     case 39102:
-                        val27 = BS.ProtocolCode.MsgSearchSkirmishTimeReq;
+                        code = BS.ProtocolCode.MsgSearchSkirmishTimeReq;
                         break;
                     case 39103:
-                        val27 = BS.ProtocolCode.MsgSearchSkirmishTimeRep;
+                        code = BS.ProtocolCode.MsgSearchSkirmishTimeRep;
                         break;
                     case 39104:
-                        val27 = BS.ProtocolCode.MsgSkirmishMatchCancleReq;
+                        code = BS.ProtocolCode.MsgSkirmishMatchCancleReq;
                         break;
                     case 39105:
-                        val27 = BS.ProtocolCode.MsgSkirmishMatchCancleRep;
+                        code = BS.ProtocolCode.MsgSkirmishMatchCancleRep;
                         break;
                     case 39106:
-                        val27 = BS.ProtocolCode.MsgSkirmishTeamPSPush;
+                        code = BS.ProtocolCode.MsgSkirmishTeamPSPush;
                         break;
                     case 39107:
-                        val27 = BS.ProtocolCode.MsgSkirmishGetSearchNumReq;
+                        code = BS.ProtocolCode.MsgSkirmishGetSearchNumReq;
                         break;
                     case 39200:
-                        val27 = BS.ProtocolCode.MsgSkirmishSearchGodMonsterReq;
+                        code = BS.ProtocolCode.MsgSkirmishSearchGodMonsterReq;
                         break;
                     case 39201:
-                        val27 = BS.ProtocolCode.MsgReturnSkirmishSearchGodMonster;
+                        code = BS.ProtocolCode.MsgReturnSkirmishSearchGodMonster;
                         break;
                     case 39202:
-                        val27 = BS.ProtocolCode.MsgSkirmishMatchGodMonsterReq;
+                        code = BS.ProtocolCode.MsgSkirmishMatchGodMonsterReq;
                         break;
                     case 39203:
-                        val27 = BS.ProtocolCode.MsgReturnSkirmishMatchGodMonster;
+                        code = BS.ProtocolCode.MsgReturnSkirmishMatchGodMonster;
                         break;
                     case 39300:
-                        val27 = BS.ProtocolCode.MsgHellMatchAddReq;
+                        code = BS.ProtocolCode.MsgHellMatchAddReq;
                         break;
                     case 39301:
-                        val27 = BS.ProtocolCode.MsgHellMatchAddRep;
+                        code = BS.ProtocolCode.MsgHellMatchAddRep;
                         break;
                     case 39302:
-                        val27 = BS.ProtocolCode.MsgHellMatchCancelReq;
+                        code = BS.ProtocolCode.MsgHellMatchCancelReq;
                         break;
                     case 39303:
-                        val27 = BS.ProtocolCode.MsgHellMatchCancelRep;
+                        code = BS.ProtocolCode.MsgHellMatchCancelRep;
                         break;
                     case 39304:
-                        val27 = BS.ProtocolCode.MsgHellMatchReq;
+                        code = BS.ProtocolCode.MsgHellMatchReq;
                         break;
                     case 39305:
-                        val27 = BS.ProtocolCode.MsgHellMatchRep;
+                        code = BS.ProtocolCode.MsgHellMatchRep;
                         break;
                     case 39306:
-                        val27 = BS.ProtocolCode.MsgHellMatchCancleReq;
+                        code = BS.ProtocolCode.MsgHellMatchCancleReq;
                         break;
                     case 39307:
-                        val27 = BS.ProtocolCode.MsgHellMatchCancleRep;
+                        code = BS.ProtocolCode.MsgHellMatchCancleRep;
                         break;
                     case 39400:
-                        val27 = BS.ProtocolCode.MsgKingPrestigeRankReq;
+                        code = BS.ProtocolCode.MsgKingPrestigeRankReq;
                         break;
                     case 39401:
-                        val27 = BS.ProtocolCode.MsgKingPrestigeRankRep;
+                        code = BS.ProtocolCode.MsgKingPrestigeRankRep;
                         break;
                     case 39402:
-                        val27 = BS.ProtocolCode.MsgKingBattleRankReq;
+                        code = BS.ProtocolCode.MsgKingBattleRankReq;
                         break;
                     case 39403:
-                        val27 = BS.ProtocolCode.MsgKingBattlePrestigeRankRep;
+                        code = BS.ProtocolCode.MsgKingBattlePrestigeRankRep;
                         break;
                     case 39404:
-                        val27 = BS.ProtocolCode.MsgSkirmishPVENumberReq;
+                        code = BS.ProtocolCode.MsgSkirmishPVENumberReq;
                         break;
                     case 39405:
-                        val27 = BS.ProtocolCode.MsgSkirmishPVENumberRep;
+                        code = BS.ProtocolCode.MsgSkirmishPVENumberRep;
                         break;
                     // 40000 has no case even though 40001 does, so a code of 40000 is rejected.
                     case 40001:
-                        val27 = BS.ProtocolCode.MsgChangeCharacterReq;
+                        code = BS.ProtocolCode.MsgChangeCharacterReq;
                         break;
                     case 40100:
-                        val27 = BS.ProtocolCode.MsgExperiencePopupReq;
+                        code = BS.ProtocolCode.MsgExperiencePopupReq;
                         break;
                     case 40101:
-                        val27 = BS.ProtocolCode.MsgExperiencePopupNtf;
+                        code = BS.ProtocolCode.MsgExperiencePopupNtf;
                         break;
                     case 40102:
-                        val27 = BS.ProtocolCode.MsgReceiveExperienceReq;
+                        code = BS.ProtocolCode.MsgReceiveExperienceReq;
                         break;
                     case 40103:
-                        val27 = BS.ProtocolCode.MsgReceiveExperienceRep;
+                        code = BS.ProtocolCode.MsgReceiveExperienceRep;
                         break;
                     case 40104:
-                        val27 = BS.ProtocolCode.MsgGetExperReq;
+                        code = BS.ProtocolCode.MsgGetExperReq;
                         break;
                     case 40105:
-                        val27 = BS.ProtocolCode.MsgGetExperRep;
+                        code = BS.ProtocolCode.MsgGetExperRep;
                         break;
                     case 40200:
-                        val27 = BS.ProtocolCode.MsgBuyShopItemReq;
+                        code = BS.ProtocolCode.MsgBuyShopItemReq;
                         break;
                     case 40201:
-                        val27 = BS.ProtocolCode.MsgBuyShopItemRep;
+                        code = BS.ProtocolCode.MsgBuyShopItemRep;
                         break;
                     case 40300:
-                        val27 = BS.ProtocolCode.MsgGetStoreInfoReq;
+                        code = BS.ProtocolCode.MsgGetStoreInfoReq;
                         break;
                     case 40301:
-                        val27 = BS.ProtocolCode.MsgGetStoreInfoRep;
+                        code = BS.ProtocolCode.MsgGetStoreInfoRep;
                         break;
                     case 40400:
-                        val27 = BS.ProtocolCode.MsgDailySweepInfoReq;
+                        code = BS.ProtocolCode.MsgDailySweepInfoReq;
                         break;
                     case 40401:
-                        val27 = BS.ProtocolCode.MsgDailySweepInfoRep;
+                        code = BS.ProtocolCode.MsgDailySweepInfoRep;
                         break;
                     case 40402:
-                        val27 = BS.ProtocolCode.MsgDailySweepActionReq;
+                        code = BS.ProtocolCode.MsgDailySweepActionReq;
                         break;
                     case 40403:
-                        val27 = BS.ProtocolCode.MsgDailySweepActionRep;
+                        code = BS.ProtocolCode.MsgDailySweepActionRep;
                         break;
                     case 40500:
-                        val27 = BS.ProtocolCode.MsgQDCommonAckReq;
+                        code = BS.ProtocolCode.MsgQDCommonAckReq;
                         break;
                     case 40501:
-                        val27 = BS.ProtocolCode.MsgQDCommonAckRep;
+                        code = BS.ProtocolCode.MsgQDCommonAckRep;
                         break;
                     case 40502:
-                        val27 = BS.ProtocolCode.MsgQDRewardReq;
+                        code = BS.ProtocolCode.MsgQDRewardReq;
                         break;
                     case 40503:
-                        val27 = BS.ProtocolCode.MsgQDRewardRep;
+                        code = BS.ProtocolCode.MsgQDRewardRep;
                         break;
                     case 40504:
-                        val27 = BS.ProtocolCode.MsgOpenAnimationReq;
+                        code = BS.ProtocolCode.MsgOpenAnimationReq;
                         break;
                     case 40505:
-                        val27 = BS.ProtocolCode.MsgOpenAnimationRep;
+                        code = BS.ProtocolCode.MsgOpenAnimationRep;
                         break;
                     case 40510:
-                        val27 = BS.ProtocolCode.MsgTakeOutReq;
+                        code = BS.ProtocolCode.MsgTakeOutReq;
                         break;
                     case 40511:
-                        val27 = BS.ProtocolCode.MsgTakeOutRep;
+                        code = BS.ProtocolCode.MsgTakeOutRep;
                         break;
                     // 40506 to 40509 appear after 40510 and 40511. Placement has no effect, and
                     // 40500 to 40511 are all accepted.
                     case 40506:
-                        val27 = BS.ProtocolCode.MsgRecommendUserListReq;
+                        code = BS.ProtocolCode.MsgRecommendUserListReq;
                         break;
                     case 40507:
-                        val27 = BS.ProtocolCode.MsgRecommendUserListRep;
+                        code = BS.ProtocolCode.MsgRecommendUserListRep;
                         break;
                     case 40508:
-                        val27 = BS.ProtocolCode.MsgGetQDFriendInfoReq;
+                        code = BS.ProtocolCode.MsgGetQDFriendInfoReq;
                         break;
                     case 40509:
-                        val27 = BS.ProtocolCode.MsgGetQDFriendInfoRep;
+                        code = BS.ProtocolCode.MsgGetQDFriendInfoRep;
                         break;
                     // After 40511 the next code is 40610, so 40512 to 40609 are rejected.
                     case 40610:
-                        val27 = BS.ProtocolCode.MsgGetConvoyReq;
+                        code = BS.ProtocolCode.MsgGetConvoyReq;
                         break;
                     case 40611:
-                        val27 = BS.ProtocolCode.MsgGetConvoyRep;
+                        code = BS.ProtocolCode.MsgGetConvoyRep;
                         break;
                     case 40612:
-                        val27 = BS.ProtocolCode.MsgConvoyRefreshReq;
+                        code = BS.ProtocolCode.MsgConvoyRefreshReq;
                         break;
                     case 40613:
-                        val27 = BS.ProtocolCode.MsgConvoyRefreshRep;
+                        code = BS.ProtocolCode.MsgConvoyRefreshRep;
                         break;
                     case 40614:
-                        val27 = BS.ProtocolCode.MsgRefreshConvoyReq;
+                        code = BS.ProtocolCode.MsgRefreshConvoyReq;
                         break;
                     case 40615:
-                        val27 = BS.ProtocolCode.MsgRefreshConvoyRep;
+                        code = BS.ProtocolCode.MsgRefreshConvoyRep;
                         break;
                     case 40616:
-                        val27 = BS.ProtocolCode.MsgConvoyRefreshReq2;
+                        code = BS.ProtocolCode.MsgConvoyRefreshReq2;
                         break;
                     case 40617:
-                        val27 = BS.ProtocolCode.MsgConvoyRefreshRep2;
+                        code = BS.ProtocolCode.MsgConvoyRefreshRep2;
                         break;
                     case 40700:
-                        val27 = BS.ProtocolCode.MsgGetWoundedSoldierReq;
+                        code = BS.ProtocolCode.MsgGetWoundedSoldierReq;
                         break;
                     case 40701:
-                        val27 = BS.ProtocolCode.MsgGetWoundedSoldierRep;
+                        code = BS.ProtocolCode.MsgGetWoundedSoldierRep;
                         break;
                     case 40800:
-                        val27 = BS.ProtocolCode.MsgRecorderReq;
+                        code = BS.ProtocolCode.MsgRecorderReq;
                         break;
                     case 40801:
-                        val27 = BS.ProtocolCode.MsgRecorderRep;
+                        code = BS.ProtocolCode.MsgRecorderRep;
                         break;
                     case 40900:
-                        val27 = BS.ProtocolCode.MsgRecorderStartReq;
+                        code = BS.ProtocolCode.MsgRecorderStartReq;
                         break;
                     case 40901:
-                        val27 = BS.ProtocolCode.MsgRecorderStartRep;
+                        code = BS.ProtocolCode.MsgRecorderStartRep;
                         break;
                     case 41000:
-                        val27 = BS.ProtocolCode.MsgGetBattleQuizzesReq;
+                        code = BS.ProtocolCode.MsgGetBattleQuizzesReq;
                         break;
                     case 41001:
-                        val27 = BS.ProtocolCode.MsgGetBattleQuizzesRep;
+                        code = BS.ProtocolCode.MsgGetBattleQuizzesRep;
                         break;
                     case 42001:
-                        val27 = BS.ProtocolCode.MsgGetWishTreeReq;
+                        code = BS.ProtocolCode.MsgGetWishTreeReq;
                         break;
                     case 42002:
-                        val27 = BS.ProtocolCode.MsgGetWishTreeRep;
+                        code = BS.ProtocolCode.MsgGetWishTreeRep;
                         break;
                     case 42003:
-                        val27 = BS.ProtocolCode.MsgAddWishReq;
+                        code = BS.ProtocolCode.MsgAddWishReq;
                         break;
                     case 42004:
-                        val27 = BS.ProtocolCode.MsgAddWishRep;
+                        code = BS.ProtocolCode.MsgAddWishRep;
                         break;
                     case 42005:
-                        val27 = BS.ProtocolCode.MsgGetWishOfOnesOwnReq;
+                        code = BS.ProtocolCode.MsgGetWishOfOnesOwnReq;
                         break;
                     case 42006:
-                        val27 = BS.ProtocolCode.MsgGetWishOfOnesOwnRep;
+                        code = BS.ProtocolCode.MsgGetWishOfOnesOwnRep;
                         break;
                     case 42007:
-                        val27 = BS.ProtocolCode.MsgGetWinningSignReq;
+                        code = BS.ProtocolCode.MsgGetWinningSignReq;
                         break;
                     case 42008:
-                        val27 = BS.ProtocolCode.MsgGetWinningSignRep;
+                        code = BS.ProtocolCode.MsgGetWinningSignRep;
                         break;
                     // 42009 to 42012 have no case and are rejected. The accepted run resumes at
                     // 42013.
                     case 42013:
-                        val27 = BS.ProtocolCode.MsgGetOtherWishInfoReq;
+                        code = BS.ProtocolCode.MsgGetOtherWishInfoReq;
                         break;
                     case 42014:
-                        val27 = BS.ProtocolCode.MsgGetOtherWishInfoRep;
+                        code = BS.ProtocolCode.MsgGetOtherWishInfoRep;
                         break;
                     case 42015:
-                        val27 = BS.ProtocolCode.MsgGetMyWishInfoReq;
+                        code = BS.ProtocolCode.MsgGetMyWishInfoReq;
                         break;
                     case 42016:
-                        val27 = BS.ProtocolCode.MsgGetMyWishInfoRep;
+                        code = BS.ProtocolCode.MsgGetMyWishInfoRep;
                         break;
                     case 42017:
-                        val27 = BS.ProtocolCode.MsgSendFlowerReq;
+                        code = BS.ProtocolCode.MsgSendFlowerReq;
                         break;
                     case 42018:
-                        val27 = BS.ProtocolCode.MsgSendFlowerRep;
+                        code = BS.ProtocolCode.MsgSendFlowerRep;
                         break;
                     case 42019:
-                        val27 = BS.ProtocolCode.MsgSendReceiveReq;
+                        code = BS.ProtocolCode.MsgSendReceiveReq;
                         break;
                     case 42020:
-                        val27 = BS.ProtocolCode.MsgSendReceiveRep;
+                        code = BS.ProtocolCode.MsgSendReceiveRep;
                         break;
                     case 42021:
-                        val27 = BS.ProtocolCode.MsgDecreaseHeat;
+                        code = BS.ProtocolCode.MsgDecreaseHeat;
                         break;
                     // 50001 to 50015 are the highest codes accepted. Any value above 50015 is
                     // rejected, as is everything from 42022 to 50000.
                     case 50001:
-                        val27 = BS.ProtocolCode.MsgAddFriendReqReq;
+                        code = BS.ProtocolCode.MsgAddFriendReqReq;
                         break;
                     case 50002:
-                        val27 = BS.ProtocolCode.MsgAddFriendReqRep;
+                        code = BS.ProtocolCode.MsgAddFriendReqRep;
                         break;
                     case 50003:
-                        val27 = BS.ProtocolCode.MsgRepAddFriendReq;
+                        code = BS.ProtocolCode.MsgRepAddFriendReq;
                         break;
                     case 50004:
-                        val27 = BS.ProtocolCode.MsgRepAddFriendRep;
+                        code = BS.ProtocolCode.MsgRepAddFriendRep;
                         break;
                     case 50005:
-                        val27 = BS.ProtocolCode.MsgGetFriendList;
+                        code = BS.ProtocolCode.MsgGetFriendList;
                         break;
                     case 50006:
-                        val27 = BS.ProtocolCode.MsgGetFriendReqList;
+                        code = BS.ProtocolCode.MsgGetFriendReqList;
                         break;
                     case 50007:
-                        val27 = BS.ProtocolCode.MsgInviteFriendList;
+                        code = BS.ProtocolCode.MsgInviteFriendList;
                         break;
                     case 50008:
-                        val27 = BS.ProtocolCode.MsgDeleteFriend;
+                        code = BS.ProtocolCode.MsgDeleteFriend;
                         break;
                     case 50009:
-                        val27 = BS.ProtocolCode.MsgRefuseFriendReqReq;
+                        code = BS.ProtocolCode.MsgRefuseFriendReqReq;
                         break;
                     case 50010:
-                        val27 = BS.ProtocolCode.RefuseFriendReqRep;
+                        code = BS.ProtocolCode.RefuseFriendReqRep;
                         break;
                     case 50011:
-                        val27 = BS.ProtocolCode.MsgGetBlacklist;
+                        code = BS.ProtocolCode.MsgGetBlacklist;
                         break;
                     case 50012:
-                        val27 = BS.ProtocolCode.MsgJoinBlacklistReq;
+                        code = BS.ProtocolCode.MsgJoinBlacklistReq;
                         break;
                     case 50013:
-                        val27 = BS.ProtocolCode.MsgJoinBlacklistRep;
+                        code = BS.ProtocolCode.MsgJoinBlacklistRep;
                         break;
                     case 50014:
-                        val27 = BS.ProtocolCode.MsgOutBlacklistReq;
+                        code = BS.ProtocolCode.MsgOutBlacklistReq;
                         break;
                     case 50015:
-                        val27 = BS.ProtocolCode.MsgOutBlacklistRep;
+                        code = BS.ProtocolCode.MsgOutBlacklistRep;
                         break;
                     // Reached for every int32 with no case above. That includes gaps inside a
                     // numbered run, values past the last listed code, and all negative values.
@@ -1824,7 +1824,7 @@ public sealed partial class LanteTia : TypeModel {
                 // listed value. If field 1 occurs more than once, each valid occurrence overwrites
                 // the previous one and the last wins. An unlisted later occurrence aborts the
                 // read.
-                obj.code = val27;
+                obj.code = code;
                 // Without this continue, field 1 would fall through to AppendExtensionData after
                 // its value had already been consumed by ReadInt32. The same field would then be
                 // handled a second time.

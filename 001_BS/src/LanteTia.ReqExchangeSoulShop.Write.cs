@@ -51,15 +51,15 @@ public sealed partial class LanteTia : TypeModel {
 			}
 		}
 		{
-			long val2 = obj.materialseq;
+			long materialseq = obj.materialseq;
 			// Written even when zero.
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(val2, dest);
+			ProtoWriter.WriteInt64(materialseq, dest);
 		}
 		{
-			int val3 = obj.targetcode;
+			int targetcode = obj.targetcode;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(val3, dest);
+			ProtoWriter.WriteInt32(targetcode, dest);
 		}
 		// Appended last, so unknown fields kept from an earlier read are sent back.
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);

@@ -9,10 +9,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     /// none does. Field 1 is the protocol code. Every other field number is kept as extension data.
     /// </summary>
     private static BS.ReqGetArenaReward Read(BS.ReqGetArenaReward instance, ProtoBuf.ProtoReader source) {
-        // This initial value only gives val1 a definite assignment. Each pass through field 1 sets
-        // val1 in the switch below or throws first, so instance.code never receives this default
+        // This initial value only gives code a definite assignment. Each pass through field 1 sets
+        // code in the switch below or throws first, so instance.code never receives this default
         // by itself. Connect is also what wire value 0 maps to.
-        BS.ProtocolCode val1 = BS.ProtocolCode.Connect;
+        BS.ProtocolCode code = BS.ProtocolCode.Connect;
         int num;
         // ReadFieldHeader returns 0 at the end of the message or group, which ends the loop. A
         // positive result is the field number of the next field, and the loop continues until the
@@ -44,2327 +44,2327 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                     // numeric order. A C# switch matches by value, so their order has no effect,
                     // but a duplicate value will not compile.
                     switch (enumValue) {
-                        // Wire value 0 maps to Connect, the same member val1 starts with.
+                        // Wire value 0 maps to Connect, the same member code starts with.
                         case 0: {
-                            val1 = BS.ProtocolCode.Connect;
+                            code = BS.ProtocolCode.Connect;
                             break;
                         }
                         case 1: {
-                            val1 = BS.ProtocolCode.Join;
+                            code = BS.ProtocolCode.Join;
                             break;
                         }
                         case 2: {
-                            val1 = BS.ProtocolCode.ChatApplyToJoin;
+                            code = BS.ProtocolCode.ChatApplyToJoin;
                             break;
                         }
                         case 3: {
-                            val1 = BS.ProtocolCode.Ping__v3;
+                            code = BS.ProtocolCode.Ping__v3;
                             break;
                         }
                         // Values 4 through 9 have no case and are rejected, so the codes jump
                         // straight from 3 to 10.
                         case 10: {
-                            val1 = BS.ProtocolCode.LoginBS;
+                            code = BS.ProtocolCode.LoginBS;
                             break;
                         }
                         case 11: {
-                            val1 = BS.ProtocolCode.LoginChecksum;
+                            code = BS.ProtocolCode.LoginChecksum;
                             break;
                         }
                         case 12: {
-                            val1 = BS.ProtocolCode.ReplayBS;
+                            code = BS.ProtocolCode.ReplayBS;
                             break;
                         }
                         case 13: {
-                            val1 = BS.ProtocolCode.ChangeUserStatus;
+                            code = BS.ProtocolCode.ChangeUserStatus;
                             break;
                         }
                         case 14: {
-                            val1 = BS.ProtocolCode.LogOut;
+                            code = BS.ProtocolCode.LogOut;
                             break;
                         }
                         case 15: {
-                            val1 = BS.ProtocolCode.DeleteUser;
+                            code = BS.ProtocolCode.DeleteUser;
                             break;
                         }
                         case 16: {
-                            val1 = BS.ProtocolCode.CheckDeleteUser;
+                            code = BS.ProtocolCode.CheckDeleteUser;
                             break;
                         }
                         case 17: {
-                            val1 = BS.ProtocolCode.ChangeUserStatusWithResetArena;
+                            code = BS.ProtocolCode.ChangeUserStatusWithResetArena;
                             break;
                         }
                         case 18: {
-                            val1 = BS.ProtocolCode.SecondLoginAndLogin;
+                            code = BS.ProtocolCode.SecondLoginAndLogin;
                             break;
                         }
                         case 19: {
-                            val1 = BS.ProtocolCode.ReqSecondLoginAndLogin;
+                            code = BS.ProtocolCode.ReqSecondLoginAndLogin;
                             break;
                         }
                         case 20: {
-                            val1 = BS.ProtocolCode.ApplySecondaryPasswordNoneUnlockCode;
+                            code = BS.ProtocolCode.ApplySecondaryPasswordNoneUnlockCode;
                             break;
                         }
                         case 21: {
-                            val1 = BS.ProtocolCode.ReqApplySecondaryPasswordNoneUnlockCode;
+                            code = BS.ProtocolCode.ReqApplySecondaryPasswordNoneUnlockCode;
                             break;
                         }
                         // The 10101–10112 block comes before 10001 in the source. Look codes up by
                         // value, not by position.
                         case 10101: {
-                            val1 = BS.ProtocolCode.ReqCreateUser;
+                            code = BS.ProtocolCode.ReqCreateUser;
                             break;
                         }
                         case 10102: {
-                            val1 = BS.ProtocolCode.ReqCreateUserBasicPopularity;
+                            code = BS.ProtocolCode.ReqCreateUserBasicPopularity;
                             break;
                         }
                         case 10103: {
-                            val1 = BS.ProtocolCode.ReqRemoveItem;
+                            code = BS.ProtocolCode.ReqRemoveItem;
                             break;
                         }
                         case 10104: {
-                            val1 = BS.ProtocolCode.ReqResetMemberShip;
+                            code = BS.ProtocolCode.ReqResetMemberShip;
                             break;
                         }
                         case 10105: {
-                            val1 = BS.ProtocolCode.ReqResetMemberShipDate;
+                            code = BS.ProtocolCode.ReqResetMemberShipDate;
                             break;
                         }
                         case 10106: {
-                            val1 = BS.ProtocolCode.ReqSetCash;
+                            code = BS.ProtocolCode.ReqSetCash;
                             break;
                         }
                         case 10107: {
-                            val1 = BS.ProtocolCode.ReqGetOtherUserCash;
+                            code = BS.ProtocolCode.ReqGetOtherUserCash;
                             break;
                         }
                         case 10108: {
-                            val1 = BS.ProtocolCode.ReqSetCashToOtherUser;
+                            code = BS.ProtocolCode.ReqSetCashToOtherUser;
                             break;
                         }
                         case 10109: {
-                            val1 = BS.ProtocolCode.ReqChangeUserState;
+                            code = BS.ProtocolCode.ReqChangeUserState;
                             break;
                         }
                         case 10110: {
-                            val1 = BS.ProtocolCode.ReqAddAssetCard;
+                            code = BS.ProtocolCode.ReqAddAssetCard;
                             break;
                         }
                         case 10111: {
-                            val1 = BS.ProtocolCode.ReqGetAssetCard;
+                            code = BS.ProtocolCode.ReqGetAssetCard;
                             break;
                         }
                         case 10112: {
-                            val1 = BS.ProtocolCode.ReqChangeEquipAssetCardOrder;
+                            code = BS.ProtocolCode.ReqChangeEquipAssetCardOrder;
                             break;
                         }
                         case 10001: {
-                            val1 = BS.ProtocolCode.GetUserInfo;
+                            code = BS.ProtocolCode.GetUserInfo;
                             break;
                         }
                         case 10002: {
-                            val1 = BS.ProtocolCode.ReqUserServerHistory;
+                            code = BS.ProtocolCode.ReqUserServerHistory;
                             break;
                         }
                         case 10003: {
-                            val1 = BS.ProtocolCode.ReqExpUp;
+                            code = BS.ProtocolCode.ReqExpUp;
                             break;
                         }
                         case 10004: {
-                            val1 = BS.ProtocolCode.GetItemAll;
+                            code = BS.ProtocolCode.GetItemAll;
                             break;
                         }
                         case 10005: {
-                            val1 = BS.ProtocolCode.ReqCreateCharacter;
+                            code = BS.ProtocolCode.ReqCreateCharacter;
                             break;
                         }
                         case 10006: {
-                            val1 = BS.ProtocolCode.ReqSetEquipItem;
+                            code = BS.ProtocolCode.ReqSetEquipItem;
                             break;
                         }
                         case 10007: {
-                            val1 = BS.ProtocolCode.ReqAddCash;
+                            code = BS.ProtocolCode.ReqAddCash;
                             break;
                         }
                         case 10008: {
-                            val1 = BS.ProtocolCode.ReqAddGold;
+                            code = BS.ProtocolCode.ReqAddGold;
                             break;
                         }
                         case 10009: {
-                            val1 = BS.ProtocolCode.ReqAddServerInventory;
+                            code = BS.ProtocolCode.ReqAddServerInventory;
                             break;
                         }
                         case 10010: {
-                            val1 = BS.ProtocolCode.ReqSalePackage;
+                            code = BS.ProtocolCode.ReqSalePackage;
                             break;
                         }
                         case 10011: {
-                            val1 = BS.ProtocolCode.ReqSetEquipTitle;
+                            code = BS.ProtocolCode.ReqSetEquipTitle;
                             break;
                         }
                         case 10012: {
-                            val1 = BS.ProtocolCode.ReqSetUserInfo__v10012;
+                            code = BS.ProtocolCode.ReqSetUserInfo__v10012;
                             break;
                         }
                         case 10013: {
-                            val1 = BS.ProtocolCode.ReqBuyItem;
+                            code = BS.ProtocolCode.ReqBuyItem;
                             break;
                         }
                         case 10014: {
-                            val1 = BS.ProtocolCode.ReqSellItem__v10014;
+                            code = BS.ProtocolCode.ReqSellItem__v10014;
                             break;
                         }
                         case 10015: {
-                            val1 = BS.ProtocolCode.GetCommonQuest;
+                            code = BS.ProtocolCode.GetCommonQuest;
                             break;
                         }
                         case 10016: {
-                            val1 = BS.ProtocolCode.ReqEndMission;
+                            code = BS.ProtocolCode.ReqEndMission;
                             break;
                         }
                         case 10017: {
-                            val1 = BS.ProtocolCode.ReqSetExpireMission;
+                            code = BS.ProtocolCode.ReqSetExpireMission;
                             break;
                         }
                         case 10018: {
-                            val1 = BS.ProtocolCode.DisAssemblyItem;
+                            code = BS.ProtocolCode.DisAssemblyItem;
                             break;
                         }
                         case 10019: {
-                            val1 = BS.ProtocolCode.Upgrade;
+                            code = BS.ProtocolCode.Upgrade;
                             break;
                         }
                         case 10020: {
-                            val1 = BS.ProtocolCode.ResetAbilityGrowth;
+                            code = BS.ProtocolCode.ResetAbilityGrowth;
                             break;
                         }
                         case 10021: {
-                            val1 = BS.ProtocolCode.PopularityUp;
+                            code = BS.ProtocolCode.PopularityUp;
                             break;
                         }
                         case 10022: {
-                            val1 = BS.ProtocolCode.GetMailAll;
+                            code = BS.ProtocolCode.GetMailAll;
                             break;
                         }
                         case 10023: {
-                            val1 = BS.ProtocolCode.CheckMailAll;
+                            code = BS.ProtocolCode.CheckMailAll;
                             break;
                         }
                         case 10024: {
-                            val1 = BS.ProtocolCode.ReadMail__v10024;
+                            code = BS.ProtocolCode.ReadMail__v10024;
                             break;
                         }
                         case 10025: {
-                            val1 = BS.ProtocolCode.GetMailItem;
+                            code = BS.ProtocolCode.GetMailItem;
                             break;
                         }
                         case 10026: {
-                            val1 = BS.ProtocolCode.DeleteMail__v10026;
+                            code = BS.ProtocolCode.DeleteMail__v10026;
                             break;
                         }
                         case 10027: {
-                            val1 = BS.ProtocolCode.GetHonorMedalByUser;
+                            code = BS.ProtocolCode.GetHonorMedalByUser;
                             break;
                         }
                         case 10028: {
-                            val1 = BS.ProtocolCode.ReqSetHonorMedalByUser;
+                            code = BS.ProtocolCode.ReqSetHonorMedalByUser;
                             break;
                         }
                         case 10029: {
-                            val1 = BS.ProtocolCode.ReqExchangeForHonorMedal;
+                            code = BS.ProtocolCode.ReqExchangeForHonorMedal;
                             break;
                         }
                         case 10030: {
-                            val1 = BS.ProtocolCode.ReqGetSkillCooltime;
+                            code = BS.ProtocolCode.ReqGetSkillCooltime;
                             break;
                         }
                         case 10031: {
-                            val1 = BS.ProtocolCode.ReqAddSetEquipFoodItem;
+                            code = BS.ProtocolCode.ReqAddSetEquipFoodItem;
                             break;
                         }
                         case 10032: {
-                            val1 = BS.ProtocolCode.ReqGetFoodPoint;
+                            code = BS.ProtocolCode.ReqGetFoodPoint;
                             break;
                         }
                         case 10033: {
-                            val1 = BS.ProtocolCode.ReqUseSkillItem;
+                            code = BS.ProtocolCode.ReqUseSkillItem;
                             break;
                         }
                         case 10034: {
-                            val1 = BS.ProtocolCode.ReqGetCustomSetList;
+                            code = BS.ProtocolCode.ReqGetCustomSetList;
                             break;
                         }
                         case 10035: {
-                            val1 = BS.ProtocolCode.ReqSaveCustomSet;
+                            code = BS.ProtocolCode.ReqSaveCustomSet;
                             break;
                         }
                         case 10036: {
-                            val1 = BS.ProtocolCode.ReqUseCustomSet;
+                            code = BS.ProtocolCode.ReqUseCustomSet;
                             break;
                         }
                         case 10037: {
-                            val1 = BS.ProtocolCode.ReqDeleteCustomSet;
+                            code = BS.ProtocolCode.ReqDeleteCustomSet;
                             break;
                         }
                         case 10038: {
-                            val1 = BS.ProtocolCode.ReqRandomUserEquipGradeUp;
+                            code = BS.ProtocolCode.ReqRandomUserEquipGradeUp;
                             break;
                         }
                         case 10039: {
-                            val1 = BS.ProtocolCode.ReqRandomUpgrade;
+                            code = BS.ProtocolCode.ReqRandomUpgrade;
                             break;
                         }
                         case 10040: {
-                            val1 = BS.ProtocolCode.ReqRandomOptionChange;
+                            code = BS.ProtocolCode.ReqRandomOptionChange;
                             break;
                         }
                         case 10041: {
-                            val1 = BS.ProtocolCode.ReqCharacterRename__v10041;
+                            code = BS.ProtocolCode.ReqCharacterRename__v10041;
                             break;
                         }
                         case 10042: {
-                            val1 = BS.ProtocolCode.ReqGetSecondaryCharacter;
+                            code = BS.ProtocolCode.ReqGetSecondaryCharacter;
                             break;
                         }
                         case 10043: {
-                            val1 = BS.ProtocolCode.ReqGetSecondaryQuest;
+                            code = BS.ProtocolCode.ReqGetSecondaryQuest;
                             break;
                         }
                         case 10044: {
-                            val1 = BS.ProtocolCode.ReqResetTotalPlusPopularity;
+                            code = BS.ProtocolCode.ReqResetTotalPlusPopularity;
                             break;
                         }
                         case 10045: {
-                            val1 = BS.ProtocolCode.ReqGetUserCampaignQuest;
+                            code = BS.ProtocolCode.ReqGetUserCampaignQuest;
                             break;
                         }
                         case 10046: {
-                            val1 = BS.ProtocolCode.ReqGetUserCampaignQuestProgress;
+                            code = BS.ProtocolCode.ReqGetUserCampaignQuestProgress;
                             break;
                         }
                         case 10047: {
-                            val1 = BS.ProtocolCode.ReqEndCampaignMission;
+                            code = BS.ProtocolCode.ReqEndCampaignMission;
                             break;
                         }
                         case 10048: {
-                            val1 = BS.ProtocolCode.ReqGetCampaignQuestReward;
+                            code = BS.ProtocolCode.ReqGetCampaignQuestReward;
                             break;
                         }
                         case 10049: {
-                            val1 = BS.ProtocolCode.ReqMovingUserEquipSlotToOwned;
+                            code = BS.ProtocolCode.ReqMovingUserEquipSlotToOwned;
                             break;
                         }
                         case 10050: {
-                            val1 = BS.ProtocolCode.ReqMovingUserEquipOwnedToSlot;
+                            code = BS.ProtocolCode.ReqMovingUserEquipOwnedToSlot;
                             break;
                         }
                         // This block starts the 20001 range. The 20013–20014 and 20015 onward
                         // entries come after the 201xx block further down, not here.
                         case 20001: {
-                            val1 = BS.ProtocolCode.GetUserPlayBacks;
+                            code = BS.ProtocolCode.GetUserPlayBacks;
                             break;
                         }
                         case 20002: {
-                            val1 = BS.ProtocolCode.GetPlayBackHistory;
+                            code = BS.ProtocolCode.GetPlayBackHistory;
                             break;
                         }
                         case 20003: {
-                            val1 = BS.ProtocolCode.GetPlayBackDetail;
+                            code = BS.ProtocolCode.GetPlayBackDetail;
                             break;
                         }
                         case 20004: {
-                            val1 = BS.ProtocolCode.ChangePhase;
+                            code = BS.ProtocolCode.ChangePhase;
                             break;
                         }
                         case 20005: {
-                            val1 = BS.ProtocolCode.SetAttackCommands;
+                            code = BS.ProtocolCode.SetAttackCommands;
                             break;
                         }
                         case 20006: {
-                            val1 = BS.ProtocolCode.GetUsersByRank;
+                            code = BS.ProtocolCode.GetUsersByRank;
                             break;
                         }
                         case 20007: {
-                            val1 = BS.ProtocolCode.ReqChangeArenaRank;
+                            code = BS.ProtocolCode.ReqChangeArenaRank;
                             break;
                         }
                         case 20008: {
-                            val1 = BS.ProtocolCode.ReqArenaResult;
+                            code = BS.ProtocolCode.ReqArenaResult;
                             break;
                         }
                         // Wire value 20009 is the code that carries the arena reward request, as
                         // in the worked bytes above.
                         case 20009: {
-                            val1 = BS.ProtocolCode.GetArenaReward;
+                            code = BS.ProtocolCode.GetArenaReward;
                             break;
                         }
                         case 20010: {
-                            val1 = BS.ProtocolCode.ReqArenaUserInfo;
+                            code = BS.ProtocolCode.ReqArenaUserInfo;
                             break;
                         }
                         case 20011: {
-                            val1 = BS.ProtocolCode.ReqBattleGroundResult;
+                            code = BS.ProtocolCode.ReqBattleGroundResult;
                             break;
                         }
                         case 20012: {
-                            val1 = BS.ProtocolCode.UpdateReplayAndResetArena;
+                            code = BS.ProtocolCode.UpdateReplayAndResetArena;
                             break;
                         }
                         case 20101: {
-                            val1 = BS.ProtocolCode.ReqSetTacticsCommands;
+                            code = BS.ProtocolCode.ReqSetTacticsCommands;
                             break;
                         }
                         case 20102: {
-                            val1 = BS.ProtocolCode.ReqGetPlayZone;
+                            code = BS.ProtocolCode.ReqGetPlayZone;
                             break;
                         }
                         case 20103: {
-                            val1 = BS.ProtocolCode.ResetLootingBattlegroundRespawn;
+                            code = BS.ProtocolCode.ResetLootingBattlegroundRespawn;
                             break;
                         }
                         case 20104: {
-                            val1 = BS.ProtocolCode.HealLootingBattlegroundTroop;
+                            code = BS.ProtocolCode.HealLootingBattlegroundTroop;
                             break;
                         }
                         case 20105: {
-                            val1 = BS.ProtocolCode.GetLootingInfo;
+                            code = BS.ProtocolCode.GetLootingInfo;
                             break;
                         }
                         case 20106: {
-                            val1 = BS.ProtocolCode.GetLootingHistory;
+                            code = BS.ProtocolCode.GetLootingHistory;
                             break;
                         }
                         case 20107: {
-                            val1 = BS.ProtocolCode.GetLootingMyStatus;
+                            code = BS.ProtocolCode.GetLootingMyStatus;
                             break;
                         }
                         case 20108: {
-                            val1 = BS.ProtocolCode.GetLootingRankingList;
+                            code = BS.ProtocolCode.GetLootingRankingList;
                             break;
                         }
                         case 20109: {
-                            val1 = BS.ProtocolCode.ReqLootingBattlegroundResult;
+                            code = BS.ProtocolCode.ReqLootingBattlegroundResult;
                             break;
                         }
                         case 20110: {
-                            val1 = BS.ProtocolCode.BuyLootingBattlegroundZone;
+                            code = BS.ProtocolCode.BuyLootingBattlegroundZone;
                             break;
                         }
                         case 20111: {
-                            val1 = BS.ProtocolCode.AddLootingBattlegroundFood;
+                            code = BS.ProtocolCode.AddLootingBattlegroundFood;
                             break;
                         }
                         case 20112: {
-                            val1 = BS.ProtocolCode.CancelLootingMatchingRequest;
+                            code = BS.ProtocolCode.CancelLootingMatchingRequest;
                             break;
                         }
                         // Codes 20013 and 20014 follow 20112 in the source but belong to the 200xx
                         // range. Their position has no effect on matching.
                         case 20013: {
-                            val1 = BS.ProtocolCode.GetUserHonorMedalLookupByNickname;
+                            code = BS.ProtocolCode.GetUserHonorMedalLookupByNickname;
                             break;
                         }
                         case 20014: {
-                            val1 = BS.ProtocolCode.GetUserHonorMedalLookupByUserID;
+                            code = BS.ProtocolCode.GetUserHonorMedalLookupByUserID;
                             break;
                         }
                         case 20201: {
-                            val1 = BS.ProtocolCode.ReqGetStore__v20201;
+                            code = BS.ProtocolCode.ReqGetStore__v20201;
                             break;
                         }
                         case 20202: {
-                            val1 = BS.ProtocolCode.SetUserServerOpen;
+                            code = BS.ProtocolCode.SetUserServerOpen;
                             break;
                         }
                         case 20203: {
-                            val1 = BS.ProtocolCode.ReqUsedCouponItem;
+                            code = BS.ProtocolCode.ReqUsedCouponItem;
                             break;
                         }
                         case 20204: {
-                            val1 = BS.ProtocolCode.ReqStoreUserList;
+                            code = BS.ProtocolCode.ReqStoreUserList;
                             break;
                         }
                         case 20015: {
-                            val1 = BS.ProtocolCode.ReqGetUserOption;
+                            code = BS.ProtocolCode.ReqGetUserOption;
                             break;
                         }
                         case 20016: {
-                            val1 = BS.ProtocolCode.ReqSetUserOption;
+                            code = BS.ProtocolCode.ReqSetUserOption;
                             break;
                         }
                         case 20017: {
-                            val1 = BS.ProtocolCode.ReqShutDown;
+                            code = BS.ProtocolCode.ReqShutDown;
                             break;
                         }
                         case 20018: {
-                            val1 = BS.ProtocolCode.ReqSendNotice;
+                            code = BS.ProtocolCode.ReqSendNotice;
                             break;
                         }
                         case 20019: {
-                            val1 = BS.ProtocolCode.GetMyGuildInfo;
+                            code = BS.ProtocolCode.GetMyGuildInfo;
                             break;
                         }
                         case 20020: {
-                            val1 = BS.ProtocolCode.ReqGetGuildInfoByGuildName;
+                            code = BS.ProtocolCode.ReqGetGuildInfoByGuildName;
                             break;
                         }
                         case 20021: {
-                            val1 = BS.ProtocolCode.ReqGetGuildInfoByGuildMaster;
+                            code = BS.ProtocolCode.ReqGetGuildInfoByGuildMaster;
                             break;
                         }
                         case 20022: {
-                            val1 = BS.ProtocolCode.ReqMoveByServerName;
+                            code = BS.ProtocolCode.ReqMoveByServerName;
                             break;
                         }
                         case 20023: {
-                            val1 = BS.ProtocolCode.ReqMoveByServerIndex;
+                            code = BS.ProtocolCode.ReqMoveByServerIndex;
                             break;
                         }
                         case 20024: {
-                            val1 = BS.ProtocolCode.ReqGetServerList__v20024;
+                            code = BS.ProtocolCode.ReqGetServerList__v20024;
                             break;
                         }
                         case 20025: {
-                            val1 = BS.ProtocolCode.ReqGetMail__v20025;
+                            code = BS.ProtocolCode.ReqGetMail__v20025;
                             break;
                         }
                         case 20026: {
-                            val1 = BS.ProtocolCode.ReqGetMailByKeyword;
+                            code = BS.ProtocolCode.ReqGetMailByKeyword;
                             break;
                         }
                         case 20027: {
-                            val1 = BS.ProtocolCode.ReqSecondaryPasswordLockSwitching;
+                            code = BS.ProtocolCode.ReqSecondaryPasswordLockSwitching;
                             break;
                         }
                         case 20028: {
-                            val1 = BS.ProtocolCode.ReqDropMail;
+                            code = BS.ProtocolCode.ReqDropMail;
                             break;
                         }
                         case 20029: {
-                            val1 = BS.ProtocolCode.ReqGetMailPage;
+                            code = BS.ProtocolCode.ReqGetMailPage;
                             break;
                         }
                         case 20030: {
-                            val1 = BS.ProtocolCode.ReqSetUserState;
+                            code = BS.ProtocolCode.ReqSetUserState;
                             break;
                         }
                         case 20031: {
-                            val1 = BS.ProtocolCode.ReqPlayStart;
+                            code = BS.ProtocolCode.ReqPlayStart;
                             break;
                         }
                         case 20032: {
-                            val1 = BS.ProtocolCode.ReqPlayStop;
+                            code = BS.ProtocolCode.ReqPlayStop;
                             break;
                         }
                         case 20033: {
-                            val1 = BS.ProtocolCode.ReqSessionInfo;
+                            code = BS.ProtocolCode.ReqSessionInfo;
                             break;
                         }
                         case 20034: {
-                            val1 = BS.ProtocolCode.ReqSetAllParty;
+                            code = BS.ProtocolCode.ReqSetAllParty;
                             break;
                         }
                         case 20035: {
-                            val1 = BS.ProtocolCode.ReqUserMoveParty;
+                            code = BS.ProtocolCode.ReqUserMoveParty;
                             break;
                         }
                         case 20036: {
-                            val1 = BS.ProtocolCode.ReqDropUser;
+                            code = BS.ProtocolCode.ReqDropUser;
                             break;
                         }
                         case 20037: {
-                            val1 = BS.ProtocolCode.ReqServerMail;
+                            code = BS.ProtocolCode.ReqServerMail;
                             break;
                         }
                         case 20038: {
-                            val1 = BS.ProtocolCode.ReqServerMailByAll;
+                            code = BS.ProtocolCode.ReqServerMailByAll;
                             break;
                         }
                         case 20039: {
-                            val1 = BS.ProtocolCode.SetUserServerClose;
+                            code = BS.ProtocolCode.SetUserServerClose;
                             break;
                         }
                         case 20040: {
-                            val1 = BS.ProtocolCode.SetServerType;
+                            code = BS.ProtocolCode.SetServerType;
                             break;
                         }
                         case 20041: {
-                            val1 = BS.ProtocolCode.ReqPunishmentCharacter;
+                            code = BS.ProtocolCode.ReqPunishmentCharacter;
                             break;
                         }
                         case 20042: {
-                            val1 = BS.ProtocolCode.ReqCancelPunishmentCharacter;
+                            code = BS.ProtocolCode.ReqCancelPunishmentCharacter;
                             break;
                         }
                         case 20043: {
-                            val1 = BS.ProtocolCode.ReqAddServerGold;
+                            code = BS.ProtocolCode.ReqAddServerGold;
                             break;
                         }
                         case 20044: {
-                            val1 = BS.ProtocolCode.ReqAddExp__v20044;
+                            code = BS.ProtocolCode.ReqAddExp__v20044;
                             break;
                         }
                         case 20045: {
-                            val1 = BS.ProtocolCode.ReqGetUserInfoDetail;
+                            code = BS.ProtocolCode.ReqGetUserInfoDetail;
                             break;
                         }
                         case 20046: {
-                            val1 = BS.ProtocolCode.ReqGetCacheDataCount;
+                            code = BS.ProtocolCode.ReqGetCacheDataCount;
                             break;
                         }
                         case 20047: {
-                            val1 = BS.ProtocolCode.ReqGetCacheData;
+                            code = BS.ProtocolCode.ReqGetCacheData;
                             break;
                         }
                         case 20048: {
-                            val1 = BS.ProtocolCode.ReqGetCacheDataRe;
+                            code = BS.ProtocolCode.ReqGetCacheDataRe;
                             break;
                         }
                         case 20049: {
-                            val1 = BS.ProtocolCode.ReqAddPackage;
+                            code = BS.ProtocolCode.ReqAddPackage;
                             break;
                         }
                         case 20050: {
-                            val1 = BS.ProtocolCode.ReqExpUpToUser;
+                            code = BS.ProtocolCode.ReqExpUpToUser;
                             break;
                         }
                         case 20051: {
-                            val1 = BS.ProtocolCode.ReqMemberShipReset;
+                            code = BS.ProtocolCode.ReqMemberShipReset;
                             break;
                         }
                         case 20052: {
-                            val1 = BS.ProtocolCode.ReqCheckDBConnection;
+                            code = BS.ProtocolCode.ReqCheckDBConnection;
                             break;
                         }
                         case 20053: {
-                            val1 = BS.ProtocolCode.ReqResetArenaRank;
+                            code = BS.ProtocolCode.ReqResetArenaRank;
                             break;
                         }
                         case 20054: {
-                            val1 = BS.ProtocolCode.ReqCheckTest;
+                            code = BS.ProtocolCode.ReqCheckTest;
                             break;
                         }
                         case 20055: {
-                            val1 = BS.ProtocolCode.ReqNewDrop;
+                            code = BS.ProtocolCode.ReqNewDrop;
                             break;
                         }
                         case 20056: {
-                            val1 = BS.ProtocolCode.ReqKickUser;
+                            code = BS.ProtocolCode.ReqKickUser;
                             break;
                         }
                         case 20057: {
-                            val1 = BS.ProtocolCode.ReqAddAssetCardServerAdmin;
+                            code = BS.ProtocolCode.ReqAddAssetCardServerAdmin;
                             break;
                         }
                         case 20058: {
-                            val1 = BS.ProtocolCode.ServerAdminGetAssetCard;
+                            code = BS.ProtocolCode.ServerAdminGetAssetCard;
                             break;
                         }
                         case 20059: {
-                            val1 = BS.ProtocolCode.ReqBlockUser;
+                            code = BS.ProtocolCode.ReqBlockUser;
                             break;
                         }
                         case 20060: {
-                            val1 = BS.ProtocolCode.ReqUnBlockUser;
+                            code = BS.ProtocolCode.ReqUnBlockUser;
                             break;
                         }
                         case 20061: {
-                            val1 = BS.ProtocolCode.ReqBlockUserList;
+                            code = BS.ProtocolCode.ReqBlockUserList;
                             break;
                         }
                         case 20062: {
-                            val1 = BS.ProtocolCode.ReqExpUpAll;
+                            code = BS.ProtocolCode.ReqExpUpAll;
                             break;
                         }
                         // There is a gap from 20063 to 20520. Values in it have no case and are
                         // rejected.
                         case 20521: {
-                            val1 = BS.ProtocolCode.ReqGetGuildInfo;
+                            code = BS.ProtocolCode.ReqGetGuildInfo;
                             break;
                         }
                         case 20522: {
-                            val1 = BS.ProtocolCode.ReqResetPopularity;
+                            code = BS.ProtocolCode.ReqResetPopularity;
                             break;
                         }
                         case 20523: {
-                            val1 = BS.ProtocolCode.ReqResetPopularityItemSearch;
+                            code = BS.ProtocolCode.ReqResetPopularityItemSearch;
                             break;
                         }
                         case 20524: {
-                            val1 = BS.ProtocolCode.ReqUserWithdrawByServer;
+                            code = BS.ProtocolCode.ReqUserWithdrawByServer;
                             break;
                         }
                         case 20525: {
-                            val1 = BS.ProtocolCode.ReqGetSoloMatchingRequestUserCount;
+                            code = BS.ProtocolCode.ReqGetSoloMatchingRequestUserCount;
                             break;
                         }
                         case 20526: {
-                            val1 = BS.ProtocolCode.ReqSetSoloMatchingRequestUserCount;
+                            code = BS.ProtocolCode.ReqSetSoloMatchingRequestUserCount;
                             break;
                         }
                         case 20601: {
-                            val1 = BS.ProtocolCode.ReqMessage;
+                            code = BS.ProtocolCode.ReqMessage;
                             break;
                         }
                         case 20602: {
-                            val1 = BS.ProtocolCode.ReqMessageToAll;
+                            code = BS.ProtocolCode.ReqMessageToAll;
                             break;
                         }
                         case 20603: {
-                            val1 = BS.ProtocolCode.ReqMessageByServer;
+                            code = BS.ProtocolCode.ReqMessageByServer;
                             break;
                         }
                         case 20604: {
-                            val1 = BS.ProtocolCode.ReqMessageByGuildLevel;
+                            code = BS.ProtocolCode.ReqMessageByGuildLevel;
                             break;
                         }
                         case 20605: {
-                            val1 = BS.ProtocolCode.ReqMessageToUserNum;
+                            code = BS.ProtocolCode.ReqMessageToUserNum;
                             break;
                         }
                         case 20606: {
-                            val1 = BS.ProtocolCode.ReqMessageOther;
+                            code = BS.ProtocolCode.ReqMessageOther;
                             break;
                         }
                         case 20607: {
-                            val1 = BS.ProtocolCode.ReqMessageOtherByServer;
+                            code = BS.ProtocolCode.ReqMessageOtherByServer;
                             break;
                         }
                         case 20608: {
-                            val1 = BS.ProtocolCode.ReqMessageOtherByGuildLevel;
+                            code = BS.ProtocolCode.ReqMessageOtherByGuildLevel;
                             break;
                         }
                         case 20609: {
-                            val1 = BS.ProtocolCode.ReqMessageOtherByCustomUser;
+                            code = BS.ProtocolCode.ReqMessageOtherByCustomUser;
                             break;
                         }
                         case 20610: {
-                            val1 = BS.ProtocolCode.ReqMessageReward;
+                            code = BS.ProtocolCode.ReqMessageReward;
                             break;
                         }
                         case 20701: {
-                            val1 = BS.ProtocolCode.ReqCreateGuild__v20701;
+                            code = BS.ProtocolCode.ReqCreateGuild__v20701;
                             break;
                         }
                         case 20702: {
-                            val1 = BS.ProtocolCode.ReqJoinGuild__v20702;
+                            code = BS.ProtocolCode.ReqJoinGuild__v20702;
                             break;
                         }
                         case 20703: {
-                            val1 = BS.ProtocolCode.ReqSecedeGuild;
+                            code = BS.ProtocolCode.ReqSecedeGuild;
                             break;
                         }
                         case 20704: {
-                            val1 = BS.ProtocolCode.ReqSessionInfoUsingGuild;
+                            code = BS.ProtocolCode.ReqSessionInfoUsingGuild;
                             break;
                         }
                         case 20705: {
-                            val1 = BS.ProtocolCode.ReqDropGuild;
+                            code = BS.ProtocolCode.ReqDropGuild;
                             break;
                         }
                         case 20706: {
-                            val1 = BS.ProtocolCode.ReqRequestGuildToUser;
+                            code = BS.ProtocolCode.ReqRequestGuildToUser;
                             break;
                         }
                         case 20707: {
-                            val1 = BS.ProtocolCode.ReqResponseGuildToUser;
+                            code = BS.ProtocolCode.ReqResponseGuildToUser;
                             break;
                         }
                         case 20708: {
-                            val1 = BS.ProtocolCode.ReqRemoveUserMemberShipGuild;
+                            code = BS.ProtocolCode.ReqRemoveUserMemberShipGuild;
                             break;
                         }
                         case 20709: {
-                            val1 = BS.ProtocolCode.ReqUpdateGuildToUser;
+                            code = BS.ProtocolCode.ReqUpdateGuildToUser;
                             break;
                         }
                         case 20710: {
-                            val1 = BS.ProtocolCode.ReqUserNickToGuildID;
+                            code = BS.ProtocolCode.ReqUserNickToGuildID;
                             break;
                         }
                         case 20711: {
-                            val1 = BS.ProtocolCode.ReqUpgradeGuild;
+                            code = BS.ProtocolCode.ReqUpgradeGuild;
                             break;
                         }
                         case 20712: {
-                            val1 = BS.ProtocolCode.ReqSetRoleGuildMemberShipToUser;
+                            code = BS.ProtocolCode.ReqSetRoleGuildMemberShipToUser;
                             break;
                         }
                         case 20713: {
-                            val1 = BS.ProtocolCode.ReqSetRoleGuildSubMasterToUser;
+                            code = BS.ProtocolCode.ReqSetRoleGuildSubMasterToUser;
                             break;
                         }
                         case 20714: {
-                            val1 = BS.ProtocolCode.ReqSetRoleGuildMasterToUser;
+                            code = BS.ProtocolCode.ReqSetRoleGuildMasterToUser;
                             break;
                         }
                         case 20715: {
-                            val1 = BS.ProtocolCode.ReqSetUserGuildGradeToUser;
+                            code = BS.ProtocolCode.ReqSetUserGuildGradeToUser;
                             break;
                         }
                         case 20716: {
-                            val1 = BS.ProtocolCode.ReqUpdateGuildMark;
+                            code = BS.ProtocolCode.ReqUpdateGuildMark;
                             break;
                         }
                         case 20717: {
-                            val1 = BS.ProtocolCode.ReqGetUserGuildLog;
+                            code = BS.ProtocolCode.ReqGetUserGuildLog;
                             break;
                         }
                         case 20718: {
-                            val1 = BS.ProtocolCode.ReqGetGuildRankingInfo;
+                            code = BS.ProtocolCode.ReqGetGuildRankingInfo;
                             break;
                         }
                         case 20719: {
-                            val1 = BS.ProtocolCode.ReqSendGuildMail;
+                            code = BS.ProtocolCode.ReqSendGuildMail;
                             break;
                         }
                         case 20720: {
-                            val1 = BS.ProtocolCode.ReqGetGuildMemberInfo;
+                            code = BS.ProtocolCode.ReqGetGuildMemberInfo;
                             break;
                         }
                         case 20721: {
-                            val1 = BS.ProtocolCode.ReqGetGuildBuildingInfo;
+                            code = BS.ProtocolCode.ReqGetGuildBuildingInfo;
                             break;
                         }
                         case 20722: {
-                            val1 = BS.ProtocolCode.ReqUseGuildBuildingInfoStat;
+                            code = BS.ProtocolCode.ReqUseGuildBuildingInfoStat;
                             break;
                         }
                         case 20723: {
-                            val1 = BS.ProtocolCode.ReqGetGuildEventInfo;
+                            code = BS.ProtocolCode.ReqGetGuildEventInfo;
                             break;
                         }
                         case 20724: {
-                            val1 = BS.ProtocolCode.ReqSetUseGuildEventInfo;
+                            code = BS.ProtocolCode.ReqSetUseGuildEventInfo;
                             break;
                         }
                         case 20725: {
-                            val1 = BS.ProtocolCode.ReqGetGuildBossQuestInfo;
+                            code = BS.ProtocolCode.ReqGetGuildBossQuestInfo;
                             break;
                         }
                         case 20726: {
-                            val1 = BS.ProtocolCode.ReqGetGuildBossQuestList;
+                            code = BS.ProtocolCode.ReqGetGuildBossQuestList;
                             break;
                         }
                         case 20727: {
-                            val1 = BS.ProtocolCode.ReqSetGuildBossQuest;
+                            code = BS.ProtocolCode.ReqSetGuildBossQuest;
                             break;
                         }
                         case 20728: {
-                            val1 = BS.ProtocolCode.ReqGetGuildBossByGuild;
+                            code = BS.ProtocolCode.ReqGetGuildBossByGuild;
                             break;
                         }
                         case 20729: {
-                            val1 = BS.ProtocolCode.ReqGetMyGuildBossQuest;
+                            code = BS.ProtocolCode.ReqGetMyGuildBossQuest;
                             break;
                         }
                         case 20730: {
-                            val1 = BS.ProtocolCode.ReqGetGuildBossList;
+                            code = BS.ProtocolCode.ReqGetGuildBossList;
                             break;
                         }
                         case 20731: {
-                            val1 = BS.ProtocolCode.ReqSetGuildMissionAtGuildBossJoinUser;
+                            code = BS.ProtocolCode.ReqSetGuildMissionAtGuildBossJoinUser;
                             break;
                         }
                         case 20732: {
-                            val1 = BS.ProtocolCode.ReqGetGuildMissionAtGuildBossJoinUser;
+                            code = BS.ProtocolCode.ReqGetGuildMissionAtGuildBossJoinUser;
                             break;
                         }
                         case 20733: {
-                            val1 = BS.ProtocolCode.ReqGuildMissionStateUpdate;
+                            code = BS.ProtocolCode.ReqGuildMissionStateUpdate;
                             break;
                         }
                         case 20734: {
-                            val1 = BS.ProtocolCode.ReqSetEventSchedule;
+                            code = BS.ProtocolCode.ReqSetEventSchedule;
                             break;
                         }
                         case 20735: {
-                            val1 = BS.ProtocolCode.ReqGetLastBossTimeByUserID;
+                            code = BS.ProtocolCode.ReqGetLastBossTimeByUserID;
                             break;
                         }
                         case 20736: {
-                            val1 = BS.ProtocolCode.ReqAddGuildPoint;
+                            code = BS.ProtocolCode.ReqAddGuildPoint;
                             break;
                         }
                         case 20737: {
-                            val1 = BS.ProtocolCode.ReqResetGuildDailyQuest;
+                            code = BS.ProtocolCode.ReqResetGuildDailyQuest;
                             break;
                         }
                         case 20738: {
-                            val1 = BS.ProtocolCode.ReqPassGuildDailyQuest;
+                            code = BS.ProtocolCode.ReqPassGuildDailyQuest;
                             break;
                         }
                         case 20801: {
-                            val1 = BS.ProtocolCode.ReqGetUserGuild;
+                            code = BS.ProtocolCode.ReqGetUserGuild;
                             break;
                         }
                         case 20802: {
-                            val1 = BS.ProtocolCode.ReqGetAllGuildInfoByGuildName;
+                            code = BS.ProtocolCode.ReqGetAllGuildInfoByGuildName;
                             break;
                         }
                         case 20803: {
-                            val1 = BS.ProtocolCode.ReqGetUserGuildMasterLookup;
+                            code = BS.ProtocolCode.ReqGetUserGuildMasterLookup;
                             break;
                         }
                         case 20804: {
-                            val1 = BS.ProtocolCode.ReqRecruitmentRegistrationGuild;
+                            code = BS.ProtocolCode.ReqRecruitmentRegistrationGuild;
                             break;
                         }
                         case 20805: {
-                            val1 = BS.ProtocolCode.ReqUpdateRecruitmentGuild;
+                            code = BS.ProtocolCode.ReqUpdateRecruitmentGuild;
                             break;
                         }
                         case 20806: {
-                            val1 = BS.ProtocolCode.ReqGetRecruitmentGuild;
+                            code = BS.ProtocolCode.ReqGetRecruitmentGuild;
                             break;
                         }
                         case 20807: {
-                            val1 = BS.ProtocolCode.ReqGetUserRecruitmentGuild;
+                            code = BS.ProtocolCode.ReqGetUserRecruitmentGuild;
                             break;
                         }
                         case 20808: {
-                            val1 = BS.ProtocolCode.ReqApplyGuild;
+                            code = BS.ProtocolCode.ReqApplyGuild;
                             break;
                         }
                         case 20809: {
-                            val1 = BS.ProtocolCode.ReqGetApplyGuildRequestList;
+                            code = BS.ProtocolCode.ReqGetApplyGuildRequestList;
                             break;
                         }
                         case 20810: {
-                            val1 = BS.ProtocolCode.ReqCancelRecruitmentGuild;
+                            code = BS.ProtocolCode.ReqCancelRecruitmentGuild;
                             break;
                         }
                         case 20811: {
-                            val1 = BS.ProtocolCode.ReqGetGuildMemberToGuildIndex;
+                            code = BS.ProtocolCode.ReqGetGuildMemberToGuildIndex;
                             break;
                         }
                         case 20812: {
-                            val1 = BS.ProtocolCode.ReqGetGuildMemberToUserNick;
+                            code = BS.ProtocolCode.ReqGetGuildMemberToUserNick;
                             break;
                         }
                         case 20813: {
-                            val1 = BS.ProtocolCode.ReqCancelGuildApply;
+                            code = BS.ProtocolCode.ReqCancelGuildApply;
                             break;
                         }
                         case 20814: {
-                            val1 = BS.ProtocolCode.ReqGetGuildRankingInfoByGuildName;
+                            code = BS.ProtocolCode.ReqGetGuildRankingInfoByGuildName;
                             break;
                         }
                         case 20815: {
-                            val1 = BS.ProtocolCode.ReqRecruitmentGuildList;
+                            code = BS.ProtocolCode.ReqRecruitmentGuildList;
                             break;
                         }
                         // Code 30000 sits between the 208xx and 209xx blocks. Matching is by
                         // value, so it behaves like any other case.
                         case 30000: {
-                            val1 = BS.ProtocolCode.StartGame__v30000;
+                            code = BS.ProtocolCode.StartGame__v30000;
                             break;
                         }
                         case 20901: {
-                            val1 = BS.ProtocolCode.ConnectedPerson;
+                            code = BS.ProtocolCode.ConnectedPerson;
                             break;
                         }
                         case 20902: {
-                            val1 = BS.ProtocolCode.GetSessionInfo;
+                            code = BS.ProtocolCode.GetSessionInfo;
                             break;
                         }
                         case 20903: {
-                            val1 = BS.ProtocolCode.GetSessionInfoList;
+                            code = BS.ProtocolCode.GetSessionInfoList;
                             break;
                         }
                         case 20904: {
-                            val1 = BS.ProtocolCode.GetUserInfoSessionBattleGround;
+                            code = BS.ProtocolCode.GetUserInfoSessionBattleGround;
                             break;
                         }
                         case 20905: {
-                            val1 = BS.ProtocolCode.ReqInfo;
+                            code = BS.ProtocolCode.ReqInfo;
                             break;
                         }
                         case 20906: {
-                            val1 = BS.ProtocolCode.ReplyInfo;
+                            code = BS.ProtocolCode.ReplyInfo;
                             break;
                         }
                         case 20907: {
-                            val1 = BS.ProtocolCode.ReqJoinSessionWithoutCostBidUsingGuild;
+                            code = BS.ProtocolCode.ReqJoinSessionWithoutCostBidUsingGuild;
                             break;
                         }
                         case 20908: {
-                            val1 = BS.ProtocolCode.ReqWithdrawSessionWithoutCostBidUsingGuild;
+                            code = BS.ProtocolCode.ReqWithdrawSessionWithoutCostBidUsingGuild;
                             break;
                         }
                         case 20909: {
-                            val1 = BS.ProtocolCode.ReqWithdrawSessionByServerForceByGuild;
+                            code = BS.ProtocolCode.ReqWithdrawSessionByServerForceByGuild;
                             break;
                         }
                         case 20910: {
-                            val1 = BS.ProtocolCode.ReqStartSessionAtMatching;
+                            code = BS.ProtocolCode.ReqStartSessionAtMatching;
                             break;
                         }
                         case 20911: {
-                            val1 = BS.ProtocolCode.ReqTransactionAtGuildMemberShip;
+                            code = BS.ProtocolCode.ReqTransactionAtGuildMemberShip;
                             break;
                         }
                         case 20912: {
-                            val1 = BS.ProtocolCode.ReqTransactions;
+                            code = BS.ProtocolCode.ReqTransactions;
                             break;
                         }
                         case 20913: {
-                            val1 = BS.ProtocolCode.ReqUnitTestTransactions;
+                            code = BS.ProtocolCode.ReqUnitTestTransactions;
                             break;
                         }
                         case 20914: {
-                            val1 = BS.ProtocolCode.ReqChangeTransactionServerProperty;
+                            code = BS.ProtocolCode.ReqChangeTransactionServerProperty;
                             break;
                         }
                         case 20915: {
-                            val1 = BS.ProtocolCode.ReqGetGuildCampaign;
+                            code = BS.ProtocolCode.ReqGetGuildCampaign;
                             break;
                         }
                         case 20916: {
-                            val1 = BS.ProtocolCode.ReqWithdrawSessionBySoloMatching;
+                            code = BS.ProtocolCode.ReqWithdrawSessionBySoloMatching;
                             break;
                         }
                         case 20917: {
-                            val1 = BS.ProtocolCode.ReqAddSessionMatchingUser;
+                            code = BS.ProtocolCode.ReqAddSessionMatchingUser;
                             break;
                         }
                         case 20918: {
-                            val1 = BS.ProtocolCode.ReqRemoveSessionMatchingUser;
+                            code = BS.ProtocolCode.ReqRemoveSessionMatchingUser;
                             break;
                         }
                         case 20919: {
-                            val1 = BS.ProtocolCode.ReqIsSessionMatchingUser;
+                            code = BS.ProtocolCode.ReqIsSessionMatchingUser;
                             break;
                         }
                         case 20920: {
-                            val1 = BS.ProtocolCode.ReqJoinSoloMatchingRequest;
+                            code = BS.ProtocolCode.ReqJoinSoloMatchingRequest;
                             break;
                         }
                         case 20921: {
-                            val1 = BS.ProtocolCode.ReqWithdrawSoloMatchingRequest;
+                            code = BS.ProtocolCode.ReqWithdrawSoloMatchingRequest;
                             break;
                         }
                         case 20922: {
-                            val1 = BS.ProtocolCode.ReqSoloAddMatchingUser;
+                            code = BS.ProtocolCode.ReqSoloAddMatchingUser;
                             break;
                         }
                         case 20923: {
-                            val1 = BS.ProtocolCode.ReqSoloRemoveMatchingUser;
+                            code = BS.ProtocolCode.ReqSoloRemoveMatchingUser;
                             break;
                         }
                         case 20924: {
-                            val1 = BS.ProtocolCode.ReqSoloIsMatchingUser;
+                            code = BS.ProtocolCode.ReqSoloIsMatchingUser;
                             break;
                         }
                         case 20925: {
-                            val1 = BS.ProtocolCode.ReqSoloMatchingWait;
+                            code = BS.ProtocolCode.ReqSoloMatchingWait;
                             break;
                         }
                         case 20926: {
-                            val1 = BS.ProtocolCode.ReqSoloMatchingStart;
+                            code = BS.ProtocolCode.ReqSoloMatchingStart;
                             break;
                         }
                         case 20927: {
-                            val1 = BS.ProtocolCode.ReqSoloMatchingCancel;
+                            code = BS.ProtocolCode.ReqSoloMatchingCancel;
                             break;
                         }
                         case 20928: {
-                            val1 = BS.ProtocolCode.ReqWithdrawSessionBySoloMatchingGameServer;
+                            code = BS.ProtocolCode.ReqWithdrawSessionBySoloMatchingGameServer;
                             break;
                         }
                         case 21001: {
-                            val1 = BS.ProtocolCode.ReqGetStatGuildBossHP;
+                            code = BS.ProtocolCode.ReqGetStatGuildBossHP;
                             break;
                         }
                         case 21002: {
-                            val1 = BS.ProtocolCode.ReqSetStatGuildBossHP;
+                            code = BS.ProtocolCode.ReqSetStatGuildBossHP;
                             break;
                         }
                         case 21003: {
-                            val1 = BS.ProtocolCode.ReqGetGuildBossRankingList;
+                            code = BS.ProtocolCode.ReqGetGuildBossRankingList;
                             break;
                         }
                         case 21004: {
-                            val1 = BS.ProtocolCode.ReqGetGuildValidLifeCount;
+                            code = BS.ProtocolCode.ReqGetGuildValidLifeCount;
                             break;
                         }
                         case 21005: {
-                            val1 = BS.ProtocolCode.ReqSetGuildBossRankingList;
+                            code = BS.ProtocolCode.ReqSetGuildBossRankingList;
                             break;
                         }
                         case 21006: {
-                            val1 = BS.ProtocolCode.ReqGetGuildBuildingInfoUseCount;
+                            code = BS.ProtocolCode.ReqGetGuildBuildingInfoUseCount;
                             break;
                         }
                         // The 30001–30017 block appears here, after 21006, although 30000 is
                         // listed much earlier.
                         case 30001: {
-                            val1 = BS.ProtocolCode.AddUserToSessionBattleGround;
+                            code = BS.ProtocolCode.AddUserToSessionBattleGround;
                             break;
                         }
                         case 30002: {
-                            val1 = BS.ProtocolCode.AddMatchingUserToSessionBattleGround;
+                            code = BS.ProtocolCode.AddMatchingUserToSessionBattleGround;
                             break;
                         }
                         case 30003: {
-                            val1 = BS.ProtocolCode.RemoveUserToSessionBattleGround;
+                            code = BS.ProtocolCode.RemoveUserToSessionBattleGround;
                             break;
                         }
                         case 30004: {
-                            val1 = BS.ProtocolCode.AddWaitUserToSessionBattleGround;
+                            code = BS.ProtocolCode.AddWaitUserToSessionBattleGround;
                             break;
                         }
                         case 30005: {
-                            val1 = BS.ProtocolCode.RemoveWaitUserToSessionBattleGround;
+                            code = BS.ProtocolCode.RemoveWaitUserToSessionBattleGround;
                             break;
                         }
                         case 30006: {
-                            val1 = BS.ProtocolCode.ReqSessionBattlegroundResult;
+                            code = BS.ProtocolCode.ReqSessionBattlegroundResult;
                             break;
                         }
                         case 30007: {
-                            val1 = BS.ProtocolCode.ReqSessionBattlegroundState;
+                            code = BS.ProtocolCode.ReqSessionBattlegroundState;
                             break;
                         }
                         case 30008: {
-                            val1 = BS.ProtocolCode.ReqSessionBattlegroundGameResult;
+                            code = BS.ProtocolCode.ReqSessionBattlegroundGameResult;
                             break;
                         }
                         case 30009: {
-                            val1 = BS.ProtocolCode.ReqSessionBattlegroundWait;
+                            code = BS.ProtocolCode.ReqSessionBattlegroundWait;
                             break;
                         }
                         case 30010: {
-                            val1 = BS.ProtocolCode.ReqSessionBattlegroundStart;
+                            code = BS.ProtocolCode.ReqSessionBattlegroundStart;
                             break;
                         }
                         case 30011: {
-                            val1 = BS.ProtocolCode.ReqSessionBattlegroundResultUserList;
+                            code = BS.ProtocolCode.ReqSessionBattlegroundResultUserList;
                             break;
                         }
                         case 30012: {
-                            val1 = BS.ProtocolCode.ReqSessionBattlegroundGive;
+                            code = BS.ProtocolCode.ReqSessionBattlegroundGive;
                             break;
                         }
                         case 30013: {
-                            val1 = BS.ProtocolCode.ReqSessionBattlegroundEnd;
+                            code = BS.ProtocolCode.ReqSessionBattlegroundEnd;
                             break;
                         }
                         case 30014: {
-                            val1 = BS.ProtocolCode.ReqSessionBattlegroundGameCompleteEndMarking;
+                            code = BS.ProtocolCode.ReqSessionBattlegroundGameCompleteEndMarking;
                             break;
                         }
                         case 30015: {
-                            val1 = BS.ProtocolCode.ReqSessionMatchingStart;
+                            code = BS.ProtocolCode.ReqSessionMatchingStart;
                             break;
                         }
                         case 30016: {
-                            val1 = BS.ProtocolCode.ReqSessionMatchingCancel;
+                            code = BS.ProtocolCode.ReqSessionMatchingCancel;
                             break;
                         }
                         case 30017: {
-                            val1 = BS.ProtocolCode.ReqSessionMatchingWaitAndResultUserList;
+                            code = BS.ProtocolCode.ReqSessionMatchingWaitAndResultUserList;
                             break;
                         }
                         case 31001: {
-                            val1 = BS.ProtocolCode.ReqSetEventData;
+                            code = BS.ProtocolCode.ReqSetEventData;
                             break;
                         }
                         case 31002: {
-                            val1 = BS.ProtocolCode.ReqSetTournament;
+                            code = BS.ProtocolCode.ReqSetTournament;
                             break;
                         }
                         case 31003: {
-                            val1 = BS.ProtocolCode.ReqGetUserEvent;
+                            code = BS.ProtocolCode.ReqGetUserEvent;
                             break;
                         }
                         case 31004: {
-                            val1 = BS.ProtocolCode.ReqGetUserEventAll;
+                            code = BS.ProtocolCode.ReqGetUserEventAll;
                             break;
                         }
                         case 31005: {
-                            val1 = BS.ProtocolCode.ReqGetNationTournament;
+                            code = BS.ProtocolCode.ReqGetNationTournament;
                             break;
                         }
                         case 31006: {
-                            val1 = BS.ProtocolCode.ReqGetCountryTournament;
+                            code = BS.ProtocolCode.ReqGetCountryTournament;
                             break;
                         }
                         case 31007: {
-                            val1 = BS.ProtocolCode.ReqGiveCountryTournamentReward;
+                            code = BS.ProtocolCode.ReqGiveCountryTournamentReward;
                             break;
                         }
                         case 31008: {
-                            val1 = BS.ProtocolCode.ReqGetNationTournamentInfo;
+                            code = BS.ProtocolCode.ReqGetNationTournamentInfo;
                             break;
                         }
                         case 31009: {
-                            val1 = BS.ProtocolCode.ReqJoinNationTournament;
+                            code = BS.ProtocolCode.ReqJoinNationTournament;
                             break;
                         }
                         case 31010: {
-                            val1 = BS.ProtocolCode.ReqWithdrawNationTournament;
+                            code = BS.ProtocolCode.ReqWithdrawNationTournament;
                             break;
                         }
                         case 31011: {
-                            val1 = BS.ProtocolCode.GetNationTournament;
+                            code = BS.ProtocolCode.GetNationTournament;
                             break;
                         }
                         case 31012: {
-                            val1 = BS.ProtocolCode.ReqUpdateUserPopularityNationTournament;
+                            code = BS.ProtocolCode.ReqUpdateUserPopularityNationTournament;
                             break;
                         }
                         case 31013: {
-                            val1 = BS.ProtocolCode.ResetNationTournament;
+                            code = BS.ProtocolCode.ResetNationTournament;
                             break;
                         }
                         case 31014: {
-                            val1 = BS.ProtocolCode.RegistUnRegistAllUserNationTournament;
+                            code = BS.ProtocolCode.RegistUnRegistAllUserNationTournament;
                             break;
                         }
                         case 31015: {
-                            val1 = BS.ProtocolCode.GetNationTournamentAll;
+                            code = BS.ProtocolCode.GetNationTournamentAll;
                             break;
                         }
                         case 31016: {
-                            val1 = BS.ProtocolCode.OtherUserJoinStart;
+                            code = BS.ProtocolCode.OtherUserJoinStart;
                             break;
                         }
                         case 31017: {
-                            val1 = BS.ProtocolCode.OtherUserJoinCancel;
+                            code = BS.ProtocolCode.OtherUserJoinCancel;
                             break;
                         }
                         case 31018: {
-                            val1 = BS.ProtocolCode.ReqInitKD;
+                            code = BS.ProtocolCode.ReqInitKD;
                             break;
                         }
                         case 31019: {
-                            val1 = BS.ProtocolCode.ReqInitBalance;
+                            code = BS.ProtocolCode.ReqInitBalance;
                             break;
                         }
                         case 31020: {
-                            val1 = BS.ProtocolCode.ReqInitBasePopularity;
+                            code = BS.ProtocolCode.ReqInitBasePopularity;
                             break;
                         }
                         case 31021: {
-                            val1 = BS.ProtocolCode.ReqIInitUserHonorMedal;
+                            code = BS.ProtocolCode.ReqIInitUserHonorMedal;
                             break;
                         }
                         case 31022: {
-                            val1 = BS.ProtocolCode.ReqInitUserArenaShop;
+                            code = BS.ProtocolCode.ReqInitUserArenaShop;
                             break;
                         }
                         case 31023: {
-                            val1 = BS.ProtocolCode.ReqClearUserArenaShop;
+                            code = BS.ProtocolCode.ReqClearUserArenaShop;
                             break;
                         }
                         case 31024: {
-                            val1 = BS.ProtocolCode.ReqSetEventData2;
+                            code = BS.ProtocolCode.ReqSetEventData2;
                             break;
                         }
                         case 31025: {
-                            val1 = BS.ProtocolCode.ReqSetTournament2;
+                            code = BS.ProtocolCode.ReqSetTournament2;
                             break;
                         }
                         case 31026: {
-                            val1 = BS.ProtocolCode.ReqGetArenaSessionTournamentInfo;
+                            code = BS.ProtocolCode.ReqGetArenaSessionTournamentInfo;
                             break;
                         }
                         case 31027: {
-                            val1 = BS.ProtocolCode.ReqGetUserInfoArenaSessionTournament;
+                            code = BS.ProtocolCode.ReqGetUserInfoArenaSessionTournament;
                             break;
                         }
                         case 31028: {
-                            val1 = BS.ProtocolCode.ReqInitPeakPopualarity;
+                            code = BS.ProtocolCode.ReqInitPeakPopualarity;
                             break;
                         }
                         case 32001: {
-                            val1 = BS.ProtocolCode.ReqGetHistory;
+                            code = BS.ProtocolCode.ReqGetHistory;
                             break;
                         }
                         case 32002: {
-                            val1 = BS.ProtocolCode.ReqGetUserRecord;
+                            code = BS.ProtocolCode.ReqGetUserRecord;
                             break;
                         }
                         case 32003: {
-                            val1 = BS.ProtocolCode.ReqGetBestUsers;
+                            code = BS.ProtocolCode.ReqGetBestUsers;
                             break;
                         }
                         case 32004: {
-                            val1 = BS.ProtocolCode.ReqGetArenaHistory;
+                            code = BS.ProtocolCode.ReqGetArenaHistory;
                             break;
                         }
                         case 32005: {
-                            val1 = BS.ProtocolCode.ReqGetBattleGroundTroopHistory;
+                            code = BS.ProtocolCode.ReqGetBattleGroundTroopHistory;
                             break;
                         }
                         case 32006: {
-                            val1 = BS.ProtocolCode.ReqGetBattleGroundUserHistory;
+                            code = BS.ProtocolCode.ReqGetBattleGroundUserHistory;
                             break;
                         }
                         case 32007: {
-                            val1 = BS.ProtocolCode.ReqGetBattleGroundUserRecord;
+                            code = BS.ProtocolCode.ReqGetBattleGroundUserRecord;
                             break;
                         }
                         case 32008: {
-                            val1 = BS.ProtocolCode.ReqGetUserHighHonorMedalRankingList;
+                            code = BS.ProtocolCode.ReqGetUserHighHonorMedalRankingList;
                             break;
                         }
                         case 32009: {
-                            val1 = BS.ProtocolCode.ReqGetArenaRecordHistory;
+                            code = BS.ProtocolCode.ReqGetArenaRecordHistory;
                             break;
                         }
                         case 32010: {
-                            val1 = BS.ProtocolCode.ReqGetArenaRecordUsers;
+                            code = BS.ProtocolCode.ReqGetArenaRecordUsers;
                             break;
                         }
                         case 33001: {
-                            val1 = BS.ProtocolCode.ReqInitProductByUserZero;
+                            code = BS.ProtocolCode.ReqInitProductByUserZero;
                             break;
                         }
                         case 33002: {
-                            val1 = BS.ProtocolCode.ReqAddUserProductByUserZero;
+                            code = BS.ProtocolCode.ReqAddUserProductByUserZero;
                             break;
                         }
                         case 33003: {
-                            val1 = BS.ProtocolCode.ReqReportUser;
+                            code = BS.ProtocolCode.ReqReportUser;
                             break;
                         }
                         case 33004: {
-                            val1 = BS.ProtocolCode.RegistBlockUserByReport;
+                            code = BS.ProtocolCode.RegistBlockUserByReport;
                             break;
                         }
                         case 33005: {
-                            val1 = BS.ProtocolCode.UnRegistBlockUserByReport;
+                            code = BS.ProtocolCode.UnRegistBlockUserByReport;
                             break;
                         }
                         case 33006: {
-                            val1 = BS.ProtocolCode.ReqGetRefuseUserList;
+                            code = BS.ProtocolCode.ReqGetRefuseUserList;
                             break;
                         }
                         case 33007: {
-                            val1 = BS.ProtocolCode.ReqGetReportedUserList;
+                            code = BS.ProtocolCode.ReqGetReportedUserList;
                             break;
                         }
                         case 33008: {
-                            val1 = BS.ProtocolCode.ReqInitProductByUserZeroRestrict;
+                            code = BS.ProtocolCode.ReqInitProductByUserZeroRestrict;
                             break;
                         }
                         case 33009: {
-                            val1 = BS.ProtocolCode.ReqGetCostumeData;
+                            code = BS.ProtocolCode.ReqGetCostumeData;
                             break;
                         }
                         case 33010: {
-                            val1 = BS.ProtocolCode.ReqSetCostumeEquip;
+                            code = BS.ProtocolCode.ReqSetCostumeEquip;
                             break;
                         }
                         case 33011: {
-                            val1 = BS.ProtocolCode.ReqGetCostumeResetData;
+                            code = BS.ProtocolCode.ReqGetCostumeResetData;
                             break;
                         }
                         case 33012: {
-                            val1 = BS.ProtocolCode.ReqSetCostumeReset;
+                            code = BS.ProtocolCode.ReqSetCostumeReset;
                             break;
                         }
                         case 33013: {
-                            val1 = BS.ProtocolCode.ReqAddCostumeData;
+                            code = BS.ProtocolCode.ReqAddCostumeData;
                             break;
                         }
                         case 33014: {
-                            val1 = BS.ProtocolCode.ReqAddCostumeDataServerAdmin;
+                            code = BS.ProtocolCode.ReqAddCostumeDataServerAdmin;
                             break;
                         }
                         case 33015: {
-                            val1 = BS.ProtocolCode.ServerAdminGetCostume;
+                            code = BS.ProtocolCode.ServerAdminGetCostume;
                             break;
                         }
                         case 33016: {
-                            val1 = BS.ProtocolCode.ReqGetCanReportUserList;
+                            code = BS.ProtocolCode.ReqGetCanReportUserList;
                             break;
                         }
                         case 33017: {
-                            val1 = BS.ProtocolCode.ReqGetBlockUser;
+                            code = BS.ProtocolCode.ReqGetBlockUser;
                             break;
                         }
                         case 33018: {
-                            val1 = BS.ProtocolCode.ReqSetApplyGuildRequestAccept;
+                            code = BS.ProtocolCode.ReqSetApplyGuildRequestAccept;
                             break;
                         }
                         case 33019: {
-                            val1 = BS.ProtocolCode.ReqSetApplyGuildRequestDecline;
+                            code = BS.ProtocolCode.ReqSetApplyGuildRequestDecline;
                             break;
                         }
                         case 33020: {
-                            val1 = BS.ProtocolCode.ReqIsGuildMember;
+                            code = BS.ProtocolCode.ReqIsGuildMember;
                             break;
                         }
                         case 34001: {
-                            val1 = BS.ProtocolCode.GetTrainingHistory;
+                            code = BS.ProtocolCode.GetTrainingHistory;
                             break;
                         }
                         case 34002: {
-                            val1 = BS.ProtocolCode.TrainingHistoryRenewalFirstItem;
+                            code = BS.ProtocolCode.TrainingHistoryRenewalFirstItem;
                             break;
                         }
                         case 34003: {
-                            val1 = BS.ProtocolCode.GetUserTrainingInformation;
+                            code = BS.ProtocolCode.GetUserTrainingInformation;
                             break;
                         }
                         case 34004: {
-                            val1 = BS.ProtocolCode.SetTrainingCharacter;
+                            code = BS.ProtocolCode.SetTrainingCharacter;
                             break;
                         }
                         case 34005: {
-                            val1 = BS.ProtocolCode.SetTrainingCharacterApplyingCombatPower;
+                            code = BS.ProtocolCode.SetTrainingCharacterApplyingCombatPower;
                             break;
                         }
                         case 34006: {
-                            val1 = BS.ProtocolCode.GetTrainingCharacterApplyingCombatPower;
+                            code = BS.ProtocolCode.GetTrainingCharacterApplyingCombatPower;
                             break;
                         }
                         case 34007: {
-                            val1 = BS.ProtocolCode.GetTrainingCharacter;
+                            code = BS.ProtocolCode.GetTrainingCharacter;
                             break;
                         }
                         case 34008: {
-                            val1 = BS.ProtocolCode.CheckTrainingState;
+                            code = BS.ProtocolCode.CheckTrainingState;
                             break;
                         }
                         case 34009: {
-                            val1 = BS.ProtocolCode.EnterTraining;
+                            code = BS.ProtocolCode.EnterTraining;
                             break;
                         }
                         case 34010: {
-                            val1 = BS.ProtocolCode.ExitTraining;
+                            code = BS.ProtocolCode.ExitTraining;
                             break;
                         }
                         case 34011: {
-                            val1 = BS.ProtocolCode.ResetTrainingDayPermission;
+                            code = BS.ProtocolCode.ResetTrainingDayPermission;
                             break;
                         }
                         case 34012: {
-                            val1 = BS.ProtocolCode.SetEnterTrainingWithFood;
+                            code = BS.ProtocolCode.SetEnterTrainingWithFood;
                             break;
                         }
                         case 34013: {
-                            val1 = BS.ProtocolCode.AddTrainingDayPermissionToBuyFood;
+                            code = BS.ProtocolCode.AddTrainingDayPermissionToBuyFood;
                             break;
                         }
                         case 34014: {
-                            val1 = BS.ProtocolCode.AddTrainingDayPermissionToTime;
+                            code = BS.ProtocolCode.AddTrainingDayPermissionToTime;
                             break;
                         }
                         case 34015: {
-                            val1 = BS.ProtocolCode.AddTrainingDayPermissionToBasspot;
+                            code = BS.ProtocolCode.AddTrainingDayPermissionToBasspot;
                             break;
                         }
                         case 34016: {
-                            val1 = BS.ProtocolCode.SetTrainingTimeWithFood;
+                            code = BS.ProtocolCode.SetTrainingTimeWithFood;
                             break;
                         }
                         case 34017: {
-                            val1 = BS.ProtocolCode.SetTrainingExp;
+                            code = BS.ProtocolCode.SetTrainingExp;
                             break;
                         }
                         case 34018: {
-                            val1 = BS.ProtocolCode.AddTrainingDayPermissionToUserFood;
+                            code = BS.ProtocolCode.AddTrainingDayPermissionToUserFood;
                             break;
                         }
                         // Values 34019 and 34020 have no case and are rejected.
                         case 34021: {
-                            val1 = BS.ProtocolCode.ResetTraining;
+                            code = BS.ProtocolCode.ResetTraining;
                             break;
                         }
                         case 34022: {
-                            val1 = BS.ProtocolCode.AddTrainingExpItem;
+                            code = BS.ProtocolCode.AddTrainingExpItem;
                             break;
                         }
                         case 34023: {
-                            val1 = BS.ProtocolCode.SetTrainingAbilityGrowth;
+                            code = BS.ProtocolCode.SetTrainingAbilityGrowth;
                             break;
                         }
                         case 34024: {
-                            val1 = BS.ProtocolCode.ReqServerTrainingPolicyCostumeOn;
+                            code = BS.ProtocolCode.ReqServerTrainingPolicyCostumeOn;
                             break;
                         }
                         // Values 34025 and 34026 have no case and are rejected, so 34024 is
                         // followed by 34027.
                         case 34027: {
-                            val1 = BS.ProtocolCode.ReqServerTrainingPolicyCostumeOff;
+                            code = BS.ProtocolCode.ReqServerTrainingPolicyCostumeOff;
                             break;
                         }
                         case 34028: {
-                            val1 = BS.ProtocolCode.ReqServerTrainingInfiniteFoodOn;
+                            code = BS.ProtocolCode.ReqServerTrainingInfiniteFoodOn;
                             break;
                         }
                         case 34029: {
-                            val1 = BS.ProtocolCode.ReqServerTrainingInfiniteFoodOff;
+                            code = BS.ProtocolCode.ReqServerTrainingInfiniteFoodOff;
                             break;
                         }
                         case 34030: {
-                            val1 = BS.ProtocolCode.ReqServerTrainingInfiniteTimeOn;
+                            code = BS.ProtocolCode.ReqServerTrainingInfiniteTimeOn;
                             break;
                         }
                         case 34031: {
-                            val1 = BS.ProtocolCode.ReqServerTrainingInfiniteTimeOff;
+                            code = BS.ProtocolCode.ReqServerTrainingInfiniteTimeOff;
                             break;
                         }
                         case 34032: {
-                            val1 = BS.ProtocolCode.ReqServerTrainingInfiniteSpotOn;
+                            code = BS.ProtocolCode.ReqServerTrainingInfiniteSpotOn;
                             break;
                         }
                         case 34033: {
-                            val1 = BS.ProtocolCode.ReqServerTrainingInfiniteSpotOff;
+                            code = BS.ProtocolCode.ReqServerTrainingInfiniteSpotOff;
                             break;
                         }
                         case 34034: {
-                            val1 = BS.ProtocolCode.ReqServerTrainingInfiniteExpOn;
+                            code = BS.ProtocolCode.ReqServerTrainingInfiniteExpOn;
                             break;
                         }
                         case 34035: {
-                            val1 = BS.ProtocolCode.ReqServerTrainingInfiniteExpOff;
+                            code = BS.ProtocolCode.ReqServerTrainingInfiniteExpOff;
                             break;
                         }
                         case 34036: {
-                            val1 = BS.ProtocolCode.ReqServerTrainingRequestAll;
+                            code = BS.ProtocolCode.ReqServerTrainingRequestAll;
                             break;
                         }
                         case 34037: {
-                            val1 = BS.ProtocolCode.ReqTrainingExped;
+                            code = BS.ProtocolCode.ReqTrainingExped;
                             break;
                         }
                         case 34038: {
-                            val1 = BS.ProtocolCode.ReqTrainingDrilled;
+                            code = BS.ProtocolCode.ReqTrainingDrilled;
                             break;
                         }
                         case 34039: {
-                            val1 = BS.ProtocolCode.ReqTrainingAbilityGrowth;
+                            code = BS.ProtocolCode.ReqTrainingAbilityGrowth;
                             break;
                         }
                         case 34040: {
-                            val1 = BS.ProtocolCode.AddTrainingDayPermissionToUserFoodByAbilityGrowth;
+                            code = BS.ProtocolCode.AddTrainingDayPermissionToUserFoodByAbilityGrowth;
                             break;
                         }
                         case 34041: {
-                            val1 = BS.ProtocolCode.ModifyingTrainingState;
+                            code = BS.ProtocolCode.ModifyingTrainingState;
                             break;
                         }
                         case 34042: {
-                            val1 = BS.ProtocolCode.ReqTrainingExpedADFinish;
+                            code = BS.ProtocolCode.ReqTrainingExpedADFinish;
                             break;
                         }
                         case 34043: {
-                            val1 = BS.ProtocolCode.ReqTrainingDrilledADFinish;
+                            code = BS.ProtocolCode.ReqTrainingDrilledADFinish;
                             break;
                         }
                         case 34044: {
-                            val1 = BS.ProtocolCode.ReqTrainingAbilityGrowthADFinish;
+                            code = BS.ProtocolCode.ReqTrainingAbilityGrowthADFinish;
                             break;
                         }
                         case 34045: {
-                            val1 = BS.ProtocolCode.AddTrainingDayPermissionToUserFoodByTrainingEnd;
+                            code = BS.ProtocolCode.AddTrainingDayPermissionToUserFoodByTrainingEnd;
                             break;
                         }
                         case 35000: {
-                            val1 = BS.ProtocolCode.InitBuildRanking;
+                            code = BS.ProtocolCode.InitBuildRanking;
                             break;
                         }
                         case 35001: {
-                            val1 = BS.ProtocolCode.ReqSaveBuildItemRanking;
+                            code = BS.ProtocolCode.ReqSaveBuildItemRanking;
                             break;
                         }
                         case 35002: {
-                            val1 = BS.ProtocolCode.ReqGetBuildItemRanking;
+                            code = BS.ProtocolCode.ReqGetBuildItemRanking;
                             break;
                         }
                         case 35003: {
-                            val1 = BS.ProtocolCode.ReqGetBuildRankings;
+                            code = BS.ProtocolCode.ReqGetBuildRankings;
                             break;
                         }
                         case 35004: {
-                            val1 = BS.ProtocolCode.ReqGetBuildByUser;
+                            code = BS.ProtocolCode.ReqGetBuildByUser;
                             break;
                         }
                         case 35005: {
-                            val1 = BS.ProtocolCode.ReqSetItemRankingName;
+                            code = BS.ProtocolCode.ReqSetItemRankingName;
                             break;
                         }
                         case 35006: {
-                            val1 = BS.ProtocolCode.ReqSetItemRankingDescription;
+                            code = BS.ProtocolCode.ReqSetItemRankingDescription;
                             break;
                         }
                         case 35007: {
-                            val1 = BS.ProtocolCode.ReqSetItemRankingComment;
+                            code = BS.ProtocolCode.ReqSetItemRankingComment;
                             break;
                         }
                         case 36000: {
-                            val1 = BS.ProtocolCode.ReqApplyCamp;
+                            code = BS.ProtocolCode.ReqApplyCamp;
                             break;
                         }
                         case 36001: {
-                            val1 = BS.ProtocolCode.ReqJoinCamp;
+                            code = BS.ProtocolCode.ReqJoinCamp;
                             break;
                         }
                         case 36002: {
-                            val1 = BS.ProtocolCode.ReqWithdrawCamp;
+                            code = BS.ProtocolCode.ReqWithdrawCamp;
                             break;
                         }
                         case 36003: {
-                            val1 = BS.ProtocolCode.ReqLeaveCamp;
+                            code = BS.ProtocolCode.ReqLeaveCamp;
                             break;
                         }
                         case 36004: {
-                            val1 = BS.ProtocolCode.ReqCampInfoToUser;
+                            code = BS.ProtocolCode.ReqCampInfoToUser;
                             break;
                         }
                         case 36005: {
-                            val1 = BS.ProtocolCode.ReqCampapplicantInfoListToUser;
+                            code = BS.ProtocolCode.ReqCampapplicantInfoListToUser;
                             break;
                         }
                         case 36006: {
-                            val1 = BS.ProtocolCode.ReqCampTransactions;
+                            code = BS.ProtocolCode.ReqCampTransactions;
                             break;
                         }
                         case 36007: {
-                            val1 = BS.ProtocolCode.ReqCampUnitTestTransactions;
+                            code = BS.ProtocolCode.ReqCampUnitTestTransactions;
                             break;
                         }
                         case 36008: {
-                            val1 = BS.ProtocolCode.InitUserCampFlagList;
+                            code = BS.ProtocolCode.InitUserCampFlagList;
                             break;
                         }
                         case 36009: {
-                            val1 = BS.ProtocolCode.ReqCampChat;
+                            code = BS.ProtocolCode.ReqCampChat;
                             break;
                         }
                         case 37000: {
-                            val1 = BS.ProtocolCode.ReqConsignment;
+                            code = BS.ProtocolCode.ReqConsignment;
                             break;
                         }
                         case 37001: {
-                            val1 = BS.ProtocolCode.ReqGetConsignmentItem;
+                            code = BS.ProtocolCode.ReqGetConsignmentItem;
                             break;
                         }
                         case 37002: {
-                            val1 = BS.ProtocolCode.ReqUserConsignmentCancel;
+                            code = BS.ProtocolCode.ReqUserConsignmentCancel;
                             break;
                         }
                         case 37003: {
-                            val1 = BS.ProtocolCode.ReqUserConsignmentSettlement;
+                            code = BS.ProtocolCode.ReqUserConsignmentSettlement;
                             break;
                         }
                         case 37004: {
-                            val1 = BS.ProtocolCode.ReqResetFreeConsignment;
+                            code = BS.ProtocolCode.ReqResetFreeConsignment;
                             break;
                         }
                         case 37005: {
-                            val1 = BS.ProtocolCode.ReqBanUser;
+                            code = BS.ProtocolCode.ReqBanUser;
                             break;
                         }
                         case 37006: {
-                            val1 = BS.ProtocolCode.ReqCleanBanUser;
+                            code = BS.ProtocolCode.ReqCleanBanUser;
                             break;
                         }
                         case 37007: {
-                            val1 = BS.ProtocolCode.ReqConsignmentShowOff;
+                            code = BS.ProtocolCode.ReqConsignmentShowOff;
                             break;
                         }
                         case 37008: {
-                            val1 = BS.ProtocolCode.ReqBanUserList;
+                            code = BS.ProtocolCode.ReqBanUserList;
                             break;
                         }
                         case 37009: {
-                            val1 = BS.ProtocolCode.ReqConsignmentUnshowOff;
+                            code = BS.ProtocolCode.ReqConsignmentUnshowOff;
                             break;
                         }
                         case 37010: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentComment;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentComment;
                             break;
                         }
                         case 37011: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchase;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchase;
                             break;
                         }
                         case 37012: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseFinished;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseFinished;
                             break;
                         }
                         case 37013: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseNotCheck;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseNotCheck;
                             break;
                         }
                         case 37014: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseCancle;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseCancle;
                             break;
                         }
                         case 37015: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseAskCancle;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseAskCancle;
                             break;
                         }
                         case 37016: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchasePay;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchasePay;
                             break;
                         }
                         case 37017: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseCheck;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseCheck;
                             break;
                         }
                         case 37018: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseNoCancle;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseNoCancle;
                             break;
                         }
                         case 37019: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseNoCancleNoCancle;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseNoCancleNoCancle;
                             break;
                         }
                         case 37020: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseNotCheckYesCancle;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseNotCheckYesCancle;
                             break;
                         }
                         case 37021: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchasePayFinish;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchasePayFinish;
                             break;
                         }
                         case 37022: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseCheckFinish;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseCheckFinish;
                             break;
                         }
                         case 37023: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseNotCheckNoCancle;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseNotCheckNoCancle;
                             break;
                         }
                         case 37024: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseCheckYesCancle;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseCheckYesCancle;
                             break;
                         }
                         case 37025: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseAskCancleNoCancle;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseAskCancleNoCancle;
                             break;
                         }
                         case 37026: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseAskCancleYesCancle;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseAskCancleYesCancle;
                             break;
                         }
                         case 37027: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseCheckNoCancle;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseCheckNoCancle;
                             break;
                         }
                         case 37028: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchasePayLimited;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchasePayLimited;
                             break;
                         }
                         case 37029: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseRollbackDBError;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentPurchaseRollbackDBError;
                             break;
                         }
                         case 37030: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentCommentFinish;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentCommentFinish;
                             break;
                         }
                         case 37031: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentCommentCancle;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentCommentCancle;
                             break;
                         }
                         case 37032: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentExpired;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentExpired;
                             break;
                         }
                         case 37033: {
-                            val1 = BS.ProtocolCode.ReqSetWatchUserConsignmentExpiredFinish;
+                            code = BS.ProtocolCode.ReqSetWatchUserConsignmentExpiredFinish;
                             break;
                         }
                         case 37034: {
-                            val1 = BS.ProtocolCode.ReqSetConsignmentPriceLowConfig;
+                            code = BS.ProtocolCode.ReqSetConsignmentPriceLowConfig;
                             break;
                         }
                         case 37035: {
-                            val1 = BS.ProtocolCode.ReqSetConsignmentPriceHighConfig;
+                            code = BS.ProtocolCode.ReqSetConsignmentPriceHighConfig;
                             break;
                         }
                         case 37036: {
-                            val1 = BS.ProtocolCode.ReqConsignmentPriceCheck;
+                            code = BS.ProtocolCode.ReqConsignmentPriceCheck;
                             break;
                         }
                         case 37037: {
-                            val1 = BS.ProtocolCode.ReqSetConsignmentDiscountFeeConfig;
+                            code = BS.ProtocolCode.ReqSetConsignmentDiscountFeeConfig;
                             break;
                         }
                         case 37038: {
-                            val1 = BS.ProtocolCode.ReqSetConsignmentAdvertisementStart;
+                            code = BS.ProtocolCode.ReqSetConsignmentAdvertisementStart;
                             break;
                         }
                         case 37039: {
-                            val1 = BS.ProtocolCode.ReqSetConsignmentAdvertisementEnd;
+                            code = BS.ProtocolCode.ReqSetConsignmentAdvertisementEnd;
                             break;
                         }
                         case 37040: {
-                            val1 = BS.ProtocolCode.ReqSetConsignmentAdvertisementRemove;
+                            code = BS.ProtocolCode.ReqSetConsignmentAdvertisementRemove;
                             break;
                         }
                         case 37041: {
-                            val1 = BS.ProtocolCode.RecentConsignmentUserNicknameHistory;
+                            code = BS.ProtocolCode.RecentConsignmentUserNicknameHistory;
                             break;
                         }
                         case 37042: {
-                            val1 = BS.ProtocolCode.ReqResetConsignment;
+                            code = BS.ProtocolCode.ReqResetConsignment;
                             break;
                         }
                         case 37043: {
-                            val1 = BS.ProtocolCode.ReqGetSessionConsignment;
+                            code = BS.ProtocolCode.ReqGetSessionConsignment;
                             break;
                         }
                         case 37100: {
-                            val1 = BS.ProtocolCode.ReqRegistConsignment;
+                            code = BS.ProtocolCode.ReqRegistConsignment;
                             break;
                         }
                         case 37101: {
-                            val1 = BS.ProtocolCode.ReqNoInputDiscountConsignment;
+                            code = BS.ProtocolCode.ReqNoInputDiscountConsignment;
                             break;
                         }
                         case 38000: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarCreate;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarCreate;
                             break;
                         }
                         case 38001: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarJoin;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarJoin;
                             break;
                         }
                         case 38002: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarWithdraw;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarWithdraw;
                             break;
                         }
                         case 38003: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarState;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarState;
                             break;
                         }
                         case 38004: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarResult;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarResult;
                             break;
                         }
                         case 38005: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarEnd;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarEnd;
                             break;
                         }
                         case 38006: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarRelationshipCampList;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarRelationshipCampList;
                             break;
                         }
                         case 38007: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupRoundsStart;
+                            code = BS.ProtocolCode.ReqSessionGroupRoundsStart;
                             break;
                         }
                         case 38008: {
-                            val1 = BS.ProtocolCode.SetGuildInfoAtCastleWarGuild;
+                            code = BS.ProtocolCode.SetGuildInfoAtCastleWarGuild;
                             break;
                         }
                         case 38009: {
-                            val1 = BS.ProtocolCode.ReqStartCountAtCastlewar;
+                            code = BS.ProtocolCode.ReqStartCountAtCastlewar;
                             break;
                         }
                         case 38010: {
-                            val1 = BS.ProtocolCode.ReqCreateGuildCampaight;
+                            code = BS.ProtocolCode.ReqCreateGuildCampaight;
                             break;
                         }
                         case 38011: {
-                            val1 = BS.ProtocolCode.ReqJoinGuildCampaight;
+                            code = BS.ProtocolCode.ReqJoinGuildCampaight;
                             break;
                         }
                         case 38012: {
-                            val1 = BS.ProtocolCode.ReqWithdrawGuildCampaight;
+                            code = BS.ProtocolCode.ReqWithdrawGuildCampaight;
                             break;
                         }
                         case 38013: {
-                            val1 = BS.ProtocolCode.ReqAddSessionGroupMatchingUser;
+                            code = BS.ProtocolCode.ReqAddSessionGroupMatchingUser;
                             break;
                         }
                         case 38100: {
-                            val1 = BS.ProtocolCode.ReqSGCMGetDistrictList;
+                            code = BS.ProtocolCode.ReqSGCMGetDistrictList;
                             break;
                         }
                         case 38101: {
-                            val1 = BS.ProtocolCode.ReqSGCMGetCampList;
+                            code = BS.ProtocolCode.ReqSGCMGetCampList;
                             break;
                         }
                         case 38102: {
-                            val1 = BS.ProtocolCode.ReqSGCMGetCampInfo;
+                            code = BS.ProtocolCode.ReqSGCMGetCampInfo;
                             break;
                         }
                         case 38103: {
-                            val1 = BS.ProtocolCode.ReqSGCMGetRenewalList;
+                            code = BS.ProtocolCode.ReqSGCMGetRenewalList;
                             break;
                         }
                         case 38104: {
-                            val1 = BS.ProtocolCode.ReqSGCMGetGuildApplicant;
+                            code = BS.ProtocolCode.ReqSGCMGetGuildApplicant;
                             break;
                         }
                         case 38105: {
-                            val1 = BS.ProtocolCode.ReqSGCMChangeCampApplicant;
+                            code = BS.ProtocolCode.ReqSGCMChangeCampApplicant;
                             break;
                         }
                         case 38106: {
-                            val1 = BS.ProtocolCode.ReqSGCMGetConsortiumApplicant;
+                            code = BS.ProtocolCode.ReqSGCMGetConsortiumApplicant;
                             break;
                         }
                         case 38107: {
-                            val1 = BS.ProtocolCode.ReqSGCMChangeConsortiumApplicant;
+                            code = BS.ProtocolCode.ReqSGCMChangeConsortiumApplicant;
                             break;
                         }
                         case 39000: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarCreateCampaight;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarCreateCampaight;
                             break;
                         }
                         case 39001: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarCreate4Camp;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarCreate4Camp;
                             break;
                         }
                         case 39002: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarJoinCampaight;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarJoinCampaight;
                             break;
                         }
                         case 39003: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarJoin4Camp;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarJoin4Camp;
                             break;
                         }
                         case 39004: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarWithdrawCampaight;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarWithdrawCampaight;
                             break;
                         }
                         case 39005: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarWithdraw4Camp;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarWithdraw4Camp;
                             break;
                         }
                         case 39006: {
-                            val1 = BS.ProtocolCode.ReqAddSessionGroupMatchingUser4Camp;
+                            code = BS.ProtocolCode.ReqAddSessionGroupMatchingUser4Camp;
                             break;
                         }
                         case 39007: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarState4Camp;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarState4Camp;
                             break;
                         }
                         case 39008: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarResult4Camp;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarResult4Camp;
                             break;
                         }
                         case 39009: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupCastlewarEnd4Camp;
+                            code = BS.ProtocolCode.ReqSessionGroupCastlewarEnd4Camp;
                             break;
                         }
                         case 39010: {
-                            val1 = BS.ProtocolCode.ReqForceBossModeEndSessionGroupCastlewar;
+                            code = BS.ProtocolCode.ReqForceBossModeEndSessionGroupCastlewar;
                             break;
                         }
                         case 39011: {
-                            val1 = BS.ProtocolCode.ReqForceBossModeEndSessionGroupCastlewarCampaight;
+                            code = BS.ProtocolCode.ReqForceBossModeEndSessionGroupCastlewarCampaight;
                             break;
                         }
                         case 39100: {
-                            val1 = BS.ProtocolCode.ReqSGCRSetCampSelectWinner;
+                            code = BS.ProtocolCode.ReqSGCRSetCampSelectWinner;
                             break;
                         }
                         case 39101: {
-                            val1 = BS.ProtocolCode.ReqSGCRSetWinProb;
+                            code = BS.ProtocolCode.ReqSGCRSetWinProb;
                             break;
                         }
                         case 39102: {
-                            val1 = BS.ProtocolCode.ReqSGCRProcess;
+                            code = BS.ProtocolCode.ReqSGCRProcess;
                             break;
                         }
                         case 39103: {
-                            val1 = BS.ProtocolCode.ReqSGCRState;
+                            code = BS.ProtocolCode.ReqSGCRState;
                             break;
                         }
                         case 39104: {
-                            val1 = BS.ProtocolCode.ReqSGCRGiveRewardRanking;
+                            code = BS.ProtocolCode.ReqSGCRGiveRewardRanking;
                             break;
                         }
                         case 39105: {
-                            val1 = BS.ProtocolCode.ReqSGCRGetUserRewardHistory;
+                            code = BS.ProtocolCode.ReqSGCRGetUserRewardHistory;
                             break;
                         }
                         case 39106: {
-                            val1 = BS.ProtocolCode.ReqSGCRGetSessionResultHistory;
+                            code = BS.ProtocolCode.ReqSGCRGetSessionResultHistory;
                             break;
                         }
                         case 39107: {
-                            val1 = BS.ProtocolCode.ReqSGCRGetSessionConsortiumState;
+                            code = BS.ProtocolCode.ReqSGCRGetSessionConsortiumState;
                             break;
                         }
                         case 39200: {
-                            val1 = BS.ProtocolCode.ReqSGCMCreate;
+                            code = BS.ProtocolCode.ReqSGCMCreate;
                             break;
                         }
                         case 39201: {
-                            val1 = BS.ProtocolCode.ReqSGCMJoin;
+                            code = BS.ProtocolCode.ReqSGCMJoin;
                             break;
                         }
                         case 39202: {
-                            val1 = BS.ProtocolCode.ReqSGCMWithdraw;
+                            code = BS.ProtocolCode.ReqSGCMWithdraw;
                             break;
                         }
                         case 39203: {
-                            val1 = BS.ProtocolCode.ReqSGCMAddMatchingUser;
+                            code = BS.ProtocolCode.ReqSGCMAddMatchingUser;
                             break;
                         }
                         case 39300: {
-                            val1 = BS.ProtocolCode.ReqSGCProcessCreate;
+                            code = BS.ProtocolCode.ReqSGCProcessCreate;
                             break;
                         }
                         case 39301: {
-                            val1 = BS.ProtocolCode.ReqSGCProcessJoin;
+                            code = BS.ProtocolCode.ReqSGCProcessJoin;
                             break;
                         }
                         case 39302: {
-                            val1 = BS.ProtocolCode.ReqSGCProcessAddMatchingUser;
+                            code = BS.ProtocolCode.ReqSGCProcessAddMatchingUser;
                             break;
                         }
                         case 39303: {
-                            val1 = BS.ProtocolCode.ReqSGCProcessWithdraw;
+                            code = BS.ProtocolCode.ReqSGCProcessWithdraw;
                             break;
                         }
                         case 39304: {
-                            val1 = BS.ProtocolCode.ReqSGCProcessState;
+                            code = BS.ProtocolCode.ReqSGCProcessState;
                             break;
                         }
                         case 39305: {
-                            val1 = BS.ProtocolCode.ReqSGCProcessResult;
+                            code = BS.ProtocolCode.ReqSGCProcessResult;
                             break;
                         }
                         case 39306: {
-                            val1 = BS.ProtocolCode.ReqSGCProcessEnd;
+                            code = BS.ProtocolCode.ReqSGCProcessEnd;
                             break;
                         }
                         case 39307: {
-                            val1 = BS.ProtocolCode.ReqSGCProcessWithdrawForceByGameServer;
+                            code = BS.ProtocolCode.ReqSGCProcessWithdrawForceByGameServer;
                             break;
                         }
                         case 39400: {
-                            val1 = BS.ProtocolCode.ReqGetRecentConsortiumState;
+                            code = BS.ProtocolCode.ReqGetRecentConsortiumState;
                             break;
                         }
                         case 39401: {
-                            val1 = BS.ProtocolCode.ReqSGCMSetSessionManagement;
+                            code = BS.ProtocolCode.ReqSGCMSetSessionManagement;
                             break;
                         }
                         case 39402: {
-                            val1 = BS.ProtocolCode.ReqSGCMGetSessionManagement;
+                            code = BS.ProtocolCode.ReqSGCMGetSessionManagement;
                             break;
                         }
                         case 39403: {
-                            val1 = BS.ProtocolCode.ReqSGCMSelectConsortium;
+                            code = BS.ProtocolCode.ReqSGCMSelectConsortium;
                             break;
                         }
                         case 39404: {
-                            val1 = BS.ProtocolCode.ReqSGCRGetDistrictState;
+                            code = BS.ProtocolCode.ReqSGCRGetDistrictState;
                             break;
                         }
                         case 39405: {
-                            val1 = BS.ProtocolCode.ReqDistrictGetSession;
+                            code = BS.ProtocolCode.ReqDistrictGetSession;
                             break;
                         }
                         case 40001: {
-                            val1 = BS.ProtocolCode.ReqTestMatchingFire;
+                            code = BS.ProtocolCode.ReqTestMatchingFire;
                             break;
                         }
                         case 40100: {
-                            val1 = BS.ProtocolCode.ReqSendUserEquipItem;
+                            code = BS.ProtocolCode.ReqSendUserEquipItem;
                             break;
                         }
                         case 40101: {
-                            val1 = BS.ProtocolCode.ReqSendSkillCardItem;
+                            code = BS.ProtocolCode.ReqSendSkillCardItem;
                             break;
                         }
                         case 40102: {
-                            val1 = BS.ProtocolCode.ReqSendDance;
+                            code = BS.ProtocolCode.ReqSendDance;
                             break;
                         }
                         case 40103: {
-                            val1 = BS.ProtocolCode.ReqSendActionPoint;
+                            code = BS.ProtocolCode.ReqSendActionPoint;
                             break;
                         }
                         case 40104: {
-                            val1 = BS.ProtocolCode.ReqSendExp;
+                            code = BS.ProtocolCode.ReqSendExp;
                             break;
                         }
                         case 40105: {
-                            val1 = BS.ProtocolCode.ReqSendPackage;
+                            code = BS.ProtocolCode.ReqSendPackage;
                             break;
                         }
                         case 40200: {
-                            val1 = BS.ProtocolCode.ReqSendGuildBossQuestItem;
+                            code = BS.ProtocolCode.ReqSendGuildBossQuestItem;
                             break;
                         }
                         case 40201: {
-                            val1 = BS.ProtocolCode.ReqSendGuildLevel;
+                            code = BS.ProtocolCode.ReqSendGuildLevel;
                             break;
                         }
                         case 40300: {
-                            val1 = BS.ProtocolCode.ReqSetServerOpenAdmin;
+                            code = BS.ProtocolCode.ReqSetServerOpenAdmin;
                             break;
                         }
                         case 40301: {
-                            val1 = BS.ProtocolCode.ReqSetServerOpen;
+                            code = BS.ProtocolCode.ReqSetServerOpen;
                             break;
                         }
                         case 40400: {
-                            val1 = BS.ProtocolCode.ReqSetServerInventoryAdmin;
+                            code = BS.ProtocolCode.ReqSetServerInventoryAdmin;
                             break;
                         }
                         case 40401: {
-                            val1 = BS.ProtocolCode.ReqSetServerInventoryCopyUserID;
+                            code = BS.ProtocolCode.ReqSetServerInventoryCopyUserID;
                             break;
                         }
                         case 40402: {
-                            val1 = BS.ProtocolCode.ReqSetServerInventoryUserNickname;
+                            code = BS.ProtocolCode.ReqSetServerInventoryUserNickname;
                             break;
                         }
                         case 40403: {
-                            val1 = BS.ProtocolCode.ReqSetServerInventory;
+                            code = BS.ProtocolCode.ReqSetServerInventory;
                             break;
                         }
                         case 40500: {
-                            val1 = BS.ProtocolCode.ReqModifySpecificUserCharacter;
+                            code = BS.ProtocolCode.ReqModifySpecificUserCharacter;
                             break;
                         }
                         case 40501: {
-                            val1 = BS.ProtocolCode.ReqModifyCopyUserIDCharacter;
+                            code = BS.ProtocolCode.ReqModifyCopyUserIDCharacter;
                             break;
                         }
                         case 40502: {
-                            val1 = BS.ProtocolCode.ReqModifySpecificUserCash;
+                            code = BS.ProtocolCode.ReqModifySpecificUserCash;
                             break;
                         }
                         case 40503: {
-                            val1 = BS.ProtocolCode.ReqModifySpecificUserGold;
+                            code = BS.ProtocolCode.ReqModifySpecificUserGold;
                             break;
                         }
                         case 40504: {
-                            val1 = BS.ProtocolCode.ReqModifyUserMemberShip;
+                            code = BS.ProtocolCode.ReqModifyUserMemberShip;
                             break;
                         }
                         case 40505: {
-                            val1 = BS.ProtocolCode.ReqSpecificUserItemRepair;
+                            code = BS.ProtocolCode.ReqSpecificUserItemRepair;
                             break;
                         }
                         // Codes 40510 and 40511 come before 40506–40509 in the source. Order has
                         // no effect, but all six must stay distinct.
                         case 40510: {
-                            val1 = BS.ProtocolCode.ReqOtherUserPackageCount;
+                            code = BS.ProtocolCode.ReqOtherUserPackageCount;
                             break;
                         }
                         case 40511: {
-                            val1 = BS.ProtocolCode.ReqSetOtherUserPackageCount;
+                            code = BS.ProtocolCode.ReqSetOtherUserPackageCount;
                             break;
                         }
                         case 40506: {
-                            val1 = BS.ProtocolCode.ReqMoveUserServer;
+                            code = BS.ProtocolCode.ReqMoveUserServer;
                             break;
                         }
                         case 40507: {
-                            val1 = BS.ProtocolCode.ReqMoveOnlyCheckRealNameAdult;
+                            code = BS.ProtocolCode.ReqMoveOnlyCheckRealNameAdult;
                             break;
                         }
                         case 40508: {
-                            val1 = BS.ProtocolCode.ReqMoveUserServerSessionActive;
+                            code = BS.ProtocolCode.ReqMoveUserServerSessionActive;
                             break;
                         }
                         case 40509: {
-                            val1 = BS.ProtocolCode.ReqMoveUserServerForceSessionActive;
+                            code = BS.ProtocolCode.ReqMoveUserServerForceSessionActive;
                             break;
                         }
                         case 40610: {
-                            val1 = BS.ProtocolCode.ReqConsignmentRemoteControl;
+                            code = BS.ProtocolCode.ReqConsignmentRemoteControl;
                             break;
                         }
                         case 40611: {
-                            val1 = BS.ProtocolCode.ReqConsignmentPurchaseSettingCancelAdmin;
+                            code = BS.ProtocolCode.ReqConsignmentPurchaseSettingCancelAdmin;
                             break;
                         }
                         case 40612: {
-                            val1 = BS.ProtocolCode.ReqConsignmentPurchaseSettingPayTimeAdmin;
+                            code = BS.ProtocolCode.ReqConsignmentPurchaseSettingPayTimeAdmin;
                             break;
                         }
                         case 40613: {
-                            val1 = BS.ProtocolCode.ReqConsignmentSet;
+                            code = BS.ProtocolCode.ReqConsignmentSet;
                             break;
                         }
                         case 40614: {
-                            val1 = BS.ProtocolCode.ReqConsignmentPrice;
+                            code = BS.ProtocolCode.ReqConsignmentPrice;
                             break;
                         }
                         case 40615: {
-                            val1 = BS.ProtocolCode.ReqConsignmentDiscountFee;
+                            code = BS.ProtocolCode.ReqConsignmentDiscountFee;
                             break;
                         }
                         case 40616: {
-                            val1 = BS.ProtocolCode.ReqConsignmentAdvertisement;
+                            code = BS.ProtocolCode.ReqConsignmentAdvertisement;
                             break;
                         }
                         case 40617: {
-                            val1 = BS.ProtocolCode.ReqConsignmentMatchingLowHigh;
+                            code = BS.ProtocolCode.ReqConsignmentMatchingLowHigh;
                             break;
                         }
                         case 40700: {
-                            val1 = BS.ProtocolCode.ReqDistrictCampReset;
+                            code = BS.ProtocolCode.ReqDistrictCampReset;
                             break;
                         }
                         case 40701: {
-                            val1 = BS.ProtocolCode.ReqDistrictGiveRankingReward;
+                            code = BS.ProtocolCode.ReqDistrictGiveRankingReward;
                             break;
                         }
                         case 40800: {
-                            val1 = BS.ProtocolCode.ReqCreateLootingCrystalPos;
+                            code = BS.ProtocolCode.ReqCreateLootingCrystalPos;
                             break;
                         }
                         case 40801: {
-                            val1 = BS.ProtocolCode.ReqCreateLootingCrystal;
+                            code = BS.ProtocolCode.ReqCreateLootingCrystal;
                             break;
                         }
                         case 40900: {
-                            val1 = BS.ProtocolCode.InitUpgradeRate;
+                            code = BS.ProtocolCode.InitUpgradeRate;
                             break;
                         }
                         case 40901: {
-                            val1 = BS.ProtocolCode.ResetUpgradeRate;
+                            code = BS.ProtocolCode.ResetUpgradeRate;
                             break;
                         }
                         case 41000: {
-                            val1 = BS.ProtocolCode.HealLootingBattlegroundTroopByServer;
+                            code = BS.ProtocolCode.HealLootingBattlegroundTroopByServer;
                             break;
                         }
                         case 41001: {
-                            val1 = BS.ProtocolCode.ResetLootingBattlegroundRespawnByServer;
+                            code = BS.ProtocolCode.ResetLootingBattlegroundRespawnByServer;
                             break;
                         }
                         case 42001: {
-                            val1 = BS.ProtocolCode.ReqCreateSessionGroup;
+                            code = BS.ProtocolCode.ReqCreateSessionGroup;
                             break;
                         }
                         case 42002: {
-                            val1 = BS.ProtocolCode.ReqUpdateSessionGroupSessionCount;
+                            code = BS.ProtocolCode.ReqUpdateSessionGroupSessionCount;
                             break;
                         }
                         case 42003: {
-                            val1 = BS.ProtocolCode.ReqGetSessionGroup;
+                            code = BS.ProtocolCode.ReqGetSessionGroup;
                             break;
                         }
                         case 42004: {
-                            val1 = BS.ProtocolCode.ReqGetSessionGroupList;
+                            code = BS.ProtocolCode.ReqGetSessionGroupList;
                             break;
                         }
                         case 42005: {
-                            val1 = BS.ProtocolCode.ReqGetSessionGroupPlayZone;
+                            code = BS.ProtocolCode.ReqGetSessionGroupPlayZone;
                             break;
                         }
                         case 42006: {
-                            val1 = BS.ProtocolCode.ReqJoinSessionGroup;
+                            code = BS.ProtocolCode.ReqJoinSessionGroup;
                             break;
                         }
                         case 42007: {
-                            val1 = BS.ProtocolCode.ReqWithdrawSessionGroup;
+                            code = BS.ProtocolCode.ReqWithdrawSessionGroup;
                             break;
                         }
                         case 42008: {
-                            val1 = BS.ProtocolCode.ReqDestroySessionGroup;
+                            code = BS.ProtocolCode.ReqDestroySessionGroup;
                             break;
                         }
                         // Values 42009 through 42012 have no case and are rejected.
                         case 42013: {
-                            val1 = BS.ProtocolCode.ModifyingGroupSessionState;
+                            code = BS.ProtocolCode.ModifyingGroupSessionState;
                             break;
                         }
                         case 42014: {
-                            val1 = BS.ProtocolCode.ModifyingGroupSessionCountOpen;
+                            code = BS.ProtocolCode.ModifyingGroupSessionCountOpen;
                             break;
                         }
                         case 42015: {
-                            val1 = BS.ProtocolCode.ModifyingGroupSessionCountOpenConfig;
+                            code = BS.ProtocolCode.ModifyingGroupSessionCountOpenConfig;
                             break;
                         }
                         case 42016: {
-                            val1 = BS.ProtocolCode.SetSessionGroupPhaseForceOpenConfig;
+                            code = BS.ProtocolCode.SetSessionGroupPhaseForceOpenConfig;
                             break;
                         }
                         case 42017: {
-                            val1 = BS.ProtocolCode.ReqAddSessionGroupJoinAndSoloMatching;
+                            code = BS.ProtocolCode.ReqAddSessionGroupJoinAndSoloMatching;
                             break;
                         }
                         case 42018: {
-                            val1 = BS.ProtocolCode.ReqRemoveSessionGroupJoinAndSoloMatching;
+                            code = BS.ProtocolCode.ReqRemoveSessionGroupJoinAndSoloMatching;
                             break;
                         }
                         case 42019: {
-                            val1 = BS.ProtocolCode.ReqWithdrawSessionGroupJoinAndSoloMatching;
+                            code = BS.ProtocolCode.ReqWithdrawSessionGroupJoinAndSoloMatching;
                             break;
                         }
                         case 42020: {
-                            val1 = BS.ProtocolCode.ReqIsSessionGroupMatchingUser;
+                            code = BS.ProtocolCode.ReqIsSessionGroupMatchingUser;
                             break;
                         }
                         case 42021: {
-                            val1 = BS.ProtocolCode.ReqSessionGroupJoinAndSoloMatchingStart;
+                            code = BS.ProtocolCode.ReqSessionGroupJoinAndSoloMatchingStart;
                             break;
                         }
                         case 50001: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundApplyAccepted;
+                            code = BS.ProtocolCode.SessionBattleGroundApplyAccepted;
                             break;
                         }
                         case 50002: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundBack;
+                            code = BS.ProtocolCode.SessionBattleGroundBack;
                             break;
                         }
                         case 50003: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundChangedSlot;
+                            code = BS.ProtocolCode.SessionBattleGroundChangedSlot;
                             break;
                         }
                         case 50004: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundMoveComplete;
+                            code = BS.ProtocolCode.SessionBattleGroundMoveComplete;
                             break;
                         }
                         case 50005: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundUserAdded;
+                            code = BS.ProtocolCode.SessionBattleGroundUserAdded;
                             break;
                         }
                         case 50006: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundUserRemove;
+                            code = BS.ProtocolCode.SessionBattleGroundUserRemove;
                             break;
                         }
                         case 50007: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundForceWithdraw;
+                            code = BS.ProtocolCode.SessionBattleGroundForceWithdraw;
                             break;
                         }
                         case 50008: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundGameResult;
+                            code = BS.ProtocolCode.SessionBattleGroundGameResult;
                             break;
                         }
                         case 50009: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundGiveBattleResult;
+                            code = BS.ProtocolCode.SessionBattleGroundGiveBattleResult;
                             break;
                         }
                         case 50010: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundEnd;
+                            code = BS.ProtocolCode.SessionBattleGroundEnd;
                             break;
                         }
                         case 50011: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundState;
+                            code = BS.ProtocolCode.SessionBattleGroundState;
                             break;
                         }
                         case 50012: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundResultUserList;
+                            code = BS.ProtocolCode.SessionBattleGroundResultUserList;
                             break;
                         }
                         case 50013: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundGameCompleteEnd;
+                            code = BS.ProtocolCode.SessionBattleGroundGameCompleteEnd;
                             break;
                         }
                         case 50014: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundStart;
+                            code = BS.ProtocolCode.SessionBattleGroundStart;
                             break;
                         }
                         case 50015: {
-                            val1 = BS.ProtocolCode.SessionBattleGroundMatchingFailedNotEnoughKillDeath;
+                            code = BS.ProtocolCode.SessionBattleGroundMatchingFailedNotEnoughKillDeath;
                             break;
                         }
                         // Any integer not matched above, including negatives and gaps in the
@@ -2381,7 +2381,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                     // Each occurrence of field 1 overwrites the code, so when the field is
                     // repeated the last value read wins. If field 1 never appears, code is not
                     // assigned here and keeps whatever value the object already had.
-                    instance.code = val1;
+                    instance.code = code;
                     // Here continue goes on to the next field header of the while loop, not the
                     // next case of the switch.
                     continue;

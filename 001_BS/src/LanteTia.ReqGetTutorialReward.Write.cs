@@ -89,10 +89,10 @@ public sealed partial class LanteTia : TypeModel
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
 			}
 		}
-		int val2 = instance.progressIndex;
+		int progressIndex = instance.progressIndex;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		// The progress index is written even when zero.
-		global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(progressIndex, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 }

@@ -1844,14 +1844,14 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // Field 2 is always written, with no default skip. A zero guildId still costs two bytes:
         // tag 10, then 00. WriteInt64 writes a plain varint, not zigzag, so a negative id always
         // takes ten bytes. Example: guildId 300 goes out as 10 AC 02, since 300 is 44 + 2*128.
-        long val2 = obj.guildId;
+        long guildId = obj.guildId;
         ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(guildId, dest);
         // Field 3 has tag 18 and follows the same rule as field 2. It is written every time, zero
         // included, and a negative id takes ten bytes.
-        long val3 = obj.targetId;
+        long targetId = obj.targetId;
         ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val3, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(targetId, dest);
         // Writes back any fields that an earlier read of this object kept without recognising
         // them. This lets fields from a peer with a newer layout survive a read followed by a
         // rewrite. They always come after fields 2 and 3. The cast requires the message type to

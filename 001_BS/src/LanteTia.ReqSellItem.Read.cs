@@ -10,7 +10,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
         // This is assigned by every accepted case before it is stored into obj.code. It starts at
         // the zero member only because C# needs a definite value.
-        BS.ProtocolCode val2 = default(BS.ProtocolCode);
+        BS.ProtocolCode code = default(BS.ProtocolCode);
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the current message or sub-message, which ends
         // the loop. Field numbers are always positive, so any positive value is a real field.
@@ -47,83 +47,83 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     // are rejected. An explicit 0 on the wire is stored like any other code.
                     case 0:
                         {
-                            val2 = (BS.ProtocolCode)0;
+                            code = (BS.ProtocolCode)0;
                             break;
                         }
                     case 1:
                         {
-                            val2 = (BS.ProtocolCode)1;
+                            code = (BS.ProtocolCode)1;
                             break;
                         }
                     case 2:
                         {
-                            val2 = (BS.ProtocolCode)2;
+                            code = (BS.ProtocolCode)2;
                             break;
                         }
                     case 3:
                         {
-                            val2 = (BS.ProtocolCode)3;
+                            code = (BS.ProtocolCode)3;
                             break;
                         }
                     // 10 through 21 form a continuous run. 22 up to 10000 are not accepted.
                     case 10:
                         {
-                            val2 = (BS.ProtocolCode)10;
+                            code = (BS.ProtocolCode)10;
                             break;
                         }
                     case 11:
                         {
-                            val2 = (BS.ProtocolCode)11;
+                            code = (BS.ProtocolCode)11;
                             break;
                         }
                     case 12:
                         {
-                            val2 = (BS.ProtocolCode)12;
+                            code = (BS.ProtocolCode)12;
                             break;
                         }
                     case 13:
                         {
-                            val2 = (BS.ProtocolCode)13;
+                            code = (BS.ProtocolCode)13;
                             break;
                         }
                     case 14:
                         {
-                            val2 = (BS.ProtocolCode)14;
+                            code = (BS.ProtocolCode)14;
                             break;
                         }
                     case 15:
                         {
-                            val2 = (BS.ProtocolCode)15;
+                            code = (BS.ProtocolCode)15;
                             break;
                         }
                     case 16:
                         {
-                            val2 = (BS.ProtocolCode)16;
+                            code = (BS.ProtocolCode)16;
                             break;
                         }
                     case 17:
                         {
-                            val2 = (BS.ProtocolCode)17;
+                            code = (BS.ProtocolCode)17;
                             break;
                         }
                     case 18:
                         {
-                            val2 = (BS.ProtocolCode)18;
+                            code = (BS.ProtocolCode)18;
                             break;
                         }
                     case 19:
                         {
-                            val2 = (BS.ProtocolCode)19;
+                            code = (BS.ProtocolCode)19;
                             break;
                         }
                     case 20:
                         {
-                            val2 = (BS.ProtocolCode)20;
+                            code = (BS.ProtocolCode)20;
                             break;
                         }
                     case 21:
                         {
-                            val2 = (BS.ProtocolCode)21;
+                            code = (BS.ProtocolCode)21;
                             break;
                         }
                     // 10101 to 10112 are written before 10001 to 10050. Order has no effect on
@@ -131,2852 +131,2852 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     // rejects duplicate case labels.
                     case 10101:
                         {
-                            val2 = (BS.ProtocolCode)10101;
+                            code = (BS.ProtocolCode)10101;
                             break;
                         }
                     case 10102:
                         {
-                            val2 = (BS.ProtocolCode)10102;
+                            code = (BS.ProtocolCode)10102;
                             break;
                         }
                     case 10103:
                         {
-                            val2 = (BS.ProtocolCode)10103;
+                            code = (BS.ProtocolCode)10103;
                             break;
                         }
                     case 10104:
                         {
-                            val2 = (BS.ProtocolCode)10104;
+                            code = (BS.ProtocolCode)10104;
                             break;
                         }
                     case 10105:
                         {
-                            val2 = (BS.ProtocolCode)10105;
+                            code = (BS.ProtocolCode)10105;
                             break;
                         }
                     case 10106:
                         {
-                            val2 = (BS.ProtocolCode)10106;
+                            code = (BS.ProtocolCode)10106;
                             break;
                         }
                     case 10107:
                         {
-                            val2 = (BS.ProtocolCode)10107;
+                            code = (BS.ProtocolCode)10107;
                             break;
                         }
                     case 10108:
                         {
-                            val2 = (BS.ProtocolCode)10108;
+                            code = (BS.ProtocolCode)10108;
                             break;
                         }
                     case 10109:
                         {
-                            val2 = (BS.ProtocolCode)10109;
+                            code = (BS.ProtocolCode)10109;
                             break;
                         }
                     case 10110:
                         {
-                            val2 = (BS.ProtocolCode)10110;
+                            code = (BS.ProtocolCode)10110;
                             break;
                         }
                     case 10111:
                         {
-                            val2 = (BS.ProtocolCode)10111;
+                            code = (BS.ProtocolCode)10111;
                             break;
                         }
                     case 10112:
                         {
-                            val2 = (BS.ProtocolCode)10112;
+                            code = (BS.ProtocolCode)10112;
                             break;
                         }
                     // 10001 through 10050 form a continuous run. 10000 itself is not accepted.
                     case 10001:
                         {
-                            val2 = (BS.ProtocolCode)10001;
+                            code = (BS.ProtocolCode)10001;
                             break;
                         }
                     case 10002:
                         {
-                            val2 = (BS.ProtocolCode)10002;
+                            code = (BS.ProtocolCode)10002;
                             break;
                         }
                     case 10003:
                         {
-                            val2 = (BS.ProtocolCode)10003;
+                            code = (BS.ProtocolCode)10003;
                             break;
                         }
                     case 10004:
                         {
-                            val2 = (BS.ProtocolCode)10004;
+                            code = (BS.ProtocolCode)10004;
                             break;
                         }
                     case 10005:
                         {
-                            val2 = (BS.ProtocolCode)10005;
+                            code = (BS.ProtocolCode)10005;
                             break;
                         }
                     case 10006:
                         {
-                            val2 = (BS.ProtocolCode)10006;
+                            code = (BS.ProtocolCode)10006;
                             break;
                         }
                     case 10007:
                         {
-                            val2 = (BS.ProtocolCode)10007;
+                            code = (BS.ProtocolCode)10007;
                             break;
                         }
                     case 10008:
                         {
-                            val2 = (BS.ProtocolCode)10008;
+                            code = (BS.ProtocolCode)10008;
                             break;
                         }
                     case 10009:
                         {
-                            val2 = (BS.ProtocolCode)10009;
+                            code = (BS.ProtocolCode)10009;
                             break;
                         }
                     case 10010:
                         {
-                            val2 = (BS.ProtocolCode)10010;
+                            code = (BS.ProtocolCode)10010;
                             break;
                         }
                     case 10011:
                         {
-                            val2 = (BS.ProtocolCode)10011;
+                            code = (BS.ProtocolCode)10011;
                             break;
                         }
                     case 10012:
                         {
-                            val2 = (BS.ProtocolCode)10012;
+                            code = (BS.ProtocolCode)10012;
                             break;
                         }
                     case 10013:
                         {
-                            val2 = (BS.ProtocolCode)10013;
+                            code = (BS.ProtocolCode)10013;
                             break;
                         }
                     case 10014:
                         {
-                            val2 = (BS.ProtocolCode)10014;
+                            code = (BS.ProtocolCode)10014;
                             break;
                         }
                     case 10015:
                         {
-                            val2 = (BS.ProtocolCode)10015;
+                            code = (BS.ProtocolCode)10015;
                             break;
                         }
                     case 10016:
                         {
-                            val2 = (BS.ProtocolCode)10016;
+                            code = (BS.ProtocolCode)10016;
                             break;
                         }
                     case 10017:
                         {
-                            val2 = (BS.ProtocolCode)10017;
+                            code = (BS.ProtocolCode)10017;
                             break;
                         }
                     case 10018:
                         {
-                            val2 = (BS.ProtocolCode)10018;
+                            code = (BS.ProtocolCode)10018;
                             break;
                         }
                     case 10019:
                         {
-                            val2 = (BS.ProtocolCode)10019;
+                            code = (BS.ProtocolCode)10019;
                             break;
                         }
                     case 10020:
                         {
-                            val2 = (BS.ProtocolCode)10020;
+                            code = (BS.ProtocolCode)10020;
                             break;
                         }
                     case 10021:
                         {
-                            val2 = (BS.ProtocolCode)10021;
+                            code = (BS.ProtocolCode)10021;
                             break;
                         }
                     case 10022:
                         {
-                            val2 = (BS.ProtocolCode)10022;
+                            code = (BS.ProtocolCode)10022;
                             break;
                         }
                     case 10023:
                         {
-                            val2 = (BS.ProtocolCode)10023;
+                            code = (BS.ProtocolCode)10023;
                             break;
                         }
                     case 10024:
                         {
-                            val2 = (BS.ProtocolCode)10024;
+                            code = (BS.ProtocolCode)10024;
                             break;
                         }
                     case 10025:
                         {
-                            val2 = (BS.ProtocolCode)10025;
+                            code = (BS.ProtocolCode)10025;
                             break;
                         }
                     case 10026:
                         {
-                            val2 = (BS.ProtocolCode)10026;
+                            code = (BS.ProtocolCode)10026;
                             break;
                         }
                     case 10027:
                         {
-                            val2 = (BS.ProtocolCode)10027;
+                            code = (BS.ProtocolCode)10027;
                             break;
                         }
                     case 10028:
                         {
-                            val2 = (BS.ProtocolCode)10028;
+                            code = (BS.ProtocolCode)10028;
                             break;
                         }
                     case 10029:
                         {
-                            val2 = (BS.ProtocolCode)10029;
+                            code = (BS.ProtocolCode)10029;
                             break;
                         }
                     case 10030:
                         {
-                            val2 = (BS.ProtocolCode)10030;
+                            code = (BS.ProtocolCode)10030;
                             break;
                         }
                     case 10031:
                         {
-                            val2 = (BS.ProtocolCode)10031;
+                            code = (BS.ProtocolCode)10031;
                             break;
                         }
                     case 10032:
                         {
-                            val2 = (BS.ProtocolCode)10032;
+                            code = (BS.ProtocolCode)10032;
                             break;
                         }
                     case 10033:
                         {
-                            val2 = (BS.ProtocolCode)10033;
+                            code = (BS.ProtocolCode)10033;
                             break;
                         }
                     case 10034:
                         {
-                            val2 = (BS.ProtocolCode)10034;
+                            code = (BS.ProtocolCode)10034;
                             break;
                         }
                     case 10035:
                         {
-                            val2 = (BS.ProtocolCode)10035;
+                            code = (BS.ProtocolCode)10035;
                             break;
                         }
                     case 10036:
                         {
-                            val2 = (BS.ProtocolCode)10036;
+                            code = (BS.ProtocolCode)10036;
                             break;
                         }
                     case 10037:
                         {
-                            val2 = (BS.ProtocolCode)10037;
+                            code = (BS.ProtocolCode)10037;
                             break;
                         }
                     case 10038:
                         {
-                            val2 = (BS.ProtocolCode)10038;
+                            code = (BS.ProtocolCode)10038;
                             break;
                         }
                     case 10039:
                         {
-                            val2 = (BS.ProtocolCode)10039;
+                            code = (BS.ProtocolCode)10039;
                             break;
                         }
                     case 10040:
                         {
-                            val2 = (BS.ProtocolCode)10040;
+                            code = (BS.ProtocolCode)10040;
                             break;
                         }
                     case 10041:
                         {
-                            val2 = (BS.ProtocolCode)10041;
+                            code = (BS.ProtocolCode)10041;
                             break;
                         }
                     case 10042:
                         {
-                            val2 = (BS.ProtocolCode)10042;
+                            code = (BS.ProtocolCode)10042;
                             break;
                         }
                     case 10043:
                         {
-                            val2 = (BS.ProtocolCode)10043;
+                            code = (BS.ProtocolCode)10043;
                             break;
                         }
                     case 10044:
                         {
-                            val2 = (BS.ProtocolCode)10044;
+                            code = (BS.ProtocolCode)10044;
                             break;
                         }
                     case 10045:
                         {
-                            val2 = (BS.ProtocolCode)10045;
+                            code = (BS.ProtocolCode)10045;
                             break;
                         }
                     case 10046:
                         {
-                            val2 = (BS.ProtocolCode)10046;
+                            code = (BS.ProtocolCode)10046;
                             break;
                         }
                     case 10047:
                         {
-                            val2 = (BS.ProtocolCode)10047;
+                            code = (BS.ProtocolCode)10047;
                             break;
                         }
                     case 10048:
                         {
-                            val2 = (BS.ProtocolCode)10048;
+                            code = (BS.ProtocolCode)10048;
                             break;
                         }
                     case 10049:
                         {
-                            val2 = (BS.ProtocolCode)10049;
+                            code = (BS.ProtocolCode)10049;
                             break;
                         }
                     case 10050:
                         {
-                            val2 = (BS.ProtocolCode)10050;
+                            code = (BS.ProtocolCode)10050;
                             break;
                         }
                     // 20001 to 20012 continue with 20013 and 20014 further down, after the 20101
                     // run. 20000 itself is not accepted.
                     case 20001:
                         {
-                            val2 = (BS.ProtocolCode)20001;
+                            code = (BS.ProtocolCode)20001;
                             break;
                         }
                     case 20002:
                         {
-                            val2 = (BS.ProtocolCode)20002;
+                            code = (BS.ProtocolCode)20002;
                             break;
                         }
                     case 20003:
                         {
-                            val2 = (BS.ProtocolCode)20003;
+                            code = (BS.ProtocolCode)20003;
                             break;
                         }
                     case 20004:
                         {
-                            val2 = (BS.ProtocolCode)20004;
+                            code = (BS.ProtocolCode)20004;
                             break;
                         }
                     case 20005:
                         {
-                            val2 = (BS.ProtocolCode)20005;
+                            code = (BS.ProtocolCode)20005;
                             break;
                         }
                     case 20006:
                         {
-                            val2 = (BS.ProtocolCode)20006;
+                            code = (BS.ProtocolCode)20006;
                             break;
                         }
                     case 20007:
                         {
-                            val2 = (BS.ProtocolCode)20007;
+                            code = (BS.ProtocolCode)20007;
                             break;
                         }
                     case 20008:
                         {
-                            val2 = (BS.ProtocolCode)20008;
+                            code = (BS.ProtocolCode)20008;
                             break;
                         }
                     case 20009:
                         {
-                            val2 = (BS.ProtocolCode)20009;
+                            code = (BS.ProtocolCode)20009;
                             break;
                         }
                     case 20010:
                         {
-                            val2 = (BS.ProtocolCode)20010;
+                            code = (BS.ProtocolCode)20010;
                             break;
                         }
                     case 20011:
                         {
-                            val2 = (BS.ProtocolCode)20011;
+                            code = (BS.ProtocolCode)20011;
                             break;
                         }
                     case 20012:
                         {
-                            val2 = (BS.ProtocolCode)20012;
+                            code = (BS.ProtocolCode)20012;
                             break;
                         }
                     // 20101 to 20112 are listed between 20012 and 20013. Nothing from 20113 to
                     // 20200 is accepted.
                     case 20101:
                         {
-                            val2 = (BS.ProtocolCode)20101;
+                            code = (BS.ProtocolCode)20101;
                             break;
                         }
                     case 20102:
                         {
-                            val2 = (BS.ProtocolCode)20102;
+                            code = (BS.ProtocolCode)20102;
                             break;
                         }
                     case 20103:
                         {
-                            val2 = (BS.ProtocolCode)20103;
+                            code = (BS.ProtocolCode)20103;
                             break;
                         }
                     case 20104:
                         {
-                            val2 = (BS.ProtocolCode)20104;
+                            code = (BS.ProtocolCode)20104;
                             break;
                         }
                     case 20105:
                         {
-                            val2 = (BS.ProtocolCode)20105;
+                            code = (BS.ProtocolCode)20105;
                             break;
                         }
                     case 20106:
                         {
-                            val2 = (BS.ProtocolCode)20106;
+                            code = (BS.ProtocolCode)20106;
                             break;
                         }
                     case 20107:
                         {
-                            val2 = (BS.ProtocolCode)20107;
+                            code = (BS.ProtocolCode)20107;
                             break;
                         }
                     case 20108:
                         {
-                            val2 = (BS.ProtocolCode)20108;
+                            code = (BS.ProtocolCode)20108;
                             break;
                         }
                     case 20109:
                         {
-                            val2 = (BS.ProtocolCode)20109;
+                            code = (BS.ProtocolCode)20109;
                             break;
                         }
                     case 20110:
                         {
-                            val2 = (BS.ProtocolCode)20110;
+                            code = (BS.ProtocolCode)20110;
                             break;
                         }
                     case 20111:
                         {
-                            val2 = (BS.ProtocolCode)20111;
+                            code = (BS.ProtocolCode)20111;
                             break;
                         }
                     case 20112:
                         {
-                            val2 = (BS.ProtocolCode)20112;
+                            code = (BS.ProtocolCode)20112;
                             break;
                         }
                     // These two continue the 20001 run. Together with 20015 onward below, 20001 to
                     // 20062 are all accepted.
                     case 20013:
                         {
-                            val2 = (BS.ProtocolCode)20013;
+                            code = (BS.ProtocolCode)20013;
                             break;
                         }
                     case 20014:
                         {
-                            val2 = (BS.ProtocolCode)20014;
+                            code = (BS.ProtocolCode)20014;
                             break;
                         }
                     // 20201 to 20204 are listed between 20014 and 20015. Nothing from 20205 to
                     // 20520 is accepted.
                     case 20201:
                         {
-                            val2 = (BS.ProtocolCode)20201;
+                            code = (BS.ProtocolCode)20201;
                             break;
                         }
                     case 20202:
                         {
-                            val2 = (BS.ProtocolCode)20202;
+                            code = (BS.ProtocolCode)20202;
                             break;
                         }
                     case 20203:
                         {
-                            val2 = (BS.ProtocolCode)20203;
+                            code = (BS.ProtocolCode)20203;
                             break;
                         }
                     case 20204:
                         {
-                            val2 = (BS.ProtocolCode)20204;
+                            code = (BS.ProtocolCode)20204;
                             break;
                         }
                     // 20015 through 20062 complete the 20001 run. 20063 and above are not accepted
                     // until 20101.
                     case 20015:
                         {
-                            val2 = (BS.ProtocolCode)20015;
+                            code = (BS.ProtocolCode)20015;
                             break;
                         }
                     case 20016:
                         {
-                            val2 = (BS.ProtocolCode)20016;
+                            code = (BS.ProtocolCode)20016;
                             break;
                         }
                     case 20017:
                         {
-                            val2 = (BS.ProtocolCode)20017;
+                            code = (BS.ProtocolCode)20017;
                             break;
                         }
                     case 20018:
                         {
-                            val2 = (BS.ProtocolCode)20018;
+                            code = (BS.ProtocolCode)20018;
                             break;
                         }
                     case 20019:
                         {
-                            val2 = (BS.ProtocolCode)20019;
+                            code = (BS.ProtocolCode)20019;
                             break;
                         }
                     case 20020:
                         {
-                            val2 = (BS.ProtocolCode)20020;
+                            code = (BS.ProtocolCode)20020;
                             break;
                         }
                     case 20021:
                         {
-                            val2 = (BS.ProtocolCode)20021;
+                            code = (BS.ProtocolCode)20021;
                             break;
                         }
                     case 20022:
                         {
-                            val2 = (BS.ProtocolCode)20022;
+                            code = (BS.ProtocolCode)20022;
                             break;
                         }
                     case 20023:
                         {
-                            val2 = (BS.ProtocolCode)20023;
+                            code = (BS.ProtocolCode)20023;
                             break;
                         }
                     case 20024:
                         {
-                            val2 = (BS.ProtocolCode)20024;
+                            code = (BS.ProtocolCode)20024;
                             break;
                         }
                     case 20025:
                         {
-                            val2 = (BS.ProtocolCode)20025;
+                            code = (BS.ProtocolCode)20025;
                             break;
                         }
                     case 20026:
                         {
-                            val2 = (BS.ProtocolCode)20026;
+                            code = (BS.ProtocolCode)20026;
                             break;
                         }
                     case 20027:
                         {
-                            val2 = (BS.ProtocolCode)20027;
+                            code = (BS.ProtocolCode)20027;
                             break;
                         }
                     case 20028:
                         {
-                            val2 = (BS.ProtocolCode)20028;
+                            code = (BS.ProtocolCode)20028;
                             break;
                         }
                     case 20029:
                         {
-                            val2 = (BS.ProtocolCode)20029;
+                            code = (BS.ProtocolCode)20029;
                             break;
                         }
                     case 20030:
                         {
-                            val2 = (BS.ProtocolCode)20030;
+                            code = (BS.ProtocolCode)20030;
                             break;
                         }
                     case 20031:
                         {
-                            val2 = (BS.ProtocolCode)20031;
+                            code = (BS.ProtocolCode)20031;
                             break;
                         }
                     case 20032:
                         {
-                            val2 = (BS.ProtocolCode)20032;
+                            code = (BS.ProtocolCode)20032;
                             break;
                         }
                     case 20033:
                         {
-                            val2 = (BS.ProtocolCode)20033;
+                            code = (BS.ProtocolCode)20033;
                             break;
                         }
                     case 20034:
                         {
-                            val2 = (BS.ProtocolCode)20034;
+                            code = (BS.ProtocolCode)20034;
                             break;
                         }
                     case 20035:
                         {
-                            val2 = (BS.ProtocolCode)20035;
+                            code = (BS.ProtocolCode)20035;
                             break;
                         }
                     case 20036:
                         {
-                            val2 = (BS.ProtocolCode)20036;
+                            code = (BS.ProtocolCode)20036;
                             break;
                         }
                     case 20037:
                         {
-                            val2 = (BS.ProtocolCode)20037;
+                            code = (BS.ProtocolCode)20037;
                             break;
                         }
                     case 20038:
                         {
-                            val2 = (BS.ProtocolCode)20038;
+                            code = (BS.ProtocolCode)20038;
                             break;
                         }
                     case 20039:
                         {
-                            val2 = (BS.ProtocolCode)20039;
+                            code = (BS.ProtocolCode)20039;
                             break;
                         }
                     case 20040:
                         {
-                            val2 = (BS.ProtocolCode)20040;
+                            code = (BS.ProtocolCode)20040;
                             break;
                         }
                     case 20041:
                         {
-                            val2 = (BS.ProtocolCode)20041;
+                            code = (BS.ProtocolCode)20041;
                             break;
                         }
                     case 20042:
                         {
-                            val2 = (BS.ProtocolCode)20042;
+                            code = (BS.ProtocolCode)20042;
                             break;
                         }
                     case 20043:
                         {
-                            val2 = (BS.ProtocolCode)20043;
+                            code = (BS.ProtocolCode)20043;
                             break;
                         }
                     case 20044:
                         {
-                            val2 = (BS.ProtocolCode)20044;
+                            code = (BS.ProtocolCode)20044;
                             break;
                         }
                     case 20045:
                         {
-                            val2 = (BS.ProtocolCode)20045;
+                            code = (BS.ProtocolCode)20045;
                             break;
                         }
                     case 20046:
                         {
-                            val2 = (BS.ProtocolCode)20046;
+                            code = (BS.ProtocolCode)20046;
                             break;
                         }
                     case 20047:
                         {
-                            val2 = (BS.ProtocolCode)20047;
+                            code = (BS.ProtocolCode)20047;
                             break;
                         }
                     case 20048:
                         {
-                            val2 = (BS.ProtocolCode)20048;
+                            code = (BS.ProtocolCode)20048;
                             break;
                         }
                     case 20049:
                         {
-                            val2 = (BS.ProtocolCode)20049;
+                            code = (BS.ProtocolCode)20049;
                             break;
                         }
                     case 20050:
                         {
-                            val2 = (BS.ProtocolCode)20050;
+                            code = (BS.ProtocolCode)20050;
                             break;
                         }
                     case 20051:
                         {
-                            val2 = (BS.ProtocolCode)20051;
+                            code = (BS.ProtocolCode)20051;
                             break;
                         }
                     case 20052:
                         {
-                            val2 = (BS.ProtocolCode)20052;
+                            code = (BS.ProtocolCode)20052;
                             break;
                         }
                     case 20053:
                         {
-                            val2 = (BS.ProtocolCode)20053;
+                            code = (BS.ProtocolCode)20053;
                             break;
                         }
                     case 20054:
                         {
-                            val2 = (BS.ProtocolCode)20054;
+                            code = (BS.ProtocolCode)20054;
                             break;
                         }
                     case 20055:
                         {
-                            val2 = (BS.ProtocolCode)20055;
+                            code = (BS.ProtocolCode)20055;
                             break;
                         }
                     case 20056:
                         {
-                            val2 = (BS.ProtocolCode)20056;
+                            code = (BS.ProtocolCode)20056;
                             break;
                         }
                     case 20057:
                         {
-                            val2 = (BS.ProtocolCode)20057;
+                            code = (BS.ProtocolCode)20057;
                             break;
                         }
                     case 20058:
                         {
-                            val2 = (BS.ProtocolCode)20058;
+                            code = (BS.ProtocolCode)20058;
                             break;
                         }
                     case 20059:
                         {
-                            val2 = (BS.ProtocolCode)20059;
+                            code = (BS.ProtocolCode)20059;
                             break;
                         }
                     case 20060:
                         {
-                            val2 = (BS.ProtocolCode)20060;
+                            code = (BS.ProtocolCode)20060;
                             break;
                         }
                     case 20061:
                         {
-                            val2 = (BS.ProtocolCode)20061;
+                            code = (BS.ProtocolCode)20061;
                             break;
                         }
                     case 20062:
                         {
-                            val2 = (BS.ProtocolCode)20062;
+                            code = (BS.ProtocolCode)20062;
                             break;
                         }
                     // Only 20521 to 20526 are accepted in the 20500s.
                     case 20521:
                         {
-                            val2 = (BS.ProtocolCode)20521;
+                            code = (BS.ProtocolCode)20521;
                             break;
                         }
                     case 20522:
                         {
-                            val2 = (BS.ProtocolCode)20522;
+                            code = (BS.ProtocolCode)20522;
                             break;
                         }
                     case 20523:
                         {
-                            val2 = (BS.ProtocolCode)20523;
+                            code = (BS.ProtocolCode)20523;
                             break;
                         }
                     case 20524:
                         {
-                            val2 = (BS.ProtocolCode)20524;
+                            code = (BS.ProtocolCode)20524;
                             break;
                         }
                     case 20525:
                         {
-                            val2 = (BS.ProtocolCode)20525;
+                            code = (BS.ProtocolCode)20525;
                             break;
                         }
                     case 20526:
                         {
-                            val2 = (BS.ProtocolCode)20526;
+                            code = (BS.ProtocolCode)20526;
                             break;
                         }
                     // 20601 to 20610 are accepted, and 20600 is not.
                     case 20601:
                         {
-                            val2 = (BS.ProtocolCode)20601;
+                            code = (BS.ProtocolCode)20601;
                             break;
                         }
                     case 20602:
                         {
-                            val2 = (BS.ProtocolCode)20602;
+                            code = (BS.ProtocolCode)20602;
                             break;
                         }
                     case 20603:
                         {
-                            val2 = (BS.ProtocolCode)20603;
+                            code = (BS.ProtocolCode)20603;
                             break;
                         }
                     case 20604:
                         {
-                            val2 = (BS.ProtocolCode)20604;
+                            code = (BS.ProtocolCode)20604;
                             break;
                         }
                     case 20605:
                         {
-                            val2 = (BS.ProtocolCode)20605;
+                            code = (BS.ProtocolCode)20605;
                             break;
                         }
                     case 20606:
                         {
-                            val2 = (BS.ProtocolCode)20606;
+                            code = (BS.ProtocolCode)20606;
                             break;
                         }
                     case 20607:
                         {
-                            val2 = (BS.ProtocolCode)20607;
+                            code = (BS.ProtocolCode)20607;
                             break;
                         }
                     case 20608:
                         {
-                            val2 = (BS.ProtocolCode)20608;
+                            code = (BS.ProtocolCode)20608;
                             break;
                         }
                     case 20609:
                         {
-                            val2 = (BS.ProtocolCode)20609;
+                            code = (BS.ProtocolCode)20609;
                             break;
                         }
                     case 20610:
                         {
-                            val2 = (BS.ProtocolCode)20610;
+                            code = (BS.ProtocolCode)20610;
                             break;
                         }
                     // 20701 through 20738 form a continuous run. 20739 to 20800 are not accepted.
                     case 20701:
                         {
-                            val2 = (BS.ProtocolCode)20701;
+                            code = (BS.ProtocolCode)20701;
                             break;
                         }
                     case 20702:
                         {
-                            val2 = (BS.ProtocolCode)20702;
+                            code = (BS.ProtocolCode)20702;
                             break;
                         }
                     case 20703:
                         {
-                            val2 = (BS.ProtocolCode)20703;
+                            code = (BS.ProtocolCode)20703;
                             break;
                         }
                     case 20704:
                         {
-                            val2 = (BS.ProtocolCode)20704;
+                            code = (BS.ProtocolCode)20704;
                             break;
                         }
                     case 20705:
                         {
-                            val2 = (BS.ProtocolCode)20705;
+                            code = (BS.ProtocolCode)20705;
                             break;
                         }
                     case 20706:
                         {
-                            val2 = (BS.ProtocolCode)20706;
+                            code = (BS.ProtocolCode)20706;
                             break;
                         }
                     case 20707:
                         {
-                            val2 = (BS.ProtocolCode)20707;
+                            code = (BS.ProtocolCode)20707;
                             break;
                         }
                     case 20708:
                         {
-                            val2 = (BS.ProtocolCode)20708;
+                            code = (BS.ProtocolCode)20708;
                             break;
                         }
                     case 20709:
                         {
-                            val2 = (BS.ProtocolCode)20709;
+                            code = (BS.ProtocolCode)20709;
                             break;
                         }
                     case 20710:
                         {
-                            val2 = (BS.ProtocolCode)20710;
+                            code = (BS.ProtocolCode)20710;
                             break;
                         }
                     case 20711:
                         {
-                            val2 = (BS.ProtocolCode)20711;
+                            code = (BS.ProtocolCode)20711;
                             break;
                         }
                     case 20712:
                         {
-                            val2 = (BS.ProtocolCode)20712;
+                            code = (BS.ProtocolCode)20712;
                             break;
                         }
                     case 20713:
                         {
-                            val2 = (BS.ProtocolCode)20713;
+                            code = (BS.ProtocolCode)20713;
                             break;
                         }
                     case 20714:
                         {
-                            val2 = (BS.ProtocolCode)20714;
+                            code = (BS.ProtocolCode)20714;
                             break;
                         }
                     case 20715:
                         {
-                            val2 = (BS.ProtocolCode)20715;
+                            code = (BS.ProtocolCode)20715;
                             break;
                         }
                     case 20716:
                         {
-                            val2 = (BS.ProtocolCode)20716;
+                            code = (BS.ProtocolCode)20716;
                             break;
                         }
                     case 20717:
                         {
-                            val2 = (BS.ProtocolCode)20717;
+                            code = (BS.ProtocolCode)20717;
                             break;
                         }
                     case 20718:
                         {
-                            val2 = (BS.ProtocolCode)20718;
+                            code = (BS.ProtocolCode)20718;
                             break;
                         }
                     case 20719:
                         {
-                            val2 = (BS.ProtocolCode)20719;
+                            code = (BS.ProtocolCode)20719;
                             break;
                         }
                     case 20720:
                         {
-                            val2 = (BS.ProtocolCode)20720;
+                            code = (BS.ProtocolCode)20720;
                             break;
                         }
                     case 20721:
                         {
-                            val2 = (BS.ProtocolCode)20721;
+                            code = (BS.ProtocolCode)20721;
                             break;
                         }
                     case 20722:
                         {
-                            val2 = (BS.ProtocolCode)20722;
+                            code = (BS.ProtocolCode)20722;
                             break;
                         }
                     case 20723:
                         {
-                            val2 = (BS.ProtocolCode)20723;
+                            code = (BS.ProtocolCode)20723;
                             break;
                         }
                     case 20724:
                         {
-                            val2 = (BS.ProtocolCode)20724;
+                            code = (BS.ProtocolCode)20724;
                             break;
                         }
                     case 20725:
                         {
-                            val2 = (BS.ProtocolCode)20725;
+                            code = (BS.ProtocolCode)20725;
                             break;
                         }
                     case 20726:
                         {
-                            val2 = (BS.ProtocolCode)20726;
+                            code = (BS.ProtocolCode)20726;
                             break;
                         }
                     case 20727:
                         {
-                            val2 = (BS.ProtocolCode)20727;
+                            code = (BS.ProtocolCode)20727;
                             break;
                         }
                     case 20728:
                         {
-                            val2 = (BS.ProtocolCode)20728;
+                            code = (BS.ProtocolCode)20728;
                             break;
                         }
                     case 20729:
                         {
-                            val2 = (BS.ProtocolCode)20729;
+                            code = (BS.ProtocolCode)20729;
                             break;
                         }
                     case 20730:
                         {
-                            val2 = (BS.ProtocolCode)20730;
+                            code = (BS.ProtocolCode)20730;
                             break;
                         }
                     case 20731:
                         {
-                            val2 = (BS.ProtocolCode)20731;
+                            code = (BS.ProtocolCode)20731;
                             break;
                         }
                     case 20732:
                         {
-                            val2 = (BS.ProtocolCode)20732;
+                            code = (BS.ProtocolCode)20732;
                             break;
                         }
                     case 20733:
                         {
-                            val2 = (BS.ProtocolCode)20733;
+                            code = (BS.ProtocolCode)20733;
                             break;
                         }
                     case 20734:
                         {
-                            val2 = (BS.ProtocolCode)20734;
+                            code = (BS.ProtocolCode)20734;
                             break;
                         }
                     case 20735:
                         {
-                            val2 = (BS.ProtocolCode)20735;
+                            code = (BS.ProtocolCode)20735;
                             break;
                         }
                     case 20736:
                         {
-                            val2 = (BS.ProtocolCode)20736;
+                            code = (BS.ProtocolCode)20736;
                             break;
                         }
                     case 20737:
                         {
-                            val2 = (BS.ProtocolCode)20737;
+                            code = (BS.ProtocolCode)20737;
                             break;
                         }
                     case 20738:
                         {
-                            val2 = (BS.ProtocolCode)20738;
+                            code = (BS.ProtocolCode)20738;
                             break;
                         }
                     // 20801 to 20815 are accepted, and 20816 to 20900 are not.
                     case 20801:
                         {
-                            val2 = (BS.ProtocolCode)20801;
+                            code = (BS.ProtocolCode)20801;
                             break;
                         }
                     case 20802:
                         {
-                            val2 = (BS.ProtocolCode)20802;
+                            code = (BS.ProtocolCode)20802;
                             break;
                         }
                     case 20803:
                         {
-                            val2 = (BS.ProtocolCode)20803;
+                            code = (BS.ProtocolCode)20803;
                             break;
                         }
                     case 20804:
                         {
-                            val2 = (BS.ProtocolCode)20804;
+                            code = (BS.ProtocolCode)20804;
                             break;
                         }
                     case 20805:
                         {
-                            val2 = (BS.ProtocolCode)20805;
+                            code = (BS.ProtocolCode)20805;
                             break;
                         }
                     case 20806:
                         {
-                            val2 = (BS.ProtocolCode)20806;
+                            code = (BS.ProtocolCode)20806;
                             break;
                         }
                     case 20807:
                         {
-                            val2 = (BS.ProtocolCode)20807;
+                            code = (BS.ProtocolCode)20807;
                             break;
                         }
                     case 20808:
                         {
-                            val2 = (BS.ProtocolCode)20808;
+                            code = (BS.ProtocolCode)20808;
                             break;
                         }
                     case 20809:
                         {
-                            val2 = (BS.ProtocolCode)20809;
+                            code = (BS.ProtocolCode)20809;
                             break;
                         }
                     case 20810:
                         {
-                            val2 = (BS.ProtocolCode)20810;
+                            code = (BS.ProtocolCode)20810;
                             break;
                         }
                     case 20811:
                         {
-                            val2 = (BS.ProtocolCode)20811;
+                            code = (BS.ProtocolCode)20811;
                             break;
                         }
                     case 20812:
                         {
-                            val2 = (BS.ProtocolCode)20812;
+                            code = (BS.ProtocolCode)20812;
                             break;
                         }
                     case 20813:
                         {
-                            val2 = (BS.ProtocolCode)20813;
+                            code = (BS.ProtocolCode)20813;
                             break;
                         }
                     case 20814:
                         {
-                            val2 = (BS.ProtocolCode)20814;
+                            code = (BS.ProtocolCode)20814;
                             break;
                         }
                     case 20815:
                         {
-                            val2 = (BS.ProtocolCode)20815;
+                            code = (BS.ProtocolCode)20815;
                             break;
                         }
                     // 30000 is listed here between the 20800 and 20900 runs. Its position has no
                     // effect on matching. It is the only accepted value ending in 000 below 35000.
                     case 30000:
                         {
-                            val2 = (BS.ProtocolCode)30000;
+                            code = (BS.ProtocolCode)30000;
                             break;
                         }
                     // 20901 through 20928 form a continuous run. 20929 to 21000 are not accepted.
                     case 20901:
                         {
-                            val2 = (BS.ProtocolCode)20901;
+                            code = (BS.ProtocolCode)20901;
                             break;
                         }
                     case 20902:
                         {
-                            val2 = (BS.ProtocolCode)20902;
+                            code = (BS.ProtocolCode)20902;
                             break;
                         }
                     case 20903:
                         {
-                            val2 = (BS.ProtocolCode)20903;
+                            code = (BS.ProtocolCode)20903;
                             break;
                         }
                     case 20904:
                         {
-                            val2 = (BS.ProtocolCode)20904;
+                            code = (BS.ProtocolCode)20904;
                             break;
                         }
                     case 20905:
                         {
-                            val2 = (BS.ProtocolCode)20905;
+                            code = (BS.ProtocolCode)20905;
                             break;
                         }
                     case 20906:
                         {
-                            val2 = (BS.ProtocolCode)20906;
+                            code = (BS.ProtocolCode)20906;
                             break;
                         }
                     case 20907:
                         {
-                            val2 = (BS.ProtocolCode)20907;
+                            code = (BS.ProtocolCode)20907;
                             break;
                         }
                     case 20908:
                         {
-                            val2 = (BS.ProtocolCode)20908;
+                            code = (BS.ProtocolCode)20908;
                             break;
                         }
                     case 20909:
                         {
-                            val2 = (BS.ProtocolCode)20909;
+                            code = (BS.ProtocolCode)20909;
                             break;
                         }
                     case 20910:
                         {
-                            val2 = (BS.ProtocolCode)20910;
+                            code = (BS.ProtocolCode)20910;
                             break;
                         }
                     case 20911:
                         {
-                            val2 = (BS.ProtocolCode)20911;
+                            code = (BS.ProtocolCode)20911;
                             break;
                         }
                     case 20912:
                         {
-                            val2 = (BS.ProtocolCode)20912;
+                            code = (BS.ProtocolCode)20912;
                             break;
                         }
                     case 20913:
                         {
-                            val2 = (BS.ProtocolCode)20913;
+                            code = (BS.ProtocolCode)20913;
                             break;
                         }
                     case 20914:
                         {
-                            val2 = (BS.ProtocolCode)20914;
+                            code = (BS.ProtocolCode)20914;
                             break;
                         }
                     case 20915:
                         {
-                            val2 = (BS.ProtocolCode)20915;
+                            code = (BS.ProtocolCode)20915;
                             break;
                         }
                     case 20916:
                         {
-                            val2 = (BS.ProtocolCode)20916;
+                            code = (BS.ProtocolCode)20916;
                             break;
                         }
                     case 20917:
                         {
-                            val2 = (BS.ProtocolCode)20917;
+                            code = (BS.ProtocolCode)20917;
                             break;
                         }
                     case 20918:
                         {
-                            val2 = (BS.ProtocolCode)20918;
+                            code = (BS.ProtocolCode)20918;
                             break;
                         }
                     case 20919:
                         {
-                            val2 = (BS.ProtocolCode)20919;
+                            code = (BS.ProtocolCode)20919;
                             break;
                         }
                     case 20920:
                         {
-                            val2 = (BS.ProtocolCode)20920;
+                            code = (BS.ProtocolCode)20920;
                             break;
                         }
                     case 20921:
                         {
-                            val2 = (BS.ProtocolCode)20921;
+                            code = (BS.ProtocolCode)20921;
                             break;
                         }
                     case 20922:
                         {
-                            val2 = (BS.ProtocolCode)20922;
+                            code = (BS.ProtocolCode)20922;
                             break;
                         }
                     case 20923:
                         {
-                            val2 = (BS.ProtocolCode)20923;
+                            code = (BS.ProtocolCode)20923;
                             break;
                         }
                     case 20924:
                         {
-                            val2 = (BS.ProtocolCode)20924;
+                            code = (BS.ProtocolCode)20924;
                             break;
                         }
                     case 20925:
                         {
-                            val2 = (BS.ProtocolCode)20925;
+                            code = (BS.ProtocolCode)20925;
                             break;
                         }
                     case 20926:
                         {
-                            val2 = (BS.ProtocolCode)20926;
+                            code = (BS.ProtocolCode)20926;
                             break;
                         }
                     case 20927:
                         {
-                            val2 = (BS.ProtocolCode)20927;
+                            code = (BS.ProtocolCode)20927;
                             break;
                         }
                     case 20928:
                         {
-                            val2 = (BS.ProtocolCode)20928;
+                            code = (BS.ProtocolCode)20928;
                             break;
                         }
                     // 21001 to 21006 are accepted. Nothing else between 21007 and 29999 is.
                     case 21001:
                         {
-                            val2 = (BS.ProtocolCode)21001;
+                            code = (BS.ProtocolCode)21001;
                             break;
                         }
                     case 21002:
                         {
-                            val2 = (BS.ProtocolCode)21002;
+                            code = (BS.ProtocolCode)21002;
                             break;
                         }
                     case 21003:
                         {
-                            val2 = (BS.ProtocolCode)21003;
+                            code = (BS.ProtocolCode)21003;
                             break;
                         }
                     case 21004:
                         {
-                            val2 = (BS.ProtocolCode)21004;
+                            code = (BS.ProtocolCode)21004;
                             break;
                         }
                     case 21005:
                         {
-                            val2 = (BS.ProtocolCode)21005;
+                            code = (BS.ProtocolCode)21005;
                             break;
                         }
                     case 21006:
                         {
-                            val2 = (BS.ProtocolCode)21006;
+                            code = (BS.ProtocolCode)21006;
                             break;
                         }
                     // 30001 through 30017 follow 30000, which is listed earlier. 30018 to 31000
                     // are not accepted.
                     case 30001:
                         {
-                            val2 = (BS.ProtocolCode)30001;
+                            code = (BS.ProtocolCode)30001;
                             break;
                         }
                     case 30002:
                         {
-                            val2 = (BS.ProtocolCode)30002;
+                            code = (BS.ProtocolCode)30002;
                             break;
                         }
                     case 30003:
                         {
-                            val2 = (BS.ProtocolCode)30003;
+                            code = (BS.ProtocolCode)30003;
                             break;
                         }
                     case 30004:
                         {
-                            val2 = (BS.ProtocolCode)30004;
+                            code = (BS.ProtocolCode)30004;
                             break;
                         }
                     case 30005:
                         {
-                            val2 = (BS.ProtocolCode)30005;
+                            code = (BS.ProtocolCode)30005;
                             break;
                         }
                     case 30006:
                         {
-                            val2 = (BS.ProtocolCode)30006;
+                            code = (BS.ProtocolCode)30006;
                             break;
                         }
                     case 30007:
                         {
-                            val2 = (BS.ProtocolCode)30007;
+                            code = (BS.ProtocolCode)30007;
                             break;
                         }
                     case 30008:
                         {
-                            val2 = (BS.ProtocolCode)30008;
+                            code = (BS.ProtocolCode)30008;
                             break;
                         }
                     case 30009:
                         {
-                            val2 = (BS.ProtocolCode)30009;
+                            code = (BS.ProtocolCode)30009;
                             break;
                         }
                     case 30010:
                         {
-                            val2 = (BS.ProtocolCode)30010;
+                            code = (BS.ProtocolCode)30010;
                             break;
                         }
                     case 30011:
                         {
-                            val2 = (BS.ProtocolCode)30011;
+                            code = (BS.ProtocolCode)30011;
                             break;
                         }
                     case 30012:
                         {
-                            val2 = (BS.ProtocolCode)30012;
+                            code = (BS.ProtocolCode)30012;
                             break;
                         }
                     case 30013:
                         {
-                            val2 = (BS.ProtocolCode)30013;
+                            code = (BS.ProtocolCode)30013;
                             break;
                         }
                     case 30014:
                         {
-                            val2 = (BS.ProtocolCode)30014;
+                            code = (BS.ProtocolCode)30014;
                             break;
                         }
                     case 30015:
                         {
-                            val2 = (BS.ProtocolCode)30015;
+                            code = (BS.ProtocolCode)30015;
                             break;
                         }
                     case 30016:
                         {
-                            val2 = (BS.ProtocolCode)30016;
+                            code = (BS.ProtocolCode)30016;
                             break;
                         }
                     case 30017:
                         {
-                            val2 = (BS.ProtocolCode)30017;
+                            code = (BS.ProtocolCode)30017;
                             break;
                         }
                     // 31001 to 31028 are accepted. 31000 and 31029 to 32000 are not.
                     case 31001:
                         {
-                            val2 = (BS.ProtocolCode)31001;
+                            code = (BS.ProtocolCode)31001;
                             break;
                         }
                     case 31002:
                         {
-                            val2 = (BS.ProtocolCode)31002;
+                            code = (BS.ProtocolCode)31002;
                             break;
                         }
                     case 31003:
                         {
-                            val2 = (BS.ProtocolCode)31003;
+                            code = (BS.ProtocolCode)31003;
                             break;
                         }
                     case 31004:
                         {
-                            val2 = (BS.ProtocolCode)31004;
+                            code = (BS.ProtocolCode)31004;
                             break;
                         }
                     case 31005:
                         {
-                            val2 = (BS.ProtocolCode)31005;
+                            code = (BS.ProtocolCode)31005;
                             break;
                         }
                     case 31006:
                         {
-                            val2 = (BS.ProtocolCode)31006;
+                            code = (BS.ProtocolCode)31006;
                             break;
                         }
                     case 31007:
                         {
-                            val2 = (BS.ProtocolCode)31007;
+                            code = (BS.ProtocolCode)31007;
                             break;
                         }
                     case 31008:
                         {
-                            val2 = (BS.ProtocolCode)31008;
+                            code = (BS.ProtocolCode)31008;
                             break;
                         }
                     case 31009:
                         {
-                            val2 = (BS.ProtocolCode)31009;
+                            code = (BS.ProtocolCode)31009;
                             break;
                         }
                     case 31010:
                         {
-                            val2 = (BS.ProtocolCode)31010;
+                            code = (BS.ProtocolCode)31010;
                             break;
                         }
                     case 31011:
                         {
-                            val2 = (BS.ProtocolCode)31011;
+                            code = (BS.ProtocolCode)31011;
                             break;
                         }
                     case 31012:
                         {
-                            val2 = (BS.ProtocolCode)31012;
+                            code = (BS.ProtocolCode)31012;
                             break;
                         }
                     case 31013:
                         {
-                            val2 = (BS.ProtocolCode)31013;
+                            code = (BS.ProtocolCode)31013;
                             break;
                         }
                     case 31014:
                         {
-                            val2 = (BS.ProtocolCode)31014;
+                            code = (BS.ProtocolCode)31014;
                             break;
                         }
                     case 31015:
                         {
-                            val2 = (BS.ProtocolCode)31015;
+                            code = (BS.ProtocolCode)31015;
                             break;
                         }
                     case 31016:
                         {
-                            val2 = (BS.ProtocolCode)31016;
+                            code = (BS.ProtocolCode)31016;
                             break;
                         }
                     case 31017:
                         {
-                            val2 = (BS.ProtocolCode)31017;
+                            code = (BS.ProtocolCode)31017;
                             break;
                         }
                     case 31018:
                         {
-                            val2 = (BS.ProtocolCode)31018;
+                            code = (BS.ProtocolCode)31018;
                             break;
                         }
                     case 31019:
                         {
-                            val2 = (BS.ProtocolCode)31019;
+                            code = (BS.ProtocolCode)31019;
                             break;
                         }
                     case 31020:
                         {
-                            val2 = (BS.ProtocolCode)31020;
+                            code = (BS.ProtocolCode)31020;
                             break;
                         }
                     case 31021:
                         {
-                            val2 = (BS.ProtocolCode)31021;
+                            code = (BS.ProtocolCode)31021;
                             break;
                         }
                     case 31022:
                         {
-                            val2 = (BS.ProtocolCode)31022;
+                            code = (BS.ProtocolCode)31022;
                             break;
                         }
                     case 31023:
                         {
-                            val2 = (BS.ProtocolCode)31023;
+                            code = (BS.ProtocolCode)31023;
                             break;
                         }
                     case 31024:
                         {
-                            val2 = (BS.ProtocolCode)31024;
+                            code = (BS.ProtocolCode)31024;
                             break;
                         }
                     case 31025:
                         {
-                            val2 = (BS.ProtocolCode)31025;
+                            code = (BS.ProtocolCode)31025;
                             break;
                         }
                     case 31026:
                         {
-                            val2 = (BS.ProtocolCode)31026;
+                            code = (BS.ProtocolCode)31026;
                             break;
                         }
                     case 31027:
                         {
-                            val2 = (BS.ProtocolCode)31027;
+                            code = (BS.ProtocolCode)31027;
                             break;
                         }
                     case 31028:
                         {
-                            val2 = (BS.ProtocolCode)31028;
+                            code = (BS.ProtocolCode)31028;
                             break;
                         }
                     // 32001 to 32010 are accepted. 32000 is not.
                     case 32001:
                         {
-                            val2 = (BS.ProtocolCode)32001;
+                            code = (BS.ProtocolCode)32001;
                             break;
                         }
                     case 32002:
                         {
-                            val2 = (BS.ProtocolCode)32002;
+                            code = (BS.ProtocolCode)32002;
                             break;
                         }
                     case 32003:
                         {
-                            val2 = (BS.ProtocolCode)32003;
+                            code = (BS.ProtocolCode)32003;
                             break;
                         }
                     case 32004:
                         {
-                            val2 = (BS.ProtocolCode)32004;
+                            code = (BS.ProtocolCode)32004;
                             break;
                         }
                     case 32005:
                         {
-                            val2 = (BS.ProtocolCode)32005;
+                            code = (BS.ProtocolCode)32005;
                             break;
                         }
                     case 32006:
                         {
-                            val2 = (BS.ProtocolCode)32006;
+                            code = (BS.ProtocolCode)32006;
                             break;
                         }
                     case 32007:
                         {
-                            val2 = (BS.ProtocolCode)32007;
+                            code = (BS.ProtocolCode)32007;
                             break;
                         }
                     case 32008:
                         {
-                            val2 = (BS.ProtocolCode)32008;
+                            code = (BS.ProtocolCode)32008;
                             break;
                         }
                     case 32009:
                         {
-                            val2 = (BS.ProtocolCode)32009;
+                            code = (BS.ProtocolCode)32009;
                             break;
                         }
                     case 32010:
                         {
-                            val2 = (BS.ProtocolCode)32010;
+                            code = (BS.ProtocolCode)32010;
                             break;
                         }
                     // 33001 to 33020 are accepted. 33000 is not.
                     case 33001:
                         {
-                            val2 = (BS.ProtocolCode)33001;
+                            code = (BS.ProtocolCode)33001;
                             break;
                         }
                     case 33002:
                         {
-                            val2 = (BS.ProtocolCode)33002;
+                            code = (BS.ProtocolCode)33002;
                             break;
                         }
                     case 33003:
                         {
-                            val2 = (BS.ProtocolCode)33003;
+                            code = (BS.ProtocolCode)33003;
                             break;
                         }
                     case 33004:
                         {
-                            val2 = (BS.ProtocolCode)33004;
+                            code = (BS.ProtocolCode)33004;
                             break;
                         }
                     case 33005:
                         {
-                            val2 = (BS.ProtocolCode)33005;
+                            code = (BS.ProtocolCode)33005;
                             break;
                         }
                     case 33006:
                         {
-                            val2 = (BS.ProtocolCode)33006;
+                            code = (BS.ProtocolCode)33006;
                             break;
                         }
                     case 33007:
                         {
-                            val2 = (BS.ProtocolCode)33007;
+                            code = (BS.ProtocolCode)33007;
                             break;
                         }
                     case 33008:
                         {
-                            val2 = (BS.ProtocolCode)33008;
+                            code = (BS.ProtocolCode)33008;
                             break;
                         }
                     case 33009:
                         {
-                            val2 = (BS.ProtocolCode)33009;
+                            code = (BS.ProtocolCode)33009;
                             break;
                         }
                     case 33010:
                         {
-                            val2 = (BS.ProtocolCode)33010;
+                            code = (BS.ProtocolCode)33010;
                             break;
                         }
                     case 33011:
                         {
-                            val2 = (BS.ProtocolCode)33011;
+                            code = (BS.ProtocolCode)33011;
                             break;
                         }
                     case 33012:
                         {
-                            val2 = (BS.ProtocolCode)33012;
+                            code = (BS.ProtocolCode)33012;
                             break;
                         }
                     case 33013:
                         {
-                            val2 = (BS.ProtocolCode)33013;
+                            code = (BS.ProtocolCode)33013;
                             break;
                         }
                     case 33014:
                         {
-                            val2 = (BS.ProtocolCode)33014;
+                            code = (BS.ProtocolCode)33014;
                             break;
                         }
                     case 33015:
                         {
-                            val2 = (BS.ProtocolCode)33015;
+                            code = (BS.ProtocolCode)33015;
                             break;
                         }
                     case 33016:
                         {
-                            val2 = (BS.ProtocolCode)33016;
+                            code = (BS.ProtocolCode)33016;
                             break;
                         }
                     case 33017:
                         {
-                            val2 = (BS.ProtocolCode)33017;
+                            code = (BS.ProtocolCode)33017;
                             break;
                         }
                     case 33018:
                         {
-                            val2 = (BS.ProtocolCode)33018;
+                            code = (BS.ProtocolCode)33018;
                             break;
                         }
                     case 33019:
                         {
-                            val2 = (BS.ProtocolCode)33019;
+                            code = (BS.ProtocolCode)33019;
                             break;
                         }
                     case 33020:
                         {
-                            val2 = (BS.ProtocolCode)33020;
+                            code = (BS.ProtocolCode)33020;
                             break;
                         }
                     // 34001 to 34018 are accepted. 34019 and 34020 are not, and reach the default
                     // branch.
                     case 34001:
                         {
-                            val2 = (BS.ProtocolCode)34001;
+                            code = (BS.ProtocolCode)34001;
                             break;
                         }
                     case 34002:
                         {
-                            val2 = (BS.ProtocolCode)34002;
+                            code = (BS.ProtocolCode)34002;
                             break;
                         }
                     case 34003:
                         {
-                            val2 = (BS.ProtocolCode)34003;
+                            code = (BS.ProtocolCode)34003;
                             break;
                         }
                     case 34004:
                         {
-                            val2 = (BS.ProtocolCode)34004;
+                            code = (BS.ProtocolCode)34004;
                             break;
                         }
                     case 34005:
                         {
-                            val2 = (BS.ProtocolCode)34005;
+                            code = (BS.ProtocolCode)34005;
                             break;
                         }
                     case 34006:
                         {
-                            val2 = (BS.ProtocolCode)34006;
+                            code = (BS.ProtocolCode)34006;
                             break;
                         }
                     case 34007:
                         {
-                            val2 = (BS.ProtocolCode)34007;
+                            code = (BS.ProtocolCode)34007;
                             break;
                         }
                     case 34008:
                         {
-                            val2 = (BS.ProtocolCode)34008;
+                            code = (BS.ProtocolCode)34008;
                             break;
                         }
                     case 34009:
                         {
-                            val2 = (BS.ProtocolCode)34009;
+                            code = (BS.ProtocolCode)34009;
                             break;
                         }
                     case 34010:
                         {
-                            val2 = (BS.ProtocolCode)34010;
+                            code = (BS.ProtocolCode)34010;
                             break;
                         }
                     case 34011:
                         {
-                            val2 = (BS.ProtocolCode)34011;
+                            code = (BS.ProtocolCode)34011;
                             break;
                         }
                     case 34012:
                         {
-                            val2 = (BS.ProtocolCode)34012;
+                            code = (BS.ProtocolCode)34012;
                             break;
                         }
                     case 34013:
                         {
-                            val2 = (BS.ProtocolCode)34013;
+                            code = (BS.ProtocolCode)34013;
                             break;
                         }
                     case 34014:
                         {
-                            val2 = (BS.ProtocolCode)34014;
+                            code = (BS.ProtocolCode)34014;
                             break;
                         }
                     case 34015:
                         {
-                            val2 = (BS.ProtocolCode)34015;
+                            code = (BS.ProtocolCode)34015;
                             break;
                         }
                     case 34016:
                         {
-                            val2 = (BS.ProtocolCode)34016;
+                            code = (BS.ProtocolCode)34016;
                             break;
                         }
                     case 34017:
                         {
-                            val2 = (BS.ProtocolCode)34017;
+                            code = (BS.ProtocolCode)34017;
                             break;
                         }
                     case 34018:
                         {
-                            val2 = (BS.ProtocolCode)34018;
+                            code = (BS.ProtocolCode)34018;
                             break;
                         }
                     // 34021 to 34024 are accepted. 34025 and 34026 are not.
                     case 34021:
                         {
-                            val2 = (BS.ProtocolCode)34021;
+                            code = (BS.ProtocolCode)34021;
                             break;
                         }
                     case 34022:
                         {
-                            val2 = (BS.ProtocolCode)34022;
+                            code = (BS.ProtocolCode)34022;
                             break;
                         }
                     case 34023:
                         {
-                            val2 = (BS.ProtocolCode)34023;
+                            code = (BS.ProtocolCode)34023;
                             break;
                         }
                     case 34024:
                         {
-                            val2 = (BS.ProtocolCode)34024;
+                            code = (BS.ProtocolCode)34024;
                             break;
                         }
                     // 34027 through 34045 are accepted. 34046 to 34999 are not.
                     case 34027:
                         {
-                            val2 = (BS.ProtocolCode)34027;
+                            code = (BS.ProtocolCode)34027;
                             break;
                         }
                     case 34028:
                         {
-                            val2 = (BS.ProtocolCode)34028;
+                            code = (BS.ProtocolCode)34028;
                             break;
                         }
                     case 34029:
                         {
-                            val2 = (BS.ProtocolCode)34029;
+                            code = (BS.ProtocolCode)34029;
                             break;
                         }
                     case 34030:
                         {
-                            val2 = (BS.ProtocolCode)34030;
+                            code = (BS.ProtocolCode)34030;
                             break;
                         }
                     case 34031:
                         {
-                            val2 = (BS.ProtocolCode)34031;
+                            code = (BS.ProtocolCode)34031;
                             break;
                         }
                     case 34032:
                         {
-                            val2 = (BS.ProtocolCode)34032;
+                            code = (BS.ProtocolCode)34032;
                             break;
                         }
                     case 34033:
                         {
-                            val2 = (BS.ProtocolCode)34033;
+                            code = (BS.ProtocolCode)34033;
                             break;
                         }
                     case 34034:
                         {
-                            val2 = (BS.ProtocolCode)34034;
+                            code = (BS.ProtocolCode)34034;
                             break;
                         }
                     case 34035:
                         {
-                            val2 = (BS.ProtocolCode)34035;
+                            code = (BS.ProtocolCode)34035;
                             break;
                         }
                     case 34036:
                         {
-                            val2 = (BS.ProtocolCode)34036;
+                            code = (BS.ProtocolCode)34036;
                             break;
                         }
                     case 34037:
                         {
-                            val2 = (BS.ProtocolCode)34037;
+                            code = (BS.ProtocolCode)34037;
                             break;
                         }
                     case 34038:
                         {
-                            val2 = (BS.ProtocolCode)34038;
+                            code = (BS.ProtocolCode)34038;
                             break;
                         }
                     case 34039:
                         {
-                            val2 = (BS.ProtocolCode)34039;
+                            code = (BS.ProtocolCode)34039;
                             break;
                         }
                     case 34040:
                         {
-                            val2 = (BS.ProtocolCode)34040;
+                            code = (BS.ProtocolCode)34040;
                             break;
                         }
                     case 34041:
                         {
-                            val2 = (BS.ProtocolCode)34041;
+                            code = (BS.ProtocolCode)34041;
                             break;
                         }
                     case 34042:
                         {
-                            val2 = (BS.ProtocolCode)34042;
+                            code = (BS.ProtocolCode)34042;
                             break;
                         }
                     case 34043:
                         {
-                            val2 = (BS.ProtocolCode)34043;
+                            code = (BS.ProtocolCode)34043;
                             break;
                         }
                     case 34044:
                         {
-                            val2 = (BS.ProtocolCode)34044;
+                            code = (BS.ProtocolCode)34044;
                             break;
                         }
                     case 34045:
                         {
-                            val2 = (BS.ProtocolCode)34045;
+                            code = (BS.ProtocolCode)34045;
                             break;
                         }
                     // 35000 to 35007 are accepted, starting at the round value itself, unlike the
                     // 31000 to 34000 ranges.
                     case 35000:
                         {
-                            val2 = (BS.ProtocolCode)35000;
+                            code = (BS.ProtocolCode)35000;
                             break;
                         }
                     case 35001:
                         {
-                            val2 = (BS.ProtocolCode)35001;
+                            code = (BS.ProtocolCode)35001;
                             break;
                         }
                     case 35002:
                         {
-                            val2 = (BS.ProtocolCode)35002;
+                            code = (BS.ProtocolCode)35002;
                             break;
                         }
                     case 35003:
                         {
-                            val2 = (BS.ProtocolCode)35003;
+                            code = (BS.ProtocolCode)35003;
                             break;
                         }
                     case 35004:
                         {
-                            val2 = (BS.ProtocolCode)35004;
+                            code = (BS.ProtocolCode)35004;
                             break;
                         }
                     case 35005:
                         {
-                            val2 = (BS.ProtocolCode)35005;
+                            code = (BS.ProtocolCode)35005;
                             break;
                         }
                     case 35006:
                         {
-                            val2 = (BS.ProtocolCode)35006;
+                            code = (BS.ProtocolCode)35006;
                             break;
                         }
                     case 35007:
                         {
-                            val2 = (BS.ProtocolCode)35007;
+                            code = (BS.ProtocolCode)35007;
                             break;
                         }
                     // 36000 to 36009 are accepted.
                     case 36000:
                         {
-                            val2 = (BS.ProtocolCode)36000;
+                            code = (BS.ProtocolCode)36000;
                             break;
                         }
                     case 36001:
                         {
-                            val2 = (BS.ProtocolCode)36001;
+                            code = (BS.ProtocolCode)36001;
                             break;
                         }
                     case 36002:
                         {
-                            val2 = (BS.ProtocolCode)36002;
+                            code = (BS.ProtocolCode)36002;
                             break;
                         }
                     case 36003:
                         {
-                            val2 = (BS.ProtocolCode)36003;
+                            code = (BS.ProtocolCode)36003;
                             break;
                         }
                     case 36004:
                         {
-                            val2 = (BS.ProtocolCode)36004;
+                            code = (BS.ProtocolCode)36004;
                             break;
                         }
                     case 36005:
                         {
-                            val2 = (BS.ProtocolCode)36005;
+                            code = (BS.ProtocolCode)36005;
                             break;
                         }
                     case 36006:
                         {
-                            val2 = (BS.ProtocolCode)36006;
+                            code = (BS.ProtocolCode)36006;
                             break;
                         }
                     case 36007:
                         {
-                            val2 = (BS.ProtocolCode)36007;
+                            code = (BS.ProtocolCode)36007;
                             break;
                         }
                     case 36008:
                         {
-                            val2 = (BS.ProtocolCode)36008;
+                            code = (BS.ProtocolCode)36008;
                             break;
                         }
                     case 36009:
                         {
-                            val2 = (BS.ProtocolCode)36009;
+                            code = (BS.ProtocolCode)36009;
                             break;
                         }
                     // 37000 through 37043 form a continuous run. 37044 to 37099 are not accepted.
                     case 37000:
                         {
-                            val2 = (BS.ProtocolCode)37000;
+                            code = (BS.ProtocolCode)37000;
                             break;
                         }
                     case 37001:
                         {
-                            val2 = (BS.ProtocolCode)37001;
+                            code = (BS.ProtocolCode)37001;
                             break;
                         }
                     case 37002:
                         {
-                            val2 = (BS.ProtocolCode)37002;
+                            code = (BS.ProtocolCode)37002;
                             break;
                         }
                     case 37003:
                         {
-                            val2 = (BS.ProtocolCode)37003;
+                            code = (BS.ProtocolCode)37003;
                             break;
                         }
                     case 37004:
                         {
-                            val2 = (BS.ProtocolCode)37004;
+                            code = (BS.ProtocolCode)37004;
                             break;
                         }
                     case 37005:
                         {
-                            val2 = (BS.ProtocolCode)37005;
+                            code = (BS.ProtocolCode)37005;
                             break;
                         }
                     case 37006:
                         {
-                            val2 = (BS.ProtocolCode)37006;
+                            code = (BS.ProtocolCode)37006;
                             break;
                         }
                     case 37007:
                         {
-                            val2 = (BS.ProtocolCode)37007;
+                            code = (BS.ProtocolCode)37007;
                             break;
                         }
                     case 37008:
                         {
-                            val2 = (BS.ProtocolCode)37008;
+                            code = (BS.ProtocolCode)37008;
                             break;
                         }
                     case 37009:
                         {
-                            val2 = (BS.ProtocolCode)37009;
+                            code = (BS.ProtocolCode)37009;
                             break;
                         }
                     case 37010:
                         {
-                            val2 = (BS.ProtocolCode)37010;
+                            code = (BS.ProtocolCode)37010;
                             break;
                         }
                     case 37011:
                         {
-                            val2 = (BS.ProtocolCode)37011;
+                            code = (BS.ProtocolCode)37011;
                             break;
                         }
                     case 37012:
                         {
-                            val2 = (BS.ProtocolCode)37012;
+                            code = (BS.ProtocolCode)37012;
                             break;
                         }
                     case 37013:
                         {
-                            val2 = (BS.ProtocolCode)37013;
+                            code = (BS.ProtocolCode)37013;
                             break;
                         }
                     case 37014:
                         {
-                            val2 = (BS.ProtocolCode)37014;
+                            code = (BS.ProtocolCode)37014;
                             break;
                         }
                     case 37015:
                         {
-                            val2 = (BS.ProtocolCode)37015;
+                            code = (BS.ProtocolCode)37015;
                             break;
                         }
                     case 37016:
                         {
-                            val2 = (BS.ProtocolCode)37016;
+                            code = (BS.ProtocolCode)37016;
                             break;
                         }
                     case 37017:
                         {
-                            val2 = (BS.ProtocolCode)37017;
+                            code = (BS.ProtocolCode)37017;
                             break;
                         }
                     case 37018:
                         {
-                            val2 = (BS.ProtocolCode)37018;
+                            code = (BS.ProtocolCode)37018;
                             break;
                         }
                     case 37019:
                         {
-                            val2 = (BS.ProtocolCode)37019;
+                            code = (BS.ProtocolCode)37019;
                             break;
                         }
                     case 37020:
                         {
-                            val2 = (BS.ProtocolCode)37020;
+                            code = (BS.ProtocolCode)37020;
                             break;
                         }
                     case 37021:
                         {
-                            val2 = (BS.ProtocolCode)37021;
+                            code = (BS.ProtocolCode)37021;
                             break;
                         }
                     case 37022:
                         {
-                            val2 = (BS.ProtocolCode)37022;
+                            code = (BS.ProtocolCode)37022;
                             break;
                         }
                     case 37023:
                         {
-                            val2 = (BS.ProtocolCode)37023;
+                            code = (BS.ProtocolCode)37023;
                             break;
                         }
                     case 37024:
                         {
-                            val2 = (BS.ProtocolCode)37024;
+                            code = (BS.ProtocolCode)37024;
                             break;
                         }
                     case 37025:
                         {
-                            val2 = (BS.ProtocolCode)37025;
+                            code = (BS.ProtocolCode)37025;
                             break;
                         }
                     case 37026:
                         {
-                            val2 = (BS.ProtocolCode)37026;
+                            code = (BS.ProtocolCode)37026;
                             break;
                         }
                     case 37027:
                         {
-                            val2 = (BS.ProtocolCode)37027;
+                            code = (BS.ProtocolCode)37027;
                             break;
                         }
                     case 37028:
                         {
-                            val2 = (BS.ProtocolCode)37028;
+                            code = (BS.ProtocolCode)37028;
                             break;
                         }
                     case 37029:
                         {
-                            val2 = (BS.ProtocolCode)37029;
+                            code = (BS.ProtocolCode)37029;
                             break;
                         }
                     case 37030:
                         {
-                            val2 = (BS.ProtocolCode)37030;
+                            code = (BS.ProtocolCode)37030;
                             break;
                         }
                     case 37031:
                         {
-                            val2 = (BS.ProtocolCode)37031;
+                            code = (BS.ProtocolCode)37031;
                             break;
                         }
                     case 37032:
                         {
-                            val2 = (BS.ProtocolCode)37032;
+                            code = (BS.ProtocolCode)37032;
                             break;
                         }
                     case 37033:
                         {
-                            val2 = (BS.ProtocolCode)37033;
+                            code = (BS.ProtocolCode)37033;
                             break;
                         }
                     case 37034:
                         {
-                            val2 = (BS.ProtocolCode)37034;
+                            code = (BS.ProtocolCode)37034;
                             break;
                         }
                     case 37035:
                         {
-                            val2 = (BS.ProtocolCode)37035;
+                            code = (BS.ProtocolCode)37035;
                             break;
                         }
                     case 37036:
                         {
-                            val2 = (BS.ProtocolCode)37036;
+                            code = (BS.ProtocolCode)37036;
                             break;
                         }
                     case 37037:
                         {
-                            val2 = (BS.ProtocolCode)37037;
+                            code = (BS.ProtocolCode)37037;
                             break;
                         }
                     case 37038:
                         {
-                            val2 = (BS.ProtocolCode)37038;
+                            code = (BS.ProtocolCode)37038;
                             break;
                         }
                     case 37039:
                         {
-                            val2 = (BS.ProtocolCode)37039;
+                            code = (BS.ProtocolCode)37039;
                             break;
                         }
                     case 37040:
                         {
-                            val2 = (BS.ProtocolCode)37040;
+                            code = (BS.ProtocolCode)37040;
                             break;
                         }
                     case 37041:
                         {
-                            val2 = (BS.ProtocolCode)37041;
+                            code = (BS.ProtocolCode)37041;
                             break;
                         }
                     case 37042:
                         {
-                            val2 = (BS.ProtocolCode)37042;
+                            code = (BS.ProtocolCode)37042;
                             break;
                         }
                     case 37043:
                         {
-                            val2 = (BS.ProtocolCode)37043;
+                            code = (BS.ProtocolCode)37043;
                             break;
                         }
                     // Only 37100 and 37101 are accepted in the 37100s.
                     case 37100:
                         {
-                            val2 = (BS.ProtocolCode)37100;
+                            code = (BS.ProtocolCode)37100;
                             break;
                         }
                     case 37101:
                         {
-                            val2 = (BS.ProtocolCode)37101;
+                            code = (BS.ProtocolCode)37101;
                             break;
                         }
                     // 38000 to 38013 are accepted, and 38014 to 38099 are not.
                     case 38000:
                         {
-                            val2 = (BS.ProtocolCode)38000;
+                            code = (BS.ProtocolCode)38000;
                             break;
                         }
                     case 38001:
                         {
-                            val2 = (BS.ProtocolCode)38001;
+                            code = (BS.ProtocolCode)38001;
                             break;
                         }
                     case 38002:
                         {
-                            val2 = (BS.ProtocolCode)38002;
+                            code = (BS.ProtocolCode)38002;
                             break;
                         }
                     case 38003:
                         {
-                            val2 = (BS.ProtocolCode)38003;
+                            code = (BS.ProtocolCode)38003;
                             break;
                         }
                     case 38004:
                         {
-                            val2 = (BS.ProtocolCode)38004;
+                            code = (BS.ProtocolCode)38004;
                             break;
                         }
                     case 38005:
                         {
-                            val2 = (BS.ProtocolCode)38005;
+                            code = (BS.ProtocolCode)38005;
                             break;
                         }
                     case 38006:
                         {
-                            val2 = (BS.ProtocolCode)38006;
+                            code = (BS.ProtocolCode)38006;
                             break;
                         }
                     case 38007:
                         {
-                            val2 = (BS.ProtocolCode)38007;
+                            code = (BS.ProtocolCode)38007;
                             break;
                         }
                     case 38008:
                         {
-                            val2 = (BS.ProtocolCode)38008;
+                            code = (BS.ProtocolCode)38008;
                             break;
                         }
                     case 38009:
                         {
-                            val2 = (BS.ProtocolCode)38009;
+                            code = (BS.ProtocolCode)38009;
                             break;
                         }
                     case 38010:
                         {
-                            val2 = (BS.ProtocolCode)38010;
+                            code = (BS.ProtocolCode)38010;
                             break;
                         }
                     case 38011:
                         {
-                            val2 = (BS.ProtocolCode)38011;
+                            code = (BS.ProtocolCode)38011;
                             break;
                         }
                     case 38012:
                         {
-                            val2 = (BS.ProtocolCode)38012;
+                            code = (BS.ProtocolCode)38012;
                             break;
                         }
                     case 38013:
                         {
-                            val2 = (BS.ProtocolCode)38013;
+                            code = (BS.ProtocolCode)38013;
                             break;
                         }
                     // 38100 to 38107 are accepted.
                     case 38100:
                         {
-                            val2 = (BS.ProtocolCode)38100;
+                            code = (BS.ProtocolCode)38100;
                             break;
                         }
                     case 38101:
                         {
-                            val2 = (BS.ProtocolCode)38101;
+                            code = (BS.ProtocolCode)38101;
                             break;
                         }
                     case 38102:
                         {
-                            val2 = (BS.ProtocolCode)38102;
+                            code = (BS.ProtocolCode)38102;
                             break;
                         }
                     case 38103:
                         {
-                            val2 = (BS.ProtocolCode)38103;
+                            code = (BS.ProtocolCode)38103;
                             break;
                         }
                     case 38104:
                         {
-                            val2 = (BS.ProtocolCode)38104;
+                            code = (BS.ProtocolCode)38104;
                             break;
                         }
                     case 38105:
                         {
-                            val2 = (BS.ProtocolCode)38105;
+                            code = (BS.ProtocolCode)38105;
                             break;
                         }
                     case 38106:
                         {
-                            val2 = (BS.ProtocolCode)38106;
+                            code = (BS.ProtocolCode)38106;
                             break;
                         }
                     case 38107:
                         {
-                            val2 = (BS.ProtocolCode)38107;
+                            code = (BS.ProtocolCode)38107;
                             break;
                         }
                     // 39000 to 39011 are accepted, and 39012 to 39099 are not.
                     case 39000:
                         {
-                            val2 = (BS.ProtocolCode)39000;
+                            code = (BS.ProtocolCode)39000;
                             break;
                         }
                     case 39001:
                         {
-                            val2 = (BS.ProtocolCode)39001;
+                            code = (BS.ProtocolCode)39001;
                             break;
                         }
                     case 39002:
                         {
-                            val2 = (BS.ProtocolCode)39002;
+                            code = (BS.ProtocolCode)39002;
                             break;
                         }
                     case 39003:
                         {
-                            val2 = (BS.ProtocolCode)39003;
+                            code = (BS.ProtocolCode)39003;
                             break;
                         }
                     case 39004:
                         {
-                            val2 = (BS.ProtocolCode)39004;
+                            code = (BS.ProtocolCode)39004;
                             break;
                         }
                     case 39005:
                         {
-                            val2 = (BS.ProtocolCode)39005;
+                            code = (BS.ProtocolCode)39005;
                             break;
                         }
                     case 39006:
                         {
-                            val2 = (BS.ProtocolCode)39006;
+                            code = (BS.ProtocolCode)39006;
                             break;
                         }
                     case 39007:
                         {
-                            val2 = (BS.ProtocolCode)39007;
+                            code = (BS.ProtocolCode)39007;
                             break;
                         }
                     case 39008:
                         {
-                            val2 = (BS.ProtocolCode)39008;
+                            code = (BS.ProtocolCode)39008;
                             break;
                         }
                     case 39009:
                         {
-                            val2 = (BS.ProtocolCode)39009;
+                            code = (BS.ProtocolCode)39009;
                             break;
                         }
                     case 39010:
                         {
-                            val2 = (BS.ProtocolCode)39010;
+                            code = (BS.ProtocolCode)39010;
                             break;
                         }
                     case 39011:
                         {
-                            val2 = (BS.ProtocolCode)39011;
+                            code = (BS.ProtocolCode)39011;
                             break;
                         }
                     // 39100 to 39107 are accepted.
                     case 39100:
                         {
-                            val2 = (BS.ProtocolCode)39100;
+                            code = (BS.ProtocolCode)39100;
                             break;
                         }
                     case 39101:
                         {
-                            val2 = (BS.ProtocolCode)39101;
+                            code = (BS.ProtocolCode)39101;
                             break;
                         }
                     case 39102:
                         {
-                            val2 = (BS.ProtocolCode)39102;
+                            code = (BS.ProtocolCode)39102;
                             break;
                         }
                     case 39103:
                         {
-                            val2 = (BS.ProtocolCode)39103;
+                            code = (BS.ProtocolCode)39103;
                             break;
                         }
                     case 39104:
                         {
-                            val2 = (BS.ProtocolCode)39104;
+                            code = (BS.ProtocolCode)39104;
                             break;
                         }
                     case 39105:
                         {
-                            val2 = (BS.ProtocolCode)39105;
+                            code = (BS.ProtocolCode)39105;
                             break;
                         }
                     case 39106:
                         {
-                            val2 = (BS.ProtocolCode)39106;
+                            code = (BS.ProtocolCode)39106;
                             break;
                         }
                     case 39107:
                         {
-                            val2 = (BS.ProtocolCode)39107;
+                            code = (BS.ProtocolCode)39107;
                             break;
                         }
                     // 39200 to 39203 are accepted.
                     case 39200:
                         {
-                            val2 = (BS.ProtocolCode)39200;
+                            code = (BS.ProtocolCode)39200;
                             break;
                         }
                     case 39201:
                         {
-                            val2 = (BS.ProtocolCode)39201;
+                            code = (BS.ProtocolCode)39201;
                             break;
                         }
                     case 39202:
                         {
-                            val2 = (BS.ProtocolCode)39202;
+                            code = (BS.ProtocolCode)39202;
                             break;
                         }
                     case 39203:
                         {
-                            val2 = (BS.ProtocolCode)39203;
+                            code = (BS.ProtocolCode)39203;
                             break;
                         }
                     // 39300 to 39307 are accepted.
                     case 39300:
                         {
-                            val2 = (BS.ProtocolCode)39300;
+                            code = (BS.ProtocolCode)39300;
                             break;
                         }
                     case 39301:
                         {
-                            val2 = (BS.ProtocolCode)39301;
+                            code = (BS.ProtocolCode)39301;
                             break;
                         }
                     case 39302:
                         {
-                            val2 = (BS.ProtocolCode)39302;
+                            code = (BS.ProtocolCode)39302;
                             break;
                         }
                     case 39303:
                         {
-                            val2 = (BS.ProtocolCode)39303;
+                            code = (BS.ProtocolCode)39303;
                             break;
                         }
                     case 39304:
                         {
-                            val2 = (BS.ProtocolCode)39304;
+                            code = (BS.ProtocolCode)39304;
                             break;
                         }
                     case 39305:
                         {
-                            val2 = (BS.ProtocolCode)39305;
+                            code = (BS.ProtocolCode)39305;
                             break;
                         }
                     case 39306:
                         {
-                            val2 = (BS.ProtocolCode)39306;
+                            code = (BS.ProtocolCode)39306;
                             break;
                         }
                     case 39307:
                         {
-                            val2 = (BS.ProtocolCode)39307;
+                            code = (BS.ProtocolCode)39307;
                             break;
                         }
                     // 39400 to 39405 are accepted. Nothing from 39406 to 40000 is.
                     case 39400:
                         {
-                            val2 = (BS.ProtocolCode)39400;
+                            code = (BS.ProtocolCode)39400;
                             break;
                         }
                     case 39401:
                         {
-                            val2 = (BS.ProtocolCode)39401;
+                            code = (BS.ProtocolCode)39401;
                             break;
                         }
                     case 39402:
                         {
-                            val2 = (BS.ProtocolCode)39402;
+                            code = (BS.ProtocolCode)39402;
                             break;
                         }
                     case 39403:
                         {
-                            val2 = (BS.ProtocolCode)39403;
+                            code = (BS.ProtocolCode)39403;
                             break;
                         }
                     case 39404:
                         {
-                            val2 = (BS.ProtocolCode)39404;
+                            code = (BS.ProtocolCode)39404;
                             break;
                         }
                     case 39405:
                         {
-                            val2 = (BS.ProtocolCode)39405;
+                            code = (BS.ProtocolCode)39405;
                             break;
                         }
                     // 40001 is accepted alone. 40000 and 40002 to 40099 are not.
                     case 40001:
                         {
-                            val2 = (BS.ProtocolCode)40001;
+                            code = (BS.ProtocolCode)40001;
                             break;
                         }
                     // 40100 to 40105 are accepted.
                     case 40100:
                         {
-                            val2 = (BS.ProtocolCode)40100;
+                            code = (BS.ProtocolCode)40100;
                             break;
                         }
                     case 40101:
                         {
-                            val2 = (BS.ProtocolCode)40101;
+                            code = (BS.ProtocolCode)40101;
                             break;
                         }
                     case 40102:
                         {
-                            val2 = (BS.ProtocolCode)40102;
+                            code = (BS.ProtocolCode)40102;
                             break;
                         }
                     case 40103:
                         {
-                            val2 = (BS.ProtocolCode)40103;
+                            code = (BS.ProtocolCode)40103;
                             break;
                         }
                     case 40104:
                         {
-                            val2 = (BS.ProtocolCode)40104;
+                            code = (BS.ProtocolCode)40104;
                             break;
                         }
                     case 40105:
                         {
-                            val2 = (BS.ProtocolCode)40105;
+                            code = (BS.ProtocolCode)40105;
                             break;
                         }
                     // Only 40200 and 40201 are accepted in the 40200s. The 40300, 40700, 40800,
                     // 40900 and 41000 groups below follow the same two-value pattern.
                     case 40200:
                         {
-                            val2 = (BS.ProtocolCode)40200;
+                            code = (BS.ProtocolCode)40200;
                             break;
                         }
                     case 40201:
                         {
-                            val2 = (BS.ProtocolCode)40201;
+                            code = (BS.ProtocolCode)40201;
                             break;
                         }
                     case 40300:
                         {
-                            val2 = (BS.ProtocolCode)40300;
+                            code = (BS.ProtocolCode)40300;
                             break;
                         }
                     case 40301:
                         {
-                            val2 = (BS.ProtocolCode)40301;
+                            code = (BS.ProtocolCode)40301;
                             break;
                         }
                     // 40400 to 40403 are accepted.
                     case 40400:
                         {
-                            val2 = (BS.ProtocolCode)40400;
+                            code = (BS.ProtocolCode)40400;
                             break;
                         }
                     case 40401:
                         {
-                            val2 = (BS.ProtocolCode)40401;
+                            code = (BS.ProtocolCode)40401;
                             break;
                         }
                     case 40402:
                         {
-                            val2 = (BS.ProtocolCode)40402;
+                            code = (BS.ProtocolCode)40402;
                             break;
                         }
                     case 40403:
                         {
-                            val2 = (BS.ProtocolCode)40403;
+                            code = (BS.ProtocolCode)40403;
                             break;
                         }
                     // 40500 to 40505 are accepted here. 40506 to 40511 are also accepted, but
                     // listed out of numeric order below.
                     case 40500:
                         {
-                            val2 = (BS.ProtocolCode)40500;
+                            code = (BS.ProtocolCode)40500;
                             break;
                         }
                     case 40501:
                         {
-                            val2 = (BS.ProtocolCode)40501;
+                            code = (BS.ProtocolCode)40501;
                             break;
                         }
                     case 40502:
                         {
-                            val2 = (BS.ProtocolCode)40502;
+                            code = (BS.ProtocolCode)40502;
                             break;
                         }
                     case 40503:
                         {
-                            val2 = (BS.ProtocolCode)40503;
+                            code = (BS.ProtocolCode)40503;
                             break;
                         }
                     case 40504:
                         {
-                            val2 = (BS.ProtocolCode)40504;
+                            code = (BS.ProtocolCode)40504;
                             break;
                         }
                     case 40505:
                         {
-                            val2 = (BS.ProtocolCode)40505;
+                            code = (BS.ProtocolCode)40505;
                             break;
                         }
                     // 40510 and 40511 are written before 40506 to 40509. Together they make 40500
                     // to 40511 continuous.
                     case 40510:
                         {
-                            val2 = (BS.ProtocolCode)40510;
+                            code = (BS.ProtocolCode)40510;
                             break;
                         }
                     case 40511:
                         {
-                            val2 = (BS.ProtocolCode)40511;
+                            code = (BS.ProtocolCode)40511;
                             break;
                         }
                     case 40506:
                         {
-                            val2 = (BS.ProtocolCode)40506;
+                            code = (BS.ProtocolCode)40506;
                             break;
                         }
                     case 40507:
                         {
-                            val2 = (BS.ProtocolCode)40507;
+                            code = (BS.ProtocolCode)40507;
                             break;
                         }
                     case 40508:
                         {
-                            val2 = (BS.ProtocolCode)40508;
+                            code = (BS.ProtocolCode)40508;
                             break;
                         }
                     case 40509:
                         {
-                            val2 = (BS.ProtocolCode)40509;
+                            code = (BS.ProtocolCode)40509;
                             break;
                         }
                     // In the 40600s only 40610 to 40617 are accepted. 40600 to 40609 reach the
                     // default branch.
                     case 40610:
                         {
-                            val2 = (BS.ProtocolCode)40610;
+                            code = (BS.ProtocolCode)40610;
                             break;
                         }
                     case 40611:
                         {
-                            val2 = (BS.ProtocolCode)40611;
+                            code = (BS.ProtocolCode)40611;
                             break;
                         }
                     case 40612:
                         {
-                            val2 = (BS.ProtocolCode)40612;
+                            code = (BS.ProtocolCode)40612;
                             break;
                         }
                     case 40613:
                         {
-                            val2 = (BS.ProtocolCode)40613;
+                            code = (BS.ProtocolCode)40613;
                             break;
                         }
                     case 40614:
                         {
-                            val2 = (BS.ProtocolCode)40614;
+                            code = (BS.ProtocolCode)40614;
                             break;
                         }
                     case 40615:
                         {
-                            val2 = (BS.ProtocolCode)40615;
+                            code = (BS.ProtocolCode)40615;
                             break;
                         }
                     case 40616:
                         {
-                            val2 = (BS.ProtocolCode)40616;
+                            code = (BS.ProtocolCode)40616;
                             break;
                         }
                     case 40617:
                         {
-                            val2 = (BS.ProtocolCode)40617;
+                            code = (BS.ProtocolCode)40617;
                             break;
                         }
                     case 40700:
                         {
-                            val2 = (BS.ProtocolCode)40700;
+                            code = (BS.ProtocolCode)40700;
                             break;
                         }
                     case 40701:
                         {
-                            val2 = (BS.ProtocolCode)40701;
+                            code = (BS.ProtocolCode)40701;
                             break;
                         }
                     case 40800:
                         {
-                            val2 = (BS.ProtocolCode)40800;
+                            code = (BS.ProtocolCode)40800;
                             break;
                         }
                     case 40801:
                         {
-                            val2 = (BS.ProtocolCode)40801;
+                            code = (BS.ProtocolCode)40801;
                             break;
                         }
                     case 40900:
                         {
-                            val2 = (BS.ProtocolCode)40900;
+                            code = (BS.ProtocolCode)40900;
                             break;
                         }
                     case 40901:
                         {
-                            val2 = (BS.ProtocolCode)40901;
+                            code = (BS.ProtocolCode)40901;
                             break;
                         }
                     case 41000:
                         {
-                            val2 = (BS.ProtocolCode)41000;
+                            code = (BS.ProtocolCode)41000;
                             break;
                         }
                     case 41001:
                         {
-                            val2 = (BS.ProtocolCode)41001;
+                            code = (BS.ProtocolCode)41001;
                             break;
                         }
                     // 42001 to 42008 are accepted. 42009 to 42012 are not.
                     case 42001:
                         {
-                            val2 = (BS.ProtocolCode)42001;
+                            code = (BS.ProtocolCode)42001;
                             break;
                         }
                     case 42002:
                         {
-                            val2 = (BS.ProtocolCode)42002;
+                            code = (BS.ProtocolCode)42002;
                             break;
                         }
                     case 42003:
                         {
-                            val2 = (BS.ProtocolCode)42003;
+                            code = (BS.ProtocolCode)42003;
                             break;
                         }
                     case 42004:
                         {
-                            val2 = (BS.ProtocolCode)42004;
+                            code = (BS.ProtocolCode)42004;
                             break;
                         }
                     case 42005:
                         {
-                            val2 = (BS.ProtocolCode)42005;
+                            code = (BS.ProtocolCode)42005;
                             break;
                         }
                     case 42006:
                         {
-                            val2 = (BS.ProtocolCode)42006;
+                            code = (BS.ProtocolCode)42006;
                             break;
                         }
                     case 42007:
                         {
-                            val2 = (BS.ProtocolCode)42007;
+                            code = (BS.ProtocolCode)42007;
                             break;
                         }
                     case 42008:
                         {
-                            val2 = (BS.ProtocolCode)42008;
+                            code = (BS.ProtocolCode)42008;
                             break;
                         }
                     // 42013 to 42021 are accepted. Nothing from 42022 to 50000 is.
                     case 42013:
                         {
-                            val2 = (BS.ProtocolCode)42013;
+                            code = (BS.ProtocolCode)42013;
                             break;
                         }
                     case 42014:
                         {
-                            val2 = (BS.ProtocolCode)42014;
+                            code = (BS.ProtocolCode)42014;
                             break;
                         }
                     case 42015:
                         {
-                            val2 = (BS.ProtocolCode)42015;
+                            code = (BS.ProtocolCode)42015;
                             break;
                         }
                     case 42016:
                         {
-                            val2 = (BS.ProtocolCode)42016;
+                            code = (BS.ProtocolCode)42016;
                             break;
                         }
                     case 42017:
                         {
-                            val2 = (BS.ProtocolCode)42017;
+                            code = (BS.ProtocolCode)42017;
                             break;
                         }
                     case 42018:
                         {
-                            val2 = (BS.ProtocolCode)42018;
+                            code = (BS.ProtocolCode)42018;
                             break;
                         }
                     case 42019:
                         {
-                            val2 = (BS.ProtocolCode)42019;
+                            code = (BS.ProtocolCode)42019;
                             break;
                         }
                     case 42020:
                         {
-                            val2 = (BS.ProtocolCode)42020;
+                            code = (BS.ProtocolCode)42020;
                             break;
                         }
                     case 42021:
                         {
-                            val2 = (BS.ProtocolCode)42021;
+                            code = (BS.ProtocolCode)42021;
                             break;
                         }
                     // 50001 to 50015 are the highest accepted codes. Anything above 50015, or
                     // 50000 itself, is rejected.
                     case 50001:
                         {
-                            val2 = (BS.ProtocolCode)50001;
+                            code = (BS.ProtocolCode)50001;
                             break;
                         }
                     case 50002:
                         {
-                            val2 = (BS.ProtocolCode)50002;
+                            code = (BS.ProtocolCode)50002;
                             break;
                         }
                     case 50003:
                         {
-                            val2 = (BS.ProtocolCode)50003;
+                            code = (BS.ProtocolCode)50003;
                             break;
                         }
                     case 50004:
                         {
-                            val2 = (BS.ProtocolCode)50004;
+                            code = (BS.ProtocolCode)50004;
                             break;
                         }
                     case 50005:
                         {
-                            val2 = (BS.ProtocolCode)50005;
+                            code = (BS.ProtocolCode)50005;
                             break;
                         }
                     case 50006:
                         {
-                            val2 = (BS.ProtocolCode)50006;
+                            code = (BS.ProtocolCode)50006;
                             break;
                         }
                     case 50007:
                         {
-                            val2 = (BS.ProtocolCode)50007;
+                            code = (BS.ProtocolCode)50007;
                             break;
                         }
                     case 50008:
                         {
-                            val2 = (BS.ProtocolCode)50008;
+                            code = (BS.ProtocolCode)50008;
                             break;
                         }
                     case 50009:
                         {
-                            val2 = (BS.ProtocolCode)50009;
+                            code = (BS.ProtocolCode)50009;
                             break;
                         }
                     case 50010:
                         {
-                            val2 = (BS.ProtocolCode)50010;
+                            code = (BS.ProtocolCode)50010;
                             break;
                         }
                     case 50011:
                         {
-                            val2 = (BS.ProtocolCode)50011;
+                            code = (BS.ProtocolCode)50011;
                             break;
                         }
                     case 50012:
                         {
-                            val2 = (BS.ProtocolCode)50012;
+                            code = (BS.ProtocolCode)50012;
                             break;
                         }
                     case 50013:
                         {
-                            val2 = (BS.ProtocolCode)50013;
+                            code = (BS.ProtocolCode)50013;
                             break;
                         }
                     case 50014:
                         {
-                            val2 = (BS.ProtocolCode)50014;
+                            code = (BS.ProtocolCode)50014;
                             break;
                         }
                     case 50015:
                         {
-                            val2 = (BS.ProtocolCode)50015;
+                            code = (BS.ProtocolCode)50015;
                             break;
                         }
                     default:
@@ -2991,7 +2991,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 // A later field 1 overwrites an earlier one, so the last code on the wire wins.
                 // When field 1 never appears, code keeps whatever obj already held, or its default
                 // on a fresh instance.
-                obj.code = val2;
+                obj.code = code;
                 // This goes straight to the next header. The extension-data path at the bottom of
                 // the loop is only for fields other than 1 and 2.
                 continue;
@@ -3002,9 +3002,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             {
                 if ((object)(obj) == null)
                 {
-                    BS.ReqSellItem val3 = new BS.ReqSellItem();
-                    ProtoBuf.ProtoReader.NoteObject(val3, source);
-                    obj = val3;
+                    BS.ReqSellItem created = new BS.ReqSellItem();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 // Field 2 appends to the list already held by obj.seqs instead of replacing it.
                 // Merging into an existing request therefore extends its sequence numbers. When
@@ -3063,9 +3063,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // data a target.
             if ((object)(obj) == null)
             {
-                BS.ReqSellItem val4 = new BS.ReqSellItem();
-                ProtoBuf.ProtoReader.NoteObject(val4, source);
-                obj = val4;
+                BS.ReqSellItem created = new BS.ReqSellItem();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             // A field number other than 1 or 2 is not skipped. It is copied into obj's extension
             // data so it can travel with the object. This is why obj has to exist before the call.
@@ -3075,9 +3075,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // registered ReqSellItem. Callers can rely on a non-null result.
         if ((object)(obj) == null)
         {
-            BS.ReqSellItem val5 = new BS.ReqSellItem();
-            ProtoBuf.ProtoReader.NoteObject(val5, source);
-            obj = val5;
+            BS.ReqSellItem created = new BS.ReqSellItem();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         // This is either the caller's instance, updated in place, or the one created during the
         // read.

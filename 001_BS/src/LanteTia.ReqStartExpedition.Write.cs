@@ -8,13 +8,13 @@ public sealed partial class LanteTia : TypeModel {
 		if (type != typeof(BS.ReqStartExpedition)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqStartExpedition), type);
 		}
-		BS.ProtocolCode val1 = obj.code;
+		BS.ProtocolCode code = obj.code;
 		// Field 1 is omitted when it equals ReqStartExpedition, so readers must assume that value
 		// when it is absent.
-		if (val1 != BS.ProtocolCode.ReqStartExpedition)
+		if (code != BS.ProtocolCode.ReqStartExpedition)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			BS.ProtocolCode val = val1;
+			BS.ProtocolCode val = code;
 			// Undefined codes throw instead of being written.
 			if (global::System.Enum.IsDefined(typeof(BS.ProtocolCode), val))
 			{
