@@ -94,21 +94,21 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckCheatKey), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_CheatKey)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_CheatKey)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        string v2 = obj.result;
-        if (v2 != null && v2 != "")
+        string result = obj.result;
+        if (result != null && result != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(v2, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(result, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -166,20 +166,20 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckCombineMaterial), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_CombineMaterial)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_CombineMaterial)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        var v2 = obj.materials;
-        if (v2 != null)
+        var materials = obj.materials;
+        if (materials != null)
         {
-            foreach (var item in v2)
+            foreach (var item in materials)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -187,20 +187,20 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        global::BS.Resource v3 = obj.resource;
-        if (v3 != null)
+        global::BS.Resource resource = obj.resource;
+        if (resource != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v3, writer);
-            Write(v3, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(resource, writer);
+            Write(resource, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::BS.Metric v4 = obj.metric;
-        if (v4 != null)
+        global::BS.Metric metric = obj.metric;
+        if (metric != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v4, writer);
-            Write(v4, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(metric, writer);
+            Write(metric, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -336,22 +336,22 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckDisbandGuild), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_DisbandGuild)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_DisbandGuild)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        global::BS.GuildMember v2 = obj.member;
-        if (v2 != null)
+        global::BS.GuildMember member = obj.member;
+        if (member != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v2, writer);
-            Write(v2, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(member, writer);
+            Write(member, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -364,57 +364,57 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckDoneRoyalrumble), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_DoneRoyalrumble)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_DoneRoyalrumble)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        int v2 = obj.died;
+        int died = obj.died;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
-        int v3 = obj.killed;
+        global::ProtoBuf.ProtoWriter.WriteInt32(died, writer);
+        int killed = obj.killed;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v3, writer);
-        int v4 = obj.time;
+        global::ProtoBuf.ProtoWriter.WriteInt32(killed, writer);
+        int time = obj.time;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v4, writer);
-        int v5 = obj.maxdied;
+        global::ProtoBuf.ProtoWriter.WriteInt32(time, writer);
+        int maxdied = obj.maxdied;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v5, writer);
-        int v6 = obj.maxkilled;
+        global::ProtoBuf.ProtoWriter.WriteInt32(maxdied, writer);
+        int maxkilled = obj.maxkilled;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v6, writer);
-        int v7 = obj.maxtime;
+        global::ProtoBuf.ProtoWriter.WriteInt32(maxkilled, writer);
+        int maxtime = obj.maxtime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v7, writer);
-        int v8 = obj.playcount;
+        global::ProtoBuf.ProtoWriter.WriteInt32(maxtime, writer);
+        int playcount = obj.playcount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v8, writer);
-        int v9 = obj.resetcount;
+        global::ProtoBuf.ProtoWriter.WriteInt32(playcount, writer);
+        int resetcount = obj.resetcount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v9, writer);
-        long v10 = obj.updatetime;
+        global::ProtoBuf.ProtoWriter.WriteInt32(resetcount, writer);
+        long updatetime = obj.updatetime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v10, writer);
-        global::BS.Reward v11 = obj.reward;
-        if (v11 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt64(updatetime, writer);
+        global::BS.Reward reward = obj.reward;
+        if (reward != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v11, writer);
-            Write(v11, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
+            Write(reward, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::BS.Metric v12 = obj.metric;
-        if (v12 != null)
+        global::BS.Metric metric = obj.metric;
+        if (metric != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v12, writer);
-            Write(v12, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(metric, writer);
+            Write(metric, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -427,38 +427,38 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckEvolveHero), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_EvolveHero)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_EvolveHero)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        global::BS.Character v2 = obj.character;
-        if (v2 != null)
+        global::BS.Character character = obj.character;
+        if (character != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v2, writer);
-            Write(v2, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(character, writer);
+            Write(character, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::BS.Resource v3 = obj.resource;
-        if (v3 != null)
+        global::BS.Resource resource = obj.resource;
+        if (resource != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v3, writer);
-            Write(v3, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(resource, writer);
+            Write(resource, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::BS.Metric v4 = obj.metric;
-        if (v4 != null)
+        global::BS.Metric metric = obj.metric;
+        if (metric != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v4, writer);
-            Write(v4, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(metric, writer);
+            Write(metric, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -471,54 +471,54 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckGambleFree), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_GambleFree)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_GambleFree)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        long v2 = obj.gambletime0;
+        long gambletime0 = obj.gambletime0;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v2, writer);
-        long v3 = obj.gambletime1;
+        global::ProtoBuf.ProtoWriter.WriteInt64(gambletime0, writer);
+        long gambletime1 = obj.gambletime1;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v3, writer);
-        int v4 = obj.freecount;
+        global::ProtoBuf.ProtoWriter.WriteInt64(gambletime1, writer);
+        int freecount = obj.freecount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v4, writer);
-        int v5 = obj.maxcount;
+        global::ProtoBuf.ProtoWriter.WriteInt32(freecount, writer);
+        int maxcount = obj.maxcount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v5, writer);
-        int v6 = obj.cooltime0;
+        global::ProtoBuf.ProtoWriter.WriteInt32(maxcount, writer);
+        int cooltime0 = obj.cooltime0;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v6, writer);
-        int v7 = obj.cooltime1;
+        global::ProtoBuf.ProtoWriter.WriteInt32(cooltime0, writer);
+        int cooltime1 = obj.cooltime1;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v7, writer);
-        global::BS.Reward v8 = obj.reward;
-        if (v8 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(cooltime1, writer);
+        global::BS.Reward reward = obj.reward;
+        if (reward != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v8, writer);
-            Write(v8, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
+            Write(reward, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::BS.Metric v9 = obj.metric;
-        if (v9 != null)
+        global::BS.Metric metric = obj.metric;
+        if (metric != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v9, writer);
-            Write(v9, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(metric, writer);
+            Write(metric, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        var v10 = obj.rawlist;
-        if (v10 != null)
+        var rawlist = obj.rawlist;
+        if (rawlist != null)
         {
-            foreach (var item in v10)
+            foreach (var item in rawlist)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -526,11 +526,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int v11 = obj.premiumSingleOpenCount;
-        if (v11 != 0)
+        int premiumSingleOpenCount = obj.premiumSingleOpenCount;
+        if (premiumSingleOpenCount != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v11, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(premiumSingleOpenCount, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -542,20 +542,20 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckGetExpedition), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_GetExpedition)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_GetExpedition)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        var v2 = obj.expeditions;
-        if (v2 != null)
+        var expeditions = obj.expeditions;
+        if (expeditions != null)
         {
-            foreach (var item in v2)
+            foreach (var item in expeditions)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -616,20 +616,20 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckGetMails), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_GetMails)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_GetMails)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        var v2 = obj.mails;
-        if (v2 != null)
+        var mails = obj.mails;
+        if (mails != null)
         {
-            foreach (var item in v2)
+            foreach (var item in mails)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -647,22 +647,22 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckGetSiegeLeague), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_GetSiegeLeague)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_GetSiegeLeague)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        global::BS.SiegeLeague v2 = obj.league;
-        if (v2 != null)
+        global::BS.SiegeLeague league = obj.league;
+        if (league != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v2, writer);
-            Write(v2, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(league, writer);
+            Write(league, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -829,22 +829,22 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckInfoDayOfWeek), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_InfoDayOfWeek)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_InfoDayOfWeek)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        global::BS.DayOfWeekInfo v2 = obj.info;
-        if (v2 != null)
+        global::BS.DayOfWeekInfo info = obj.info;
+        if (info != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v2, writer);
-            Write(v2, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(info, writer);
+            Write(info, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -912,15 +912,15 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckLogStat), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_LogStat)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_LogStat)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -976,15 +976,15 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckProcessPromotionItem), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_ProcessPromotionItem)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_ProcessPromotionItem)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -996,20 +996,20 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckRefreshMaterialProductList), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_RefreshMaterialProductList)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_RefreshMaterialProductList)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        var v2 = obj.products;
-        if (v2 != null)
+        var products = obj.products;
+        if (products != null)
         {
-            foreach (var item in v2)
+            foreach (var item in products)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -1017,12 +1017,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        global::BS.Resource v3 = obj.resource;
-        if (v3 != null)
+        global::BS.Resource resource = obj.resource;
+        if (resource != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v3, writer);
-            Write(v3, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(resource, writer);
+            Write(resource, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -1076,22 +1076,22 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckSetUserFlag), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_SetUserFlag)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_SetUserFlag)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        global::BS.UserFlag v2 = obj.flag;
-        if (v2 != null)
+        global::BS.UserFlag flag = obj.flag;
+        if (flag != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v2, writer);
-            Write(v2, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(flag, writer);
+            Write(flag, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -1104,38 +1104,38 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckSkillUpgrade), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_SkillUpgrade)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_SkillUpgrade)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        global::BS.Character v2 = obj.character;
-        if (v2 != null)
+        global::BS.Character character = obj.character;
+        if (character != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v2, writer);
-            Write(v2, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(character, writer);
+            Write(character, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::BS.Resource v3 = obj.resource;
-        if (v3 != null)
+        global::BS.Resource resource = obj.resource;
+        if (resource != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v3, writer);
-            Write(v3, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(resource, writer);
+            Write(resource, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::BS.Metric v4 = obj.metric;
-        if (v4 != null)
+        global::BS.Metric metric = obj.metric;
+        if (metric != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v4, writer);
-            Write(v4, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(metric, writer);
+            Write(metric, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -1148,28 +1148,28 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckStartArena), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.NONE_NONE_NONE)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.NONE_NONE_NONE)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        global::BS.UserRank v2 = obj.myrank;
-        if (v2 != null)
+        global::BS.UserRank myrank = obj.myrank;
+        if (myrank != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v2, writer);
-            Write(v2, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(myrank, writer);
+            Write(myrank, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        var v3 = obj.characters;
-        if (v3 != null)
+        var characters = obj.characters;
+        if (characters != null)
         {
-            foreach (var item in v3)
+            foreach (var item in characters)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -1177,12 +1177,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        global::BS.Metric v4 = obj.metric;
-        if (v4 != null)
+        global::BS.Metric metric = obj.metric;
+        if (metric != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v4, writer);
-            Write(v4, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(metric, writer);
+            Write(metric, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -1195,33 +1195,33 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckStartExpDungeon), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_START_EXP_DUNGEON)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_START_EXP_DUNGEON)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        int v2 = obj.count;
+        int count = obj.count;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
-        global::BS.Resource v3 = obj.resource;
-        if (v3 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
+        global::BS.Resource resource = obj.resource;
+        if (resource != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v3, writer);
-            Write(v3, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(resource, writer);
+            Write(resource, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::BS.Metric v4 = obj.metric;
-        if (v4 != null)
+        global::BS.Metric metric = obj.metric;
+        if (metric != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v4, writer);
-            Write(v4, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(metric, writer);
+            Write(metric, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -1290,41 +1290,41 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckTargetInfoSiege), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_TargetInfoSiege)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_TargetInfoSiege)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        long v2 = obj.targetId;
+        long targetId = obj.targetId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v2, writer);
-        string v3 = obj.nickname;
-        if (v3 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt64(targetId, writer);
+        string nickname = obj.nickname;
+        if (nickname != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(v3, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(nickname, writer);
         }
-        int v4 = obj.level;
+        int level = obj.level;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v4, writer);
-        int v5 = obj.appellcode;
+        global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
+        int appellcode = obj.appellcode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v5, writer);
-        int v6 = obj.icon;
+        global::ProtoBuf.ProtoWriter.WriteInt32(appellcode, writer);
+        int icon = obj.icon;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v6, writer);
-        int v7 = obj.frame;
+        global::ProtoBuf.ProtoWriter.WriteInt32(icon, writer);
+        int frame = obj.frame;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v7, writer);
-        var v8 = obj.defenders;
-        if (v8 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(frame, writer);
+        var defenders = obj.defenders;
+        if (defenders != null)
         {
-            foreach (var item in v8)
+            foreach (var item in defenders)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -1332,10 +1332,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        var v9 = obj.buildings;
-        if (v9 != null)
+        var buildings = obj.buildings;
+        if (buildings != null)
         {
-            foreach (var item in v9)
+            foreach (var item in buildings)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -1343,19 +1343,19 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int v10 = obj.grade;
+        int grade = obj.grade;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v10, writer);
-        int v11 = obj.point;
+        global::ProtoBuf.ProtoWriter.WriteInt32(grade, writer);
+        int point = obj.point;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v11, writer);
-        int v12 = obj.clearzone;
+        global::ProtoBuf.ProtoWriter.WriteInt32(point, writer);
+        int clearzone = obj.clearzone;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v12, writer);
-        var v13 = obj.minions;
-        if (v13 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(clearzone, writer);
+        var minions = obj.minions;
+        if (minions != null)
         {
-            foreach (var item in v13)
+            foreach (var item in minions)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -1363,25 +1363,25 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int v14 = obj.expand;
+        int expand = obj.expand;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v14, writer);
-        int v15 = obj.gold;
+        global::ProtoBuf.ProtoWriter.WriteInt32(expand, writer);
+        int gold = obj.gold;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v15, writer);
-        int v16 = obj.iron;
+        global::ProtoBuf.ProtoWriter.WriteInt32(gold, writer);
+        int iron = obj.iron;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v16, writer);
-        int v17 = obj.food;
+        global::ProtoBuf.ProtoWriter.WriteInt32(iron, writer);
+        int food = obj.food;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v17, writer);
-        int v18 = obj.gem;
+        global::ProtoBuf.ProtoWriter.WriteInt32(food, writer);
+        int gem = obj.gem;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v18, writer);
-        var v19 = obj.targetplaces;
-        if (v19 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(gem, writer);
+        var targetplaces = obj.targetplaces;
+        if (targetplaces != null)
         {
-            foreach (var item in v19)
+            foreach (var item in targetplaces)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -1389,26 +1389,26 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int v20 = obj.shield;
+        int shield = obj.shield;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v20, writer);
-        int v21 = obj.winPoints;
+        global::ProtoBuf.ProtoWriter.WriteInt32(shield, writer);
+        int winPoints = obj.winPoints;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v21, writer);
-        int v22 = obj.lossPoints;
+        global::ProtoBuf.ProtoWriter.WriteInt32(winPoints, writer);
+        int lossPoints = obj.lossPoints;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v22, writer);
-        bool v23 = obj.attackStarted;
-        if (v23 != false)
+        global::ProtoBuf.ProtoWriter.WriteInt32(lossPoints, writer);
+        bool attackStarted = obj.attackStarted;
+        if (attackStarted != false)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(v23, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(attackStarted, writer);
         }
-        int v24 = obj.winEmblems;
-        if (v24 != 0)
+        int winEmblems = obj.winEmblems;
+        if (winEmblems != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v24, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(winEmblems, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -1420,20 +1420,20 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckUpdateEntry), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_UpdateEntry)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_UpdateEntry)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        var v2 = obj.seqs;
-        if (v2 != null)
+        var seqs = obj.seqs;
+        if (seqs != null)
         {
-            foreach (var item in v2)
+            foreach (var item in seqs)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(item, writer);
@@ -1449,22 +1449,22 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckUpdateGuild), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ACK_UpdateGuild)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ACK_UpdateGuild)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        global::BS.Guild v2 = obj.guild;
-        if (v2 != null)
+        global::BS.Guild guild = obj.guild;
+        if (guild != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v2, writer);
-            Write(v2, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(guild, writer);
+            Write(guild, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -1477,22 +1477,22 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckUseSystemItem), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.RegisterMessage)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.RegisterMessage)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        global::BS.SystemItem v2 = obj.item;
-        if (v2 != null)
+        global::BS.SystemItem item = obj.item;
+        if (item != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v2, writer);
-            Write(v2, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -1549,1061 +1549,1061 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.Metric), obj.GetType());
         }
-        int v1 = obj.daily;
-        if (v1 != default(int))
+        int daily = obj.daily;
+        if (daily != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(daily, writer);
         }
-        int v2 = obj.dkill;
-        if (v2 != default(int))
+        int dkill = obj.dkill;
+        if (dkill != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dkill, writer);
         }
-        int v3 = obj.tkill;
-        if (v3 != default(int))
+        int tkill = obj.tkill;
+        if (tkill != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tkill, writer);
         }
-        int v4 = obj.dboss;
-        if (v4 != default(int))
+        int dboss = obj.dboss;
+        if (dboss != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dboss, writer);
         }
-        int v5 = obj.tboss;
-        if (v5 != default(int))
+        int tboss = obj.tboss;
+        if (tboss != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tboss, writer);
         }
-        int v6 = obj.dexp;
-        if (v6 != default(int))
+        int dexp = obj.dexp;
+        if (dexp != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v6, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dexp, writer);
         }
-        int v7 = obj.texp;
-        if (v7 != default(int))
+        int texp = obj.texp;
+        if (texp != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v7, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(texp, writer);
         }
-        int v8 = obj.daccountexp;
-        if (v8 != default(int))
+        int daccountexp = obj.daccountexp;
+        if (daccountexp != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v8, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(daccountexp, writer);
         }
-        int v9 = obj.taccountexp;
-        if (v9 != default(int))
+        int taccountexp = obj.taccountexp;
+        if (taccountexp != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v9, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(taccountexp, writer);
         }
-        int v10 = obj.dcamp;
-        if (v10 != default(int))
+        int dcamp = obj.dcamp;
+        if (dcamp != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v10, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dcamp, writer);
         }
-        int v11 = obj.tcamp;
-        if (v11 != default(int))
+        int tcamp = obj.tcamp;
+        if (tcamp != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v11, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcamp, writer);
         }
-        int v12 = obj.darena;
-        if (v12 != default(int))
+        int darena = obj.darena;
+        if (darena != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v12, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(darena, writer);
         }
-        int v13 = obj.tarena;
-        if (v13 != default(int))
+        int tarena = obj.tarena;
+        if (tarena != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v13, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tarena, writer);
         }
-        int v14 = obj.dinfinity;
-        if (v14 != default(int))
+        int dinfinity = obj.dinfinity;
+        if (dinfinity != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v14, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dinfinity, writer);
         }
-        int v15 = obj.tinfinity;
-        if (v15 != default(int))
+        int tinfinity = obj.tinfinity;
+        if (tinfinity != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v15, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tinfinity, writer);
         }
-        int v16 = obj.droyal;
-        if (v16 != default(int))
+        int droyal = obj.droyal;
+        if (droyal != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v16, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(droyal, writer);
         }
-        int v17 = obj.troyal;
-        if (v17 != default(int))
+        int troyal = obj.troyal;
+        if (troyal != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v17, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(troyal, writer);
         }
-        int v18 = obj.dreinforce;
-        if (v18 != default(int))
+        int dreinforce = obj.dreinforce;
+        if (dreinforce != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v18, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dreinforce, writer);
         }
-        int v19 = obj.treinforce;
-        if (v19 != default(int))
+        int treinforce = obj.treinforce;
+        if (treinforce != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v19, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(treinforce, writer);
         }
-        int v20 = obj.ddisassemble;
-        if (v20 != default(int))
+        int ddisassemble = obj.ddisassemble;
+        if (ddisassemble != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v20, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(ddisassemble, writer);
         }
-        int v21 = obj.tdisassemble;
-        if (v21 != default(int))
+        int tdisassemble = obj.tdisassemble;
+        if (tdisassemble != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v21, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tdisassemble, writer);
         }
-        int v22 = obj.dsiege;
-        if (v22 != default(int))
+        int dsiege = obj.dsiege;
+        if (dsiege != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v22, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dsiege, writer);
         }
-        int v23 = obj.tsiege;
-        if (v23 != default(int))
+        int tsiege = obj.tsiege;
+        if (tsiege != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v23, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tsiege, writer);
         }
-        int v24 = obj.draid;
-        if (v24 != default(int))
+        int draid = obj.draid;
+        if (draid != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v24, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(draid, writer);
         }
-        int v25 = obj.traid;
-        if (v25 != default(int))
+        int traid = obj.traid;
+        if (traid != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v25, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(traid, writer);
         }
-        int v26 = obj.dguildraid;
-        if (v26 != default(int))
+        int dguildraid = obj.dguildraid;
+        if (dguildraid != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v26, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dguildraid, writer);
         }
-        int v27 = obj.tguildraid;
-        if (v27 != default(int))
+        int tguildraid = obj.tguildraid;
+        if (tguildraid != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v27, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tguildraid, writer);
         }
-        int v28 = obj.dhero;
-        if (v28 != default(int))
+        int dhero = obj.dhero;
+        if (dhero != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v28, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dhero, writer);
         }
-        int v29 = obj.thero;
-        if (v29 != default(int))
+        int thero = obj.thero;
+        if (thero != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v29, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(thero, writer);
         }
-        int v30 = obj.dgold;
-        if (v30 != default(int))
+        int dgold = obj.dgold;
+        if (dgold != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v30, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dgold, writer);
         }
-        int v31 = obj.tgold;
-        if (v31 != default(int))
+        int tgold = obj.tgold;
+        if (tgold != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v31, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tgold, writer);
         }
-        int v32 = obj.diron;
-        if (v32 != default(int))
+        int diron = obj.diron;
+        if (diron != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v32, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(diron, writer);
         }
-        int v33 = obj.tiron;
-        if (v33 != default(int))
+        int tiron = obj.tiron;
+        if (tiron != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v33, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tiron, writer);
         }
-        int v34 = obj.dfood;
-        if (v34 != default(int))
+        int dfood = obj.dfood;
+        if (dfood != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v34, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dfood, writer);
         }
-        int v35 = obj.tfood;
-        if (v35 != default(int))
+        int tfood = obj.tfood;
+        if (tfood != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v35, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tfood, writer);
         }
-        int v36 = obj.dheroup;
-        if (v36 != default(int))
+        int dheroup = obj.dheroup;
+        if (dheroup != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v36, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dheroup, writer);
         }
-        int v37 = obj.theroup;
-        if (v37 != default(int))
+        int theroup = obj.theroup;
+        if (theroup != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v37, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(theroup, writer);
         }
-        int v38 = obj.drefine;
-        if (v38 != default(int))
+        int drefine = obj.drefine;
+        if (drefine != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v38, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(drefine, writer);
         }
-        int v39 = obj.trefine;
-        if (v39 != default(int))
+        int trefine = obj.trefine;
+        if (trefine != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v39, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(trefine, writer);
         }
-        int v40 = obj.dskillup;
-        if (v40 != default(int))
+        int dskillup = obj.dskillup;
+        if (dskillup != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v40, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dskillup, writer);
         }
-        int v41 = obj.tskillup;
-        if (v41 != default(int))
+        int tskillup = obj.tskillup;
+        if (tskillup != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v41, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tskillup, writer);
         }
-        int v42 = obj.dcampgold;
-        if (v42 != default(int))
+        int dcampgold = obj.dcampgold;
+        if (dcampgold != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v42, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dcampgold, writer);
         }
-        int v43 = obj.tcampgold;
-        if (v43 != default(int))
+        int tcampgold = obj.tcampgold;
+        if (tcampgold != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v43, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampgold, writer);
         }
-        int v44 = obj.dcampartifact;
-        if (v44 != default(int))
+        int dcampartifact = obj.dcampartifact;
+        if (dcampartifact != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(44, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v44, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dcampartifact, writer);
         }
-        int v45 = obj.tcampartifact;
-        if (v45 != default(int))
+        int tcampartifact = obj.tcampartifact;
+        if (tcampartifact != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(45, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v45, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampartifact, writer);
         }
-        int v46 = obj.dexpdungeontry;
-        if (v46 != default(int))
+        int dexpdungeontry = obj.dexpdungeontry;
+        if (dexpdungeontry != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v46, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dexpdungeontry, writer);
         }
-        int v47 = obj.tarenawin;
-        if (v47 != default(int))
+        int tarenawin = obj.tarenawin;
+        if (tarenawin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v47, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tarenawin, writer);
         }
-        int v48 = obj.ddefencetry;
-        if (v48 != default(int))
+        int ddefencetry = obj.ddefencetry;
+        if (ddefencetry != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(48, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v48, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(ddefencetry, writer);
         }
-        int v49 = obj.tsiegewin;
-        if (v49 != default(int))
+        int tsiegewin = obj.tsiegewin;
+        if (tsiegewin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(49, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v49, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tsiegewin, writer);
         }
-        int v50 = obj.draidwin;
-        if (v50 != default(int))
+        int draidwin = obj.draidwin;
+        if (draidwin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v50, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(draidwin, writer);
         }
-        int v51 = obj.traidwin;
-        if (v51 != default(int))
+        int traidwin = obj.traidwin;
+        if (traidwin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(51, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v51, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(traidwin, writer);
         }
-        int v52 = obj.dguildraidwin;
-        if (v52 != default(int))
+        int dguildraidwin = obj.dguildraidwin;
+        if (dguildraidwin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(52, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v52, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dguildraidwin, writer);
         }
-        int v53 = obj.tguildraidwin;
-        if (v53 != default(int))
+        int tguildraidwin = obj.tguildraidwin;
+        if (tguildraidwin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(53, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v53, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tguildraidwin, writer);
         }
-        int v56 = obj.dguildsiegewin;
-        if (v56 != default(int))
+        int dguildsiegewin = obj.dguildsiegewin;
+        if (dguildsiegewin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(56, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v56, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dguildsiegewin, writer);
         }
-        int v57 = obj.tguildsiegewin;
-        if (v57 != default(int))
+        int tguildsiegewin = obj.tguildsiegewin;
+        if (tguildsiegewin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(57, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v57, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tguildsiegewin, writer);
         }
-        int v58 = obj.dartifact;
-        if (v58 != default(int))
+        int dartifact = obj.dartifact;
+        if (dartifact != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(58, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v58, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dartifact, writer);
         }
-        int v59 = obj.tartifact;
-        if (v59 != default(int))
+        int tartifact = obj.tartifact;
+        if (tartifact != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(59, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v59, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tartifact, writer);
         }
-        int v62 = obj.dguildsiege;
-        if (v62 != default(int))
+        int dguildsiege = obj.dguildsiege;
+        if (dguildsiege != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(62, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v62, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dguildsiege, writer);
         }
-        int v63 = obj.tguildsiege;
-        if (v63 != default(int))
+        int tguildsiege = obj.tguildsiege;
+        if (tguildsiege != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(63, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v63, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tguildsiege, writer);
         }
-        int v64 = obj.dlegendaryartifact;
-        if (v64 != default(int))
+        int dlegendaryartifact = obj.dlegendaryartifact;
+        if (dlegendaryartifact != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(64, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v64, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dlegendaryartifact, writer);
         }
-        int v65 = obj.tlegendaryartifact;
-        if (v65 != default(int))
+        int tlegendaryartifact = obj.tlegendaryartifact;
+        if (tlegendaryartifact != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(65, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v65, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tlegendaryartifact, writer);
         }
-        int v66 = obj.dskilllevelup;
-        if (v66 != default(int))
+        int dskilllevelup = obj.dskilllevelup;
+        if (dskilllevelup != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(66, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v66, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dskilllevelup, writer);
         }
-        int v67 = obj.tskilllevelup;
-        if (v67 != default(int))
+        int tskilllevelup = obj.tskilllevelup;
+        if (tskilllevelup != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(67, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v67, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tskilllevelup, writer);
         }
-        int v68 = obj.dstar;
-        if (v68 != default(int))
+        int dstar = obj.dstar;
+        if (dstar != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(68, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v68, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dstar, writer);
         }
-        int v69 = obj.tstar;
-        if (v69 != default(int))
+        int tstar = obj.tstar;
+        if (tstar != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(69, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v69, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tstar, writer);
         }
-        int v70 = obj.dcampwin;
-        if (v70 != default(int))
+        int dcampwin = obj.dcampwin;
+        if (dcampwin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(70, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v70, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dcampwin, writer);
         }
-        int v71 = obj.tcampwin;
-        if (v71 != default(int))
+        int tcampwin = obj.tcampwin;
+        if (tcampwin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(71, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v71, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampwin, writer);
         }
-        int v72 = obj.lastman;
-        if (v72 != default(int))
+        int lastman = obj.lastman;
+        if (lastman != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(72, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v72, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(lastman, writer);
         }
-        int v73 = obj.survive;
-        if (v73 != default(int))
+        int survive = obj.survive;
+        if (survive != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(73, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v73, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(survive, writer);
         }
-        int v74 = obj.siegepoint;
-        if (v74 != default(int))
+        int siegepoint = obj.siegepoint;
+        if (siegepoint != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(74, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v74, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(siegepoint, writer);
         }
-        int v75 = obj.siegegold;
-        if (v75 != default(int))
+        int siegegold = obj.siegegold;
+        if (siegegold != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(75, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v75, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(siegegold, writer);
         }
-        int v76 = obj.siegeiron;
-        if (v76 != default(int))
+        int siegeiron = obj.siegeiron;
+        if (siegeiron != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(76, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v76, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(siegeiron, writer);
         }
-        int v77 = obj.siegefood;
-        if (v77 != default(int))
+        int siegefood = obj.siegefood;
+        if (siegefood != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(77, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v77, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(siegefood, writer);
         }
-        int v78 = obj.siegegem;
-        if (v78 != default(int))
+        int siegegem = obj.siegegem;
+        if (siegegem != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(78, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v78, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(siegegem, writer);
         }
-        int v82 = obj.siegeleague;
-        if (v82 != default(int))
+        int siegeleague = obj.siegeleague;
+        if (siegeleague != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(82, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v82, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(siegeleague, writer);
         }
-        int v83 = obj.tower;
-        if (v83 != default(int))
+        int tower = obj.tower;
+        if (tower != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(83, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v83, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tower, writer);
         }
-        int v84 = obj.maxskillhero;
-        if (v84 != default(int))
+        int maxskillhero = obj.maxskillhero;
+        if (maxskillhero != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(84, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v84, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxskillhero, writer);
         }
-        int v85 = obj.heronumber;
-        if (v85 != default(int))
+        int heronumber = obj.heronumber;
+        if (heronumber != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(85, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v85, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(heronumber, writer);
         }
-        int v86 = obj.lvtownhall;
-        if (v86 != default(int))
+        int lvtownhall = obj.lvtownhall;
+        if (lvtownhall != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(86, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v86, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(lvtownhall, writer);
         }
-        int v87 = obj.lvblack;
-        if (v87 != default(int))
+        int lvblack = obj.lvblack;
+        if (lvblack != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(87, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v87, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(lvblack, writer);
         }
-        int v88 = obj.lvherohall;
-        if (v88 != default(int))
+        int lvherohall = obj.lvherohall;
+        if (lvherohall != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(88, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v88, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(lvherohall, writer);
         }
-        int v89 = obj.firstsiege;
-        if (v89 != default(int))
+        int firstsiege = obj.firstsiege;
+        if (firstsiege != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(89, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v89, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(firstsiege, writer);
         }
-        int v90 = obj.firstinfinity;
-        if (v90 != default(int))
+        int firstinfinity = obj.firstinfinity;
+        if (firstinfinity != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(90, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v90, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(firstinfinity, writer);
         }
-        int v91 = obj.firstarena;
-        if (v91 != default(int))
+        int firstarena = obj.firstarena;
+        if (firstarena != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(91, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v91, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(firstarena, writer);
         }
-        int v92 = obj.firstroyal;
-        if (v92 != default(int))
+        int firstroyal = obj.firstroyal;
+        if (firstroyal != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(92, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v92, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(firstroyal, writer);
         }
-        int v93 = obj.infinitymax;
-        if (v93 != default(int))
+        int infinitymax = obj.infinitymax;
+        if (infinitymax != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(93, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v93, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(infinitymax, writer);
         }
-        int v94 = obj.ttakefriendnum;
-        if (v94 != default(int))
+        int ttakefriendnum = obj.ttakefriendnum;
+        if (ttakefriendnum != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(94, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v94, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(ttakefriendnum, writer);
         }
-        int v95 = obj.dweekdungeon;
-        if (v95 != default(int))
+        int dweekdungeon = obj.dweekdungeon;
+        if (dweekdungeon != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(95, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v95, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dweekdungeon, writer);
         }
-        int v96 = obj.dmythicartifact;
-        if (v96 != default(int))
+        int dmythicartifact = obj.dmythicartifact;
+        if (dmythicartifact != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(96, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v96, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dmythicartifact, writer);
         }
-        int v97 = obj.tmythicartifact;
-        if (v97 != default(int))
+        int tmythicartifact = obj.tmythicartifact;
+        if (tmythicartifact != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(97, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v97, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tmythicartifact, writer);
         }
-        int v98 = obj.dbreaktower;
-        if (v98 != default(int))
+        int dbreaktower = obj.dbreaktower;
+        if (dbreaktower != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(98, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v98, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dbreaktower, writer);
         }
-        int v101 = obj.resettime;
-        if (v101 != default(int))
+        int resettime = obj.resettime;
+        if (resettime != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v101, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(resettime, writer);
         }
-        int v102 = obj.tweekdungeon;
-        if (v102 != default(int))
+        int tweekdungeon = obj.tweekdungeon;
+        if (tweekdungeon != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v102, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tweekdungeon, writer);
         }
-        int v103 = obj.dcampwinT;
-        if (v103 != default(int))
+        int dcampwinT = obj.dcampwinT;
+        if (dcampwinT != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v103, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dcampwinT, writer);
         }
-        int v104 = obj.dcampwinD;
-        if (v104 != default(int))
+        int dcampwinD = obj.dcampwinD;
+        if (dcampwinD != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(104, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v104, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dcampwinD, writer);
         }
-        int v105 = obj.dcampwinR;
-        if (v105 != default(int))
+        int dcampwinR = obj.dcampwinR;
+        if (dcampwinR != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(105, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v105, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dcampwinR, writer);
         }
-        int v106 = obj.dcampwinM;
-        if (v106 != default(int))
+        int dcampwinM = obj.dcampwinM;
+        if (dcampwinM != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(106, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v106, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dcampwinM, writer);
         }
-        int v107 = obj.dcampwinH;
-        if (v107 != default(int))
+        int dcampwinH = obj.dcampwinH;
+        if (dcampwinH != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(107, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v107, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dcampwinH, writer);
         }
-        int v108 = obj.dcampsiege;
-        if (v108 != default(int))
+        int dcampsiege = obj.dcampsiege;
+        if (dcampsiege != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(108, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v108, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dcampsiege, writer);
         }
-        int v109 = obj.dcampsiegewin;
-        if (v109 != default(int))
+        int dcampsiegewin = obj.dcampsiegewin;
+        if (dcampsiegewin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(109, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v109, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dcampsiegewin, writer);
         }
-        int v110 = obj.dcampsiegehardwin;
-        if (v110 != default(int))
+        int dcampsiegehardwin = obj.dcampsiegehardwin;
+        if (dcampsiegehardwin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(110, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v110, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dcampsiegehardwin, writer);
         }
-        int v111 = obj.dtakefriendnum;
-        if (v111 != default(int))
+        int dtakefriendnum = obj.dtakefriendnum;
+        if (dtakefriendnum != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(111, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v111, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dtakefriendnum, writer);
         }
-        int v112 = obj.tlvtanker;
-        if (v112 != default(int))
+        int tlvtanker = obj.tlvtanker;
+        if (tlvtanker != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(112, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v112, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tlvtanker, writer);
         }
-        int v113 = obj.tlvwarrior;
-        if (v113 != default(int))
+        int tlvwarrior = obj.tlvwarrior;
+        if (tlvwarrior != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(113, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v113, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tlvwarrior, writer);
         }
-        int v114 = obj.tlvranger;
-        if (v114 != default(int))
+        int tlvranger = obj.tlvranger;
+        if (tlvranger != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(114, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v114, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tlvranger, writer);
         }
-        int v115 = obj.tlvmagician;
-        if (v115 != default(int))
+        int tlvmagician = obj.tlvmagician;
+        if (tlvmagician != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(115, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v115, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tlvmagician, writer);
         }
-        int v116 = obj.tlvhealer;
-        if (v116 != default(int))
+        int tlvhealer = obj.tlvhealer;
+        if (tlvhealer != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(116, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v116, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tlvhealer, writer);
         }
-        int v117 = obj.tnumtanker;
-        if (v117 != default(int))
+        int tnumtanker = obj.tnumtanker;
+        if (tnumtanker != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(117, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v117, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tnumtanker, writer);
         }
-        int v118 = obj.tnumwarrior;
-        if (v118 != default(int))
+        int tnumwarrior = obj.tnumwarrior;
+        if (tnumwarrior != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(118, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v118, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tnumwarrior, writer);
         }
-        int v119 = obj.tnumranger;
-        if (v119 != default(int))
+        int tnumranger = obj.tnumranger;
+        if (tnumranger != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(119, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v119, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tnumranger, writer);
         }
-        int v120 = obj.tnummagician;
-        if (v120 != default(int))
+        int tnummagician = obj.tnummagician;
+        if (tnummagician != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(120, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v120, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tnummagician, writer);
         }
-        int v121 = obj.tnumhealer;
-        if (v121 != default(int))
+        int tnumhealer = obj.tnumhealer;
+        if (tnumhealer != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(121, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v121, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tnumhealer, writer);
         }
-        int v122 = obj.tuptanker;
-        if (v122 != default(int))
+        int tuptanker = obj.tuptanker;
+        if (tuptanker != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(122, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v122, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tuptanker, writer);
         }
-        int v123 = obj.tupwarrior;
-        if (v123 != default(int))
+        int tupwarrior = obj.tupwarrior;
+        if (tupwarrior != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(123, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v123, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tupwarrior, writer);
         }
-        int v124 = obj.tupranger;
-        if (v124 != default(int))
+        int tupranger = obj.tupranger;
+        if (tupranger != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(124, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v124, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tupranger, writer);
         }
-        int v125 = obj.tupmagician;
-        if (v125 != default(int))
+        int tupmagician = obj.tupmagician;
+        if (tupmagician != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(125, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v125, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tupmagician, writer);
         }
-        int v126 = obj.tuphealer;
-        if (v126 != default(int))
+        int tuphealer = obj.tuphealer;
+        if (tuphealer != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(126, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v126, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tuphealer, writer);
         }
-        int v127 = obj.tskilltanker;
-        if (v127 != default(int))
+        int tskilltanker = obj.tskilltanker;
+        if (tskilltanker != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(127, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v127, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tskilltanker, writer);
         }
-        int v128 = obj.tskillwarrior;
-        if (v128 != default(int))
+        int tskillwarrior = obj.tskillwarrior;
+        if (tskillwarrior != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(128, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v128, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tskillwarrior, writer);
         }
-        int v129 = obj.tskillranger;
-        if (v129 != default(int))
+        int tskillranger = obj.tskillranger;
+        if (tskillranger != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(129, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v129, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tskillranger, writer);
         }
-        int v130 = obj.tskillmagician;
-        if (v130 != default(int))
+        int tskillmagician = obj.tskillmagician;
+        if (tskillmagician != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(130, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v130, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tskillmagician, writer);
         }
-        int v131 = obj.tskillhealer;
-        if (v131 != default(int))
+        int tskillhealer = obj.tskillhealer;
+        if (tskillhealer != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(131, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v131, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tskillhealer, writer);
         }
-        int v132 = obj.tcampwinT;
-        if (v132 != default(int))
+        int tcampwinT = obj.tcampwinT;
+        if (tcampwinT != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(132, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v132, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampwinT, writer);
         }
-        int v133 = obj.tcampwinD;
-        if (v133 != default(int))
+        int tcampwinD = obj.tcampwinD;
+        if (tcampwinD != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(133, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v133, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampwinD, writer);
         }
-        int v134 = obj.tcampwinR;
-        if (v134 != default(int))
+        int tcampwinR = obj.tcampwinR;
+        if (tcampwinR != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(134, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v134, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampwinR, writer);
         }
-        int v135 = obj.tcampwinM;
-        if (v135 != default(int))
+        int tcampwinM = obj.tcampwinM;
+        if (tcampwinM != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(135, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v135, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampwinM, writer);
         }
-        int v136 = obj.tcampwinH;
-        if (v136 != default(int))
+        int tcampwinH = obj.tcampwinH;
+        if (tcampwinH != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(136, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v136, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampwinH, writer);
         }
-        int v137 = obj.tcampnormal;
-        if (v137 != default(int))
+        int tcampnormal = obj.tcampnormal;
+        if (tcampnormal != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(137, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v137, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampnormal, writer);
         }
-        int v138 = obj.tcamphard;
-        if (v138 != default(int))
+        int tcamphard = obj.tcamphard;
+        if (tcamphard != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(138, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v138, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcamphard, writer);
         }
-        int v139 = obj.tcamphell;
-        if (v139 != default(int))
+        int tcamphell = obj.tcamphell;
+        if (tcamphell != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(139, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v139, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcamphell, writer);
         }
-        int v140 = obj.tcampwinnormal;
-        if (v140 != default(int))
+        int tcampwinnormal = obj.tcampwinnormal;
+        if (tcampwinnormal != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(140, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v140, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampwinnormal, writer);
         }
-        int v141 = obj.tcampwinhard;
-        if (v141 != default(int))
+        int tcampwinhard = obj.tcampwinhard;
+        if (tcampwinhard != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(141, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v141, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampwinhard, writer);
         }
-        int v142 = obj.tcampwinhell;
-        if (v142 != default(int))
+        int tcampwinhell = obj.tcampwinhell;
+        if (tcampwinhell != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(142, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v142, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampwinhell, writer);
         }
-        int v143 = obj.tconnectfriend;
-        if (v143 != default(int))
+        int tconnectfriend = obj.tconnectfriend;
+        if (tconnectfriend != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(143, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v143, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tconnectfriend, writer);
         }
-        int v144 = obj.tgetappellation;
-        if (v144 != default(int))
+        int tgetappellation = obj.tgetappellation;
+        if (tgetappellation != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(144, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v144, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tgetappellation, writer);
         }
-        int v145 = obj.tmakeguild;
-        if (v145 != default(int))
+        int tmakeguild = obj.tmakeguild;
+        if (tmakeguild != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(145, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v145, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tmakeguild, writer);
         }
-        int v146 = obj.tguildpeople;
-        if (v146 != default(int))
+        int tguildpeople = obj.tguildpeople;
+        if (tguildpeople != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(146, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v146, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tguildpeople, writer);
         }
-        int v147 = obj.tinfinity1;
-        if (v147 != default(int))
+        int tinfinity1 = obj.tinfinity1;
+        if (tinfinity1 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(147, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v147, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tinfinity1, writer);
         }
-        int v148 = obj.tinfinity2;
-        if (v148 != default(int))
+        int tinfinity2 = obj.tinfinity2;
+        if (tinfinity2 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(148, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v148, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tinfinity2, writer);
         }
-        int v149 = obj.tinfinity3;
-        if (v149 != default(int))
+        int tinfinity3 = obj.tinfinity3;
+        if (tinfinity3 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(149, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v149, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tinfinity3, writer);
         }
-        int v150 = obj.tinfinitymax1;
-        if (v150 != default(int))
+        int tinfinitymax1 = obj.tinfinitymax1;
+        if (tinfinitymax1 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(150, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v150, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tinfinitymax1, writer);
         }
-        int v151 = obj.tinfinitymax2;
-        if (v151 != default(int))
+        int tinfinitymax2 = obj.tinfinitymax2;
+        if (tinfinitymax2 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(151, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v151, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tinfinitymax2, writer);
         }
-        int v152 = obj.tinfinitymax3;
-        if (v152 != default(int))
+        int tinfinitymax3 = obj.tinfinitymax3;
+        if (tinfinitymax3 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(152, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v152, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tinfinitymax3, writer);
         }
-        int v153 = obj.tinfinityclear1;
-        if (v153 != default(int))
+        int tinfinityclear1 = obj.tinfinityclear1;
+        if (tinfinityclear1 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(153, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v153, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tinfinityclear1, writer);
         }
-        int v154 = obj.tinfinityclear2;
-        if (v154 != default(int))
+        int tinfinityclear2 = obj.tinfinityclear2;
+        if (tinfinityclear2 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(154, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v154, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tinfinityclear2, writer);
         }
-        int v155 = obj.tinfinityclear3;
-        if (v155 != default(int))
+        int tinfinityclear3 = obj.tinfinityclear3;
+        if (tinfinityclear3 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(155, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v155, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tinfinityclear3, writer);
         }
-        int v156 = obj.tarenachampion;
-        if (v156 != default(int))
+        int tarenachampion = obj.tarenachampion;
+        if (tarenachampion != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(156, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v156, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tarenachampion, writer);
         }
-        int v157 = obj.tweek1;
-        if (v157 != default(int))
+        int tweek1 = obj.tweek1;
+        if (tweek1 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(157, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v157, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tweek1, writer);
         }
-        int v158 = obj.tweek2;
-        if (v158 != default(int))
+        int tweek2 = obj.tweek2;
+        if (tweek2 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(158, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v158, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tweek2, writer);
         }
-        int v159 = obj.tweek3;
-        if (v159 != default(int))
+        int tweek3 = obj.tweek3;
+        if (tweek3 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(159, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v159, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tweek3, writer);
         }
-        int v160 = obj.tcampsiege;
-        if (v160 != default(int))
+        int tcampsiege = obj.tcampsiege;
+        if (tcampsiege != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(160, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v160, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampsiege, writer);
         }
-        int v161 = obj.tcampsiegewin;
-        if (v161 != default(int))
+        int tcampsiegewin = obj.tcampsiegewin;
+        if (tcampsiegewin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(161, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v161, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcampsiegewin, writer);
         }
-        int v162 = obj.tbuildhouse;
-        if (v162 != default(int))
+        int tbuildhouse = obj.tbuildhouse;
+        if (tbuildhouse != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(162, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v162, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tbuildhouse, writer);
         }
-        int v163 = obj.tbuildmagic;
-        if (v163 != default(int))
+        int tbuildmagic = obj.tbuildmagic;
+        if (tbuildmagic != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(163, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v163, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tbuildmagic, writer);
         }
-        int v164 = obj.tbuildalchemy;
-        if (v164 != default(int))
+        int tbuildalchemy = obj.tbuildalchemy;
+        if (tbuildalchemy != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(164, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v164, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tbuildalchemy, writer);
         }
-        int v165 = obj.tbuild1;
-        if (v165 != default(int))
+        int tbuild1 = obj.tbuild1;
+        if (tbuild1 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(165, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v165, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tbuild1, writer);
         }
-        int v166 = obj.tbuild2;
-        if (v166 != default(int))
+        int tbuild2 = obj.tbuild2;
+        if (tbuild2 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(166, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v166, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tbuild2, writer);
         }
-        int v167 = obj.tbuild3;
-        if (v167 != default(int))
+        int tbuild3 = obj.tbuild3;
+        if (tbuild3 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(167, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v167, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tbuild3, writer);
         }
-        int v168 = obj.tbuild4;
-        if (v168 != default(int))
+        int tbuild4 = obj.tbuild4;
+        if (tbuild4 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(168, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v168, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tbuild4, writer);
         }
-        int v169 = obj.texpdungeon;
-        if (v169 != default(int))
+        int texpdungeon = obj.texpdungeon;
+        if (texpdungeon != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(169, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v169, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(texpdungeon, writer);
         }
-        int v170 = obj.tevolvehero;
-        if (v170 != default(int))
+        int tevolvehero = obj.tevolvehero;
+        if (tevolvehero != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(170, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v170, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tevolvehero, writer);
         }
-        int v171 = obj.tartifactpromotion;
-        if (v171 != default(int))
+        int tartifactpromotion = obj.tartifactpromotion;
+        if (tartifactpromotion != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(171, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v171, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tartifactpromotion, writer);
         }
-        int v172 = obj.tartifactrankup;
-        if (v172 != default(int))
+        int tartifactrankup = obj.tartifactrankup;
+        if (tartifactrankup != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(172, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v172, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tartifactrankup, writer);
         }
-        int v173 = obj.tartifactoption;
-        if (v173 != default(int))
+        int tartifactoption = obj.tartifactoption;
+        if (tartifactoption != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(173, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v173, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tartifactoption, writer);
         }
-        int v174 = obj.tcompose;
-        if (v174 != default(int))
+        int tcompose = obj.tcompose;
+        if (tcompose != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(174, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v174, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tcompose, writer);
         }
-        int v175 = obj.dcamphardwin;
-        if (v175 != default(int))
+        int dcamphardwin = obj.dcamphardwin;
+        if (dcamphardwin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(175, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v175, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dcamphardwin, writer);
         }
-        int v176 = obj.dchallenge;
-        if (v176 != default(int))
+        int dchallenge = obj.dchallenge;
+        if (dchallenge != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(176, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v176, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dchallenge, writer);
         }
-        int v177 = obj.questindex;
-        if (v177 != default(int))
+        int questindex = obj.questindex;
+        if (questindex != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(177, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v177, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(questindex, writer);
         }
-        int v178 = obj.questcount;
-        if (v178 != default(int))
+        int questcount = obj.questcount;
+        if (questcount != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(178, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v178, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(questcount, writer);
         }
-        int v179 = obj.dinfinityclear;
-        if (v179 != default(int))
+        int dinfinityclear = obj.dinfinityclear;
+        if (dinfinityclear != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(179, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v179, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dinfinityclear, writer);
         }
-        int v180 = obj.tdefence;
-        if (v180 != default(int))
+        int tdefence = obj.tdefence;
+        if (tdefence != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(180, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v180, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(tdefence, writer);
         }
-        int v181 = obj.dchest;
-        if (v181 != default(int))
+        int dchest = obj.dchest;
+        if (dchest != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(181, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v181, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dchest, writer);
         }
-        int v182 = obj.dbuygold;
-        if (v182 != default(int))
+        int dbuygold = obj.dbuygold;
+        if (dbuygold != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(182, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v182, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dbuygold, writer);
         }
-        int v183 = obj.dbuygoldbargain;
-        if (v183 != default(int))
+        int dbuygoldbargain = obj.dbuygoldbargain;
+        if (dbuygoldbargain != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(183, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v183, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dbuygoldbargain, writer);
         }
-        int v184 = obj.ddarkarena;
-        if (v184 != default(int))
+        int ddarkarena = obj.ddarkarena;
+        if (ddarkarena != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(184, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v184, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(ddarkarena, writer);
         }
-        int v185 = obj.dexpedition;
-        if (v185 != default(int))
+        int dexpedition = obj.dexpedition;
+        if (dexpedition != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(185, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v185, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(dexpedition, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -2687,17 +2687,17 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.PushTypeInfo), obj.GetType());
         }
-        int v1 = obj.code;
-        if (v1 != default(int))
+        int code = obj.code;
+        if (code != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(code, writer);
         }
-        bool v2 = obj.res;
-        if (v2 != default(bool))
+        bool res = obj.res;
+        if (res != default(bool))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(v2, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(res, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -2817,15 +2817,15 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.Recipe), obj.GetType());
         }
-        long v1 = obj.seq;
+        long seq = obj.seq;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v1, writer);
-        int v2 = obj.code;
+        global::ProtoBuf.ProtoWriter.WriteInt64(seq, writer);
+        int code = obj.code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
-        int v3 = obj.count;
+        global::ProtoBuf.ProtoWriter.WriteInt32(code, writer);
+        int count = obj.count;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v3, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -2877,12 +2877,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.RegularStaminaSchedule), obj.GetType());
         }
-        long v1 = obj.start;
+        long start = obj.start;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v1, writer);
-        long v2 = obj.end;
+        global::ProtoBuf.ProtoWriter.WriteInt64(start, writer);
+        long end = obj.end;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(end, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -2970,22 +2970,22 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqAddMaterial), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_AddMaterial)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_AddMaterial)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        int v2 = obj.maCode;
+        int maCode = obj.maCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
-        int v3 = obj.count;
+        global::ProtoBuf.ProtoWriter.WriteInt32(maCode, writer);
+        int count = obj.count;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v3, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -2996,15 +2996,15 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqBuyArenaStamina), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_BuyArenaStamina)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_BuyArenaStamina)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -3057,19 +3057,19 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqBuyProduceBooster), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_BuyProduceBooster)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_BuyProduceBooster)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        int v2 = obj.shopCode;
+        int shopCode = obj.shopCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(shopCode, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -3167,21 +3167,21 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqChangeLanguage), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_ChangeLanguage)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_ChangeLanguage)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        string v2 = obj.lang;
-        if (v2 != null)
+        string lang = obj.lang;
+        if (lang != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(v2, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(lang, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -3234,19 +3234,19 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqDenyGuildMaster), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_DenyGuildMaster)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_DenyGuildMaster)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        int v2 = obj.deny;
+        int deny = obj.deny;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(deny, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -3257,19 +3257,19 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqDisbandGuild), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_DisbandGuild)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_DisbandGuild)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        long v2 = obj.guildId;
+        long guildId = obj.guildId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(guildId, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -3321,31 +3321,31 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqDoneDayOfWeek), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_DoneDayOfWeek)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_DoneDayOfWeek)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        int v2 = obj.dungeonCode;
+        int dungeonCode = obj.dungeonCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
-        var v3 = obj.charSeqs;
-        if (v3 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(dungeonCode, writer);
+        var charSeqs = obj.charSeqs;
+        if (charSeqs != null)
         {
-            foreach (var item in v3)
+            foreach (var item in charSeqs)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(item, writer);
             }
         }
-        int v4 = obj.time;
+        int time = obj.time;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v4, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(time, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -3356,15 +3356,15 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqGetAccumulationEvents), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_GetAccumulationEvents)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_GetAccumulationEvents)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -3412,19 +3412,19 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqGetDailyMissionReward), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_GetDailyMissionReward)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_GetDailyMissionReward)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        int v2 = obj.missionCode;
+        int missionCode = obj.missionCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(missionCode, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -3476,21 +3476,21 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqGetGameDB), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_GetGameDB)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_GetGameDB)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        string v2 = obj.name;
-        if (v2 != null)
+        string name = obj.name;
+        if (name != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(v2, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(name, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -3502,15 +3502,15 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqGetInfinityInfo), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_GetInfinityInfo)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_GetInfinityInfo)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -3630,15 +3630,15 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqGetSoulShop), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_GetSoulShop)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_GetSoulShop)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -3722,15 +3722,15 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqMaterialList), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_MaterialList)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_MaterialList)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -3742,29 +3742,29 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqPreparePurchase), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.ReqPreparePurchase)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.ReqPreparePurchase)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        string v2 = obj.itemId;
-        if (v2 != null)
+        string itemId = obj.itemId;
+        if (itemId != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(v2, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(itemId, writer);
         }
-        global::BS.Platform v3 = obj.purchasePlatform;
-        if (!global::System.Enum.IsDefined(typeof(global::BS.Platform), v3))
+        global::BS.Platform purchasePlatform = obj.purchasePlatform;
+        if (!global::System.Enum.IsDefined(typeof(global::BS.Platform), purchasePlatform))
         {
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v3);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, purchasePlatform);
         }
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)v3, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)purchasePlatform, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -3852,19 +3852,19 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqSetFrame), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_SetFrame)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_SetFrame)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        int v2 = obj.frame;
+        int frame = obj.frame;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(frame, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -3875,15 +3875,15 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqShowWorldBossReward), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_ShowWorldBossReward)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_ShowWorldBossReward)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -3941,21 +3941,21 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqUseCoupon), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.MSG_REQ_USE_COUPON)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.MSG_REQ_USE_COUPON)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        string v2 = obj.coupon;
-        if (v2 != null)
+        string coupon = obj.coupon;
+        if (coupon != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(v2, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(coupon, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -3967,23 +3967,23 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqViewModeShop), obj.GetType());
         }
-        global::BS.ProtocolCode v1 = obj.code;
-        if (v1 != global::BS.ProtocolCode.REQ_ViewModeShop)
+        global::BS.ProtocolCode code = obj.code;
+        if (code != global::BS.ProtocolCode.REQ_ViewModeShop)
         {
-            if (!IsKnownProtocolCode_Missing((int)v1))
+            if (!IsKnownProtocolCode_Missing((int)code))
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
         }
-        global::BS.GameMode v2 = obj.mode;
-        if (!global::System.Enum.IsDefined(typeof(global::BS.GameMode), v2))
+        global::BS.GameMode mode = obj.mode;
+        if (!global::System.Enum.IsDefined(typeof(global::BS.GameMode), mode))
         {
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v2);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, mode);
         }
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)v2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)mode, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -3994,10 +3994,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.Reward), obj.GetType());
         }
-        var v1 = obj.materials;
-        if (v1 != null)
+        var materials = obj.materials;
+        if (materials != null)
         {
-            foreach (var item in v1)
+            foreach (var item in materials)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4005,10 +4005,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        var v2 = obj.items;
-        if (v2 != null)
+        var items = obj.items;
+        if (items != null)
         {
-            foreach (var item in v2)
+            foreach (var item in items)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4016,10 +4016,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        var v3 = obj.sitems;
-        if (v3 != null)
+        var sitems = obj.sitems;
+        if (sitems != null)
         {
-            foreach (var item in v3)
+            foreach (var item in sitems)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4027,10 +4027,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        var v4 = obj.characters;
-        if (v4 != null)
+        var characters = obj.characters;
+        if (characters != null)
         {
-            foreach (var item in v4)
+            foreach (var item in characters)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4038,10 +4038,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        var v5 = obj.recipes;
-        if (v5 != null)
+        var recipes = obj.recipes;
+        if (recipes != null)
         {
-            foreach (var item in v5)
+            foreach (var item in recipes)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4049,50 +4049,50 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        global::BS.Resource v6 = obj.resource;
-        if (v6 != null)
+        global::BS.Resource resource = obj.resource;
+        if (resource != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v6, writer);
-            Write(v6, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(resource, writer);
+            Write(resource, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        int v7 = obj.exp;
-        if (v7 != default(int))
+        int exp = obj.exp;
+        if (exp != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v7, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
         }
-        int v8 = obj.level;
-        if (v8 != default(int))
+        int level = obj.level;
+        if (level != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v8, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
-        long v9 = obj.shieldtime;
-        if (v9 != default(long))
+        long shieldtime = obj.shieldtime;
+        if (shieldtime != default(long))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(v9, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(shieldtime, writer);
         }
-        long v10 = obj.beginshieldtime;
-        if (v10 != default(long))
+        long beginshieldtime = obj.beginshieldtime;
+        if (beginshieldtime != default(long))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(v10, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(beginshieldtime, writer);
         }
-        global::BS.RewardDelta v11 = obj.delta;
-        if (v11 != null)
+        global::BS.RewardDelta delta = obj.delta;
+        if (delta != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(v11, writer);
-            Write(v11, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(delta, writer);
+            Write(delta, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        var v12 = obj.gear;
-        if (v12 != null)
+        var gear = obj.gear;
+        if (gear != null)
         {
-            foreach (var item in v12)
+            foreach (var item in gear)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4218,10 +4218,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.RewardDelta), obj.GetType());
         }
-        var v1 = obj.items;
-        if (v1 != null)
+        var items = obj.items;
+        if (items != null)
         {
-            foreach (var item in v1)
+            foreach (var item in items)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4229,10 +4229,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        var v2 = obj.sitems;
-        if (v2 != null)
+        var sitems = obj.sitems;
+        if (sitems != null)
         {
-            foreach (var item in v2)
+            foreach (var item in sitems)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4240,10 +4240,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        var v3 = obj.materials;
-        if (v3 != null)
+        var materials = obj.materials;
+        if (materials != null)
         {
-            foreach (var item in v3)
+            foreach (var item in materials)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4251,10 +4251,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        var v4 = obj.soulStones;
-        if (v4 != null)
+        var soulStones = obj.soulStones;
+        if (soulStones != null)
         {
-            foreach (var item in v4)
+            foreach (var item in soulStones)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4262,10 +4262,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        var v5 = obj.recipes;
-        if (v5 != null)
+        var recipes = obj.recipes;
+        if (recipes != null)
         {
-            foreach (var item in v5)
+            foreach (var item in recipes)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4273,10 +4273,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        var v6 = obj.exp;
-        if (v6 != null)
+        var exp = obj.exp;
+        if (exp != null)
         {
-            foreach (var item in v6)
+            foreach (var item in exp)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4284,160 +4284,160 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int v7 = obj.accountExp;
-        if (v7 != default(int))
+        int accountExp = obj.accountExp;
+        if (accountExp != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v7, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(accountExp, writer);
         }
-        int v8 = obj.gold;
-        if (v8 != default(int))
+        int gold = obj.gold;
+        if (gold != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v8, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(gold, writer);
         }
-        int v9 = obj.iron;
-        if (v9 != default(int))
+        int iron = obj.iron;
+        if (iron != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v9, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(iron, writer);
         }
-        int v10 = obj.gem;
-        if (v10 != default(int))
+        int gem = obj.gem;
+        if (gem != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v10, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(gem, writer);
         }
-        int v11 = obj.stamina;
-        if (v11 != default(int))
+        int stamina = obj.stamina;
+        if (stamina != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v11, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(stamina, writer);
         }
-        int v12 = obj.guildcoin;
-        if (v12 != default(int))
+        int guildcoin = obj.guildcoin;
+        if (guildcoin != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v12, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(guildcoin, writer);
         }
-        int v13 = obj.hena;
-        if (v13 != default(int))
+        int hena = obj.hena;
+        if (hena != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v13, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(hena, writer);
         }
-        int v14 = obj.centum;
-        if (v14 != default(int))
+        int centum = obj.centum;
+        if (centum != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v14, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(centum, writer);
         }
-        int v15 = obj.shell;
-        if (v15 != default(int))
+        int shell = obj.shell;
+        if (shell != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v15, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(shell, writer);
         }
-        int v16 = obj.refiningstone1;
-        if (v16 != default(int))
+        int refiningstone1 = obj.refiningstone1;
+        if (refiningstone1 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v16, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(refiningstone1, writer);
         }
-        int v17 = obj.refiningstone2;
-        if (v17 != default(int))
+        int refiningstone2 = obj.refiningstone2;
+        if (refiningstone2 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v17, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(refiningstone2, writer);
         }
-        int v18 = obj.refiningstone3;
-        if (v18 != default(int))
+        int refiningstone3 = obj.refiningstone3;
+        if (refiningstone3 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v18, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(refiningstone3, writer);
         }
-        int v19 = obj.refiningstone4;
-        if (v19 != default(int))
+        int refiningstone4 = obj.refiningstone4;
+        if (refiningstone4 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v19, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(refiningstone4, writer);
         }
-        int v20 = obj.refiningstone5;
-        if (v20 != default(int))
+        int refiningstone5 = obj.refiningstone5;
+        if (refiningstone5 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v20, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(refiningstone5, writer);
         }
-        int v21 = obj.refiningstone6;
-        if (v21 != default(int))
+        int refiningstone6 = obj.refiningstone6;
+        if (refiningstone6 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v21, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(refiningstone6, writer);
         }
-        int v22 = obj.coin1;
-        if (v22 != default(int))
+        int coin1 = obj.coin1;
+        if (coin1 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v22, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(coin1, writer);
         }
-        int v23 = obj.coin2;
-        if (v23 != default(int))
+        int coin2 = obj.coin2;
+        if (coin2 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v23, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(coin2, writer);
         }
-        int v24 = obj.coin3;
-        if (v24 != default(int))
+        int coin3 = obj.coin3;
+        if (coin3 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v24, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(coin3, writer);
         }
-        int v25 = obj.coin4;
-        if (v25 != default(int))
+        int coin4 = obj.coin4;
+        if (coin4 != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v25, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(coin4, writer);
         }
-        int v26 = obj.food;
-        if (v26 != default(int))
+        int food = obj.food;
+        if (food != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v26, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(food, writer);
         }
-        int v27 = obj.maxstamina;
-        if (v27 != default(int))
+        int maxstamina = obj.maxstamina;
+        if (maxstamina != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v27, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxstamina, writer);
         }
-        int v28 = obj.shield;
-        if (v28 != default(int))
+        int shield = obj.shield;
+        if (shield != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v28, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(shield, writer);
         }
-        string v29 = obj.source;
-        if (v29 != null && v29 != "")
+        string source = obj.source;
+        if (source != null && source != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(v29, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(source, writer);
         }
-        int v30 = obj.freegem;
-        if (v30 != default(int))
+        int freegem = obj.freegem;
+        if (freegem != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v30, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(freegem, writer);
         }
-        int v31 = obj.paygem;
-        if (v31 != default(int))
+        int paygem = obj.paygem;
+        if (paygem != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v31, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(paygem, writer);
         }
-        var v32 = obj.gear;
-        if (v32 != null)
+        var gear = obj.gear;
+        if (gear != null)
         {
-            foreach (var item in v32)
+            foreach (var item in gear)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4445,23 +4445,23 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int v33 = obj.skillPoints;
-        if (v33 != default(int))
+        int skillPoints = obj.skillPoints;
+        if (skillPoints != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v33, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(skillPoints, writer);
         }
-        int v34 = obj.maxSkillPoints;
-        if (v34 != default(int))
+        int maxSkillPoints = obj.maxSkillPoints;
+        if (maxSkillPoints != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v34, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxSkillPoints, writer);
         }
-        int v35 = obj.daemblem;
-        if (v35 != default(int))
+        int daemblem = obj.daemblem;
+        if (daemblem != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(v35, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(daemblem, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -4695,12 +4695,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.RewardSoulStone), obj.GetType());
         }
-        long v1 = obj.id;
+        long id = obj.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v1, writer);
-        int v2 = obj.amount;
+        global::ProtoBuf.ProtoWriter.WriteInt64(id, writer);
+        int amount = obj.amount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(amount, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -4747,17 +4747,17 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ShopData), obj.GetType());
         }
-        global::BS.GameMode v1 = obj.mode;
-        if (!global::System.Enum.IsDefined(typeof(global::BS.GameMode), v1))
+        global::BS.GameMode mode = obj.mode;
+        if (!global::System.Enum.IsDefined(typeof(global::BS.GameMode), mode))
         {
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v1);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, mode);
         }
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)v1, writer);
-        var v2 = obj.products;
-        if (v2 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)mode, writer);
+        var products = obj.products;
+        if (products != null)
         {
-            foreach (var item in v2)
+            foreach (var item in products)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -4765,18 +4765,18 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        long v3 = obj.expiretime;
+        long expiretime = obj.expiretime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v3, writer);
-        int v4 = obj.refreshnum;
+        global::ProtoBuf.ProtoWriter.WriteInt64(expiretime, writer);
+        int refreshnum = obj.refreshnum;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v4, writer);
-        long v5 = obj.updatetime;
+        global::ProtoBuf.ProtoWriter.WriteInt32(refreshnum, writer);
+        long updatetime = obj.updatetime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v5, writer);
-        long v6 = obj.viewtime;
+        global::ProtoBuf.ProtoWriter.WriteInt64(updatetime, writer);
+        long viewtime = obj.viewtime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v6, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(viewtime, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -4851,22 +4851,22 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.WorldBossCharacter), obj.GetType());
         }
-        int v1 = obj.code;
+        int code = obj.code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v1, writer);
-        int v2 = obj.level;
+        global::ProtoBuf.ProtoWriter.WriteInt32(code, writer);
+        int level = obj.level;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
-        global::BS.Rarity v4 = obj.rarity;
-        if (!global::System.Enum.IsDefined(typeof(global::BS.Rarity), v4))
+        global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
+        global::BS.Rarity rarity = obj.rarity;
+        if (!global::System.Enum.IsDefined(typeof(global::BS.Rarity), rarity))
         {
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, v4);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, rarity);
         }
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)v4, writer);
-        int v5 = obj.stars;
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)rarity, writer);
+        int stars = obj.stars;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v5, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(stars, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -4928,31 +4928,31 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.WorldBossRanker), obj.GetType());
         }
-        long v1 = obj.userId;
+        long userId = obj.userId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v1, writer);
-        string v2 = obj.nickname;
-        if (v2 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
+        string nickname = obj.nickname;
+        if (nickname != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(v2, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(nickname, writer);
         }
-        int v3 = obj.icon;
+        int icon = obj.icon;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v3, writer);
-        int v4 = obj.frame;
+        global::ProtoBuf.ProtoWriter.WriteInt32(icon, writer);
+        int frame = obj.frame;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v4, writer);
-        int v5 = obj.level;
+        global::ProtoBuf.ProtoWriter.WriteInt32(frame, writer);
+        int level = obj.level;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(v5, writer);
-        long v6 = obj.damage;
+        global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
+        long damage = obj.damage;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(v6, writer);
-        var v7 = obj.characters;
-        if (v7 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt64(damage, writer);
+        var characters = obj.characters;
+        if (characters != null)
         {
-            foreach (var item in v7)
+            foreach (var item in characters)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
