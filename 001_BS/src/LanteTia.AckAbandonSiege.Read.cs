@@ -40,59 +40,59 @@ private static BS.AckAbandonSiege Read(BS.AckAbandonSiege obj, ProtoReader reade
 				ProtoReader.NoteObject(instance, reader);
 				obj = instance;
 			}
-			int tmp = reader.ReadInt32();
+			int code = reader.ReadInt32();
 				// Any code outside these ranges throws before assignment, so obj.code only holds
 				// listed values. For example, 21 is accepted and 22 is rejected.
 				bool known =
-					(tmp >= 0 && tmp <= 3) ||
-					(tmp >= 10 && tmp <= 21) ||
-					(tmp >= 10001 && tmp <= 10050) ||
-					(tmp >= 10101 && tmp <= 10112) ||
-					(tmp >= 20001 && tmp <= 20062) ||
-					(tmp >= 20101 && tmp <= 20112) ||
-					(tmp >= 20201 && tmp <= 20204) ||
-					(tmp >= 20521 && tmp <= 20526) ||
-					(tmp >= 20601 && tmp <= 20610) ||
-					(tmp >= 20701 && tmp <= 20738) ||
-					(tmp >= 20801 && tmp <= 20815) ||
-					(tmp >= 20901 && tmp <= 20928) ||
-					(tmp >= 21001 && tmp <= 21006) ||
-					(tmp >= 30000 && tmp <= 30017) ||
-					(tmp >= 31001 && tmp <= 31028) ||
-					(tmp >= 32001 && tmp <= 32010) ||
-					(tmp >= 33001 && tmp <= 33020) ||
-					(tmp >= 34001 && tmp <= 34018) ||
-					(tmp >= 34021 && tmp <= 34024) ||
-					(tmp >= 34027 && tmp <= 34045) ||
-					(tmp >= 35000 && tmp <= 35007) ||
-					(tmp >= 36000 && tmp <= 36009) ||
-					(tmp >= 37000 && tmp <= 37043) ||
-					(tmp >= 37100 && tmp <= 37101) ||
-					(tmp >= 38000 && tmp <= 38013) ||
-					(tmp >= 38100 && tmp <= 38107) ||
-					(tmp >= 39000 && tmp <= 39011) ||
-					(tmp >= 39100 && tmp <= 39107) ||
-					(tmp >= 39200 && tmp <= 39203) ||
-					(tmp >= 39300 && tmp <= 39307) ||
-					(tmp >= 39400 && tmp <= 39405) ||
-					tmp == 40001 ||
-					(tmp >= 40100 && tmp <= 40105) ||
-					(tmp >= 40200 && tmp <= 40201) ||
-					(tmp >= 40300 && tmp <= 40301) ||
-					(tmp >= 40400 && tmp <= 40403) ||
-					(tmp >= 40500 && tmp <= 40511) ||
-					(tmp >= 40610 && tmp <= 40617) ||
-					(tmp >= 40700 && tmp <= 40701) ||
-					(tmp >= 40800 && tmp <= 40801) ||
-					(tmp >= 40900 && tmp <= 40901) ||
-					(tmp >= 41000 && tmp <= 41001) ||
-					(tmp >= 42001 && tmp <= 42008) ||
-					(tmp >= 42013 && tmp <= 42021) ||
-					(tmp >= 50001 && tmp <= 50015);
+					(code >= 0 && code <= 3) ||
+					(code >= 10 && code <= 21) ||
+					(code >= 10001 && code <= 10050) ||
+					(code >= 10101 && code <= 10112) ||
+					(code >= 20001 && code <= 20062) ||
+					(code >= 20101 && code <= 20112) ||
+					(code >= 20201 && code <= 20204) ||
+					(code >= 20521 && code <= 20526) ||
+					(code >= 20601 && code <= 20610) ||
+					(code >= 20701 && code <= 20738) ||
+					(code >= 20801 && code <= 20815) ||
+					(code >= 20901 && code <= 20928) ||
+					(code >= 21001 && code <= 21006) ||
+					(code >= 30000 && code <= 30017) ||
+					(code >= 31001 && code <= 31028) ||
+					(code >= 32001 && code <= 32010) ||
+					(code >= 33001 && code <= 33020) ||
+					(code >= 34001 && code <= 34018) ||
+					(code >= 34021 && code <= 34024) ||
+					(code >= 34027 && code <= 34045) ||
+					(code >= 35000 && code <= 35007) ||
+					(code >= 36000 && code <= 36009) ||
+					(code >= 37000 && code <= 37043) ||
+					(code >= 37100 && code <= 37101) ||
+					(code >= 38000 && code <= 38013) ||
+					(code >= 38100 && code <= 38107) ||
+					(code >= 39000 && code <= 39011) ||
+					(code >= 39100 && code <= 39107) ||
+					(code >= 39200 && code <= 39203) ||
+					(code >= 39300 && code <= 39307) ||
+					(code >= 39400 && code <= 39405) ||
+					code == 40001 ||
+					(code >= 40100 && code <= 40105) ||
+					(code >= 40200 && code <= 40201) ||
+					(code >= 40300 && code <= 40301) ||
+					(code >= 40400 && code <= 40403) ||
+					(code >= 40500 && code <= 40511) ||
+					(code >= 40610 && code <= 40617) ||
+					(code >= 40700 && code <= 40701) ||
+					(code >= 40800 && code <= 40801) ||
+					(code >= 40900 && code <= 40901) ||
+					(code >= 41000 && code <= 41001) ||
+					(code >= 42001 && code <= 42008) ||
+					(code >= 42013 && code <= 42021) ||
+					(code >= 50001 && code <= 50015);
 				if (!known) {
-					reader.ThrowEnumException(typeof(BS.ProtocolCode), tmp);
+					reader.ThrowEnumException(typeof(BS.ProtocolCode), code);
 				}
-				obj.code = (BS.ProtocolCode) tmp;
+				obj.code = (BS.ProtocolCode) code;
 			}
 		}
 		// An empty message still yields an instance rather than null.

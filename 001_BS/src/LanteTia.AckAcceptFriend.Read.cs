@@ -637,11 +637,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				// This resolves to the Read overload for BS.Friend.
 				subItem = Read(subItem, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				global::BS.Friend obj3 = subItem;
+				global::BS.Friend friend = subItem;
 				// A null result leaves any friend already set unchanged.
-				if (obj3 != null)
+				if (friend != null)
 				{
-					instance.friend = obj3;
+					instance.friend = friend;
 				}
 				break;
 			}

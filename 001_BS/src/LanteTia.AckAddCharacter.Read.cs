@@ -97,14 +97,14 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     }
                     // The existing character is passed in so that a repeated field 2 merges into
                     // it instead of replacing it.
-                    BS.Character subBuilder__ = value.character;
+                    BS.Character character = value.character;
                     // The token from StartSubItem must be handed back to EndSubItem to close the
                     // nested message.
                     var token__ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    subBuilder__ = Read(subBuilder__, source);
+                    character = Read(character, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token__, source);
                     // A null result keeps the previous character.
-                    if (subBuilder__ != null) value.character = subBuilder__;
+                    if (character != null) value.character = character;
                     break;
                 default:
                     if (value == null)

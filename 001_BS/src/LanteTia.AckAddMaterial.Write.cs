@@ -9,16 +9,16 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted, because this writer knows the fields of this type
         // alone; a subtype would lose its own fields, so it throws instead.
         if (obj.GetType() != typeof(BS.AckAddMaterial)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckAddMaterial), obj.GetType());
-        BS.ProtocolCode __pbn__code = obj.code;
+        BS.ProtocolCode code = obj.code;
         // A code equal to 20604 is treated as the default and writes no bytes at all. A reader
         // that sees no field 1 falls back to its own default. Code 0 is not the default here and
         // is still written as the two bytes 0x08 0x00.
-        if ((int)__pbn__code != 20604)
+        if ((int)code != 20604)
         {
             // The tag is field number shifted left by three, or'd with the wire type: (1 << 3) | 0
             // = 0x08. It is written before the value is checked against the known codes below.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            switch ((int)__pbn__code)
+            switch ((int)code)
             {
                 // These cases list every code value this writer accepts. A new code added to the
                 // enum must also be added here, or writing it throws. 20604 is listed but never
@@ -103,25 +103,25 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     // Codes are written by their numeric value as a varint. All listed values are
                     // positive and below 2^16, so each takes at most three bytes. For example,
                     // 20601 is written as 0xF9 0xA0 0x01.
-                    ProtoBuf.ProtoWriter.WriteInt32((int)__pbn__code, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
                     break;
                 default:
                     // Any value outside the list throws, such as a number cast to the enum that it
                     // does not define.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, __pbn__code);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
                     break;
             }
         }
-        BS.Material __pbn__material = obj.material;
+        BS.Material material = obj.material;
         // A null material writes nothing, so field 2 is simply absent.
-        if (__pbn__material != null)
+        if (material != null)
         {
             // Tag (2 << 3) | 2 = 0x12 marks a length-delimited field.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             // The token from StartSubItem must be passed to EndSubItem so that the sub-message's
             // length prefix is filled in. Every nested write has to happen between the two calls.
-            var __pbn__token = ProtoBuf.ProtoWriter.StartSubItem(__pbn__material, writer);
-            LanteTia.Write(__pbn__material, writer);
+            var __pbn__token = ProtoBuf.ProtoWriter.StartSubItem(material, writer);
+            LanteTia.Write(material, writer);
             ProtoBuf.ProtoWriter.EndSubItem(__pbn__token, writer);
         }
         // Unknown fields kept from an earlier read are written last, so they survive a

@@ -14,11 +14,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         if(((object)a).GetType() != (object)typeof(BS.AckArenaFriendRank)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckArenaFriendRank), ((object)a).GetType());
         // The code is read once into a local, so the omission test and the wire mapping below both
         // see the same value.
-        BS.ProtocolCode __currentVal = a.code;
+        BS.ProtocolCode code = a.code;
         // The omission test switches on the enum's underlying integer, not on the wire number from
         // the mapping table. Changing a member's underlying value can therefore change whether it
         // is written at all.
-        switch((int)__currentVal)
+        switch((int)code)
         {
         // A code whose underlying value is 33010 is the field's default and is not written. Field
         // 1 is then absent from the message, with no header and no value. Only this one value is
@@ -35,7 +35,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // by this number, so any number changed here must change on the other side too.
             // Reordering the case lines does not change the output. A member added to
             // BS.ProtocolCode without a case here throws instead of being written.
-            switch(__currentVal)
+            switch(code)
             {
             // Zero is written explicitly, as header plus one byte: 08 00. It is not treated as a
             // default here.
@@ -636,7 +636,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // Any value with no case above throws here. This includes an integer cast into
             // BS.ProtocolCode that names no member. The field-1 header has already been written at
             // this point.
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(b, __currentVal); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(b, code); break;
             }
             // This leaves the outer switch. Without it control would not reach the list fields,
             // and C# rejects a fall-through from one section to the next.
@@ -664,7 +664,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 // the body is known. The two calls must stay paired, using the same token in
                 // nested order. An EndSubItem skipped or reordered leaves a length prefix that
                 // does not match the body.
-                ProtoBuf.SubItemToken __tok_message = ProtoBuf.ProtoWriter.StartSubItem(en.Current, b);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(en.Current, b);
                 {
                     var subValue = en.Current;
                     // Overload resolution on the static type BS.UserRank selects the entry writer,
@@ -673,7 +673,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 }
                 // Closing here, inside the loop, keeps each entry's length covering only that
                 // entry. Closing after the loop would merge all entries into one record.
-                ProtoBuf.ProtoWriter.EndSubItem(__tok_message, b);
+                ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
         }
         // A null myrank omits field 3 entirely. A reader then sees no own-rank record, not an
@@ -687,11 +687,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(__fieldNumber, ProtoBuf.WireType.String, b);
             // Same pairing rule as for the list entries: this token must be the one passed to
             // EndSubItem below, so the length prefix covers exactly this one record.
-            ProtoBuf.SubItemToken __tok_message = ProtoBuf.ProtoWriter.StartSubItem(myrank, b);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(myrank, b);
             {
                 Write(myrank, b);
             }
-            ProtoBuf.ProtoWriter.EndSubItem(__tok_message, b);
+            ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
         if(a != null)
         {

@@ -137,11 +137,11 @@ public sealed partial class LanteTia : TypeModel
                     ProtoBuf.SubItemToken rankToken = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Passing the current myrank lets a repeated field 3 merge into the same
                     // object instead of replacing it.
-                    global::BS.UserRank usr1 = Read(fieldValue2, source);
+                    global::BS.UserRank myrank = Read(fieldValue2, source);
                     ProtoBuf.ProtoReader.EndSubItem(rankToken, source);
-                    if (usr1 != null)
+                    if (myrank != null)
                     {
-                        instance.myrank = usr1;
+                        instance.myrank = myrank;
                         continue;
                     }
                     continue;

@@ -778,7 +778,7 @@ public sealed partial class LanteTia : TypeModel
                 {
                     if (instance == null) ProtoReader.NoteObject(instance = new BS.AckAttackSiege(), reader);
                     BS.Metric value;
-                    BS.Metric tmp;
+                    BS.Metric metric;
                     // As with the list entries, the metric's bytes are bounded by its length
                     // prefix.
                     SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -789,7 +789,7 @@ public sealed partial class LanteTia : TypeModel
                     ProtoReader.EndSubItem(token, reader);
                     // The metric is only replaced when the nested Read hands back an object, so an
                     // existing metric is never cleared to null here.
-                    if ((tmp = item) != null) instance.metric = tmp;
+                    if ((metric = item) != null) instance.metric = metric;
                     break;
                 }
             }

@@ -667,8 +667,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // The field is read once into a local, so the null test and the write below see the
             // same reference. When resource is null, field 2 is left out entirely, and a reader
             // gets whatever it uses for a missing message.
-            global::BS.Resource tmp = obj.resource;
-            if (tmp != null)
+            global::BS.Resource resource = obj.resource;
+            if (resource != null)
             {
                 // Field 2 is length-delimited. Its tag is (2 << 3) | 2 = 0x12, followed by a
                 // varint length and then the nested message's bytes.
@@ -679,19 +679,19 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 // message that writes no fields still goes out as the two bytes 0x12 0x00, which a
                 // reader sees as a present but empty resource. A null resource, by contrast,
                 // produces no bytes at all.
-                global::ProtoBuf.SubItemToken st_tmp = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
+                global::ProtoBuf.SubItemToken st_tmp = global::ProtoBuf.ProtoWriter.StartSubItem(resource, dest);
                     // Calls the Write overload for BS.Resource. All of its output lands inside the
                     // length-delimited region opened just above, so it must not write fields of
                     // this outer message.
-                    Write(tmp, dest);
+                    Write(resource, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(st_tmp, dest);
             }
 
             // As with resource, the reference is read once. A null myrank leaves field 3 out
             // entirely, so a reader cannot tell an unranked player from a message that never set
             // the field.
-            global::BS.DarkArenaUserRank tmp_1 = obj.myrank;
-            if (tmp_1 != null)
+            global::BS.DarkArenaUserRank myrank = obj.myrank;
+            if (myrank != null)
             {
                 // Field 3 is also length-delimited. Its tag is (3 << 3) | 2 = 0x1A, followed by
                 // the length and the nested DarkArenaUserRank bytes.
@@ -699,10 +699,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 // This token is separate from the one for field 2, and the sub-item for field 2
                 // was closed before this one opens. An empty nested rank still costs the two bytes
                 // 0x1A 0x00.
-                global::ProtoBuf.SubItemToken st_tmp_1 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp_1, dest);
+                global::ProtoBuf.SubItemToken st_tmp_1 = global::ProtoBuf.ProtoWriter.StartSubItem(myrank, dest);
                     // Calls the Write overload for BS.DarkArenaUserRank. Its output is counted
                     // into the length that EndSubItem writes for field 3.
-                    Write(tmp_1, dest);
+                    Write(myrank, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(st_tmp_1, dest);
             }
 

@@ -1784,8 +1784,8 @@ public sealed partial class LanteTia : TypeModel
                     break;
             }
         }
-        global::BS.Reward obj2 = obj.reward;
-        if (obj2 != null)
+        global::BS.Reward reward = obj.reward;
+        if (reward != null)
         {
             // Reward is an embedded message, so field 2 is length-delimited. Its key byte is (2 <<
             // 3) | 2 = 0x12. A null reward writes nothing for field 2.
@@ -1794,20 +1794,20 @@ public sealed partial class LanteTia : TypeModel
             // length-prefixed. Every write for this Reward must happen between the two calls, and
             // the token returned here must go back to the matching EndSubItem. The field header
             // has to come before StartSubItem, or the length prefix would not follow its key.
-            SubItemToken value = ProtoWriter.StartSubItem((object)obj2, writer);
-            LanteTia.Write(obj2, writer);
+            SubItemToken value = ProtoWriter.StartSubItem((object)reward, writer);
+            LanteTia.Write(reward, writer);
             ProtoWriter.EndSubItem(value, writer);
         }
-        global::BS.Metric obj3 = obj.metric;
-        if (obj3 != null)
+        global::BS.Metric metric = obj.metric;
+        if (metric != null)
         {
             // Field 3 has the same layout as field 2, with key byte (3 << 3) | 2 = 0x1A. A null
             // metric omits field 3 entirely.
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             // The token from this StartSubItem belongs to the metric only. Keep it separate from
             // the reward's token, because mixing up tokens would close the wrong length prefix.
-            SubItemToken value2 = ProtoWriter.StartSubItem((object)obj3, writer);
-            LanteTia.Write(obj3, writer);
+            SubItemToken value2 = ProtoWriter.StartSubItem((object)metric, writer);
+            LanteTia.Write(metric, writer);
             ProtoWriter.EndSubItem(value2, writer);
         }
         List<global::BS.GambleRawList> rawlist = obj.rawlist;

@@ -22,9 +22,9 @@ public sealed partial class LanteTia : TypeModel {
 					// field seen decides the object. NoteObject registers the new object with the
 					// reader as soon as it exists, before any of its fields are filled.
 					if (instance == null) {
-						BS.AckBuyProduceBooster __newInstance = new BS.AckBuyProduceBooster();
-						ProtoReader.NoteObject(__newInstance, __reader);
-						instance = __newInstance;
+						BS.AckBuyProduceBooster created = new BS.AckBuyProduceBooster();
+						ProtoReader.NoteObject(created, __reader);
+						instance = created;
 					}
 					// The code is sent as a varint and read as a 32-bit integer before it is
 					// mapped to the enum.
@@ -2360,9 +2360,9 @@ public sealed partial class LanteTia : TypeModel {
 				}
 				case 2: {
 					if (instance == null) {
-						BS.AckBuyProduceBooster __newInstance = new BS.AckBuyProduceBooster();
-						ProtoReader.NoteObject(__newInstance, __reader);
-						instance = __newInstance;
+						BS.AckBuyProduceBooster created = new BS.AckBuyProduceBooster();
+						ProtoReader.NoteObject(created, __reader);
+						instance = created;
 					}
 					// The duration is read as a 64-bit integer. Its unit is defined by the server,
 					// not by this reader.
@@ -2372,9 +2372,9 @@ public sealed partial class LanteTia : TypeModel {
 				}
 				case 3: {
 					if (instance == null) {
-						BS.AckBuyProduceBooster __newInstance = new BS.AckBuyProduceBooster();
-						ProtoReader.NoteObject(__newInstance, __reader);
-						instance = __newInstance;
+						BS.AckBuyProduceBooster created = new BS.AckBuyProduceBooster();
+						ProtoReader.NoteObject(created, __reader);
+						instance = created;
 					}
 					// The strength is read as a 32-bit float.
 					float produceboost = __reader.ReadSingle();
@@ -2383,9 +2383,9 @@ public sealed partial class LanteTia : TypeModel {
 				}
 				case 4: {
 					if (instance == null) {
-						BS.AckBuyProduceBooster __newInstance = new BS.AckBuyProduceBooster();
-						ProtoReader.NoteObject(__newInstance, __reader);
-						instance = __newInstance;
+						BS.AckBuyProduceBooster created = new BS.AckBuyProduceBooster();
+						ProtoReader.NoteObject(created, __reader);
+						instance = created;
 					}
 					// The current resource is passed in so a repeated field 4 merges into the same
 					// object, following protobuf merge rules. A null value lets the nested Read
@@ -2398,19 +2398,19 @@ public sealed partial class LanteTia : TypeModel {
 					token = ProtoReader.StartSubItem(__reader);
 					BS.Resource newSub1 = Read(subMessage1, __reader);
 					ProtoReader.EndSubItem(token, __reader);
-					BS.Resource __pt_4_0 = newSub1;
+					BS.Resource resource = newSub1;
 					// The resource is replaced only when the nested read returned an object, so a
 					// null result never clears a value already held.
-					if (__pt_4_0 != null) {
-						instance.resource = __pt_4_0;
+					if (resource != null) {
+						instance.resource = resource;
 					}
 					break;
 				}
 				case 5: {
 					if (instance == null) {
-						BS.AckBuyProduceBooster __newInstance = new BS.AckBuyProduceBooster();
-						ProtoReader.NoteObject(__newInstance, __reader);
-						instance = __newInstance;
+						BS.AckBuyProduceBooster created = new BS.AckBuyProduceBooster();
+						ProtoReader.NoteObject(created, __reader);
+						instance = created;
 					}
 					// Field 5 is a repeated message, and each occurrence carries one building.
 					List<BS.Building> subList5 = instance.buildings;
@@ -2435,9 +2435,9 @@ public sealed partial class LanteTia : TypeModel {
 				}
 				case 6: {
 					if (instance == null) {
-						BS.AckBuyProduceBooster __newInstance = new BS.AckBuyProduceBooster();
-						ProtoReader.NoteObject(__newInstance, __reader);
-						instance = __newInstance;
+						BS.AckBuyProduceBooster created = new BS.AckBuyProduceBooster();
+						ProtoReader.NoteObject(created, __reader);
+						instance = created;
 					}
 					// Field 6 follows the same merge rule as field 4. An existing metric is read
 					// into, not replaced.
@@ -2447,10 +2447,10 @@ public sealed partial class LanteTia : TypeModel {
 					SubItemToken token = ProtoReader.StartSubItem(__reader);
 					BS.Metric newSub6 = Read(subMessage6, __reader);
 					ProtoReader.EndSubItem(token, __reader);
-					BS.Metric __pt_6_0 = newSub6;
+					BS.Metric metric = newSub6;
 					// The metric is assigned only when the nested read returned an object.
-					if (__pt_6_0 != null) {
-						instance.metric = __pt_6_0;
+					if (metric != null) {
+						instance.metric = metric;
 					}
 					break;
 				}
@@ -2460,9 +2460,9 @@ public sealed partial class LanteTia : TypeModel {
 					// The extension data is attached to the instance, so the instance must exist
 					// before anything is appended.
 					if (instance == null) {
-						BS.AckBuyProduceBooster __newInstance = new BS.AckBuyProduceBooster();
-						ProtoReader.NoteObject(__newInstance, __reader);
-						instance = __newInstance;
+						BS.AckBuyProduceBooster created = new BS.AckBuyProduceBooster();
+						ProtoReader.NoteObject(created, __reader);
+						instance = created;
 					}
 					__reader.AppendExtensionData(instance);
 					break;
@@ -2473,9 +2473,9 @@ public sealed partial class LanteTia : TypeModel {
 		// here. This keeps the rule that a reply always yields an object, even with every field at
 		// its default.
 		if (instance == null) {
-			BS.AckBuyProduceBooster __newInstance = new BS.AckBuyProduceBooster();
-			ProtoReader.NoteObject(__newInstance, __reader);
-			instance = __newInstance;
+			BS.AckBuyProduceBooster created = new BS.AckBuyProduceBooster();
+			ProtoReader.NoteObject(created, __reader);
+			instance = created;
 		}
 		return instance;
 	}

@@ -21,11 +21,11 @@ public sealed partial class LanteTia : TypeModel
         if (obj.GetType() != typeof(global::BS.AckBuyProduceBooster)) TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckBuyProduceBooster), obj.GetType());
         // The enum is read into a local once, so the skip test and the switch always see the same
         // value even if the field changes between them.
-        global::BS.ProtocolCode __enumVal_code = obj.code;
+        global::BS.ProtocolCode code = obj.code;
         // Field 1 is left out entirely when code equals AckBuyProduceBooster, so that value acts
         // as the field's default. A reader that finds no field 1 has to arrive at this same value.
         // If the default changes on one side only, this message decodes with a different code.
-        if (__enumVal_code != global::BS.ProtocolCode.AckBuyProduceBooster)
+        if (code != global::BS.ProtocolCode.AckBuyProduceBooster)
         {
             // The header (byte 08: field 1, varint) is written before the value is checked. If the
             // default branch throws, dest already holds this header with no value after it, so the
@@ -36,7 +36,7 @@ public sealed partial class LanteTia : TypeModel
             // member changes what is sent, while renaming one changes nothing. A value of 300 goes
             // out as AC 02. A negative value is sign-extended by the varint encoding and takes ten
             // bytes, for example -1 becomes FF FF FF FF FF FF FF FF FF 01.
-            switch (__enumVal_code)
+            switch (code)
             {
                 case global::BS.ProtocolCode.MsgEnd:
                     ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MsgEnd, dest);
@@ -1868,17 +1868,17 @@ public sealed partial class LanteTia : TypeModel
                 // matches no member fails the test and throws. This includes combined values,
                 // since IsDefined matches single members only.
                 default:
-                    if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), __enumVal_code))
+                    if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), code))
                     {
                         // This is the same encoding as the listed cases, a plain int32 varint of
                         // the numeric value.
-                        ProtoWriter.WriteInt32((int)__enumVal_code, dest);
+                        ProtoWriter.WriteInt32((int)code, dest);
                     }
                     else
                     {
                         // ThrowEnumException throws, so the break below is never reached on this
                         // path, and the field 1 header already written stays in dest.
-                        ProtoWriter.ThrowEnumException(dest, __enumVal_code);
+                        ProtoWriter.ThrowEnumException(dest, code);
                     }
                     break;
             }
@@ -1895,8 +1895,8 @@ public sealed partial class LanteTia : TypeModel
         ProtoWriter.WriteSingle(obj.produceboost, dest);
         // The cast only restates the field's type. A null resource writes nothing for field 4, so
         // the reader keeps whatever its own default for that member is.
-        global::BS.Resource __field_resource = (global::BS.Resource)obj.resource;
-        if (__field_resource != null)
+        global::BS.Resource resource = (global::BS.Resource)obj.resource;
+        if (resource != null)
         {
             // Header byte 22 means field 4, length-delimited. The body that follows is the nested
             // Resource message.
@@ -1906,45 +1906,45 @@ public sealed partial class LanteTia : TypeModel
             // nested regions must close in reverse order. Example: a 200-byte body gets the varint
             // prefix C8 01. If the nested Write throws, the region is never closed and dest cannot
             // be used further.
-            global::ProtoBuf.SubItemToken __token_resource = ProtoWriter.StartSubItem(__field_resource, dest);
+            global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(resource, dest);
             // This call picks the Write overload for Resource from the static type of the
             // argument.
-            Write(__field_resource, dest);
-            ProtoWriter.EndSubItem(__token_resource, dest);
+            Write(resource, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         // A null list and an empty list both produce no field 5 bytes, so the reader cannot tell
         // them apart. The list is enumerated in order, and the reader gets the buildings in the
         // same order.
-        global::System.Collections.Generic.List<global::BS.Building> __field_buildings = (global::System.Collections.Generic.List<global::BS.Building>)obj.buildings;
-        if (__field_buildings != null)
+        global::System.Collections.Generic.List<global::BS.Building> buildings = (global::System.Collections.Generic.List<global::BS.Building>)obj.buildings;
+        if (buildings != null)
         {
             // List<T>.Enumerator throws InvalidOperationException on MoveNext if the list changes
             // during the loop. The list must therefore stay unchanged by other code while this
             // message is written.
-            global::System.Collections.Generic.List<global::BS.Building>.Enumerator __enum_buildings = __field_buildings.GetEnumerator();
+            global::System.Collections.Generic.List<global::BS.Building>.Enumerator __enum_buildings = buildings.GetEnumerator();
             while (__enum_buildings.MoveNext())
             {
-                global::BS.Building __item_buildings = (global::BS.Building)__enum_buildings.Current;
+                global::BS.Building current = (global::BS.Building)__enum_buildings.Current;
                 // Repeated messages are not packed. Each building gets its own field 5 header (2A)
                 // and its own length prefix, so n buildings cost n headers and n prefixes plus
                 // their bodies.
                 ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
                 // This is the same open and close rule as for field 4, one region per element.
                 // Each token is closed before the next element opens its own.
-                global::ProtoBuf.SubItemToken __token_buildings = ProtoWriter.StartSubItem(__item_buildings, dest);
-                Write(__item_buildings, dest);
-                ProtoWriter.EndSubItem(__token_buildings, dest);
+                global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                Write(current, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         // A null metric writes nothing for field 6 and behaves the same way as field 4.
-        global::BS.Metric __field_metric = (global::BS.Metric)obj.metric;
-        if (__field_metric != null)
+        global::BS.Metric metric = (global::BS.Metric)obj.metric;
+        if (metric != null)
         {
             // Header byte 32 means field 6, length-delimited.
             ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken __token_metric = ProtoWriter.StartSubItem(__field_metric, dest);
-            Write(__field_metric, dest);
-            ProtoWriter.EndSubItem(__token_metric, dest);
+            global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(metric, dest);
+            Write(metric, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         // This comes after all known fields. Unknown fields kept on the object are appended here,
         // so the output carries them on after a read and write round trip. The cast requires the

@@ -1,7 +1,7 @@
 public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 	private static global::BS.AckCheckDupGuildName Read(global::BS.AckCheckDupGuildName instance, global::ProtoBuf.ProtoReader source)
 	{
-		global::BS.ProtocolCode _code = default(global::BS.ProtocolCode);
+		global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
 		int tag = source.ReadFieldHeader();
 		// A header of 0 marks the end of the message.
 		while (tag > 0)
@@ -18,13 +18,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 					// and stored.
 					if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), enumParsed))
 					{
-						_code = (global::BS.ProtocolCode)enumParsed;
+						code = (global::BS.ProtocolCode)enumParsed;
 					}
 					else
 					{
 						source.ThrowEnumException(typeof(global::BS.ProtocolCode), enumParsed);
 					}
-					instance.code = _code;
+					instance.code = code;
 					break;
 				case 2:
 					if(instance == null) {

@@ -634,21 +634,21 @@ public sealed partial class LanteTia : TypeModel
                     var subItem = ProtoReader.StartSubItem(source);
                     // The current reward is handed in, so the callee can fill an existing object
                     // rather than begin with an empty one.
-                    global::BS.Reward __reward = Read(instance.reward, source);
+                    global::BS.Reward reward = Read(instance.reward, source);
                     ProtoReader.EndSubItem(subItem, source);
                     // Assigned only when something came back, so a null result never clears a
                     // reward already held.
-                    if (__reward != null)
+                    if (reward != null)
                     {
-                        instance.reward = __reward;
+                        instance.reward = reward;
                     }
                     continue;
                 case 3:
                     if (instance == null) ProtoReader.NoteObject(instance = new global::BS.AckCombineByRecipe(), source);
-                    var __typedList_curmaterials = instance.curmaterials;
-                    if (__typedList_curmaterials == null)
+                    var curmaterials = instance.curmaterials;
+                    if (curmaterials == null)
                     {
-                        __typedList_curmaterials = new global::System.Collections.Generic.List<global::BS.Material>();
+                        curmaterials = new global::System.Collections.Generic.List<global::BS.Material>();
                     }
 
                     // Captured before the loop so TryReadFieldHeader only consumes a header with
@@ -668,15 +668,15 @@ public sealed partial class LanteTia : TypeModel
                         ProtoReader.EndSubItem(subItem, source);
                         // Entries are appended in wire order. Nothing checks for duplicates, so
                         // repeated materials on the wire appear repeatedly in the list.
-                        __typedList_curmaterials.Add(__material);
+                        curmaterials.Add(__material);
                     } while (source.TryReadFieldHeader(__fieldNumber_original));
                     continue;
                 case 4:
                     if (instance == null) ProtoReader.NoteObject(instance = new global::BS.AckCombineByRecipe(), source);
-                    var __typedList_artifactseqs = instance.artifactseqs;
-                    if (__typedList_artifactseqs == null)
+                    var artifactseqs = instance.artifactseqs;
+                    if (artifactseqs == null)
                     {
-                        __typedList_artifactseqs = new global::System.Collections.Generic.List<long>();
+                        artifactseqs = new global::System.Collections.Generic.List<long>();
                     }
 
                     // WireType.String here means the length-delimited, packed form: one header
@@ -696,7 +696,7 @@ public sealed partial class LanteTia : TypeModel
                         {
                             // Each pass reads one value for the header just consumed, then looks
                             // for another field 4 header directly after it.
-                            __typedList_artifactseqs.Add(source.ReadInt64());
+                            artifactseqs.Add(source.ReadInt64());
                         } while (source.TryReadFieldHeader(__fieldNumber_original2));
                     }
                     else
@@ -710,7 +710,7 @@ public sealed partial class LanteTia : TypeModel
                             // Values are appended in the order they appear in the block. A block
                             // that ends partway through a varint is a read error raised by the
                             // reader, not something this loop handles.
-                            __typedList_artifactseqs.Add(source.ReadInt64());
+                            artifactseqs.Add(source.ReadInt64());
                         }
 
                         ProtoReader.EndSubItem(subItem, source);
@@ -722,11 +722,11 @@ public sealed partial class LanteTia : TypeModel
                     subItem = ProtoReader.StartSubItem(source);
                     // Same pattern as the reward. The existing resource is passed to the nested
                     // Read, and a null result leaves instance.resource as it was.
-                    global::BS.Resource __resource = Read(instance.resource, source);
+                    global::BS.Resource resource = Read(instance.resource, source);
                     ProtoReader.EndSubItem(subItem, source);
-                    if (__resource != null)
+                    if (resource != null)
                     {
-                        instance.resource = __resource;
+                        instance.resource = resource;
                     }
                     continue;
                 case 6:
@@ -734,11 +734,11 @@ public sealed partial class LanteTia : TypeModel
                     subItem = ProtoReader.StartSubItem(source);
                     // Same pattern as the reward. The existing recipe is passed to the nested
                     // Read, and a null result leaves instance.recipe as it was.
-                    global::BS.Recipe __recipe = Read(instance.recipe, source);
+                    global::BS.Recipe recipe = Read(instance.recipe, source);
                     ProtoReader.EndSubItem(subItem, source);
-                    if (__recipe != null)
+                    if (recipe != null)
                     {
-                        instance.recipe = __recipe;
+                        instance.recipe = recipe;
                     }
                     continue;
                 case 7:
@@ -746,11 +746,11 @@ public sealed partial class LanteTia : TypeModel
                     subItem = ProtoReader.StartSubItem(source);
                     // Same pattern as the reward. The existing metric is passed to the nested
                     // Read, and a null result leaves instance.metric as it was.
-                    global::BS.Metric __metric = Read(instance.metric, source);
+                    global::BS.Metric metric = Read(instance.metric, source);
                     ProtoReader.EndSubItem(subItem, source);
-                    if (__metric != null)
+                    if (metric != null)
                     {
-                        instance.metric = __metric;
+                        instance.metric = metric;
                     }
                     continue;
                 // Field numbers outside 1 to 7 are not an error. Their raw bytes are kept on the

@@ -3031,10 +3031,10 @@ using ProtoBuf.Meta;
 					}
 					// Same rule as field 2, applied to googleid: a non-null result always
 					// overwrites it, and a repeat replaces the earlier value.
-					string text2 = source.ReadString();
-					if (text2 != null)
+					string googleid = source.ReadString();
+					if (googleid != null)
 					{
-						object0.googleid = text2;
+						object0.googleid = googleid;
 					}
 					continue;
 				}
@@ -3047,10 +3047,10 @@ using ProtoBuf.Meta;
 						object0 = @object4;
 					}
 					// Same rule as field 2, applied to gamecenterid.
-					string text3 = source.ReadString();
-					if (text3 != null)
+					string gamecenterid = source.ReadString();
+					if (gamecenterid != null)
 					{
-						object0.gamecenterid = text3;
+						object0.gamecenterid = gamecenterid;
 					}
 					continue;
 				}
@@ -3064,10 +3064,10 @@ using ProtoBuf.Meta;
 					}
 					// Same rule as field 2, applied to kakaoid. This is the highest field number
 					// with a case; field 6 and above go to extension data.
-					string text4 = source.ReadString();
-					if (text4 != null)
+					string kakaoid = source.ReadString();
+					if (kakaoid != null)
 					{
-						object0.kakaoid = text4;
+						object0.kakaoid = kakaoid;
 					}
 					continue;
 				}

@@ -15,7 +15,7 @@ public sealed partial class LanteTia
         // Holds the mapped status code between reading the raw number and storing it. It reaches
         // instance.code only inside case 1, after a listed value was mapped, so this default is
         // never written to the instance when field 1 is absent.
-        BS.ProtocolCode _code = default(BS.ProtocolCode);
+        BS.ProtocolCode code = default(BS.ProtocolCode);
         int num;
         // ReadFieldHeader returns 0 once the current message or sub-message has no more fields,
         // which ends the loop. Each pass handles exactly one field. A field that occurs twice is
@@ -36,13 +36,13 @@ public sealed partial class LanteTia
                     // the first field on the wire can be any of them.
                     if (instance == null)
                     {
-                        BS.AckDelegateGuild _consoleGameX = new BS.AckDelegateGuild();
+                        BS.AckDelegateGuild created = new BS.AckDelegateGuild();
                         // The new object is registered with the reader as soon as it exists,
                         // before any of its content is read. Every creation path in this method
                         // does the same; a new case should keep NoteObject directly after
                         // construction.
-                        ProtoBuf.ProtoReader.NoteObject(_consoleGameX, source);
-                        instance = _consoleGameX;
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The unknown field is consumed whole, whatever its wire type, so reading
                     // resumes at the next header.
@@ -53,9 +53,9 @@ public sealed partial class LanteTia
                 case 1:
                     if (instance == null)
                     {
-                        BS.AckDelegateGuild _consoleGameX = new BS.AckDelegateGuild();
-                        ProtoBuf.ProtoReader.NoteObject(_consoleGameX, source);
-                        instance = _consoleGameX;
+                        BS.AckDelegateGuild created = new BS.AckDelegateGuild();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The raw number exactly as sent. No case is negative, so any negative value
                     // falls to the default branch and is rejected.
@@ -80,1800 +80,1800 @@ public sealed partial class LanteTia
                         // For example, a wire value of 0 becomes REQ_HERO_UPGRADE_ROOM_LIST and 3
                         // becomes ACK_HERO_UPGRADE_ROOM.
                         case 0:
-                            _code = BS.ProtocolCode.REQ_HERO_UPGRADE_ROOM_LIST;
+                            code = BS.ProtocolCode.REQ_HERO_UPGRADE_ROOM_LIST;
                             break;
                         case 1:
-                            _code = BS.ProtocolCode.ACK_HERO_UPGRADE_ROOM_LIST;
+                            code = BS.ProtocolCode.ACK_HERO_UPGRADE_ROOM_LIST;
                             break;
                         case 2:
-                            _code = BS.ProtocolCode.REQ_HERO_UPGRADE_ROOM;
+                            code = BS.ProtocolCode.REQ_HERO_UPGRADE_ROOM;
                             break;
                         case 3:
-                            _code = BS.ProtocolCode.ACK_HERO_UPGRADE_ROOM;
+                            code = BS.ProtocolCode.ACK_HERO_UPGRADE_ROOM;
                             break;
                         // The list goes from 3 straight to 10. Values 4 to 9 are not listed and
                         // are rejected by the default branch.
                         case 10:
-                            _code = BS.ProtocolCode.CMD_HERO_DIGINTO_ROOM_END;
+                            code = BS.ProtocolCode.CMD_HERO_DIGINTO_ROOM_END;
                             break;
                         case 11:
-                            _code = BS.ProtocolCode.REQ_BATTLE_BUILD_INFO;
+                            code = BS.ProtocolCode.REQ_BATTLE_BUILD_INFO;
                             break;
                         case 12:
-                            _code = BS.ProtocolCode.ACK_BATTLE_BUILD_INFO;
+                            code = BS.ProtocolCode.ACK_BATTLE_BUILD_INFO;
                             break;
                         case 13:
-                            _code = BS.ProtocolCode.CMD_BONUS_CHANGE;
+                            code = BS.ProtocolCode.CMD_BONUS_CHANGE;
                             break;
                         case 14:
-                            _code = BS.ProtocolCode.REQ_PLAYER_HERO_LIST;
+                            code = BS.ProtocolCode.REQ_PLAYER_HERO_LIST;
                             break;
                         case 15:
-                            _code = BS.ProtocolCode.ACK_PLAYER_HERO_LIST;
+                            code = BS.ProtocolCode.ACK_PLAYER_HERO_LIST;
                             break;
                         case 16:
-                            _code = BS.ProtocolCode.REQ_HERO_UPGRADE;
+                            code = BS.ProtocolCode.REQ_HERO_UPGRADE;
                             break;
                         case 17:
-                            _code = BS.ProtocolCode.ACK_HERO_UPGRADE;
+                            code = BS.ProtocolCode.ACK_HERO_UPGRADE;
                             break;
                         case 18:
-                            _code = BS.ProtocolCode.REQ_PLAYER_INFO;
+                            code = BS.ProtocolCode.REQ_PLAYER_INFO;
                             break;
                         case 19:
-                            _code = BS.ProtocolCode.ACK_PLAYER_INFO;
+                            code = BS.ProtocolCode.ACK_PLAYER_INFO;
                             break;
                         case 20:
-                            _code = BS.ProtocolCode.REQ_OPEN_HERO_ROOM;
+                            code = BS.ProtocolCode.REQ_OPEN_HERO_ROOM;
                             break;
                         case 21:
-                            _code = BS.ProtocolCode.ACK_OPEN_HERO_ROOM;
+                            code = BS.ProtocolCode.ACK_OPEN_HERO_ROOM;
                             break;
                         // The 10101 to 10112 run is placed ahead of the 10001 to 10050 run.
                         // Matching is by value, so this placement does not change the result.
                         case 10101:
-                            _code = BS.ProtocolCode.REQ_ROLE_PROPERTY;
+                            code = BS.ProtocolCode.REQ_ROLE_PROPERTY;
                             break;
                         case 10102:
-                            _code = BS.ProtocolCode.ACK_ROLE_PROPERTY;
+                            code = BS.ProtocolCode.ACK_ROLE_PROPERTY;
                             break;
                         case 10103:
-                            _code = BS.ProtocolCode.REQ_ROLE_INITIALIZE;
+                            code = BS.ProtocolCode.REQ_ROLE_INITIALIZE;
                             break;
                         case 10104:
-                            _code = BS.ProtocolCode.ACK_ROLE_INITIALIZE;
+                            code = BS.ProtocolCode.ACK_ROLE_INITIALIZE;
                             break;
                         case 10105:
-                            _code = BS.ProtocolCode.REQ_CREATE_ROLE__v10105;
+                            code = BS.ProtocolCode.REQ_CREATE_ROLE__v10105;
                             break;
                         case 10106:
-                            _code = BS.ProtocolCode.ACK_CREATE_ROLE;
+                            code = BS.ProtocolCode.ACK_CREATE_ROLE;
                             break;
                         case 10107:
-                            _code = BS.ProtocolCode.REQ_ENTER_GAME__v10107;
+                            code = BS.ProtocolCode.REQ_ENTER_GAME__v10107;
                             break;
                         case 10108:
-                            _code = BS.ProtocolCode.ACK_ENTER_GAME__v10108;
+                            code = BS.ProtocolCode.ACK_ENTER_GAME__v10108;
                             break;
                         case 10109:
-                            _code = BS.ProtocolCode.REQ_ENTER_CITY;
+                            code = BS.ProtocolCode.REQ_ENTER_CITY;
                             break;
                         case 10110:
-                            _code = BS.ProtocolCode.ACK_ENTER_CITY;
+                            code = BS.ProtocolCode.ACK_ENTER_CITY;
                             break;
                         case 10111:
-                            _code = BS.ProtocolCode.CMD_QUIT_GAME;
+                            code = BS.ProtocolCode.CMD_QUIT_GAME;
                             break;
                         case 10112:
-                            _code = BS.ProtocolCode.ACK_QUIT_GAME;
+                            code = BS.ProtocolCode.ACK_QUIT_GAME;
                             break;
                         // The 10001 to 10050 run. 10051 is not listed, and the next accepted value
                         // after 10050 is 20001.
                         case 10001:
-                            _code = BS.ProtocolCode.REQ_CREATE_PLAYER__v10001;
+                            code = BS.ProtocolCode.REQ_CREATE_PLAYER__v10001;
                             break;
                         case 10002:
-                            _code = BS.ProtocolCode.ACK_CREATE_PLAYER;
+                            code = BS.ProtocolCode.ACK_CREATE_PLAYER;
                             break;
                         case 10003:
-                            _code = BS.ProtocolCode.REQ_LOGIN_PLAYER;
+                            code = BS.ProtocolCode.REQ_LOGIN_PLAYER;
                             break;
                         case 10004:
-                            _code = BS.ProtocolCode.ACK_LOGIN_PLAYER;
+                            code = BS.ProtocolCode.ACK_LOGIN_PLAYER;
                             break;
                         case 10005:
-                            _code = BS.ProtocolCode.REQ_CHANGE_PLAYER_NAME;
+                            code = BS.ProtocolCode.REQ_CHANGE_PLAYER_NAME;
                             break;
                         case 10006:
-                            _code = BS.ProtocolCode.ACK_CHANGE_PLAYER_NAME;
+                            code = BS.ProtocolCode.ACK_CHANGE_PLAYER_NAME;
                             break;
                         case 10007:
-                            _code = BS.ProtocolCode.REQ_SET_MONEY_TYPE;
+                            code = BS.ProtocolCode.REQ_SET_MONEY_TYPE;
                             break;
                         case 10008:
-                            _code = BS.ProtocolCode.ACK_SET_MONEY_TYPE;
+                            code = BS.ProtocolCode.ACK_SET_MONEY_TYPE;
                             break;
                         case 10009:
-                            _code = BS.ProtocolCode.REQ_SET_PLAYER_READ_TIP;
+                            code = BS.ProtocolCode.REQ_SET_PLAYER_READ_TIP;
                             break;
                         case 10010:
-                            _code = BS.ProtocolCode.ACK_SET_PLAYER_READ_TIP;
+                            code = BS.ProtocolCode.ACK_SET_PLAYER_READ_TIP;
                             break;
                         case 10011:
-                            _code = BS.ProtocolCode.REQ_HEAD_CHANGE;
+                            code = BS.ProtocolCode.REQ_HEAD_CHANGE;
                             break;
                         case 10012:
-                            _code = BS.ProtocolCode.ACK_HEAD_CHANGE;
+                            code = BS.ProtocolCode.ACK_HEAD_CHANGE;
                             break;
                         case 10013:
-                            _code = BS.ProtocolCode.REQ_RECONNET;
+                            code = BS.ProtocolCode.REQ_RECONNET;
                             break;
                         case 10014:
-                            _code = BS.ProtocolCode.ACK_RECONNET;
+                            code = BS.ProtocolCode.ACK_RECONNET;
                             break;
                         case 10015:
-                            _code = BS.ProtocolCode.REQ_HEART;
+                            code = BS.ProtocolCode.REQ_HEART;
                             break;
                         case 10016:
-                            _code = BS.ProtocolCode.ACK_HEART;
+                            code = BS.ProtocolCode.ACK_HEART;
                             break;
                         case 10017:
-                            _code = BS.ProtocolCode.REQ_SERVER_TIME__v10017;
+                            code = BS.ProtocolCode.REQ_SERVER_TIME__v10017;
                             break;
                         case 10018:
-                            _code = BS.ProtocolCode.ACK_SERVER_TIME;
+                            code = BS.ProtocolCode.ACK_SERVER_TIME;
                             break;
                         case 10019:
-                            _code = BS.ProtocolCode.REQ_IS_ONLINE;
+                            code = BS.ProtocolCode.REQ_IS_ONLINE;
                             break;
                         case 10020:
-                            _code = BS.ProtocolCode.ACK_IS_ONLINE;
+                            code = BS.ProtocolCode.ACK_IS_ONLINE;
                             break;
                         case 10021:
-                            _code = BS.ProtocolCode.REQ_DEVICE_ACTIVED;
+                            code = BS.ProtocolCode.REQ_DEVICE_ACTIVED;
                             break;
                         case 10022:
-                            _code = BS.ProtocolCode.ACK_DEVICE_ACTIVED;
+                            code = BS.ProtocolCode.ACK_DEVICE_ACTIVED;
                             break;
                         case 10023:
-                            _code = BS.ProtocolCode.REQ_CLIENT_SETTING;
+                            code = BS.ProtocolCode.REQ_CLIENT_SETTING;
                             break;
                         case 10024:
-                            _code = BS.ProtocolCode.CMD_CLIENT_SETTING;
+                            code = BS.ProtocolCode.CMD_CLIENT_SETTING;
                             break;
                         case 10025:
-                            _code = BS.ProtocolCode.REQ_SET_AWARD_STATE;
+                            code = BS.ProtocolCode.REQ_SET_AWARD_STATE;
                             break;
                         case 10026:
-                            _code = BS.ProtocolCode.ACK_SET_AWARD_STATE;
+                            code = BS.ProtocolCode.ACK_SET_AWARD_STATE;
                             break;
                         case 10027:
-                            _code = BS.ProtocolCode.REQ_GET_VERSION_CODE;
+                            code = BS.ProtocolCode.REQ_GET_VERSION_CODE;
                             break;
                         case 10028:
-                            _code = BS.ProtocolCode.ACK_GET_VERSION_CODE;
+                            code = BS.ProtocolCode.ACK_GET_VERSION_CODE;
                             break;
                         case 10029:
-                            _code = BS.ProtocolCode.REQ_REGISTER_EMAIL_ADD;
+                            code = BS.ProtocolCode.REQ_REGISTER_EMAIL_ADD;
                             break;
                         case 10030:
-                            _code = BS.ProtocolCode.ACK_REGISTER_EMAIL_ADD;
+                            code = BS.ProtocolCode.ACK_REGISTER_EMAIL_ADD;
                             break;
                         case 10031:
-                            _code = BS.ProtocolCode.REQ_REGISTER_EMAIL_CODE;
+                            code = BS.ProtocolCode.REQ_REGISTER_EMAIL_CODE;
                             break;
                         case 10032:
-                            _code = BS.ProtocolCode.ACK_REGISTER_EMAIL_CODE;
+                            code = BS.ProtocolCode.ACK_REGISTER_EMAIL_CODE;
                             break;
                         case 10033:
-                            _code = BS.ProtocolCode.REQ_REGISTER_EMAIL_BIND;
+                            code = BS.ProtocolCode.REQ_REGISTER_EMAIL_BIND;
                             break;
                         case 10034:
-                            _code = BS.ProtocolCode.ACK_REGISTER_EMAIL_BIND;
+                            code = BS.ProtocolCode.ACK_REGISTER_EMAIL_BIND;
                             break;
                         case 10035:
-                            _code = BS.ProtocolCode.REQ_GET_REWARD_REGISTER_EMAIL_BIND;
+                            code = BS.ProtocolCode.REQ_GET_REWARD_REGISTER_EMAIL_BIND;
                             break;
                         case 10036:
-                            _code = BS.ProtocolCode.ACK_GET_REWARD_REGISTER_EMAIL_BIND;
+                            code = BS.ProtocolCode.ACK_GET_REWARD_REGISTER_EMAIL_BIND;
                             break;
                         case 10037:
-                            _code = BS.ProtocolCode.REQ_SET_HERO_SHOW;
+                            code = BS.ProtocolCode.REQ_SET_HERO_SHOW;
                             break;
                         case 10038:
-                            _code = BS.ProtocolCode.ACK_SET_HERO_SHOW;
+                            code = BS.ProtocolCode.ACK_SET_HERO_SHOW;
                             break;
                         case 10039:
-                            _code = BS.ProtocolCode.CMD_PRESS_KEY_NOTICE;
+                            code = BS.ProtocolCode.CMD_PRESS_KEY_NOTICE;
                             break;
                         case 10040:
-                            _code = BS.ProtocolCode.REQ_OPEN_BANK_VIP;
+                            code = BS.ProtocolCode.REQ_OPEN_BANK_VIP;
                             break;
                         case 10041:
-                            _code = BS.ProtocolCode.ACK_OPEN_BANK_VIP;
+                            code = BS.ProtocolCode.ACK_OPEN_BANK_VIP;
                             break;
                         case 10042:
-                            _code = BS.ProtocolCode.REQ_ACTIVATION_CODE;
+                            code = BS.ProtocolCode.REQ_ACTIVATION_CODE;
                             break;
                         case 10043:
-                            _code = BS.ProtocolCode.ACK_ACTIVATION_CODE;
+                            code = BS.ProtocolCode.ACK_ACTIVATION_CODE;
                             break;
                         case 10044:
-                            _code = BS.ProtocolCode.REQ_VERIFY_TOKEN_KEY;
+                            code = BS.ProtocolCode.REQ_VERIFY_TOKEN_KEY;
                             break;
                         case 10045:
-                            _code = BS.ProtocolCode.ACK_VERIFY_TOKEN_KEY;
+                            code = BS.ProtocolCode.ACK_VERIFY_TOKEN_KEY;
                             break;
                         case 10046:
-                            _code = BS.ProtocolCode.REQ_VERIFY_SAFEBOX;
+                            code = BS.ProtocolCode.REQ_VERIFY_SAFEBOX;
                             break;
                         case 10047:
-                            _code = BS.ProtocolCode.ACK_VERIFY_SAFEBOX;
+                            code = BS.ProtocolCode.ACK_VERIFY_SAFEBOX;
                             break;
                         case 10048:
-                            _code = BS.ProtocolCode.REQ_VERIFY_STATUS;
+                            code = BS.ProtocolCode.REQ_VERIFY_STATUS;
                             break;
                         case 10049:
-                            _code = BS.ProtocolCode.ACK_VERIFY_STATUS;
+                            code = BS.ProtocolCode.ACK_VERIFY_STATUS;
                             break;
                         case 10050:
-                            _code = BS.ProtocolCode.REQ_PLAYER_CLIENT_ENV_INFO;
+                            code = BS.ProtocolCode.REQ_PLAYER_CLIENT_ENV_INFO;
                             break;
                         // The 20001 run is interleaved with 20100s and 20200s values below. 20013
                         // and 20015 are accepted, but 20113 and 20205 are not.
                         case 20001:
-                            _code = BS.ProtocolCode.REQ_NEWSKILLLIST;
+                            code = BS.ProtocolCode.REQ_NEWSKILLLIST;
                             break;
                         case 20002:
-                            _code = BS.ProtocolCode.ACK_NEWSKILLLIST;
+                            code = BS.ProtocolCode.ACK_NEWSKILLLIST;
                             break;
                         case 20003:
-                            _code = BS.ProtocolCode.REQ_NEWSKILL_UPGRADE;
+                            code = BS.ProtocolCode.REQ_NEWSKILL_UPGRADE;
                             break;
                         case 20004:
-                            _code = BS.ProtocolCode.ACK_NEWSKILL_UPGRADE;
+                            code = BS.ProtocolCode.ACK_NEWSKILL_UPGRADE;
                             break;
                         case 20005:
-                            _code = BS.ProtocolCode.REQ_NEWSKILL_UPGRADEINFO;
+                            code = BS.ProtocolCode.REQ_NEWSKILL_UPGRADEINFO;
                             break;
                         case 20006:
-                            _code = BS.ProtocolCode.ACK_NEWSKILL_UPGRADEINFO;
+                            code = BS.ProtocolCode.ACK_NEWSKILL_UPGRADEINFO;
                             break;
                         case 20007:
-                            _code = BS.ProtocolCode.CMD_HERO_TEAMHP;
+                            code = BS.ProtocolCode.CMD_HERO_TEAMHP;
                             break;
                         case 20008:
-                            _code = BS.ProtocolCode.REQ_SKILL_ADDTOBAR;
+                            code = BS.ProtocolCode.REQ_SKILL_ADDTOBAR;
                             break;
                         case 20009:
-                            _code = BS.ProtocolCode.ACK_SKILL_ADDTOBAR;
+                            code = BS.ProtocolCode.ACK_SKILL_ADDTOBAR;
                             break;
                         case 20010:
-                            _code = BS.ProtocolCode.REQ_SKILL_EUIPPEDLIST;
+                            code = BS.ProtocolCode.REQ_SKILL_EUIPPEDLIST;
                             break;
                         case 20011:
-                            _code = BS.ProtocolCode.ACK_SKILL_EUIPPEDLIST;
+                            code = BS.ProtocolCode.ACK_SKILL_EUIPPEDLIST;
                             break;
                         // After 20012 the list continues at 20101. Values 20063 to 20100 and 20113
                         // to 20200 are rejected.
                         case 20012:
-                            _code = BS.ProtocolCode.REQ_SKILL_CHANGEPOS;
+                            code = BS.ProtocolCode.REQ_SKILL_CHANGEPOS;
                             break;
                         case 20101:
-                            _code = BS.ProtocolCode.ACK_SKILL_CHANGEPOS;
+                            code = BS.ProtocolCode.ACK_SKILL_CHANGEPOS;
                             break;
                         case 20102:
-                            _code = BS.ProtocolCode.REQ_SKILL_UNEUIP;
+                            code = BS.ProtocolCode.REQ_SKILL_UNEUIP;
                             break;
                         case 20103:
-                            _code = BS.ProtocolCode.ACK_SKILL_UNEUIP;
+                            code = BS.ProtocolCode.ACK_SKILL_UNEUIP;
                             break;
                         case 20104:
-                            _code = BS.ProtocolCode.REQ_SKILL_CLEAR;
+                            code = BS.ProtocolCode.REQ_SKILL_CLEAR;
                             break;
                         case 20105:
-                            _code = BS.ProtocolCode.ACK_SKILL_CLEAR;
+                            code = BS.ProtocolCode.ACK_SKILL_CLEAR;
                             break;
                         case 20106:
-                            _code = BS.ProtocolCode.REQ_SKILL_UNLOCK;
+                            code = BS.ProtocolCode.REQ_SKILL_UNLOCK;
                             break;
                         case 20107:
-                            _code = BS.ProtocolCode.ACK_SKILL_UNLOCK;
+                            code = BS.ProtocolCode.ACK_SKILL_UNLOCK;
                             break;
                         case 20108:
-                            _code = BS.ProtocolCode.REQ_SKILL_CLEARPOS;
+                            code = BS.ProtocolCode.REQ_SKILL_CLEARPOS;
                             break;
                         case 20109:
-                            _code = BS.ProtocolCode.ACK_SKILL_CLEARPOS;
+                            code = BS.ProtocolCode.ACK_SKILL_CLEARPOS;
                             break;
                         case 20110:
-                            _code = BS.ProtocolCode.REQ_MAILSENDVIP;
+                            code = BS.ProtocolCode.REQ_MAILSENDVIP;
                             break;
                         case 20111:
-                            _code = BS.ProtocolCode.ACK_MAILSENDVIP;
+                            code = BS.ProtocolCode.ACK_MAILSENDVIP;
                             break;
                         case 20112:
-                            _code = BS.ProtocolCode.REQ_IDENTIDIED;
+                            code = BS.ProtocolCode.REQ_IDENTIDIED;
                             break;
                         // 20013 maps to ACK_IDENTIDIED, while REQ_IDENTIDIED is read from 20112.
                         // The wire number decides the member, not its position among neighbouring
                         // cases.
                         case 20013:
-                            _code = BS.ProtocolCode.ACK_IDENTIDIED;
+                            code = BS.ProtocolCode.ACK_IDENTIDIED;
                             break;
                         case 20014:
-                            _code = BS.ProtocolCode.REQ_AUTOSHRINE_STATUS;
+                            code = BS.ProtocolCode.REQ_AUTOSHRINE_STATUS;
                             break;
                         // 20201 to 20204 sit between 20014 and 20015; the 20015 run resumes below.
                         case 20201:
-                            _code = BS.ProtocolCode.ACK_AUTOSHRINE_STATUS;
+                            code = BS.ProtocolCode.ACK_AUTOSHRINE_STATUS;
                             break;
                         case 20202:
-                            _code = BS.ProtocolCode.REQ_AUTOSHRINE_SWITCH;
+                            code = BS.ProtocolCode.REQ_AUTOSHRINE_SWITCH;
                             break;
                         case 20203:
-                            _code = BS.ProtocolCode.ACK_AUTOSHRINE_SWITCH;
+                            code = BS.ProtocolCode.ACK_AUTOSHRINE_SWITCH;
                             break;
                         case 20204:
-                            _code = BS.ProtocolCode.CMD_CRIT_STATUS;
+                            code = BS.ProtocolCode.CMD_CRIT_STATUS;
                             break;
                         case 20015:
-                            _code = BS.ProtocolCode.REQ_GET_CALENDAR_GIFT_COUNT;
+                            code = BS.ProtocolCode.REQ_GET_CALENDAR_GIFT_COUNT;
                             break;
                         case 20016:
-                            _code = BS.ProtocolCode.ACK_GET_CALENDAR_GIFT_COUNT;
+                            code = BS.ProtocolCode.ACK_GET_CALENDAR_GIFT_COUNT;
                             break;
                         case 20017:
-                            _code = BS.ProtocolCode.REQ_GET_CALENDAR_GIFT;
+                            code = BS.ProtocolCode.REQ_GET_CALENDAR_GIFT;
                             break;
                         case 20018:
-                            _code = BS.ProtocolCode.ACK_GET_CALENDAR_GIFT;
+                            code = BS.ProtocolCode.ACK_GET_CALENDAR_GIFT;
                             break;
                         case 20019:
-                            _code = BS.ProtocolCode.REQ_GET_AUTOSHRINE_REMAIN_TIME;
+                            code = BS.ProtocolCode.REQ_GET_AUTOSHRINE_REMAIN_TIME;
                             break;
                         case 20020:
-                            _code = BS.ProtocolCode.ACK_GET_AUTOSHRINE_REMAIN_TIME;
+                            code = BS.ProtocolCode.ACK_GET_AUTOSHRINE_REMAIN_TIME;
                             break;
                         case 20021:
-                            _code = BS.ProtocolCode.REQ_GET_AUTOSHRINE_SETTING;
+                            code = BS.ProtocolCode.REQ_GET_AUTOSHRINE_SETTING;
                             break;
                         case 20022:
-                            _code = BS.ProtocolCode.ACK_GET_AUTOSHRINE_SETTING;
+                            code = BS.ProtocolCode.ACK_GET_AUTOSHRINE_SETTING;
                             break;
                         case 20023:
-                            _code = BS.ProtocolCode.REQ_SET_AUTOSHRINE_SETTING;
+                            code = BS.ProtocolCode.REQ_SET_AUTOSHRINE_SETTING;
                             break;
                         case 20024:
-                            _code = BS.ProtocolCode.ACK_SET_AUTOSHRINE_SETTING;
+                            code = BS.ProtocolCode.ACK_SET_AUTOSHRINE_SETTING;
                             break;
                         case 20025:
-                            _code = BS.ProtocolCode.REQ_SET_AUTOSHRINE_MULTIPLE;
+                            code = BS.ProtocolCode.REQ_SET_AUTOSHRINE_MULTIPLE;
                             break;
                         case 20026:
-                            _code = BS.ProtocolCode.ACK_SET_AUTOSHRINE_MULTIPLE;
+                            code = BS.ProtocolCode.ACK_SET_AUTOSHRINE_MULTIPLE;
                             break;
                         case 20027:
-                            _code = BS.ProtocolCode.REQ_GET_AUTOSHRINE_TAKE_REWARD;
+                            code = BS.ProtocolCode.REQ_GET_AUTOSHRINE_TAKE_REWARD;
                             break;
                         case 20028:
-                            _code = BS.ProtocolCode.ACK_GET_AUTOSHRINE_TAKE_REWARD;
+                            code = BS.ProtocolCode.ACK_GET_AUTOSHRINE_TAKE_REWARD;
                             break;
                         case 20029:
-                            _code = BS.ProtocolCode.REQ_SET_PLAYER_GLOSS;
+                            code = BS.ProtocolCode.REQ_SET_PLAYER_GLOSS;
                             break;
                         case 20030:
-                            _code = BS.ProtocolCode.ACK_SET_PLAYER_GLOSS;
+                            code = BS.ProtocolCode.ACK_SET_PLAYER_GLOSS;
                             break;
                         case 20031:
-                            _code = BS.ProtocolCode.REQ_SEND_FLOWERS;
+                            code = BS.ProtocolCode.REQ_SEND_FLOWERS;
                             break;
                         case 20032:
-                            _code = BS.ProtocolCode.ACK_SEND_FLOWERS;
+                            code = BS.ProtocolCode.ACK_SEND_FLOWERS;
                             break;
                         case 20033:
-                            _code = BS.ProtocolCode.REQ_RECEIVE_FLOWERS;
+                            code = BS.ProtocolCode.REQ_RECEIVE_FLOWERS;
                             break;
                         case 20034:
-                            _code = BS.ProtocolCode.ACK_RECEIVE_FLOWERS;
+                            code = BS.ProtocolCode.ACK_RECEIVE_FLOWERS;
                             break;
                         case 20035:
-                            _code = BS.ProtocolCode.REQ_SEND_FLOWERS_LOG;
+                            code = BS.ProtocolCode.REQ_SEND_FLOWERS_LOG;
                             break;
                         case 20036:
-                            _code = BS.ProtocolCode.ACK_SEND_FLOWERS_LOG;
+                            code = BS.ProtocolCode.ACK_SEND_FLOWERS_LOG;
                             break;
                         case 20037:
-                            _code = BS.ProtocolCode.REQ_RECEIVE_FLOWERS_LOG;
+                            code = BS.ProtocolCode.REQ_RECEIVE_FLOWERS_LOG;
                             break;
                         case 20038:
-                            _code = BS.ProtocolCode.ACK_RECEIVE_FLOWERS_LOG;
+                            code = BS.ProtocolCode.ACK_RECEIVE_FLOWERS_LOG;
                             break;
                         case 20039:
-                            _code = BS.ProtocolCode.REQ_SOCIAL_UNREAD_NUMBER;
+                            code = BS.ProtocolCode.REQ_SOCIAL_UNREAD_NUMBER;
                             break;
                         case 20040:
-                            _code = BS.ProtocolCode.ACK_SOCIAL_UNREAD_NUMBER;
+                            code = BS.ProtocolCode.ACK_SOCIAL_UNREAD_NUMBER;
                             break;
                         case 20041:
-                            _code = BS.ProtocolCode.REQ_SET_PLAYER_GLOSS_MAIL_NOTIFY;
+                            code = BS.ProtocolCode.REQ_SET_PLAYER_GLOSS_MAIL_NOTIFY;
                             break;
                         case 20042:
-                            _code = BS.ProtocolCode.ACK_SET_PLAYER_GLOSS_MAIL_NOTIFY;
+                            code = BS.ProtocolCode.ACK_SET_PLAYER_GLOSS_MAIL_NOTIFY;
                             break;
                         case 20043:
-                            _code = BS.ProtocolCode.REQ_HAND_OVER_PERSONAL_GRATUITY;
+                            code = BS.ProtocolCode.REQ_HAND_OVER_PERSONAL_GRATUITY;
                             break;
                         case 20044:
-                            _code = BS.ProtocolCode.ACK_HAND_OVER_PERSONAL_GRATUITY;
+                            code = BS.ProtocolCode.ACK_HAND_OVER_PERSONAL_GRATUITY;
                             break;
                         case 20045:
-                            _code = BS.ProtocolCode.REQ_HAND_IN_SPECIFY_TARGET_VAULT;
+                            code = BS.ProtocolCode.REQ_HAND_IN_SPECIFY_TARGET_VAULT;
                             break;
                         case 20046:
-                            _code = BS.ProtocolCode.ACK_HAND_IN_SPECIFY_TARGET_VAULT;
+                            code = BS.ProtocolCode.ACK_HAND_IN_SPECIFY_TARGET_VAULT;
                             break;
                         case 20047:
-                            _code = BS.ProtocolCode.CMD_RIGHT_SIDE_BUTTON_STATUS;
+                            code = BS.ProtocolCode.CMD_RIGHT_SIDE_BUTTON_STATUS;
                             break;
                         case 20048:
-                            _code = BS.ProtocolCode.REQ_CLICK_RIGHT_SIDE_BUTTON;
+                            code = BS.ProtocolCode.REQ_CLICK_RIGHT_SIDE_BUTTON;
                             break;
                         case 20049:
-                            _code = BS.ProtocolCode.ACK_CLICK_RIGHT_SIDE_BUTTON;
+                            code = BS.ProtocolCode.ACK_CLICK_RIGHT_SIDE_BUTTON;
                             break;
                         case 20050:
-                            _code = BS.ProtocolCode.REQ_CLOSE_RIGHT_SIDE_BUTTON;
+                            code = BS.ProtocolCode.REQ_CLOSE_RIGHT_SIDE_BUTTON;
                             break;
                         case 20051:
-                            _code = BS.ProtocolCode.ACK_CLOSE_RIGHT_SIDE_BUTTON;
+                            code = BS.ProtocolCode.ACK_CLOSE_RIGHT_SIDE_BUTTON;
                             break;
                         case 20052:
-                            _code = BS.ProtocolCode.REQ_RIGHT_SIDE_PRIVILEGE_STATUS;
+                            code = BS.ProtocolCode.REQ_RIGHT_SIDE_PRIVILEGE_STATUS;
                             break;
                         case 20053:
-                            _code = BS.ProtocolCode.ACK_RIGHT_SIDE_PRIVILEGE_STATUS;
+                            code = BS.ProtocolCode.ACK_RIGHT_SIDE_PRIVILEGE_STATUS;
                             break;
                         case 20054:
-                            _code = BS.ProtocolCode.REQ_RIGHT_SIDE_PRIVILEGE;
+                            code = BS.ProtocolCode.REQ_RIGHT_SIDE_PRIVILEGE;
                             break;
                         case 20055:
-                            _code = BS.ProtocolCode.ACK_RIGHT_SIDE_PRIVILEGE;
+                            code = BS.ProtocolCode.ACK_RIGHT_SIDE_PRIVILEGE;
                             break;
                         case 20056:
-                            _code = BS.ProtocolCode.REQ_GET_NEW_VERSION;
+                            code = BS.ProtocolCode.REQ_GET_NEW_VERSION;
                             break;
                         case 20057:
-                            _code = BS.ProtocolCode.ACK_GET_NEW_VERSION;
+                            code = BS.ProtocolCode.ACK_GET_NEW_VERSION;
                             break;
                         case 20058:
-                            _code = BS.ProtocolCode.REQ_FUND_INFO;
+                            code = BS.ProtocolCode.REQ_FUND_INFO;
                             break;
                         case 20059:
-                            _code = BS.ProtocolCode.ACK_FUND_INFO;
+                            code = BS.ProtocolCode.ACK_FUND_INFO;
                             break;
                         case 20060:
-                            _code = BS.ProtocolCode.REQ_RATE_IUSE_STATUS;
+                            code = BS.ProtocolCode.REQ_RATE_IUSE_STATUS;
                             break;
                         case 20061:
-                            _code = BS.ProtocolCode.ACK_RATE_IUSE_STATUS;
+                            code = BS.ProtocolCode.ACK_RATE_IUSE_STATUS;
                             break;
                         // 20062 maps to REQ_SETALARM while ACK_SETALARM is read from 20521. Values
                         // 20063 to 20520 are rejected.
                         case 20062:
-                            _code = BS.ProtocolCode.REQ_SETALARM;
+                            code = BS.ProtocolCode.REQ_SETALARM;
                             break;
                         case 20521:
-                            _code = BS.ProtocolCode.ACK_SETALARM;
+                            code = BS.ProtocolCode.ACK_SETALARM;
                             break;
                         case 20522:
-                            _code = BS.ProtocolCode.REQ_GETALARM;
+                            code = BS.ProtocolCode.REQ_GETALARM;
                             break;
                         case 20523:
-                            _code = BS.ProtocolCode.ACK_GETALARM;
+                            code = BS.ProtocolCode.ACK_GETALARM;
                             break;
                         case 20524:
-                            _code = BS.ProtocolCode.REQ_PUSHALARM;
+                            code = BS.ProtocolCode.REQ_PUSHALARM;
                             break;
                         case 20525:
-                            _code = BS.ProtocolCode.ACK_PUSHALARM;
+                            code = BS.ProtocolCode.ACK_PUSHALARM;
                             break;
                         case 20526:
-                            _code = BS.ProtocolCode.CMD_PUSH_PHYSICAL_POWER_ALARM;
+                            code = BS.ProtocolCode.CMD_PUSH_PHYSICAL_POWER_ALARM;
                             break;
                         // The 20601 run goes up to 20610; 20611 to 20700 are rejected.
                         case 20601:
-                            _code = BS.ProtocolCode.REQ_HEXAGRAM_TURNPLATE;
+                            code = BS.ProtocolCode.REQ_HEXAGRAM_TURNPLATE;
                             break;
                         case 20602:
-                            _code = BS.ProtocolCode.ACK_HEXAGRAM_TURNPLATE;
+                            code = BS.ProtocolCode.ACK_HEXAGRAM_TURNPLATE;
                             break;
                         case 20603:
-                            _code = BS.ProtocolCode.CMD_SEND_CAISHA_TICKET;
+                            code = BS.ProtocolCode.CMD_SEND_CAISHA_TICKET;
                             break;
                         case 20604:
-                            _code = BS.ProtocolCode.REQ_GETSPECIALTITLE;
+                            code = BS.ProtocolCode.REQ_GETSPECIALTITLE;
                             break;
                         case 20605:
-                            _code = BS.ProtocolCode.ACK_GETSPECIALTITLE;
+                            code = BS.ProtocolCode.ACK_GETSPECIALTITLE;
                             break;
                         case 20606:
-                            _code = BS.ProtocolCode.REQ_CREATE_VEST_NAME;
+                            code = BS.ProtocolCode.REQ_CREATE_VEST_NAME;
                             break;
                         case 20607:
-                            _code = BS.ProtocolCode.ACK_CREATE_VEST_NAME;
+                            code = BS.ProtocolCode.ACK_CREATE_VEST_NAME;
                             break;
                         case 20608:
-                            _code = BS.ProtocolCode.REQ_DRAW_VEST_REWARD_UP_200;
+                            code = BS.ProtocolCode.REQ_DRAW_VEST_REWARD_UP_200;
                             break;
                         case 20609:
-                            _code = BS.ProtocolCode.ACK_DRAW_VEST_REWARD_UP_200;
+                            code = BS.ProtocolCode.ACK_DRAW_VEST_REWARD_UP_200;
                             break;
                         case 20610:
-                            _code = BS.ProtocolCode.REQ_REGAIN_VEST_VAULT;
+                            code = BS.ProtocolCode.REQ_REGAIN_VEST_VAULT;
                             break;
                         // After 20610 the list continues at 20701; 20739 to 20800 are rejected.
                         case 20701:
-                            _code = BS.ProtocolCode.ACK_REGAIN_VEST_VAULT;
+                            code = BS.ProtocolCode.ACK_REGAIN_VEST_VAULT;
                             break;
                         case 20702:
-                            _code = BS.ProtocolCode.REQ_SET_NEW_PLAYER_VIP;
+                            code = BS.ProtocolCode.REQ_SET_NEW_PLAYER_VIP;
                             break;
                         case 20703:
-                            _code = BS.ProtocolCode.ACK_SET_NEW_PLAYER_VIP;
+                            code = BS.ProtocolCode.ACK_SET_NEW_PLAYER_VIP;
                             break;
                         case 20704:
-                            _code = BS.ProtocolCode.REQ_DAYLY_INBOUND;
+                            code = BS.ProtocolCode.REQ_DAYLY_INBOUND;
                             break;
                         case 20705:
-                            _code = BS.ProtocolCode.ACK_DAYLY_INBOUND;
+                            code = BS.ProtocolCode.ACK_DAYLY_INBOUND;
                             break;
                         case 20706:
-                            _code = BS.ProtocolCode.REQ_DAYLY_INBOUND_ALL;
+                            code = BS.ProtocolCode.REQ_DAYLY_INBOUND_ALL;
                             break;
                         case 20707:
-                            _code = BS.ProtocolCode.ACK_DAYLY_INBOUND_ALL;
+                            code = BS.ProtocolCode.ACK_DAYLY_INBOUND_ALL;
                             break;
                         case 20708:
-                            _code = BS.ProtocolCode.CMD_VIP_CHANGE;
+                            code = BS.ProtocolCode.CMD_VIP_CHANGE;
                             break;
                         case 20709:
-                            _code = BS.ProtocolCode.REQ_GET_PAYMENT_INFO;
+                            code = BS.ProtocolCode.REQ_GET_PAYMENT_INFO;
                             break;
                         case 20710:
-                            _code = BS.ProtocolCode.ACK_GET_PAYMENT_INFO;
+                            code = BS.ProtocolCode.ACK_GET_PAYMENT_INFO;
                             break;
                         case 20711:
-                            _code = BS.ProtocolCode.REQ_EXP_TO_BAOXIANG;
+                            code = BS.ProtocolCode.REQ_EXP_TO_BAOXIANG;
                             break;
                         case 20712:
-                            _code = BS.ProtocolCode.ACK_EXP_TO_BAOXIANG;
+                            code = BS.ProtocolCode.ACK_EXP_TO_BAOXIANG;
                             break;
                         case 20713:
-                            _code = BS.ProtocolCode.REQ_GET_PAYMENT_INFO_ZHIFUBAO;
+                            code = BS.ProtocolCode.REQ_GET_PAYMENT_INFO_ZHIFUBAO;
                             break;
                         case 20714:
-                            _code = BS.ProtocolCode.ACK_GET_PAYMENT_INFO_ZHIFUBAO;
+                            code = BS.ProtocolCode.ACK_GET_PAYMENT_INFO_ZHIFUBAO;
                             break;
                         case 20715:
-                            _code = BS.ProtocolCode.REQ_PUSH_ACTIVE_SKILL;
+                            code = BS.ProtocolCode.REQ_PUSH_ACTIVE_SKILL;
                             break;
                         case 20716:
-                            _code = BS.ProtocolCode.ACK_PUSH_ACTIVE_SKILL;
+                            code = BS.ProtocolCode.ACK_PUSH_ACTIVE_SKILL;
                             break;
                         case 20717:
-                            _code = BS.ProtocolCode.REQ_HEXAGRAM_TURNPLATE_NEW;
+                            code = BS.ProtocolCode.REQ_HEXAGRAM_TURNPLATE_NEW;
                             break;
                         case 20718:
-                            _code = BS.ProtocolCode.ACK_HEXAGRAM_TURNPLATE_NEW;
+                            code = BS.ProtocolCode.ACK_HEXAGRAM_TURNPLATE_NEW;
                             break;
                         case 20719:
-                            _code = BS.ProtocolCode.REQ_HEXAGRAM_TURNPLATE_NEW_MULT;
+                            code = BS.ProtocolCode.REQ_HEXAGRAM_TURNPLATE_NEW_MULT;
                             break;
                         case 20720:
-                            _code = BS.ProtocolCode.ACK_HEXAGRAM_TURNPLATE_NEW_MULT;
+                            code = BS.ProtocolCode.ACK_HEXAGRAM_TURNPLATE_NEW_MULT;
                             break;
                         case 20721:
-                            _code = BS.ProtocolCode.REQ_GET_HEXAGRAM_TURNPLATE_NEW_Count;
+                            code = BS.ProtocolCode.REQ_GET_HEXAGRAM_TURNPLATE_NEW_Count;
                             break;
                         case 20722:
-                            _code = BS.ProtocolCode.ACK_GET_HEXAGRAM_TURNPLATE_NEW_Count;
+                            code = BS.ProtocolCode.ACK_GET_HEXAGRAM_TURNPLATE_NEW_Count;
                             break;
                         case 20723:
-                            _code = BS.ProtocolCode.REQ_GET_HEXAGRAM_TURNPLATE_NEW_Count_Info;
+                            code = BS.ProtocolCode.REQ_GET_HEXAGRAM_TURNPLATE_NEW_Count_Info;
                             break;
                         case 20724:
-                            _code = BS.ProtocolCode.ACK_GET_HEXAGRAM_TURNPLATE_NEW_Count_Info;
+                            code = BS.ProtocolCode.ACK_GET_HEXAGRAM_TURNPLATE_NEW_Count_Info;
                             break;
                         case 20725:
-                            _code = BS.ProtocolCode.REQ_GET_HEXAGRAM_TURNPLATE_NEW_Count_Single;
+                            code = BS.ProtocolCode.REQ_GET_HEXAGRAM_TURNPLATE_NEW_Count_Single;
                             break;
                         case 20726:
-                            _code = BS.ProtocolCode.ACK_GET_HEXAGRAM_TURNPLATE_NEW_Count_Single;
+                            code = BS.ProtocolCode.ACK_GET_HEXAGRAM_TURNPLATE_NEW_Count_Single;
                             break;
                         case 20727:
-                            _code = BS.ProtocolCode.REQ_SET_NEW_FUNTION_OPEN;
+                            code = BS.ProtocolCode.REQ_SET_NEW_FUNTION_OPEN;
                             break;
                         case 20728:
-                            _code = BS.ProtocolCode.ACK_SET_NEW_FUNTION_OPEN;
+                            code = BS.ProtocolCode.ACK_SET_NEW_FUNTION_OPEN;
                             break;
                         case 20729:
-                            _code = BS.ProtocolCode.REQ_SET_NEW_FUNTION_CLOSE;
+                            code = BS.ProtocolCode.REQ_SET_NEW_FUNTION_CLOSE;
                             break;
                         case 20730:
-                            _code = BS.ProtocolCode.ACK_SET_NEW_FUNTION_CLOSE;
+                            code = BS.ProtocolCode.ACK_SET_NEW_FUNTION_CLOSE;
                             break;
                         case 20731:
-                            _code = BS.ProtocolCode.REQ_GET_NEW_FUNTION_ICONSTATE;
+                            code = BS.ProtocolCode.REQ_GET_NEW_FUNTION_ICONSTATE;
                             break;
                         case 20732:
-                            _code = BS.ProtocolCode.ACK_GET_NEW_FUNTION_ICONSTATE;
+                            code = BS.ProtocolCode.ACK_GET_NEW_FUNTION_ICONSTATE;
                             break;
                         case 20733:
-                            _code = BS.ProtocolCode.REQ_SET_OPEN_VEST;
+                            code = BS.ProtocolCode.REQ_SET_OPEN_VEST;
                             break;
                         case 20734:
-                            _code = BS.ProtocolCode.ACK_SET_OPEN_VEST;
+                            code = BS.ProtocolCode.ACK_SET_OPEN_VEST;
                             break;
                         case 20735:
-                            _code = BS.ProtocolCode.REQ_SET_CLOSE_VEST;
+                            code = BS.ProtocolCode.REQ_SET_CLOSE_VEST;
                             break;
                         case 20736:
-                            _code = BS.ProtocolCode.ACK_SET_CLOSE_VEST;
+                            code = BS.ProtocolCode.ACK_SET_CLOSE_VEST;
                             break;
                         case 20737:
-                            _code = BS.ProtocolCode.REQ_GET_OPEN_STATE;
+                            code = BS.ProtocolCode.REQ_GET_OPEN_STATE;
                             break;
                         case 20738:
-                            _code = BS.ProtocolCode.ACK_GET_OPEN_STATE;
+                            code = BS.ProtocolCode.ACK_GET_OPEN_STATE;
                             break;
                         // The 20801 run ends at 20815.
                         case 20801:
-                            _code = BS.ProtocolCode.CMD_IN_GAME_PRIVILEGE_RESPONSE;
+                            code = BS.ProtocolCode.CMD_IN_GAME_PRIVILEGE_RESPONSE;
                             break;
                         case 20802:
-                            _code = BS.ProtocolCode.REQ_SPECIAL_SIGN;
+                            code = BS.ProtocolCode.REQ_SPECIAL_SIGN;
                             break;
                         case 20803:
-                            _code = BS.ProtocolCode.ACK_SPECIAL_SIGN;
+                            code = BS.ProtocolCode.ACK_SPECIAL_SIGN;
                             break;
                         case 20804:
-                            _code = BS.ProtocolCode.REQ_GET_STARWARRIS_LEFT_TIMES;
+                            code = BS.ProtocolCode.REQ_GET_STARWARRIS_LEFT_TIMES;
                             break;
                         case 20805:
-                            _code = BS.ProtocolCode.ACK_GET_STARWARRIS_LEFT_TIMES;
+                            code = BS.ProtocolCode.ACK_GET_STARWARRIS_LEFT_TIMES;
                             break;
                         case 20806:
-                            _code = BS.ProtocolCode.REQ_USE_SPECIALTITLE;
+                            code = BS.ProtocolCode.REQ_USE_SPECIALTITLE;
                             break;
                         case 20807:
-                            _code = BS.ProtocolCode.ACK_USE_SPECIALTITLE;
+                            code = BS.ProtocolCode.ACK_USE_SPECIALTITLE;
                             break;
                         case 20808:
-                            _code = BS.ProtocolCode.REQ_GET_HAVE_BOX_COUNT;
+                            code = BS.ProtocolCode.REQ_GET_HAVE_BOX_COUNT;
                             break;
                         case 20809:
-                            _code = BS.ProtocolCode.ACK_GET_HAVE_BOX_COUNT;
+                            code = BS.ProtocolCode.ACK_GET_HAVE_BOX_COUNT;
                             break;
                         case 20810:
-                            _code = BS.ProtocolCode.REQ_GET_GUIDE_STEP_;
+                            code = BS.ProtocolCode.REQ_GET_GUIDE_STEP_;
                             break;
                         case 20811:
-                            _code = BS.ProtocolCode.ACK_GET_GUIDE_STEP;
+                            code = BS.ProtocolCode.ACK_GET_GUIDE_STEP;
                             break;
                         case 20812:
-                            _code = BS.ProtocolCode.REQ_SET_GUIDE_STEP;
+                            code = BS.ProtocolCode.REQ_SET_GUIDE_STEP;
                             break;
                         case 20813:
-                            _code = BS.ProtocolCode.ACK_SET_GUIDE_STEP;
+                            code = BS.ProtocolCode.ACK_SET_GUIDE_STEP;
                             break;
                         case 20814:
-                            _code = BS.ProtocolCode.REQ_GET_GOODLUCK_GROUPMEM;
+                            code = BS.ProtocolCode.REQ_GET_GOODLUCK_GROUPMEM;
                             break;
                         case 20815:
-                            _code = BS.ProtocolCode.ACK_GET_GOODLUCK_GROUPMEM;
+                            code = BS.ProtocolCode.ACK_GET_GOODLUCK_GROUPMEM;
                             break;
                         // 30000 maps to REQ_LEVELUP_COUNT, and ACK_LEVELUP_COUNT is read from
                         // 20901 just below. 30000 is placed here, but matching is by value, not by
                         // position.
                         case 30000:
-                            _code = BS.ProtocolCode.REQ_LEVELUP_COUNT;
+                            code = BS.ProtocolCode.REQ_LEVELUP_COUNT;
                             break;
                         // The 20901 run ends at 20928. Values 20816 to 20900 are rejected.
                         case 20901:
-                            _code = BS.ProtocolCode.ACK_LEVELUP_COUNT;
+                            code = BS.ProtocolCode.ACK_LEVELUP_COUNT;
                             break;
                         case 20902:
-                            _code = BS.ProtocolCode.CMD_NEW_GIFTS_OPEN;
+                            code = BS.ProtocolCode.CMD_NEW_GIFTS_OPEN;
                             break;
                         case 20903:
-                            _code = BS.ProtocolCode.REQ_GET_NEW_GIFTS;
+                            code = BS.ProtocolCode.REQ_GET_NEW_GIFTS;
                             break;
                         case 20904:
-                            _code = BS.ProtocolCode.ACK_GET_NEW_GIFTS;
+                            code = BS.ProtocolCode.ACK_GET_NEW_GIFTS;
                             break;
                         case 20905:
-                            _code = BS.ProtocolCode.REQ_EXCHANGE_NEW_GIFTS;
+                            code = BS.ProtocolCode.REQ_EXCHANGE_NEW_GIFTS;
                             break;
                         case 20906:
-                            _code = BS.ProtocolCode.ACK_EXCHANGE_NEW_GIFTS;
+                            code = BS.ProtocolCode.ACK_EXCHANGE_NEW_GIFTS;
                             break;
                         case 20907:
-                            _code = BS.ProtocolCode.REQ_INCREASE_NONGJI;
+                            code = BS.ProtocolCode.REQ_INCREASE_NONGJI;
                             break;
                         case 20908:
-                            _code = BS.ProtocolCode.ACK_INCREASE_NONGJI;
+                            code = BS.ProtocolCode.ACK_INCREASE_NONGJI;
                             break;
                         case 20909:
-                            _code = BS.ProtocolCode.REQ_PLAYER_SETTINGS;
+                            code = BS.ProtocolCode.REQ_PLAYER_SETTINGS;
                             break;
                         case 20910:
-                            _code = BS.ProtocolCode.ACK_PLAYER_SETTINGS;
+                            code = BS.ProtocolCode.ACK_PLAYER_SETTINGS;
                             break;
                         case 20911:
-                            _code = BS.ProtocolCode.CMD_PLAYER_SETTINGS;
+                            code = BS.ProtocolCode.CMD_PLAYER_SETTINGS;
                             break;
                         case 20912:
-                            _code = BS.ProtocolCode.REQ_PLAYER_GIFTS;
+                            code = BS.ProtocolCode.REQ_PLAYER_GIFTS;
                             break;
                         case 20913:
-                            _code = BS.ProtocolCode.ACK_PLAYER_GIFTS;
+                            code = BS.ProtocolCode.ACK_PLAYER_GIFTS;
                             break;
                         case 20914:
-                            _code = BS.ProtocolCode.REQ_PLAYER_GIFTS_CLEARSIGN;
+                            code = BS.ProtocolCode.REQ_PLAYER_GIFTS_CLEARSIGN;
                             break;
                         case 20915:
-                            _code = BS.ProtocolCode.ACK_PLAYER_GIFTS_CLEARSIGN;
+                            code = BS.ProtocolCode.ACK_PLAYER_GIFTS_CLEARSIGN;
                             break;
                         case 20916:
-                            _code = BS.ProtocolCode.REQ_SHOW_HEAD;
+                            code = BS.ProtocolCode.REQ_SHOW_HEAD;
                             break;
                         case 20917:
-                            _code = BS.ProtocolCode.ACK_SHOW_HEAD;
+                            code = BS.ProtocolCode.ACK_SHOW_HEAD;
                             break;
                         case 20918:
-                            _code = BS.ProtocolCode.REQ_LEVEL_NOVICE_CREATEROLE;
+                            code = BS.ProtocolCode.REQ_LEVEL_NOVICE_CREATEROLE;
                             break;
                         case 20919:
-                            _code = BS.ProtocolCode.ACK_LEVEL_NOVICE_CREATEROLE;
+                            code = BS.ProtocolCode.ACK_LEVEL_NOVICE_CREATEROLE;
                             break;
                         case 20920:
-                            _code = BS.ProtocolCode.REQ_BODER_SHOW_INFO;
+                            code = BS.ProtocolCode.REQ_BODER_SHOW_INFO;
                             break;
                         case 20921:
-                            _code = BS.ProtocolCode.ACK_BODER_SHOW_INFO;
+                            code = BS.ProtocolCode.ACK_BODER_SHOW_INFO;
                             break;
                         case 20922:
-                            _code = BS.ProtocolCode.REQ_SET_BODER_STATUE;
+                            code = BS.ProtocolCode.REQ_SET_BODER_STATUE;
                             break;
                         case 20923:
-                            _code = BS.ProtocolCode.ACK_SET_BODER_STATUE;
+                            code = BS.ProtocolCode.ACK_SET_BODER_STATUE;
                             break;
                         case 20924:
-                            _code = BS.ProtocolCode.REQ_GET_BODER;
+                            code = BS.ProtocolCode.REQ_GET_BODER;
                             break;
                         case 20925:
-                            _code = BS.ProtocolCode.ACK_GET_BODER;
+                            code = BS.ProtocolCode.ACK_GET_BODER;
                             break;
                         case 20926:
-                            _code = BS.ProtocolCode.REQ_SHOW_ROOM_LEVEL;
+                            code = BS.ProtocolCode.REQ_SHOW_ROOM_LEVEL;
                             break;
                         case 20927:
-                            _code = BS.ProtocolCode.ACK_SHOW_ROOM_LEVEL;
+                            code = BS.ProtocolCode.ACK_SHOW_ROOM_LEVEL;
                             break;
                         case 20928:
-                            _code = BS.ProtocolCode.CMD_LIKE;
+                            code = BS.ProtocolCode.CMD_LIKE;
                             break;
                         // 21001 to 21006 form their own run. Between 21006 and 30001, only 30000
                         // is accepted.
                         case 21001:
-                            _code = BS.ProtocolCode.REQ_WX_INVITE_GIFT;
+                            code = BS.ProtocolCode.REQ_WX_INVITE_GIFT;
                             break;
                         case 21002:
-                            _code = BS.ProtocolCode.ACK_WX_INVITE_GIFT;
+                            code = BS.ProtocolCode.ACK_WX_INVITE_GIFT;
                             break;
                         case 21003:
-                            _code = BS.ProtocolCode.REQ_PRIVILEGE_CARD_PURCHASE;
+                            code = BS.ProtocolCode.REQ_PRIVILEGE_CARD_PURCHASE;
                             break;
                         case 21004:
-                            _code = BS.ProtocolCode.ACK_PRIVILEGE_CARD_PURCHASE;
+                            code = BS.ProtocolCode.ACK_PRIVILEGE_CARD_PURCHASE;
                             break;
                         case 21005:
-                            _code = BS.ProtocolCode.REQ_EVALUATION_REWARD;
+                            code = BS.ProtocolCode.REQ_EVALUATION_REWARD;
                             break;
                         case 21006:
-                            _code = BS.ProtocolCode.ACK_EVALUATION_REWARD;
+                            code = BS.ProtocolCode.ACK_EVALUATION_REWARD;
                             break;
                         // The 30001 run ends at 30017, and the list continues at 31001. Values
                         // 30018 to 31000 are rejected.
                         case 30001:
-                            _code = BS.ProtocolCode.REQ_JIAFAN_BUY;
+                            code = BS.ProtocolCode.REQ_JIAFAN_BUY;
                             break;
                         case 30002:
-                            _code = BS.ProtocolCode.ACK_JIAFAN_BUY;
+                            code = BS.ProtocolCode.ACK_JIAFAN_BUY;
                             break;
                         case 30003:
-                            _code = BS.ProtocolCode.REQ_JIAFAN_GET;
+                            code = BS.ProtocolCode.REQ_JIAFAN_GET;
                             break;
                         case 30004:
-                            _code = BS.ProtocolCode.ACK_JIAFAN_GET;
+                            code = BS.ProtocolCode.ACK_JIAFAN_GET;
                             break;
                         case 30005:
-                            _code = BS.ProtocolCode.REQ_GET_JIAFAN_BONUS;
+                            code = BS.ProtocolCode.REQ_GET_JIAFAN_BONUS;
                             break;
                         case 30006:
-                            _code = BS.ProtocolCode.ACK_GET_JIAFAN_BONUS;
+                            code = BS.ProtocolCode.ACK_GET_JIAFAN_BONUS;
                             break;
                         case 30007:
-                            _code = BS.ProtocolCode.REQ_REWARDS_MULTIPLE;
+                            code = BS.ProtocolCode.REQ_REWARDS_MULTIPLE;
                             break;
                         case 30008:
-                            _code = BS.ProtocolCode.ACK_REWARDS_MULTIPLE;
+                            code = BS.ProtocolCode.ACK_REWARDS_MULTIPLE;
                             break;
                         case 30009:
-                            _code = BS.ProtocolCode.REQ_SET_MULTIPLE_STATUS;
+                            code = BS.ProtocolCode.REQ_SET_MULTIPLE_STATUS;
                             break;
                         case 30010:
-                            _code = BS.ProtocolCode.ACK_SET_MULTIPLE_STATUS;
+                            code = BS.ProtocolCode.ACK_SET_MULTIPLE_STATUS;
                             break;
                         case 30011:
-                            _code = BS.ProtocolCode.REQ_GET_MULTIPLE_STATUS;
+                            code = BS.ProtocolCode.REQ_GET_MULTIPLE_STATUS;
                             break;
                         case 30012:
-                            _code = BS.ProtocolCode.ACK_GET_MULTIPLE_STATUS;
+                            code = BS.ProtocolCode.ACK_GET_MULTIPLE_STATUS;
                             break;
                         case 30013:
-                            _code = BS.ProtocolCode.REQ_GET_VIP_INFO;
+                            code = BS.ProtocolCode.REQ_GET_VIP_INFO;
                             break;
                         case 30014:
-                            _code = BS.ProtocolCode.ACK_GET_VIP_INFO;
+                            code = BS.ProtocolCode.ACK_GET_VIP_INFO;
                             break;
                         case 30015:
-                            _code = BS.ProtocolCode.REQ_CLICK_STATISTICS;
+                            code = BS.ProtocolCode.REQ_CLICK_STATISTICS;
                             break;
                         case 30016:
-                            _code = BS.ProtocolCode.ACK_CLICK_STATISTICS;
+                            code = BS.ProtocolCode.ACK_CLICK_STATISTICS;
                             break;
                         case 30017:
-                            _code = BS.ProtocolCode.REQ_SEND_WORLD_EVENT;
+                            code = BS.ProtocolCode.REQ_SEND_WORLD_EVENT;
                             break;
                         // 31001 to 31028, then 32001 to 32010, then 33001 to 33020. Values between
                         // these runs are rejected.
                         case 31001:
-                            _code = BS.ProtocolCode.ACK_SEND_WORLD_EVENT;
+                            code = BS.ProtocolCode.ACK_SEND_WORLD_EVENT;
                             break;
                         case 31002:
-                            _code = BS.ProtocolCode.REQ_GET_WORLD_MAIL;
+                            code = BS.ProtocolCode.REQ_GET_WORLD_MAIL;
                             break;
                         case 31003:
-                            _code = BS.ProtocolCode.ACK_GET_WORLD_MAIL;
+                            code = BS.ProtocolCode.ACK_GET_WORLD_MAIL;
                             break;
                         case 31004:
-                            _code = BS.ProtocolCode.REQ_WORLD_MAIL_NUM;
+                            code = BS.ProtocolCode.REQ_WORLD_MAIL_NUM;
                             break;
                         case 31005:
-                            _code = BS.ProtocolCode.ACK_WORLD_MAIL_NUM;
+                            code = BS.ProtocolCode.ACK_WORLD_MAIL_NUM;
                             break;
                         case 31006:
-                            _code = BS.ProtocolCode.REQ_DELETE_WORLD_MAIL;
+                            code = BS.ProtocolCode.REQ_DELETE_WORLD_MAIL;
                             break;
                         case 31007:
-                            _code = BS.ProtocolCode.ACK_DELETE_WORLD_MAIL;
+                            code = BS.ProtocolCode.ACK_DELETE_WORLD_MAIL;
                             break;
                         case 31008:
-                            _code = BS.ProtocolCode.REQ_WORLD_BOSS_CENTER;
+                            code = BS.ProtocolCode.REQ_WORLD_BOSS_CENTER;
                             break;
                         case 31009:
-                            _code = BS.ProtocolCode.ACK_WORLD_BOSS_CENTER;
+                            code = BS.ProtocolCode.ACK_WORLD_BOSS_CENTER;
                             break;
                         case 31010:
-                            _code = BS.ProtocolCode.REQ_WORLD_BOSS_KILLER;
+                            code = BS.ProtocolCode.REQ_WORLD_BOSS_KILLER;
                             break;
                         case 31011:
-                            _code = BS.ProtocolCode.ACK_WORLD_BOSS_KILLER;
+                            code = BS.ProtocolCode.ACK_WORLD_BOSS_KILLER;
                             break;
                         case 31012:
-                            _code = BS.ProtocolCode.CMD_WORLD_BOSS_SHOP_SEARCH;
+                            code = BS.ProtocolCode.CMD_WORLD_BOSS_SHOP_SEARCH;
                             break;
                         case 31013:
-                            _code = BS.ProtocolCode.REQ_WORLD_BOSS_SHOP_BUY;
+                            code = BS.ProtocolCode.REQ_WORLD_BOSS_SHOP_BUY;
                             break;
                         case 31014:
-                            _code = BS.ProtocolCode.ACK_WORLD_BOSS_SHOP_BUY;
+                            code = BS.ProtocolCode.ACK_WORLD_BOSS_SHOP_BUY;
                             break;
                         case 31015:
-                            _code = BS.ProtocolCode.REQ_WORLD_BOSS_ENTER;
+                            code = BS.ProtocolCode.REQ_WORLD_BOSS_ENTER;
                             break;
                         case 31016:
-                            _code = BS.ProtocolCode.ACK_WORLD_BOSS_ENTER__v31016;
+                            code = BS.ProtocolCode.ACK_WORLD_BOSS_ENTER__v31016;
                             break;
                         case 31017:
-                            _code = BS.ProtocolCode.REQ_WORLD_BOSS_REVIVE;
+                            code = BS.ProtocolCode.REQ_WORLD_BOSS_REVIVE;
                             break;
                         case 31018:
-                            _code = BS.ProtocolCode.ACK_WORLD_BOSS_REVIVE;
+                            code = BS.ProtocolCode.ACK_WORLD_BOSS_REVIVE;
                             break;
                         case 31019:
-                            _code = BS.ProtocolCode.CMD_WORLD_BOSS_ERASE_SCREEN;
+                            code = BS.ProtocolCode.CMD_WORLD_BOSS_ERASE_SCREEN;
                             break;
                         case 31020:
-                            _code = BS.ProtocolCode.REQ_GET_ON_LINE_BIG_GIFTS;
+                            code = BS.ProtocolCode.REQ_GET_ON_LINE_BIG_GIFTS;
                             break;
                         case 31021:
-                            _code = BS.ProtocolCode.ACK_GET_ON_LINE_BIG_GIFTS;
+                            code = BS.ProtocolCode.ACK_GET_ON_LINE_BIG_GIFTS;
                             break;
                         case 31022:
-                            _code = BS.ProtocolCode.REQ_GET_ON_LINE_BIG_GIFTS_INFO;
+                            code = BS.ProtocolCode.REQ_GET_ON_LINE_BIG_GIFTS_INFO;
                             break;
                         case 31023:
-                            _code = BS.ProtocolCode.ACK_GET_ON_LINE_BIG_GIFTS_INFO;
+                            code = BS.ProtocolCode.ACK_GET_ON_LINE_BIG_GIFTS_INFO;
                             break;
                         case 31024:
-                            _code = BS.ProtocolCode.REQ_WORLD_BOSS_ENTER_DIFFICULTY;
+                            code = BS.ProtocolCode.REQ_WORLD_BOSS_ENTER_DIFFICULTY;
                             break;
                         case 31025:
-                            _code = BS.ProtocolCode.ACK_WORLD_BOSS_ENTER_DIFFICULTY;
+                            code = BS.ProtocolCode.ACK_WORLD_BOSS_ENTER_DIFFICULTY;
                             break;
                         case 31026:
-                            _code = BS.ProtocolCode.REQ_GET_GETSUPERSTARWAR;
+                            code = BS.ProtocolCode.REQ_GET_GETSUPERSTARWAR;
                             break;
                         case 31027:
-                            _code = BS.ProtocolCode.ACK_GET_GETSUPERSTARWAR;
+                            code = BS.ProtocolCode.ACK_GET_GETSUPERSTARWAR;
                             break;
                         case 31028:
-                            _code = BS.ProtocolCode.REQ_OPEN_SUPERSTARGATE;
+                            code = BS.ProtocolCode.REQ_OPEN_SUPERSTARGATE;
                             break;
                         // After 31028 the list continues at 32001.
                         case 32001:
-                            _code = BS.ProtocolCode.ACK_OPEN_SUPERSTARGATE;
+                            code = BS.ProtocolCode.ACK_OPEN_SUPERSTARGATE;
                             break;
                         case 32002:
-                            _code = BS.ProtocolCode.REQ_ENTER_SUPERSTARWAR;
+                            code = BS.ProtocolCode.REQ_ENTER_SUPERSTARWAR;
                             break;
                         case 32003:
-                            _code = BS.ProtocolCode.ACK_ENTER_SUPERSTARWAR;
+                            code = BS.ProtocolCode.ACK_ENTER_SUPERSTARWAR;
                             break;
                         case 32004:
-                            _code = BS.ProtocolCode.REQ_OPEN_SUPERSTARBOSS;
+                            code = BS.ProtocolCode.REQ_OPEN_SUPERSTARBOSS;
                             break;
                         case 32005:
-                            _code = BS.ProtocolCode.ACK_OPEN_SUPERSTARBOSS;
+                            code = BS.ProtocolCode.ACK_OPEN_SUPERSTARBOSS;
                             break;
                         case 32006:
-                            _code = BS.ProtocolCode.REQ_MOVE_SUPERSTARWAR;
+                            code = BS.ProtocolCode.REQ_MOVE_SUPERSTARWAR;
                             break;
                         case 32007:
-                            _code = BS.ProtocolCode.ACK_MOVE_SUPERSTARWAR;
+                            code = BS.ProtocolCode.ACK_MOVE_SUPERSTARWAR;
                             break;
                         case 32008:
-                            _code = BS.ProtocolCode.REQ_RESTART_SUPERSTARWAR;
+                            code = BS.ProtocolCode.REQ_RESTART_SUPERSTARWAR;
                             break;
                         case 32009:
-                            _code = BS.ProtocolCode.ACK_RESTART_SUPERSTARWAR;
+                            code = BS.ProtocolCode.ACK_RESTART_SUPERSTARWAR;
                             break;
                         case 32010:
-                            _code = BS.ProtocolCode.CMD_RESET_SUPERSTARBOSS;
+                            code = BS.ProtocolCode.CMD_RESET_SUPERSTARBOSS;
                             break;
                         // After 32010 the list continues at 33001.
                         case 33001:
-                            _code = BS.ProtocolCode.REQ_GET_SUPERSTAR_TOPRANK;
+                            code = BS.ProtocolCode.REQ_GET_SUPERSTAR_TOPRANK;
                             break;
                         case 33002:
-                            _code = BS.ProtocolCode.ACK_GET_SUPERSTAR_TOPRANK;
+                            code = BS.ProtocolCode.ACK_GET_SUPERSTAR_TOPRANK;
                             break;
                         case 33003:
-                            _code = BS.ProtocolCode.REQ_GET_CELEBRATION_OPEN;
+                            code = BS.ProtocolCode.REQ_GET_CELEBRATION_OPEN;
                             break;
                         case 33004:
-                            _code = BS.ProtocolCode.ACK_GET_CELEBRATION_OPEN;
+                            code = BS.ProtocolCode.ACK_GET_CELEBRATION_OPEN;
                             break;
                         case 33005:
-                            _code = BS.ProtocolCode.REQ_GET_WIZARD_OPEN;
+                            code = BS.ProtocolCode.REQ_GET_WIZARD_OPEN;
                             break;
                         case 33006:
-                            _code = BS.ProtocolCode.ACK_GET_WIZARD_OPEN;
+                            code = BS.ProtocolCode.ACK_GET_WIZARD_OPEN;
                             break;
                         case 33007:
-                            _code = BS.ProtocolCode.REQ_GET_WIZARD_CAMP;
+                            code = BS.ProtocolCode.REQ_GET_WIZARD_CAMP;
                             break;
                         case 33008:
-                            _code = BS.ProtocolCode.ACK_GET_WIZARD_CAMP;
+                            code = BS.ProtocolCode.ACK_GET_WIZARD_CAMP;
                             break;
                         case 33009:
-                            _code = BS.ProtocolCode.REQ_GET_WIZARD_SELECT_CAMP_TIMES;
+                            code = BS.ProtocolCode.REQ_GET_WIZARD_SELECT_CAMP_TIMES;
                             break;
                         case 33010:
-                            _code = BS.ProtocolCode.ACK_GET_WIZARD_SELECT_CAMP_TIMES;
+                            code = BS.ProtocolCode.ACK_GET_WIZARD_SELECT_CAMP_TIMES;
                             break;
                         case 33011:
-                            _code = BS.ProtocolCode.REQ_GET_WIZARD_SELECT_HERO_TIMES;
+                            code = BS.ProtocolCode.REQ_GET_WIZARD_SELECT_HERO_TIMES;
                             break;
                         case 33012:
-                            _code = BS.ProtocolCode.ACK_GET_WIZARD_SELECT_HERO_TIMES;
+                            code = BS.ProtocolCode.ACK_GET_WIZARD_SELECT_HERO_TIMES;
                             break;
                         case 33013:
-                            _code = BS.ProtocolCode.REQ_GET_WIZARD_SELECT_CHANG_TIMES;
+                            code = BS.ProtocolCode.REQ_GET_WIZARD_SELECT_CHANG_TIMES;
                             break;
                         case 33014:
-                            _code = BS.ProtocolCode.ACK_GET_WIZARD_SELECT_CHANG_TIMES;
+                            code = BS.ProtocolCode.ACK_GET_WIZARD_SELECT_CHANG_TIMES;
                             break;
                         case 33015:
-                            _code = BS.ProtocolCode.REQ_WIZARD_SELECT_CAMP;
+                            code = BS.ProtocolCode.REQ_WIZARD_SELECT_CAMP;
                             break;
                         case 33016:
-                            _code = BS.ProtocolCode.ACK_WIZARD_SELECT_CAMP;
+                            code = BS.ProtocolCode.ACK_WIZARD_SELECT_CAMP;
                             break;
                         case 33017:
-                            _code = BS.ProtocolCode.REQ_WIZARD_SELECT_HERO;
+                            code = BS.ProtocolCode.REQ_WIZARD_SELECT_HERO;
                             break;
                         case 33018:
-                            _code = BS.ProtocolCode.ACK_WIZARD_SELECT_HERO;
+                            code = BS.ProtocolCode.ACK_WIZARD_SELECT_HERO;
                             break;
                         case 33019:
-                            _code = BS.ProtocolCode.REQ_WIZARD_SELECT_CHANG;
+                            code = BS.ProtocolCode.REQ_WIZARD_SELECT_CHANG;
                             break;
                         case 33020:
-                            _code = BS.ProtocolCode.ACK_WIZARD_SELECT_CHANG;
+                            code = BS.ProtocolCode.ACK_WIZARD_SELECT_CHANG;
                             break;
                         // The 34001 run has gaps. 34019, 34020, 34025 and 34026 are not listed and
                         // are rejected.
                         case 34001:
-                            _code = BS.ProtocolCode.REQ_GET_WISHSTONE_INFO;
+                            code = BS.ProtocolCode.REQ_GET_WISHSTONE_INFO;
                             break;
                         case 34002:
-                            _code = BS.ProtocolCode.ACK_GET_WISHSTONE_INFO;
+                            code = BS.ProtocolCode.ACK_GET_WISHSTONE_INFO;
                             break;
                         case 34003:
-                            _code = BS.ProtocolCode.REQ_CALL_GOD;
+                            code = BS.ProtocolCode.REQ_CALL_GOD;
                             break;
                         case 34004:
-                            _code = BS.ProtocolCode.ACK_CALL_GOD;
+                            code = BS.ProtocolCode.ACK_CALL_GOD;
                             break;
                         case 34005:
-                            _code = BS.ProtocolCode.REQ_COLLECT_WISHSTONE_EXP;
+                            code = BS.ProtocolCode.REQ_COLLECT_WISHSTONE_EXP;
                             break;
                         case 34006:
-                            _code = BS.ProtocolCode.ACK_COLLECT_WISHSTONE_EXP;
+                            code = BS.ProtocolCode.ACK_COLLECT_WISHSTONE_EXP;
                             break;
                         case 34007:
-                            _code = BS.ProtocolCode.REQ_SET_BUILDING_SHOP_RMB;
+                            code = BS.ProtocolCode.REQ_SET_BUILDING_SHOP_RMB;
                             break;
                         case 34008:
-                            _code = BS.ProtocolCode.ACK_SET_BUILDING_SHOP_RMB;
+                            code = BS.ProtocolCode.ACK_SET_BUILDING_SHOP_RMB;
                             break;
                         case 34009:
-                            _code = BS.ProtocolCode.REQ_GET_WISHSTONE_REWARD_FISRST_STATE;
+                            code = BS.ProtocolCode.REQ_GET_WISHSTONE_REWARD_FISRST_STATE;
                             break;
                         case 34010:
-                            _code = BS.ProtocolCode.ACK_GET_WISHSTONE_REWARD_FISRST_STATE;
+                            code = BS.ProtocolCode.ACK_GET_WISHSTONE_REWARD_FISRST_STATE;
                             break;
                         case 34011:
-                            _code = BS.ProtocolCode.REQ_CLOSE_WISHSTONE_REWARD_FRIST;
+                            code = BS.ProtocolCode.REQ_CLOSE_WISHSTONE_REWARD_FRIST;
                             break;
                         case 34012:
-                            _code = BS.ProtocolCode.ACK_CLOSE_WISHSTONE_REWARD_FRIST;
+                            code = BS.ProtocolCode.ACK_CLOSE_WISHSTONE_REWARD_FRIST;
                             break;
                         case 34013:
-                            _code = BS.ProtocolCode.REQ_GET_GETTRANSCEND;
+                            code = BS.ProtocolCode.REQ_GET_GETTRANSCEND;
                             break;
                         case 34014:
-                            _code = BS.ProtocolCode.ACK_GET_GETTRANSCEND;
+                            code = BS.ProtocolCode.ACK_GET_GETTRANSCEND;
                             break;
                         case 34015:
-                            _code = BS.ProtocolCode.REQ_SURE_TRANSCEND;
+                            code = BS.ProtocolCode.REQ_SURE_TRANSCEND;
                             break;
                         case 34016:
-                            _code = BS.ProtocolCode.ACK_SURE_TRANSCEND;
+                            code = BS.ProtocolCode.ACK_SURE_TRANSCEND;
                             break;
                         case 34017:
-                            _code = BS.ProtocolCode.REQ_OPEN_TRANSCEND_CHILD_END;
+                            code = BS.ProtocolCode.REQ_OPEN_TRANSCEND_CHILD_END;
                             break;
                         // 34018 is followed by 34021; 34019 and 34020 are rejected.
                         case 34018:
-                            _code = BS.ProtocolCode.REQ_PUSH_TRANSCEND_FIRST;
+                            code = BS.ProtocolCode.REQ_PUSH_TRANSCEND_FIRST;
                             break;
                         case 34021:
-                            _code = BS.ProtocolCode.ACK_PUSH_TRANSCEND_FIRST;
+                            code = BS.ProtocolCode.ACK_PUSH_TRANSCEND_FIRST;
                             break;
                         case 34022:
-                            _code = BS.ProtocolCode.REQ_GET_TRANSCEND_INFO;
+                            code = BS.ProtocolCode.REQ_GET_TRANSCEND_INFO;
                             break;
                         case 34023:
-                            _code = BS.ProtocolCode.ACK_GET_TRANSCEND_INFO;
+                            code = BS.ProtocolCode.ACK_GET_TRANSCEND_INFO;
                             break;
                         case 34024:
-                            _code = BS.ProtocolCode.REQ_EXPEDITION_OPEN;
+                            code = BS.ProtocolCode.REQ_EXPEDITION_OPEN;
                             break;
                         // 34024 is followed by 34027; 34025 and 34026 are rejected.
                         case 34027:
-                            _code = BS.ProtocolCode.ACK_EXPEDITION_OPEN;
+                            code = BS.ProtocolCode.ACK_EXPEDITION_OPEN;
                             break;
                         case 34028:
-                            _code = BS.ProtocolCode.REQ_EXPEDITION_APPLY;
+                            code = BS.ProtocolCode.REQ_EXPEDITION_APPLY;
                             break;
                         case 34029:
-                            _code = BS.ProtocolCode.ACK_EXPEDITION_APPLY;
+                            code = BS.ProtocolCode.ACK_EXPEDITION_APPLY;
                             break;
                         case 34030:
-                            _code = BS.ProtocolCode.CMD_BACKHOME;
+                            code = BS.ProtocolCode.CMD_BACKHOME;
                             break;
                         case 34031:
-                            _code = BS.ProtocolCode.REQ_GET_EXPEDITION_CAN_RESET_TIMES;
+                            code = BS.ProtocolCode.REQ_GET_EXPEDITION_CAN_RESET_TIMES;
                             break;
                         case 34032:
-                            _code = BS.ProtocolCode.ACK_GET_EXPEDITION_CAN_RESET_TIMES;
+                            code = BS.ProtocolCode.ACK_GET_EXPEDITION_CAN_RESET_TIMES;
                             break;
                         case 34033:
-                            _code = BS.ProtocolCode.REQ_EXPEDITION_RESET;
+                            code = BS.ProtocolCode.REQ_EXPEDITION_RESET;
                             break;
                         case 34034:
-                            _code = BS.ProtocolCode.ACK_EXPEDITION_RESET;
+                            code = BS.ProtocolCode.ACK_EXPEDITION_RESET;
                             break;
                         case 34035:
-                            _code = BS.ProtocolCode.REQ_BACKSTORY_OPEN;
+                            code = BS.ProtocolCode.REQ_BACKSTORY_OPEN;
                             break;
                         case 34036:
-                            _code = BS.ProtocolCode.ACK_BACKSTORY_OPEN;
+                            code = BS.ProtocolCode.ACK_BACKSTORY_OPEN;
                             break;
                         case 34037:
-                            _code = BS.ProtocolCode.REQ_BACKSTORY_MOVE;
+                            code = BS.ProtocolCode.REQ_BACKSTORY_MOVE;
                             break;
                         case 34038:
-                            _code = BS.ProtocolCode.ACK_BACKSTORY_MOVE;
+                            code = BS.ProtocolCode.ACK_BACKSTORY_MOVE;
                             break;
                         case 34039:
-                            _code = BS.ProtocolCode.REQ_TAKE_BACKSTORY_BONUS;
+                            code = BS.ProtocolCode.REQ_TAKE_BACKSTORY_BONUS;
                             break;
                         case 34040:
-                            _code = BS.ProtocolCode.ACK_TAKE_BACKSTORY_BONUS;
+                            code = BS.ProtocolCode.ACK_TAKE_BACKSTORY_BONUS;
                             break;
                         case 34041:
-                            _code = BS.ProtocolCode.REQ_BACKSTORY_SWEEP;
+                            code = BS.ProtocolCode.REQ_BACKSTORY_SWEEP;
                             break;
                         case 34042:
-                            _code = BS.ProtocolCode.ACK_BACKSTORY_SWEEP;
+                            code = BS.ProtocolCode.ACK_BACKSTORY_SWEEP;
                             break;
                         case 34043:
-                            _code = BS.ProtocolCode.REQ_GET_BACKSTORY_BIG_INFO;
+                            code = BS.ProtocolCode.REQ_GET_BACKSTORY_BIG_INFO;
                             break;
                         case 34044:
-                            _code = BS.ProtocolCode.ACK_GET_BACKSTORY_BIG_INFO;
+                            code = BS.ProtocolCode.ACK_GET_BACKSTORY_BIG_INFO;
                             break;
                         case 34045:
-                            _code = BS.ProtocolCode.REQ_TAKE_BACKSTORY_BIGBONUS;
+                            code = BS.ProtocolCode.REQ_TAKE_BACKSTORY_BIGBONUS;
                             break;
                         // 34045 is the last accepted value of the 34000s. The next accepted value
                         // is 35000.
                         case 35000:
-                            _code = BS.ProtocolCode.REQ_HOSTILE_SHOW_INFO;
+                            code = BS.ProtocolCode.REQ_HOSTILE_SHOW_INFO;
                             break;
                         case 35001:
-                            _code = BS.ProtocolCode.ACK_HOSTILE_SHOW_INFO;
+                            code = BS.ProtocolCode.ACK_HOSTILE_SHOW_INFO;
                             break;
                         case 35002:
-                            _code = BS.ProtocolCode.REQ_HOSTILE_SET_MAIN;
+                            code = BS.ProtocolCode.REQ_HOSTILE_SET_MAIN;
                             break;
                         case 35003:
-                            _code = BS.ProtocolCode.ACK_HOSTILE_SET_MAIN;
+                            code = BS.ProtocolCode.ACK_HOSTILE_SET_MAIN;
                             break;
                         case 35004:
-                            _code = BS.ProtocolCode.REQ_HOSTILE_START_CHAT;
+                            code = BS.ProtocolCode.REQ_HOSTILE_START_CHAT;
                             break;
                         case 35005:
-                            _code = BS.ProtocolCode.ACK_HOSTILE_START_CHAT;
+                            code = BS.ProtocolCode.ACK_HOSTILE_START_CHAT;
                             break;
                         case 35006:
-                            _code = BS.ProtocolCode.REQ_CLICK_GIVE;
+                            code = BS.ProtocolCode.REQ_CLICK_GIVE;
                             break;
                         case 35007:
-                            _code = BS.ProtocolCode.ACK_CLICK_GIVE;
+                            code = BS.ProtocolCode.ACK_CLICK_GIVE;
                             break;
                         // 35001 to 35007 are the only values accepted from 35000 to 35999. The
                         // 36000 run ends at 36009.
                         case 36000:
-                            _code = BS.ProtocolCode.REQ_WELFARE_ONLINE_TIME;
+                            code = BS.ProtocolCode.REQ_WELFARE_ONLINE_TIME;
                             break;
                         case 36001:
-                            _code = BS.ProtocolCode.ACK_WELFARE_ONLINE_TIME;
+                            code = BS.ProtocolCode.ACK_WELFARE_ONLINE_TIME;
                             break;
                         case 36002:
-                            _code = BS.ProtocolCode.REQ_WELFARE_ONLINE_GIFT;
+                            code = BS.ProtocolCode.REQ_WELFARE_ONLINE_GIFT;
                             break;
                         case 36003:
-                            _code = BS.ProtocolCode.ACK_WELFARE_ONLINE_GIFT;
+                            code = BS.ProtocolCode.ACK_WELFARE_ONLINE_GIFT;
                             break;
                         case 36004:
-                            _code = BS.ProtocolCode.REQ_WELFARE_FREE_GIFT;
+                            code = BS.ProtocolCode.REQ_WELFARE_FREE_GIFT;
                             break;
                         case 36005:
-                            _code = BS.ProtocolCode.ACK_WELFARE_FREE_GIFT;
+                            code = BS.ProtocolCode.ACK_WELFARE_FREE_GIFT;
                             break;
                         case 36006:
-                            _code = BS.ProtocolCode.REQ_WELFARE_NEW_PLAYER_INFO;
+                            code = BS.ProtocolCode.REQ_WELFARE_NEW_PLAYER_INFO;
                             break;
                         case 36007:
-                            _code = BS.ProtocolCode.ACK_WELFARE_NEW_PLAYER_INFO;
+                            code = BS.ProtocolCode.ACK_WELFARE_NEW_PLAYER_INFO;
                             break;
                         case 36008:
-                            _code = BS.ProtocolCode.REQ_WELFARE_NEW_PLAYER_GIFT;
+                            code = BS.ProtocolCode.REQ_WELFARE_NEW_PLAYER_GIFT;
                             break;
                         case 36009:
-                            _code = BS.ProtocolCode.ACK_WELFARE_NEW_PLAYER_GIFT;
+                            code = BS.ProtocolCode.ACK_WELFARE_NEW_PLAYER_GIFT;
                             break;
                         // The 37000 run goes up to 37043. Then 37100 and 37101 follow, and 37044
                         // to 37099 are rejected.
                         case 37000:
-                            _code = BS.ProtocolCode.REQ_MAILBOX_OPEN;
+                            code = BS.ProtocolCode.REQ_MAILBOX_OPEN;
                             break;
                         case 37001:
-                            _code = BS.ProtocolCode.ACK_MAILBOX_OPEN;
+                            code = BS.ProtocolCode.ACK_MAILBOX_OPEN;
                             break;
                         case 37002:
-                            _code = BS.ProtocolCode.REQ_MAILBOX_SEND;
+                            code = BS.ProtocolCode.REQ_MAILBOX_SEND;
                             break;
                         case 37003:
-                            _code = BS.ProtocolCode.ACK_MAILBOX_SEND;
+                            code = BS.ProtocolCode.ACK_MAILBOX_SEND;
                             break;
                         case 37004:
-                            _code = BS.ProtocolCode.REQ_MAILBOX_READ;
+                            code = BS.ProtocolCode.REQ_MAILBOX_READ;
                             break;
                         case 37005:
-                            _code = BS.ProtocolCode.ACK_MAILBOX_READ;
+                            code = BS.ProtocolCode.ACK_MAILBOX_READ;
                             break;
                         case 37006:
-                            _code = BS.ProtocolCode.REQ_MAILBOX_GET_BONUS;
+                            code = BS.ProtocolCode.REQ_MAILBOX_GET_BONUS;
                             break;
                         case 37007:
-                            _code = BS.ProtocolCode.ACK_MAILBOX_GET_BONUS;
+                            code = BS.ProtocolCode.ACK_MAILBOX_GET_BONUS;
                             break;
                         case 37008:
-                            _code = BS.ProtocolCode.REQ_REPLY_LIST;
+                            code = BS.ProtocolCode.REQ_REPLY_LIST;
                             break;
                         case 37009:
-                            _code = BS.ProtocolCode.ACK_REPLY_LIST;
+                            code = BS.ProtocolCode.ACK_REPLY_LIST;
                             break;
                         case 37010:
-                            _code = BS.ProtocolCode.REQ_SENT_LIST;
+                            code = BS.ProtocolCode.REQ_SENT_LIST;
                             break;
                         case 37011:
-                            _code = BS.ProtocolCode.ACK_SENT_LIST;
+                            code = BS.ProtocolCode.ACK_SENT_LIST;
                             break;
                         case 37012:
-                            _code = BS.ProtocolCode.REQ_MAILBOX_UNREAD_MUM;
+                            code = BS.ProtocolCode.REQ_MAILBOX_UNREAD_MUM;
                             break;
                         case 37013:
-                            _code = BS.ProtocolCode.ACK_MAILBOX_UNREAD_MUM;
+                            code = BS.ProtocolCode.ACK_MAILBOX_UNREAD_MUM;
                             break;
                         case 37014:
-                            _code = BS.ProtocolCode.REQ_ADD_BACK_LIST;
+                            code = BS.ProtocolCode.REQ_ADD_BACK_LIST;
                             break;
                         case 37015:
-                            _code = BS.ProtocolCode.ACK_ADD_BACK_LIST;
+                            code = BS.ProtocolCode.ACK_ADD_BACK_LIST;
                             break;
                         case 37016:
-                            _code = BS.ProtocolCode.REQ_IGNORE_BACK_LIST;
+                            code = BS.ProtocolCode.REQ_IGNORE_BACK_LIST;
                             break;
                         case 37017:
-                            _code = BS.ProtocolCode.ACK_IGNORE_BACK_LIST;
+                            code = BS.ProtocolCode.ACK_IGNORE_BACK_LIST;
                             break;
                         case 37018:
-                            _code = BS.ProtocolCode.REQ_CLOSE__v37018;
+                            code = BS.ProtocolCode.REQ_CLOSE__v37018;
                             break;
                         case 37019:
-                            _code = BS.ProtocolCode.ACK_CLOSE;
+                            code = BS.ProtocolCode.ACK_CLOSE;
                             break;
                         case 37020:
-                            _code = BS.ProtocolCode.REQ_CS_OPEN;
+                            code = BS.ProtocolCode.REQ_CS_OPEN;
                             break;
                         case 37021:
-                            _code = BS.ProtocolCode.ACK_CS_OPEN;
+                            code = BS.ProtocolCode.ACK_CS_OPEN;
                             break;
                         case 37022:
-                            _code = BS.ProtocolCode.REQ_CS_SEND;
+                            code = BS.ProtocolCode.REQ_CS_SEND;
                             break;
                         case 37023:
-                            _code = BS.ProtocolCode.ACK_CS_SEND;
+                            code = BS.ProtocolCode.ACK_CS_SEND;
                             break;
                         case 37024:
-                            _code = BS.ProtocolCode.REQ_CS_GET_LIST;
+                            code = BS.ProtocolCode.REQ_CS_GET_LIST;
                             break;
                         case 37025:
-                            _code = BS.ProtocolCode.ACK_CS_GET_LIST;
+                            code = BS.ProtocolCode.ACK_CS_GET_LIST;
                             break;
                         case 37026:
-                            _code = BS.ProtocolCode.REQ_CS_READ;
+                            code = BS.ProtocolCode.REQ_CS_READ;
                             break;
                         case 37027:
-                            _code = BS.ProtocolCode.ACK_CS_READ;
+                            code = BS.ProtocolCode.ACK_CS_READ;
                             break;
                         case 37028:
-                            _code = BS.ProtocolCode.REQ_IPHONE_PAY_SEND;
+                            code = BS.ProtocolCode.REQ_IPHONE_PAY_SEND;
                             break;
                         case 37029:
-                            _code = BS.ProtocolCode.ACK_IPHONE_PAY_SEND;
+                            code = BS.ProtocolCode.ACK_IPHONE_PAY_SEND;
                             break;
                         case 37030:
-                            _code = BS.ProtocolCode.REQ_IPHONE_PAY_GET;
+                            code = BS.ProtocolCode.REQ_IPHONE_PAY_GET;
                             break;
                         case 37031:
-                            _code = BS.ProtocolCode.ACK_IPHONE_PAY_GET;
+                            code = BS.ProtocolCode.ACK_IPHONE_PAY_GET;
                             break;
                         case 37032:
-                            _code = BS.ProtocolCode.REQ_MAILBOX_GET_NOT_BONUS;
+                            code = BS.ProtocolCode.REQ_MAILBOX_GET_NOT_BONUS;
                             break;
                         case 37033:
-                            _code = BS.ProtocolCode.ACK_MAILBOX_GET_NOT_BONUS;
+                            code = BS.ProtocolCode.ACK_MAILBOX_GET_NOT_BONUS;
                             break;
                         case 37034:
-                            _code = BS.ProtocolCode.REQ_CS_DELETE;
+                            code = BS.ProtocolCode.REQ_CS_DELETE;
                             break;
                         case 37035:
-                            _code = BS.ProtocolCode.ACK_CS_DELETE;
+                            code = BS.ProtocolCode.ACK_CS_DELETE;
                             break;
                         case 37036:
-                            _code = BS.ProtocolCode.REQ_PAIHANG_OPEN;
+                            code = BS.ProtocolCode.REQ_PAIHANG_OPEN;
                             break;
                         case 37037:
-                            _code = BS.ProtocolCode.ACK_PAIHANG_OPEN;
+                            code = BS.ProtocolCode.ACK_PAIHANG_OPEN;
                             break;
                         case 37038:
-                            _code = BS.ProtocolCode.REQ_PAIHANG_DETAIL;
+                            code = BS.ProtocolCode.REQ_PAIHANG_DETAIL;
                             break;
                         case 37039:
-                            _code = BS.ProtocolCode.ACK_PAIHANG_DETAIL;
+                            code = BS.ProtocolCode.ACK_PAIHANG_DETAIL;
                             break;
                         case 37040:
-                            _code = BS.ProtocolCode.REQ_PAIHANG_MAP;
+                            code = BS.ProtocolCode.REQ_PAIHANG_MAP;
                             break;
                         case 37041:
-                            _code = BS.ProtocolCode.ACK_PAIHANG_MAP;
+                            code = BS.ProtocolCode.ACK_PAIHANG_MAP;
                             break;
                         case 37042:
-                            _code = BS.ProtocolCode.REQ_PAIHANG_SENMEN_DETAIL;
+                            code = BS.ProtocolCode.REQ_PAIHANG_SENMEN_DETAIL;
                             break;
                         case 37043:
-                            _code = BS.ProtocolCode.ACK_PAIHANG_SENMEN_DETAIL;
+                            code = BS.ProtocolCode.ACK_PAIHANG_SENMEN_DETAIL;
                             break;
                         case 37100:
-                            _code = BS.ProtocolCode.REQ_PLAYER_ORDER;
+                            code = BS.ProtocolCode.REQ_PLAYER_ORDER;
                             break;
                         case 37101:
-                            _code = BS.ProtocolCode.ACK_PLAYER_ORDER;
+                            code = BS.ProtocolCode.ACK_PLAYER_ORDER;
                             break;
                         // 38000 to 38013, then 38100 to 38107. Values 38014 to 38099 and 38108 to
                         // 38999 are rejected.
                         case 38000:
-                            _code = BS.ProtocolCode.REQ_SHOW_CENTER_POSITION;
+                            code = BS.ProtocolCode.REQ_SHOW_CENTER_POSITION;
                             break;
                         case 38001:
-                            _code = BS.ProtocolCode.ACK_SHOW_CENTER_POSITION;
+                            code = BS.ProtocolCode.ACK_SHOW_CENTER_POSITION;
                             break;
                         case 38002:
-                            _code = BS.ProtocolCode.REQ_YUANZHENG_HAVE_REWARD;
+                            code = BS.ProtocolCode.REQ_YUANZHENG_HAVE_REWARD;
                             break;
                         case 38003:
-                            _code = BS.ProtocolCode.ACK_YUANZHENG_OPEN;
+                            code = BS.ProtocolCode.ACK_YUANZHENG_OPEN;
                             break;
                         case 38004:
-                            _code = BS.ProtocolCode.REQ_YUANZHENG_APPLY;
+                            code = BS.ProtocolCode.REQ_YUANZHENG_APPLY;
                             break;
                         case 38005:
-                            _code = BS.ProtocolCode.ACK_YUANZHENG_APPLY;
+                            code = BS.ProtocolCode.ACK_YUANZHENG_APPLY;
                             break;
                         case 38006:
-                            _code = BS.ProtocolCode.REQ_YUANZHENG_CAMP_INFO;
+                            code = BS.ProtocolCode.REQ_YUANZHENG_CAMP_INFO;
                             break;
                         case 38007:
-                            _code = BS.ProtocolCode.ACK_YUANZHENG_CAMP_INFO;
+                            code = BS.ProtocolCode.ACK_YUANZHENG_CAMP_INFO;
                             break;
                         case 38008:
-                            _code = BS.ProtocolCode.REQ_HAND_OVER_YUANZHENG_REWARD;
+                            code = BS.ProtocolCode.REQ_HAND_OVER_YUANZHENG_REWARD;
                             break;
                         case 38009:
-                            _code = BS.ProtocolCode.ACK_HAND_OVER_YUANZHENG_REWARD;
+                            code = BS.ProtocolCode.ACK_HAND_OVER_YUANZHENG_REWARD;
                             break;
                         case 38010:
-                            _code = BS.ProtocolCode.REQ_HAND_OVER_ALL_YUANZHENG_REWARD;
+                            code = BS.ProtocolCode.REQ_HAND_OVER_ALL_YUANZHENG_REWARD;
                             break;
                         case 38011:
-                            _code = BS.ProtocolCode.ACK_HAND_OVER_ALL_YUANZHENG_REWARD;
+                            code = BS.ProtocolCode.ACK_HAND_OVER_ALL_YUANZHENG_REWARD;
                             break;
                         case 38012:
-                            _code = BS.ProtocolCode.REQ_YUANZHENG_BOSS_INFO;
+                            code = BS.ProtocolCode.REQ_YUANZHENG_BOSS_INFO;
                             break;
                         case 38013:
-                            _code = BS.ProtocolCode.ACK_YUANZHENG_BOSS_INFO;
+                            code = BS.ProtocolCode.ACK_YUANZHENG_BOSS_INFO;
                             break;
                         case 38100:
-                            _code = BS.ProtocolCode.REQ_IS_OPEN_ZHANLING;
+                            code = BS.ProtocolCode.REQ_IS_OPEN_ZHANLING;
                             break;
                         case 38101:
-                            _code = BS.ProtocolCode.ACK_IS_OPEN_ZHANLING;
+                            code = BS.ProtocolCode.ACK_IS_OPEN_ZHANLING;
                             break;
                         case 38102:
-                            _code = BS.ProtocolCode.REQ_TASK_INFO;
+                            code = BS.ProtocolCode.REQ_TASK_INFO;
                             break;
                         case 38103:
-                            _code = BS.ProtocolCode.ACK_TASK_INFO;
+                            code = BS.ProtocolCode.ACK_TASK_INFO;
                             break;
                         case 38104:
-                            _code = BS.ProtocolCode.REQ_GET_ZHANLING_BOX;
+                            code = BS.ProtocolCode.REQ_GET_ZHANLING_BOX;
                             break;
                         case 38105:
-                            _code = BS.ProtocolCode.ACK_GET_ZHANLING_BOX;
+                            code = BS.ProtocolCode.ACK_GET_ZHANLING_BOX;
                             break;
                         case 38106:
-                            _code = BS.ProtocolCode.REQ_CHANGE_NORMAL;
+                            code = BS.ProtocolCode.REQ_CHANGE_NORMAL;
                             break;
                         case 38107:
-                            _code = BS.ProtocolCode.ACK_CHANGE_NORMAL;
+                            code = BS.ProtocolCode.ACK_CHANGE_NORMAL;
                             break;
                         // The 39000s are split into runs starting at 39000, 39100, 39200, 39300
                         // and 39400. Numbers between the runs, such as 39012 or 39108, are
                         // rejected.
                         case 39000:
-                            _code = BS.ProtocolCode.REQ_UNION_OPEN;
+                            code = BS.ProtocolCode.REQ_UNION_OPEN;
                             break;
                         case 39001:
-                            _code = BS.ProtocolCode.ACK_UNION_OPEN;
+                            code = BS.ProtocolCode.ACK_UNION_OPEN;
                             break;
                         case 39002:
-                            _code = BS.ProtocolCode.REQ_UNION_CREATE;
+                            code = BS.ProtocolCode.REQ_UNION_CREATE;
                             break;
                         case 39003:
-                            _code = BS.ProtocolCode.ACK_UNION_CREATE__v39003;
+                            code = BS.ProtocolCode.ACK_UNION_CREATE__v39003;
                             break;
                         case 39004:
-                            _code = BS.ProtocolCode.REQ_UNION_MAIN;
+                            code = BS.ProtocolCode.REQ_UNION_MAIN;
                             break;
                         case 39005:
-                            _code = BS.ProtocolCode.ACK_UNION_MAIN;
+                            code = BS.ProtocolCode.ACK_UNION_MAIN;
                             break;
                         case 39006:
-                            _code = BS.ProtocolCode.REQ_UNION_MEMBER;
+                            code = BS.ProtocolCode.REQ_UNION_MEMBER;
                             break;
                         case 39007:
-                            _code = BS.ProtocolCode.ACK_UNION_MEMBER;
+                            code = BS.ProtocolCode.ACK_UNION_MEMBER;
                             break;
                         case 39008:
-                            _code = BS.ProtocolCode.REQ_UNION_RANK__v39008;
+                            code = BS.ProtocolCode.REQ_UNION_RANK__v39008;
                             break;
                         case 39009:
-                            _code = BS.ProtocolCode.ACK_UNION_RANK__v39009;
+                            code = BS.ProtocolCode.ACK_UNION_RANK__v39009;
                             break;
                         case 39010:
-                            _code = BS.ProtocolCode.REQ_UNION_PLAYER;
+                            code = BS.ProtocolCode.REQ_UNION_PLAYER;
                             break;
                         case 39011:
-                            _code = BS.ProtocolCode.ACK_UNION_PLAYER;
+                            code = BS.ProtocolCode.ACK_UNION_PLAYER;
                             break;
                         case 39100:
-                            _code = BS.ProtocolCode.REQ_UNION_LIST;
+                            code = BS.ProtocolCode.REQ_UNION_LIST;
                             break;
                         case 39101:
-                            _code = BS.ProtocolCode.ACK_UNION_LIST;
+                            code = BS.ProtocolCode.ACK_UNION_LIST;
                             break;
                         case 39102:
-                            _code = BS.ProtocolCode.REQ_UNION_APPLY;
+                            code = BS.ProtocolCode.REQ_UNION_APPLY;
                             break;
                         case 39103:
-                            _code = BS.ProtocolCode.ACK_UNION_APPLY;
+                            code = BS.ProtocolCode.ACK_UNION_APPLY;
                             break;
                         case 39104:
-                            _code = BS.ProtocolCode.REQ_UNION_LEAVE;
+                            code = BS.ProtocolCode.REQ_UNION_LEAVE;
                             break;
                         case 39105:
-                            _code = BS.ProtocolCode.ACK_UNION_LEAVE;
+                            code = BS.ProtocolCode.ACK_UNION_LEAVE;
                             break;
                         case 39106:
-                            _code = BS.ProtocolCode.REQ_UNION_CANCEL;
+                            code = BS.ProtocolCode.REQ_UNION_CANCEL;
                             break;
                         case 39107:
-                            _code = BS.ProtocolCode.ACK_UNION_CANCEL;
+                            code = BS.ProtocolCode.ACK_UNION_CANCEL;
                             break;
                         case 39200:
-                            _code = BS.ProtocolCode.REQ_UNION_CABINET;
+                            code = BS.ProtocolCode.REQ_UNION_CABINET;
                             break;
                         case 39201:
-                            _code = BS.ProtocolCode.ACK_UNION_CABINET;
+                            code = BS.ProtocolCode.ACK_UNION_CABINET;
                             break;
                         case 39202:
-                            _code = BS.ProtocolCode.REQ_UNION_DELEGATE;
+                            code = BS.ProtocolCode.REQ_UNION_DELEGATE;
                             break;
                         case 39203:
-                            _code = BS.ProtocolCode.ACK_UNION_DELEGATE;
+                            code = BS.ProtocolCode.ACK_UNION_DELEGATE;
                             break;
                         case 39300:
-                            _code = BS.ProtocolCode.REQ_GUARD_OPEN;
+                            code = BS.ProtocolCode.REQ_GUARD_OPEN;
                             break;
                         case 39301:
-                            _code = BS.ProtocolCode.ACK_GUARD_OPEN;
+                            code = BS.ProtocolCode.ACK_GUARD_OPEN;
                             break;
                         case 39302:
-                            _code = BS.ProtocolCode.REQ_GUARD_INIT;
+                            code = BS.ProtocolCode.REQ_GUARD_INIT;
                             break;
                         case 39303:
-                            _code = BS.ProtocolCode.ACK_GUARD_INIT;
+                            code = BS.ProtocolCode.ACK_GUARD_INIT;
                             break;
                         case 39304:
-                            _code = BS.ProtocolCode.REQ_GUARD_SIGNUP;
+                            code = BS.ProtocolCode.REQ_GUARD_SIGNUP;
                             break;
                         case 39305:
-                            _code = BS.ProtocolCode.ACK_GUARD_SIGNUP;
+                            code = BS.ProtocolCode.ACK_GUARD_SIGNUP;
                             break;
                         case 39306:
-                            _code = BS.ProtocolCode.CMD_WONDER_END;
+                            code = BS.ProtocolCode.CMD_WONDER_END;
                             break;
                         case 39307:
-                            _code = BS.ProtocolCode.CMD_WONDER_KILL;
+                            code = BS.ProtocolCode.CMD_WONDER_KILL;
                             break;
                         case 39400:
-                            _code = BS.ProtocolCode.REQ_CITY_LIST;
+                            code = BS.ProtocolCode.REQ_CITY_LIST;
                             break;
                         case 39401:
-                            _code = BS.ProtocolCode.ACK_CITY_LIST;
+                            code = BS.ProtocolCode.ACK_CITY_LIST;
                             break;
                         case 39402:
-                            _code = BS.ProtocolCode.REQ_COM_START_GUARD;
+                            code = BS.ProtocolCode.REQ_COM_START_GUARD;
                             break;
                         case 39403:
-                            _code = BS.ProtocolCode.ACK_COM_START_GUARD;
+                            code = BS.ProtocolCode.ACK_COM_START_GUARD;
                             break;
                         case 39404:
-                            _code = BS.ProtocolCode.REQ_COM_STOP_GUARD;
+                            code = BS.ProtocolCode.REQ_COM_STOP_GUARD;
                             break;
                         case 39405:
-                            _code = BS.ProtocolCode.ACK_COM_STOP_GUARD;
+                            code = BS.ProtocolCode.ACK_COM_STOP_GUARD;
                             break;
                         // 40001 is the only accepted value from 39406 to 40099.
                         case 40001:
-                            _code = BS.ProtocolCode.ACK_CITY_LEVEL;
+                            code = BS.ProtocolCode.ACK_CITY_LEVEL;
                             break;
                         // The 40100s to 40900s each hold a short run starting at the hundred. For
                         // example, 40106 and 40202 are rejected.
                         case 40100:
-                            _code = BS.ProtocolCode.REQ_XIAOZHAN_OPEN;
+                            code = BS.ProtocolCode.REQ_XIAOZHAN_OPEN;
                             break;
                         case 40101:
-                            _code = BS.ProtocolCode.ACK_XIAOZHAN_OPEN;
+                            code = BS.ProtocolCode.ACK_XIAOZHAN_OPEN;
                             break;
                         case 40102:
-                            _code = BS.ProtocolCode.REQ_XIAOZHAN_START;
+                            code = BS.ProtocolCode.REQ_XIAOZHAN_START;
                             break;
                         case 40103:
-                            _code = BS.ProtocolCode.ACK_XIAOZHAN_START;
+                            code = BS.ProtocolCode.ACK_XIAOZHAN_START;
                             break;
                         case 40104:
-                            _code = BS.ProtocolCode.REQ_XIAOZHAN_SWEEP;
+                            code = BS.ProtocolCode.REQ_XIAOZHAN_SWEEP;
                             break;
                         case 40105:
-                            _code = BS.ProtocolCode.ACK_XIAOZHAN_SWEEP;
+                            code = BS.ProtocolCode.ACK_XIAOZHAN_SWEEP;
                             break;
                         case 40200:
-                            _code = BS.ProtocolCode.REQ_EVERYDAY_BOSS;
+                            code = BS.ProtocolCode.REQ_EVERYDAY_BOSS;
                             break;
                         case 40201:
-                            _code = BS.ProtocolCode.ACK_EVERYDAY_BOSS;
+                            code = BS.ProtocolCode.ACK_EVERYDAY_BOSS;
                             break;
                         case 40300:
-                            _code = BS.ProtocolCode.REQ_GOLD_RIGHT_NOW;
+                            code = BS.ProtocolCode.REQ_GOLD_RIGHT_NOW;
                             break;
                         case 40301:
-                            _code = BS.ProtocolCode.ACK_GOLD_RIGHT_NOW;
+                            code = BS.ProtocolCode.ACK_GOLD_RIGHT_NOW;
                             break;
                         case 40400:
-                            _code = BS.ProtocolCode.REQ_MINE_OPEN;
+                            code = BS.ProtocolCode.REQ_MINE_OPEN;
                             break;
                         case 40401:
-                            _code = BS.ProtocolCode.ACK_MINE_OPEN;
+                            code = BS.ProtocolCode.ACK_MINE_OPEN;
                             break;
                         case 40402:
-                            _code = BS.ProtocolCode.REQ_MINE_START;
+                            code = BS.ProtocolCode.REQ_MINE_START;
                             break;
                         case 40403:
-                            _code = BS.ProtocolCode.ACK_MINE_START;
+                            code = BS.ProtocolCode.ACK_MINE_START;
                             break;
                         case 40500:
-                            _code = BS.ProtocolCode.REQ_CAPTURE_BEACON_OPEN;
+                            code = BS.ProtocolCode.REQ_CAPTURE_BEACON_OPEN;
                             break;
                         case 40501:
-                            _code = BS.ProtocolCode.ACK_CAPTURE_BEACON_OPEN;
+                            code = BS.ProtocolCode.ACK_CAPTURE_BEACON_OPEN;
                             break;
                         case 40502:
-                            _code = BS.ProtocolCode.REQ_CAPTURE_BEACON_INITIATIVE;
+                            code = BS.ProtocolCode.REQ_CAPTURE_BEACON_INITIATIVE;
                             break;
                         case 40503:
-                            _code = BS.ProtocolCode.ACK_CAPTURE_BEACON_INITIATIVE;
+                            code = BS.ProtocolCode.ACK_CAPTURE_BEACON_INITIATIVE;
                             break;
                         case 40504:
-                            _code = BS.ProtocolCode.REQ_CAPTURE_BEACON_PASSIVE;
+                            code = BS.ProtocolCode.REQ_CAPTURE_BEACON_PASSIVE;
                             break;
                         case 40505:
-                            _code = BS.ProtocolCode.ACK_CAPTURE_BEACON_PASSIVE;
+                            code = BS.ProtocolCode.ACK_CAPTURE_BEACON_PASSIVE;
                             break;
                         // 40510 and 40511 are placed before 40506 to 40509. Matching is by value,
                         // so this placement has no effect.
                         case 40510:
-                            _code = BS.ProtocolCode.REQ_CAPTURE_BEACON_RESULT;
+                            code = BS.ProtocolCode.REQ_CAPTURE_BEACON_RESULT;
                             break;
                         case 40511:
-                            _code = BS.ProtocolCode.ACK_CAPTURE_BEACON_RESULT;
+                            code = BS.ProtocolCode.ACK_CAPTURE_BEACON_RESULT;
                             break;
                         case 40506:
-                            _code = BS.ProtocolCode.CMD_CAPTURE_BEACON_END;
+                            code = BS.ProtocolCode.CMD_CAPTURE_BEACON_END;
                             break;
                         case 40507:
-                            _code = BS.ProtocolCode.CMD_CAPTURE_BEACON_BE_GUARD_ATTACK;
+                            code = BS.ProtocolCode.CMD_CAPTURE_BEACON_BE_GUARD_ATTACK;
                             break;
                         case 40508:
-                            _code = BS.ProtocolCode.REQ_CAPTURE_BEACON_COMJUDGE;
+                            code = BS.ProtocolCode.REQ_CAPTURE_BEACON_COMJUDGE;
                             break;
                         case 40509:
-                            _code = BS.ProtocolCode.ACK_CAPTURE_BEACON_COMJUDGE;
+                            code = BS.ProtocolCode.ACK_CAPTURE_BEACON_COMJUDGE;
                             break;
                         // This run starts at 40610; 40512 to 40609 are rejected.
                         case 40610:
-                            _code = BS.ProtocolCode.REQ_CROSS_MINE_LIST;
+                            code = BS.ProtocolCode.REQ_CROSS_MINE_LIST;
                             break;
                         case 40611:
-                            _code = BS.ProtocolCode.ACK_CROSS_MINE_LIST;
+                            code = BS.ProtocolCode.ACK_CROSS_MINE_LIST;
                             break;
                         case 40612:
-                            _code = BS.ProtocolCode.REQ_CROSS_MINE_START;
+                            code = BS.ProtocolCode.REQ_CROSS_MINE_START;
                             break;
                         case 40613:
-                            _code = BS.ProtocolCode.ACK_CROSS_MINE_START;
+                            code = BS.ProtocolCode.ACK_CROSS_MINE_START;
                             break;
                         case 40614:
-                            _code = BS.ProtocolCode.REQ_CROSS_MINE_HERO_LIST;
+                            code = BS.ProtocolCode.REQ_CROSS_MINE_HERO_LIST;
                             break;
                         case 40615:
-                            _code = BS.ProtocolCode.ACK_CROSS_MINE_HERO_LIST;
+                            code = BS.ProtocolCode.ACK_CROSS_MINE_HERO_LIST;
                             break;
                         case 40616:
-                            _code = BS.ProtocolCode.REQ_CROSS_MINE_ENEMY_LIST;
+                            code = BS.ProtocolCode.REQ_CROSS_MINE_ENEMY_LIST;
                             break;
                         case 40617:
-                            _code = BS.ProtocolCode.ACK_CROSS_MINE_ENEMY_LIST;
+                            code = BS.ProtocolCode.ACK_CROSS_MINE_ENEMY_LIST;
                             break;
                         case 40700:
-                            _code = BS.ProtocolCode.REQ_CHANGE_NEW_LANDS;
+                            code = BS.ProtocolCode.REQ_CHANGE_NEW_LANDS;
                             break;
                         case 40701:
-                            _code = BS.ProtocolCode.ACK_CHANGE_NEW_LANDS;
+                            code = BS.ProtocolCode.ACK_CHANGE_NEW_LANDS;
                             break;
                         case 40800:
-                            _code = BS.ProtocolCode.REQ_SALE_GIVE_RED_PACK;
+                            code = BS.ProtocolCode.REQ_SALE_GIVE_RED_PACK;
                             break;
                         case 40801:
-                            _code = BS.ProtocolCode.ACK_SALE_GIVE_RED_PACK;
+                            code = BS.ProtocolCode.ACK_SALE_GIVE_RED_PACK;
                             break;
                         case 40900:
-                            _code = BS.ProtocolCode.REQ_MEMOEY_TREE_OPEN;
+                            code = BS.ProtocolCode.REQ_MEMOEY_TREE_OPEN;
                             break;
                         case 40901:
-                            _code = BS.ProtocolCode.ACK_MEMOEY_TREE_OPEN;
+                            code = BS.ProtocolCode.ACK_MEMOEY_TREE_OPEN;
                             break;
                         // After 41001 the next accepted value is 42001.
                         case 41000:
-                            _code = BS.ProtocolCode.REQ_MEMOEY_TREE_CHARGE;
+                            code = BS.ProtocolCode.REQ_MEMOEY_TREE_CHARGE;
                             break;
                         case 41001:
-                            _code = BS.ProtocolCode.ACK_MEMOEY_TREE_CHARGE;
+                            code = BS.ProtocolCode.ACK_MEMOEY_TREE_CHARGE;
                             break;
                         case 42001:
-                            _code = BS.ProtocolCode.REQ_GROUP_SIGN_UP;
+                            code = BS.ProtocolCode.REQ_GROUP_SIGN_UP;
                             break;
                         case 42002:
-                            _code = BS.ProtocolCode.ACK_GROUP_SIGN_UP;
+                            code = BS.ProtocolCode.ACK_GROUP_SIGN_UP;
                             break;
                         case 42003:
-                            _code = BS.ProtocolCode.REQ_GROUP_INIT;
+                            code = BS.ProtocolCode.REQ_GROUP_INIT;
                             break;
                         case 42004:
-                            _code = BS.ProtocolCode.ACK_GROUP_INIT;
+                            code = BS.ProtocolCode.ACK_GROUP_INIT;
                             break;
                         case 42005:
-                            _code = BS.ProtocolCode.REQ_GROUP_CLEAR;
+                            code = BS.ProtocolCode.REQ_GROUP_CLEAR;
                             break;
                         case 42006:
-                            _code = BS.ProtocolCode.ACK_GROUP_CLEAR;
+                            code = BS.ProtocolCode.ACK_GROUP_CLEAR;
                             break;
                         case 42007:
-                            _code = BS.ProtocolCode.REQ_GROUP_BATTLE_STAT;
+                            code = BS.ProtocolCode.REQ_GROUP_BATTLE_STAT;
                             break;
                         case 42008:
-                            _code = BS.ProtocolCode.ACK_GROUP_BATTLE_STAT;
+                            code = BS.ProtocolCode.ACK_GROUP_BATTLE_STAT;
                             break;
                         // 42009 to 42012 are not listed and are rejected; the list resumes at
                         // 42013.
                         case 42013:
-                            _code = BS.ProtocolCode.REQ_GROUP_CITY_LIST;
+                            code = BS.ProtocolCode.REQ_GROUP_CITY_LIST;
                             break;
                         case 42014:
-                            _code = BS.ProtocolCode.ACK_GROUP_CITY_LIST;
+                            code = BS.ProtocolCode.ACK_GROUP_CITY_LIST;
                             break;
                         case 42015:
-                            _code = BS.ProtocolCode.REQ_GROUP_WIN_INFO;
+                            code = BS.ProtocolCode.REQ_GROUP_WIN_INFO;
                             break;
                         case 42016:
-                            _code = BS.ProtocolCode.ACK_GROUP_WIN_INFO;
+                            code = BS.ProtocolCode.ACK_GROUP_WIN_INFO;
                             break;
                         case 42017:
-                            _code = BS.ProtocolCode.REQ_GROUP_CITY_INFO;
+                            code = BS.ProtocolCode.REQ_GROUP_CITY_INFO;
                             break;
                         case 42018:
-                            _code = BS.ProtocolCode.ACK_GROUP_CITY_INFO;
+                            code = BS.ProtocolCode.ACK_GROUP_CITY_INFO;
                             break;
                         case 42019:
-                            _code = BS.ProtocolCode.REQ_GROUP_CITY_HERO_INFO;
+                            code = BS.ProtocolCode.REQ_GROUP_CITY_HERO_INFO;
                             break;
                         case 42020:
-                            _code = BS.ProtocolCode.ACK_GROUP_CITY_HERO_INFO;
+                            code = BS.ProtocolCode.ACK_GROUP_CITY_HERO_INFO;
                             break;
                         case 42021:
-                            _code = BS.ProtocolCode.ACK_GROUP_CELL_NAME;
+                            code = BS.ProtocolCode.ACK_GROUP_CELL_NAME;
                             break;
                         // The last run, 50001 to 50015. Any value above 50015 is rejected.
                         case 50001:
-                            _code = BS.ProtocolCode.REQ_CHECK_NOVICE_RED_PACK;
+                            code = BS.ProtocolCode.REQ_CHECK_NOVICE_RED_PACK;
                             break;
                         case 50002:
-                            _code = BS.ProtocolCode.ACK_CHECK_NOVICE_RED_PACK;
+                            code = BS.ProtocolCode.ACK_CHECK_NOVICE_RED_PACK;
                             break;
                         case 50003:
-                            _code = BS.ProtocolCode.REQ_EXCHANGE_NOVICE_RED_PACK;
+                            code = BS.ProtocolCode.REQ_EXCHANGE_NOVICE_RED_PACK;
                             break;
                         case 50004:
-                            _code = BS.ProtocolCode.ACK_EXCHANGE_NOVICE_RED_PACK;
+                            code = BS.ProtocolCode.ACK_EXCHANGE_NOVICE_RED_PACK;
                             break;
                         case 50005:
-                            _code = BS.ProtocolCode.REQ_OPEN_NOVICE_RED_PACK;
+                            code = BS.ProtocolCode.REQ_OPEN_NOVICE_RED_PACK;
                             break;
                         case 50006:
-                            _code = BS.ProtocolCode.ACK_OPEN_NOVICE_RED_PACK;
+                            code = BS.ProtocolCode.ACK_OPEN_NOVICE_RED_PACK;
                             break;
                         case 50007:
-                            _code = BS.ProtocolCode.REQ_GET_MAIN_LINE_TIP;
+                            code = BS.ProtocolCode.REQ_GET_MAIN_LINE_TIP;
                             break;
                         case 50008:
-                            _code = BS.ProtocolCode.ACK_GET_MAIN_LINE_TIP;
+                            code = BS.ProtocolCode.ACK_GET_MAIN_LINE_TIP;
                             break;
                         case 50009:
-                            _code = BS.ProtocolCode.REQ_GET_TEN_THOUSAND_RMB_INFO;
+                            code = BS.ProtocolCode.REQ_GET_TEN_THOUSAND_RMB_INFO;
                             break;
                         case 50010:
-                            _code = BS.ProtocolCode.ACK_GET_TEN_THOUSAND_RMB_INFO;
+                            code = BS.ProtocolCode.ACK_GET_TEN_THOUSAND_RMB_INFO;
                             break;
                         case 50011:
-                            _code = BS.ProtocolCode.CMD_PAY_REBACK;
+                            code = BS.ProtocolCode.CMD_PAY_REBACK;
                             break;
                         case 50012:
-                            _code = BS.ProtocolCode.REQ_GET_CANVAS_BONUS;
+                            code = BS.ProtocolCode.REQ_GET_CANVAS_BONUS;
                             break;
                         case 50013:
-                            _code = BS.ProtocolCode.ACK_GET_CANVAS_BONUS;
+                            code = BS.ProtocolCode.ACK_GET_CANVAS_BONUS;
                             break;
                         case 50014:
-                            _code = BS.ProtocolCode.REQ_REBACK_BUY;
+                            code = BS.ProtocolCode.REQ_REBACK_BUY;
                             break;
                         case 50015:
-                            _code = BS.ProtocolCode.ACK_REBACK_BUY;
+                            code = BS.ProtocolCode.ACK_REBACK_BUY;
                             break;
                     }
                     // Reached only after a listed value was mapped. The store happens once per
                     // occurrence of field 1, so with two occurrences the later one wins. A message
                     // without field 1 leaves instance.code as it was, which for a new object is
                     // whatever its construction set.
-                    instance.code = _code;
+                    instance.code = code;
                     break;
                 // Field 2, the guild, as a length-prefixed sub-message.
                 case 2:
                     if (instance == null)
                     {
-                        BS.AckDelegateGuild _consoleGameX = new BS.AckDelegateGuild();
-                        ProtoBuf.ProtoReader.NoteObject(_consoleGameX, source);
-                        instance = _consoleGameX;
+                        BS.AckDelegateGuild created = new BS.AckDelegateGuild();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The existing guild, possibly null, is passed in as the instance for the
                     // nested Read to fill.
@@ -1899,9 +1899,9 @@ public sealed partial class LanteTia
                 case 3:
                     if (instance == null)
                     {
-                        BS.AckDelegateGuild _consoleGameX = new BS.AckDelegateGuild();
-                        ProtoBuf.ProtoReader.NoteObject(_consoleGameX, source);
-                        instance = _consoleGameX;
+                        BS.AckDelegateGuild created = new BS.AckDelegateGuild();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The existing member, possibly null, is passed in as the instance for the
                     // nested Read to fill.
@@ -1923,9 +1923,9 @@ public sealed partial class LanteTia
         // new object registered with the reader, and the method never returns null.
         if (instance == null)
         {
-            BS.AckDelegateGuild _consoleGameX = new BS.AckDelegateGuild();
-            ProtoBuf.ProtoReader.NoteObject(_consoleGameX, source);
-            instance = _consoleGameX;
+            BS.AckDelegateGuild created = new BS.AckDelegateGuild();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         // The same object the caller passed when it was non-null. Otherwise, it is the object
         // created in the loop or just above.

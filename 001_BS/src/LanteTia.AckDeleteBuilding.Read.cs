@@ -663,7 +663,7 @@ using BS;
               // New values are appended after any entries already in the list. A field 2 that is
               // split across several occurrences, or read into a caller-supplied instance,
               // therefore accumulates rather than replacing earlier entries.
-              var tmpseqs = instance.seqs ?? new System.Collections.Generic.List<long>();
+              var seqs = instance.seqs ?? new System.Collections.Generic.List<long>();
               // Wire type String is length-delimited, the packed form of a repeated scalar field.
               // For example, the values 1 and 300 packed are 0x12 0x03 0x01 0xAC 0x02. The key is
               // 0x12 = (2 << 3) | 2, the length is 3, then come the varints 1 and 300. Both forms
@@ -674,7 +674,7 @@ using BS;
                   // then turns false exactly at the end of the block, so the loop reads every
                   // varint and nothing after them. An empty block (length 0) adds no values.
                   var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
-                  while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))tmpseqs.Add(source.ReadInt64());
+                  while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))seqs.Add(source.ReadInt64());
                   // This must receive the token returned by StartSubItem before the next header is
                   // read. Otherwise the reader stays bounded to the packed block and the outer
                   // loop cannot move past it.
@@ -686,7 +686,7 @@ using BS;
               // header only if it carries this same field number, which gathers a run of adjacent
               // entries in one pass. Any other header is left for the outer loop. For example, 1
               // and 300 unpacked are 0x10 0x01 0x10 0xAC 0x02, where 0x10 = (2 << 3) | 0.
-              do tmpseqs.Add(source.ReadInt64());while(source.TryReadFieldHeader(fieldNumber));
+              do seqs.Add(source.ReadInt64());while(source.TryReadFieldHeader(fieldNumber));
               }
               break;
             // Field numbers other than 1 and 2, including zero-valued fields from a newer schema,

@@ -22,12 +22,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
           // of its members are touched. A stream that starts with field 2 or an unknown field
           // still gets an object.
           if (null == (object) x) {
-            global::BS.AckDenyGuildMaster __obj = new global::BS.AckDenyGuildMaster();
+            global::BS.AckDenyGuildMaster created = new global::BS.AckDenyGuildMaster();
             // The new instance is recorded with the reader as soon as it is created, before any of
             // its fields are filled. Every creation path in this method does this, so keep any new
             // creation path in line with it.
-            global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
-            x = __obj;
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            x = created;
           }
           // Field 1 is a varint holding the numeric ProtocolCode. For example, 10101 is sent as
           // tag byte 0x08 followed by 0xF5 0x4E: 10101 mod 128 is 117, which is 0x75 with the
@@ -637,9 +637,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
         }
         case 2: {
           if (null == (object) x) {
-            global::BS.AckDenyGuildMaster __obj = new global::BS.AckDenyGuildMaster();
-            global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
-            x = __obj;
+            global::BS.AckDenyGuildMaster created = new global::BS.AckDenyGuildMaster();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            x = created;
           }
           // The current member is passed in, not null, so the nested read merges into it. If field
           // 2 appears twice, the second occurrence updates the member built from the first rather
@@ -651,22 +651,22 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
           // that would stay inside the member's bytes. For example, tag byte 0x12 (field 2 shifted
           // left by 3, wire type 2) is followed by a varint length and then that many bytes of
           // member data.
-          global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           // This calls the Read overload for BS.GuildMember with the current member and the same
           // reader, which at this point is limited to the member's span.
-          BS.GuildMember __newValue = Read(value, source);
-          global::ProtoBuf.ProtoReader.EndSubItem(__token, source);
+          BS.GuildMember member = Read(value, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           // Only a non-null result replaces x.member. Otherwise the member already on x is kept.
-          if (null != (object) __newValue) {
-            x.member = __newValue;
+          if (null != (object) member) {
+            x.member = member;
           }
           break;
         }
         default: {
           if (null == (object) x) {
-            global::BS.AckDenyGuildMaster __obj = new global::BS.AckDenyGuildMaster();
-            global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
-            x = __obj;
+            global::BS.AckDenyGuildMaster created = new global::BS.AckDenyGuildMaster();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            x = created;
           }
           // A field number other than 1 or 2 is copied into x's extension data instead of being
           // dropped. This lets a message from a newer sender load and keeps those bytes with the
@@ -680,9 +680,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
     // registered instance. This is why callers can rely on a non-null return even when no field
     // was present.
     if (null == (object) x) {
-      global::BS.AckDenyGuildMaster __obj = new global::BS.AckDenyGuildMaster();
-      global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
-      x = __obj;
+      global::BS.AckDenyGuildMaster created = new global::BS.AckDenyGuildMaster();
+      global::ProtoBuf.ProtoReader.NoteObject(created, source);
+      x = created;
     }
     // When the caller supplied x, this is that same object with the stream's fields merged in.
     // When the caller passed null, it is the instance created above.

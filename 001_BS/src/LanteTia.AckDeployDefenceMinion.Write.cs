@@ -1887,16 +1887,16 @@ public sealed partial class LanteTia : TypeModel
                 }
             }
         }
-        // defences is read once into tmp8. A null list writes nothing for field 2, exactly as an
+        // obj.defences is read once into defences. A null list writes nothing for field 2, exactly as an
         // empty list does, so the reader cannot tell "no placements" from "list not set". Code
         // that needs that distinction cannot carry it in this field.
-        global::System.Collections.Generic.List<global::BS.MinionPlaces> tmp8 = obj.defences;
-        if(tmp8 != null)
+        global::System.Collections.Generic.List<global::BS.MinionPlaces> defences = obj.defences;
+        if(defences != null)
         {
-            // This cast yields the same reference as tmp8; no copy of the list is made. The loop
+            // This cast yields the same reference as defences; no copy of the list is made. The loop
             // below therefore walks the list the caller still holds, so the rule about not
             // changing it during a write applies directly to the caller's object.
-            global::System.Collections.Generic.List<global::BS.MinionPlaces> tmp8Values = (global::System.Collections.Generic.List<global::BS.MinionPlaces>)tmp8;
+            global::System.Collections.Generic.List<global::BS.MinionPlaces> tmp8Values = (global::System.Collections.Generic.List<global::BS.MinionPlaces>)defences;
             // Placements are written in list order, and a reader of a repeated field sees them in
             // the same order, so index order is kept across the wire. The loop enumerates the live
             // List<T>. Adding or removing items while it runs makes the enumerator throw

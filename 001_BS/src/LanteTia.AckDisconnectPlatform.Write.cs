@@ -72,37 +72,37 @@ public sealed partial class LanteTia:TypeModel
                 ProtoWriter.WriteString(s,b);
             }
         }
-        string s0=a.googleid;
-        if(s0==null)
+        string googleid=a.googleid;
+        if(googleid==null)
         {}
         else
         {
-            if(s0!="")
+            if(googleid!="")
             {
                 ProtoWriter.WriteFieldHeader(3,WireType.String,b);
-                ProtoWriter.WriteString(s0,b);
+                ProtoWriter.WriteString(googleid,b);
             }
         }
-        string s1=a.gamecenterid;
-        if(s1==null)
+        string gamecenterid=a.gamecenterid;
+        if(gamecenterid==null)
         {}
         else
         {
-            if(s1!="")
+            if(gamecenterid!="")
             {
                 ProtoWriter.WriteFieldHeader(4,WireType.String,b);
-                ProtoWriter.WriteString(s1,b);
+                ProtoWriter.WriteString(gamecenterid,b);
             }
         }
-        string s2=a.kakaoid;
-        if(s2==null)
+        string kakaoid=a.kakaoid;
+        if(kakaoid==null)
         {}
         else
         {
-            if(s2!="")
+            if(kakaoid!="")
             {
                 ProtoWriter.WriteFieldHeader(5,WireType.String,b);
-                ProtoWriter.WriteString(s2,b);
+                ProtoWriter.WriteString(kakaoid,b);
             }
         }
         ProtoWriter.AppendExtensionData(a,b);

@@ -79,49 +79,49 @@ public sealed partial class LanteTia : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckEndArena), obj.GetType());
         }
-        var __key_code = obj.code;
+        var code = obj.code;
         // A code equal to 33006 is left out of the output entirely, so the reader falls back to
         // its default for field 1.
-        if ((int)__key_code != AckEndArenaDefaultCode)
+        if ((int)code != AckEndArenaDefaultCode)
         {
             // The field header is written before the code is checked, so an unknown code throws
             // with header 1 already in the output.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (AckEndArenaProtocolCodes.Contains((int)__key_code))
+            if (AckEndArenaProtocolCodes.Contains((int)code))
             {
-                ProtoWriter.WriteInt32((int)__key_code, writer);
+                ProtoWriter.WriteInt32((int)code, writer);
             }
             else
             {
-                ProtoWriter.ThrowEnumException(writer, __key_code);
+                ProtoWriter.ThrowEnumException(writer, code);
             }
         }
 
-        var __key_myrank = obj.myrank;
+        var myrank = obj.myrank;
         // A null sub-message writes no field at all.
-        if (__key_myrank != null)
+        if (myrank != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             // Each sub-message is length-prefixed, so every StartSubItem needs its matching
             // EndSubItem.
-            var token = ProtoWriter.StartSubItem(__key_myrank, writer);
-            Write(__key_myrank, writer);
+            var token = ProtoWriter.StartSubItem(myrank, writer);
+            Write(myrank, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        var __key_reward = obj.reward;
-        if (__key_reward != null)
+        var reward = obj.reward;
+        if (reward != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            var token = ProtoWriter.StartSubItem(__key_reward, writer);
-            Write(__key_reward, writer);
+            var token = ProtoWriter.StartSubItem(reward, writer);
+            Write(reward, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        var __key_metric = obj.metric;
-        if (__key_metric != null)
+        var metric = obj.metric;
+        if (metric != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            var token = ProtoWriter.StartSubItem(__key_metric, writer);
-            Write(__key_metric, writer);
+            var token = ProtoWriter.StartSubItem(metric, writer);
+            Write(metric, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
         // Extension data goes last, after the known fields 1 to 4.

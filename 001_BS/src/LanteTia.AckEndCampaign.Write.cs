@@ -1866,8 +1866,8 @@ public sealed partial class LanteTia : TypeModel
             // Only the reference is copied. The foreach still walks the live list, and List<T>
             // throws InvalidOperationException if the list changes during the loop, so deltas must
             // not be modified while this runs.
-            List<global::BS.RewardDelta> list7 = (obj.deltas);
-            foreach (global::BS.RewardDelta childobj8 in list7)
+            List<global::BS.RewardDelta> deltas = (obj.deltas);
+            foreach (global::BS.RewardDelta childobj8 in deltas)
             {
                 ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
                 // A token is opened and closed within a single iteration, so each delta gets its
@@ -1898,8 +1898,8 @@ public sealed partial class LanteTia : TypeModel
         {
             // Only the reference is copied, so unlockedShops must not be modified while the loop
             // runs, or List<T> throws InvalidOperationException.
-            List<global::BS.UnlockedShop> list15 = (obj.unlockedShops);
-            foreach (global::BS.UnlockedShop childobj16 in list15)
+            List<global::BS.UnlockedShop> unlockedShops = (obj.unlockedShops);
+            foreach (global::BS.UnlockedShop childobj16 in unlockedShops)
             {
                 ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
                 SubItemToken childtoken16 = ProtoWriter.StartSubItem(childobj16, dest);

@@ -18,11 +18,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     // null instance throws at GetType before any byte is written, so the caller must pass a
     // non-null message.
     if (@__type.GetType() != typeof(global::BS.AckEndChallenge)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckEndChallenge), @__type.GetType());
-    global::BS.ProtocolCode _code = @__type.code;
+    global::BS.ProtocolCode code = @__type.code;
     // Field 1 is left out entirely when the code is UpdateGoldPicItemsBought. A reader that finds
     // no field 1 must supply that member to get the same value back. The omission depends on this
     // one member, not on the number 0. PlayerInfos still writes an explicit 0.
-    if (_code != global::BS.ProtocolCode.UpdateGoldPicItemsBought)
+    if (code != global::BS.ProtocolCode.UpdateGoldPicItemsBought)
     {
         // The header goes out before the switch picks a value. If the switch reaches its default
         // and throws, the buffer already holds a field-1 header with no value after it. That
@@ -33,7 +33,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // the bytes on the wire depend only on these literals. A new enum member needs its own
         // case here, or every message carrying it throws at the default. Renumbering a literal
         // changes what existing peers decode.
-        switch((global::BS.ProtocolCode)_code)
+        switch((global::BS.ProtocolCode)code)
         {
           // Values 0 to 127 take one varint byte, so PlayerInfos goes out as 08 00 and
           // PlayerSkills as 08 01.
@@ -1803,30 +1803,30 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
           // ProtocolCode that is not a named member. It throws after the field-1 header is already
           // written, as noted above.
           default:
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, _code);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             break;
         }
     }
     // Difficulty is always written, even when it is 0. Unlike field 1, it has no omitted value.
     // With header (2 << 3) | 0 = 0x10, difficulty 3 gives 10 03. A negative int32 goes out as a
     // sign-extended ten-byte varint, so -1 costs 11 bytes with its header.
-    int _difficulty = @__type.difficulty;
+    int difficulty = @__type.difficulty;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(_difficulty, writer);
+    global::ProtoBuf.ProtoWriter.WriteInt32(difficulty, writer);
     // A null stage leaves field 3 out, so the reader sees no stage at all. A non-null stage always
     // writes its header and a length prefix, even if its own writer adds no bytes.
-    global::BS.ChallengeStage _stageinfo = @__type.stageinfo;
-    if (_stageinfo != null)
+    global::BS.ChallengeStage stageinfo = @__type.stageinfo;
+    if (stageinfo != null)
     {
       // Wire type String is the length-delimited type. The header is (3 << 3) | 2 = 0x1A.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       // The token brackets the nested message so the writer can place its byte length in front of
       // it. It must be passed to EndSubItem before the next field header is written.
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(_stageinfo, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(stageinfo, writer);
       {
         // Overload resolution on the static type ChallengeStage picks the matching Write in this
         // class, not this method.
-        Write(_stageinfo, writer);
+        Write(stageinfo, writer);
         // This runs only if the nested write returns normally. An exception there leaves the token
         // open, and the output cannot be decoded.
         ProtoWriter.EndSubItem(token, writer);
@@ -1834,35 +1834,35 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     }
     // Same pattern as field 3: a null reward leaves field 4 out. The header byte is (4 << 3) | 2 =
     // 0x22.
-    global::BS.Reward _reward = @__type.reward;
-    if (_reward != null)
+    global::BS.Reward reward = @__type.reward;
+    if (reward != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(_reward, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
       {
-        Write(_reward, writer);
+        Write(reward, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
     // Same pattern again: a null metric leaves field 5 out. The header byte is (5 << 3) | 2 =
     // 0x2A.
-    global::BS.Metric _metric = @__type.metric;
-    if (_metric != null)
+    global::BS.Metric metric = @__type.metric;
+    if (metric != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(_metric, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(metric, writer);
       {
-        Write(_metric, writer);
+        Write(metric, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
     // Null and empty lists both produce no bytes for field 6, so a reader cannot tell them apart.
-    global::System.Collections.Generic.List<int> _chapterheroes = @__type.chapterheroes;
-    if (_chapterheroes != null)
+    global::System.Collections.Generic.List<int> chapterheroes = @__type.chapterheroes;
+    if (chapterheroes != null)
     {
       // Elements go out in list order, and duplicates are kept. Changing the list from another
       // place while this loop runs makes List<T> throw mid-message.
-      foreach (int k in _chapterheroes)
+      foreach (int k in chapterheroes)
       {
         // Each element gets its own header, so the field is repeated and not packed. With header
         // (6 << 3) | 0 = 0x30, the list [5, 300] gives 30 05 30 AC 02. A negative hero id takes

@@ -1145,9 +1145,9 @@ public sealed partial class LanteTia : TypeModel
                     ProtoReader.EndSubItem(token, reader);
                     // myrank is replaced only when the nested read returns an object, so a null
                     // result leaves any earlier rank in place.
-                    global::BS.DarkArenaUserRank value_ = newval;
-                    if (value_ != null)
-                        instance.myrank = value_;
+                    global::BS.DarkArenaUserRank myrank = newval;
+                    if (myrank != null)
+                        instance.myrank = myrank;
                     // Skips the extension-data step below, as with field 1.
                     continue;
                 // Field 3 follows the same nested-message steps as field 2, with the Reward

@@ -45,9 +45,9 @@ using BS;
 						// assignment below and throw NullReferenceException.
 						if(instance == null)
 						{
-							var __typed_val = new BS.AckEndExpDungeon();
-							ProtoBuf.ProtoReader.NoteObject(__typed_val, source);
-							instance = __typed_val;
+							var created = new BS.AckEndExpDungeon();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						// The code travels as a varint on the wire. It is mapped through an
 						// explicit table rather than cast straight to the enum. So only the
@@ -669,24 +669,24 @@ using BS;
 					{
 						if(instance == null)
 						{
-							var __typed_val = new BS.AckEndExpDungeon();
-							ProtoBuf.ProtoReader.NoteObject(__typed_val, source);
-							instance = __typed_val;
+							var created = new BS.AckEndExpDungeon();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
-						int __val_phase;
+						int phase;
 						// Any int32 the wire carries is stored as is, including zero and negative
 						// values. No range is checked on the phase here.
-						__val_phase = source.ReadInt32();
-						instance.phase = __val_phase;
+						phase = source.ReadInt32();
+						instance.phase = phase;
 						break;
 					}
 					case 3:
 					{
 						if(instance == null)
 						{
-							var __typed_val = new BS.AckEndExpDungeon();
-							ProtoBuf.ProtoReader.NoteObject(__typed_val, source);
-							instance = __typed_val;
+							var created = new BS.AckEndExpDungeon();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						// The current reward is handed to the nested Read, so data from a repeated
 						// field 3, or from an instance passed in by the caller, is not discarded
@@ -700,19 +700,19 @@ using BS;
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
 						var __val_reward = Read(old_reward, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						var __typedded_val = __val_reward;
+						var reward = __val_reward;
 						// A null result leaves the previous reward untouched, so the member is
 						// never cleared to null by this path.
-						if(__typedded_val != null) instance.reward = __typedded_val;
+						if(reward != null) instance.reward = reward;
 						break;
 					}
 					case 4:
 					{
 						if(instance == null)
 						{
-							var __typed_val = new BS.AckEndExpDungeon();
-							ProtoBuf.ProtoReader.NoteObject(__typed_val, source);
-							instance = __typed_val;
+							var created = new BS.AckEndExpDungeon();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						// Same merge pattern as the reward: the existing metric goes into the
 						// nested Read, and the result replaces it only when it is not null.
@@ -723,17 +723,17 @@ using BS;
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
 						var __val_metric = Read(old_metric, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						var __typedded_val = __val_metric;
-						if(__typedded_val != null) instance.metric = __typedded_val;
+						var metric = __val_metric;
+						if(metric != null) instance.metric = metric;
 						break;
 					}
 					default:
 					{
 						if(instance == null)
 						{
-							var __typed_val = new BS.AckEndExpDungeon();
-							ProtoBuf.ProtoReader.NoteObject(__typed_val, source);
-							instance = __typed_val;
+							var created = new BS.AckEndExpDungeon();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						// Field numbers other than 1 to 4 are copied into the instance's extension
 						// storage rather than skipped. Writing the object back out can then
@@ -751,9 +751,9 @@ using BS;
 			// default values.
 			if(instance == null)
 			{
-				var __typed_val = new BS.AckEndExpDungeon();
-				ProtoBuf.ProtoReader.NoteObject(__typed_val, source);
-				instance = __typed_val;
+				var created = new BS.AckEndExpDungeon();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			// When the caller passed an instance, this is that same object, now updated, not a
 			// copy.

@@ -22,12 +22,12 @@ public sealed partial class LanteTia : TypeModel
 		if (obj.GetType() != typeof(global::BS.AckEndExpDungeon)) TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckEndExpDungeon), obj.GetType());
 		// The code is read once into a local, so the skip test and the switch below both see the
 		// same value.
-		global::BS.ProtocolCode _code = obj.code;
+		global::BS.ProtocolCode code = obj.code;
 		// WardFlagResetPosition acts as the value that is never written. When the code equals it,
 		// field 1 is absent from the output, with neither a header nor a value. A reader decodes
 		// it back only if it assumes that same member when field 1 is missing. The test compares
 		// against this member and not against zero, so CsNone, which maps to 0, is still written.
-		if (_code != global::BS.ProtocolCode.WardFlagResetPosition) {
+		if (code != global::BS.ProtocolCode.WardFlagResetPosition) {
 		// The header goes out before the switch picks a number. If the switch throws on an
 		// unmapped code, dest already ends in a field-1 header with no value after it. The header
 		// byte is (1 << 3) | 0 = 0x08.
@@ -38,7 +38,7 @@ public sealed partial class LanteTia : TypeModel
 		// the default and throws. Changing a number already in use changes what existing readers
 		// decode. The cases are not in numeric order, so check the whole switch before picking a
 		// number for a new case.
-		switch (_code)
+		switch (code)
 		{
 			// CsNone is written as 0, which gives the two bytes 0x08 0x00. Each case writes
 			// exactly one varint and breaks. Wire numbers 0 to 127 take one varint byte, 128 to
@@ -1255,7 +1255,7 @@ public sealed partial class LanteTia : TypeModel
 			// number cast to ProtocolCode that matches no declared member. The field-1 header is
 			// already in dest at that point.
 			default:
-			{ProtoBuf.ProtoWriter.ThrowEnumException(dest, _code); break; } } }
+			{ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break; } } }
 		// The phase is always written, even when it is zero, unlike the code. It is cast straight
 		// to int with no mapping table, so the wire carries the enum's underlying value.
 		// Renumbering the phase enum therefore changes what readers decode. A negative value goes
@@ -1266,11 +1266,11 @@ public sealed partial class LanteTia : TypeModel
 		// entirely and writes no empty message. StartSubItem and EndSubItem bracket the nested
 		// Write so that the length prefix covers exactly the reward's bytes. The token from
 		// StartSubItem must go to the matching EndSubItem. The header byte is (3 << 3) | 2 = 0x1A.
-		if (obj.reward != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken value__ = ProtoBuf.ProtoWriter.StartSubItem(obj.reward, dest); Write(obj.reward, dest); ProtoBuf.ProtoWriter.EndSubItem(value__, dest); }
+		if (obj.reward != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.reward, dest); Write(obj.reward, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
 		// The metric follows the same null rule and length-prefix bracketing as the reward, as
 		// field 4. It comes after field 3, which keeps the fields in ascending order. The header
 		// byte is (4 << 3) | 2 = 0x22.
-		if (obj.metric != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken value__ = ProtoBuf.ProtoWriter.StartSubItem(obj.metric, dest); Write(obj.metric, dest); ProtoBuf.ProtoWriter.EndSubItem(value__, dest); }
+		if (obj.metric != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.metric, dest); Write(obj.metric, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
 		// Runs last, after fields 1 to 4. It writes back any extension data the object carries, so
 		// fields this writer does not know are kept after the known ones.
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

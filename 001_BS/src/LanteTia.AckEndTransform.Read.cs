@@ -1896,13 +1896,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // Reading any further field of this message before this call would read
                         // inside the nested record's bounds.
                         ProtoReader.EndSubItem(token, reader);
-                        BS.SoulShop obj2 = item;
+                        BS.SoulShop soulshop = item;
                         // The field is replaced only when the overload returns a record. A null
                         // result keeps whatever soulshop already held, including one set by an
                         // earlier field 2 in the same message.
-                        if (obj2 != null)
+                        if (soulshop != null)
                         {
-                            obj.soulshop = obj2;
+                            obj.soulshop = soulshop;
                         }
                         continue;
                     }

@@ -67,9 +67,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.SubItemToken token_item;
 			if (num == 1) {
 				if (obj == null) {
-					global::BS.AckEquipGear obj6 = new global::BS.AckEquipGear();
-					global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-					obj = obj6;
+					global::BS.AckEquipGear created = new global::BS.AckEquipGear();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				int num2 = source.ReadInt32();
 				if (IsKnownProtocolCode_AckEquipGearRead(num2)) {
@@ -81,9 +81,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 				obj.code = field_code;
 			} else if (num == 2) {
 				if (obj == null) {
-					global::BS.AckEquipGear obj5 = new global::BS.AckEquipGear();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-					obj = obj5;
+					global::BS.AckEquipGear created = new global::BS.AckEquipGear();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				global::BS.EquippedItem equippedItem = obj.item;
 				// StartSubItem and EndSubItem bracket the nested message; EndSubItem must follow
@@ -98,9 +98,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 				}
 			} else if (num == 3) {
 				if (obj == null) {
-					global::BS.AckEquipGear obj4 = new global::BS.AckEquipGear();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-					obj = obj4;
+					global::BS.AckEquipGear created = new global::BS.AckEquipGear();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				global::BS.CharacterBattlePoint characterBattlePoint = obj.character;
 				token_item = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -111,9 +111,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 				}
 			} else if (num == 4) {
 				if (obj == null) {
-					global::BS.AckEquipGear obj3 = new global::BS.AckEquipGear();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-					obj = obj3;
+					global::BS.AckEquipGear created = new global::BS.AckEquipGear();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				global::BS.Gear gear = obj.gear;
 				token_item = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -124,9 +124,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 				}
 			} else {
 				if (obj == null) {
-					global::BS.AckEquipGear obj2 = new global::BS.AckEquipGear();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					global::BS.AckEquipGear created = new global::BS.AckEquipGear();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				// Unrecognised fields are stored on the object rather than dropped.
 				source.AppendExtensionData(obj);
@@ -134,9 +134,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 		}
 		// An empty message still yields a new, registered instance, never null.
 		if (obj == null) {
-			global::BS.AckEquipGear obj8 = new global::BS.AckEquipGear();
-			global::ProtoBuf.ProtoReader.NoteObject(obj8, source);
-			obj = obj8;
+			global::BS.AckEquipGear created = new global::BS.AckEquipGear();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}

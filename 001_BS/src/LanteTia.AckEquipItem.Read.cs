@@ -68,10 +68,10 @@ public sealed partial class LanteTia : TypeModel
                     ProtoReader.NoteObject(item, reader);
                     message = item;
                 }
-                List<CharacterBattlePoint> list2 = message.characters;
-                if (list2 == null)
+                List<CharacterBattlePoint> characters = message.characters;
+                if (characters == null)
                 {
-                    list2 = new List<CharacterBattlePoint>();
+                    characters = new List<CharacterBattlePoint>();
                 }
                 int fieldNumber = reader.FieldNumber;
                 // Repeated entries sharing this field number are read in one pass. Entries that
@@ -81,7 +81,7 @@ public sealed partial class LanteTia : TypeModel
                     SubItemToken token2 = ProtoReader.StartSubItem(reader);
                     CharacterBattlePoint character = Read((CharacterBattlePoint)null, reader);
                     ProtoReader.EndSubItem(token2, reader);
-                    list2.Add(character);
+                    characters.Add(character);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));
             }

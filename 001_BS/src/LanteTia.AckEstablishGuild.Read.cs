@@ -31,12 +31,12 @@ public sealed partial class LanteTia
                         // nothing is created.
                         if (instance == null)
                         {
-                            global::BS.AckEstablishGuild obj2 = new global::BS.AckEstablishGuild();
+                            global::BS.AckEstablishGuild created = new global::BS.AckEstablishGuild();
                             // The new object is registered with the reader before any field is
                             // stored in it. This lets reference-tracked reads that run later in
                             // the same stream resolve to this instance.
-                            global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                            instance = obj2;
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         int value = source.ReadInt32();
                         // Only the values listed below are accepted, and each maps one-to-one onto
@@ -1793,18 +1793,18 @@ public sealed partial class LanteTia
                     case 2:
                         if (instance == null)
                         {
-                            global::BS.AckEstablishGuild obj3 = new global::BS.AckEstablishGuild();
-                            global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                            instance = obj3;
+                            global::BS.AckEstablishGuild created = new global::BS.AckEstablishGuild();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        var __key0 = instance.guild;
+                        var guild = instance.guild;
                         // For a length-prefixed sub-message the tag byte is 0x12 (field 2 << 3 |
                         // wire type 2). The length that follows bounds the nested Read.
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // The current `guild` is passed in, so a second field 2 in the same reply
                         // merges into the existing object rather than replacing it. This follows
                         // protobuf's rule for repeated singular sub-messages.
-                        global::BS.Guild object0 = Read(__key0, source);
+                        global::BS.Guild object0 = Read(guild, source);
                         // Every StartSubItem must be paired with EndSubItem using the same token.
                         // Without the pair the reader's bounds stay at the nested message, and the
                         // fields after it are read inside the wrong limits.
@@ -1819,15 +1819,15 @@ public sealed partial class LanteTia
                     case 3:
                         if (instance == null)
                         {
-                            global::BS.AckEstablishGuild obj4 = new global::BS.AckEstablishGuild();
-                            global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-                            instance = obj4;
+                            global::BS.AckEstablishGuild created = new global::BS.AckEstablishGuild();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        var __key1 = instance.member;
+                        var member = instance.member;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Field 3 is read the same way as field 2. A repeated occurrence merges
                         // into the existing `member`, and a null result keeps it.
-                        global::BS.GuildMember object1 = Read(__key1, source);
+                        global::BS.GuildMember object1 = Read(member, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         if (object1 != null)
                         {
@@ -1837,15 +1837,15 @@ public sealed partial class LanteTia
                     case 4:
                         if (instance == null)
                         {
-                            global::BS.AckEstablishGuild obj5 = new global::BS.AckEstablishGuild();
-                            global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-                            instance = obj5;
+                            global::BS.AckEstablishGuild created = new global::BS.AckEstablishGuild();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        var __key2 = instance.resource;
+                        var resource = instance.resource;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Field 4 is read the same way. It merges into the existing `resource`,
                         // and a null result keeps it.
-                        global::BS.Resource object2 = Read(__key2, source);
+                        global::BS.Resource object2 = Read(resource, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         if (object2 != null)
                         {
@@ -1855,15 +1855,15 @@ public sealed partial class LanteTia
                     case 5:
                         if (instance == null)
                         {
-                            global::BS.AckEstablishGuild obj6 = new global::BS.AckEstablishGuild();
-                            global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-                            instance = obj6;
+                            global::BS.AckEstablishGuild created = new global::BS.AckEstablishGuild();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        var __key3 = instance.metric;
+                        var metric = instance.metric;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Field 5 is read the same way. It merges into the existing `metric`, and
                         // a null result keeps it.
-                        global::BS.Metric object3 = Read(__key3, source);
+                        global::BS.Metric object3 = Read(metric, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         if (object3 != null)
                         {
@@ -1875,9 +1875,9 @@ public sealed partial class LanteTia
                 // need creating before its extension data is stored.
                 if (instance == null)
                 {
-                    global::BS.AckEstablishGuild obj7 = new global::BS.AckEstablishGuild();
-                    global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-                    instance = obj7;
+                    global::BS.AckEstablishGuild created = new global::BS.AckEstablishGuild();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 // Any field number other than 1 to 5 ends up here. AppendExtensionData consumes
                 // the field's payload and keeps its raw bytes on the instance, so a reply from a
@@ -1889,9 +1889,9 @@ public sealed partial class LanteTia
             // rather than null.
             if (instance == null)
             {
-                global::BS.AckEstablishGuild obj8 = new global::BS.AckEstablishGuild();
-                global::ProtoBuf.ProtoReader.NoteObject(obj8, source);
-                instance = obj8;
+                global::BS.AckEstablishGuild created = new global::BS.AckEstablishGuild();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }

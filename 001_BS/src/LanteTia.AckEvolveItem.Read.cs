@@ -3032,9 +3032,9 @@ using BS;
                         {
                             if (instance == null)
                             {
-                                global::BS.AckEvolveItem obj2 = new global::BS.AckEvolveItem();
-                                global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                                instance = obj2;
+                                global::BS.AckEvolveItem created = new global::BS.AckEvolveItem();
+                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                instance = created;
                             }
                             // The current updateditem is handed to the nested reader so the
                             // incoming fields are merged into it. A second field 2 in the same
@@ -3066,9 +3066,9 @@ using BS;
                         {
                             if (instance == null)
                             {
-                                global::BS.AckEvolveItem obj3 = new global::BS.AckEvolveItem();
-                                global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                                instance = obj3;
+                                global::BS.AckEvolveItem created = new global::BS.AckEvolveItem();
+                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                instance = created;
                             }
                             // When the instance already holds a list, new entries go after its
                             // current contents. They are never merged into existing Material
@@ -3105,9 +3105,9 @@ using BS;
                         {
                             if (instance == null)
                             {
-                                global::BS.AckEvolveItem obj4 = new global::BS.AckEvolveItem();
-                                global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-                                instance = obj4;
+                                global::BS.AckEvolveItem created = new global::BS.AckEvolveItem();
+                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                instance = created;
                             }
                             // As with updateditem, the current resource is passed in so a repeated
                             // field 4 updates it instead of replacing it. Field 4 is
@@ -3128,9 +3128,9 @@ using BS;
                         {
                             if (instance == null)
                             {
-                                global::BS.AckEvolveItem obj5 = new global::BS.AckEvolveItem();
-                                global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-                                instance = obj5;
+                                global::BS.AckEvolveItem created = new global::BS.AckEvolveItem();
+                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                instance = created;
                             }
                             // The current metric is passed in for merging in the same way. Field 5
                             // is length-prefixed and its header byte is 0x2A.
@@ -3152,9 +3152,9 @@ using BS;
                             // is attached to it.
                             if (instance == null)
                             {
-                                global::BS.AckEvolveItem obj6 = new global::BS.AckEvolveItem();
-                                global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-                                instance = obj6;
+                                global::BS.AckEvolveItem created = new global::BS.AckEvolveItem();
+                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                instance = created;
                             }
                             // AppendExtensionData stores the raw field in the instance's extension
                             // data, so a field number this reader does not handle is kept rather
@@ -3171,9 +3171,9 @@ using BS;
             // empty message comes back unchanged.
             if (instance == null)
             {
-                global::BS.AckEvolveItem obj7 = new global::BS.AckEvolveItem();
-                global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-                instance = obj7;
+                global::BS.AckEvolveItem created = new global::BS.AckEvolveItem();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             // This is the object the fields were merged into, so a caller that passed an instance
             // gets that same instance back.

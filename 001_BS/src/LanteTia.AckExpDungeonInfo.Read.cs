@@ -1825,13 +1825,13 @@ obj = newobj; }
 BS.ExpDungeonInfo tmp163 = obj.info;
 // StartSubItem limits the reader to the bytes of the nested message. The token it returns must be
 // given back to EndSubItem after the nested read, or the outer loop resumes at the wrong position.
-ProtoBuf.SubItemToken sub163 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 // This resolves to the LanteTia.Read overload for BS.ExpDungeonInfo. It stops when its own
 // ReadFieldHeader reaches the sub-item boundary.
 BS.ExpDungeonInfo tmp164 = LanteTia.Read(tmp163, source);
 // EndSubItem restores the outer message's limits, and it must run before the next field header is
 // read.
-global::ProtoBuf.ProtoReader.EndSubItem(sub163, source);
+global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 global::BS.ExpDungeonInfo args163 = tmp164;
 // obj.info is replaced only by a non-null result, so a null return leaves the earlier value in
 // place.

@@ -30,7 +30,7 @@ public sealed partial class LanteTia : TypeModel
 	
 		// The code is read into a local once, so the default check and the switch both see the
 		// same value.
-		BS.ProtocolCode _field_code = obj.code;
+		BS.ProtocolCode code = obj.code;
 		// The value 39303 is the protocol's default for this field, so nothing is written for it,
 		// not even the header. A reader that finds field 1 absent fills in the same default, so
 		// the round trip comes back exact. If the two sides ever disagree on this constant, a
@@ -38,7 +38,7 @@ public sealed partial class LanteTia : TypeModel
 		// bytes per message: one header byte plus three varint bytes, since 39303 is above 16383.
 		// The comparison runs before any write, so a default value produces no output and no
 		// exception.
-		if (_field_code != ((global::BS.ProtocolCode)39303)) {
+		if (code != ((global::BS.ProtocolCode)39303)) {
 			// The field header goes out before the switch has checked the value. If the default
 			// branch throws, field 1 already has its header in the writer and no value after it.
 			// The output of a failed call is therefore a truncated message and must be thrown
@@ -51,7 +51,7 @@ public sealed partial class LanteTia : TypeModel
 			// throws, so this list has to grow with the enum. The order of the cases has no effect
 			// on which branch runs, which is why some labels are out of numeric order. C# rejects
 			// a duplicate case label at compile time, so no code can be listed twice.
-			switch (_field_code) {
+			switch (code) {
 				// Codes 0 to 21 are below 128 and fit in a single varint byte, so the whole field
 				// is two bytes; code 12, for example, goes out as 08 0C. Zero is written here like
 				// any other code because the omitted default is 39303, not 0. A zero code is
@@ -1808,7 +1808,7 @@ public sealed partial class LanteTia : TypeModel
 				// is clamped or swapped for a fallback code. The field 1 header is already written
 				// by this point, so the writer holds an incomplete message after the throw.
 				default:
-					ProtoWriter.ThrowEnumException(writer, (object)_field_code);
+					ProtoWriter.ThrowEnumException(writer, (object)code);
 					break;
 			}
 		}
@@ -1816,8 +1816,8 @@ public sealed partial class LanteTia : TypeModel
 		// A null list and an empty list both produce no field 2 entries. A reader gets identical
 		// bytes for both and cannot tell them apart, so code reading the reply has to treat them
 		// the same.
-		System.Collections.Generic.List<BS.AccumulationEventInfo> _field_events = obj.events;
-		if (_field_events != null)
+		System.Collections.Generic.List<BS.AccumulationEventInfo> events = obj.events;
+		if (events != null)
 		{
 			// List<T>.Enumerator is a struct that checks the list's version on each MoveNext. If
 			// the list changes while this loop runs, MoveNext throws InvalidOperationException and
@@ -1839,7 +1839,7 @@ public sealed partial class LanteTia : TypeModel
 				// matching EndSubItem, in nesting order, before the next field starts. The prefix
 				// is itself a varint: a 100-byte element needs a one-byte prefix, a 200-byte
 				// element needs two.
-				SubItemToken _token_events = ProtoWriter.StartSubItem((object)item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
 				// The element is written by the overload for its own type, inside the region
 				// opened above. Its field numbers belong to its own message, so they cannot clash
 				// with fields 1 and 2 of this reply.
@@ -1847,7 +1847,7 @@ public sealed partial class LanteTia : TypeModel
 				// EndSubItem fixes the length prefix of the region opened above. If anything
 				// throws between StartSubItem and EndSubItem, the region stays open and the
 				// writer's output cannot be used after that.
-				ProtoWriter.EndSubItem(_token_events, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 	

@@ -22,7 +22,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.AckGetArenaHistory(), reader);
-                    var tmp0 = obj.history ?? new System.Collections.Generic.List<global::BS.ArenaHistory>();
+                    var history = obj.history ?? new System.Collections.Generic.List<global::BS.ArenaHistory>();
                     var tmp0Handled = field;
                     // Consecutive field-2 entries are read here in one run; a later, separated run
                     // comes back into this case.
@@ -31,7 +31,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var item = Read((global::BS.ArenaHistory)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        tmp0.Add(item);
+                        history.Add(item);
                     } while (reader.TryReadFieldHeader(tmp0Handled));
                     break;
                 default:

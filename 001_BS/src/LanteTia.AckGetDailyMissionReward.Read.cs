@@ -20,12 +20,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 					// obj is created lazily on the first field. Every case repeats this check
 					// because any field number may arrive first.
 					if (obj == null)  {
-						BS.AckGetDailyMissionReward obj2 = new BS.AckGetDailyMissionReward();
+						BS.AckGetDailyMissionReward created = new BS.AckGetDailyMissionReward();
 						// Registers the new instance with the reader before any of its fields are
 						// filled. protobuf-net uses this registration for reference tracking, so
 						// it must happen once per created object and before nested reads.
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					int num2;
 					// The wire value is a plain Int32, and each case maps it to a ProtocolCode
@@ -2361,9 +2361,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 				// Field 2 holds the updated DailyMission as a nested message.
 				case 2: {
 					if (obj == null) {
-						BS.AckGetDailyMissionReward obj3 = new BS.AckGetDailyMissionReward();
-						ProtoBuf.ProtoReader.NoteObject(obj3, source);
-						obj = obj3;
+						BS.AckGetDailyMissionReward created = new BS.AckGetDailyMissionReward();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					// objarr starts as the current mission, which may be null. The nested Read
 					// then creates a DailyMission or fills the existing one.
@@ -2392,9 +2392,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 				// Field 3 holds the granted Reward as a nested message.
 				case 3: {
 					if (obj == null) {
-						BS.AckGetDailyMissionReward obj4 = new BS.AckGetDailyMissionReward();
-						ProtoBuf.ProtoReader.NoteObject(obj4, source);
-						obj = obj4;
+						BS.AckGetDailyMissionReward created = new BS.AckGetDailyMissionReward();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					// Same pattern as field 2: the current obj.reward is handed to the Reward
 					// overload of Read so that repeated field 3 entries merge. The property is
@@ -2412,9 +2412,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 				// Field 4 holds the Metric tracking data as a nested message.
 				case 4: {
 					if (obj == null) {
-						BS.AckGetDailyMissionReward obj5 = new BS.AckGetDailyMissionReward();
-						ProtoBuf.ProtoReader.NoteObject(obj5, source);
-						obj = obj5;
+						BS.AckGetDailyMissionReward created = new BS.AckGetDailyMissionReward();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					// Same merge pattern for field 4 with the Metric overload. A null result
 					// leaves the existing obj.metric untouched.
@@ -2432,9 +2432,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 				// lands here. The message still decodes instead of failing.
 				default:{
 					if (obj == null) {
-						BS.AckGetDailyMissionReward obj6 = new BS.AckGetDailyMissionReward();
-						ProtoBuf.ProtoReader.NoteObject(obj6, source);
-						obj = obj6;
+						BS.AckGetDailyMissionReward created = new BS.AckGetDailyMissionReward();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					// Copies the unread field's raw bytes onto obj as extension data, which
 					// protobuf-net writes back out when obj is serialized again. obj must already
@@ -2447,9 +2447,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		// Covers an empty message or an empty sub-item, where the loop never runs. Callers can
 		// rely on getting a non-null object with default field values.
 		if (obj == null) {
-			BS.AckGetDailyMissionReward obj7 = new BS.AckGetDailyMissionReward();
-			ProtoBuf.ProtoReader.NoteObject(obj7, source);
-			obj = obj7;
+			BS.AckGetDailyMissionReward created = new BS.AckGetDailyMissionReward();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		// This is either the instance the caller passed in, updated in place, or the one created
 		// here. Callers that passed an instance should not assume a different object comes back.

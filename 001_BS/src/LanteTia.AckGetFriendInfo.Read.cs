@@ -1856,9 +1856,9 @@ public sealed partial class LanteTia : TypeModel
                         // be the first one to arrive.
                         if (value == null)
                         {
-                            AckGetFriendInfo obj2 = new AckGetFriendInfo();
-                            ProtoReader.NoteObject(obj2, source);
-                            value = obj2;
+                            AckGetFriendInfo created = new AckGetFriendInfo();
+                            ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         // The existing friend is handed to the nested read rather than a fresh
                         // default, so a repeated field 2 can build on the object read before it.
@@ -1882,9 +1882,9 @@ public sealed partial class LanteTia : TypeModel
                     {
                         if (value == null)
                         {
-                            AckGetFriendInfo obj3 = new AckGetFriendInfo();
-                            ProtoReader.NoteObject(obj3, source);
-                            value = obj3;
+                            AckGetFriendInfo created = new AckGetFriendInfo();
+                            ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         // When value already holds a list, new characters are appended after its
                         // existing items.
@@ -1916,16 +1916,16 @@ public sealed partial class LanteTia : TypeModel
                     {
                         if (value == null)
                         {
-                            AckGetFriendInfo obj4 = new AckGetFriendInfo();
-                            ProtoReader.NoteObject(obj4, source);
-                            value = obj4;
+                            AckGetFriendInfo created = new AckGetFriendInfo();
+                            ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         // When value already holds a list, new buildings are appended after its
                         // existing items.
-                        List<Building> list2 = value.buildings;
-                        if (list2 == null)
+                        List<Building> buildings = value.buildings;
+                        if (buildings == null)
                         {
-                            list2 = new List<Building>();
+                            buildings = new List<Building>();
                         }
                         // FieldNumber is 4 here. As with the characters, the loop keeps reading
                         // only while the next header repeats this number; any other header is left
@@ -1938,7 +1938,7 @@ public sealed partial class LanteTia : TypeModel
                             // duplicates kept.
                             Building item2 = Read(default(Building), source);
                             ProtoReader.EndSubItem(token2, source);
-                            list2.Add(item2);
+                            buildings.Add(item2);
                         }
                         while (source.TryReadFieldHeader(fieldNumber2));
                         break;
@@ -1947,9 +1947,9 @@ public sealed partial class LanteTia : TypeModel
                     {
                         if (value == null)
                         {
-                            AckGetFriendInfo obj5 = new AckGetFriendInfo();
-                            ProtoReader.NoteObject(obj5, source);
-                            value = obj5;
+                            AckGetFriendInfo created = new AckGetFriendInfo();
+                            ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         // Unknown field numbers are copied into value's extension data instead of
                         // being skipped. This keeps their bytes with the object, so that
@@ -1963,9 +1963,9 @@ public sealed partial class LanteTia : TypeModel
         // yields an instance with default members, never null.
         if (value == null)
         {
-            AckGetFriendInfo obj6 = new AckGetFriendInfo();
-            ProtoReader.NoteObject(obj6, source);
-            value = obj6;
+            AckGetFriendInfo created = new AckGetFriendInfo();
+            ProtoReader.NoteObject(created, source);
+            value = created;
         }
         return value;
     }

@@ -106,12 +106,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             {
                 // Each friend is its own length-delimited field 2, written in list order.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken __key_2;
+                ProtoBuf.SubItemToken token;
                 // The token must reach EndSubItem after the nested write so the sub-message is
                 // closed.
-                __key_2 = ProtoBuf.ProtoWriter.StartSubItem(friends_item, writer);
+                token = ProtoBuf.ProtoWriter.StartSubItem(friends_item, writer);
                 Write(friends_item, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(__key_2, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
 

@@ -12,13 +12,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         // NullReferenceException on GetType() before anything reaches dest, so callers must pass a
         // non-null object.
         if(obj.GetType() != typeof(BS.AckGetGuildInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckGetGuildInfo), obj.GetType());
-        global::BS.ProtocolCode val__code;
+        global::BS.ProtocolCode code;
         // The value 37031 is the only one left off the wire. Every other code is written, 0
         // included. When field 1 is absent, the decoding side must use 37031 as the default for
         // the object to come back unchanged, so this constant and that default have to change
         // together. Skipping it saves four bytes: the 08 header plus the three varint bytes A7 A1
         // 02 that 37031 would need.
-        if((val__code = obj.code)!= ((global::BS.ProtocolCode)37031)) {
+        if((code = obj.code)!= ((global::BS.ProtocolCode)37031)) {
             // The header goes into dest before the switch has checked the value. An unknown code
             // therefore throws after the header is already written, and dest is left holding a
             // field-1 header with no value behind it. For field 1 with wire type Variant the
@@ -28,7 +28,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             // integer value, not its position in the enum. Renumbering a member changes the bytes
             // sent even if its name stays the same. The order of the cases has no effect on the
             // output: C# forbids duplicate labels and matches by value, not by position.
-            switch(val__code) {
+            switch(code) {
                 // Zero is not treated as the default here. Code 0 is written as the two bytes 08
                 // 00, unlike the implicit-zero rule of some protobuf styles. A decoder that
                 // assumes a missing field means 0 would read an absent field 1 differently from
@@ -1792,16 +1792,16 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                     // its underlying type. For example, (ProtocolCode)22, 9999, 34019 and 42009
                     // have no case and all throw. A member added to ProtocolCode needs its own
                     // case above, or every message carrying it fails at this point.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, val__code);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
                     break;
             }
         }
         // Field 2 carries the guild as a nested message. Its bytes are written by the overload for
         // BS.Guild.
-        global::BS.Guild val__guild;
+        global::BS.Guild guild;
         // A null guild produces no bytes at all for field 2. A non-null guild with all-default
         // contents still produces the 0x12 header and a length prefix.
-        if((val__guild = obj.guild)!= null) {
+        if((guild = obj.guild)!= null) {
             // The header for field 2 with wire type String is (2 << 3) | 2 = 0x12. It is written
             // only when guild is non-null, so a null guild leaves field 2 out of the message
             // altogether.
@@ -1810,23 +1810,23 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             // message. The returned token must be handed to EndSubItem on this same writer, and
             // only the nested Write may run between the two calls. Any other write in between
             // would be counted inside the guild's length.
-            ProtoBuf.SubItemToken token =  ProtoBuf.ProtoWriter.StartSubItem(val__guild, dest);
+            ProtoBuf.SubItemToken token =  ProtoBuf.ProtoWriter.StartSubItem(guild, dest);
             // Overload resolution picks the Write that takes a BS.Guild, not this method. The
             // guild's own fields are written there, inside the block opened above.
-            Write(val__guild, dest);
+            Write(guild, dest);
             // EndSubItem closes the block and fixes the length prefix of field 2. If the nested
             // Write throws, this call is never reached and the block stays open in dest.
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Field 3 is repeated: one record per list element, in the order of the list.
-        global::System.Collections.Generic.List<global::BS.GuildMember> val__members;
+        global::System.Collections.Generic.List<global::BS.GuildMember> members;
         // A null list and an empty list produce identical output: no field-3 records at all. A
         // decoder cannot tell the two apart. A list with n members produces n separate records.
-        if((val__members = obj.members)!= null) {
+        if((members = obj.members)!= null) {
             // lst3 refers to the same list as obj.members; nothing is copied. Adding or removing
             // members while this loop runs makes the List enumerator throw an
             // InvalidOperationException on its next step.
-            global::System.Collections.Generic.List<global::BS.GuildMember> lst3 = val__members;
+            global::System.Collections.Generic.List<global::BS.GuildMember> lst3 = members;
             {
                 // Members are written in list order, and duplicates are written once per
                 // occurrence. A decoder that appends repeated field-3 records in arrival order

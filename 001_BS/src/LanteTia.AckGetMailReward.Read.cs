@@ -1814,15 +1814,15 @@ using ProtoBuf;
                         {
                             if (value == null)
                             {
-                                global::BS.AckGetMailReward obj4 = new global::BS.AckGetMailReward();
-                                ProtoReader.NoteObject(obj4, source);
-                                value = obj4;
+                                global::BS.AckGetMailReward created = new global::BS.AckGetMailReward();
+                                ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             // When seqs already holds a list, new ids are appended after the ones
                             // already in it. Several separate runs of field 2 therefore keep every
                             // id in arrival order. Duplicate ids are kept as separate entries;
                             // nothing here removes them.
-                            List<long> list2 = value.seqs ?? new List<long>();
+                            List<long> seqs = value.seqs ?? new List<long>();
                             // A repeated number field may arrive packed or unpacked. Packed means
                             // one length-delimited block holding every id. Unpacked means one
                             // varint field per id. The wire type of the header just read says
@@ -1835,11 +1835,11 @@ using ProtoBuf;
                                 // cannot run into the next field.
                                 SubItemToken token2 = ProtoReader.StartSubItem(source);
                                 // Reads varints until the block is used up. An empty block adds
-                                // nothing and leaves list2 as it was.
+                                // nothing and leaves seqs as it was.
                                 while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
                                     // Each element is a varint read as a 64-bit id.
-                                    list2.Add(source.ReadInt64());
+                                    seqs.Add(source.ReadInt64());
                                 }
                                 // Every StartSubItem is paired with EndSubItem on the same token.
                                 // Leaving one out would keep the reader inside the block instead
@@ -1861,7 +1861,7 @@ using ProtoBuf;
                                 {
                                     // The first iteration reads the value whose header the outer
                                     // loop already consumed.
-                                    list2.Add(source.ReadInt64());
+                                    seqs.Add(source.ReadInt64());
                                 }
                                 while (source.TryReadFieldHeader(fieldNumber));
                             }
@@ -1871,9 +1871,9 @@ using ProtoBuf;
                         {
                             if (value == null)
                             {
-                                global::BS.AckGetMailReward obj3 = new global::BS.AckGetMailReward();
-                                ProtoReader.NoteObject(obj3, source);
-                                value = obj3;
+                                global::BS.AckGetMailReward created = new global::BS.AckGetMailReward();
+                                ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             // Field 3 is a nested message with its own length prefix. Bracketing
                             // it with StartSubItem and EndSubItem makes the Reward reader stop at
@@ -1899,9 +1899,9 @@ using ProtoBuf;
                         {
                             if (value == null)
                             {
-                                global::BS.AckGetMailReward obj2 = new global::BS.AckGetMailReward();
-                                ProtoReader.NoteObject(obj2, source);
-                                value = obj2;
+                                global::BS.AckGetMailReward created = new global::BS.AckGetMailReward();
+                                ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             // This bracketing shows the Metric reader only the bytes of this
                             // field.
@@ -1921,9 +1921,9 @@ using ProtoBuf;
                         {
                             if (value == null)
                             {
-                                global::BS.AckGetMailReward obj5 = new global::BS.AckGetMailReward();
-                                ProtoReader.NoteObject(obj5, source);
-                                value = obj5;
+                                global::BS.AckGetMailReward created = new global::BS.AckGetMailReward();
+                                ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             // When rawlist already holds a list, each run of field 5 adds its
                             // elements after the ones already in it, in arrival order.
@@ -1967,9 +1967,9 @@ using ProtoBuf;
                 {
                     // The object must exist before the unknown field is stored, because the
                     // extension data is kept on the object itself.
-                    global::BS.AckGetMailReward obj6 = new global::BS.AckGetMailReward();
-                    ProtoReader.NoteObject(obj6, source);
-                    value = obj6;
+                    global::BS.AckGetMailReward created = new global::BS.AckGetMailReward();
+                    ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
                 // Unknown fields are kept on value as extension data instead of being dropped. A
                 // reply carrying field numbers this reader has no case for still loads, and those
@@ -1981,9 +1981,9 @@ using ProtoBuf;
             // an instance in.
             if (value == null)
             {
-                global::BS.AckGetMailReward obj7 = new global::BS.AckGetMailReward();
-                ProtoReader.NoteObject(obj7, source);
-                value = obj7;
+                global::BS.AckGetMailReward created = new global::BS.AckGetMailReward();
+                ProtoReader.NoteObject(created, source);
+                value = created;
             }
             // This is the caller's instance when one was passed in and not null, and a newly
             // created one otherwise.

@@ -23,8 +23,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // A null list writes nothing, the same as an empty one.
         if(obj.products != null)
         {
-            System.Collections.Generic.List<BS.ProductInfo> tmp = obj.products;
-            foreach(BS.ProductInfo tmpItem in tmp)
+            System.Collections.Generic.List<BS.ProductInfo> products = obj.products;
+            foreach(BS.ProductInfo tmpItem in products)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 // Each product is a length-prefixed nested item; every StartSubItem needs its

@@ -28,7 +28,7 @@ public sealed partial class LanteTia : TypeModel {
 					// registers it with the reader as soon as it exists, before anything nested is
 					// read, so reference tracking sees it first. The same guard repeats in each
 					// branch because any field may come first.
-					if(obj == null) { object __tmp = obj = new BS.AckGetPackagePurchaseInfo(); ProtoReader.NoteObject(__tmp, reader); }
+					if(obj == null) { object created = obj = new BS.AckGetPackagePurchaseInfo(); ProtoReader.NoteObject(created, reader); }
 					// Only the values listed below are accepted, and each maps to the same number
 					// in ProtocolCode. A value added to the enum but not listed here makes the
 					// whole reply fail to read. A negative number is never listed, so it is
@@ -624,7 +624,7 @@ public sealed partial class LanteTia : TypeModel {
 					continue;
 				// Field 2 is the repeated, length-prefixed PackageShop list.
 				case 2:
-					if(obj == null) { object __tmp = obj = new BS.AckGetPackagePurchaseInfo(); ProtoReader.NoteObject(__tmp, reader); }
+					if(obj == null) { object created = obj = new BS.AckGetPackagePurchaseInfo(); ProtoReader.NoteObject(created, reader); }
 					// Elements are added to any list already on obj. So when obj came in with a
 					// list, or field 2 shows up again after other fields, new elements go after
 					// the existing ones rather than replacing them.
@@ -659,7 +659,7 @@ public sealed partial class LanteTia : TypeModel {
 				// Field 3 is the purchase count, a varint int32. If it repeats, the last
 				// occurrence wins.
 				case 3:
-					if(obj == null) { object __tmp = obj = new BS.AckGetPackagePurchaseInfo(); ProtoReader.NoteObject(__tmp, reader); }
+					if(obj == null) { object created = obj = new BS.AckGetPackagePurchaseInfo(); ProtoReader.NoteObject(created, reader); }
 					// ReadInt32 gives the signed 32-bit value as sent. No range check is applied
 					// here, so zero and negative counts are stored as they arrive.
 					int purchaseCount = reader.ReadInt32();
@@ -670,7 +670,7 @@ public sealed partial class LanteTia : TypeModel {
 			}
 			// Only field numbers with no case above get here. The instance may not exist yet if
 			// the unknown field is the first one in the message.
-			if(obj == null) { object __tmp = obj = new BS.AckGetPackagePurchaseInfo(); ProtoReader.NoteObject(__tmp, reader); }
+			if(obj == null) { object created = obj = new BS.AckGetPackagePurchaseInfo(); ProtoReader.NoteObject(created, reader); }
 			// The raw bytes of the unrecognised field are stored on obj instead of being dropped.
 			// This lets fields this reader does not know survive a later write of the same object.
 			// The field is consumed here, so the loop can carry on with the next header.
@@ -678,7 +678,7 @@ public sealed partial class LanteTia : TypeModel {
 		}
 		// Covers an empty message, where the loop never ran. The caller still gets a registered
 		// instance whose fields all hold their defaults.
-		if(obj == null) { object __tmp = obj = new BS.AckGetPackagePurchaseInfo(); ProtoReader.NoteObject(__tmp, reader); }
+		if(obj == null) { object created = obj = new BS.AckGetPackagePurchaseInfo(); ProtoReader.NoteObject(created, reader); }
 		// When obj was passed in, this is that same instance with the read fields merged in.
 		return obj;
 	}

@@ -14,7 +14,7 @@ using BS;
         /// </summary>
         private static BS.AckGetSID Read(BS.AckGetSID instance, ProtoBuf.ProtoReader source)
         {
-            BS.ProtocolCode x9;
+            BS.ProtocolCode code;
             while (source.ReadFieldHeader() > 0)
             {
                 switch (source.FieldNumber)
@@ -29,17 +29,17 @@ using BS;
                             var num6 = source.ReadInt32();
                             if (Enum.IsDefined(typeof(ProtocolCode), num6))
                             {
-                                x9 = (ProtocolCode) num6;
+                                code = (ProtocolCode) num6;
                             }
                             else
                             {
                                 // Unknown codes are rejected, not stored as raw numbers.
                                 source.ThrowEnumException(typeof(ProtocolCode), num6);
-                                // Only keeps x9 definitely assigned for the compiler if the call
+                                // Only keeps code definitely assigned for the compiler if the call
                                 // above returns.
-                                x9 = (default(ProtocolCode));
+                                code = (default(ProtocolCode));
                             }
-                            instance.code = x9;
+                            instance.code = code;
                         }
 
                         break;

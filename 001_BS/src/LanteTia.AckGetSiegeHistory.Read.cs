@@ -640,8 +640,8 @@ public sealed partial class LanteTia : TypeModel {
                 // already consumed the first element's header. The do-while reads that element,
                 // then keeps going only while the next header is again field 2.
                 case 2: if (instance == null) { object obj; obj = new BS.AckGetSiegeHistory(); ProtoReader.NoteObject(obj, source); instance = (BS.AckGetSiegeHistory)obj; }
-                    var tmp = instance.histories;
-                    if(tmp == null) tmp = new List<BS.SiegeHistory>();
+                    var histories = instance.histories;
+                    if(histories == null) histories = new List<BS.SiegeHistory>();
                     // StartSubItem reads the length prefix and limits the reader to that many
                     // bytes. The returned token must go back to the matching EndSubItem. Reading
                     // past the limit, or stopping short of it, disturbs the position of every
@@ -659,19 +659,19 @@ public sealed partial class LanteTia : TypeModel {
                     // field number. A different field, or the end of the message, leaves the
                     // header unread for the outer loop. With three consecutive field-2 entries,
                     // the body runs three times and the outer loop sees field 2 once.
-                    tmp.Add(item); } while(source.TryReadFieldHeader(field));
+                    histories.Add(item); } while(source.TryReadFieldHeader(field));
                     break;
                 case 3: if (instance == null) { object obj; obj = new BS.AckGetSiegeHistory(); ProtoReader.NoteObject(obj, source); instance = (BS.AckGetSiegeHistory)obj; }
                     // Read as a 32-bit varint. A value that does not fit in 32 bits makes the
                     // reader throw rather than truncate.
-                    var x1 = source.ReadInt32();
-                    instance.defenseEmblems = x1;
+                    var defenseEmblems = source.ReadInt32();
+                    instance.defenseEmblems = defenseEmblems;
                     break;
                 case 4: if (instance == null) { object obj; obj = new BS.AckGetSiegeHistory(); ProtoReader.NoteObject(obj, source); instance = (BS.AckGetSiegeHistory)obj; }
                     // Read as a 64-bit varint and stored unchanged. This method applies no unit or
                     // epoch conversion to it.
-                    var x2 = source.ReadInt64();
-                    instance.lastDefenseLogViewTime = x2;
+                    var lastDefenseLogViewTime = source.ReadInt64();
+                    instance.lastDefenseLogViewTime = lastDefenseLogViewTime;
                     break;
                 // Any field number other than 1 to 4 is kept rather than skipped.
                 // AppendExtensionData copies the raw field into the instance's extension store, so

@@ -15,9 +15,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            global::BS.AckGetSiegeIntermediateReward _instance = new global::BS.AckGetSiegeIntermediateReward();
-                            ProtoBuf.ProtoReader.NoteObject(_instance, source);
-                            instance = _instance;
+                            global::BS.AckGetSiegeIntermediateReward created = new global::BS.AckGetSiegeIntermediateReward();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         int key = source.ReadInt32();
                         // A code that is not defined in ProtocolCode makes the whole read throw
@@ -33,18 +33,18 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            global::BS.AckGetSiegeIntermediateReward _instance = new global::BS.AckGetSiegeIntermediateReward();
-                            ProtoBuf.ProtoReader.NoteObject(_instance, source);
-                            instance = _instance;
+                            global::BS.AckGetSiegeIntermediateReward created = new global::BS.AckGetSiegeIntermediateReward();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // StartSubItem and EndSubItem must stay paired. The token bounds the
                         // nested read to its length, and without EndSubItem the outer fields would
                         // be read from the wrong position.
-                        ProtoBuf.SubItemToken _token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing the current league lets a repeated field 2 merge into the
                         // existing object instead of replacing it.
                         global::BS.SiegeLeague _value = Read(instance.league, source);
-                        ProtoBuf.ProtoReader.EndSubItem(_token, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         global::BS.SiegeLeague value = _value;
                         if (value != null) instance.league = value;
                         continue;
@@ -53,13 +53,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            global::BS.AckGetSiegeIntermediateReward _instance = new global::BS.AckGetSiegeIntermediateReward();
-                            ProtoBuf.ProtoReader.NoteObject(_instance, source);
-                            instance = _instance;
+                            global::BS.AckGetSiegeIntermediateReward created = new global::BS.AckGetSiegeIntermediateReward();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        ProtoBuf.SubItemToken _token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::BS.Reward _value = Read(instance.reward, source);
-                        ProtoBuf.ProtoReader.EndSubItem(_token, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         global::BS.Reward value = _value;
                         if (value != null) instance.reward = value;
                         continue;
@@ -68,13 +68,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            global::BS.AckGetSiegeIntermediateReward _instance = new global::BS.AckGetSiegeIntermediateReward();
-                            ProtoBuf.ProtoReader.NoteObject(_instance, source);
-                            instance = _instance;
+                            global::BS.AckGetSiegeIntermediateReward created = new global::BS.AckGetSiegeIntermediateReward();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        ProtoBuf.SubItemToken _token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::BS.Metric _value = Read(instance.metric, source);
-                        ProtoBuf.ProtoReader.EndSubItem(_token, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         global::BS.Metric value = _value;
                         if (value != null) instance.metric = value;
                         continue;
@@ -83,9 +83,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            global::BS.AckGetSiegeIntermediateReward _instance = new global::BS.AckGetSiegeIntermediateReward();
-                            ProtoBuf.ProtoReader.NoteObject(_instance, source);
-                            instance = _instance;
+                            global::BS.AckGetSiegeIntermediateReward created = new global::BS.AckGetSiegeIntermediateReward();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // Unknown fields are kept on the instance, so it must exist before this
                         // call.
@@ -97,9 +97,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // An empty message still yields a default object, never null.
         if (instance == null)
         {
-            global::BS.AckGetSiegeIntermediateReward _instance = new global::BS.AckGetSiegeIntermediateReward();
-            ProtoBuf.ProtoReader.NoteObject(_instance, source);
-            instance = _instance;
+            global::BS.AckGetSiegeIntermediateReward created = new global::BS.AckGetSiegeIntermediateReward();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

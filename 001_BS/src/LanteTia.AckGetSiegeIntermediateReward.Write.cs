@@ -8,12 +8,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
         // not know, so it throws rather than writing only the base fields. A reference comparison
         // of the Type objects is enough because the runtime keeps one Type object per loaded type.
         if ((object)(obj.GetType()) != (object)typeof(global::BS.AckGetSiegeIntermediateReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckGetSiegeIntermediateReward), obj.GetType());
-        global::BS.ProtocolCode __typedVal = obj.code;
+        global::BS.ProtocolCode code = obj.code;
         // The code field is left out whenever it equals this message's own
         // ACK_GET_SIEGE_INTERMEDIATE_REWARD, which acts as its default. A reader must supply that
         // same default when field 1 is absent, or a normal reply decodes with the wrong code.
         // Every other value is written, including PING.
-        if (__typedVal != global::BS.ProtocolCode.ACK_GET_SIEGE_INTERMEDIATE_REWARD) {
+        if (code != global::BS.ProtocolCode.ACK_GET_SIEGE_INTERMEDIATE_REWARD) {
             // The tag is written before the value is looked up. So when the default branch throws,
             // the tag is already in the output and the partial message has to be discarded. For
             // field 1 as a varint the tag is the single byte 0x08.
@@ -21,7 +21,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
             // Wire numbers come only from this table, with one case per member. A member added to
             // ProtocolCode without a case here cannot be serialized. Changing a number here
             // changes what peers decode, so each number must match the one used on the other side.
-            switch (__typedVal)
+            switch (code)
             {
                 // PING maps to 0 but still goes on the wire, because the omission above is keyed
                 // on the ack code, not on zero.
@@ -618,40 +618,40 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                 case global::BS.ProtocolCode.NTY_SHUTDOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int)50015, dest); break;
                 // A value with no case throws here instead of writing a number the reader may not
                 // know. An integer cast to ProtocolCode that names no member is one such value.
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __typedVal); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
             }
         }
         // Field 2 is written only when league is set. A null league produces no bytes at all, so a
         // reader sees the field as absent rather than as an empty league.
-        global::BS.SiegeLeague tmp = obj.league;
-        if (tmp != null) {
+        global::BS.SiegeLeague league = obj.league;
+        if (league != null) {
             // Here WireType.String means length-delimited, the protobuf wire type for nested
             // messages, not text.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             // StartSubItem and EndSubItem must pair on the same token. The nested bytes are framed
             // by a length prefix that is only completed when the token is closed. Leaving it open,
             // or closing tokens out of order, corrupts every later field.
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-            // The overload is chosen from the static type of tmp, so this call writes a
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(league, dest);
+            // The overload is chosen from the static type of league, so this call writes a
             // SiegeLeague's own fields inside the frame opened above.
-            Write(tmp, dest);
+            Write(league, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Field 3 follows the same rule as field 2: a null reward writes nothing.
-        global::BS.Reward tmp1 = obj.reward;
-        if (tmp1 != null) {
+        global::BS.Reward reward = obj.reward;
+        if (reward != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp1, dest);
-            Write(tmp1, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+            Write(reward, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Field 4 follows the same rule as well. A reply with the default code and all three
         // objects null encodes to zero bytes before any extension data.
-        global::BS.Metric tmp2 = obj.metric;
-        if (tmp2 != null) {
+        global::BS.Metric metric = obj.metric;
+        if (metric != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest);
-            Write(tmp2, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(metric, dest);
+            Write(metric, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Unknown fields kept from an earlier read are appended after the known ones, so they

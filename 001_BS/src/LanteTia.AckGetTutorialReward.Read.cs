@@ -67,18 +67,18 @@ public sealed partial class LanteTia : TypeModel
                     {
                         // The existing reward goes into the nested Read, so a repeated field 3
                         // merges into the same object rather than replacing it.
-                        var tmp = structure.reward;
+                        var reward = structure.reward;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        Reward obj = Read(tmp, source);
+                        Reward obj = Read(reward, source);
                         ProtoReader.EndSubItem(token, source);
                         if (obj != null) structure.reward = obj;
                     }
                     continue;
                 case 4:
                     {
-                        var tmp = structure.metric;
+                        var metric = structure.metric;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        Metric obj = Read(tmp, source);
+                        Metric obj = Read(metric, source);
                         ProtoReader.EndSubItem(token, source);
                         if (obj != null) structure.metric = obj;
                     }

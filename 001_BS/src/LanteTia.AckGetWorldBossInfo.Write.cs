@@ -78,14 +78,14 @@ public sealed partial class LanteTia : TypeModel
         }
         {
             // Rank and total are always written, even when zero.
-            var tmp = obj.myrank;
+            var myrank = obj.myrank;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp, dest);
+            ProtoWriter.WriteInt64(myrank, dest);
         }
         {
-            var tmp = obj.total;
+            var total = obj.total;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp, dest);
+            ProtoWriter.WriteInt64(total, dest);
         }
         // Unknown fields kept from an earlier read are written after the known fields.
         ProtoWriter.AppendExtensionData(obj, dest);

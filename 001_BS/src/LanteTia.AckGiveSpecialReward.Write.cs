@@ -23,13 +23,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         if (((global::System.Object)(obj)).GetType() != typeof(global::BS.AckGiveSpecialReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckGiveSpecialReward), ((global::System.Object)(obj)).GetType());
         // The code is read once into a local, so the default-value test below and the switch both
         // act on the same value.
-        global::BS.ProtocolCode __code__current = obj.code;
+        global::BS.ProtocolCode code = obj.code;
         // A code equal to 38003 is treated as the default and field 1 is left out entirely, which
         // saves its two header-and-value bytes plus one more. A reader only gets the code back if
         // it falls back to 38003 when field 1 is missing. A reader with any other fallback, such
         // as the enum's zero value, would see a different code for these messages, so this number
         // has to stay in step with the reading side.
-        if (__code__current != (global::BS.ProtocolCode)38003)
+        if (code != (global::BS.ProtocolCode)38003)
         {
             // Field 1 uses the varint wire type, so its header is the single byte (1 << 3) | 0 =
             // 0x08. The header is written before the switch checks the value. If the code turns
@@ -42,7 +42,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             // falls to the default branch and throws. A new ProtocolCode member therefore can't be
             // sent in this message until a case for it is added here. Case order has no effect on
             // which label matches, but a repeated value is rejected by the compiler.
-            switch (__code__current)
+            switch (code)
             {
                 // Codes 0 to 21 fit in one varint byte, because anything under 128 does. Field 1
                 // for these takes two bytes in all: 08 then the value, for example 08 0B for code
@@ -1807,7 +1807,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 // the writer at this point, so the message being built is incomplete and must be
                 // discarded.
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, __code__current);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
                     break;
             }
         }
@@ -1843,7 +1843,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             // it. Everything written between this call and the matching EndSubItem is counted in
             // the reward's length. The token belongs to this one block and must not be reused for
             // another.
-            global::ProtoBuf.SubItemToken __t16 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.reward, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.reward, writer);
             #region impl_IReward_write
             // The overload is chosen at compile time from the declared type of obj.reward, and it
             // writes the reward's fields inside the block opened above. If it throws, the block is
@@ -1853,7 +1853,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             // EndSubItem takes the token from the StartSubItem just above and fixes the length of
             // field 3. Blocks close in the reverse order they were opened, so this call has to
             // come before field 4 is started.
-            global::ProtoBuf.ProtoWriter.EndSubItem(__t16, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // As with the reward, a null metric leaves field 4 out entirely, while a non-null one is
         // always written, even if it holds no fields.
@@ -1864,7 +1864,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
             // This opens a separate block with its own token. It is independent of the reward's
             // block, which was already closed above, so the two lengths never mix.
-            global::ProtoBuf.SubItemToken __t17 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.metric, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.metric, writer);
             #region impl_IMetric_write
             // Overload chosen from the declared type of obj.metric; its fields land inside the
             // field-4 block. An exception here leaves that block open, and the output must be
@@ -1873,7 +1873,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             #endregion
             // This closes field 4 and fixes its length; the token must be the one returned just
             // above.
-            global::ProtoBuf.ProtoWriter.EndSubItem(__t17, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // AppendExtensionData writes back any fields the object kept but this serializer does not
         // know, such as unknown fields stored when a newer message was read. This lets them

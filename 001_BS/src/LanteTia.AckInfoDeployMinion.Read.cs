@@ -1823,10 +1823,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     // are added after the entries it already contains. Nothing is cleared first,
                     // so reading into an existing reply accumulates elements rather than replacing
                     // them. Duplicate placements on the wire produce duplicate entries.
-                    System.Collections.Generic.List<global::BS.MinionPlaces> list4 = instance.defences;
-                    if (list4 == null)
+                    System.Collections.Generic.List<global::BS.MinionPlaces> defences = instance.defences;
+                    if (defences == null)
                     {
-                        list4 = new System.Collections.Generic.List<global::BS.MinionPlaces>();
+                        defences = new System.Collections.Generic.List<global::BS.MinionPlaces>();
                     }
                     // The field number is captured before the loop because TryReadFieldHeader
                     // needs it to decide whether the next header continues this run. Reading
@@ -1843,7 +1843,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     // again on a later pass of the outer loop.
                     do
                     {
-                        System.Collections.Generic.List<global::BS.MinionPlaces> obj4 = list4;
+                        System.Collections.Generic.List<global::BS.MinionPlaces> obj4 = defences;
                         // StartSubItem reads the length prefix of one element and limits the
                         // reader to that many bytes. The nested Read therefore sees the end of the
                         // element as the end of its message: its own ReadFieldHeader returns 0
@@ -1875,10 +1875,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     }
                     // As with defences, values decoded here are added after any entries the
                     // existing attacks list already holds, and nothing is removed first.
-                    System.Collections.Generic.List<int> list2 = instance.attacks;
-                    if (list2 == null)
+                    System.Collections.Generic.List<int> attacks = instance.attacks;
+                    if (attacks == null)
                     {
-                        list2 = new System.Collections.Generic.List<int>();
+                        attacks = new System.Collections.Generic.List<int>();
                     }
                     // Field 3 arrives in one of two encodings, and both must be accepted because a
                     // protobuf writer may choose either for a repeated int32. Wire type String
@@ -1898,7 +1898,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                             // In the unpacked form every value has its own header, which the
                             // do-while has already consumed, so only the varint remains to be read
                             // here. For example, 18 AC 02 adds 300.
-                            list2.Add(source.ReadInt32());
+                            attacks.Add(source.ReadInt32());
                         }
                         while (source.TryReadFieldHeader(num3));
                         // The break leaves only the switch. The header that ended the run is still
@@ -1916,7 +1916,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     // 300, using all three bytes of the block.
                     while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                     {
-                        list2.Add(source.ReadInt32());
+                        attacks.Add(source.ReadInt32());
                     }
                     // Closing the block restores the outer message limit. Any bytes left unread
                     // inside the block would otherwise count as part of the surrounding message.

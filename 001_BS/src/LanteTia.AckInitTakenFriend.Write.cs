@@ -27,7 +27,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			// 1 means REQ_SUCCESS_ATTACK. The decoder for this message must assume that same
 			// default; if it assumed 0 instead, every success reply would be read back as NONE.
 			// Changing this comparison changes what an absent field means on the wire.
-			ProtocolCode __typed_code = val.code; if (__typed_code != ProtocolCode.REQ_SUCCESS_ATTACK) {
+			ProtocolCode code = val.code; if (code != ProtocolCode.REQ_SUCCESS_ATTACK) {
 			    // The header goes out before the switch picks the value. If the switch throws in
 			    // its default branch, dest already holds a field 1 header with no value after it.
 			    // Output from a failed call is therefore truncated and must not be sent.
@@ -37,7 +37,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			// giving two members the same number, changes or blurs the meaning of messages already
 			// in use. The cases do not run in ascending order, and order does not matter to the
 			// switch; what matters is that each number stays attached to the same member.
-			switch (__typed_code) {
+			switch (code) {
 				// NONE is written explicitly because the default here is not 0. NONE becomes the
 				// header byte 08 followed by the single varint byte 00. Leaving it out would make
 				// it decode as REQ_SUCCESS_ATTACK.
@@ -633,7 +633,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				// That covers a member added to ProtocolCode without a matching case, and an
 				// integer cast to ProtocolCode that is not a defined member. A new protocol code
 				// needs a case in this switch before this message can carry it.
-				default: ProtoWriter.ThrowEnumException(dest, (object)__typed_code); break;
+				default: ProtoWriter.ThrowEnumException(dest, (object)code); break;
 			}
 
 		}
@@ -649,14 +649,14 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			// between StartSubItem and EndSubItem so its bytes are counted in the prefix. The
 			// token must be passed to the matching EndSubItem, because an unpaired or swapped
 			// token leaves the length wrong.
-			SubItemToken __token_friend = ProtoWriter.StartSubItem(val.friend, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(val.friend, dest);
 			// This calls the Write overload for the type of val.friend. Its output becomes the
 			// body of field 2 and nothing else. Anything it writes after EndSubItem would land
 			// outside the length prefix and be read as fields of this message.
 			Write(val.friend, dest);
 			// Closes field 2 and fixes its length prefix. Field 3 may be written only after this
 			// call.
-			ProtoWriter.EndSubItem(__token_friend, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		// The same rule as friend applies here. A null resource omits field 3. A non-null one is
 		// always written, with header byte 1A (3 << 3 | 2) and a length that may be 0.
@@ -665,11 +665,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			// Like field 2, this opens a length-prefixed body. The paired EndSubItem must take
 			// this token and not the one used for friend.
-			SubItemToken __token_resource = ProtoWriter.StartSubItem(val.resource, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(val.resource, dest);
 			// This calls the Write overload for the type of val.resource. Everything it emits
 			// counts toward the field 3 length.
 			Write(val.resource, dest);
-			ProtoWriter.EndSubItem(__token_resource, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		// Writes back any unknown fields that were kept when a message of this type was read. A
 		// reply that passes through this code therefore keeps fields this side does not model.

@@ -104,18 +104,18 @@ public sealed partial class LanteTia : TypeModel
                 case 2:
                     if (a == null)
                     {
-                        AckIsConnectedPid pid2 = new AckIsConnectedPid();
-                        ProtoReader.NoteObject(pid2, b);
-                        a = pid2;
+                        AckIsConnectedPid created = new AckIsConnectedPid();
+                        ProtoReader.NoteObject(created, b);
+                        a = created;
                     }
                     a.isExist = b.ReadBoolean();
                     continue;
             }
             if (a == null)
             {
-                AckIsConnectedPid pid3 = new AckIsConnectedPid();
-                ProtoReader.NoteObject(pid3, b);
-                a = pid3;
+                AckIsConnectedPid created = new AckIsConnectedPid();
+                ProtoReader.NoteObject(created, b);
+                a = created;
             }
             // Field numbers other than 1 and 2 are kept as extension data instead of being
             // dropped.
@@ -125,9 +125,9 @@ public sealed partial class LanteTia : TypeModel
         // null.
         if (a == null)
         {
-            AckIsConnectedPid pid4 = new AckIsConnectedPid();
-            ProtoReader.NoteObject(pid4, b);
-            a = pid4;
+            AckIsConnectedPid created = new AckIsConnectedPid();
+            ProtoReader.NoteObject(created, b);
+            a = created;
         }
         return a;
     }

@@ -14,11 +14,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     {
                         // Created lazily when the caller passed no instance.
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.AckJoinPublicGuild(), source);
-                        int __value = source.ReadInt32();
+                        int code = source.ReadInt32();
                         // Unknown result codes throw instead of being stored, so code always holds
                         // a defined ProtocolCode.
-                        if (!Enum.IsDefined(typeof(BS.ProtocolCode), __value)) source.ThrowEnumException(typeof(BS.ProtocolCode), __value);
-                        obj.code = (BS.ProtocolCode)__value;
+                        if (!Enum.IsDefined(typeof(BS.ProtocolCode), code)) source.ThrowEnumException(typeof(BS.ProtocolCode), code);
+                        obj.code = (BS.ProtocolCode)code;
                         break;
                     }
                 case 2:

@@ -460,9 +460,9 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp121 = obj.buildings;
-							if(tmp121 == null)
-								tmp121 = new List<Building>();
+							var buildings = obj.buildings;
+							if(buildings == null)
+								buildings = new List<Building>();
 							// oldLimit holds the current field number, 29 here.
 							// TryReadFieldHeader(oldLimit) consumes the next header only when it
 							// carries that same number, so a run of adjacent Building entries is
@@ -471,7 +471,7 @@ using BS;
 							// 30 goes to case 30, and the last 29 enters this case again.
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem124 = tmp121;
+							var colItem124 = buildings;
 							var token123 = ProtoReader.StartSubItem(source);
 							// Each entry starts from default(Building), so every element is a
 							// fresh object and is never merged into an element already in the
@@ -536,12 +536,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp137 = obj.suddenattack;
-							if(tmp137 == null)
-								tmp137 = new List<TimeRange>();
+							var suddenattack = obj.suddenattack;
+							if(suddenattack == null)
+								suddenattack = new List<TimeRange>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem140 = tmp137;
+							var colItem140 = suddenattack;
 							var token139 = ProtoReader.StartSubItem(source);
 							var tmp141 = Read(default(TimeRange), source);
 							ProtoReader.EndSubItem(token139, source);
@@ -571,12 +571,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp151 = obj.regularstamina;
-							if(tmp151 == null)
-								tmp151 = new List<RegularStaminaSchedule>();
+							var regularstamina = obj.regularstamina;
+							if(regularstamina == null)
+								regularstamina = new List<RegularStaminaSchedule>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem154 = tmp151;
+							var colItem154 = regularstamina;
 							var token153 = ProtoReader.StartSubItem(source);
 							var tmp155 = Read(default(RegularStaminaSchedule), source);
 							ProtoReader.EndSubItem(token153, source);
@@ -600,15 +600,15 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp159 = obj.supportos;
-							if(tmp159 == null)
-								tmp159 = new List<string>();
+							var supportos = obj.supportos;
+							if(supportos == null)
+								supportos = new List<string>();
 							var oldLimit = source.FieldNumber;
 						do {
 							// Each occurrence of field 45 carries one string. Unlike the single
 							// string fields, the value is added without a null check.
 							var colItem162 = source.ReadString();
-							tmp159.Add(colItem162);
+							supportos.Add(colItem162);
 						} while (source.TryReadFieldHeader(oldLimit));
 						}
 						break;
@@ -622,12 +622,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp165 = obj.userFlags;
-							if(tmp165 == null)
-								tmp165 = new List<UserFlag>();
+							var userFlags = obj.userFlags;
+							if(userFlags == null)
+								userFlags = new List<UserFlag>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem168 = tmp165;
+							var colItem168 = userFlags;
 							var token167 = ProtoReader.StartSubItem(source);
 							var tmp169 = Read(default(UserFlag), source);
 							ProtoReader.EndSubItem(token167, source);
@@ -645,12 +645,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp173 = obj.pushTypes;
-							if(tmp173 == null)
-								tmp173 = new List<PushTypeInfo>();
+							var pushTypes = obj.pushTypes;
+							if(pushTypes == null)
+								pushTypes = new List<PushTypeInfo>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem176 = tmp173;
+							var colItem176 = pushTypes;
 							var token175 = ProtoReader.StartSubItem(source);
 							var tmp177 = Read(default(PushTypeInfo), source);
 							ProtoReader.EndSubItem(token175, source);
@@ -675,12 +675,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp184 = obj.achievementRewardedList;
-							if(tmp184 == null)
-								tmp184 = new List<AchievementRewarded>();
+							var achievementRewardedList = obj.achievementRewardedList;
+							if(achievementRewardedList == null)
+								achievementRewardedList = new List<AchievementRewarded>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem187 = tmp184;
+							var colItem187 = achievementRewardedList;
 							var token186 = ProtoReader.StartSubItem(source);
 							var tmp188 = Read(default(AchievementRewarded), source);
 							ProtoReader.EndSubItem(token186, source);
@@ -705,12 +705,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp195 = obj.characters;
-							if(tmp195 == null)
-								tmp195 = new List<Character>();
+							var characters = obj.characters;
+							if(characters == null)
+								characters = new List<Character>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem198 = tmp195;
+							var colItem198 = characters;
 							var token197 = ProtoReader.StartSubItem(source);
 							var tmp199 = Read(default(Character), source);
 							ProtoReader.EndSubItem(token197, source);
@@ -722,9 +722,9 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp201 = obj.arenaTeamSeqs;
-							if(tmp201 == null)
-								tmp201 = new List<long>();
+							var arenaTeamSeqs = obj.arenaTeamSeqs;
+							if(arenaTeamSeqs == null)
+								arenaTeamSeqs = new List<long>();
 							// A repeated integer may arrive unpacked, with one key and value per
 							// element, or packed, as one length-delimited block of varints under a
 							// single key. WireType.String marks the packed form, and both forms
@@ -737,7 +737,7 @@ using BS;
 								var oldLimit = source.FieldNumber;
 							do {
 								var colItem202 = source.ReadInt64();
-								tmp201.Add(colItem202);
+								arenaTeamSeqs.Add(colItem202);
 							} while (source.TryReadFieldHeader(oldLimit));
 							}
 							else
@@ -749,7 +749,7 @@ using BS;
 								while (ProtoReader.HasSubValue(WireType.Variant, source))
 								{
 									var colItem202 = source.ReadInt64();
-									tmp201.Add(colItem202);
+									arenaTeamSeqs.Add(colItem202);
 								}
 								// Restores the outer limit after the packed block. Without it the
 								// reader would stay bounded by the block's length, and the next
@@ -762,12 +762,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp205 = obj.equippedItems;
-							if(tmp205 == null)
-								tmp205 = new List<EquippedItem>();
+							var equippedItems = obj.equippedItems;
+							if(equippedItems == null)
+								equippedItems = new List<EquippedItem>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem208 = tmp205;
+							var colItem208 = equippedItems;
 							var token207 = ProtoReader.StartSubItem(source);
 							var tmp209 = Read(default(EquippedItem), source);
 							ProtoReader.EndSubItem(token207, source);
@@ -779,12 +779,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp211 = obj.gear;
-							if(tmp211 == null)
-								tmp211 = new List<Gear>();
+							var gear = obj.gear;
+							if(gear == null)
+								gear = new List<Gear>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem214 = tmp211;
+							var colItem214 = gear;
 							var token213 = ProtoReader.StartSubItem(source);
 							var tmp215 = Read(default(Gear), source);
 							ProtoReader.EndSubItem(token213, source);
@@ -796,12 +796,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp217 = obj.systemItems;
-							if(tmp217 == null)
-								tmp217 = new List<SystemItem>();
+							var systemItems = obj.systemItems;
+							if(systemItems == null)
+								systemItems = new List<SystemItem>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem220 = tmp217;
+							var colItem220 = systemItems;
 							var token219 = ProtoReader.StartSubItem(source);
 							var tmp221 = Read(default(SystemItem), source);
 							ProtoReader.EndSubItem(token219, source);
@@ -813,12 +813,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp223 = obj.campaigns;
-							if(tmp223 == null)
-								tmp223 = new List<CampaignInfo>();
+							var campaigns = obj.campaigns;
+							if(campaigns == null)
+								campaigns = new List<CampaignInfo>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem226 = tmp223;
+							var colItem226 = campaigns;
 							var token225 = ProtoReader.StartSubItem(source);
 							var tmp227 = Read(default(CampaignInfo), source);
 							ProtoReader.EndSubItem(token225, source);
@@ -843,12 +843,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp234 = obj.siegeDefense;
-							if(tmp234 == null)
-								tmp234 = new List<Character>();
+							var siegeDefense = obj.siegeDefense;
+							if(siegeDefense == null)
+								siegeDefense = new List<Character>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem237 = tmp234;
+							var colItem237 = siegeDefense;
 							var token236 = ProtoReader.StartSubItem(source);
 							var tmp238 = Read(default(Character), source);
 							ProtoReader.EndSubItem(token236, source);
@@ -860,12 +860,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp240 = obj.siegeMinions;
-							if(tmp240 == null)
-								tmp240 = new List<Minion>();
+							var siegeMinions = obj.siegeMinions;
+							if(siegeMinions == null)
+								siegeMinions = new List<Minion>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem243 = tmp240;
+							var colItem243 = siegeMinions;
 							var token242 = ProtoReader.StartSubItem(source);
 							var tmp244 = Read(default(Minion), source);
 							ProtoReader.EndSubItem(token242, source);
@@ -907,9 +907,9 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp254 = obj.completedTutorials;
-							if(tmp254 == null)
-								tmp254 = new List<int>();
+							var completedTutorials = obj.completedTutorials;
+							if(completedTutorials == null)
+								completedTutorials = new List<int>();
 							// Same packed-or-unpacked handling as field 54, but each value is read
 							// as a 32-bit int.
 							if (source.WireType != WireType.String)
@@ -917,7 +917,7 @@ using BS;
 								var oldLimit = source.FieldNumber;
 							do {
 								var colItem255 = source.ReadInt32();
-								tmp254.Add(colItem255);
+								completedTutorials.Add(colItem255);
 							} while (source.TryReadFieldHeader(oldLimit));
 							}
 							else
@@ -926,7 +926,7 @@ using BS;
 								while (ProtoReader.HasSubValue(WireType.Variant, source))
 								{
 									var colItem255 = source.ReadInt32();
-									tmp254.Add(colItem255);
+									completedTutorials.Add(colItem255);
 								}
 								ProtoReader.EndSubItem(token255, source);
 							}
@@ -951,12 +951,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp261 = obj.expeditions;
-							if(tmp261 == null)
-								tmp261 = new List<Expedition>();
+							var expeditions = obj.expeditions;
+							if(expeditions == null)
+								expeditions = new List<Expedition>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem264 = tmp261;
+							var colItem264 = expeditions;
 							var token263 = ProtoReader.StartSubItem(source);
 							var tmp265 = Read(default(Expedition), source);
 							ProtoReader.EndSubItem(token263, source);
@@ -996,12 +996,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp275 = obj.packages;
-							if(tmp275 == null)
-								tmp275 = new List<PackageShop>();
+							var packages = obj.packages;
+							if(packages == null)
+								packages = new List<PackageShop>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem278 = tmp275;
+							var colItem278 = packages;
 							var token277 = ProtoReader.StartSubItem(source);
 							var tmp279 = Read(default(PackageShop), source);
 							ProtoReader.EndSubItem(token277, source);
@@ -1112,12 +1112,12 @@ using BS;
 						{
 							if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-							var tmp299 = obj.shops;
-							if(tmp299 == null)
-								tmp299 = new List<ShopData>();
+							var shops = obj.shops;
+							if(shops == null)
+								shops = new List<ShopData>();
 							var oldLimit = source.FieldNumber;
 						do {
-							var colItem302 = tmp299;
+							var colItem302 = shops;
 							var token301 = ProtoReader.StartSubItem(source);
 							var tmp303 = Read(default(ShopData), source);
 							ProtoReader.EndSubItem(token301, source);
@@ -1134,18 +1134,18 @@ using BS;
 					case 83:
 						if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-						var tmp304 = obj.darkArenaTeamSeqs;
-						if(tmp304 == null)
-							tmp304 = new List<long>();
+						var darkArenaTeamSeqs = obj.darkArenaTeamSeqs;
+						if(darkArenaTeamSeqs == null)
+							darkArenaTeamSeqs = new List<long>();
 						// Fields 83 and 85 repeat the field 54 handling for 64-bit values. This
-						// case has no enclosing braces, which works because tmp304 and token305
+						// case has no enclosing braces, which works because darkArenaTeamSeqs and token305
 						// are names used nowhere else in the switch.
 						if (source.WireType != WireType.String)
 						{
 							var oldLimit = source.FieldNumber;
 						do {
 							var colItem305 = source.ReadInt64();
-							tmp304.Add(colItem305);
+							darkArenaTeamSeqs.Add(colItem305);
 						} while (source.TryReadFieldHeader(oldLimit));
 						}
 						else
@@ -1154,7 +1154,7 @@ using BS;
 							while (ProtoReader.HasSubValue(WireType.Variant, source))
 							{
 								var colItem305 = source.ReadInt64();
-								tmp304.Add(colItem305);
+								darkArenaTeamSeqs.Add(colItem305);
 							}
 							ProtoReader.EndSubItem(token305, source);
 						}
@@ -1175,15 +1175,15 @@ using BS;
 					case 85:
 						if(obj == null)
 								ProtoReader.NoteObject(obj = new AckLogIn(), source);
-						var tmp311 = obj.darkArenaDefenseTeamSeqs;
-						if(tmp311 == null)
-							tmp311 = new List<long>();
+						var darkArenaDefenseTeamSeqs = obj.darkArenaDefenseTeamSeqs;
+						if(darkArenaDefenseTeamSeqs == null)
+							darkArenaDefenseTeamSeqs = new List<long>();
 						if (source.WireType != WireType.String)
 						{
 							var oldLimit = source.FieldNumber;
 						do {
 							var colItem312 = source.ReadInt64();
-							tmp311.Add(colItem312);
+							darkArenaDefenseTeamSeqs.Add(colItem312);
 						} while (source.TryReadFieldHeader(oldLimit));
 						}
 						else
@@ -1192,7 +1192,7 @@ using BS;
 							while (ProtoReader.HasSubValue(WireType.Variant, source))
 							{
 								var colItem312 = source.ReadInt64();
-								tmp311.Add(colItem312);
+								darkArenaDefenseTeamSeqs.Add(colItem312);
 							}
 							ProtoReader.EndSubItem(token312, source);
 						}

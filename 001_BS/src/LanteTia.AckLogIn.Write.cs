@@ -272,8 +272,8 @@ public sealed partial class LanteTia : TypeModel {
             }
         }
         if (obj.gear != null) {
-            List<global::BS.Gear> list11 = obj.gear;
-            foreach (global::BS.Gear item in list11) {
+            List<global::BS.Gear> gear = obj.gear;
+            foreach (global::BS.Gear item in gear) {
                 ProtoWriter.WriteFieldHeader(56, global::ProtoBuf.WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);

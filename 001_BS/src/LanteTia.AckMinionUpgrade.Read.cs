@@ -14,7 +14,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
         // Declared outside the loop and reset to default only once. Every path that reaches the
         // assignment below sets it first, because the only other path throws.
-        global::BS.ProtocolCode _code = default(global::BS.ProtocolCode);
+        global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the data, or at the end of the enclosing
         // sub-message when this object is itself nested. Either way the loop stops cleanly without
@@ -56,144 +56,144 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // NULL.
                         case 0:
 
-                            _code = global::BS.ProtocolCode.NULL;
+                            code = global::BS.ProtocolCode.NULL;
                             break;
 
                         case 1:
 
-                            _code = global::BS.ProtocolCode.S_CONNECTED;
+                            code = global::BS.ProtocolCode.S_CONNECTED;
                             break;
 
                         case 2:
 
-                            _code = global::BS.ProtocolCode.S_DEPLOY_WAVE;
+                            code = global::BS.ProtocolCode.S_DEPLOY_WAVE;
                             break;
 
                         case 3:
 
-                            _code = global::BS.ProtocolCode.S_CHARACTER_MOVEMENT;
+                            code = global::BS.ProtocolCode.S_CHARACTER_MOVEMENT;
                             break;
 
                         case 10:
 
-                            _code = global::BS.ProtocolCode.C_TOWER_CREATE;
+                            code = global::BS.ProtocolCode.C_TOWER_CREATE;
                             break;
 
                         case 11:
 
-                            _code = global::BS.ProtocolCode.C_TOWER_UPGRADE;
+                            code = global::BS.ProtocolCode.C_TOWER_UPGRADE;
                             break;
 
                         case 12:
 
-                            _code = global::BS.ProtocolCode.C_TOWER_TARGET;
+                            code = global::BS.ProtocolCode.C_TOWER_TARGET;
                             break;
 
                         case 13:
 
-                            _code = global::BS.ProtocolCode.C_TOWER_SELL;
+                            code = global::BS.ProtocolCode.C_TOWER_SELL;
                             break;
 
                         case 14:
 
-                            _code = global::BS.ProtocolCode.C_TOWER_REPAIR;
+                            code = global::BS.ProtocolCode.C_TOWER_REPAIR;
                             break;
 
                         case 15:
 
-                            _code = global::BS.ProtocolCode.C_MINION_CREATE;
+                            code = global::BS.ProtocolCode.C_MINION_CREATE;
                             break;
 
                         case 16:
 
-                            _code = global::BS.ProtocolCode.C_FORTRESS_UPGRADE;
+                            code = global::BS.ProtocolCode.C_FORTRESS_UPGRADE;
                             break;
 
                         case 17:
 
-                            _code = global::BS.ProtocolCode.C_FORTRESS_ABILITY_SKILL;
+                            code = global::BS.ProtocolCode.C_FORTRESS_ABILITY_SKILL;
                             break;
 
                         case 18:
 
-                            _code = global::BS.ProtocolCode.C_FORTRESS_ABILITY_MINE;
+                            code = global::BS.ProtocolCode.C_FORTRESS_ABILITY_MINE;
                             break;
 
                         case 19:
 
-                            _code = global::BS.ProtocolCode.C_FORTRESS_ABILITY_SMOKE;
+                            code = global::BS.ProtocolCode.C_FORTRESS_ABILITY_SMOKE;
                             break;
 
                         case 20:
 
-                            _code = global::BS.ProtocolCode.C_FORTRESS_ABILITY_MONEY;
+                            code = global::BS.ProtocolCode.C_FORTRESS_ABILITY_MONEY;
                             break;
 
                         case 21:
 
-                            _code = global::BS.ProtocolCode.C_PLAYER_CHAT;
+                            code = global::BS.ProtocolCode.C_PLAYER_CHAT;
                             break;
 
                         // Worked encoding: 10101 is 78 × 128 + 117, so it is sent as the two bytes
                         // F5 4E. F5 is 117 with the continuation bit set, and 4E is 78.
                         case 10101:
 
-                            _code = global::BS.ProtocolCode.C_LEVEL_START_REQUEST;
+                            code = global::BS.ProtocolCode.C_LEVEL_START_REQUEST;
                             break;
 
                         case 10102:
 
-                            _code = global::BS.ProtocolCode.C_LEVEL_START_READY;
+                            code = global::BS.ProtocolCode.C_LEVEL_START_READY;
                             break;
 
                         case 10103:
 
-                            _code = global::BS.ProtocolCode.C_LEVEL_END_REQUEST;
+                            code = global::BS.ProtocolCode.C_LEVEL_END_REQUEST;
                             break;
 
                         case 10104:
 
-                            _code = global::BS.ProtocolCode.C_LEVEL_END_READY;
+                            code = global::BS.ProtocolCode.C_LEVEL_END_READY;
                             break;
 
                         case 10105:
 
-                            _code = global::BS.ProtocolCode.C_LEVEL_CANCEL_REQUEST;
+                            code = global::BS.ProtocolCode.C_LEVEL_CANCEL_REQUEST;
                             break;
 
                         case 10106:
 
-                            _code = global::BS.ProtocolCode.C_UNIT_MOVEMENT;
+                            code = global::BS.ProtocolCode.C_UNIT_MOVEMENT;
                             break;
 
                         case 10107:
 
-                            _code = global::BS.ProtocolCode.C_LEVEL_WAVE_STATUS;
+                            code = global::BS.ProtocolCode.C_LEVEL_WAVE_STATUS;
                             break;
 
                         case 10108:
 
-                            _code = global::BS.ProtocolCode.C_LEVEL_TIMEOUT_REQUEST;
+                            code = global::BS.ProtocolCode.C_LEVEL_TIMEOUT_REQUEST;
                             break;
 
                         case 10109:
 
-                            _code = global::BS.ProtocolCode.C_LEVEL_TIMEOUT_READY;
+                            code = global::BS.ProtocolCode.C_LEVEL_TIMEOUT_READY;
                             break;
 
                         case 10110:
 
-                            _code = global::BS.ProtocolCode.C_TOWER_POSITION_CHANGED;
+                            code = global::BS.ProtocolCode.C_TOWER_POSITION_CHANGED;
                             break;
 
                         case 10111:
 
-                            _code = global::BS.ProtocolCode.C_DEPLOY_DONE_AREA_CHANGED;
+                            code = global::BS.ProtocolCode.C_DEPLOY_DONE_AREA_CHANGED;
                             break;
 
                         case 10112:
 
-                            _code = global::BS.ProtocolCode.C_MINION_AND_TOWER_THEN_ENEMY_CHANGED;
+                            code = global::BS.ProtocolCode.C_MINION_AND_TOWER_THEN_ENEMY_CHANGED;
                             break;
 
                         // The 10001 to 10050 block comes after 10101 to 10112. Numeric neighbours
@@ -201,374 +201,374 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // looking for a free value.
                         case 10001:
 
-                            _code = global::BS.ProtocolCode.S_LEVEL_START;
+                            code = global::BS.ProtocolCode.S_LEVEL_START;
                             break;
 
                         case 10002:
 
-                            _code = global::BS.ProtocolCode.S_LEVEL_END;
+                            code = global::BS.ProtocolCode.S_LEVEL_END;
                             break;
 
                         case 10003:
 
-                            _code = global::BS.ProtocolCode.S_LEVEL_CANCEL;
+                            code = global::BS.ProtocolCode.S_LEVEL_CANCEL;
                             break;
 
                         case 10004:
 
-                            _code = global::BS.ProtocolCode.S_UNIT_MOVEMENT;
+                            code = global::BS.ProtocolCode.S_UNIT_MOVEMENT;
                             break;
 
                         case 10005:
 
-                            _code = global::BS.ProtocolCode.S_WAVE_START;
+                            code = global::BS.ProtocolCode.S_WAVE_START;
                             break;
 
                         case 10006:
 
-                            _code = global::BS.ProtocolCode.S_WAVE_END;
+                            code = global::BS.ProtocolCode.S_WAVE_END;
                             break;
 
                         case 10007:
 
-                            _code = global::BS.ProtocolCode.S_WAVE_EVENT_START;
+                            code = global::BS.ProtocolCode.S_WAVE_EVENT_START;
                             break;
 
                         case 10008:
 
-                            _code = global::BS.ProtocolCode.S_WAVE_EVENT_END;
+                            code = global::BS.ProtocolCode.S_WAVE_EVENT_END;
                             break;
 
                         case 10009:
 
-                            _code = global::BS.ProtocolCode.S_WAVE_INFORMATION;
+                            code = global::BS.ProtocolCode.S_WAVE_INFORMATION;
                             break;
 
                         case 10010:
 
-                            _code = global::BS.ProtocolCode.S_TIMER_SYNCHRONIZE;
+                            code = global::BS.ProtocolCode.S_TIMER_SYNCHRONIZE;
                             break;
 
                         case 10011:
 
-                            _code = global::BS.ProtocolCode.S_ENEMY_CREATE_REGENERATION;
+                            code = global::BS.ProtocolCode.S_ENEMY_CREATE_REGENERATION;
                             break;
 
                         case 10012:
 
-                            _code = global::BS.ProtocolCode.S_ENEMY_CANCEL_REGULAR_ATTACK;
+                            code = global::BS.ProtocolCode.S_ENEMY_CANCEL_REGULAR_ATTACK;
                             break;
 
                         case 10013:
 
-                            _code = global::BS.ProtocolCode.E_ENEMY_SKILL_BASIC;
+                            code = global::BS.ProtocolCode.E_ENEMY_SKILL_BASIC;
                             break;
 
                         case 10014:
 
-                            _code = global::BS.ProtocolCode.E_FORTRESS_CHANGE_HIT;
+                            code = global::BS.ProtocolCode.E_FORTRESS_CHANGE_HIT;
                             break;
 
                         case 10015:
 
-                            _code = global::BS.ProtocolCode.S_TOWER_GRID_INFORMATION;
+                            code = global::BS.ProtocolCode.S_TOWER_GRID_INFORMATION;
                             break;
 
                         case 10016:
 
-                            _code = global::BS.ProtocolCode.S_MAINPAGE_GIFT_COUNT;
+                            code = global::BS.ProtocolCode.S_MAINPAGE_GIFT_COUNT;
                             break;
 
                         case 10017:
 
-                            _code = global::BS.ProtocolCode.E_TOWER_CREATE;
+                            code = global::BS.ProtocolCode.E_TOWER_CREATE;
                             break;
 
                         case 10018:
 
-                            _code = global::BS.ProtocolCode.E_TOWER_UPGRADE;
+                            code = global::BS.ProtocolCode.E_TOWER_UPGRADE;
                             break;
 
                         case 10019:
 
-                            _code = global::BS.ProtocolCode.E_TOWER_TARGET;
+                            code = global::BS.ProtocolCode.E_TOWER_TARGET;
                             break;
 
                         case 10020:
 
-                            _code = global::BS.ProtocolCode.E_TOWER_SELL;
+                            code = global::BS.ProtocolCode.E_TOWER_SELL;
                             break;
 
                         case 10021:
 
-                            _code = global::BS.ProtocolCode.E_TOWER_REPAIR;
+                            code = global::BS.ProtocolCode.E_TOWER_REPAIR;
                             break;
 
                         case 10022:
 
-                            _code = global::BS.ProtocolCode.E_MINION_CREATE;
+                            code = global::BS.ProtocolCode.E_MINION_CREATE;
                             break;
 
                         case 10023:
 
-                            _code = global::BS.ProtocolCode.E_FORTRESS_UPGRADE;
+                            code = global::BS.ProtocolCode.E_FORTRESS_UPGRADE;
                             break;
 
                         case 10024:
 
-                            _code = global::BS.ProtocolCode.E_FORTRESS_ABILITY_SKILL;
+                            code = global::BS.ProtocolCode.E_FORTRESS_ABILITY_SKILL;
                             break;
 
                         case 10025:
 
-                            _code = global::BS.ProtocolCode.E_FORTRESS_ABILITY_MINE;
+                            code = global::BS.ProtocolCode.E_FORTRESS_ABILITY_MINE;
                             break;
 
                         case 10026:
 
-                            _code = global::BS.ProtocolCode.E_FORTRESS_ABILITY_SMOKE;
+                            code = global::BS.ProtocolCode.E_FORTRESS_ABILITY_SMOKE;
                             break;
 
                         case 10027:
 
-                            _code = global::BS.ProtocolCode.E_FORTRESS_ABILITY_MONEY;
+                            code = global::BS.ProtocolCode.E_FORTRESS_ABILITY_MONEY;
                             break;
 
                         case 10028:
 
-                            _code = global::BS.ProtocolCode.S_PLAYER_CHAT;
+                            code = global::BS.ProtocolCode.S_PLAYER_CHAT;
                             break;
 
                         case 10029:
 
-                            _code = global::BS.ProtocolCode.S_PLAYER_CHAT_DISABLED;
+                            code = global::BS.ProtocolCode.S_PLAYER_CHAT_DISABLED;
                             break;
 
                         case 10030:
 
-                            _code = global::BS.ProtocolCode.S_GET_GIFT__v10030;
+                            code = global::BS.ProtocolCode.S_GET_GIFT__v10030;
                             break;
 
                         case 10031:
 
-                            _code = global::BS.ProtocolCode.S_GET_GIFT_FROM;
+                            code = global::BS.ProtocolCode.S_GET_GIFT_FROM;
                             break;
 
                         case 10032:
 
-                            _code = global::BS.ProtocolCode.S_LOST_GIFT_FROM;
+                            code = global::BS.ProtocolCode.S_LOST_GIFT_FROM;
                             break;
 
                         case 10033:
 
-                            _code = global::BS.ProtocolCode.S_ADD_GIFT_COMPLETE;
+                            code = global::BS.ProtocolCode.S_ADD_GIFT_COMPLETE;
                             break;
 
                         case 10034:
 
-                            _code = global::BS.ProtocolCode.S_ADD_GIFT_FROM;
+                            code = global::BS.ProtocolCode.S_ADD_GIFT_FROM;
                             break;
 
                         case 10035:
 
-                            _code = global::BS.ProtocolCode.C_ADD_GIFT_COMPLETE;
+                            code = global::BS.ProtocolCode.C_ADD_GIFT_COMPLETE;
                             break;
 
                         case 10036:
 
-                            _code = global::BS.ProtocolCode.C_ADD_GIFT_CANCEL;
+                            code = global::BS.ProtocolCode.C_ADD_GIFT_CANCEL;
                             break;
 
                         case 10037:
 
-                            _code = global::BS.ProtocolCode.C_SERVER_CONNECT;
+                            code = global::BS.ProtocolCode.C_SERVER_CONNECT;
                             break;
 
                         case 10038:
 
-                            _code = global::BS.ProtocolCode.S_SERVER_CONNECT_COMPLETE;
+                            code = global::BS.ProtocolCode.S_SERVER_CONNECT_COMPLETE;
                             break;
 
                         case 10039:
 
-                            _code = global::BS.ProtocolCode.C_SERVER_DISCONNECT;
+                            code = global::BS.ProtocolCode.C_SERVER_DISCONNECT;
                             break;
 
                         case 10040:
 
-                            _code = global::BS.ProtocolCode.S_SERVER_DISCONNECT_COMPLETE;
+                            code = global::BS.ProtocolCode.S_SERVER_DISCONNECT_COMPLETE;
                             break;
 
                         case 10041:
 
-                            _code = global::BS.ProtocolCode.C_PING;
+                            code = global::BS.ProtocolCode.C_PING;
                             break;
 
                         case 10042:
 
-                            _code = global::BS.ProtocolCode.S_PING;
+                            code = global::BS.ProtocolCode.S_PING;
                             break;
 
                         case 10043:
 
-                            _code = global::BS.ProtocolCode.S_DISCONNECT_LOGOUT;
+                            code = global::BS.ProtocolCode.S_DISCONNECT_LOGOUT;
                             break;
 
                         case 10044:
 
-                            _code = global::BS.ProtocolCode.T_REPEAT_FPS;
+                            code = global::BS.ProtocolCode.T_REPEAT_FPS;
                             break;
 
                         case 10045:
 
-                            _code = global::BS.ProtocolCode.T_REPEAT_FPS_COMPLETE;
+                            code = global::BS.ProtocolCode.T_REPEAT_FPS_COMPLETE;
                             break;
 
                         case 10046:
 
-                            _code = global::BS.ProtocolCode.S_PLAYER_NOTICE;
+                            code = global::BS.ProtocolCode.S_PLAYER_NOTICE;
                             break;
 
                         case 10047:
 
-                            _code = global::BS.ProtocolCode.S_CHARACTER_FOCUS_CHANGED;
+                            code = global::BS.ProtocolCode.S_CHARACTER_FOCUS_CHANGED;
                             break;
 
                         case 10048:
 
-                            _code = global::BS.ProtocolCode.C_CHARACTER_MOVEMENT;
+                            code = global::BS.ProtocolCode.C_CHARACTER_MOVEMENT;
                             break;
 
                         case 10049:
 
-                            _code = global::BS.ProtocolCode.S_CSM_NOTICE;
+                            code = global::BS.ProtocolCode.S_CSM_NOTICE;
                             break;
 
                         case 10050:
 
-                            _code = global::BS.ProtocolCode.S_CSM_NOTICE_COMPLETE;
+                            code = global::BS.ProtocolCode.S_CSM_NOTICE_COMPLETE;
                             break;
 
                         // Worked encoding: 20001 is 1 × 16384 + 28 × 128 + 33, so it is sent as
                         // the three bytes A1 9C 01.
                         case 20001:
 
-                            _code = global::BS.ProtocolCode.S_CONNECTED_INTERNAL;
+                            code = global::BS.ProtocolCode.S_CONNECTED_INTERNAL;
                             break;
 
                         case 20002:
 
-                            _code = global::BS.ProtocolCode.C_CONNECTED;
+                            code = global::BS.ProtocolCode.C_CONNECTED;
                             break;
 
                         case 20003:
 
-                            _code = global::BS.ProtocolCode.C_DISCONNECTED;
+                            code = global::BS.ProtocolCode.C_DISCONNECTED;
                             break;
 
                         case 20004:
 
-                            _code = global::BS.ProtocolCode.C_DEPLOY_WAVE;
+                            code = global::BS.ProtocolCode.C_DEPLOY_WAVE;
                             break;
 
                         case 20005:
 
-                            _code = global::BS.ProtocolCode.C_LEVEL_READY;
+                            code = global::BS.ProtocolCode.C_LEVEL_READY;
                             break;
 
                         case 20006:
 
-                            _code = global::BS.ProtocolCode.C_AGENT_CHARACTER_INGAME;
+                            code = global::BS.ProtocolCode.C_AGENT_CHARACTER_INGAME;
                             break;
 
                         case 20007:
 
-                            _code = global::BS.ProtocolCode.C_TOWER_GRID_INFORMATION;
+                            code = global::BS.ProtocolCode.C_TOWER_GRID_INFORMATION;
                             break;
 
                         case 20008:
 
-                            _code = global::BS.ProtocolCode.C_LEAVE_GAME;
+                            code = global::BS.ProtocolCode.C_LEAVE_GAME;
                             break;
 
                         case 20009:
 
-                            _code = global::BS.ProtocolCode.C_LEVEL_WAITING;
+                            code = global::BS.ProtocolCode.C_LEVEL_WAITING;
                             break;
 
                         case 20010:
 
-                            _code = global::BS.ProtocolCode.C_MAINPAGE_GIFT_COUNT;
+                            code = global::BS.ProtocolCode.C_MAINPAGE_GIFT_COUNT;
                             break;
 
                         case 20011:
 
-                            _code = global::BS.ProtocolCode.E_SERVER_CONNECT;
+                            code = global::BS.ProtocolCode.E_SERVER_CONNECT;
                             break;
 
                         case 20012:
 
-                            _code = global::BS.ProtocolCode.E_SERVER_DISCONNECT;
+                            code = global::BS.ProtocolCode.E_SERVER_DISCONNECT;
                             break;
 
                         case 20101:
 
-                            _code = global::BS.ProtocolCode.E_LEVEL_PAUSE;
+                            code = global::BS.ProtocolCode.E_LEVEL_PAUSE;
                             break;
 
                         case 20102:
 
-                            _code = global::BS.ProtocolCode.E_LEVEL_START;
+                            code = global::BS.ProtocolCode.E_LEVEL_START;
                             break;
 
                         case 20103:
 
-                            _code = global::BS.ProtocolCode.E_LEVEL_CANCEL;
+                            code = global::BS.ProtocolCode.E_LEVEL_CANCEL;
                             break;
 
                         case 20104:
 
-                            _code = global::BS.ProtocolCode.E_LEVEL_END;
+                            code = global::BS.ProtocolCode.E_LEVEL_END;
                             break;
 
                         case 20105:
 
-                            _code = global::BS.ProtocolCode.E_WAVE_START;
+                            code = global::BS.ProtocolCode.E_WAVE_START;
                             break;
 
                         case 20106:
 
-                            _code = global::BS.ProtocolCode.E_WAVE_END;
+                            code = global::BS.ProtocolCode.E_WAVE_END;
                             break;
 
                         case 20107:
 
-                            _code = global::BS.ProtocolCode.E_WAVE_EVENT_START;
+                            code = global::BS.ProtocolCode.E_WAVE_EVENT_START;
                             break;
 
                         case 20108:
 
-                            _code = global::BS.ProtocolCode.E_WAVE_EVENT_END;
+                            code = global::BS.ProtocolCode.E_WAVE_EVENT_END;
                             break;
 
                         case 20109:
 
-                            _code = global::BS.ProtocolCode.E_WAVE_INFORMATION;
+                            code = global::BS.ProtocolCode.E_WAVE_INFORMATION;
                             break;
 
                         case 20110:
 
-                            _code = global::BS.ProtocolCode.T_TIMER_SYNCHRONIZE;
+                            code = global::BS.ProtocolCode.T_TIMER_SYNCHRONIZE;
                             break;
 
                         case 20111:
 
-                            _code = global::BS.ProtocolCode.E_ENEMY_CREATE_REGENERATION;
+                            code = global::BS.ProtocolCode.E_ENEMY_CREATE_REGENERATION;
                             break;
 
                         case 20112:
 
-                            _code = global::BS.ProtocolCode.E_ENEMY_CANCEL_REGULAR_ATTACK;
+                            code = global::BS.ProtocolCode.E_ENEMY_CANCEL_REGULAR_ATTACK;
                             break;
 
                         // Case labels here are not in numeric order: 20013 to 20018 sit after
@@ -577,617 +577,617 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // an existing number anywhere in the list, or the switch will not compile.
                         case 20013:
 
-                            _code = global::BS.ProtocolCode.E_LEVEL_HEART_BEAT;
+                            code = global::BS.ProtocolCode.E_LEVEL_HEART_BEAT;
                             break;
 
                         case 20014:
 
-                            _code = global::BS.ProtocolCode.E_TOWER_GRID_INFORMATION;
+                            code = global::BS.ProtocolCode.E_TOWER_GRID_INFORMATION;
                             break;
 
                         case 20201:
 
-                            _code = global::BS.ProtocolCode.E_LEVEL_TIMEOUT;
+                            code = global::BS.ProtocolCode.E_LEVEL_TIMEOUT;
                             break;
 
                         case 20202:
 
-                            _code = global::BS.ProtocolCode.E_LEVEL_CLIENT_USER_STATUS;
+                            code = global::BS.ProtocolCode.E_LEVEL_CLIENT_USER_STATUS;
                             break;
 
                         case 20203:
 
-                            _code = global::BS.ProtocolCode.E_LEVEL_CLIENT_USER_WAVE_STATUS;
+                            code = global::BS.ProtocolCode.E_LEVEL_CLIENT_USER_WAVE_STATUS;
                             break;
 
                         case 20204:
 
-                            _code = global::BS.ProtocolCode.E_PLAYER_NOTICE;
+                            code = global::BS.ProtocolCode.E_PLAYER_NOTICE;
                             break;
 
                         case 20015:
 
-                            _code = global::BS.ProtocolCode.E_TOWER_POSITION_CHANGED;
+                            code = global::BS.ProtocolCode.E_TOWER_POSITION_CHANGED;
                             break;
 
                         case 20016:
 
-                            _code = global::BS.ProtocolCode.E_DEPLOY_DONE_AREA_CHANGED;
+                            code = global::BS.ProtocolCode.E_DEPLOY_DONE_AREA_CHANGED;
                             break;
 
                         case 20017:
 
-                            _code = global::BS.ProtocolCode.E_LEVEL_TIMEOUT_REQUEST;
+                            code = global::BS.ProtocolCode.E_LEVEL_TIMEOUT_REQUEST;
                             break;
 
                         case 20018:
 
-                            _code = global::BS.ProtocolCode.E_MINION_AND_TOWER_THEN_ENEMY_CHANGED;
+                            code = global::BS.ProtocolCode.E_MINION_AND_TOWER_THEN_ENEMY_CHANGED;
                             break;
 
                         case 20019:
 
-                            _code = global::BS.ProtocolCode.E_CHARACTER_MOVEMENT;
+                            code = global::BS.ProtocolCode.E_CHARACTER_MOVEMENT;
                             break;
 
                         case 20020:
 
-                            _code = global::BS.ProtocolCode.E_CHARACTER_FOCUS_CHANGED;
+                            code = global::BS.ProtocolCode.E_CHARACTER_FOCUS_CHANGED;
                             break;
 
                         case 20021:
 
-                            _code = global::BS.ProtocolCode.E_PLAYER_CHAT;
+                            code = global::BS.ProtocolCode.E_PLAYER_CHAT;
                             break;
 
                         case 20022:
 
-                            _code = global::BS.ProtocolCode.T_ACTIVE_EFFECT_ATTACK;
+                            code = global::BS.ProtocolCode.T_ACTIVE_EFFECT_ATTACK;
                             break;
 
                         case 20023:
 
-                            _code = global::BS.ProtocolCode.T_ACTIVE_EFFECT_IDLE;
+                            code = global::BS.ProtocolCode.T_ACTIVE_EFFECT_IDLE;
                             break;
 
                         case 20024:
 
-                            _code = global::BS.ProtocolCode.C_ADD_GIFT;
+                            code = global::BS.ProtocolCode.C_ADD_GIFT;
                             break;
 
                         case 20025:
 
-                            _code = global::BS.ProtocolCode.C_CSM_DELETE_CHARACTER;
+                            code = global::BS.ProtocolCode.C_CSM_DELETE_CHARACTER;
                             break;
 
                         case 20026:
 
-                            _code = global::BS.ProtocolCode.C_CSM_ADD_CHARACTER;
+                            code = global::BS.ProtocolCode.C_CSM_ADD_CHARACTER;
                             break;
 
                         case 20027:
 
-                            _code = global::BS.ProtocolCode.C_CSM_CHANGE_CHARACTER;
+                            code = global::BS.ProtocolCode.C_CSM_CHANGE_CHARACTER;
                             break;
 
                         case 20028:
 
-                            _code = global::BS.ProtocolCode.S_CSM_CHANGE_CHARACTER;
+                            code = global::BS.ProtocolCode.S_CSM_CHANGE_CHARACTER;
                             break;
 
                         case 20029:
 
-                            _code = global::BS.ProtocolCode.S_CSM_DELETE_CHARACTER;
+                            code = global::BS.ProtocolCode.S_CSM_DELETE_CHARACTER;
                             break;
 
                         case 20030:
 
-                            _code = global::BS.ProtocolCode.S_CSM_ADD_CHARACTER;
+                            code = global::BS.ProtocolCode.S_CSM_ADD_CHARACTER;
                             break;
 
                         case 20031:
 
-                            _code = global::BS.ProtocolCode.S_DEPLOY_WAVE_INTERNAL;
+                            code = global::BS.ProtocolCode.S_DEPLOY_WAVE_INTERNAL;
                             break;
 
                         case 20032:
 
-                            _code = global::BS.ProtocolCode.S_DEPLOY_TOWER;
+                            code = global::BS.ProtocolCode.S_DEPLOY_TOWER;
                             break;
 
                         case 20033:
 
-                            _code = global::BS.ProtocolCode.E_LEVEL_DROP;
+                            code = global::BS.ProtocolCode.E_LEVEL_DROP;
                             break;
 
                         case 20034:
 
-                            _code = global::BS.ProtocolCode.S_DSM_SERVER_INFORMATION;
+                            code = global::BS.ProtocolCode.S_DSM_SERVER_INFORMATION;
                             break;
 
                         case 20035:
 
-                            _code = global::BS.ProtocolCode.E_GET_AMOUNT_STONE;
+                            code = global::BS.ProtocolCode.E_GET_AMOUNT_STONE;
                             break;
 
                         case 20036:
 
-                            _code = global::BS.ProtocolCode.E_ENEMY_INFO_BOSS_EVENT_TOTAL;
+                            code = global::BS.ProtocolCode.E_ENEMY_INFO_BOSS_EVENT_TOTAL;
                             break;
 
                         case 20037:
 
-                            _code = global::BS.ProtocolCode.E_ENEMY_INFO_WAVE_EVENT_TOTAL;
+                            code = global::BS.ProtocolCode.E_ENEMY_INFO_WAVE_EVENT_TOTAL;
                             break;
 
                         case 20038:
 
-                            _code = global::BS.ProtocolCode.E_ENEMY_INFO_WAVE_SUB_EVENT_TOTAL;
+                            code = global::BS.ProtocolCode.E_ENEMY_INFO_WAVE_SUB_EVENT_TOTAL;
                             break;
 
                         case 20039:
 
-                            _code = global::BS.ProtocolCode.E_ENEMY_INFO_BOSS_EVENT_ONLINE;
+                            code = global::BS.ProtocolCode.E_ENEMY_INFO_BOSS_EVENT_ONLINE;
                             break;
 
                         case 20040:
 
-                            _code = global::BS.ProtocolCode.E_LEVEL_RETRY_READY;
+                            code = global::BS.ProtocolCode.E_LEVEL_RETRY_READY;
                             break;
 
                         case 20041:
 
-                            _code = global::BS.ProtocolCode.E_LEVEL_RETRY_CANCEL;
+                            code = global::BS.ProtocolCode.E_LEVEL_RETRY_CANCEL;
                             break;
 
                         case 20042:
 
-                            _code = global::BS.ProtocolCode.E_ENEMY_INFO_BOSS_ONLINE_USER_EVENT;
+                            code = global::BS.ProtocolCode.E_ENEMY_INFO_BOSS_ONLINE_USER_EVENT;
                             break;
 
                         case 20043:
 
-                            _code = global::BS.ProtocolCode.S_DSM_WAVE_EVENT_ID;
+                            code = global::BS.ProtocolCode.S_DSM_WAVE_EVENT_ID;
                             break;
 
                         case 20044:
 
-                            _code = global::BS.ProtocolCode.S_DSM_WAVE_EVENT_CHECKPOINT;
+                            code = global::BS.ProtocolCode.S_DSM_WAVE_EVENT_CHECKPOINT;
                             break;
 
                         case 20045:
 
-                            _code = global::BS.ProtocolCode.S_DSM_QUEST_STATE;
+                            code = global::BS.ProtocolCode.S_DSM_QUEST_STATE;
                             break;
 
                         case 20046:
 
-                            _code = global::BS.ProtocolCode.S_FAIL_CONNECT_INGAME;
+                            code = global::BS.ProtocolCode.S_FAIL_CONNECT_INGAME;
                             break;
 
                         case 20047:
 
-                            _code = global::BS.ProtocolCode.S_LEVEL_QUIT;
+                            code = global::BS.ProtocolCode.S_LEVEL_QUIT;
                             break;
 
                         case 20048:
 
-                            _code = global::BS.ProtocolCode.T_BP_HEARTBEAT;
+                            code = global::BS.ProtocolCode.T_BP_HEARTBEAT;
                             break;
 
                         case 20049:
 
-                            _code = global::BS.ProtocolCode.S_DSM_DISCONNECT_COMPLETE;
+                            code = global::BS.ProtocolCode.S_DSM_DISCONNECT_COMPLETE;
                             break;
 
                         case 20050:
 
-                            _code = global::BS.ProtocolCode.C_USER_INFORMATION;
+                            code = global::BS.ProtocolCode.C_USER_INFORMATION;
                             break;
 
                         case 20051:
 
-                            _code = global::BS.ProtocolCode.E_BATTLE_ROYAL_REWARD;
+                            code = global::BS.ProtocolCode.E_BATTLE_ROYAL_REWARD;
                             break;
 
                         case 20052:
 
-                            _code = global::BS.ProtocolCode.E_BATTLE_ROYAL_REWARD_ALL;
+                            code = global::BS.ProtocolCode.E_BATTLE_ROYAL_REWARD_ALL;
                             break;
 
                         case 20053:
 
-                            _code = global::BS.ProtocolCode.E_REPEAT_FPS;
+                            code = global::BS.ProtocolCode.E_REPEAT_FPS;
                             break;
 
                         case 20054:
 
-                            _code = global::BS.ProtocolCode.E_REPEAT_FPS_COMPLETE;
+                            code = global::BS.ProtocolCode.E_REPEAT_FPS_COMPLETE;
                             break;
 
                         case 20055:
 
-                            _code = global::BS.ProtocolCode.E_ADD_GIFT_COMPLETE;
+                            code = global::BS.ProtocolCode.E_ADD_GIFT_COMPLETE;
                             break;
 
                         case 20056:
 
-                            _code = global::BS.ProtocolCode.E_ADD_GIFT_INTERRUPT;
+                            code = global::BS.ProtocolCode.E_ADD_GIFT_INTERRUPT;
                             break;
 
                         case 20057:
 
-                            _code = global::BS.ProtocolCode.T_TEST_LEVEL_START;
+                            code = global::BS.ProtocolCode.T_TEST_LEVEL_START;
                             break;
 
                         case 20058:
 
-                            _code = global::BS.ProtocolCode.T_TEST_BOOM_ENEMY;
+                            code = global::BS.ProtocolCode.T_TEST_BOOM_ENEMY;
                             break;
 
                         case 20059:
 
-                            _code = global::BS.ProtocolCode.T_TEST_FIRE_TOWER;
+                            code = global::BS.ProtocolCode.T_TEST_FIRE_TOWER;
                             break;
 
                         case 20060:
 
-                            _code = global::BS.ProtocolCode.T_TEST_MAX_TOWER;
+                            code = global::BS.ProtocolCode.T_TEST_MAX_TOWER;
                             break;
 
                         case 20061:
 
-                            _code = global::BS.ProtocolCode.T_TEST_KILL_ALL;
+                            code = global::BS.ProtocolCode.T_TEST_KILL_ALL;
                             break;
 
                         case 20062:
 
-                            _code = global::BS.ProtocolCode.E_MINI_MUI_GAME_GIVE_GIFT;
+                            code = global::BS.ProtocolCode.E_MINI_MUI_GAME_GIVE_GIFT;
                             break;
 
                         case 20521:
 
-                            _code = global::BS.ProtocolCode.S_MONTE_CARLO;
+                            code = global::BS.ProtocolCode.S_MONTE_CARLO;
                             break;
 
                         case 20522:
 
-                            _code = global::BS.ProtocolCode.E_TD_MONTE_CARLO;
+                            code = global::BS.ProtocolCode.E_TD_MONTE_CARLO;
                             break;
 
                         case 20523:
 
-                            _code = global::BS.ProtocolCode.E_BR_MONTE_CARLO;
+                            code = global::BS.ProtocolCode.E_BR_MONTE_CARLO;
                             break;
 
                         case 20524:
 
-                            _code = global::BS.ProtocolCode.E_BP_MONTE_CARLO;
+                            code = global::BS.ProtocolCode.E_BP_MONTE_CARLO;
                             break;
 
                         case 20525:
 
-                            _code = global::BS.ProtocolCode.S_BR_MONTE_CARLO;
+                            code = global::BS.ProtocolCode.S_BR_MONTE_CARLO;
                             break;
 
                         case 20526:
 
-                            _code = global::BS.ProtocolCode.S_BP_MONTE_CARLO;
+                            code = global::BS.ProtocolCode.S_BP_MONTE_CARLO;
                             break;
 
                         case 20601:
 
-                            _code = global::BS.ProtocolCode.S_TD_BALANCE_DATA;
+                            code = global::BS.ProtocolCode.S_TD_BALANCE_DATA;
                             break;
 
                         case 20602:
 
-                            _code = global::BS.ProtocolCode.S_BR_BALANCE_DATA;
+                            code = global::BS.ProtocolCode.S_BR_BALANCE_DATA;
                             break;
 
                         case 20603:
 
-                            _code = global::BS.ProtocolCode.E_TD_BALANCE_DATA_STAGE;
+                            code = global::BS.ProtocolCode.E_TD_BALANCE_DATA_STAGE;
                             break;
 
                         case 20604:
 
-                            _code = global::BS.ProtocolCode.E_TD_BALANCE_DATA_WAVE;
+                            code = global::BS.ProtocolCode.E_TD_BALANCE_DATA_WAVE;
                             break;
 
                         case 20605:
 
-                            _code = global::BS.ProtocolCode.E_BR_BALANCE_DATA_REWARD;
+                            code = global::BS.ProtocolCode.E_BR_BALANCE_DATA_REWARD;
                             break;
 
                         case 20606:
 
-                            _code = global::BS.ProtocolCode.E_BP_BALANCE_DATA;
+                            code = global::BS.ProtocolCode.E_BP_BALANCE_DATA;
                             break;
 
                         case 20607:
 
-                            _code = global::BS.ProtocolCode.S_BP_BALANCE_DATA;
+                            code = global::BS.ProtocolCode.S_BP_BALANCE_DATA;
                             break;
 
                         case 20608:
 
-                            _code = global::BS.ProtocolCode.E_BR_BALANCE_DATA_MINION;
+                            code = global::BS.ProtocolCode.E_BR_BALANCE_DATA_MINION;
                             break;
 
                         case 20609:
 
-                            _code = global::BS.ProtocolCode.E_MS_BALANCE_DATA_MINION;
+                            code = global::BS.ProtocolCode.E_MS_BALANCE_DATA_MINION;
                             break;
 
                         case 20610:
 
-                            _code = global::BS.ProtocolCode.S_MS_BALANCE_DATA;
+                            code = global::BS.ProtocolCode.S_MS_BALANCE_DATA;
                             break;
 
                         case 20701:
 
-                            _code = global::BS.ProtocolCode.A_CONNECTED;
+                            code = global::BS.ProtocolCode.A_CONNECTED;
                             break;
 
                         case 20702:
 
-                            _code = global::BS.ProtocolCode.A_LEVEL_START;
+                            code = global::BS.ProtocolCode.A_LEVEL_START;
                             break;
 
                         case 20703:
 
-                            _code = global::BS.ProtocolCode.A_DEPLOY_WAVE;
+                            code = global::BS.ProtocolCode.A_DEPLOY_WAVE;
                             break;
 
                         case 20704:
 
-                            _code = global::BS.ProtocolCode.A_LEVEL_HEART_BEAT;
+                            code = global::BS.ProtocolCode.A_LEVEL_HEART_BEAT;
                             break;
 
                         case 20705:
 
-                            _code = global::BS.ProtocolCode.A_CHARATER_INFORMATION;
+                            code = global::BS.ProtocolCode.A_CHARATER_INFORMATION;
                             break;
 
                         case 20706:
 
-                            _code = global::BS.ProtocolCode.A_RESOURCE_INFORMATION;
+                            code = global::BS.ProtocolCode.A_RESOURCE_INFORMATION;
                             break;
 
                         case 20707:
 
-                            _code = global::BS.ProtocolCode.A_TOWER_GRID_INFORMATION;
+                            code = global::BS.ProtocolCode.A_TOWER_GRID_INFORMATION;
                             break;
 
                         case 20708:
 
-                            _code = global::BS.ProtocolCode.A_TOWER_CREATE;
+                            code = global::BS.ProtocolCode.A_TOWER_CREATE;
                             break;
 
                         case 20709:
 
-                            _code = global::BS.ProtocolCode.A_TOWER_UPGRADE;
+                            code = global::BS.ProtocolCode.A_TOWER_UPGRADE;
                             break;
 
                         case 20710:
 
-                            _code = global::BS.ProtocolCode.A_TOWER_SELL;
+                            code = global::BS.ProtocolCode.A_TOWER_SELL;
                             break;
 
                         case 20711:
 
-                            _code = global::BS.ProtocolCode.A_FORTRESS_UPGRADE;
+                            code = global::BS.ProtocolCode.A_FORTRESS_UPGRADE;
                             break;
 
                         case 20712:
 
-                            _code = global::BS.ProtocolCode.A_FORTRESS_ABILITY_SKILL;
+                            code = global::BS.ProtocolCode.A_FORTRESS_ABILITY_SKILL;
                             break;
 
                         case 20713:
 
-                            _code = global::BS.ProtocolCode.A_FORTRESS_ABILITY_MINE;
+                            code = global::BS.ProtocolCode.A_FORTRESS_ABILITY_MINE;
                             break;
 
                         case 20714:
 
-                            _code = global::BS.ProtocolCode.A_FORTRESS_ABILITY_SMOKE;
+                            code = global::BS.ProtocolCode.A_FORTRESS_ABILITY_SMOKE;
                             break;
 
                         case 20715:
 
-                            _code = global::BS.ProtocolCode.A_FORTRESS_ABILITY_MONEY;
+                            code = global::BS.ProtocolCode.A_FORTRESS_ABILITY_MONEY;
                             break;
 
                         case 20716:
 
-                            _code = global::BS.ProtocolCode.A_DEPLOY_TOWER_POSITION;
+                            code = global::BS.ProtocolCode.A_DEPLOY_TOWER_POSITION;
                             break;
 
                         case 20717:
 
-                            _code = global::BS.ProtocolCode.A_DEPLOY_TOWER_POSITION_CHANGE;
+                            code = global::BS.ProtocolCode.A_DEPLOY_TOWER_POSITION_CHANGE;
                             break;
 
                         case 20718:
 
-                            _code = global::BS.ProtocolCode.A_LEVEL_TIMEOUT;
+                            code = global::BS.ProtocolCode.A_LEVEL_TIMEOUT;
                             break;
 
                         case 20719:
 
-                            _code = global::BS.ProtocolCode.A_LEVEL_END;
+                            code = global::BS.ProtocolCode.A_LEVEL_END;
                             break;
 
                         case 20720:
 
-                            _code = global::BS.ProtocolCode.A_START_TIME_OUT;
+                            code = global::BS.ProtocolCode.A_START_TIME_OUT;
                             break;
 
                         case 20721:
 
-                            _code = global::BS.ProtocolCode.A_WAVE_STATUS;
+                            code = global::BS.ProtocolCode.A_WAVE_STATUS;
                             break;
 
                         case 20722:
 
-                            _code = global::BS.ProtocolCode.A_MINION_CREATE;
+                            code = global::BS.ProtocolCode.A_MINION_CREATE;
                             break;
 
                         case 20723:
 
-                            _code = global::BS.ProtocolCode.A_MINION_AND_TOWER_THEN_ENEMY_CHANGED;
+                            code = global::BS.ProtocolCode.A_MINION_AND_TOWER_THEN_ENEMY_CHANGED;
                             break;
 
                         case 20724:
 
-                            _code = global::BS.ProtocolCode.A_LEVEL_PAUSE;
+                            code = global::BS.ProtocolCode.A_LEVEL_PAUSE;
                             break;
 
                         case 20725:
 
-                            _code = global::BS.ProtocolCode.A_WAVE_START;
+                            code = global::BS.ProtocolCode.A_WAVE_START;
                             break;
 
                         case 20726:
 
-                            _code = global::BS.ProtocolCode.A_WAVE_END;
+                            code = global::BS.ProtocolCode.A_WAVE_END;
                             break;
 
                         case 20727:
 
-                            _code = global::BS.ProtocolCode.A_ENEMY_CREATE_REGENERATION;
+                            code = global::BS.ProtocolCode.A_ENEMY_CREATE_REGENERATION;
                             break;
 
                         case 20728:
 
-                            _code = global::BS.ProtocolCode.A_LEVEL_START_2;
+                            code = global::BS.ProtocolCode.A_LEVEL_START_2;
                             break;
 
                         case 20729:
 
-                            _code = global::BS.ProtocolCode.A_LEVEL_END_2;
+                            code = global::BS.ProtocolCode.A_LEVEL_END_2;
                             break;
 
                         case 20730:
 
-                            _code = global::BS.ProtocolCode.A_WAVE_STATUS_2;
+                            code = global::BS.ProtocolCode.A_WAVE_STATUS_2;
                             break;
 
                         case 20731:
 
-                            _code = global::BS.ProtocolCode.A_ENEMY_SPAWN;
+                            code = global::BS.ProtocolCode.A_ENEMY_SPAWN;
                             break;
 
                         case 20732:
 
-                            _code = global::BS.ProtocolCode.A_SEND_ENEMY1;
+                            code = global::BS.ProtocolCode.A_SEND_ENEMY1;
                             break;
 
                         case 20733:
 
-                            _code = global::BS.ProtocolCode.A_SEND_ENEMY1_COMPLETE;
+                            code = global::BS.ProtocolCode.A_SEND_ENEMY1_COMPLETE;
                             break;
 
                         case 20734:
 
-                            _code = global::BS.ProtocolCode.A_ADD_GIFT;
+                            code = global::BS.ProtocolCode.A_ADD_GIFT;
                             break;
 
                         case 20735:
 
-                            _code = global::BS.ProtocolCode.A_ENEMY_INFORMATION;
+                            code = global::BS.ProtocolCode.A_ENEMY_INFORMATION;
                             break;
 
                         case 20736:
 
-                            _code = global::BS.ProtocolCode.A_REMAIN_TIME;
+                            code = global::BS.ProtocolCode.A_REMAIN_TIME;
                             break;
 
                         case 20737:
 
-                            _code = global::BS.ProtocolCode.A_STONE_COUNT;
+                            code = global::BS.ProtocolCode.A_STONE_COUNT;
                             break;
 
                         case 20738:
 
-                            _code = global::BS.ProtocolCode.A_PURPLE_STONE_COUNT;
+                            code = global::BS.ProtocolCode.A_PURPLE_STONE_COUNT;
                             break;
 
                         case 20801:
 
-                            _code = global::BS.ProtocolCode.A_BATTLE_ROYAL_STATUS;
+                            code = global::BS.ProtocolCode.A_BATTLE_ROYAL_STATUS;
                             break;
 
                         case 20802:
 
-                            _code = global::BS.ProtocolCode.A_BATTLE_ROYAL_ENCOUNTER;
+                            code = global::BS.ProtocolCode.A_BATTLE_ROYAL_ENCOUNTER;
                             break;
 
                         case 20803:
 
-                            _code = global::BS.ProtocolCode.A_BATTLE_ROYAL_PLAYER_STATUS;
+                            code = global::BS.ProtocolCode.A_BATTLE_ROYAL_PLAYER_STATUS;
                             break;
 
                         case 20804:
 
-                            _code = global::BS.ProtocolCode.A_BATTLE_ROYAL_MY_WAVE_STATUS;
+                            code = global::BS.ProtocolCode.A_BATTLE_ROYAL_MY_WAVE_STATUS;
                             break;
 
                         case 20805:
 
-                            _code = global::BS.ProtocolCode.A_BATTLE_ROYAL_SECTION_STATUS;
+                            code = global::BS.ProtocolCode.A_BATTLE_ROYAL_SECTION_STATUS;
                             break;
 
                         case 20806:
 
-                            _code = global::BS.ProtocolCode.A_BATTLE_ROYAL_FORTRESS_UPGRADE;
+                            code = global::BS.ProtocolCode.A_BATTLE_ROYAL_FORTRESS_UPGRADE;
                             break;
 
                         case 20807:
 
-                            _code = global::BS.ProtocolCode.A_BATTLE_ROYAL_FORTRESS_ABILITY_SKILL;
+                            code = global::BS.ProtocolCode.A_BATTLE_ROYAL_FORTRESS_ABILITY_SKILL;
                             break;
 
                         case 20808:
 
-                            _code = global::BS.ProtocolCode.A_BATTLE_ROYAL_FORTRESS_ABILITY_MINE;
+                            code = global::BS.ProtocolCode.A_BATTLE_ROYAL_FORTRESS_ABILITY_MINE;
                             break;
 
                         case 20809:
 
-                            _code = global::BS.ProtocolCode.A_BATTLE_ROYAL_FORTRESS_ABILITY_SMOKE;
+                            code = global::BS.ProtocolCode.A_BATTLE_ROYAL_FORTRESS_ABILITY_SMOKE;
                             break;
 
                         case 20810:
 
-                            _code = global::BS.ProtocolCode.A_BATTLE_ROYAL_FORTRESS_ABILITY_MONEY;
+                            code = global::BS.ProtocolCode.A_BATTLE_ROYAL_FORTRESS_ABILITY_MONEY;
                             break;
 
                         case 20811:
 
-                            _code = global::BS.ProtocolCode.A_BATTLE_ROYAL_DTD_START;
+                            code = global::BS.ProtocolCode.A_BATTLE_ROYAL_DTD_START;
                             break;
 
                         case 20812:
 
-                            _code = global::BS.ProtocolCode.A_BATTLE_ROYAL_DTD_INFO;
+                            code = global::BS.ProtocolCode.A_BATTLE_ROYAL_DTD_INFO;
                             break;
 
                         case 20813:
 
-                            _code = global::BS.ProtocolCode.A_DEPLOY_WAVE_NEXT_WAVE;
+                            code = global::BS.ProtocolCode.A_DEPLOY_WAVE_NEXT_WAVE;
                             break;
 
                         case 20814:
 
-                            _code = global::BS.ProtocolCode.A_BATTLE_ROYAL_PLAYER_BOSS_HEARTBEAT;
+                            code = global::BS.ProtocolCode.A_BATTLE_ROYAL_PLAYER_BOSS_HEARTBEAT;
                             break;
 
                         case 20815:
 
-                            _code = global::BS.ProtocolCode.A_LEVEL_REVIVE;
+                            code = global::BS.ProtocolCode.A_LEVEL_REVIVE;
                             break;
 
                         // 30000 is listed between the 208xx and 209xx codes. Ordering is
@@ -1195,1754 +1195,1754 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // where a range appears to start.
                         case 30000:
 
-                            _code = global::BS.ProtocolCode.S_BOSS_PUNCH;
+                            code = global::BS.ProtocolCode.S_BOSS_PUNCH;
                             break;
 
                         case 20901:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_START;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_START;
                             break;
 
                         case 20902:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_STATUS;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_STATUS;
                             break;
 
                         case 20903:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_TOWER_GRID_INFORMATION;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_TOWER_GRID_INFORMATION;
                             break;
 
                         case 20904:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_RESOURCE_INFORMATION;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_RESOURCE_INFORMATION;
                             break;
 
                         case 20905:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_SAKURA_TICKET;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_SAKURA_TICKET;
                             break;
 
                         case 20906:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_NODE_REWARD;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_NODE_REWARD;
                             break;
 
                         case 20907:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_SCORE;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_SCORE;
                             break;
 
                         case 20908:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_USER_INFORMATION;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_USER_INFORMATION;
                             break;
 
                         case 20909:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_INVEST_INFORMATION;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_INVEST_INFORMATION;
                             break;
 
                         case 20910:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_END_INFORMATION;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_END_INFORMATION;
                             break;
 
                         case 20911:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_GIFT;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_GIFT;
                             break;
 
                         case 20912:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_SHOP;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_SHOP;
                             break;
 
                         case 20913:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_UPGRADE_INFORMATION;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_UPGRADE_INFORMATION;
                             break;
 
                         case 20914:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_HISTORY;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_HISTORY;
                             break;
 
                         case 20915:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_OPEN_BOX;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_OPEN_BOX;
                             break;
 
                         case 20916:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_RECEIVE_USER_INFORMATION;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_RECEIVE_USER_INFORMATION;
                             break;
 
                         case 20917:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_SUCCESS;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_SUCCESS;
                             break;
 
                         case 20918:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_FAIL;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_FAIL;
                             break;
 
                         case 20919:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_INVEST;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_INVEST;
                             break;
 
                         case 20920:
 
-                            _code = global::BS.ProtocolCode.T_SPECIALOPS_TIMER;
+                            code = global::BS.ProtocolCode.T_SPECIALOPS_TIMER;
                             break;
 
                         case 20921:
 
-                            _code = global::BS.ProtocolCode.A_INVEST_LOCAL_NETWORK;
+                            code = global::BS.ProtocolCode.A_INVEST_LOCAL_NETWORK;
                             break;
 
                         case 20922:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_ADD_GIFT;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_RAID_ADD_GIFT;
                             break;
 
                         case 20923:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_USER_INFORMATION_LEVEL_1;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_USER_INFORMATION_LEVEL_1;
                             break;
 
                         case 20924:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_USER_INFORMATION_LEVEL_2;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_USER_INFORMATION_LEVEL_2;
                             break;
 
                         case 20925:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_USER_INFORMATION_LEVEL_3;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_USER_INFORMATION_LEVEL_3;
                             break;
 
                         case 20926:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_USER_INFORMATION_LEVEL_4;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_USER_INFORMATION_LEVEL_4;
                             break;
 
                         case 20927:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_USER_INFORMATION_LEVEL_5;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_USER_INFORMATION_LEVEL_5;
                             break;
 
                         case 20928:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_WAIT_INFO;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_WAIT_INFO;
                             break;
 
                         case 21001:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_POPULARITY_INFORMATION;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_POPULARITY_INFORMATION;
                             break;
 
                         case 21002:
 
-                            _code = global::BS.ProtocolCode.A_GIRLS_CLEAR_REWARD;
+                            code = global::BS.ProtocolCode.A_GIRLS_CLEAR_REWARD;
                             break;
 
                         case 21003:
 
-                            _code = global::BS.ProtocolCode.A_GIRLS_LIKE_IT;
+                            code = global::BS.ProtocolCode.A_GIRLS_LIKE_IT;
                             break;
 
                         case 21004:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_USER_INFORMATION;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_USER_INFORMATION;
                             break;
 
                         case 21005:
 
-                            _code = global::BS.ProtocolCode.A_GIRLS_RAID_HISTORY;
+                            code = global::BS.ProtocolCode.A_GIRLS_RAID_HISTORY;
                             break;
 
                         case 21006:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_RAID_OPEN_BOX;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_RAID_OPEN_BOX;
                             break;
 
                         case 30001:
 
-                            _code = global::BS.ProtocolCode.S_DW_START_WAVE_EVENT;
+                            code = global::BS.ProtocolCode.S_DW_START_WAVE_EVENT;
                             break;
 
                         case 30002:
 
-                            _code = global::BS.ProtocolCode.S_DW_END_WAVE_EVENT;
+                            code = global::BS.ProtocolCode.S_DW_END_WAVE_EVENT;
                             break;
 
                         case 30003:
 
-                            _code = global::BS.ProtocolCode.S_DW_START_SUB_EVENT;
+                            code = global::BS.ProtocolCode.S_DW_START_SUB_EVENT;
                             break;
 
                         case 30004:
 
-                            _code = global::BS.ProtocolCode.S_DW_CHILD_ENEMY_INFORMATION;
+                            code = global::BS.ProtocolCode.S_DW_CHILD_ENEMY_INFORMATION;
                             break;
 
                         case 30005:
 
-                            _code = global::BS.ProtocolCode.S_DW_NEXT_WAVE;
+                            code = global::BS.ProtocolCode.S_DW_NEXT_WAVE;
                             break;
 
                         case 30006:
 
-                            _code = global::BS.ProtocolCode.S_DW_REWARD_BUFF;
+                            code = global::BS.ProtocolCode.S_DW_REWARD_BUFF;
                             break;
 
                         case 30007:
 
-                            _code = global::BS.ProtocolCode.S_DW_START_TIME_OUT;
+                            code = global::BS.ProtocolCode.S_DW_START_TIME_OUT;
                             break;
 
                         case 30008:
 
-                            _code = global::BS.ProtocolCode.S_DW_REMAIN_ENEMY_COUNT;
+                            code = global::BS.ProtocolCode.S_DW_REMAIN_ENEMY_COUNT;
                             break;
 
                         case 30009:
 
-                            _code = global::BS.ProtocolCode.S_DW_RUNNING_TIME;
+                            code = global::BS.ProtocolCode.S_DW_RUNNING_TIME;
                             break;
 
                         case 30010:
 
-                            _code = global::BS.ProtocolCode.S_DW_BOSS_TIME_OUT;
+                            code = global::BS.ProtocolCode.S_DW_BOSS_TIME_OUT;
                             break;
 
                         case 30011:
 
-                            _code = global::BS.ProtocolCode.C_DW_REQUEST_SUB_EVENT;
+                            code = global::BS.ProtocolCode.C_DW_REQUEST_SUB_EVENT;
                             break;
 
                         case 30012:
 
-                            _code = global::BS.ProtocolCode.S_DW_MINION_WARD_LIST;
+                            code = global::BS.ProtocolCode.S_DW_MINION_WARD_LIST;
                             break;
 
                         case 30013:
 
-                            _code = global::BS.ProtocolCode.S_DW_MINION_INFORMATION;
+                            code = global::BS.ProtocolCode.S_DW_MINION_INFORMATION;
                             break;
 
                         case 30014:
 
-                            _code = global::BS.ProtocolCode.S_DW_BOOM_ENEMY_COUNT;
+                            code = global::BS.ProtocolCode.S_DW_BOOM_ENEMY_COUNT;
                             break;
 
                         case 30015:
 
-                            _code = global::BS.ProtocolCode.S_DW_INITIAL_DEFENCE;
+                            code = global::BS.ProtocolCode.S_DW_INITIAL_DEFENCE;
                             break;
 
                         case 30016:
 
-                            _code = global::BS.ProtocolCode.S_DW_REMAIN_ENEMIES;
+                            code = global::BS.ProtocolCode.S_DW_REMAIN_ENEMIES;
                             break;
 
                         case 30017:
 
-                            _code = global::BS.ProtocolCode.C_DW_NEXT_WAVE_REQUEST;
+                            code = global::BS.ProtocolCode.C_DW_NEXT_WAVE_REQUEST;
                             break;
 
                         case 31001:
 
-                            _code = global::BS.ProtocolCode.C_DEPLOYMENT_SCROLL_START;
+                            code = global::BS.ProtocolCode.C_DEPLOYMENT_SCROLL_START;
                             break;
 
                         case 31002:
 
-                            _code = global::BS.ProtocolCode.C_DEPLOYMENT_SCROLL_END;
+                            code = global::BS.ProtocolCode.C_DEPLOYMENT_SCROLL_END;
                             break;
 
                         case 31003:
 
-                            _code = global::BS.ProtocolCode.A_DEPLOYMENT_SCROLL;
+                            code = global::BS.ProtocolCode.A_DEPLOYMENT_SCROLL;
                             break;
 
                         case 31004:
 
-                            _code = global::BS.ProtocolCode.E_DEPLOYMENT_SCROLL;
+                            code = global::BS.ProtocolCode.E_DEPLOYMENT_SCROLL;
                             break;
 
                         case 31005:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_EXPIRED_ADD_GIFT;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_EXPIRED_ADD_GIFT;
                             break;
 
                         case 31006:
 
-                            _code = global::BS.ProtocolCode.E_GOLD_RUSH;
+                            code = global::BS.ProtocolCode.E_GOLD_RUSH;
                             break;
 
                         case 31007:
 
-                            _code = global::BS.ProtocolCode.C_GOLD_RUSH;
+                            code = global::BS.ProtocolCode.C_GOLD_RUSH;
                             break;
 
                         case 31008:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_UPGRADE_ANIMATION_END;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_UPGRADE_ANIMATION_END;
                             break;
 
                         case 31009:
 
-                            _code = global::BS.ProtocolCode.S_SENDING_GIFTS;
+                            code = global::BS.ProtocolCode.S_SENDING_GIFTS;
                             break;
 
                         case 31010:
 
-                            _code = global::BS.ProtocolCode.E_PROBLEM_SOLVING;
+                            code = global::BS.ProtocolCode.E_PROBLEM_SOLVING;
                             break;
 
                         case 31011:
 
-                            _code = global::BS.ProtocolCode.C_PROBLEM_SOLVING;
+                            code = global::BS.ProtocolCode.C_PROBLEM_SOLVING;
                             break;
 
                         case 31012:
 
-                            _code = global::BS.ProtocolCode.C_GOLD_RUSH_TOWER_CREATE;
+                            code = global::BS.ProtocolCode.C_GOLD_RUSH_TOWER_CREATE;
                             break;
 
                         case 31013:
 
-                            _code = global::BS.ProtocolCode.C_GOLD_RUSH_TOWER_SELL;
+                            code = global::BS.ProtocolCode.C_GOLD_RUSH_TOWER_SELL;
                             break;
 
                         case 31014:
 
-                            _code = global::BS.ProtocolCode.C_GOLD_RUSH_TOWER_UPGRADE;
+                            code = global::BS.ProtocolCode.C_GOLD_RUSH_TOWER_UPGRADE;
                             break;
 
                         case 31015:
 
-                            _code = global::BS.ProtocolCode.A_GOLD_RUSH_TOWER_CREATE;
+                            code = global::BS.ProtocolCode.A_GOLD_RUSH_TOWER_CREATE;
                             break;
 
                         case 31016:
 
-                            _code = global::BS.ProtocolCode.A_GOLD_RUSH_TOWER_SELL;
+                            code = global::BS.ProtocolCode.A_GOLD_RUSH_TOWER_SELL;
                             break;
 
                         case 31017:
 
-                            _code = global::BS.ProtocolCode.A_GOLD_RUSH_TOWER_UPGRADE;
+                            code = global::BS.ProtocolCode.A_GOLD_RUSH_TOWER_UPGRADE;
                             break;
 
                         case 31018:
 
-                            _code = global::BS.ProtocolCode.C_GOLD_RUSH_MINION_CREATE;
+                            code = global::BS.ProtocolCode.C_GOLD_RUSH_MINION_CREATE;
                             break;
 
                         case 31019:
 
-                            _code = global::BS.ProtocolCode.A_GOLD_RUSH_MINION_CREATE;
+                            code = global::BS.ProtocolCode.A_GOLD_RUSH_MINION_CREATE;
                             break;
 
                         case 31020:
 
-                            _code = global::BS.ProtocolCode.A_GOLD_RUSH_START;
+                            code = global::BS.ProtocolCode.A_GOLD_RUSH_START;
                             break;
 
                         case 31021:
 
-                            _code = global::BS.ProtocolCode.A_GOLD_RUSH_END;
+                            code = global::BS.ProtocolCode.A_GOLD_RUSH_END;
                             break;
 
                         case 31022:
 
-                            _code = global::BS.ProtocolCode.S_DB_ADD_GIFT;
+                            code = global::BS.ProtocolCode.S_DB_ADD_GIFT;
                             break;
 
                         case 31023:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_SWEEP;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_SWEEP;
                             break;
 
                         case 31024:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_DAILYREWARD;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_DAILYREWARD;
                             break;
 
                         case 31025:
 
-                            _code = global::BS.ProtocolCode.A_DEBUG_UPGRADE_INFORMATION;
+                            code = global::BS.ProtocolCode.A_DEBUG_UPGRADE_INFORMATION;
                             break;
 
                         case 31026:
 
-                            _code = global::BS.ProtocolCode.A_RAID_CHALLENGE_RESULT;
+                            code = global::BS.ProtocolCode.A_RAID_CHALLENGE_RESULT;
                             break;
 
                         case 31027:
 
-                            _code = global::BS.ProtocolCode.A_RAID_SWEEP;
+                            code = global::BS.ProtocolCode.A_RAID_SWEEP;
                             break;
 
                         case 31028:
 
-                            _code = global::BS.ProtocolCode.A_SWEEP_TICKET;
+                            code = global::BS.ProtocolCode.A_SWEEP_TICKET;
                             break;
 
                         case 32001:
 
-                            _code = global::BS.ProtocolCode.S_DWC_START_WAVE_EVENT;
+                            code = global::BS.ProtocolCode.S_DWC_START_WAVE_EVENT;
                             break;
 
                         case 32002:
 
-                            _code = global::BS.ProtocolCode.S_DWC_START_SUB_EVENT;
+                            code = global::BS.ProtocolCode.S_DWC_START_SUB_EVENT;
                             break;
 
                         case 32003:
 
-                            _code = global::BS.ProtocolCode.S_DWC_END_WAVE_EVENT;
+                            code = global::BS.ProtocolCode.S_DWC_END_WAVE_EVENT;
                             break;
 
                         case 32004:
 
-                            _code = global::BS.ProtocolCode.S_DWC_NEXT_WAVE;
+                            code = global::BS.ProtocolCode.S_DWC_NEXT_WAVE;
                             break;
 
                         case 32005:
 
-                            _code = global::BS.ProtocolCode.S_DWC_REWARD_BUFF;
+                            code = global::BS.ProtocolCode.S_DWC_REWARD_BUFF;
                             break;
 
                         case 32006:
 
-                            _code = global::BS.ProtocolCode.S_DWC_REMAIN_ENEMIES;
+                            code = global::BS.ProtocolCode.S_DWC_REMAIN_ENEMIES;
                             break;
 
                         case 32007:
 
-                            _code = global::BS.ProtocolCode.S_DWC_REMAIN_ENEMY_COUNT;
+                            code = global::BS.ProtocolCode.S_DWC_REMAIN_ENEMY_COUNT;
                             break;
 
                         case 32008:
 
-                            _code = global::BS.ProtocolCode.S_DWC_RUNNING_TIME;
+                            code = global::BS.ProtocolCode.S_DWC_RUNNING_TIME;
                             break;
 
                         case 32009:
 
-                            _code = global::BS.ProtocolCode.S_DWC_INITIAL_DEFENCE;
+                            code = global::BS.ProtocolCode.S_DWC_INITIAL_DEFENCE;
                             break;
 
                         case 32010:
 
-                            _code = global::BS.ProtocolCode.C_DWC_NEXT_WAVE_REQUEST;
+                            code = global::BS.ProtocolCode.C_DWC_NEXT_WAVE_REQUEST;
                             break;
 
                         case 33001:
 
-                            _code = global::BS.ProtocolCode.S_DWD_START_WAVE_EVENT;
+                            code = global::BS.ProtocolCode.S_DWD_START_WAVE_EVENT;
                             break;
 
                         case 33002:
 
-                            _code = global::BS.ProtocolCode.S_DWD_END_WAVE_EVENT;
+                            code = global::BS.ProtocolCode.S_DWD_END_WAVE_EVENT;
                             break;
 
                         case 33003:
 
-                            _code = global::BS.ProtocolCode.S_DWD_START_SUB_EVENT;
+                            code = global::BS.ProtocolCode.S_DWD_START_SUB_EVENT;
                             break;
 
                         case 33004:
 
-                            _code = global::BS.ProtocolCode.S_DWD_END_SUB_EVENT;
+                            code = global::BS.ProtocolCode.S_DWD_END_SUB_EVENT;
                             break;
 
                         case 33005:
 
-                            _code = global::BS.ProtocolCode.S_DWD_NEXT_WAVE;
+                            code = global::BS.ProtocolCode.S_DWD_NEXT_WAVE;
                             break;
 
                         case 33006:
 
-                            _code = global::BS.ProtocolCode.S_DWD_END_LEVEL;
+                            code = global::BS.ProtocolCode.S_DWD_END_LEVEL;
                             break;
 
                         case 33007:
 
-                            _code = global::BS.ProtocolCode.S_DWD_END_WAIT;
+                            code = global::BS.ProtocolCode.S_DWD_END_WAIT;
                             break;
 
                         case 33008:
 
-                            _code = global::BS.ProtocolCode.S_DWD_COMMON_RESULT;
+                            code = global::BS.ProtocolCode.S_DWD_COMMON_RESULT;
                             break;
 
                         case 33009:
 
-                            _code = global::BS.ProtocolCode.S_DWD_REMAIN_BOSS_SUB_TIME;
+                            code = global::BS.ProtocolCode.S_DWD_REMAIN_BOSS_SUB_TIME;
                             break;
 
                         case 33010:
 
-                            _code = global::BS.ProtocolCode.E_DWD_INTERRUPT_REASON;
+                            code = global::BS.ProtocolCode.E_DWD_INTERRUPT_REASON;
                             break;
 
                         case 33011:
 
-                            _code = global::BS.ProtocolCode.E_DWD_TICK_COUNT;
+                            code = global::BS.ProtocolCode.E_DWD_TICK_COUNT;
                             break;
 
                         case 33012:
 
-                            _code = global::BS.ProtocolCode.S_DWD_BOSS_TIME_OUT;
+                            code = global::BS.ProtocolCode.S_DWD_BOSS_TIME_OUT;
                             break;
 
                         case 33013:
 
-                            _code = global::BS.ProtocolCode.S_DWD_RUNNING_TIME;
+                            code = global::BS.ProtocolCode.S_DWD_RUNNING_TIME;
                             break;
 
                         case 33014:
 
-                            _code = global::BS.ProtocolCode.S_DWD_STONE_COUNT;
+                            code = global::BS.ProtocolCode.S_DWD_STONE_COUNT;
                             break;
 
                         case 33015:
 
-                            _code = global::BS.ProtocolCode.S_DWD_REWARD_BUFF;
+                            code = global::BS.ProtocolCode.S_DWD_REWARD_BUFF;
                             break;
 
                         case 33016:
 
-                            _code = global::BS.ProtocolCode.S_DWD_REMAIN_ENEMY_COUNT;
+                            code = global::BS.ProtocolCode.S_DWD_REMAIN_ENEMY_COUNT;
                             break;
 
                         case 33017:
 
-                            _code = global::BS.ProtocolCode.S_DWD_MINION_WARD_LIST;
+                            code = global::BS.ProtocolCode.S_DWD_MINION_WARD_LIST;
                             break;
 
                         case 33018:
 
-                            _code = global::BS.ProtocolCode.S_DWD_MINION_INFORMATION;
+                            code = global::BS.ProtocolCode.S_DWD_MINION_INFORMATION;
                             break;
 
                         case 33019:
 
-                            _code = global::BS.ProtocolCode.S_DWD_INITIAL_DEFENCE;
+                            code = global::BS.ProtocolCode.S_DWD_INITIAL_DEFENCE;
                             break;
 
                         case 33020:
 
-                            _code = global::BS.ProtocolCode.S_DWD_REMAIN_ENEMIES;
+                            code = global::BS.ProtocolCode.S_DWD_REMAIN_ENEMIES;
                             break;
 
                         case 34001:
 
-                            _code = global::BS.ProtocolCode.S_AA_START_WAVE;
+                            code = global::BS.ProtocolCode.S_AA_START_WAVE;
                             break;
 
                         case 34002:
 
-                            _code = global::BS.ProtocolCode.S_AA_END_WAVE;
+                            code = global::BS.ProtocolCode.S_AA_END_WAVE;
                             break;
 
                         case 34003:
 
-                            _code = global::BS.ProtocolCode.S_AA_START_WAVE_RESULT;
+                            code = global::BS.ProtocolCode.S_AA_START_WAVE_RESULT;
                             break;
 
                         case 34004:
 
-                            _code = global::BS.ProtocolCode.S_AA_END_WAVE_RESULT;
+                            code = global::BS.ProtocolCode.S_AA_END_WAVE_RESULT;
                             break;
 
                         case 34005:
 
-                            _code = global::BS.ProtocolCode.S_AA_END_SUB_EVENT;
+                            code = global::BS.ProtocolCode.S_AA_END_SUB_EVENT;
                             break;
 
                         case 34006:
 
-                            _code = global::BS.ProtocolCode.S_AA_NEXT_WAVE;
+                            code = global::BS.ProtocolCode.S_AA_NEXT_WAVE;
                             break;
 
                         case 34007:
 
-                            _code = global::BS.ProtocolCode.S_AA_END_LEVEL;
+                            code = global::BS.ProtocolCode.S_AA_END_LEVEL;
                             break;
 
                         case 34008:
 
-                            _code = global::BS.ProtocolCode.S_AA_END_WAIT;
+                            code = global::BS.ProtocolCode.S_AA_END_WAIT;
                             break;
 
                         case 34009:
 
-                            _code = global::BS.ProtocolCode.S_AA_COMMON_RESULT;
+                            code = global::BS.ProtocolCode.S_AA_COMMON_RESULT;
                             break;
 
                         case 34010:
 
-                            _code = global::BS.ProtocolCode.S_AA_REMAIN_BOSS_SUB_TIME;
+                            code = global::BS.ProtocolCode.S_AA_REMAIN_BOSS_SUB_TIME;
                             break;
 
                         case 34011:
 
-                            _code = global::BS.ProtocolCode.E_AA_INTERRUPT_REASON;
+                            code = global::BS.ProtocolCode.E_AA_INTERRUPT_REASON;
                             break;
 
                         case 34012:
 
-                            _code = global::BS.ProtocolCode.E_AA_TICK_COUNT;
+                            code = global::BS.ProtocolCode.E_AA_TICK_COUNT;
                             break;
 
                         case 34013:
 
-                            _code = global::BS.ProtocolCode.S_AA_BOSS_TIME_OUT;
+                            code = global::BS.ProtocolCode.S_AA_BOSS_TIME_OUT;
                             break;
 
                         case 34014:
 
-                            _code = global::BS.ProtocolCode.S_AA_RUNNING_TIME;
+                            code = global::BS.ProtocolCode.S_AA_RUNNING_TIME;
                             break;
 
                         case 34015:
 
-                            _code = global::BS.ProtocolCode.S_AA_STONE_COUNT;
+                            code = global::BS.ProtocolCode.S_AA_STONE_COUNT;
                             break;
 
                         case 34016:
 
-                            _code = global::BS.ProtocolCode.S_AA_REWARD_BUFF;
+                            code = global::BS.ProtocolCode.S_AA_REWARD_BUFF;
                             break;
 
                         case 34017:
 
-                            _code = global::BS.ProtocolCode.S_AA_REMAIN_ENEMY_COUNT;
+                            code = global::BS.ProtocolCode.S_AA_REMAIN_ENEMY_COUNT;
                             break;
 
                         case 34018:
 
-                            _code = global::BS.ProtocolCode.S_AA_INITIAL_DEFENCE;
+                            code = global::BS.ProtocolCode.S_AA_INITIAL_DEFENCE;
                             break;
 
                         case 34021:
 
-                            _code = global::BS.ProtocolCode.A_AA_PHASE_CHANGE;
+                            code = global::BS.ProtocolCode.A_AA_PHASE_CHANGE;
                             break;
 
                         case 34022:
 
-                            _code = global::BS.ProtocolCode.A_AA_INVEST;
+                            code = global::BS.ProtocolCode.A_AA_INVEST;
                             break;
 
                         case 34023:
 
-                            _code = global::BS.ProtocolCode.E_AA_ITEM_BALANCE;
+                            code = global::BS.ProtocolCode.E_AA_ITEM_BALANCE;
                             break;
 
                         case 34024:
 
-                            _code = global::BS.ProtocolCode.E_AA_BOSS_RAID_PHASE_CHANGE;
+                            code = global::BS.ProtocolCode.E_AA_BOSS_RAID_PHASE_CHANGE;
                             break;
 
                         case 34027:
 
-                            _code = global::BS.ProtocolCode.S_DWB_START_WAVE;
+                            code = global::BS.ProtocolCode.S_DWB_START_WAVE;
                             break;
 
                         case 34028:
 
-                            _code = global::BS.ProtocolCode.S_DWB_END_WAVE;
+                            code = global::BS.ProtocolCode.S_DWB_END_WAVE;
                             break;
 
                         case 34029:
 
-                            _code = global::BS.ProtocolCode.S_DWB_START_WAVE_RESULT;
+                            code = global::BS.ProtocolCode.S_DWB_START_WAVE_RESULT;
                             break;
 
                         case 34030:
 
-                            _code = global::BS.ProtocolCode.S_DWB_END_WAVE_RESULT;
+                            code = global::BS.ProtocolCode.S_DWB_END_WAVE_RESULT;
                             break;
 
                         case 34031:
 
-                            _code = global::BS.ProtocolCode.S_DWB_END_SUB_EVENT;
+                            code = global::BS.ProtocolCode.S_DWB_END_SUB_EVENT;
                             break;
 
                         case 34032:
 
-                            _code = global::BS.ProtocolCode.S_DWB_NEXT_WAVE;
+                            code = global::BS.ProtocolCode.S_DWB_NEXT_WAVE;
                             break;
 
                         case 34033:
 
-                            _code = global::BS.ProtocolCode.S_DWB_END_LEVEL;
+                            code = global::BS.ProtocolCode.S_DWB_END_LEVEL;
                             break;
 
                         case 34034:
 
-                            _code = global::BS.ProtocolCode.S_DWB_END_WAIT;
+                            code = global::BS.ProtocolCode.S_DWB_END_WAIT;
                             break;
 
                         case 34035:
 
-                            _code = global::BS.ProtocolCode.S_DWB_COMMON_RESULT;
+                            code = global::BS.ProtocolCode.S_DWB_COMMON_RESULT;
                             break;
 
                         case 34036:
 
-                            _code = global::BS.ProtocolCode.S_DWB_REMAIN_BOSS_SUB_TIME;
+                            code = global::BS.ProtocolCode.S_DWB_REMAIN_BOSS_SUB_TIME;
                             break;
 
                         case 34037:
 
-                            _code = global::BS.ProtocolCode.E_DWB_INTERRUPT_REASON;
+                            code = global::BS.ProtocolCode.E_DWB_INTERRUPT_REASON;
                             break;
 
                         case 34038:
 
-                            _code = global::BS.ProtocolCode.E_DWB_TICK_COUNT;
+                            code = global::BS.ProtocolCode.E_DWB_TICK_COUNT;
                             break;
 
                         case 34039:
 
-                            _code = global::BS.ProtocolCode.S_DWB_BOSS_TIME_OUT;
+                            code = global::BS.ProtocolCode.S_DWB_BOSS_TIME_OUT;
                             break;
 
                         case 34040:
 
-                            _code = global::BS.ProtocolCode.S_DWB_RUNNING_TIME;
+                            code = global::BS.ProtocolCode.S_DWB_RUNNING_TIME;
                             break;
 
                         case 34041:
 
-                            _code = global::BS.ProtocolCode.S_DWB_STONE_COUNT;
+                            code = global::BS.ProtocolCode.S_DWB_STONE_COUNT;
                             break;
 
                         case 34042:
 
-                            _code = global::BS.ProtocolCode.S_DWB_REWARD_BUFF;
+                            code = global::BS.ProtocolCode.S_DWB_REWARD_BUFF;
                             break;
 
                         case 34043:
 
-                            _code = global::BS.ProtocolCode.S_DWB_REMAIN_ENEMY_COUNT;
+                            code = global::BS.ProtocolCode.S_DWB_REMAIN_ENEMY_COUNT;
                             break;
 
                         case 34044:
 
-                            _code = global::BS.ProtocolCode.S_DWB_INITIAL_DEFENCE;
+                            code = global::BS.ProtocolCode.S_DWB_INITIAL_DEFENCE;
                             break;
 
                         case 34045:
 
-                            _code = global::BS.ProtocolCode.A_DWB_PHASE_CHANGE;
+                            code = global::BS.ProtocolCode.A_DWB_PHASE_CHANGE;
                             break;
 
                         case 35000:
 
-                            _code = global::BS.ProtocolCode.A_SOLO_RAID_SUMMON;
+                            code = global::BS.ProtocolCode.A_SOLO_RAID_SUMMON;
                             break;
 
                         case 35001:
 
-                            _code = global::BS.ProtocolCode.A_SOLO_RAID_START_WAIT;
+                            code = global::BS.ProtocolCode.A_SOLO_RAID_START_WAIT;
                             break;
 
                         case 35002:
 
-                            _code = global::BS.ProtocolCode.A_SOLO_RAID_START;
+                            code = global::BS.ProtocolCode.A_SOLO_RAID_START;
                             break;
 
                         case 35003:
 
-                            _code = global::BS.ProtocolCode.A_SOLO_RAID_STATUS;
+                            code = global::BS.ProtocolCode.A_SOLO_RAID_STATUS;
                             break;
 
                         case 35004:
 
-                            _code = global::BS.ProtocolCode.A_SOLO_RAID_END_WAIT;
+                            code = global::BS.ProtocolCode.A_SOLO_RAID_END_WAIT;
                             break;
 
                         case 35005:
 
-                            _code = global::BS.ProtocolCode.A_SOLO_RAID_END;
+                            code = global::BS.ProtocolCode.A_SOLO_RAID_END;
                             break;
 
                         case 35006:
 
-                            _code = global::BS.ProtocolCode.A_SOLO_RAID_USER_INFORMATION;
+                            code = global::BS.ProtocolCode.A_SOLO_RAID_USER_INFORMATION;
                             break;
 
                         case 35007:
 
-                            _code = global::BS.ProtocolCode.A_SOLO_RAID_USER_INFORMATION_LEVEL_1;
+                            code = global::BS.ProtocolCode.A_SOLO_RAID_USER_INFORMATION_LEVEL_1;
                             break;
 
                         case 36000:
 
-                            _code = global::BS.ProtocolCode.A_TOWER_GRID_INFORMATION_2;
+                            code = global::BS.ProtocolCode.A_TOWER_GRID_INFORMATION_2;
                             break;
 
                         case 36001:
 
-                            _code = global::BS.ProtocolCode.A_TOWER_CREATE_2;
+                            code = global::BS.ProtocolCode.A_TOWER_CREATE_2;
                             break;
 
                         case 36002:
 
-                            _code = global::BS.ProtocolCode.A_TOWER_UPGRADE_2;
+                            code = global::BS.ProtocolCode.A_TOWER_UPGRADE_2;
                             break;
 
                         case 36003:
 
-                            _code = global::BS.ProtocolCode.A_TOWER_SELL_2;
+                            code = global::BS.ProtocolCode.A_TOWER_SELL_2;
                             break;
 
                         case 36004:
 
-                            _code = global::BS.ProtocolCode.A_FORTRESS_UPGRADE_2;
+                            code = global::BS.ProtocolCode.A_FORTRESS_UPGRADE_2;
                             break;
 
                         case 36005:
 
-                            _code = global::BS.ProtocolCode.A_MINION_CREATE_2;
+                            code = global::BS.ProtocolCode.A_MINION_CREATE_2;
                             break;
 
                         case 36006:
 
-                            _code = global::BS.ProtocolCode.A_WAVE_STATUS_3;
+                            code = global::BS.ProtocolCode.A_WAVE_STATUS_3;
                             break;
 
                         case 36007:
 
-                            _code = global::BS.ProtocolCode.A_REWARD_BUFF_2;
+                            code = global::BS.ProtocolCode.A_REWARD_BUFF_2;
                             break;
 
                         case 36008:
 
-                            _code = global::BS.ProtocolCode.A_ENEMY_INFORMATION_2;
+                            code = global::BS.ProtocolCode.A_ENEMY_INFORMATION_2;
                             break;
 
                         case 36009:
 
-                            _code = global::BS.ProtocolCode.A_SENDING_GIFTS;
+                            code = global::BS.ProtocolCode.A_SENDING_GIFTS;
                             break;
 
                         case 37000:
 
-                            _code = global::BS.ProtocolCode.A_ENT_START_TIME_OUT;
+                            code = global::BS.ProtocolCode.A_ENT_START_TIME_OUT;
                             break;
 
                         case 37001:
 
-                            _code = global::BS.ProtocolCode.A_ENT_END_TIME_OUT;
+                            code = global::BS.ProtocolCode.A_ENT_END_TIME_OUT;
                             break;
 
                         case 37002:
 
-                            _code = global::BS.ProtocolCode.A_ENT_SUB_EVENT_START;
+                            code = global::BS.ProtocolCode.A_ENT_SUB_EVENT_START;
                             break;
 
                         case 37003:
 
-                            _code = global::BS.ProtocolCode.A_ENT_TOWER_GRID_INFORMATION;
+                            code = global::BS.ProtocolCode.A_ENT_TOWER_GRID_INFORMATION;
                             break;
 
                         case 37004:
 
-                            _code = global::BS.ProtocolCode.A_ENT_TOWER_CREATE;
+                            code = global::BS.ProtocolCode.A_ENT_TOWER_CREATE;
                             break;
 
                         case 37005:
 
-                            _code = global::BS.ProtocolCode.A_ENT_TOWER_UPGRADE;
+                            code = global::BS.ProtocolCode.A_ENT_TOWER_UPGRADE;
                             break;
 
                         case 37006:
 
-                            _code = global::BS.ProtocolCode.A_ENT_TOWER_SELL;
+                            code = global::BS.ProtocolCode.A_ENT_TOWER_SELL;
                             break;
 
                         case 37007:
 
-                            _code = global::BS.ProtocolCode.A_ENT_FORTRESS_UPGRADE;
+                            code = global::BS.ProtocolCode.A_ENT_FORTRESS_UPGRADE;
                             break;
 
                         case 37008:
 
-                            _code = global::BS.ProtocolCode.A_ENT_ABILITY_RESULT_SKILL;
+                            code = global::BS.ProtocolCode.A_ENT_ABILITY_RESULT_SKILL;
                             break;
 
                         case 37009:
 
-                            _code = global::BS.ProtocolCode.A_ENT_ABILITY_RESULT_MINE;
+                            code = global::BS.ProtocolCode.A_ENT_ABILITY_RESULT_MINE;
                             break;
 
                         case 37010:
 
-                            _code = global::BS.ProtocolCode.A_ENT_ABILITY_RESULT_SMOKE;
+                            code = global::BS.ProtocolCode.A_ENT_ABILITY_RESULT_SMOKE;
                             break;
 
                         case 37011:
 
-                            _code = global::BS.ProtocolCode.A_ENT_ABILITY_RESULT_MONEY;
+                            code = global::BS.ProtocolCode.A_ENT_ABILITY_RESULT_MONEY;
                             break;
 
                         case 37012:
 
-                            _code = global::BS.ProtocolCode.A_ENT_MINION_CREATE;
+                            code = global::BS.ProtocolCode.A_ENT_MINION_CREATE;
                             break;
 
                         case 37013:
 
-                            _code = global::BS.ProtocolCode.A_ENT_WAVE_STATUS;
+                            code = global::BS.ProtocolCode.A_ENT_WAVE_STATUS;
                             break;
 
                         case 37014:
 
-                            _code = global::BS.ProtocolCode.A_ENT_ADD_GIFT;
+                            code = global::BS.ProtocolCode.A_ENT_ADD_GIFT;
                             break;
 
                         case 37015:
 
-                            _code = global::BS.ProtocolCode.A_ENT_SENDING_GIFTS;
+                            code = global::BS.ProtocolCode.A_ENT_SENDING_GIFTS;
                             break;
 
                         case 37016:
 
-                            _code = global::BS.ProtocolCode.A_ENT_REMAIN_TIME;
+                            code = global::BS.ProtocolCode.A_ENT_REMAIN_TIME;
                             break;
 
                         case 37017:
 
-                            _code = global::BS.ProtocolCode.A_ENT_STONE_COUNT;
+                            code = global::BS.ProtocolCode.A_ENT_STONE_COUNT;
                             break;
 
                         case 37018:
 
-                            _code = global::BS.ProtocolCode.A_ENT_ENEMY_INFORMATION;
+                            code = global::BS.ProtocolCode.A_ENT_ENEMY_INFORMATION;
                             break;
 
                         case 37019:
 
-                            _code = global::BS.ProtocolCode.A_ENT_ABILITY_AVAILABLE_COUNT;
+                            code = global::BS.ProtocolCode.A_ENT_ABILITY_AVAILABLE_COUNT;
                             break;
 
                         case 37020:
 
-                            _code = global::BS.ProtocolCode.A_ENT_REWARD_BUFF;
+                            code = global::BS.ProtocolCode.A_ENT_REWARD_BUFF;
                             break;
 
                         case 37021:
 
-                            _code = global::BS.ProtocolCode.A_ENT_REMAIN_ENEMY_COUNT;
+                            code = global::BS.ProtocolCode.A_ENT_REMAIN_ENEMY_COUNT;
                             break;
 
                         case 37022:
 
-                            _code = global::BS.ProtocolCode.A_ENT_SEIZE;
+                            code = global::BS.ProtocolCode.A_ENT_SEIZE;
                             break;
 
                         case 37023:
 
-                            _code = global::BS.ProtocolCode.A_ENT_UNBLOCK;
+                            code = global::BS.ProtocolCode.A_ENT_UNBLOCK;
                             break;
 
                         case 37024:
 
-                            _code = global::BS.ProtocolCode.A_ENT_EVENT_LIST;
+                            code = global::BS.ProtocolCode.A_ENT_EVENT_LIST;
                             break;
 
                         case 37025:
 
-                            _code = global::BS.ProtocolCode.A_ENT_WINNERS;
+                            code = global::BS.ProtocolCode.A_ENT_WINNERS;
                             break;
 
                         case 37026:
 
-                            _code = global::BS.ProtocolCode.A_ENT_USER_POWER;
+                            code = global::BS.ProtocolCode.A_ENT_USER_POWER;
                             break;
 
                         case 37027:
 
-                            _code = global::BS.ProtocolCode.A_ENT_REWARD_CENTER;
+                            code = global::BS.ProtocolCode.A_ENT_REWARD_CENTER;
                             break;
 
                         case 37028:
 
-                            _code = global::BS.ProtocolCode.A_ENT_ENEMY_HP;
+                            code = global::BS.ProtocolCode.A_ENT_ENEMY_HP;
                             break;
 
                         case 37029:
 
-                            _code = global::BS.ProtocolCode.A_ENT_USER_POWER_EVENT;
+                            code = global::BS.ProtocolCode.A_ENT_USER_POWER_EVENT;
                             break;
 
                         case 37030:
 
-                            _code = global::BS.ProtocolCode.A_ENT_ATTENDANCE_REWARD;
+                            code = global::BS.ProtocolCode.A_ENT_ATTENDANCE_REWARD;
                             break;
 
                         case 37031:
 
-                            _code = global::BS.ProtocolCode.A_ENT_START_READY;
+                            code = global::BS.ProtocolCode.A_ENT_START_READY;
                             break;
 
                         case 37032:
 
-                            _code = global::BS.ProtocolCode.A_ENT_ADD_TOWER_SLOT;
+                            code = global::BS.ProtocolCode.A_ENT_ADD_TOWER_SLOT;
                             break;
 
                         case 37033:
 
-                            _code = global::BS.ProtocolCode.A_ENT_CHANGE_PLATE;
+                            code = global::BS.ProtocolCode.A_ENT_CHANGE_PLATE;
                             break;
 
                         case 37034:
 
-                            _code = global::BS.ProtocolCode.A_ENT_UI;
+                            code = global::BS.ProtocolCode.A_ENT_UI;
                             break;
 
                         case 37035:
 
-                            _code = global::BS.ProtocolCode.A_ENT_TAP_DMG_MULTIPLY;
+                            code = global::BS.ProtocolCode.A_ENT_TAP_DMG_MULTIPLY;
                             break;
 
                         case 37036:
 
-                            _code = global::BS.ProtocolCode.A_ENT_GET_LIVES;
+                            code = global::BS.ProtocolCode.A_ENT_GET_LIVES;
                             break;
 
                         case 37037:
 
-                            _code = global::BS.ProtocolCode.A_ENT_GET_DBM;
+                            code = global::BS.ProtocolCode.A_ENT_GET_DBM;
                             break;
 
                         case 37038:
 
-                            _code = global::BS.ProtocolCode.A_ENT_CHANGE_MONSTER;
+                            code = global::BS.ProtocolCode.A_ENT_CHANGE_MONSTER;
                             break;
 
                         case 37039:
 
-                            _code = global::BS.ProtocolCode.A_ENT_EVENT_BOX;
+                            code = global::BS.ProtocolCode.A_ENT_EVENT_BOX;
                             break;
 
                         case 37040:
 
-                            _code = global::BS.ProtocolCode.A_ENT_FRIENDS_POWER;
+                            code = global::BS.ProtocolCode.A_ENT_FRIENDS_POWER;
                             break;
 
                         case 37041:
 
-                            _code = global::BS.ProtocolCode.A_ENT_TOOLTIP;
+                            code = global::BS.ProtocolCode.A_ENT_TOOLTIP;
                             break;
 
                         case 37042:
 
-                            _code = global::BS.ProtocolCode.A_ENT_RESULT;
+                            code = global::BS.ProtocolCode.A_ENT_RESULT;
                             break;
 
                         case 37043:
 
-                            _code = global::BS.ProtocolCode.A_ENT_USER_COLLECT;
+                            code = global::BS.ProtocolCode.A_ENT_USER_COLLECT;
                             break;
 
                         case 37100:
 
-                            _code = global::BS.ProtocolCode.C_ENT_WAVE_READY;
+                            code = global::BS.ProtocolCode.C_ENT_WAVE_READY;
                             break;
 
                         case 37101:
 
-                            _code = global::BS.ProtocolCode.C_ENT_EVENT_BOX;
+                            code = global::BS.ProtocolCode.C_ENT_EVENT_BOX;
                             break;
 
                         case 38000:
 
-                            _code = global::BS.ProtocolCode.A_TS_START_TIME_OUT;
+                            code = global::BS.ProtocolCode.A_TS_START_TIME_OUT;
                             break;
 
                         case 38001:
 
-                            _code = global::BS.ProtocolCode.A_TS_END_TIME_OUT;
+                            code = global::BS.ProtocolCode.A_TS_END_TIME_OUT;
                             break;
 
                         case 38002:
 
-                            _code = global::BS.ProtocolCode.A_TS_SUB_EVENT_START;
+                            code = global::BS.ProtocolCode.A_TS_SUB_EVENT_START;
                             break;
 
                         case 38003:
 
-                            _code = global::BS.ProtocolCode.A_TS_TOWER_GRID_INFORMATION;
+                            code = global::BS.ProtocolCode.A_TS_TOWER_GRID_INFORMATION;
                             break;
 
                         case 38004:
 
-                            _code = global::BS.ProtocolCode.A_TS_TOWER_CREATE;
+                            code = global::BS.ProtocolCode.A_TS_TOWER_CREATE;
                             break;
 
                         case 38005:
 
-                            _code = global::BS.ProtocolCode.A_TS_TOWER_UPGRADE;
+                            code = global::BS.ProtocolCode.A_TS_TOWER_UPGRADE;
                             break;
 
                         case 38006:
 
-                            _code = global::BS.ProtocolCode.A_TS_TOWER_SELL;
+                            code = global::BS.ProtocolCode.A_TS_TOWER_SELL;
                             break;
 
                         case 38007:
 
-                            _code = global::BS.ProtocolCode.A_TS_FORTRESS_UPGRADE;
+                            code = global::BS.ProtocolCode.A_TS_FORTRESS_UPGRADE;
                             break;
 
                         case 38008:
 
-                            _code = global::BS.ProtocolCode.A_TS_ABILITY_RESULT_SKILL;
+                            code = global::BS.ProtocolCode.A_TS_ABILITY_RESULT_SKILL;
                             break;
 
                         case 38009:
 
-                            _code = global::BS.ProtocolCode.A_TS_ABILITY_RESULT_MINE;
+                            code = global::BS.ProtocolCode.A_TS_ABILITY_RESULT_MINE;
                             break;
 
                         case 38010:
 
-                            _code = global::BS.ProtocolCode.A_TS_ABILITY_RESULT_SMOKE;
+                            code = global::BS.ProtocolCode.A_TS_ABILITY_RESULT_SMOKE;
                             break;
 
                         case 38011:
 
-                            _code = global::BS.ProtocolCode.A_TS_ABILITY_RESULT_MONEY;
+                            code = global::BS.ProtocolCode.A_TS_ABILITY_RESULT_MONEY;
                             break;
 
                         case 38012:
 
-                            _code = global::BS.ProtocolCode.A_TS_MINION_CREATE;
+                            code = global::BS.ProtocolCode.A_TS_MINION_CREATE;
                             break;
 
                         case 38013:
 
-                            _code = global::BS.ProtocolCode.A_TS_WAVE_STATUS;
+                            code = global::BS.ProtocolCode.A_TS_WAVE_STATUS;
                             break;
 
                         case 38100:
 
-                            _code = global::BS.ProtocolCode.A_TS_ADD_GIFT;
+                            code = global::BS.ProtocolCode.A_TS_ADD_GIFT;
                             break;
 
                         case 38101:
 
-                            _code = global::BS.ProtocolCode.A_TS_SENDING_GIFTS;
+                            code = global::BS.ProtocolCode.A_TS_SENDING_GIFTS;
                             break;
 
                         case 38102:
 
-                            _code = global::BS.ProtocolCode.A_TS_REMAIN_TIME;
+                            code = global::BS.ProtocolCode.A_TS_REMAIN_TIME;
                             break;
 
                         case 38103:
 
-                            _code = global::BS.ProtocolCode.A_TS_STONE_COUNT;
+                            code = global::BS.ProtocolCode.A_TS_STONE_COUNT;
                             break;
 
                         case 38104:
 
-                            _code = global::BS.ProtocolCode.A_TS_ENEMY_INFORMATION;
+                            code = global::BS.ProtocolCode.A_TS_ENEMY_INFORMATION;
                             break;
 
                         case 38105:
 
-                            _code = global::BS.ProtocolCode.A_TS_ABILITY_AVAILABLE_COUNT;
+                            code = global::BS.ProtocolCode.A_TS_ABILITY_AVAILABLE_COUNT;
                             break;
 
                         case 38106:
 
-                            _code = global::BS.ProtocolCode.A_TS_REWARD_BUFF;
+                            code = global::BS.ProtocolCode.A_TS_REWARD_BUFF;
                             break;
 
                         case 38107:
 
-                            _code = global::BS.ProtocolCode.A_TS_REMAIN_ENEMY_COUNT;
+                            code = global::BS.ProtocolCode.A_TS_REMAIN_ENEMY_COUNT;
                             break;
 
                         case 39000:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_START;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_START;
                             break;
 
                         case 39001:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_STATUS;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_STATUS;
                             break;
 
                         case 39002:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_INVESTMENT;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_INVESTMENT;
                             break;
 
                         case 39003:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_END;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_END;
                             break;
 
                         case 39004:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_END_FINAL;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_END_FINAL;
                             break;
 
                         case 39005:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_GIFT;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_GIFT;
                             break;
 
                         case 39006:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_START_ZONE;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_START_ZONE;
                             break;
 
                         case 39007:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_SHOP;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_SHOP;
                             break;
 
                         case 39008:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_BOSS_HP;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_BOSS_HP;
                             break;
 
                         case 39009:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_REWARD;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_REWARD;
                             break;
 
                         case 39010:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_TICKET;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_TICKET;
                             break;
 
                         case 39011:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_ZONE;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_ZONE;
                             break;
 
                         case 39100:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_STATUS_COMMON;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_STATUS_COMMON;
                             break;
 
                         case 39101:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_STATUS_ZONE;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_STATUS_ZONE;
                             break;
 
                         case 39102:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_STATUS_TILE;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_STATUS_TILE;
                             break;
 
                         case 39103:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_BOSS_HP_GENERAL;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_BOSS_HP_GENERAL;
                             break;
 
                         case 39104:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_RESOURCE;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_RESOURCE;
                             break;
 
                         case 39105:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_TOWER_STATUS;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_TOWER_STATUS;
                             break;
 
                         case 39106:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_CSM_INFO;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_CSM_INFO;
                             break;
 
                         case 39107:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_USP_INFO;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_USP_INFO;
                             break;
 
                         case 39200:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_REWARD_RESOURCES;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_REWARD_RESOURCES;
                             break;
 
                         case 39201:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_REWARD_ITEM_COUNT;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_REWARD_ITEM_COUNT;
                             break;
 
                         case 39202:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_REWARD_BOSS_HUNT_SCORE;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_REWARD_BOSS_HUNT_SCORE;
                             break;
 
                         case 39203:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_REWARD_CENTER_COUNT;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_REWARD_CENTER_COUNT;
                             break;
 
                         case 39300:
 
-                            _code = global::BS.ProtocolCode.C_EXTERMINATION_FORTRESS_UPGRADE;
+                            code = global::BS.ProtocolCode.C_EXTERMINATION_FORTRESS_UPGRADE;
                             break;
 
                         case 39301:
 
-                            _code = global::BS.ProtocolCode.E_EXTERMINATION_FORTRESS_UPGRADE_COMPLETE;
+                            code = global::BS.ProtocolCode.E_EXTERMINATION_FORTRESS_UPGRADE_COMPLETE;
                             break;
 
                         case 39302:
 
-                            _code = global::BS.ProtocolCode.A_EXTERMINATION_FORTRESS_UPGRADE_COMPLETE;
+                            code = global::BS.ProtocolCode.A_EXTERMINATION_FORTRESS_UPGRADE_COMPLETE;
                             break;
 
                         case 39303:
 
-                            _code = global::BS.ProtocolCode.E_EXTERMINATION_CSM_ADD_CHARACTER;
+                            code = global::BS.ProtocolCode.E_EXTERMINATION_CSM_ADD_CHARACTER;
                             break;
 
                         case 39304:
 
-                            _code = global::BS.ProtocolCode.E_EXTERMINATION_CSM_CHANGE_CHARACTER;
+                            code = global::BS.ProtocolCode.E_EXTERMINATION_CSM_CHANGE_CHARACTER;
                             break;
 
                         case 39305:
 
-                            _code = global::BS.ProtocolCode.E_EXTERMINATION_CSM_DELETE_CHARACTER;
+                            code = global::BS.ProtocolCode.E_EXTERMINATION_CSM_DELETE_CHARACTER;
                             break;
 
                         case 39306:
 
-                            _code = global::BS.ProtocolCode.T_EXTERMINATION_TIME_OUT;
+                            code = global::BS.ProtocolCode.T_EXTERMINATION_TIME_OUT;
                             break;
 
                         case 39307:
 
-                            _code = global::BS.ProtocolCode.E_EXTERMINATION_HEARTBEAT;
+                            code = global::BS.ProtocolCode.E_EXTERMINATION_HEARTBEAT;
                             break;
 
                         case 39400:
 
-                            _code = global::BS.ProtocolCode.E_EXTERMINATION_TAP;
+                            code = global::BS.ProtocolCode.E_EXTERMINATION_TAP;
                             break;
 
                         case 39401:
 
-                            _code = global::BS.ProtocolCode.E_EXTERMINATION_NORMAL_ATTACK;
+                            code = global::BS.ProtocolCode.E_EXTERMINATION_NORMAL_ATTACK;
                             break;
 
                         case 39402:
 
-                            _code = global::BS.ProtocolCode.E_EXTERMINATION_SPECIAL_ATTACK;
+                            code = global::BS.ProtocolCode.E_EXTERMINATION_SPECIAL_ATTACK;
                             break;
 
                         case 39403:
 
-                            _code = global::BS.ProtocolCode.E_EXTERMINATION_ARENA_ATTACK;
+                            code = global::BS.ProtocolCode.E_EXTERMINATION_ARENA_ATTACK;
                             break;
 
                         case 39404:
 
-                            _code = global::BS.ProtocolCode.E_EXTERMINATION_TOWER_CREATE;
+                            code = global::BS.ProtocolCode.E_EXTERMINATION_TOWER_CREATE;
                             break;
 
                         case 39405:
 
-                            _code = global::BS.ProtocolCode.E_EXTERMINATION_TOWER_UPGRADE;
+                            code = global::BS.ProtocolCode.E_EXTERMINATION_TOWER_UPGRADE;
                             break;
 
                         case 40001:
 
-                            _code = global::BS.ProtocolCode.A_TICKET_INFORMATION;
+                            code = global::BS.ProtocolCode.A_TICKET_INFORMATION;
                             break;
 
                         case 40100:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_REQUEST;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_REQUEST;
                             break;
 
                         case 40101:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_START;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_START;
                             break;
 
                         case 40102:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_TOWER_GRID_INFORMATION;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_TOWER_GRID_INFORMATION;
                             break;
 
                         case 40103:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_RESOURCE_INFORMATION;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_RESOURCE_INFORMATION;
                             break;
 
                         case 40104:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_END;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_END;
                             break;
 
                         case 40105:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_UPGRADE_INFORMATION;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_UPGRADE_INFORMATION;
                             break;
 
                         case 40200:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_SKIP_TO_SUCCESS;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_SKIP_TO_SUCCESS;
                             break;
 
                         case 40201:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_SKIP_TO_FAIL;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_SKIP_TO_FAIL;
                             break;
 
                         case 40300:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_TIMEOUT_REQUEST;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_TIMEOUT_REQUEST;
                             break;
 
                         case 40301:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_TIMEOUT_READY;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_TIMEOUT_READY;
                             break;
 
                         case 40400:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_SHOP_REQUEST;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_SHOP_REQUEST;
                             break;
 
                         case 40401:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_SHOP_BUY;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_SHOP_BUY;
                             break;
 
                         case 40402:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_SHOP_BUY_CUSTOM;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_SHOP_BUY_CUSTOM;
                             break;
 
                         case 40403:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_SEND_INFORMATION;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_SEND_INFORMATION;
                             break;
 
                         case 40500:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_MAGIC_SMOKE_CLIENT;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_MAGIC_SMOKE_CLIENT;
                             break;
 
                         case 40501:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_MAGIC_SMOKE;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_MAGIC_SMOKE;
                             break;
 
                         case 40502:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_SORTIE_START;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_SORTIE_START;
                             break;
 
                         case 40503:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_SORTIE_SUCCESS;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_SORTIE_SUCCESS;
                             break;
 
                         case 40504:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_SORTIE_FAIL;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_SORTIE_FAIL;
                             break;
 
                         case 40505:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_SORTIE_DONE;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_SORTIE_DONE;
                             break;
 
                         // 40510 and 40511 appear before 40506 to 40509. The mapping is still
                         // exact, because each wire value has exactly one label.
                         case 40510:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_SORTIE_START;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_SORTIE_START;
                             break;
 
                         case 40511:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_SORTIE_DONE;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_SORTIE_DONE;
                             break;
 
                         case 40506:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_DAILYREWARD;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_DAILYREWARD;
                             break;
 
                         case 40507:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_SWEEP;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_SWEEP;
                             break;
 
                         case 40508:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_DAILYREWARD_SEEN;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_DAILYREWARD_SEEN;
                             break;
 
                         case 40509:
 
-                            _code = global::BS.ProtocolCode.S_SPECIALOPS_EVENT_LIST;
+                            code = global::BS.ProtocolCode.S_SPECIALOPS_EVENT_LIST;
                             break;
 
                         case 40610:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_GIRLS_ANSWER;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_GIRLS_ANSWER;
                             break;
 
                         case 40611:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_ANSWER;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_ANSWER;
                             break;
 
                         case 40612:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_GIVE_HEART;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_GIVE_HEART;
                             break;
 
                         case 40613:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_SPECIAL_MINION;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_SPECIAL_MINION;
                             break;
 
                         case 40614:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_CLEAR_REWARD;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_CLEAR_REWARD;
                             break;
 
                         case 40615:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_GIRLS_FAIL;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_GIRLS_FAIL;
                             break;
 
                         case 40616:
 
-                            _code = global::BS.ProtocolCode.C_SPECIALOPS_GIRLS_LIKE_IT;
+                            code = global::BS.ProtocolCode.C_SPECIALOPS_GIRLS_LIKE_IT;
                             break;
 
                         case 40617:
 
-                            _code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_LIKE_IT;
+                            code = global::BS.ProtocolCode.A_SPECIALOPS_GIRLS_LIKE_IT;
                             break;
 
                         case 40700:
 
-                            _code = global::BS.ProtocolCode.C_TRANSCENDENCE_REQUEST;
+                            code = global::BS.ProtocolCode.C_TRANSCENDENCE_REQUEST;
                             break;
 
                         case 40701:
 
-                            _code = global::BS.ProtocolCode.A_TRANSCENDENCE_INFORMATION;
+                            code = global::BS.ProtocolCode.A_TRANSCENDENCE_INFORMATION;
                             break;
 
                         case 40800:
 
-                            _code = global::BS.ProtocolCode.C_GIRLS_START;
+                            code = global::BS.ProtocolCode.C_GIRLS_START;
                             break;
 
                         case 40801:
 
-                            _code = global::BS.ProtocolCode.A_GIRLS_INFO;
+                            code = global::BS.ProtocolCode.A_GIRLS_INFO;
                             break;
 
                         case 40900:
 
-                            _code = global::BS.ProtocolCode.C_PROPERTY;
+                            code = global::BS.ProtocolCode.C_PROPERTY;
                             break;
 
                         case 40901:
 
-                            _code = global::BS.ProtocolCode.A_PROPERTY;
+                            code = global::BS.ProtocolCode.A_PROPERTY;
                             break;
 
                         case 41000:
 
-                            _code = global::BS.ProtocolCode.C_GIRLS_PROPERTY;
+                            code = global::BS.ProtocolCode.C_GIRLS_PROPERTY;
                             break;
 
                         case 41001:
 
-                            _code = global::BS.ProtocolCode.A_GIRLS_PROPERTY;
+                            code = global::BS.ProtocolCode.A_GIRLS_PROPERTY;
                             break;
 
                         case 42001:
 
-                            _code = global::BS.ProtocolCode.S_AR_START_WAVE_EVENT;
+                            code = global::BS.ProtocolCode.S_AR_START_WAVE_EVENT;
                             break;
 
                         case 42002:
 
-                            _code = global::BS.ProtocolCode.S_AR_CHILD_ENEMY_INFORMATION;
+                            code = global::BS.ProtocolCode.S_AR_CHILD_ENEMY_INFORMATION;
                             break;
 
                         case 42003:
 
-                            _code = global::BS.ProtocolCode.S_AR_NEXT_WAVE;
+                            code = global::BS.ProtocolCode.S_AR_NEXT_WAVE;
                             break;
 
                         case 42004:
 
-                            _code = global::BS.ProtocolCode.S_AR_REWARD_BUFF;
+                            code = global::BS.ProtocolCode.S_AR_REWARD_BUFF;
                             break;
 
                         case 42005:
 
-                            _code = global::BS.ProtocolCode.S_AR_REMAIN_ENEMY_COUNT;
+                            code = global::BS.ProtocolCode.S_AR_REMAIN_ENEMY_COUNT;
                             break;
 
                         case 42006:
 
-                            _code = global::BS.ProtocolCode.S_AR_RUNNING_TIME;
+                            code = global::BS.ProtocolCode.S_AR_RUNNING_TIME;
                             break;
 
                         case 42007:
 
-                            _code = global::BS.ProtocolCode.S_AR_REMAIN_ENEMIES;
+                            code = global::BS.ProtocolCode.S_AR_REMAIN_ENEMIES;
                             break;
 
                         case 42008:
 
-                            _code = global::BS.ProtocolCode.S_AR_INITIAL_DEFENCE;
+                            code = global::BS.ProtocolCode.S_AR_INITIAL_DEFENCE;
                             break;
 
                         case 42013:
 
-                            _code = global::BS.ProtocolCode.E_AR_INTERRUPT_REASON;
+                            code = global::BS.ProtocolCode.E_AR_INTERRUPT_REASON;
                             break;
 
                         case 42014:
 
-                            _code = global::BS.ProtocolCode.E_AR_TICK_COUNT;
+                            code = global::BS.ProtocolCode.E_AR_TICK_COUNT;
                             break;
 
                         case 42015:
 
-                            _code = global::BS.ProtocolCode.S_AR_TIME_OUT;
+                            code = global::BS.ProtocolCode.S_AR_TIME_OUT;
                             break;
 
                         case 42016:
 
-                            _code = global::BS.ProtocolCode.C_AR_NEXT_WAVE_REQUEST;
+                            code = global::BS.ProtocolCode.C_AR_NEXT_WAVE_REQUEST;
                             break;
 
                         case 42017:
 
-                            _code = global::BS.ProtocolCode.A_AR_REWARD_GOLD;
+                            code = global::BS.ProtocolCode.A_AR_REWARD_GOLD;
                             break;
 
                         case 42018:
 
-                            _code = global::BS.ProtocolCode.C_AR_REWARD_APPLY;
+                            code = global::BS.ProtocolCode.C_AR_REWARD_APPLY;
                             break;
 
                         case 42019:
 
-                            _code = global::BS.ProtocolCode.C_AR_REWARD_REQUEST;
+                            code = global::BS.ProtocolCode.C_AR_REWARD_REQUEST;
                             break;
 
                         case 42020:
 
-                            _code = global::BS.ProtocolCode.S_AR_REWARD_GOLD;
+                            code = global::BS.ProtocolCode.S_AR_REWARD_GOLD;
                             break;
 
                         case 42021:
 
-                            _code = global::BS.ProtocolCode.C_AR_RESULT_FINISH;
+                            code = global::BS.ProtocolCode.C_AR_RESULT_FINISH;
                             break;
 
                         case 50001:
 
-                            _code = global::BS.ProtocolCode.S_age_connected;
+                            code = global::BS.ProtocolCode.S_age_connected;
                             break;
 
                         case 50002:
 
-                            _code = global::BS.ProtocolCode.C_age_DistantBaseExecDeploy;
+                            code = global::BS.ProtocolCode.C_age_DistantBaseExecDeploy;
                             break;
 
                         case 50003:
 
-                            _code = global::BS.ProtocolCode.S_age_DistantBaseExecDeploy;
+                            code = global::BS.ProtocolCode.S_age_DistantBaseExecDeploy;
                             break;
 
                         case 50004:
 
-                            _code = global::BS.ProtocolCode.E_age_DistantBaseSefensePointChanged;
+                            code = global::BS.ProtocolCode.E_age_DistantBaseSefensePointChanged;
                             break;
 
                         case 50005:
 
-                            _code = global::BS.ProtocolCode.E_age_DistantBaseDeployChanged;
+                            code = global::BS.ProtocolCode.E_age_DistantBaseDeployChanged;
                             break;
 
                         case 50006:
 
-                            _code = global::BS.ProtocolCode.E_age_AgeOfAncientsBlockResult;
+                            code = global::BS.ProtocolCode.E_age_AgeOfAncientsBlockResult;
                             break;
 
                         case 50007:
 
-                            _code = global::BS.ProtocolCode.C_age_DistantBaseUpgradeFortress;
+                            code = global::BS.ProtocolCode.C_age_DistantBaseUpgradeFortress;
                             break;
 
                         case 50008:
 
-                            _code = global::BS.ProtocolCode.S_age_DistantBaseUpgradeFortress;
+                            code = global::BS.ProtocolCode.S_age_DistantBaseUpgradeFortress;
                             break;
 
                         case 50009:
 
-                            _code = global::BS.ProtocolCode.E_age_DistantBaseFortressStateChanged;
+                            code = global::BS.ProtocolCode.E_age_DistantBaseFortressStateChanged;
                             break;
 
                         case 50010:
 
-                            _code = global::BS.ProtocolCode.E_age_DistantBaseClearResult;
+                            code = global::BS.ProtocolCode.E_age_DistantBaseClearResult;
                             break;
 
                         case 50011:
 
-                            _code = global::BS.ProtocolCode.S_age_GameResultScore;
+                            code = global::BS.ProtocolCode.S_age_GameResultScore;
                             break;
 
                         case 50012:
 
-                            _code = global::BS.ProtocolCode.T_age_TeamGameTimeCheck;
+                            code = global::BS.ProtocolCode.T_age_TeamGameTimeCheck;
                             break;
 
                         case 50013:
 
-                            _code = global::BS.ProtocolCode.T_age_TeamGameTimeOver;
+                            code = global::BS.ProtocolCode.T_age_TeamGameTimeOver;
                             break;
 
                         case 50014:
 
-                            _code = global::BS.ProtocolCode.C_age_ShowResult;
+                            code = global::BS.ProtocolCode.C_age_ShowResult;
                             break;
 
                         case 50015:
 
-                            _code = global::BS.ProtocolCode.S_age_AgeOfAncientsBlockResult;
+                            code = global::BS.ProtocolCode.S_age_AgeOfAncientsBlockResult;
                             break;
 
                         // The default branch also catches values that were once valid but have
@@ -2960,7 +2960,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     // later value wins. When the field is absent, this line never runs and code
                     // keeps its value from the constructor or from the instance the caller passed
                     // in.
-                    instance.code = _code;
+                    instance.code = code;
                     break;
                 // Field 2 arrives with header byte 12, which is (2 << 3) with wire type 2,
                 // length-delimited. Each minion is its own field-2 entry with its own length

@@ -27,12 +27,12 @@ if (((object)obj).GetType() != typeof(BS.AckPlaySuddenAttack)) ThrowUnexpectedSu
 
 // Reading code once into a local means the skip test and the switch always work on the same value,
 // whether code is a field or a property.
-BS.ProtocolCode __code = obj.code;
+BS.ProtocolCode code = obj.code;
 // VOTE_PAUSE_NTF is the value treated as the default here. When code holds it, field 1 is left out
 // entirely and a reader falls back to whatever default it assumes for the field. Every other
 // member is written, UNKNOWN included. A reader that assumes a different default would see a
 // different code for such a message.
-if(__code != global::BS.ProtocolCode.VOTE_PAUSE_NTF)
+if(code != global::BS.ProtocolCode.VOTE_PAUSE_NTF)
 {
 // Field 1 with wire type Varint encodes as the single tag byte 0x08. The header is written before
 // the switch picks a number. If the default branch throws, the tag is already in the output with
@@ -44,7 +44,7 @@ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 // once other peers rely on it. A varint takes one byte for values up to 127, two up to 16383 and
 // three up to 2097151. No number here exceeds 50015, so the value part is never longer than three
 // bytes.
-switch(__code)
+switch(code)
 {
 // UNKNOWN goes out as 0, the one-byte varint 0x00. The field is present on the wire even though
 // its value is zero, because the skip test above only looks for VOTE_PAUSE_NTF.
@@ -640,7 +640,7 @@ case global::BS.ProtocolCode.GAME_FIRST_LOADED_NTF: ProtoWriter.WriteInt32((int)
 // Any value without a case here throws from ThrowEnumException, including an integer cast to
 // BS.ProtocolCode that names no member. A member added to the enum without a matching case makes
 // every message that carries it fail to serialize.
-default: ProtoWriter.ThrowEnumException(writer, __code); break;
+default: ProtoWriter.ThrowEnumException(writer, code); break;
 }
 }
 

@@ -1800,15 +1800,15 @@ public sealed partial class LanteTia : TypeModel
 			// Field 2 is length-delimited, with tag byte 0x12, that is (2 << 3) | 2. Fields 3 and
 			// 4 below use 0x1A and 0x22.
 			ProtoWriter.WriteFieldHeader((int)(2), WireType.String, ProtoWriterInstance);
-			SubItemToken token_ ;
+			SubItemToken token ;
 			// StartSubItem and EndSubItem must pair with the same token, and EndSubItem settles
 			// the length prefix of the nested message. If the nested Write throws, the sub-item
 			// stays open and the output is incomplete.
-			token_ = ProtoWriter.StartSubItem(var_character, ProtoWriterInstance);
+			token = ProtoWriter.StartSubItem(var_character, ProtoWriterInstance);
 			// This calls the Character overload of Write, not this method, and its output becomes
 			// the body of field 2.
 			Write(var_character, ProtoWriterInstance);
-			ProtoWriter.EndSubItem(token_, ProtoWriterInstance);
+			ProtoWriter.EndSubItem(token, ProtoWriterInstance);
 		}
 		// A null resource leaves field 3 out. A non-null one is nested as a length-delimited body
 		// in the same way as the character.

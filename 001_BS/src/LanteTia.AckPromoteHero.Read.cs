@@ -37,7 +37,7 @@ public sealed partial class LanteTia : TypeModel
                     // registered with the reader through NoteObject before any of its fields are
                     // read. Every creation point in this method keeps the same create, note,
                     // assign order. A caller-supplied obj is never replaced.
-                    if (obj == null) { global::BS.AckPromoteHero obj0 = new global::BS.AckPromoteHero(); ProtoReader.NoteObject(obj0, reader); obj = obj0; }
+                    if (obj == null) { global::BS.AckPromoteHero created = new global::BS.AckPromoteHero(); ProtoReader.NoteObject(created, reader); obj = created; }
                     // The status is carried as a plain 32-bit integer. A negative number, sent as
                     // a ten-byte varint, has no case below and is rejected like any other unlisted
                     // value.
@@ -1857,11 +1857,11 @@ public sealed partial class LanteTia : TypeModel
                     // length given on the wire, so the nested Read cannot run on into the outer
                     // fields. The result is stored only when non-null, so an existing character is
                     // never cleared here.
-                    if (obj == null) { global::BS.AckPromoteHero obj1 = new global::BS.AckPromoteHero(); ProtoReader.NoteObject(obj1, reader); obj = obj1; }
+                    if (obj == null) { global::BS.AckPromoteHero created = new global::BS.AckPromoteHero(); ProtoReader.NoteObject(created, reader); obj = created; }
                     { var subObj = obj.character; var tok = ProtoReader.StartSubItem(reader); subObj = Read(subObj, reader); ProtoReader.EndSubItem(tok, reader); if (subObj != null) obj.character = subObj; }
                     break;
                 case 3:
-                    if (obj == null) { global::BS.AckPromoteHero obj2 = new global::BS.AckPromoteHero(); ProtoReader.NoteObject(obj2, reader); obj = obj2; }
+                    if (obj == null) { global::BS.AckPromoteHero created = new global::BS.AckPromoteHero(); ProtoReader.NoteObject(created, reader); obj = created; }
                     {
                         // When item_seqs already holds a list, new values go onto the end of that
                         // same list, so each occurrence of field 3 adds to what is there.
@@ -1881,7 +1881,7 @@ public sealed partial class LanteTia : TypeModel
                 case 4:
                     // Same pattern as field 2, for metric. The existing metric is passed in and
                     // merged into, and it is stored only when the nested read returns non-null.
-                    if (obj == null) { global::BS.AckPromoteHero obj4 = new global::BS.AckPromoteHero(); ProtoReader.NoteObject(obj4, reader); obj = obj4; }
+                    if (obj == null) { global::BS.AckPromoteHero created = new global::BS.AckPromoteHero(); ProtoReader.NoteObject(created, reader); obj = created; }
                     { var subObj = obj.metric; var tok = ProtoReader.StartSubItem(reader); subObj = Read(subObj, reader); ProtoReader.EndSubItem(tok, reader); if (subObj != null) obj.metric = subObj; }
                     break;
                 default:
@@ -1896,7 +1896,7 @@ public sealed partial class LanteTia : TypeModel
 
         // When no obj was passed in and the payload is empty, obj is still null here. A fresh
         // instance is made and noted like the others, so callers always get a non-null object.
-        if (obj == null) { global::BS.AckPromoteHero obj5 = new global::BS.AckPromoteHero(); ProtoReader.NoteObject(obj5, reader); obj = obj5; }
+        if (obj == null) { global::BS.AckPromoteHero created = new global::BS.AckPromoteHero(); ProtoReader.NoteObject(created, reader); obj = created; }
         // Callers should use this return value. It is the passed-in instance when one was given,
         // otherwise the one created in this method.
         return obj;

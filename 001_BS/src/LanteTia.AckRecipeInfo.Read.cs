@@ -114,7 +114,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                     if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.AckRecipeInfo(), source); }
                     // When a list already exists, recipes are added to it, so merging keeps
                     // earlier entries.
-                    var tmp = (obj.recipes ?? new System.Collections.Generic.List<global::BS.Recipe>());
+                    var recipes = (obj.recipes ?? new System.Collections.Generic.List<global::BS.Recipe>());
                     // Keeps the current field number so the loop below keeps reading only repeated
                     // entries of this same field.
                     fieldNumber = source.FieldNumber;
@@ -124,7 +124,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                         // fully read and restores the outer limit.
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes the nested Read create a fresh Recipe for each entry.
-                        tmp.Add(Read((global::BS.Recipe)null, source));
+                        recipes.Add(Read((global::BS.Recipe)null, source));
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;

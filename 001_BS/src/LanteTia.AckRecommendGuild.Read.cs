@@ -117,7 +117,7 @@ public sealed partial class LanteTia : TypeModel {
                 // num is reused here to hold the current field number (2). The do-while always
                 // reads at least one guild, because the header for the first entry was already
                 // consumed by the outer loop.
-                List<BS.Guild> tmpGuilds = x.guilds; if (tmpGuilds == null) tmpGuilds = new List<BS.Guild>(); num = source.FieldNumber; do {
+                List<BS.Guild> guilds = x.guilds; if (guilds == null) guilds = new List<BS.Guild>(); num = source.FieldNumber; do {
                     // Each guild is a length-delimited sub-message. StartSubItem limits reading to
                     // its length, and EndSubItem must follow the nested Read so the reader ends up
                     // just past that entry before the next header is checked.
@@ -125,7 +125,7 @@ public sealed partial class LanteTia : TypeModel {
                     // Passing null makes the guild reader create a new Guild for each entry.
                     BS.Guild guild = Read((BS.Guild)null, source);
                     ProtoReader.EndSubItem(token, source);
-                    tmpGuilds.Add(guild);
+                    guilds.Add(guild);
                 }
                 while (source.TryReadFieldHeader(num));
                 continue;

@@ -20,7 +20,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // the last valid occurrence wins. It starts as default, the enum's zero value, but that
         // default is never stored, because every path that reaches the assignment below has set it
         // first.
-        BS.ProtocolCode tmpEnum1 = default;
+        BS.ProtocolCode code = default;
         // ReadFieldHeader returns the next field number, or zero when the current message or
         // stream has no more fields. Field numbers on the wire are positive, so the loop runs once
         // per field and stops cleanly at the end. Fields may arrive in any order and any number of
@@ -39,13 +39,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     if (value == null) {
                         // Created only when the caller passed null. A caller-supplied instance is
                         // never replaced, so merge callers keep their reference.
-                        BS.AckRecordLoadTime tmpInstance0 = new BS.AckRecordLoadTime();
+                        BS.AckRecordLoadTime created = new BS.AckRecordLoadTime();
                         // The new instance is registered with the reader before any field is
                         // applied. The reader's object tracking then refers to the same instance
                         // that fields are written into and that is finally returned. Keep this
                         // call immediately after construction and before the assignment to value.
-                        ProtoBuf.ProtoReader.NoteObject(tmpInstance0, source);
-                        value = tmpInstance0;
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     // The value is read as a 32-bit integer before it is checked. A wire value
                     // that does not fit a known code, including any negative number, still reads
@@ -63,1791 +63,1791 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         case 0:
                             // Each case assigns the enum member with exactly the case's own
                             // number. No case ever remaps one integer to a different code.
-                            tmpEnum1 = (BS.ProtocolCode)0;
+                            code = (BS.ProtocolCode)0;
                             break;
                         case 1:
-                            tmpEnum1 = (BS.ProtocolCode)1;
+                            code = (BS.ProtocolCode)1;
                             break;
                         case 2:
-                            tmpEnum1 = (BS.ProtocolCode)2;
+                            code = (BS.ProtocolCode)2;
                             break;
                         case 3:
-                            tmpEnum1 = (BS.ProtocolCode)3;
+                            code = (BS.ProtocolCode)3;
                             break;
                         // Accepted here are 10 to 21 inclusive. Values from 22 up to 10000 have no
                         // case and are rejected.
                         case 10:
-                            tmpEnum1 = (BS.ProtocolCode)10;
+                            code = (BS.ProtocolCode)10;
                             break;
                         case 11:
-                            tmpEnum1 = (BS.ProtocolCode)11;
+                            code = (BS.ProtocolCode)11;
                             break;
                         case 12:
-                            tmpEnum1 = (BS.ProtocolCode)12;
+                            code = (BS.ProtocolCode)12;
                             break;
                         case 13:
-                            tmpEnum1 = (BS.ProtocolCode)13;
+                            code = (BS.ProtocolCode)13;
                             break;
                         case 14:
-                            tmpEnum1 = (BS.ProtocolCode)14;
+                            code = (BS.ProtocolCode)14;
                             break;
                         case 15:
-                            tmpEnum1 = (BS.ProtocolCode)15;
+                            code = (BS.ProtocolCode)15;
                             break;
                         case 16:
-                            tmpEnum1 = (BS.ProtocolCode)16;
+                            code = (BS.ProtocolCode)16;
                             break;
                         case 17:
-                            tmpEnum1 = (BS.ProtocolCode)17;
+                            code = (BS.ProtocolCode)17;
                             break;
                         case 18:
-                            tmpEnum1 = (BS.ProtocolCode)18;
+                            code = (BS.ProtocolCode)18;
                             break;
                         case 19:
-                            tmpEnum1 = (BS.ProtocolCode)19;
+                            code = (BS.ProtocolCode)19;
                             break;
                         case 20:
-                            tmpEnum1 = (BS.ProtocolCode)20;
+                            code = (BS.ProtocolCode)20;
                             break;
                         case 21:
-                            tmpEnum1 = (BS.ProtocolCode)21;
+                            code = (BS.ProtocolCode)21;
                             break;
                         // This block accepts 10101 to 10112. 10113 and above in that hundred are
                         // rejected. It is listed before the 10001 block; the order does not
                         // matter.
                         case 10101:
-                            tmpEnum1 = (BS.ProtocolCode)10101;
+                            code = (BS.ProtocolCode)10101;
                             break;
                         case 10102:
-                            tmpEnum1 = (BS.ProtocolCode)10102;
+                            code = (BS.ProtocolCode)10102;
                             break;
                         case 10103:
-                            tmpEnum1 = (BS.ProtocolCode)10103;
+                            code = (BS.ProtocolCode)10103;
                             break;
                         case 10104:
-                            tmpEnum1 = (BS.ProtocolCode)10104;
+                            code = (BS.ProtocolCode)10104;
                             break;
                         case 10105:
-                            tmpEnum1 = (BS.ProtocolCode)10105;
+                            code = (BS.ProtocolCode)10105;
                             break;
                         case 10106:
-                            tmpEnum1 = (BS.ProtocolCode)10106;
+                            code = (BS.ProtocolCode)10106;
                             break;
                         case 10107:
-                            tmpEnum1 = (BS.ProtocolCode)10107;
+                            code = (BS.ProtocolCode)10107;
                             break;
                         case 10108:
-                            tmpEnum1 = (BS.ProtocolCode)10108;
+                            code = (BS.ProtocolCode)10108;
                             break;
                         case 10109:
-                            tmpEnum1 = (BS.ProtocolCode)10109;
+                            code = (BS.ProtocolCode)10109;
                             break;
                         case 10110:
-                            tmpEnum1 = (BS.ProtocolCode)10110;
+                            code = (BS.ProtocolCode)10110;
                             break;
                         case 10111:
-                            tmpEnum1 = (BS.ProtocolCode)10111;
+                            code = (BS.ProtocolCode)10111;
                             break;
                         case 10112:
-                            tmpEnum1 = (BS.ProtocolCode)10112;
+                            code = (BS.ProtocolCode)10112;
                             break;
                         // Accepts 10001 to 10050 contiguously. 10051 to 10100 are not listed, so
                         // they are rejected.
                         case 10001:
-                            tmpEnum1 = (BS.ProtocolCode)10001;
+                            code = (BS.ProtocolCode)10001;
                             break;
                         case 10002:
-                            tmpEnum1 = (BS.ProtocolCode)10002;
+                            code = (BS.ProtocolCode)10002;
                             break;
                         case 10003:
-                            tmpEnum1 = (BS.ProtocolCode)10003;
+                            code = (BS.ProtocolCode)10003;
                             break;
                         case 10004:
-                            tmpEnum1 = (BS.ProtocolCode)10004;
+                            code = (BS.ProtocolCode)10004;
                             break;
                         case 10005:
-                            tmpEnum1 = (BS.ProtocolCode)10005;
+                            code = (BS.ProtocolCode)10005;
                             break;
                         case 10006:
-                            tmpEnum1 = (BS.ProtocolCode)10006;
+                            code = (BS.ProtocolCode)10006;
                             break;
                         case 10007:
-                            tmpEnum1 = (BS.ProtocolCode)10007;
+                            code = (BS.ProtocolCode)10007;
                             break;
                         case 10008:
-                            tmpEnum1 = (BS.ProtocolCode)10008;
+                            code = (BS.ProtocolCode)10008;
                             break;
                         case 10009:
-                            tmpEnum1 = (BS.ProtocolCode)10009;
+                            code = (BS.ProtocolCode)10009;
                             break;
                         case 10010:
-                            tmpEnum1 = (BS.ProtocolCode)10010;
+                            code = (BS.ProtocolCode)10010;
                             break;
                         case 10011:
-                            tmpEnum1 = (BS.ProtocolCode)10011;
+                            code = (BS.ProtocolCode)10011;
                             break;
                         case 10012:
-                            tmpEnum1 = (BS.ProtocolCode)10012;
+                            code = (BS.ProtocolCode)10012;
                             break;
                         case 10013:
-                            tmpEnum1 = (BS.ProtocolCode)10013;
+                            code = (BS.ProtocolCode)10013;
                             break;
                         case 10014:
-                            tmpEnum1 = (BS.ProtocolCode)10014;
+                            code = (BS.ProtocolCode)10014;
                             break;
                         case 10015:
-                            tmpEnum1 = (BS.ProtocolCode)10015;
+                            code = (BS.ProtocolCode)10015;
                             break;
                         case 10016:
-                            tmpEnum1 = (BS.ProtocolCode)10016;
+                            code = (BS.ProtocolCode)10016;
                             break;
                         case 10017:
-                            tmpEnum1 = (BS.ProtocolCode)10017;
+                            code = (BS.ProtocolCode)10017;
                             break;
                         case 10018:
-                            tmpEnum1 = (BS.ProtocolCode)10018;
+                            code = (BS.ProtocolCode)10018;
                             break;
                         case 10019:
-                            tmpEnum1 = (BS.ProtocolCode)10019;
+                            code = (BS.ProtocolCode)10019;
                             break;
                         case 10020:
-                            tmpEnum1 = (BS.ProtocolCode)10020;
+                            code = (BS.ProtocolCode)10020;
                             break;
                         case 10021:
-                            tmpEnum1 = (BS.ProtocolCode)10021;
+                            code = (BS.ProtocolCode)10021;
                             break;
                         case 10022:
-                            tmpEnum1 = (BS.ProtocolCode)10022;
+                            code = (BS.ProtocolCode)10022;
                             break;
                         case 10023:
-                            tmpEnum1 = (BS.ProtocolCode)10023;
+                            code = (BS.ProtocolCode)10023;
                             break;
                         case 10024:
-                            tmpEnum1 = (BS.ProtocolCode)10024;
+                            code = (BS.ProtocolCode)10024;
                             break;
                         case 10025:
-                            tmpEnum1 = (BS.ProtocolCode)10025;
+                            code = (BS.ProtocolCode)10025;
                             break;
                         case 10026:
-                            tmpEnum1 = (BS.ProtocolCode)10026;
+                            code = (BS.ProtocolCode)10026;
                             break;
                         case 10027:
-                            tmpEnum1 = (BS.ProtocolCode)10027;
+                            code = (BS.ProtocolCode)10027;
                             break;
                         case 10028:
-                            tmpEnum1 = (BS.ProtocolCode)10028;
+                            code = (BS.ProtocolCode)10028;
                             break;
                         case 10029:
-                            tmpEnum1 = (BS.ProtocolCode)10029;
+                            code = (BS.ProtocolCode)10029;
                             break;
                         case 10030:
-                            tmpEnum1 = (BS.ProtocolCode)10030;
+                            code = (BS.ProtocolCode)10030;
                             break;
                         case 10031:
-                            tmpEnum1 = (BS.ProtocolCode)10031;
+                            code = (BS.ProtocolCode)10031;
                             break;
                         case 10032:
-                            tmpEnum1 = (BS.ProtocolCode)10032;
+                            code = (BS.ProtocolCode)10032;
                             break;
                         case 10033:
-                            tmpEnum1 = (BS.ProtocolCode)10033;
+                            code = (BS.ProtocolCode)10033;
                             break;
                         case 10034:
-                            tmpEnum1 = (BS.ProtocolCode)10034;
+                            code = (BS.ProtocolCode)10034;
                             break;
                         case 10035:
-                            tmpEnum1 = (BS.ProtocolCode)10035;
+                            code = (BS.ProtocolCode)10035;
                             break;
                         case 10036:
-                            tmpEnum1 = (BS.ProtocolCode)10036;
+                            code = (BS.ProtocolCode)10036;
                             break;
                         case 10037:
-                            tmpEnum1 = (BS.ProtocolCode)10037;
+                            code = (BS.ProtocolCode)10037;
                             break;
                         case 10038:
-                            tmpEnum1 = (BS.ProtocolCode)10038;
+                            code = (BS.ProtocolCode)10038;
                             break;
                         case 10039:
-                            tmpEnum1 = (BS.ProtocolCode)10039;
+                            code = (BS.ProtocolCode)10039;
                             break;
                         case 10040:
-                            tmpEnum1 = (BS.ProtocolCode)10040;
+                            code = (BS.ProtocolCode)10040;
                             break;
                         case 10041:
-                            tmpEnum1 = (BS.ProtocolCode)10041;
+                            code = (BS.ProtocolCode)10041;
                             break;
                         case 10042:
-                            tmpEnum1 = (BS.ProtocolCode)10042;
+                            code = (BS.ProtocolCode)10042;
                             break;
                         case 10043:
-                            tmpEnum1 = (BS.ProtocolCode)10043;
+                            code = (BS.ProtocolCode)10043;
                             break;
                         case 10044:
-                            tmpEnum1 = (BS.ProtocolCode)10044;
+                            code = (BS.ProtocolCode)10044;
                             break;
                         case 10045:
-                            tmpEnum1 = (BS.ProtocolCode)10045;
+                            code = (BS.ProtocolCode)10045;
                             break;
                         case 10046:
-                            tmpEnum1 = (BS.ProtocolCode)10046;
+                            code = (BS.ProtocolCode)10046;
                             break;
                         case 10047:
-                            tmpEnum1 = (BS.ProtocolCode)10047;
+                            code = (BS.ProtocolCode)10047;
                             break;
                         case 10048:
-                            tmpEnum1 = (BS.ProtocolCode)10048;
+                            code = (BS.ProtocolCode)10048;
                             break;
                         case 10049:
-                            tmpEnum1 = (BS.ProtocolCode)10049;
+                            code = (BS.ProtocolCode)10049;
                             break;
                         case 10050:
-                            tmpEnum1 = (BS.ProtocolCode)10050;
+                            code = (BS.ProtocolCode)10050;
                             break;
                         // Accepts 20001 to 20012. The run continues further down with 20013 and
                         // 20014 and then 20015 onward, after the 20101 and 20201 blocks.
                         case 20001:
-                            tmpEnum1 = (BS.ProtocolCode)20001;
+                            code = (BS.ProtocolCode)20001;
                             break;
                         case 20002:
-                            tmpEnum1 = (BS.ProtocolCode)20002;
+                            code = (BS.ProtocolCode)20002;
                             break;
                         case 20003:
-                            tmpEnum1 = (BS.ProtocolCode)20003;
+                            code = (BS.ProtocolCode)20003;
                             break;
                         case 20004:
-                            tmpEnum1 = (BS.ProtocolCode)20004;
+                            code = (BS.ProtocolCode)20004;
                             break;
                         case 20005:
-                            tmpEnum1 = (BS.ProtocolCode)20005;
+                            code = (BS.ProtocolCode)20005;
                             break;
                         case 20006:
-                            tmpEnum1 = (BS.ProtocolCode)20006;
+                            code = (BS.ProtocolCode)20006;
                             break;
                         case 20007:
-                            tmpEnum1 = (BS.ProtocolCode)20007;
+                            code = (BS.ProtocolCode)20007;
                             break;
                         case 20008:
-                            tmpEnum1 = (BS.ProtocolCode)20008;
+                            code = (BS.ProtocolCode)20008;
                             break;
                         case 20009:
-                            tmpEnum1 = (BS.ProtocolCode)20009;
+                            code = (BS.ProtocolCode)20009;
                             break;
                         case 20010:
-                            tmpEnum1 = (BS.ProtocolCode)20010;
+                            code = (BS.ProtocolCode)20010;
                             break;
                         case 20011:
-                            tmpEnum1 = (BS.ProtocolCode)20011;
+                            code = (BS.ProtocolCode)20011;
                             break;
                         case 20012:
-                            tmpEnum1 = (BS.ProtocolCode)20012;
+                            code = (BS.ProtocolCode)20012;
                             break;
                         // Accepts 20101 to 20112. 20113 and the rest of that hundred are rejected.
                         case 20101:
-                            tmpEnum1 = (BS.ProtocolCode)20101;
+                            code = (BS.ProtocolCode)20101;
                             break;
                         case 20102:
-                            tmpEnum1 = (BS.ProtocolCode)20102;
+                            code = (BS.ProtocolCode)20102;
                             break;
                         case 20103:
-                            tmpEnum1 = (BS.ProtocolCode)20103;
+                            code = (BS.ProtocolCode)20103;
                             break;
                         case 20104:
-                            tmpEnum1 = (BS.ProtocolCode)20104;
+                            code = (BS.ProtocolCode)20104;
                             break;
                         case 20105:
-                            tmpEnum1 = (BS.ProtocolCode)20105;
+                            code = (BS.ProtocolCode)20105;
                             break;
                         case 20106:
-                            tmpEnum1 = (BS.ProtocolCode)20106;
+                            code = (BS.ProtocolCode)20106;
                             break;
                         case 20107:
-                            tmpEnum1 = (BS.ProtocolCode)20107;
+                            code = (BS.ProtocolCode)20107;
                             break;
                         case 20108:
-                            tmpEnum1 = (BS.ProtocolCode)20108;
+                            code = (BS.ProtocolCode)20108;
                             break;
                         case 20109:
-                            tmpEnum1 = (BS.ProtocolCode)20109;
+                            code = (BS.ProtocolCode)20109;
                             break;
                         case 20110:
-                            tmpEnum1 = (BS.ProtocolCode)20110;
+                            code = (BS.ProtocolCode)20110;
                             break;
                         case 20111:
-                            tmpEnum1 = (BS.ProtocolCode)20111;
+                            code = (BS.ProtocolCode)20111;
                             break;
                         case 20112:
-                            tmpEnum1 = (BS.ProtocolCode)20112;
+                            code = (BS.ProtocolCode)20112;
                             break;
                         // 20013 and 20014 continue the 20001 run that was broken off above.
                         // Together with 20015 onward below, 20001 to 20062 are all accepted.
                         case 20013:
-                            tmpEnum1 = (BS.ProtocolCode)20013;
+                            code = (BS.ProtocolCode)20013;
                             break;
                         case 20014:
-                            tmpEnum1 = (BS.ProtocolCode)20014;
+                            code = (BS.ProtocolCode)20014;
                             break;
                         // Accepts 20201 to 20204 only. 20205 and above in that hundred are
                         // rejected.
                         case 20201:
-                            tmpEnum1 = (BS.ProtocolCode)20201;
+                            code = (BS.ProtocolCode)20201;
                             break;
                         case 20202:
-                            tmpEnum1 = (BS.ProtocolCode)20202;
+                            code = (BS.ProtocolCode)20202;
                             break;
                         case 20203:
-                            tmpEnum1 = (BS.ProtocolCode)20203;
+                            code = (BS.ProtocolCode)20203;
                             break;
                         case 20204:
-                            tmpEnum1 = (BS.ProtocolCode)20204;
+                            code = (BS.ProtocolCode)20204;
                             break;
                         // 20015 to 20062 complete the contiguous 20001 to 20062 range. 20063 up to
                         // 20520 have no case and are rejected.
                         case 20015:
-                            tmpEnum1 = (BS.ProtocolCode)20015;
+                            code = (BS.ProtocolCode)20015;
                             break;
                         case 20016:
-                            tmpEnum1 = (BS.ProtocolCode)20016;
+                            code = (BS.ProtocolCode)20016;
                             break;
                         case 20017:
-                            tmpEnum1 = (BS.ProtocolCode)20017;
+                            code = (BS.ProtocolCode)20017;
                             break;
                         case 20018:
-                            tmpEnum1 = (BS.ProtocolCode)20018;
+                            code = (BS.ProtocolCode)20018;
                             break;
                         case 20019:
-                            tmpEnum1 = (BS.ProtocolCode)20019;
+                            code = (BS.ProtocolCode)20019;
                             break;
                         case 20020:
-                            tmpEnum1 = (BS.ProtocolCode)20020;
+                            code = (BS.ProtocolCode)20020;
                             break;
                         case 20021:
-                            tmpEnum1 = (BS.ProtocolCode)20021;
+                            code = (BS.ProtocolCode)20021;
                             break;
                         case 20022:
-                            tmpEnum1 = (BS.ProtocolCode)20022;
+                            code = (BS.ProtocolCode)20022;
                             break;
                         case 20023:
-                            tmpEnum1 = (BS.ProtocolCode)20023;
+                            code = (BS.ProtocolCode)20023;
                             break;
                         case 20024:
-                            tmpEnum1 = (BS.ProtocolCode)20024;
+                            code = (BS.ProtocolCode)20024;
                             break;
                         case 20025:
-                            tmpEnum1 = (BS.ProtocolCode)20025;
+                            code = (BS.ProtocolCode)20025;
                             break;
                         case 20026:
-                            tmpEnum1 = (BS.ProtocolCode)20026;
+                            code = (BS.ProtocolCode)20026;
                             break;
                         case 20027:
-                            tmpEnum1 = (BS.ProtocolCode)20027;
+                            code = (BS.ProtocolCode)20027;
                             break;
                         case 20028:
-                            tmpEnum1 = (BS.ProtocolCode)20028;
+                            code = (BS.ProtocolCode)20028;
                             break;
                         case 20029:
-                            tmpEnum1 = (BS.ProtocolCode)20029;
+                            code = (BS.ProtocolCode)20029;
                             break;
                         case 20030:
-                            tmpEnum1 = (BS.ProtocolCode)20030;
+                            code = (BS.ProtocolCode)20030;
                             break;
                         case 20031:
-                            tmpEnum1 = (BS.ProtocolCode)20031;
+                            code = (BS.ProtocolCode)20031;
                             break;
                         case 20032:
-                            tmpEnum1 = (BS.ProtocolCode)20032;
+                            code = (BS.ProtocolCode)20032;
                             break;
                         case 20033:
-                            tmpEnum1 = (BS.ProtocolCode)20033;
+                            code = (BS.ProtocolCode)20033;
                             break;
                         case 20034:
-                            tmpEnum1 = (BS.ProtocolCode)20034;
+                            code = (BS.ProtocolCode)20034;
                             break;
                         case 20035:
-                            tmpEnum1 = (BS.ProtocolCode)20035;
+                            code = (BS.ProtocolCode)20035;
                             break;
                         case 20036:
-                            tmpEnum1 = (BS.ProtocolCode)20036;
+                            code = (BS.ProtocolCode)20036;
                             break;
                         case 20037:
-                            tmpEnum1 = (BS.ProtocolCode)20037;
+                            code = (BS.ProtocolCode)20037;
                             break;
                         case 20038:
-                            tmpEnum1 = (BS.ProtocolCode)20038;
+                            code = (BS.ProtocolCode)20038;
                             break;
                         case 20039:
-                            tmpEnum1 = (BS.ProtocolCode)20039;
+                            code = (BS.ProtocolCode)20039;
                             break;
                         case 20040:
-                            tmpEnum1 = (BS.ProtocolCode)20040;
+                            code = (BS.ProtocolCode)20040;
                             break;
                         case 20041:
-                            tmpEnum1 = (BS.ProtocolCode)20041;
+                            code = (BS.ProtocolCode)20041;
                             break;
                         case 20042:
-                            tmpEnum1 = (BS.ProtocolCode)20042;
+                            code = (BS.ProtocolCode)20042;
                             break;
                         case 20043:
-                            tmpEnum1 = (BS.ProtocolCode)20043;
+                            code = (BS.ProtocolCode)20043;
                             break;
                         case 20044:
-                            tmpEnum1 = (BS.ProtocolCode)20044;
+                            code = (BS.ProtocolCode)20044;
                             break;
                         case 20045:
-                            tmpEnum1 = (BS.ProtocolCode)20045;
+                            code = (BS.ProtocolCode)20045;
                             break;
                         case 20046:
-                            tmpEnum1 = (BS.ProtocolCode)20046;
+                            code = (BS.ProtocolCode)20046;
                             break;
                         case 20047:
-                            tmpEnum1 = (BS.ProtocolCode)20047;
+                            code = (BS.ProtocolCode)20047;
                             break;
                         case 20048:
-                            tmpEnum1 = (BS.ProtocolCode)20048;
+                            code = (BS.ProtocolCode)20048;
                             break;
                         case 20049:
-                            tmpEnum1 = (BS.ProtocolCode)20049;
+                            code = (BS.ProtocolCode)20049;
                             break;
                         case 20050:
-                            tmpEnum1 = (BS.ProtocolCode)20050;
+                            code = (BS.ProtocolCode)20050;
                             break;
                         case 20051:
-                            tmpEnum1 = (BS.ProtocolCode)20051;
+                            code = (BS.ProtocolCode)20051;
                             break;
                         case 20052:
-                            tmpEnum1 = (BS.ProtocolCode)20052;
+                            code = (BS.ProtocolCode)20052;
                             break;
                         case 20053:
-                            tmpEnum1 = (BS.ProtocolCode)20053;
+                            code = (BS.ProtocolCode)20053;
                             break;
                         case 20054:
-                            tmpEnum1 = (BS.ProtocolCode)20054;
+                            code = (BS.ProtocolCode)20054;
                             break;
                         case 20055:
-                            tmpEnum1 = (BS.ProtocolCode)20055;
+                            code = (BS.ProtocolCode)20055;
                             break;
                         case 20056:
-                            tmpEnum1 = (BS.ProtocolCode)20056;
+                            code = (BS.ProtocolCode)20056;
                             break;
                         case 20057:
-                            tmpEnum1 = (BS.ProtocolCode)20057;
+                            code = (BS.ProtocolCode)20057;
                             break;
                         case 20058:
-                            tmpEnum1 = (BS.ProtocolCode)20058;
+                            code = (BS.ProtocolCode)20058;
                             break;
                         case 20059:
-                            tmpEnum1 = (BS.ProtocolCode)20059;
+                            code = (BS.ProtocolCode)20059;
                             break;
                         case 20060:
-                            tmpEnum1 = (BS.ProtocolCode)20060;
+                            code = (BS.ProtocolCode)20060;
                             break;
                         case 20061:
-                            tmpEnum1 = (BS.ProtocolCode)20061;
+                            code = (BS.ProtocolCode)20061;
                             break;
                         case 20062:
-                            tmpEnum1 = (BS.ProtocolCode)20062;
+                            code = (BS.ProtocolCode)20062;
                             break;
                         // Accepts 20521 to 20526. Nothing from 20527 to 20600 is accepted.
                         case 20521:
-                            tmpEnum1 = (BS.ProtocolCode)20521;
+                            code = (BS.ProtocolCode)20521;
                             break;
                         case 20522:
-                            tmpEnum1 = (BS.ProtocolCode)20522;
+                            code = (BS.ProtocolCode)20522;
                             break;
                         case 20523:
-                            tmpEnum1 = (BS.ProtocolCode)20523;
+                            code = (BS.ProtocolCode)20523;
                             break;
                         case 20524:
-                            tmpEnum1 = (BS.ProtocolCode)20524;
+                            code = (BS.ProtocolCode)20524;
                             break;
                         case 20525:
-                            tmpEnum1 = (BS.ProtocolCode)20525;
+                            code = (BS.ProtocolCode)20525;
                             break;
                         case 20526:
-                            tmpEnum1 = (BS.ProtocolCode)20526;
+                            code = (BS.ProtocolCode)20526;
                             break;
                         // Accepts 20601 to 20610.
                         case 20601:
-                            tmpEnum1 = (BS.ProtocolCode)20601;
+                            code = (BS.ProtocolCode)20601;
                             break;
                         case 20602:
-                            tmpEnum1 = (BS.ProtocolCode)20602;
+                            code = (BS.ProtocolCode)20602;
                             break;
                         case 20603:
-                            tmpEnum1 = (BS.ProtocolCode)20603;
+                            code = (BS.ProtocolCode)20603;
                             break;
                         case 20604:
-                            tmpEnum1 = (BS.ProtocolCode)20604;
+                            code = (BS.ProtocolCode)20604;
                             break;
                         case 20605:
-                            tmpEnum1 = (BS.ProtocolCode)20605;
+                            code = (BS.ProtocolCode)20605;
                             break;
                         case 20606:
-                            tmpEnum1 = (BS.ProtocolCode)20606;
+                            code = (BS.ProtocolCode)20606;
                             break;
                         case 20607:
-                            tmpEnum1 = (BS.ProtocolCode)20607;
+                            code = (BS.ProtocolCode)20607;
                             break;
                         case 20608:
-                            tmpEnum1 = (BS.ProtocolCode)20608;
+                            code = (BS.ProtocolCode)20608;
                             break;
                         case 20609:
-                            tmpEnum1 = (BS.ProtocolCode)20609;
+                            code = (BS.ProtocolCode)20609;
                             break;
                         case 20610:
-                            tmpEnum1 = (BS.ProtocolCode)20610;
+                            code = (BS.ProtocolCode)20610;
                             break;
                         // Accepts 20701 to 20738. 20739 and the rest of that hundred are rejected.
                         case 20701:
-                            tmpEnum1 = (BS.ProtocolCode)20701;
+                            code = (BS.ProtocolCode)20701;
                             break;
                         case 20702:
-                            tmpEnum1 = (BS.ProtocolCode)20702;
+                            code = (BS.ProtocolCode)20702;
                             break;
                         case 20703:
-                            tmpEnum1 = (BS.ProtocolCode)20703;
+                            code = (BS.ProtocolCode)20703;
                             break;
                         case 20704:
-                            tmpEnum1 = (BS.ProtocolCode)20704;
+                            code = (BS.ProtocolCode)20704;
                             break;
                         case 20705:
-                            tmpEnum1 = (BS.ProtocolCode)20705;
+                            code = (BS.ProtocolCode)20705;
                             break;
                         case 20706:
-                            tmpEnum1 = (BS.ProtocolCode)20706;
+                            code = (BS.ProtocolCode)20706;
                             break;
                         case 20707:
-                            tmpEnum1 = (BS.ProtocolCode)20707;
+                            code = (BS.ProtocolCode)20707;
                             break;
                         case 20708:
-                            tmpEnum1 = (BS.ProtocolCode)20708;
+                            code = (BS.ProtocolCode)20708;
                             break;
                         case 20709:
-                            tmpEnum1 = (BS.ProtocolCode)20709;
+                            code = (BS.ProtocolCode)20709;
                             break;
                         case 20710:
-                            tmpEnum1 = (BS.ProtocolCode)20710;
+                            code = (BS.ProtocolCode)20710;
                             break;
                         case 20711:
-                            tmpEnum1 = (BS.ProtocolCode)20711;
+                            code = (BS.ProtocolCode)20711;
                             break;
                         case 20712:
-                            tmpEnum1 = (BS.ProtocolCode)20712;
+                            code = (BS.ProtocolCode)20712;
                             break;
                         case 20713:
-                            tmpEnum1 = (BS.ProtocolCode)20713;
+                            code = (BS.ProtocolCode)20713;
                             break;
                         case 20714:
-                            tmpEnum1 = (BS.ProtocolCode)20714;
+                            code = (BS.ProtocolCode)20714;
                             break;
                         case 20715:
-                            tmpEnum1 = (BS.ProtocolCode)20715;
+                            code = (BS.ProtocolCode)20715;
                             break;
                         case 20716:
-                            tmpEnum1 = (BS.ProtocolCode)20716;
+                            code = (BS.ProtocolCode)20716;
                             break;
                         case 20717:
-                            tmpEnum1 = (BS.ProtocolCode)20717;
+                            code = (BS.ProtocolCode)20717;
                             break;
                         case 20718:
-                            tmpEnum1 = (BS.ProtocolCode)20718;
+                            code = (BS.ProtocolCode)20718;
                             break;
                         case 20719:
-                            tmpEnum1 = (BS.ProtocolCode)20719;
+                            code = (BS.ProtocolCode)20719;
                             break;
                         case 20720:
-                            tmpEnum1 = (BS.ProtocolCode)20720;
+                            code = (BS.ProtocolCode)20720;
                             break;
                         case 20721:
-                            tmpEnum1 = (BS.ProtocolCode)20721;
+                            code = (BS.ProtocolCode)20721;
                             break;
                         case 20722:
-                            tmpEnum1 = (BS.ProtocolCode)20722;
+                            code = (BS.ProtocolCode)20722;
                             break;
                         case 20723:
-                            tmpEnum1 = (BS.ProtocolCode)20723;
+                            code = (BS.ProtocolCode)20723;
                             break;
                         case 20724:
-                            tmpEnum1 = (BS.ProtocolCode)20724;
+                            code = (BS.ProtocolCode)20724;
                             break;
                         case 20725:
-                            tmpEnum1 = (BS.ProtocolCode)20725;
+                            code = (BS.ProtocolCode)20725;
                             break;
                         case 20726:
-                            tmpEnum1 = (BS.ProtocolCode)20726;
+                            code = (BS.ProtocolCode)20726;
                             break;
                         case 20727:
-                            tmpEnum1 = (BS.ProtocolCode)20727;
+                            code = (BS.ProtocolCode)20727;
                             break;
                         case 20728:
-                            tmpEnum1 = (BS.ProtocolCode)20728;
+                            code = (BS.ProtocolCode)20728;
                             break;
                         case 20729:
-                            tmpEnum1 = (BS.ProtocolCode)20729;
+                            code = (BS.ProtocolCode)20729;
                             break;
                         case 20730:
-                            tmpEnum1 = (BS.ProtocolCode)20730;
+                            code = (BS.ProtocolCode)20730;
                             break;
                         case 20731:
-                            tmpEnum1 = (BS.ProtocolCode)20731;
+                            code = (BS.ProtocolCode)20731;
                             break;
                         case 20732:
-                            tmpEnum1 = (BS.ProtocolCode)20732;
+                            code = (BS.ProtocolCode)20732;
                             break;
                         case 20733:
-                            tmpEnum1 = (BS.ProtocolCode)20733;
+                            code = (BS.ProtocolCode)20733;
                             break;
                         case 20734:
-                            tmpEnum1 = (BS.ProtocolCode)20734;
+                            code = (BS.ProtocolCode)20734;
                             break;
                         case 20735:
-                            tmpEnum1 = (BS.ProtocolCode)20735;
+                            code = (BS.ProtocolCode)20735;
                             break;
                         case 20736:
-                            tmpEnum1 = (BS.ProtocolCode)20736;
+                            code = (BS.ProtocolCode)20736;
                             break;
                         case 20737:
-                            tmpEnum1 = (BS.ProtocolCode)20737;
+                            code = (BS.ProtocolCode)20737;
                             break;
                         case 20738:
-                            tmpEnum1 = (BS.ProtocolCode)20738;
+                            code = (BS.ProtocolCode)20738;
                             break;
                         // Accepts 20801 to 20815.
                         case 20801:
-                            tmpEnum1 = (BS.ProtocolCode)20801;
+                            code = (BS.ProtocolCode)20801;
                             break;
                         case 20802:
-                            tmpEnum1 = (BS.ProtocolCode)20802;
+                            code = (BS.ProtocolCode)20802;
                             break;
                         case 20803:
-                            tmpEnum1 = (BS.ProtocolCode)20803;
+                            code = (BS.ProtocolCode)20803;
                             break;
                         case 20804:
-                            tmpEnum1 = (BS.ProtocolCode)20804;
+                            code = (BS.ProtocolCode)20804;
                             break;
                         case 20805:
-                            tmpEnum1 = (BS.ProtocolCode)20805;
+                            code = (BS.ProtocolCode)20805;
                             break;
                         case 20806:
-                            tmpEnum1 = (BS.ProtocolCode)20806;
+                            code = (BS.ProtocolCode)20806;
                             break;
                         case 20807:
-                            tmpEnum1 = (BS.ProtocolCode)20807;
+                            code = (BS.ProtocolCode)20807;
                             break;
                         case 20808:
-                            tmpEnum1 = (BS.ProtocolCode)20808;
+                            code = (BS.ProtocolCode)20808;
                             break;
                         case 20809:
-                            tmpEnum1 = (BS.ProtocolCode)20809;
+                            code = (BS.ProtocolCode)20809;
                             break;
                         case 20810:
-                            tmpEnum1 = (BS.ProtocolCode)20810;
+                            code = (BS.ProtocolCode)20810;
                             break;
                         case 20811:
-                            tmpEnum1 = (BS.ProtocolCode)20811;
+                            code = (BS.ProtocolCode)20811;
                             break;
                         case 20812:
-                            tmpEnum1 = (BS.ProtocolCode)20812;
+                            code = (BS.ProtocolCode)20812;
                             break;
                         case 20813:
-                            tmpEnum1 = (BS.ProtocolCode)20813;
+                            code = (BS.ProtocolCode)20813;
                             break;
                         case 20814:
-                            tmpEnum1 = (BS.ProtocolCode)20814;
+                            code = (BS.ProtocolCode)20814;
                             break;
                         case 20815:
-                            tmpEnum1 = (BS.ProtocolCode)20815;
+                            code = (BS.ProtocolCode)20815;
                             break;
                         // 30000 sits among the 20000 codes but belongs with 30001 to 30017 further
                         // down. Together they accept 30000 to 30017 contiguously.
                         case 30000:
-                            tmpEnum1 = (BS.ProtocolCode)30000;
+                            code = (BS.ProtocolCode)30000;
                             break;
                         // Accepts 20901 to 20928.
                         case 20901:
-                            tmpEnum1 = (BS.ProtocolCode)20901;
+                            code = (BS.ProtocolCode)20901;
                             break;
                         case 20902:
-                            tmpEnum1 = (BS.ProtocolCode)20902;
+                            code = (BS.ProtocolCode)20902;
                             break;
                         case 20903:
-                            tmpEnum1 = (BS.ProtocolCode)20903;
+                            code = (BS.ProtocolCode)20903;
                             break;
                         case 20904:
-                            tmpEnum1 = (BS.ProtocolCode)20904;
+                            code = (BS.ProtocolCode)20904;
                             break;
                         case 20905:
-                            tmpEnum1 = (BS.ProtocolCode)20905;
+                            code = (BS.ProtocolCode)20905;
                             break;
                         case 20906:
-                            tmpEnum1 = (BS.ProtocolCode)20906;
+                            code = (BS.ProtocolCode)20906;
                             break;
                         case 20907:
-                            tmpEnum1 = (BS.ProtocolCode)20907;
+                            code = (BS.ProtocolCode)20907;
                             break;
                         case 20908:
-                            tmpEnum1 = (BS.ProtocolCode)20908;
+                            code = (BS.ProtocolCode)20908;
                             break;
                         case 20909:
-                            tmpEnum1 = (BS.ProtocolCode)20909;
+                            code = (BS.ProtocolCode)20909;
                             break;
                         case 20910:
-                            tmpEnum1 = (BS.ProtocolCode)20910;
+                            code = (BS.ProtocolCode)20910;
                             break;
                         case 20911:
-                            tmpEnum1 = (BS.ProtocolCode)20911;
+                            code = (BS.ProtocolCode)20911;
                             break;
                         case 20912:
-                            tmpEnum1 = (BS.ProtocolCode)20912;
+                            code = (BS.ProtocolCode)20912;
                             break;
                         case 20913:
-                            tmpEnum1 = (BS.ProtocolCode)20913;
+                            code = (BS.ProtocolCode)20913;
                             break;
                         case 20914:
-                            tmpEnum1 = (BS.ProtocolCode)20914;
+                            code = (BS.ProtocolCode)20914;
                             break;
                         case 20915:
-                            tmpEnum1 = (BS.ProtocolCode)20915;
+                            code = (BS.ProtocolCode)20915;
                             break;
                         case 20916:
-                            tmpEnum1 = (BS.ProtocolCode)20916;
+                            code = (BS.ProtocolCode)20916;
                             break;
                         case 20917:
-                            tmpEnum1 = (BS.ProtocolCode)20917;
+                            code = (BS.ProtocolCode)20917;
                             break;
                         case 20918:
-                            tmpEnum1 = (BS.ProtocolCode)20918;
+                            code = (BS.ProtocolCode)20918;
                             break;
                         case 20919:
-                            tmpEnum1 = (BS.ProtocolCode)20919;
+                            code = (BS.ProtocolCode)20919;
                             break;
                         case 20920:
-                            tmpEnum1 = (BS.ProtocolCode)20920;
+                            code = (BS.ProtocolCode)20920;
                             break;
                         case 20921:
-                            tmpEnum1 = (BS.ProtocolCode)20921;
+                            code = (BS.ProtocolCode)20921;
                             break;
                         case 20922:
-                            tmpEnum1 = (BS.ProtocolCode)20922;
+                            code = (BS.ProtocolCode)20922;
                             break;
                         case 20923:
-                            tmpEnum1 = (BS.ProtocolCode)20923;
+                            code = (BS.ProtocolCode)20923;
                             break;
                         case 20924:
-                            tmpEnum1 = (BS.ProtocolCode)20924;
+                            code = (BS.ProtocolCode)20924;
                             break;
                         case 20925:
-                            tmpEnum1 = (BS.ProtocolCode)20925;
+                            code = (BS.ProtocolCode)20925;
                             break;
                         case 20926:
-                            tmpEnum1 = (BS.ProtocolCode)20926;
+                            code = (BS.ProtocolCode)20926;
                             break;
                         case 20927:
-                            tmpEnum1 = (BS.ProtocolCode)20927;
+                            code = (BS.ProtocolCode)20927;
                             break;
                         case 20928:
-                            tmpEnum1 = (BS.ProtocolCode)20928;
+                            code = (BS.ProtocolCode)20928;
                             break;
                         // Accepts 21001 to 21006. Nothing between 21007 and 29999 is accepted.
                         case 21001:
-                            tmpEnum1 = (BS.ProtocolCode)21001;
+                            code = (BS.ProtocolCode)21001;
                             break;
                         case 21002:
-                            tmpEnum1 = (BS.ProtocolCode)21002;
+                            code = (BS.ProtocolCode)21002;
                             break;
                         case 21003:
-                            tmpEnum1 = (BS.ProtocolCode)21003;
+                            code = (BS.ProtocolCode)21003;
                             break;
                         case 21004:
-                            tmpEnum1 = (BS.ProtocolCode)21004;
+                            code = (BS.ProtocolCode)21004;
                             break;
                         case 21005:
-                            tmpEnum1 = (BS.ProtocolCode)21005;
+                            code = (BS.ProtocolCode)21005;
                             break;
                         case 21006:
-                            tmpEnum1 = (BS.ProtocolCode)21006;
+                            code = (BS.ProtocolCode)21006;
                             break;
                         // 30001 to 30017, which with 30000 above form one contiguous run. 30018 to
                         // 31000 are rejected.
                         case 30001:
-                            tmpEnum1 = (BS.ProtocolCode)30001;
+                            code = (BS.ProtocolCode)30001;
                             break;
                         case 30002:
-                            tmpEnum1 = (BS.ProtocolCode)30002;
+                            code = (BS.ProtocolCode)30002;
                             break;
                         case 30003:
-                            tmpEnum1 = (BS.ProtocolCode)30003;
+                            code = (BS.ProtocolCode)30003;
                             break;
                         case 30004:
-                            tmpEnum1 = (BS.ProtocolCode)30004;
+                            code = (BS.ProtocolCode)30004;
                             break;
                         case 30005:
-                            tmpEnum1 = (BS.ProtocolCode)30005;
+                            code = (BS.ProtocolCode)30005;
                             break;
                         case 30006:
-                            tmpEnum1 = (BS.ProtocolCode)30006;
+                            code = (BS.ProtocolCode)30006;
                             break;
                         case 30007:
-                            tmpEnum1 = (BS.ProtocolCode)30007;
+                            code = (BS.ProtocolCode)30007;
                             break;
                         case 30008:
-                            tmpEnum1 = (BS.ProtocolCode)30008;
+                            code = (BS.ProtocolCode)30008;
                             break;
                         case 30009:
-                            tmpEnum1 = (BS.ProtocolCode)30009;
+                            code = (BS.ProtocolCode)30009;
                             break;
                         case 30010:
-                            tmpEnum1 = (BS.ProtocolCode)30010;
+                            code = (BS.ProtocolCode)30010;
                             break;
                         case 30011:
-                            tmpEnum1 = (BS.ProtocolCode)30011;
+                            code = (BS.ProtocolCode)30011;
                             break;
                         case 30012:
-                            tmpEnum1 = (BS.ProtocolCode)30012;
+                            code = (BS.ProtocolCode)30012;
                             break;
                         case 30013:
-                            tmpEnum1 = (BS.ProtocolCode)30013;
+                            code = (BS.ProtocolCode)30013;
                             break;
                         case 30014:
-                            tmpEnum1 = (BS.ProtocolCode)30014;
+                            code = (BS.ProtocolCode)30014;
                             break;
                         case 30015:
-                            tmpEnum1 = (BS.ProtocolCode)30015;
+                            code = (BS.ProtocolCode)30015;
                             break;
                         case 30016:
-                            tmpEnum1 = (BS.ProtocolCode)30016;
+                            code = (BS.ProtocolCode)30016;
                             break;
                         case 30017:
-                            tmpEnum1 = (BS.ProtocolCode)30017;
+                            code = (BS.ProtocolCode)30017;
                             break;
                         // Accepts 31001 to 31028.
                         case 31001:
-                            tmpEnum1 = (BS.ProtocolCode)31001;
+                            code = (BS.ProtocolCode)31001;
                             break;
                         case 31002:
-                            tmpEnum1 = (BS.ProtocolCode)31002;
+                            code = (BS.ProtocolCode)31002;
                             break;
                         case 31003:
-                            tmpEnum1 = (BS.ProtocolCode)31003;
+                            code = (BS.ProtocolCode)31003;
                             break;
                         case 31004:
-                            tmpEnum1 = (BS.ProtocolCode)31004;
+                            code = (BS.ProtocolCode)31004;
                             break;
                         case 31005:
-                            tmpEnum1 = (BS.ProtocolCode)31005;
+                            code = (BS.ProtocolCode)31005;
                             break;
                         case 31006:
-                            tmpEnum1 = (BS.ProtocolCode)31006;
+                            code = (BS.ProtocolCode)31006;
                             break;
                         case 31007:
-                            tmpEnum1 = (BS.ProtocolCode)31007;
+                            code = (BS.ProtocolCode)31007;
                             break;
                         case 31008:
-                            tmpEnum1 = (BS.ProtocolCode)31008;
+                            code = (BS.ProtocolCode)31008;
                             break;
                         case 31009:
-                            tmpEnum1 = (BS.ProtocolCode)31009;
+                            code = (BS.ProtocolCode)31009;
                             break;
                         case 31010:
-                            tmpEnum1 = (BS.ProtocolCode)31010;
+                            code = (BS.ProtocolCode)31010;
                             break;
                         case 31011:
-                            tmpEnum1 = (BS.ProtocolCode)31011;
+                            code = (BS.ProtocolCode)31011;
                             break;
                         case 31012:
-                            tmpEnum1 = (BS.ProtocolCode)31012;
+                            code = (BS.ProtocolCode)31012;
                             break;
                         case 31013:
-                            tmpEnum1 = (BS.ProtocolCode)31013;
+                            code = (BS.ProtocolCode)31013;
                             break;
                         case 31014:
-                            tmpEnum1 = (BS.ProtocolCode)31014;
+                            code = (BS.ProtocolCode)31014;
                             break;
                         case 31015:
-                            tmpEnum1 = (BS.ProtocolCode)31015;
+                            code = (BS.ProtocolCode)31015;
                             break;
                         case 31016:
-                            tmpEnum1 = (BS.ProtocolCode)31016;
+                            code = (BS.ProtocolCode)31016;
                             break;
                         case 31017:
-                            tmpEnum1 = (BS.ProtocolCode)31017;
+                            code = (BS.ProtocolCode)31017;
                             break;
                         case 31018:
-                            tmpEnum1 = (BS.ProtocolCode)31018;
+                            code = (BS.ProtocolCode)31018;
                             break;
                         case 31019:
-                            tmpEnum1 = (BS.ProtocolCode)31019;
+                            code = (BS.ProtocolCode)31019;
                             break;
                         case 31020:
-                            tmpEnum1 = (BS.ProtocolCode)31020;
+                            code = (BS.ProtocolCode)31020;
                             break;
                         case 31021:
-                            tmpEnum1 = (BS.ProtocolCode)31021;
+                            code = (BS.ProtocolCode)31021;
                             break;
                         case 31022:
-                            tmpEnum1 = (BS.ProtocolCode)31022;
+                            code = (BS.ProtocolCode)31022;
                             break;
                         case 31023:
-                            tmpEnum1 = (BS.ProtocolCode)31023;
+                            code = (BS.ProtocolCode)31023;
                             break;
                         case 31024:
-                            tmpEnum1 = (BS.ProtocolCode)31024;
+                            code = (BS.ProtocolCode)31024;
                             break;
                         case 31025:
-                            tmpEnum1 = (BS.ProtocolCode)31025;
+                            code = (BS.ProtocolCode)31025;
                             break;
                         case 31026:
-                            tmpEnum1 = (BS.ProtocolCode)31026;
+                            code = (BS.ProtocolCode)31026;
                             break;
                         case 31027:
-                            tmpEnum1 = (BS.ProtocolCode)31027;
+                            code = (BS.ProtocolCode)31027;
                             break;
                         case 31028:
-                            tmpEnum1 = (BS.ProtocolCode)31028;
+                            code = (BS.ProtocolCode)31028;
                             break;
                         // Accepts 32001 to 32010.
                         case 32001:
-                            tmpEnum1 = (BS.ProtocolCode)32001;
+                            code = (BS.ProtocolCode)32001;
                             break;
                         case 32002:
-                            tmpEnum1 = (BS.ProtocolCode)32002;
+                            code = (BS.ProtocolCode)32002;
                             break;
                         case 32003:
-                            tmpEnum1 = (BS.ProtocolCode)32003;
+                            code = (BS.ProtocolCode)32003;
                             break;
                         case 32004:
-                            tmpEnum1 = (BS.ProtocolCode)32004;
+                            code = (BS.ProtocolCode)32004;
                             break;
                         case 32005:
-                            tmpEnum1 = (BS.ProtocolCode)32005;
+                            code = (BS.ProtocolCode)32005;
                             break;
                         case 32006:
-                            tmpEnum1 = (BS.ProtocolCode)32006;
+                            code = (BS.ProtocolCode)32006;
                             break;
                         case 32007:
-                            tmpEnum1 = (BS.ProtocolCode)32007;
+                            code = (BS.ProtocolCode)32007;
                             break;
                         case 32008:
-                            tmpEnum1 = (BS.ProtocolCode)32008;
+                            code = (BS.ProtocolCode)32008;
                             break;
                         case 32009:
-                            tmpEnum1 = (BS.ProtocolCode)32009;
+                            code = (BS.ProtocolCode)32009;
                             break;
                         case 32010:
-                            tmpEnum1 = (BS.ProtocolCode)32010;
+                            code = (BS.ProtocolCode)32010;
                             break;
                         // Accepts 33001 to 33020.
                         case 33001:
-                            tmpEnum1 = (BS.ProtocolCode)33001;
+                            code = (BS.ProtocolCode)33001;
                             break;
                         case 33002:
-                            tmpEnum1 = (BS.ProtocolCode)33002;
+                            code = (BS.ProtocolCode)33002;
                             break;
                         case 33003:
-                            tmpEnum1 = (BS.ProtocolCode)33003;
+                            code = (BS.ProtocolCode)33003;
                             break;
                         case 33004:
-                            tmpEnum1 = (BS.ProtocolCode)33004;
+                            code = (BS.ProtocolCode)33004;
                             break;
                         case 33005:
-                            tmpEnum1 = (BS.ProtocolCode)33005;
+                            code = (BS.ProtocolCode)33005;
                             break;
                         case 33006:
-                            tmpEnum1 = (BS.ProtocolCode)33006;
+                            code = (BS.ProtocolCode)33006;
                             break;
                         case 33007:
-                            tmpEnum1 = (BS.ProtocolCode)33007;
+                            code = (BS.ProtocolCode)33007;
                             break;
                         case 33008:
-                            tmpEnum1 = (BS.ProtocolCode)33008;
+                            code = (BS.ProtocolCode)33008;
                             break;
                         case 33009:
-                            tmpEnum1 = (BS.ProtocolCode)33009;
+                            code = (BS.ProtocolCode)33009;
                             break;
                         case 33010:
-                            tmpEnum1 = (BS.ProtocolCode)33010;
+                            code = (BS.ProtocolCode)33010;
                             break;
                         case 33011:
-                            tmpEnum1 = (BS.ProtocolCode)33011;
+                            code = (BS.ProtocolCode)33011;
                             break;
                         case 33012:
-                            tmpEnum1 = (BS.ProtocolCode)33012;
+                            code = (BS.ProtocolCode)33012;
                             break;
                         case 33013:
-                            tmpEnum1 = (BS.ProtocolCode)33013;
+                            code = (BS.ProtocolCode)33013;
                             break;
                         case 33014:
-                            tmpEnum1 = (BS.ProtocolCode)33014;
+                            code = (BS.ProtocolCode)33014;
                             break;
                         case 33015:
-                            tmpEnum1 = (BS.ProtocolCode)33015;
+                            code = (BS.ProtocolCode)33015;
                             break;
                         case 33016:
-                            tmpEnum1 = (BS.ProtocolCode)33016;
+                            code = (BS.ProtocolCode)33016;
                             break;
                         case 33017:
-                            tmpEnum1 = (BS.ProtocolCode)33017;
+                            code = (BS.ProtocolCode)33017;
                             break;
                         case 33018:
-                            tmpEnum1 = (BS.ProtocolCode)33018;
+                            code = (BS.ProtocolCode)33018;
                             break;
                         case 33019:
-                            tmpEnum1 = (BS.ProtocolCode)33019;
+                            code = (BS.ProtocolCode)33019;
                             break;
                         case 33020:
-                            tmpEnum1 = (BS.ProtocolCode)33020;
+                            code = (BS.ProtocolCode)33020;
                             break;
                         // Accepts 34001 to 34018. 34019 and 34020 have no case and are rejected.
                         case 34001:
-                            tmpEnum1 = (BS.ProtocolCode)34001;
+                            code = (BS.ProtocolCode)34001;
                             break;
                         case 34002:
-                            tmpEnum1 = (BS.ProtocolCode)34002;
+                            code = (BS.ProtocolCode)34002;
                             break;
                         case 34003:
-                            tmpEnum1 = (BS.ProtocolCode)34003;
+                            code = (BS.ProtocolCode)34003;
                             break;
                         case 34004:
-                            tmpEnum1 = (BS.ProtocolCode)34004;
+                            code = (BS.ProtocolCode)34004;
                             break;
                         case 34005:
-                            tmpEnum1 = (BS.ProtocolCode)34005;
+                            code = (BS.ProtocolCode)34005;
                             break;
                         case 34006:
-                            tmpEnum1 = (BS.ProtocolCode)34006;
+                            code = (BS.ProtocolCode)34006;
                             break;
                         case 34007:
-                            tmpEnum1 = (BS.ProtocolCode)34007;
+                            code = (BS.ProtocolCode)34007;
                             break;
                         case 34008:
-                            tmpEnum1 = (BS.ProtocolCode)34008;
+                            code = (BS.ProtocolCode)34008;
                             break;
                         case 34009:
-                            tmpEnum1 = (BS.ProtocolCode)34009;
+                            code = (BS.ProtocolCode)34009;
                             break;
                         case 34010:
-                            tmpEnum1 = (BS.ProtocolCode)34010;
+                            code = (BS.ProtocolCode)34010;
                             break;
                         case 34011:
-                            tmpEnum1 = (BS.ProtocolCode)34011;
+                            code = (BS.ProtocolCode)34011;
                             break;
                         case 34012:
-                            tmpEnum1 = (BS.ProtocolCode)34012;
+                            code = (BS.ProtocolCode)34012;
                             break;
                         case 34013:
-                            tmpEnum1 = (BS.ProtocolCode)34013;
+                            code = (BS.ProtocolCode)34013;
                             break;
                         case 34014:
-                            tmpEnum1 = (BS.ProtocolCode)34014;
+                            code = (BS.ProtocolCode)34014;
                             break;
                         case 34015:
-                            tmpEnum1 = (BS.ProtocolCode)34015;
+                            code = (BS.ProtocolCode)34015;
                             break;
                         case 34016:
-                            tmpEnum1 = (BS.ProtocolCode)34016;
+                            code = (BS.ProtocolCode)34016;
                             break;
                         case 34017:
-                            tmpEnum1 = (BS.ProtocolCode)34017;
+                            code = (BS.ProtocolCode)34017;
                             break;
                         case 34018:
-                            tmpEnum1 = (BS.ProtocolCode)34018;
+                            code = (BS.ProtocolCode)34018;
                             break;
                         // Accepts 34021 to 34024. 34025 and 34026 have no case and are rejected.
                         case 34021:
-                            tmpEnum1 = (BS.ProtocolCode)34021;
+                            code = (BS.ProtocolCode)34021;
                             break;
                         case 34022:
-                            tmpEnum1 = (BS.ProtocolCode)34022;
+                            code = (BS.ProtocolCode)34022;
                             break;
                         case 34023:
-                            tmpEnum1 = (BS.ProtocolCode)34023;
+                            code = (BS.ProtocolCode)34023;
                             break;
                         case 34024:
-                            tmpEnum1 = (BS.ProtocolCode)34024;
+                            code = (BS.ProtocolCode)34024;
                             break;
                         // Accepts 34027 to 34045.
                         case 34027:
-                            tmpEnum1 = (BS.ProtocolCode)34027;
+                            code = (BS.ProtocolCode)34027;
                             break;
                         case 34028:
-                            tmpEnum1 = (BS.ProtocolCode)34028;
+                            code = (BS.ProtocolCode)34028;
                             break;
                         case 34029:
-                            tmpEnum1 = (BS.ProtocolCode)34029;
+                            code = (BS.ProtocolCode)34029;
                             break;
                         case 34030:
-                            tmpEnum1 = (BS.ProtocolCode)34030;
+                            code = (BS.ProtocolCode)34030;
                             break;
                         case 34031:
-                            tmpEnum1 = (BS.ProtocolCode)34031;
+                            code = (BS.ProtocolCode)34031;
                             break;
                         case 34032:
-                            tmpEnum1 = (BS.ProtocolCode)34032;
+                            code = (BS.ProtocolCode)34032;
                             break;
                         case 34033:
-                            tmpEnum1 = (BS.ProtocolCode)34033;
+                            code = (BS.ProtocolCode)34033;
                             break;
                         case 34034:
-                            tmpEnum1 = (BS.ProtocolCode)34034;
+                            code = (BS.ProtocolCode)34034;
                             break;
                         case 34035:
-                            tmpEnum1 = (BS.ProtocolCode)34035;
+                            code = (BS.ProtocolCode)34035;
                             break;
                         case 34036:
-                            tmpEnum1 = (BS.ProtocolCode)34036;
+                            code = (BS.ProtocolCode)34036;
                             break;
                         case 34037:
-                            tmpEnum1 = (BS.ProtocolCode)34037;
+                            code = (BS.ProtocolCode)34037;
                             break;
                         case 34038:
-                            tmpEnum1 = (BS.ProtocolCode)34038;
+                            code = (BS.ProtocolCode)34038;
                             break;
                         case 34039:
-                            tmpEnum1 = (BS.ProtocolCode)34039;
+                            code = (BS.ProtocolCode)34039;
                             break;
                         case 34040:
-                            tmpEnum1 = (BS.ProtocolCode)34040;
+                            code = (BS.ProtocolCode)34040;
                             break;
                         case 34041:
-                            tmpEnum1 = (BS.ProtocolCode)34041;
+                            code = (BS.ProtocolCode)34041;
                             break;
                         case 34042:
-                            tmpEnum1 = (BS.ProtocolCode)34042;
+                            code = (BS.ProtocolCode)34042;
                             break;
                         case 34043:
-                            tmpEnum1 = (BS.ProtocolCode)34043;
+                            code = (BS.ProtocolCode)34043;
                             break;
                         case 34044:
-                            tmpEnum1 = (BS.ProtocolCode)34044;
+                            code = (BS.ProtocolCode)34044;
                             break;
                         case 34045:
-                            tmpEnum1 = (BS.ProtocolCode)34045;
+                            code = (BS.ProtocolCode)34045;
                             break;
                         // This block starts at 35000, not 35001. It accepts 35000 to 35007.
                         case 35000:
-                            tmpEnum1 = (BS.ProtocolCode)35000;
+                            code = (BS.ProtocolCode)35000;
                             break;
                         case 35001:
-                            tmpEnum1 = (BS.ProtocolCode)35001;
+                            code = (BS.ProtocolCode)35001;
                             break;
                         case 35002:
-                            tmpEnum1 = (BS.ProtocolCode)35002;
+                            code = (BS.ProtocolCode)35002;
                             break;
                         case 35003:
-                            tmpEnum1 = (BS.ProtocolCode)35003;
+                            code = (BS.ProtocolCode)35003;
                             break;
                         case 35004:
-                            tmpEnum1 = (BS.ProtocolCode)35004;
+                            code = (BS.ProtocolCode)35004;
                             break;
                         case 35005:
-                            tmpEnum1 = (BS.ProtocolCode)35005;
+                            code = (BS.ProtocolCode)35005;
                             break;
                         case 35006:
-                            tmpEnum1 = (BS.ProtocolCode)35006;
+                            code = (BS.ProtocolCode)35006;
                             break;
                         case 35007:
-                            tmpEnum1 = (BS.ProtocolCode)35007;
+                            code = (BS.ProtocolCode)35007;
                             break;
                         // Accepts 36000 to 36009.
                         case 36000:
-                            tmpEnum1 = (BS.ProtocolCode)36000;
+                            code = (BS.ProtocolCode)36000;
                             break;
                         case 36001:
-                            tmpEnum1 = (BS.ProtocolCode)36001;
+                            code = (BS.ProtocolCode)36001;
                             break;
                         case 36002:
-                            tmpEnum1 = (BS.ProtocolCode)36002;
+                            code = (BS.ProtocolCode)36002;
                             break;
                         case 36003:
-                            tmpEnum1 = (BS.ProtocolCode)36003;
+                            code = (BS.ProtocolCode)36003;
                             break;
                         case 36004:
-                            tmpEnum1 = (BS.ProtocolCode)36004;
+                            code = (BS.ProtocolCode)36004;
                             break;
                         case 36005:
-                            tmpEnum1 = (BS.ProtocolCode)36005;
+                            code = (BS.ProtocolCode)36005;
                             break;
                         case 36006:
-                            tmpEnum1 = (BS.ProtocolCode)36006;
+                            code = (BS.ProtocolCode)36006;
                             break;
                         case 36007:
-                            tmpEnum1 = (BS.ProtocolCode)36007;
+                            code = (BS.ProtocolCode)36007;
                             break;
                         case 36008:
-                            tmpEnum1 = (BS.ProtocolCode)36008;
+                            code = (BS.ProtocolCode)36008;
                             break;
                         case 36009:
-                            tmpEnum1 = (BS.ProtocolCode)36009;
+                            code = (BS.ProtocolCode)36009;
                             break;
                         // Accepts 37000 to 37043. 37044 to 37099 are rejected.
                         case 37000:
-                            tmpEnum1 = (BS.ProtocolCode)37000;
+                            code = (BS.ProtocolCode)37000;
                             break;
                         case 37001:
-                            tmpEnum1 = (BS.ProtocolCode)37001;
+                            code = (BS.ProtocolCode)37001;
                             break;
                         case 37002:
-                            tmpEnum1 = (BS.ProtocolCode)37002;
+                            code = (BS.ProtocolCode)37002;
                             break;
                         case 37003:
-                            tmpEnum1 = (BS.ProtocolCode)37003;
+                            code = (BS.ProtocolCode)37003;
                             break;
                         case 37004:
-                            tmpEnum1 = (BS.ProtocolCode)37004;
+                            code = (BS.ProtocolCode)37004;
                             break;
                         case 37005:
-                            tmpEnum1 = (BS.ProtocolCode)37005;
+                            code = (BS.ProtocolCode)37005;
                             break;
                         case 37006:
-                            tmpEnum1 = (BS.ProtocolCode)37006;
+                            code = (BS.ProtocolCode)37006;
                             break;
                         case 37007:
-                            tmpEnum1 = (BS.ProtocolCode)37007;
+                            code = (BS.ProtocolCode)37007;
                             break;
                         case 37008:
-                            tmpEnum1 = (BS.ProtocolCode)37008;
+                            code = (BS.ProtocolCode)37008;
                             break;
                         case 37009:
-                            tmpEnum1 = (BS.ProtocolCode)37009;
+                            code = (BS.ProtocolCode)37009;
                             break;
                         case 37010:
-                            tmpEnum1 = (BS.ProtocolCode)37010;
+                            code = (BS.ProtocolCode)37010;
                             break;
                         case 37011:
-                            tmpEnum1 = (BS.ProtocolCode)37011;
+                            code = (BS.ProtocolCode)37011;
                             break;
                         case 37012:
-                            tmpEnum1 = (BS.ProtocolCode)37012;
+                            code = (BS.ProtocolCode)37012;
                             break;
                         case 37013:
-                            tmpEnum1 = (BS.ProtocolCode)37013;
+                            code = (BS.ProtocolCode)37013;
                             break;
                         case 37014:
-                            tmpEnum1 = (BS.ProtocolCode)37014;
+                            code = (BS.ProtocolCode)37014;
                             break;
                         case 37015:
-                            tmpEnum1 = (BS.ProtocolCode)37015;
+                            code = (BS.ProtocolCode)37015;
                             break;
                         case 37016:
-                            tmpEnum1 = (BS.ProtocolCode)37016;
+                            code = (BS.ProtocolCode)37016;
                             break;
                         case 37017:
-                            tmpEnum1 = (BS.ProtocolCode)37017;
+                            code = (BS.ProtocolCode)37017;
                             break;
                         case 37018:
-                            tmpEnum1 = (BS.ProtocolCode)37018;
+                            code = (BS.ProtocolCode)37018;
                             break;
                         case 37019:
-                            tmpEnum1 = (BS.ProtocolCode)37019;
+                            code = (BS.ProtocolCode)37019;
                             break;
                         case 37020:
-                            tmpEnum1 = (BS.ProtocolCode)37020;
+                            code = (BS.ProtocolCode)37020;
                             break;
                         case 37021:
-                            tmpEnum1 = (BS.ProtocolCode)37021;
+                            code = (BS.ProtocolCode)37021;
                             break;
                         case 37022:
-                            tmpEnum1 = (BS.ProtocolCode)37022;
+                            code = (BS.ProtocolCode)37022;
                             break;
                         case 37023:
-                            tmpEnum1 = (BS.ProtocolCode)37023;
+                            code = (BS.ProtocolCode)37023;
                             break;
                         case 37024:
-                            tmpEnum1 = (BS.ProtocolCode)37024;
+                            code = (BS.ProtocolCode)37024;
                             break;
                         case 37025:
-                            tmpEnum1 = (BS.ProtocolCode)37025;
+                            code = (BS.ProtocolCode)37025;
                             break;
                         case 37026:
-                            tmpEnum1 = (BS.ProtocolCode)37026;
+                            code = (BS.ProtocolCode)37026;
                             break;
                         case 37027:
-                            tmpEnum1 = (BS.ProtocolCode)37027;
+                            code = (BS.ProtocolCode)37027;
                             break;
                         case 37028:
-                            tmpEnum1 = (BS.ProtocolCode)37028;
+                            code = (BS.ProtocolCode)37028;
                             break;
                         case 37029:
-                            tmpEnum1 = (BS.ProtocolCode)37029;
+                            code = (BS.ProtocolCode)37029;
                             break;
                         case 37030:
-                            tmpEnum1 = (BS.ProtocolCode)37030;
+                            code = (BS.ProtocolCode)37030;
                             break;
                         case 37031:
-                            tmpEnum1 = (BS.ProtocolCode)37031;
+                            code = (BS.ProtocolCode)37031;
                             break;
                         case 37032:
-                            tmpEnum1 = (BS.ProtocolCode)37032;
+                            code = (BS.ProtocolCode)37032;
                             break;
                         case 37033:
-                            tmpEnum1 = (BS.ProtocolCode)37033;
+                            code = (BS.ProtocolCode)37033;
                             break;
                         case 37034:
-                            tmpEnum1 = (BS.ProtocolCode)37034;
+                            code = (BS.ProtocolCode)37034;
                             break;
                         case 37035:
-                            tmpEnum1 = (BS.ProtocolCode)37035;
+                            code = (BS.ProtocolCode)37035;
                             break;
                         case 37036:
-                            tmpEnum1 = (BS.ProtocolCode)37036;
+                            code = (BS.ProtocolCode)37036;
                             break;
                         case 37037:
-                            tmpEnum1 = (BS.ProtocolCode)37037;
+                            code = (BS.ProtocolCode)37037;
                             break;
                         case 37038:
-                            tmpEnum1 = (BS.ProtocolCode)37038;
+                            code = (BS.ProtocolCode)37038;
                             break;
                         case 37039:
-                            tmpEnum1 = (BS.ProtocolCode)37039;
+                            code = (BS.ProtocolCode)37039;
                             break;
                         case 37040:
-                            tmpEnum1 = (BS.ProtocolCode)37040;
+                            code = (BS.ProtocolCode)37040;
                             break;
                         case 37041:
-                            tmpEnum1 = (BS.ProtocolCode)37041;
+                            code = (BS.ProtocolCode)37041;
                             break;
                         case 37042:
-                            tmpEnum1 = (BS.ProtocolCode)37042;
+                            code = (BS.ProtocolCode)37042;
                             break;
                         case 37043:
-                            tmpEnum1 = (BS.ProtocolCode)37043;
+                            code = (BS.ProtocolCode)37043;
                             break;
                         // Only 37100 and 37101 are accepted in this hundred.
                         case 37100:
-                            tmpEnum1 = (BS.ProtocolCode)37100;
+                            code = (BS.ProtocolCode)37100;
                             break;
                         case 37101:
-                            tmpEnum1 = (BS.ProtocolCode)37101;
+                            code = (BS.ProtocolCode)37101;
                             break;
                         // Accepts 38000 to 38013.
                         case 38000:
-                            tmpEnum1 = (BS.ProtocolCode)38000;
+                            code = (BS.ProtocolCode)38000;
                             break;
                         case 38001:
-                            tmpEnum1 = (BS.ProtocolCode)38001;
+                            code = (BS.ProtocolCode)38001;
                             break;
                         case 38002:
-                            tmpEnum1 = (BS.ProtocolCode)38002;
+                            code = (BS.ProtocolCode)38002;
                             break;
                         case 38003:
-                            tmpEnum1 = (BS.ProtocolCode)38003;
+                            code = (BS.ProtocolCode)38003;
                             break;
                         case 38004:
-                            tmpEnum1 = (BS.ProtocolCode)38004;
+                            code = (BS.ProtocolCode)38004;
                             break;
                         case 38005:
-                            tmpEnum1 = (BS.ProtocolCode)38005;
+                            code = (BS.ProtocolCode)38005;
                             break;
                         case 38006:
-                            tmpEnum1 = (BS.ProtocolCode)38006;
+                            code = (BS.ProtocolCode)38006;
                             break;
                         case 38007:
-                            tmpEnum1 = (BS.ProtocolCode)38007;
+                            code = (BS.ProtocolCode)38007;
                             break;
                         case 38008:
-                            tmpEnum1 = (BS.ProtocolCode)38008;
+                            code = (BS.ProtocolCode)38008;
                             break;
                         case 38009:
-                            tmpEnum1 = (BS.ProtocolCode)38009;
+                            code = (BS.ProtocolCode)38009;
                             break;
                         case 38010:
-                            tmpEnum1 = (BS.ProtocolCode)38010;
+                            code = (BS.ProtocolCode)38010;
                             break;
                         case 38011:
-                            tmpEnum1 = (BS.ProtocolCode)38011;
+                            code = (BS.ProtocolCode)38011;
                             break;
                         case 38012:
-                            tmpEnum1 = (BS.ProtocolCode)38012;
+                            code = (BS.ProtocolCode)38012;
                             break;
                         case 38013:
-                            tmpEnum1 = (BS.ProtocolCode)38013;
+                            code = (BS.ProtocolCode)38013;
                             break;
                         // Accepts 38100 to 38107.
                         case 38100:
-                            tmpEnum1 = (BS.ProtocolCode)38100;
+                            code = (BS.ProtocolCode)38100;
                             break;
                         case 38101:
-                            tmpEnum1 = (BS.ProtocolCode)38101;
+                            code = (BS.ProtocolCode)38101;
                             break;
                         case 38102:
-                            tmpEnum1 = (BS.ProtocolCode)38102;
+                            code = (BS.ProtocolCode)38102;
                             break;
                         case 38103:
-                            tmpEnum1 = (BS.ProtocolCode)38103;
+                            code = (BS.ProtocolCode)38103;
                             break;
                         case 38104:
-                            tmpEnum1 = (BS.ProtocolCode)38104;
+                            code = (BS.ProtocolCode)38104;
                             break;
                         case 38105:
-                            tmpEnum1 = (BS.ProtocolCode)38105;
+                            code = (BS.ProtocolCode)38105;
                             break;
                         case 38106:
-                            tmpEnum1 = (BS.ProtocolCode)38106;
+                            code = (BS.ProtocolCode)38106;
                             break;
                         case 38107:
-                            tmpEnum1 = (BS.ProtocolCode)38107;
+                            code = (BS.ProtocolCode)38107;
                             break;
                         // Accepts 39000 to 39011.
                         case 39000:
-                            tmpEnum1 = (BS.ProtocolCode)39000;
+                            code = (BS.ProtocolCode)39000;
                             break;
                         case 39001:
-                            tmpEnum1 = (BS.ProtocolCode)39001;
+                            code = (BS.ProtocolCode)39001;
                             break;
                         case 39002:
-                            tmpEnum1 = (BS.ProtocolCode)39002;
+                            code = (BS.ProtocolCode)39002;
                             break;
                         case 39003:
-                            tmpEnum1 = (BS.ProtocolCode)39003;
+                            code = (BS.ProtocolCode)39003;
                             break;
                         case 39004:
-                            tmpEnum1 = (BS.ProtocolCode)39004;
+                            code = (BS.ProtocolCode)39004;
                             break;
                         case 39005:
-                            tmpEnum1 = (BS.ProtocolCode)39005;
+                            code = (BS.ProtocolCode)39005;
                             break;
                         case 39006:
-                            tmpEnum1 = (BS.ProtocolCode)39006;
+                            code = (BS.ProtocolCode)39006;
                             break;
                         case 39007:
-                            tmpEnum1 = (BS.ProtocolCode)39007;
+                            code = (BS.ProtocolCode)39007;
                             break;
                         case 39008:
-                            tmpEnum1 = (BS.ProtocolCode)39008;
+                            code = (BS.ProtocolCode)39008;
                             break;
                         case 39009:
-                            tmpEnum1 = (BS.ProtocolCode)39009;
+                            code = (BS.ProtocolCode)39009;
                             break;
                         case 39010:
-                            tmpEnum1 = (BS.ProtocolCode)39010;
+                            code = (BS.ProtocolCode)39010;
                             break;
                         case 39011:
-                            tmpEnum1 = (BS.ProtocolCode)39011;
+                            code = (BS.ProtocolCode)39011;
                             break;
                         // Accepts 39100 to 39107.
                         case 39100:
-                            tmpEnum1 = (BS.ProtocolCode)39100;
+                            code = (BS.ProtocolCode)39100;
                             break;
                         case 39101:
-                            tmpEnum1 = (BS.ProtocolCode)39101;
+                            code = (BS.ProtocolCode)39101;
                             break;
                         case 39102:
-                            tmpEnum1 = (BS.ProtocolCode)39102;
+                            code = (BS.ProtocolCode)39102;
                             break;
                         case 39103:
-                            tmpEnum1 = (BS.ProtocolCode)39103;
+                            code = (BS.ProtocolCode)39103;
                             break;
                         case 39104:
-                            tmpEnum1 = (BS.ProtocolCode)39104;
+                            code = (BS.ProtocolCode)39104;
                             break;
                         case 39105:
-                            tmpEnum1 = (BS.ProtocolCode)39105;
+                            code = (BS.ProtocolCode)39105;
                             break;
                         case 39106:
-                            tmpEnum1 = (BS.ProtocolCode)39106;
+                            code = (BS.ProtocolCode)39106;
                             break;
                         case 39107:
-                            tmpEnum1 = (BS.ProtocolCode)39107;
+                            code = (BS.ProtocolCode)39107;
                             break;
                         // Accepts 39200 to 39203.
                         case 39200:
-                            tmpEnum1 = (BS.ProtocolCode)39200;
+                            code = (BS.ProtocolCode)39200;
                             break;
                         case 39201:
-                            tmpEnum1 = (BS.ProtocolCode)39201;
+                            code = (BS.ProtocolCode)39201;
                             break;
                         case 39202:
-                            tmpEnum1 = (BS.ProtocolCode)39202;
+                            code = (BS.ProtocolCode)39202;
                             break;
                         case 39203:
-                            tmpEnum1 = (BS.ProtocolCode)39203;
+                            code = (BS.ProtocolCode)39203;
                             break;
                         // Accepts 39300 to 39307.
                         case 39300:
-                            tmpEnum1 = (BS.ProtocolCode)39300;
+                            code = (BS.ProtocolCode)39300;
                             break;
                         case 39301:
-                            tmpEnum1 = (BS.ProtocolCode)39301;
+                            code = (BS.ProtocolCode)39301;
                             break;
                         case 39302:
-                            tmpEnum1 = (BS.ProtocolCode)39302;
+                            code = (BS.ProtocolCode)39302;
                             break;
                         case 39303:
-                            tmpEnum1 = (BS.ProtocolCode)39303;
+                            code = (BS.ProtocolCode)39303;
                             break;
                         case 39304:
-                            tmpEnum1 = (BS.ProtocolCode)39304;
+                            code = (BS.ProtocolCode)39304;
                             break;
                         case 39305:
-                            tmpEnum1 = (BS.ProtocolCode)39305;
+                            code = (BS.ProtocolCode)39305;
                             break;
                         case 39306:
-                            tmpEnum1 = (BS.ProtocolCode)39306;
+                            code = (BS.ProtocolCode)39306;
                             break;
                         case 39307:
-                            tmpEnum1 = (BS.ProtocolCode)39307;
+                            code = (BS.ProtocolCode)39307;
                             break;
                         // Accepts 39400 to 39405.
                         case 39400:
-                            tmpEnum1 = (BS.ProtocolCode)39400;
+                            code = (BS.ProtocolCode)39400;
                             break;
                         case 39401:
-                            tmpEnum1 = (BS.ProtocolCode)39401;
+                            code = (BS.ProtocolCode)39401;
                             break;
                         case 39402:
-                            tmpEnum1 = (BS.ProtocolCode)39402;
+                            code = (BS.ProtocolCode)39402;
                             break;
                         case 39403:
-                            tmpEnum1 = (BS.ProtocolCode)39403;
+                            code = (BS.ProtocolCode)39403;
                             break;
                         case 39404:
-                            tmpEnum1 = (BS.ProtocolCode)39404;
+                            code = (BS.ProtocolCode)39404;
                             break;
                         case 39405:
-                            tmpEnum1 = (BS.ProtocolCode)39405;
+                            code = (BS.ProtocolCode)39405;
                             break;
                         // Only 40001 is accepted between 40000 and 40099. 40000 itself has no case
                         // and is rejected.
                         case 40001:
-                            tmpEnum1 = (BS.ProtocolCode)40001;
+                            code = (BS.ProtocolCode)40001;
                             break;
                         // Accepts 40100 to 40105.
                         case 40100:
-                            tmpEnum1 = (BS.ProtocolCode)40100;
+                            code = (BS.ProtocolCode)40100;
                             break;
                         case 40101:
-                            tmpEnum1 = (BS.ProtocolCode)40101;
+                            code = (BS.ProtocolCode)40101;
                             break;
                         case 40102:
-                            tmpEnum1 = (BS.ProtocolCode)40102;
+                            code = (BS.ProtocolCode)40102;
                             break;
                         case 40103:
-                            tmpEnum1 = (BS.ProtocolCode)40103;
+                            code = (BS.ProtocolCode)40103;
                             break;
                         case 40104:
-                            tmpEnum1 = (BS.ProtocolCode)40104;
+                            code = (BS.ProtocolCode)40104;
                             break;
                         case 40105:
-                            tmpEnum1 = (BS.ProtocolCode)40105;
+                            code = (BS.ProtocolCode)40105;
                             break;
                         // Accepts 40200 and 40201.
                         case 40200:
-                            tmpEnum1 = (BS.ProtocolCode)40200;
+                            code = (BS.ProtocolCode)40200;
                             break;
                         case 40201:
-                            tmpEnum1 = (BS.ProtocolCode)40201;
+                            code = (BS.ProtocolCode)40201;
                             break;
                         // Accepts 40300 and 40301.
                         case 40300:
-                            tmpEnum1 = (BS.ProtocolCode)40300;
+                            code = (BS.ProtocolCode)40300;
                             break;
                         case 40301:
-                            tmpEnum1 = (BS.ProtocolCode)40301;
+                            code = (BS.ProtocolCode)40301;
                             break;
                         // Accepts 40400 to 40403.
                         case 40400:
-                            tmpEnum1 = (BS.ProtocolCode)40400;
+                            code = (BS.ProtocolCode)40400;
                             break;
                         case 40401:
-                            tmpEnum1 = (BS.ProtocolCode)40401;
+                            code = (BS.ProtocolCode)40401;
                             break;
                         case 40402:
-                            tmpEnum1 = (BS.ProtocolCode)40402;
+                            code = (BS.ProtocolCode)40402;
                             break;
                         case 40403:
-                            tmpEnum1 = (BS.ProtocolCode)40403;
+                            code = (BS.ProtocolCode)40403;
                             break;
                         // Accepts 40500 to 40505. 40510 and 40511 come next, then 40506 to 40509,
                         // so 40500 to 40511 are all accepted.
                         case 40500:
-                            tmpEnum1 = (BS.ProtocolCode)40500;
+                            code = (BS.ProtocolCode)40500;
                             break;
                         case 40501:
-                            tmpEnum1 = (BS.ProtocolCode)40501;
+                            code = (BS.ProtocolCode)40501;
                             break;
                         case 40502:
-                            tmpEnum1 = (BS.ProtocolCode)40502;
+                            code = (BS.ProtocolCode)40502;
                             break;
                         case 40503:
-                            tmpEnum1 = (BS.ProtocolCode)40503;
+                            code = (BS.ProtocolCode)40503;
                             break;
                         case 40504:
-                            tmpEnum1 = (BS.ProtocolCode)40504;
+                            code = (BS.ProtocolCode)40504;
                             break;
                         case 40505:
-                            tmpEnum1 = (BS.ProtocolCode)40505;
+                            code = (BS.ProtocolCode)40505;
                             break;
                         // Listed before 40506 to 40509. The order has no effect on matching.
                         case 40510:
-                            tmpEnum1 = (BS.ProtocolCode)40510;
+                            code = (BS.ProtocolCode)40510;
                             break;
                         case 40511:
-                            tmpEnum1 = (BS.ProtocolCode)40511;
+                            code = (BS.ProtocolCode)40511;
                             break;
                         case 40506:
-                            tmpEnum1 = (BS.ProtocolCode)40506;
+                            code = (BS.ProtocolCode)40506;
                             break;
                         case 40507:
-                            tmpEnum1 = (BS.ProtocolCode)40507;
+                            code = (BS.ProtocolCode)40507;
                             break;
                         case 40508:
-                            tmpEnum1 = (BS.ProtocolCode)40508;
+                            code = (BS.ProtocolCode)40508;
                             break;
                         case 40509:
-                            tmpEnum1 = (BS.ProtocolCode)40509;
+                            code = (BS.ProtocolCode)40509;
                             break;
                         // This block starts at 40610. 40600 to 40609 have no case and are
                         // rejected. Accepts 40610 to 40617.
                         case 40610:
-                            tmpEnum1 = (BS.ProtocolCode)40610;
+                            code = (BS.ProtocolCode)40610;
                             break;
                         case 40611:
-                            tmpEnum1 = (BS.ProtocolCode)40611;
+                            code = (BS.ProtocolCode)40611;
                             break;
                         case 40612:
-                            tmpEnum1 = (BS.ProtocolCode)40612;
+                            code = (BS.ProtocolCode)40612;
                             break;
                         case 40613:
-                            tmpEnum1 = (BS.ProtocolCode)40613;
+                            code = (BS.ProtocolCode)40613;
                             break;
                         case 40614:
-                            tmpEnum1 = (BS.ProtocolCode)40614;
+                            code = (BS.ProtocolCode)40614;
                             break;
                         case 40615:
-                            tmpEnum1 = (BS.ProtocolCode)40615;
+                            code = (BS.ProtocolCode)40615;
                             break;
                         case 40616:
-                            tmpEnum1 = (BS.ProtocolCode)40616;
+                            code = (BS.ProtocolCode)40616;
                             break;
                         case 40617:
-                            tmpEnum1 = (BS.ProtocolCode)40617;
+                            code = (BS.ProtocolCode)40617;
                             break;
                         // Accepts 40700 and 40701.
                         case 40700:
-                            tmpEnum1 = (BS.ProtocolCode)40700;
+                            code = (BS.ProtocolCode)40700;
                             break;
                         case 40701:
-                            tmpEnum1 = (BS.ProtocolCode)40701;
+                            code = (BS.ProtocolCode)40701;
                             break;
                         // Accepts 40800 and 40801.
                         case 40800:
-                            tmpEnum1 = (BS.ProtocolCode)40800;
+                            code = (BS.ProtocolCode)40800;
                             break;
                         case 40801:
-                            tmpEnum1 = (BS.ProtocolCode)40801;
+                            code = (BS.ProtocolCode)40801;
                             break;
                         // Accepts 40900 and 40901.
                         case 40900:
-                            tmpEnum1 = (BS.ProtocolCode)40900;
+                            code = (BS.ProtocolCode)40900;
                             break;
                         case 40901:
-                            tmpEnum1 = (BS.ProtocolCode)40901;
+                            code = (BS.ProtocolCode)40901;
                             break;
                         // Accepts 41000 and 41001.
                         case 41000:
-                            tmpEnum1 = (BS.ProtocolCode)41000;
+                            code = (BS.ProtocolCode)41000;
                             break;
                         case 41001:
-                            tmpEnum1 = (BS.ProtocolCode)41001;
+                            code = (BS.ProtocolCode)41001;
                             break;
                         // Accepts 42001 to 42008. 42009 to 42012 have no case and are rejected.
                         case 42001:
-                            tmpEnum1 = (BS.ProtocolCode)42001;
+                            code = (BS.ProtocolCode)42001;
                             break;
                         case 42002:
-                            tmpEnum1 = (BS.ProtocolCode)42002;
+                            code = (BS.ProtocolCode)42002;
                             break;
                         case 42003:
-                            tmpEnum1 = (BS.ProtocolCode)42003;
+                            code = (BS.ProtocolCode)42003;
                             break;
                         case 42004:
-                            tmpEnum1 = (BS.ProtocolCode)42004;
+                            code = (BS.ProtocolCode)42004;
                             break;
                         case 42005:
-                            tmpEnum1 = (BS.ProtocolCode)42005;
+                            code = (BS.ProtocolCode)42005;
                             break;
                         case 42006:
-                            tmpEnum1 = (BS.ProtocolCode)42006;
+                            code = (BS.ProtocolCode)42006;
                             break;
                         case 42007:
-                            tmpEnum1 = (BS.ProtocolCode)42007;
+                            code = (BS.ProtocolCode)42007;
                             break;
                         case 42008:
-                            tmpEnum1 = (BS.ProtocolCode)42008;
+                            code = (BS.ProtocolCode)42008;
                             break;
                         // Accepts 42013 to 42021.
                         case 42013:
-                            tmpEnum1 = (BS.ProtocolCode)42013;
+                            code = (BS.ProtocolCode)42013;
                             break;
                         case 42014:
-                            tmpEnum1 = (BS.ProtocolCode)42014;
+                            code = (BS.ProtocolCode)42014;
                             break;
                         case 42015:
-                            tmpEnum1 = (BS.ProtocolCode)42015;
+                            code = (BS.ProtocolCode)42015;
                             break;
                         case 42016:
-                            tmpEnum1 = (BS.ProtocolCode)42016;
+                            code = (BS.ProtocolCode)42016;
                             break;
                         case 42017:
-                            tmpEnum1 = (BS.ProtocolCode)42017;
+                            code = (BS.ProtocolCode)42017;
                             break;
                         case 42018:
-                            tmpEnum1 = (BS.ProtocolCode)42018;
+                            code = (BS.ProtocolCode)42018;
                             break;
                         case 42019:
-                            tmpEnum1 = (BS.ProtocolCode)42019;
+                            code = (BS.ProtocolCode)42019;
                             break;
                         case 42020:
-                            tmpEnum1 = (BS.ProtocolCode)42020;
+                            code = (BS.ProtocolCode)42020;
                             break;
                         case 42021:
-                            tmpEnum1 = (BS.ProtocolCode)42021;
+                            code = (BS.ProtocolCode)42021;
                             break;
                         // Accepts 50001 to 50015. This is the highest block, so any wire value
                         // above 50015 is rejected.
                         case 50001:
-                            tmpEnum1 = (BS.ProtocolCode)50001;
+                            code = (BS.ProtocolCode)50001;
                             break;
                         case 50002:
-                            tmpEnum1 = (BS.ProtocolCode)50002;
+                            code = (BS.ProtocolCode)50002;
                             break;
                         case 50003:
-                            tmpEnum1 = (BS.ProtocolCode)50003;
+                            code = (BS.ProtocolCode)50003;
                             break;
                         case 50004:
-                            tmpEnum1 = (BS.ProtocolCode)50004;
+                            code = (BS.ProtocolCode)50004;
                             break;
                         case 50005:
-                            tmpEnum1 = (BS.ProtocolCode)50005;
+                            code = (BS.ProtocolCode)50005;
                             break;
                         case 50006:
-                            tmpEnum1 = (BS.ProtocolCode)50006;
+                            code = (BS.ProtocolCode)50006;
                             break;
                         case 50007:
-                            tmpEnum1 = (BS.ProtocolCode)50007;
+                            code = (BS.ProtocolCode)50007;
                             break;
                         case 50008:
-                            tmpEnum1 = (BS.ProtocolCode)50008;
+                            code = (BS.ProtocolCode)50008;
                             break;
                         case 50009:
-                            tmpEnum1 = (BS.ProtocolCode)50009;
+                            code = (BS.ProtocolCode)50009;
                             break;
                         case 50010:
-                            tmpEnum1 = (BS.ProtocolCode)50010;
+                            code = (BS.ProtocolCode)50010;
                             break;
                         case 50011:
-                            tmpEnum1 = (BS.ProtocolCode)50011;
+                            code = (BS.ProtocolCode)50011;
                             break;
                         case 50012:
-                            tmpEnum1 = (BS.ProtocolCode)50012;
+                            code = (BS.ProtocolCode)50012;
                             break;
                         case 50013:
-                            tmpEnum1 = (BS.ProtocolCode)50013;
+                            code = (BS.ProtocolCode)50013;
                             break;
                         case 50014:
-                            tmpEnum1 = (BS.ProtocolCode)50014;
+                            code = (BS.ProtocolCode)50014;
                             break;
                         case 50015:
-                            tmpEnum1 = (BS.ProtocolCode)50015;
+                            code = (BS.ProtocolCode)50015;
                             break;
                         // Reached for every integer not listed above. That covers negative
                         // numbers, gaps inside blocks such as 34019, and anything past 50015.
@@ -1867,7 +1867,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     // listed numbers. If field 1 never appears, code is not touched here at all. A
                     // caller-supplied instance then keeps its previous code, and a new instance
                     // keeps whatever its construction gave it.
-                    value.code = tmpEnum1;
+                    value.code = code;
                     // continue moves on to the next field header. It skips nothing here, because
                     // the switch is the whole loop body, but it makes the flow to the next
                     // ReadFieldHeader call explicit.
@@ -1881,12 +1881,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     if (value == null) {
                         // Same lazy creation as for field 1, for a message whose first field is
                         // unknown. Without it, AppendExtensionData would get a null instance.
-                        BS.AckRecordLoadTime tmpInstance1 = new BS.AckRecordLoadTime();
+                        BS.AckRecordLoadTime created = new BS.AckRecordLoadTime();
                         // Same registration as for the field 1 path, done before the unknown field
                         // is appended. The extension data then lands on the instance the reader
                         // already tracks.
-                        ProtoBuf.ProtoReader.NoteObject(tmpInstance1, source);
-                        value = tmpInstance1;
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     // Any field number other than 1 is read and stored on the message as extension
                     // data instead of being skipped. A newer peer's extra fields therefore survive
@@ -1905,11 +1905,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // empty message therefore yields a fresh instance whose code was never set by this method.
         if (value == null) {
             // Created only when no field appeared and the caller passed null.
-            BS.AckRecordLoadTime tmpInstance2 = new BS.AckRecordLoadTime();
+            BS.AckRecordLoadTime created = new BS.AckRecordLoadTime();
             // Registered like the other two creation paths, so the instance returned for an empty
             // message is tracked the same way.
-            ProtoBuf.ProtoReader.NoteObject(tmpInstance2, source);
-            value = tmpInstance2;
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            value = created;
         }
         // value is non-null at this point on every path. It is either the caller's instance or one
         // created and registered above.

@@ -11,11 +11,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(BS.AckRefineItem))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckRefineItem), obj.GetType());
         // code = 1
-        global::BS.ProtocolCode __code = obj.code;
+        global::BS.ProtocolCode code = obj.code;
         // 20050 is treated as the default and never written, so a reader that finds field 1
         // missing has to fall back to that same value. Changing either side alone changes what the
         // code decodes to.
-        if ((int)__code != 20050)
+        if ((int)code != 20050)
         {
             // The header is written before the value is checked. An unlisted code therefore throws
             // with field 1's header already in the output, and nothing after it is written.
@@ -23,7 +23,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // Only the listed codes pass; any other integer cast to ProtocolCode is rejected. A
             // code added to the enum must also be added here, and the order of the cases has no
             // effect.
-            switch ((int)__code)
+            switch ((int)code)
             {
                 case 0: case 1: case 2: case 3:
                 case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19: case 20: case 21:
@@ -104,44 +104,44 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 case 50011: case 50012: case 50013: case 50014: case 50015:
                     // The value goes out as a varint. For example, 0 to 127 take one byte, 10101
                     // takes two (it is at most 16383), and 20001 up to 50015 take three.
-                    ProtoBuf.ProtoWriter.WriteInt32((int)__code, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)code, dest);
                     break;
                 default:
                     // This throws, so no unlisted code reaches the wire.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, __code);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
                     break;
             }
         }
         // A null item leaves field 2 out entirely. There is no empty marker, so on read the field
         // is simply absent.
-        global::BS.Item tmp4 = obj.item;
-        if (tmp4 != null)
+        global::BS.Item item = obj.item;
+        if (item != null)
         {
             // The length-delimited wire type is required for an embedded message.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             // The token must go back to EndSubItem, because that call completes the length prefix
             // for the bytes that the nested Write produces. Each Start must be matched by exactly
             // one End.
-            ProtoBuf.SubItemToken writeToken = ProtoBuf.ProtoWriter.StartSubItem(tmp4, dest);
-            Write(tmp4, dest);
+            ProtoBuf.SubItemToken writeToken = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(writeToken, dest);
         }
         // Same pattern as field 2: null skips field 3.
-        global::BS.Resource tmp5 = obj.resource;
-        if (tmp5 != null)
+        global::BS.Resource resource = obj.resource;
+        if (resource != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken writeToken = ProtoBuf.ProtoWriter.StartSubItem(tmp5, dest);
-            Write(tmp5, dest);
+            ProtoBuf.SubItemToken writeToken = ProtoBuf.ProtoWriter.StartSubItem(resource, dest);
+            Write(resource, dest);
             ProtoBuf.ProtoWriter.EndSubItem(writeToken, dest);
         }
         // Same pattern as field 2: null skips field 4.
-        global::BS.Metric tmp6 = obj.metric;
-        if (tmp6 != null)
+        global::BS.Metric metric = obj.metric;
+        if (metric != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken writeToken = ProtoBuf.ProtoWriter.StartSubItem(tmp6, dest);
-            Write(tmp6, dest);
+            ProtoBuf.SubItemToken writeToken = ProtoBuf.ProtoWriter.StartSubItem(metric, dest);
+            Write(metric, dest);
             ProtoBuf.ProtoWriter.EndSubItem(writeToken, dest);
         }
         // Unknown fields kept on the object are appended after all known fields. A message read

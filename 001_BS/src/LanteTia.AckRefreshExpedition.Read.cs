@@ -27,12 +27,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     obj.code = became0;
                     break;
                 case 2:
-                    global::System.Collections.Generic.List<global::BS.Expedition> list0;
+                    global::System.Collections.Generic.List<global::BS.Expedition> expeditions;
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.AckRefreshExpedition(), source);
-                    list0 = obj.expeditions;
-                    if (list0 == null)
+                    expeditions = obj.expeditions;
+                    if (expeditions == null)
                     {
-                        list0 = new global::System.Collections.Generic.List<global::BS.Expedition>();
+                        expeditions = new global::System.Collections.Generic.List<global::BS.Expedition>();
                     }
                     {
                         int tmp = source.FieldNumber;
@@ -45,7 +45,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             var tmp4 = ProtoBuf.ProtoReader.StartSubItem(source);
                             tmp2 = Read(tmp2, source);
                             ProtoBuf.ProtoReader.EndSubItem(tmp4, source);
-                            list0.Add(tmp2);
+                            expeditions.Add(tmp2);
                         } while (source.TryReadFieldHeader(tmp));
                     }
                     break;

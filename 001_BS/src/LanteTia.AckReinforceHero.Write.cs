@@ -11,14 +11,14 @@ using BS;
             // Only the exact type is accepted. A derived instance would carry members this writer
             // never emits, so it throws instead of silently dropping them.
             if(message.GetType() != typeof(global::BS.AckReinforceHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckReinforceHero), message.GetType());
-            global::BS.ProtocolCode __pbn__code = message.code;
+            global::BS.ProtocolCode code = message.code;
             // 40701 is treated as the default, so field 1 is omitted for it and a reader falls
             // back to that value when the field is absent. Any other code writes the key byte 0x08
             // (field 1 << 3 | varint 0), then the value, e.g. code 10001 goes out as 08 91 4E.
-            if ((int)__pbn__code != 40701) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            if ((int)code != 40701) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // An enum variable can hold any int, so the value is checked against the declared
             // codes. Adding a code to ProtocolCode also needs a case here, or sending it throws.
-            switch ((int)__pbn__code) {
+            switch ((int)code) {
             case 0: case 1: case 2: case 3:
             case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19: case 20: case 21:
             case 10101: case 10102: case 10103: case 10104: case 10105: case 10106: case 10107: case 10108: case 10109: case 10110: case 10111: case 10112:
@@ -99,10 +99,10 @@ using BS;
             case 50011: case 50012: case 50013: case 50014: case 50015:
                 // All listed codes are positive, so each is a plain varint of at most three bytes
                 // for these ranges.
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)__pbn__code, dest); break;
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)code, dest); break;
             // Unlisted values throw rather than being written, so an unknown code never reaches
             // the wire.
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __pbn__code); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
 			}
 			}
             // A null hero leaves field 2 out entirely. Readers then see no hero rather than an

@@ -48,9 +48,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             // is registered whichever path creates it.
             if (obj == null)
             {
-                global::BS.AckRejectFriend tmp = new global::BS.AckRejectFriend();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                obj = tmp;
+                global::BS.AckRejectFriend created = new global::BS.AckRejectFriend();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             // The value is read as a 32-bit integer and then matched by value, not cast, to a
             // ProtocolCode member.

@@ -37,8 +37,8 @@ public sealed partial class LanteTia : TypeModel
                         // away, so the reader knows about it before any of its fields are read.
                         // The same three-step pattern appears in the default branch and after the
                         // loop. All three must stay in step if the creation logic changes.
-                        AckRemoveFriend __value = new AckRemoveFriend();ProtoReader.NoteObject(__value, source);
-                        value = __value;
+                        AckRemoveFriend created = new AckRemoveFriend();ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     // The code travels as a varint and is read as a signed 32-bit integer. Worked
                     // example: the bytes 08 F5 4E give field 1 followed by the varint F5 4E. The
@@ -683,8 +683,8 @@ public sealed partial class LanteTia : TypeModel
                         // would have nowhere to go.
                         if(value == null)
                         {
-                            AckRemoveFriend __value = new AckRemoveFriend();ProtoReader.NoteObject(__value, source);
-                            value = __value;
+                            AckRemoveFriend created = new AckRemoveFriend();ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         // Any field other than 1 is kept rather than skipped. AppendExtensionData
                         // reads the field's payload and stores it on the instance as extension
@@ -702,8 +702,8 @@ public sealed partial class LanteTia : TypeModel
         // null check. code is then left at whatever the class gives it by default, because it was
         // never assigned.
         if (value == null){
-            AckRemoveFriend __value = new AckRemoveFriend();ProtoReader.NoteObject(__value, source);
-            value = __value;
+            AckRemoveFriend created = new AckRemoveFriend();ProtoReader.NoteObject(created, source);
+            value = created;
         }
         // Whatever path was taken, value is non-null here. It is either the caller's instance or
         // the one created above and noted with the reader.

@@ -17,11 +17,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::BS.AckRequestFriend(), source);
-                    int __g__raw_code = source.ReadInt32();
+                    int code = source.ReadInt32();
                     // Values outside ProtocolCode throw instead of being stored as an undefined
                     // code.
-                    if (!Enum.IsDefined(typeof(global::BS.ProtocolCode), __g__raw_code)) source.ThrowEnumException(typeof(global::BS.ProtocolCode), __g__raw_code);
-                    instance.code = (global::BS.ProtocolCode)__g__raw_code;
+                    if (!Enum.IsDefined(typeof(global::BS.ProtocolCode), code)) source.ThrowEnumException(typeof(global::BS.ProtocolCode), code);
+                    instance.code = (global::BS.ProtocolCode)code;
                     continue;
                 case 2:
                     if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new global::BS.AckRequestFriend(), source);

@@ -1,7 +1,7 @@
 public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 	private static global::BS.AckRequestFriendByPlatformId Read(global::BS.AckRequestFriendByPlatformId instance, global::ProtoBuf.ProtoReader source)
 	{
-		global::BS.ProtocolCode _code__ = default(global::BS.ProtocolCode);
+		global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -15,12 +15,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 					// A code outside ProtocolCode aborts the read instead of being stored as a raw
 					// number.
 					if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), _codeValue__)) {
-						_code__ = (global::BS.ProtocolCode)_codeValue__;
+						code = (global::BS.ProtocolCode)_codeValue__;
 					}
 					else {
 						source.ThrowEnumException(typeof(global::BS.ProtocolCode), _codeValue__);
 					}
-					instance.code = _code__;
+					instance.code = code;
 					break;
 				case 2:
 					if(instance == null) {
@@ -31,9 +31,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 					// Passing the current friend merges a repeated field 2 into the same record.
 					var x1 = Read(instance.friend, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(subItem1, source);
-					var t1 = x1;
-					if(t1 != null) {
-						instance.friend = t1;
+					var friend = x1;
+					if(friend != null) {
+						instance.friend = friend;
 					}
 					break;
 				default:

@@ -20,13 +20,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckResetCampaign), a.GetType());
         }
-        BS.ProtocolCode v1 = a.code;
+        BS.ProtocolCode code = a.code;
         // The code field is left out when it equals AckResetCampaign, so a reader must take a
         // missing field 1 to mean AckResetCampaign, not the enum's zero member. Both sides have to
         // agree on this default. If one side changes it, a reply written with the default code
         // reads back as a different code. Leaving it out saves four bytes per reply: the header
         // byte 08 plus 20728 as the varint F8 A1 01, since 20728 = 1*16384 + 33*128 + 120.
-        if (v1 != (BS.ProtocolCode.AckResetCampaign))
+        if (code != (BS.ProtocolCode.AckResetCampaign))
         {
             // The field header goes out before the switch picks a number. If the default branch
             // throws, the writer already holds a header with no value after it. After any
@@ -37,7 +37,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // branch. Varint size grows with the number: 0 to 127 takes one byte, up to 16383 two
             // bytes, up to 2097151 three. So codes 0 to 21 take one byte, codes from 10001 to
             // 16383 take two, and codes from 20001 upward take three.
-            switch (v1)
+            switch (code)
             {
                 // UndefinedProtocol is written as an explicit 0 instead of being left out, because
                 // here only AckResetCampaign is the omitted value. A zero code goes on the wire as
@@ -631,37 +631,37 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 // 34025, 34026 and 42009 through 42012, and any integer cast into the enum that
                 // matches no label. A new protocol code needs its own case in this switch, or
                 // every reply that carries it fails to serialize.
-                default: ProtoBuf.ProtoWriter.ThrowEnumException(b, v1); break;
+                default: ProtoBuf.ProtoWriter.ThrowEnumException(b, code); break;
             }
         }
         // Fields go out in ascending number order, 1 to 6. Protocol Buffers readers accept fields
         // in any order, but keep any new field in number order so the output stays in field-number
         // sequence.
-        int v2 = a.difficulty;
+        int difficulty = a.difficulty;
         // Difficulty is always written, even when zero, unlike the code field. A header is the
         // field number shifted left three bits, ORed with the wire type, and Variant is 0, so this
         // header is 0x10. Zero costs the two bytes 10 00. A negative value is sign-extended to 64
         // bits like any int32 varint and takes ten bytes after the header.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(v2, b);
-        int v3 = a.open;
+        ProtoBuf.ProtoWriter.WriteInt32(difficulty, b);
+        int open = a.open;
         // Open follows the same rule as difficulty. It is always present, with header 0x18, so a
         // value of 1 gives the two bytes 18 01.
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(v3, b);
-        System.Collections.Generic.List<BS.CampaignStage> v4 = a.stages;
+        ProtoBuf.ProtoWriter.WriteInt32(open, b);
+        System.Collections.Generic.List<BS.CampaignStage> stages = a.stages;
         // A null stage list writes nothing, and so does an empty one. A reader sees no field 4 in
         // either case and cannot tell them apart, so callers must not rely on this message to
         // carry null versus empty.
-        if (v4 != null)
+        if (stages != null)
         {
             // The List<T> enumerator throws InvalidOperationException from MoveNext if the list
             // changes while the loop runs. So the stage list must not be modified from elsewhere
             // during serialization.
-            System.Collections.Generic.List<BS.CampaignStage>.Enumerator enumerator0 = v4.GetEnumerator();
+            System.Collections.Generic.List<BS.CampaignStage>.Enumerator enumerator0 = stages.GetEnumerator();
             while (enumerator0.MoveNext())
             {
-                BS.CampaignStage v5 = enumerator0.Current;
+                BS.CampaignStage current = enumerator0.Current;
                 // Each stage gets its own field 4 entry with the length-delimited wire type, 2, so
                 // the header byte is 4*8+2 = 0x22. The list is not packed. Entries go out in list
                 // order, which is the order a reader rebuilds them in.
@@ -670,46 +670,46 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 // token from this start must go to the matching end. The stage's length prefix is
                 // settled at EndSubItem, so any other write placed between them would be counted
                 // as part of this stage.
-                ProtoBuf.SubItemToken v6 = ProtoBuf.ProtoWriter.StartSubItem(v5, b);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);
                 // Overload resolution uses the static type, so this calls the CampaignStage
                 // writer, not this method again.
-                Write(v5, b);
+                Write(current, b);
                 // If the nested write throws, this line is never reached and the sub-item stays
                 // open. The writer is then left mid-item and must be discarded with the rest of
                 // the output.
-                ProtoBuf.ProtoWriter.EndSubItem(v6, b);
+                ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
         }
-        System.Collections.Generic.List<BS.CampaignStage> v7 = a.sieges;
+        System.Collections.Generic.List<BS.CampaignStage> sieges = a.sieges;
         // Sieges use the same element type as stages and are kept apart only by field number 5,
         // header 0x2A. Swapping the field numbers of the two loops would move every stage into the
         // siege list on the reader's side, and every siege into the stage list. As with stages,
         // null and empty both write nothing.
-        if (v7 != null)
+        if (sieges != null)
         {
-            System.Collections.Generic.List<BS.CampaignStage>.Enumerator enumerator1 = v7.GetEnumerator();
+            System.Collections.Generic.List<BS.CampaignStage>.Enumerator enumerator1 = sieges.GetEnumerator();
             while (enumerator1.MoveNext())
             {
-                BS.CampaignStage v5 = enumerator1.Current;
+                BS.CampaignStage current = enumerator1.Current;
                 // Each siege is its own length-delimited entry, not packed, written in list order
                 // like the stages.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-                ProtoBuf.SubItemToken v6 = ProtoBuf.ProtoWriter.StartSubItem(v5, b);
-                Write(v5, b);
-                ProtoBuf.ProtoWriter.EndSubItem(v6, b);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);
+                Write(current, b);
+                ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
         }
-        BS.Reward v8 = a.reward;
+        BS.Reward reward = a.reward;
         // A null reward is left out. Otherwise it goes out once as a length-delimited field 6 with
         // header 0x32.
-        if (v8 != null)
+        if (reward != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
             // The same pairing rule as for stages applies: this token closes the reward and no
             // other item.
-            ProtoBuf.SubItemToken v6 = ProtoBuf.ProtoWriter.StartSubItem(v8, b);
-            Write(v8, b);
-            ProtoBuf.ProtoWriter.EndSubItem(v6, b);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, b);
+            Write(reward, b);
+            ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
         // Unknown fields kept from an earlier read of this object are written back after the known
         // ones, so data from a newer schema survives a read and rewrite through this type. When

@@ -18,15 +18,15 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         if (isSubType) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckResetDayOfWeek), ((System.Object)obj).GetType());
 
         // The code is read once into a local so the skip test and the switch see the same value.
-        BS.ProtocolCode __value = obj.code;
+        BS.ProtocolCode code = obj.code;
         // Field 1 is left out entirely when code equals Bottle_Try_Use_On_Diff_Char, which this
         // writer treats as the field's default. Every other member is written, Normal included. A
         // reader must assume that same member when field 1 is absent. Otherwise a reply carrying
         // it decodes as whatever default the reader uses. Changing the skipped member here without
         // changing the reading side alters how existing replies decode. This single if governs the
         // whole switch below.
-        if (__value != BS.ProtocolCode.Bottle_Try_Use_On_Diff_Char)
-        switch (__value) {
+        if (code != BS.ProtocolCode.Bottle_Try_Use_On_Diff_Char)
+        switch (code) {
         // Each member's wire number is spelled out in its case rather than taken from the enum's
         // underlying value, and the cases are not in numeric order. These numbers are the contract
         // with readers. Changing one makes the two sides decode each other's codes as different
@@ -2398,7 +2398,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             // case above. That includes an integer cast to ProtocolCode that names no member. A
             // new ProtocolCode member therefore needs its own case here before any reply carrying
             // it can be serialized.
-            ProtoBuf.ProtoWriter.ThrowEnumException(dest, __value);
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
             break;
         }
         // A null list and an empty list both write nothing for field 2, so a reader cannot tell

@@ -17,9 +17,9 @@ public sealed partial class LanteTia : TypeModel {
 			// ThrowUnexpectedSubtype. Because of the GetType call, obj must not be null: a null
 			// obj throws NullReferenceException on this line before anything reaches dest.
 			if (obj.GetType() != typeof(BS.AckResetRoyalrumble)) TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckResetRoyalrumble), obj.GetType());
-			// obj.code is read once into x1, so the default check and the switch act on the same
+			// obj.code is read once into code, so the default check and the switch act on the same
 			// value.
-			BS.ProtocolCode x1 = obj.code;
+			BS.ProtocolCode code = obj.code;
 			// Field 1 is left out only when the code is AskForPlayerAllianceResCode, which this
 			// writer treats as the default. Every other member is always written, including
 			// ClientHelloCode with wire value 0. A receiver that finds no field 1 keeps its own
@@ -28,13 +28,13 @@ public sealed partial class LanteTia : TypeModel {
 			// resetcount 0 and no resource, the message is just 10 03 18 00, four bytes. Changing
 			// the member compared here changes which code costs zero bytes, and it changes what an
 			// absent field 1 means to existing readers.
-			if (x1 != BS.ProtocolCode.AskForPlayerAllianceResCode) {
-			// The number for each code comes from this table, never from casting x1 to int, so the
+			if (code != BS.ProtocolCode.AskForPlayerAllianceResCode) {
+			// The number for each code comes from this table, never from casting code to int, so the
 			// enum's underlying values have no effect on the bytes. Each case writes the same
 			// field 1 header with WireType.Variant and then one fixed number. The order of the
 			// cases does not matter. Changing a number changes what every reader sees for that
 			// code.
-			switch (x1) {
+			switch (code) {
 				// ClientHelloCode maps to 0 and is still written, as 08 00, because only the
 				// member tested above is skipped. A zero on the wire in field 1 therefore means
 				// ClientHelloCode, not a missing code.
@@ -671,24 +671,24 @@ public sealed partial class LanteTia : TypeModel {
 				// enum later without a case in this table. The field 1 header is written before
 				// ThrowEnumException raises, so on this path dest already holds a header with no
 				// value after it. The output for this message is then incomplete.
-				default: ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.ThrowEnumException(dest, x1); break;
+				default: ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.ThrowEnumException(dest, code); break;
 			}
 			}
 		// Field 2 is always written, even when playcount is 0, unlike field 1, which can be left
 		// out. The header is (2 << 3) | 0 = 0x10. With WireType.Variant, WriteInt32 writes a plain
 		// varint. With SignedVariant in the header it would zigzag-encode instead, which changes
 		// the bytes for every value, so the header and the readers must agree.
-		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); int x2 = obj.playcount;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); int playcount = obj.playcount;
 		// playcount 3 writes 10 03. playcount 300 = 44 + 2 × 128 writes 10 AC 02. A negative
 		// playcount is sign-extended to 64 bits and takes ten varint bytes, so -1 writes 10, then
 		// nine FF bytes, then 01.
-		ProtoWriter.WriteInt32(x2, dest);
+		ProtoWriter.WriteInt32(playcount, dest);
 		// Field 3 follows the same rule as field 2 and is always written. The header is (3 << 3) |
 		// 0 = 0x18, so a resetcount of 0 still writes 18 00.
-		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); int x3 = obj.resetcount;
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); int resetcount = obj.resetcount;
 		// Same int32 varint sizes: 0 to 127 take one byte, 128 to 16383 take two, 16384 up to
 		// 2097151 take three, and any negative value takes ten.
-		ProtoWriter.WriteInt32(x3, dest);
+		ProtoWriter.WriteInt32(resetcount, dest);
 		// When resource is null, field 5 is left out completely. A reader then sees no field 5 at
 		// all, not an empty nested message.
 		if (obj.resource != null) {
@@ -696,9 +696,9 @@ public sealed partial class LanteTia : TypeModel {
 			// bytes of the nested resource. The length is only known after the nested Write has
 			// run. StartSubItem and EndSubItem must therefore bracket that write, and EndSubItem
 			// must receive the same token. Without that call, or with a different token, field 5
-			// is left without a completed length. Write(x5, dest) resolves by the static type of
-			// x5 to the overload for BS.Resource, not to this method.
-			ProtoWriter.WriteFieldHeader(5, WireType.String, dest); BS.Resource x5 = obj.resource; SubItemToken token_obj_resource = ProtoWriter.StartSubItem(x5, dest); Write(x5, dest); ProtoWriter.EndSubItem(token_obj_resource, dest);
+			// is left without a completed length. Write(resource, dest) resolves by the static type of
+			// resource to the overload for BS.Resource, not to this method.
+			ProtoWriter.WriteFieldHeader(5, WireType.String, dest); BS.Resource resource = obj.resource; SubItemToken token_obj_resource = ProtoWriter.StartSubItem(resource, dest); Write(resource, dest); ProtoWriter.EndSubItem(token_obj_resource, dest);
 		}
 		// Runs last, so any extension data held on obj comes after the known fields 1, 2, 3 and 5
 		// in the byte layout.

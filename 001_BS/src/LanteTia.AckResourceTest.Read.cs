@@ -649,10 +649,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
         // above.
         var newVal = global::LanteTia.Read(value, source);
         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-        var tmpVal = newVal;
+        var resource = newVal;
         // A null result from the nested reader leaves the existing resource in place rather than
         // clearing it. A present field 2 therefore never turns a set resource back into null.
-        if (tmpVal != null) instance.resource = tmpVal;
+        if (resource != null) instance.resource = resource;
         break;
       // The creation check is repeated here because the first field on the wire may be one this
       // type does not declare.

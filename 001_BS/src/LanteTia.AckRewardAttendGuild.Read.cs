@@ -13,7 +13,7 @@ public sealed partial class LanteTia : TypeModel
 	private static BS.AckRewardAttendGuild Read(BS.AckRewardAttendGuild value, ProtoReader source)
 	{
 		// Holds the code only while it is converted. It is not used outside the field 1 branch.
-		ProtocolCode obj2 = default(ProtocolCode);
+		ProtocolCode code = default(ProtocolCode);
 		int num;
 		// A field header of 0 ends the loop at the end of this message or of the enclosing
 		// sub-item.
@@ -620,8 +620,8 @@ public sealed partial class LanteTia : TypeModel
 					break;
 				}
 				// If field 1 appears more than once, the last value read wins.
-				obj2 = (ProtocolCode)num2;
-				(value).code = obj2;
+				code = (ProtocolCode)num2;
+				(value).code = code;
 				continue;
 			}
 			case 2:

@@ -51,13 +51,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                 else
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
-            global::BS.Reward tmp = obj.reward;
-            if(tmp != null) {
+            global::BS.Reward reward = obj.reward;
+            if(reward != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 // The token from StartSubItem must reach EndSubItem so the nested reward gets its
                 // length prefix.
-                global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
-                Write(tmp, writer);
+                global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
+                Write(reward, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

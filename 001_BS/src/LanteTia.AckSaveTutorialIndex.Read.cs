@@ -37,7 +37,7 @@ using BS;
         }
 
         private static BS.AckSaveTutorialIndex Read(BS.AckSaveTutorialIndex instance, ProtoBuf.ProtoReader source) {
-            BS.ProtocolCode tmp_code = default(BS.ProtocolCode);
+            BS.ProtocolCode code = default(BS.ProtocolCode);
             int field;
             while ((field = source.ReadFieldHeader()) > 0) {
                 switch (field) {
@@ -46,20 +46,20 @@ using BS;
                         int tmp_value = source.ReadInt32();
                         // A value outside every range throws instead of being stored, so a new
                         // server code must be added to the table before clients can accept it.
-                        if (IsAckSaveTutorialIndexCode(tmp_value)) tmp_code = (BS.ProtocolCode)tmp_value;
+                        if (IsAckSaveTutorialIndexCode(tmp_value)) code = (BS.ProtocolCode)tmp_value;
                         else source.ThrowEnumException(typeof(BS.ProtocolCode), tmp_value);
-                        instance.code = tmp_code;
+                        instance.code = code;
                         continue;
                     case 2:
                         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance=new BS.AckSaveTutorialIndex(), source);
-                        var tmp_list = instance.list;
-                        if(tmp_list == null) tmp_list = new List<int>();
+                        var list = instance.list;
+                        if(list == null) list = new List<int>();
                         // Accepts both packed encoding (one length-delimited block of varints) and
                         // one field header per element, as protobuf readers must.
                         if (source.WireType == ProtoBuf.WireType.String)
                         {
                             var tmp_subToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) tmp_list.Add(source.ReadInt32());
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) list.Add(source.ReadInt32());
                             ProtoBuf.ProtoReader.EndSubItem(tmp_subToken, source);
                         }
                         else
@@ -67,7 +67,7 @@ using BS;
                             int tmp_fieldNumber = source.FieldNumber;
                             // The first value is already positioned, and the loop then takes each
                             // directly following header with the same field number.
-                            do tmp_list.Add(source.ReadInt32()); while (source.TryReadFieldHeader(tmp_fieldNumber));
+                            do list.Add(source.ReadInt32()); while (source.TryReadFieldHeader(tmp_fieldNumber));
                         }
                         continue;
                 }

@@ -21,11 +21,11 @@ private static void Write(BS.AckSellGear obj, ProtoWriter dest){
 {
 	// The default check compares the enum's int value, so it depends on the number rather than on
 	// a member name.
-	BS.ProtocolCode __value = obj.code;
+	BS.ProtocolCode code = obj.code;
 // The value 20056 counts as the default and produces no bytes at all. A reader that finds no field
 // 1 must fill in the same default. Changing this number without changing the decoder's default
 // changes what a missing field decodes to. Every other listed code is always written, including 0.
-if ((int)__value != 20056)
+if ((int)code != 20056)
 	{
 		// The field 1 key is the varint (1 << 3) | 0 = 0x08. It is written before the switch, so
 		// if the default branch throws, dest already holds a key with no value after it. That
@@ -37,7 +37,7 @@ if ((int)__value != 20056)
 			// take three. For example, 20057 is written as 08 D9 9C 01: the key, then 89|0x80,
 			// 28|0x80 and 1, because 1*16384 + 28*128 + 89 = 20057. The order of the cases has no
 			// effect on the bytes; only whether a value is in the list matters.
-			switch(__value)
+			switch(code)
 			{
 // Code 0 is not the default here, so it is written explicitly as 08 00. Only 20056 is left out.
 case (BS.ProtocolCode)0: 		ProtoWriter.WriteInt32(0, dest); break;
@@ -619,25 +619,25 @@ case (BS.ProtocolCode)50015: 		ProtoWriter.WriteInt32(50015, dest); break;
 				// Any numeric value that is not one of the listed cases ends up here and throws,
 				// for example an int cast to ProtocolCode. A new ProtocolCode member needs its own
 				// case above, or every message carrying that code fails to serialize.
-				default:ProtoWriter.ThrowEnumException(dest, __value); break;
+				default:ProtoWriter.ThrowEnumException(dest, code); break;
 			}
 	}
 }
 	// The field is read once into a local so that the null check and the nested write see the same
 	// reference.
-	global::BS.Resource __fld0 = obj.resource;;
+	global::BS.Resource resource = obj.resource;;
 // A null resource leaves field 2 out entirely, so a reader cannot tell null apart from never set.
 // The key is (2 << 3) | 2 = 0x12, which marks a length-delimited field. StartSubItem and
 // EndSubItem must be paired around the nested Write and given the same token, because the nested
 // message's length prefix is settled only when EndSubItem runs. An exception between them leaves
 // the output unusable. Overload resolution picks the Write overload for the static type
 // BS.Resource.
-if (__fld0 != null){ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken __token = ProtoWriter.StartSubItem(__fld0, dest); Write(__fld0, dest); ProtoWriter.EndSubItem(__token, dest);}
+if (resource != null){ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(resource, dest); Write(resource, dest); ProtoWriter.EndSubItem(token, dest);}
 	// Read once into a local, for the same reason as resource above.
-	global::BS.Gear __fld1 = obj.gear;;
+	global::BS.Gear gear = obj.gear;;
 // Same pattern as field 2, with key (3 << 3) | 2 = 0x1A. A null gear leaves field 3 out, and the
 // Write overload for BS.Gear handles the nested content.
-if (__fld1 != null){ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken __token = ProtoWriter.StartSubItem(__fld1, dest); Write(__fld1, dest); ProtoWriter.EndSubItem(__token, dest);}
+if (gear != null){ProtoWriter.WriteFieldHeader(3, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(gear, dest); Write(gear, dest); ProtoWriter.EndSubItem(token, dest);}
 	// Unknown fields kept from an earlier deserialization of obj are written back after the known
 	// ones. This lets data that this type does not declare survive a read-then-write round trip.
 	// The explicit cast throws InvalidCastException at run time if AckSellGear does not implement

@@ -7,7 +7,7 @@ public sealed partial class LanteTia : TypeModel
 {
 	private static BS.AckSellMaterial Read(BS.AckSellMaterial instance, ProtoReader source)
 	{
-		BS.ProtocolCode _code = default (BS.ProtocolCode);
+		BS.ProtocolCode code = default (BS.ProtocolCode);
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -28,8 +28,8 @@ public sealed partial class LanteTia : TypeModel
 					{
 						source.ThrowEnumException(typeof(BS.ProtocolCode), value);
 					}
-					_code = (BS.ProtocolCode)value;
-					instance.code = _code;
+					code = (BS.ProtocolCode)value;
+					instance.code = code;
 					break;
 				}
 				case 2:

@@ -646,7 +646,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 			// StartSubItem opens a length-prefixed nested message. The returned token must be
 			// handed back to EndSubItem for this same item, and nested items must be closed
 			// innermost first.
-			global::ProtoBuf.SubItemToken _token_self = 
+			global::ProtoBuf.SubItemToken token = 
 			global::ProtoBuf.ProtoWriter.StartSubItem(_self, dest);
 			// This call resolves to the Write overload for BS.Material by the static type of
 			// _self, not back into this method. Its output lands inside the length-prefixed region
@@ -654,7 +654,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 			Write(_self, dest);
 			// Closing the sub-item fixes its length prefix. If the Write call above throws, this
 			// line is never reached, the sub-item stays open, and dest should be discarded.
-			global::ProtoBuf.ProtoWriter.EndSubItem(_token_self, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		// A null or empty seqs list produces no field 3, the same as for materials.
 		if(obj.seqs!=null)
@@ -671,14 +671,14 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 		if(obj.resource != null) {
 			// The key byte for field 4 as a length-delimited nested message is 0x22.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.SubItemToken _token_resource = 
+			global::ProtoBuf.SubItemToken token = 
 			global::ProtoBuf.ProtoWriter.StartSubItem(obj.resource, dest);
 			// This resolves to the Write overload for the type of obj.resource and is written
 			// inside the sub-item opened just above.
 			Write(obj.resource, dest);
 			// Closes the sub-item with its own token. This must come after the nested Write and
 			// before anything else is written to dest.
-			global::ProtoBuf.ProtoWriter.EndSubItem(_token_resource, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		// Extension data goes last, after all known fields. Fields that obj holds but that this
 		// writer does not know are passed on unchanged, and when there are none nothing is

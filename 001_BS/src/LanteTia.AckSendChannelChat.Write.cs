@@ -18,13 +18,13 @@ private static void Write(global::BS.AckSendChannelChat obj, global::ProtoBuf.Pr
                 // check, so a null obj fails at GetType with a NullReferenceException before
                 // anything is written. In C# the cast to ProtocolCode never fails, whatever
                 // integer obj.code holds, so the switch below has to do the range checking.
-                if(obj.GetType() != typeof(global::BS.AckSendChannelChat)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckSendChannelChat), obj.GetType());global::BS.ProtocolCode __enum__code = (global::BS.ProtocolCode)(obj.code);
+                if(obj.GetType() != typeof(global::BS.AckSendChannelChat)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckSendChannelChat), obj.GetType());global::BS.ProtocolCode code = (global::BS.ProtocolCode)(obj.code);
                 // 30005 is the declared default for code, so a reply carrying it writes nothing
                 // for field 1. A receiver has to read a missing field 1 as 30005, not as 0. Every
                 // other listed code is written, 0 included. Leaving out the default saves the
                 // whole field: the tag 0x08 plus the varint for 30005, which is B5 EA 01, so four
                 // bytes per reply.
-                if((int)__enum__code != 30005) /* enum is not the default value */
+                if((int)code != 30005) /* enum is not the default value */
                 {
                     // The header goes out before the value is checked. When the switch reaches its
                     // default branch, the exception is thrown with the field 1 header already in
@@ -35,7 +35,7 @@ private static void Write(global::BS.AckSendChannelChat obj, global::ProtoBuf.Pr
                     // exactly the value it matched, and anything else lands in default. A
                     // ProtocolCode member added later cannot be sent in this reply until a case
                     // for it is added here.
-                    switch((int)__enum__code)
+                    switch((int)code)
                     {
                         // Code 0 is an ordinary listed value, not the default, so it is written as
                         // 08 00. Codes up to 127 fit in one varint byte, codes up to 16383 in two,
@@ -630,7 +630,7 @@ private static void Write(global::BS.AckSendChannelChat obj, global::ProtoBuf.Pr
                         // Any value without a case stops the whole write here, including an
                         // integer cast to ProtocolCode that names no member. Fields 2 and 3 and
                         // the extension data are then not written.
-                        default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __enum__code); break;
+                        default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
                     }
                 }int index = obj.index;
                 // Unlike code, index has no default test, so field 2 is always present, 0
@@ -639,12 +639,12 @@ private static void Write(global::BS.AckSendChannelChat obj, global::ProtoBuf.Pr
                 // As a varint int32, a negative index is sign-extended to 64 bits and takes ten
                 // bytes. A value of 300 takes two bytes, AC 02.
                 ProtoWriter.WriteInt32(index, dest);
-                List<global::BS.Chat> __typed__msgs = obj.msgs;
+                List<global::BS.Chat> msgs = obj.msgs;
                 // A null list and an empty list both write no field 3 at all, so the bytes are the
                 // same for both and a receiver cannot tell them apart.
-                if(__typed__msgs != null)
+                if(msgs != null)
                 {
-                    List<global::BS.Chat> messageArray = __typed__msgs;
+                    List<global::BS.Chat> messageArray = msgs;
                     // Messages go out in list order, one field 3 entry each. The list must not
                     // change while this loop runs, because List<T>'s enumerator throws
                     // InvalidOperationException if the list is modified mid-iteration.

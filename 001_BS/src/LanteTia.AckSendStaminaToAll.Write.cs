@@ -28,10 +28,10 @@ public sealed partial class LanteTia
         if (obj.GetType() != typeof(global::BS.AckSendStaminaToAll))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckSendStaminaToAll), obj.GetType());
 // The code is read once into a local so that both switches below test the same value.
-global::BS.ProtocolCode tmp2 = obj.code;
+global::BS.ProtocolCode code = obj.code;
 // This outer switch only decides whether field 1 is written at all. The inner switch decides which
 // number goes on the wire.
-switch(tmp2)
+switch(code)
 {
 // CODE_NTF_SEND_STAMINA is this field's default and is never written. A reader that finds no field
 // 1 must assume this same default, or every message carrying it decodes as some other code. If the
@@ -45,7 +45,7 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 // Each member maps to a fixed wire number listed case by case, not to the enum's underlying
 // integer. Reordering or renumbering the C# enum does not change the bytes, but editing a number
 // here does. Case order has no effect; only the number in each case matters.
-switch(tmp2)
+switch(code)
 {
 // CODE_PING goes out as 0, and it is still written because the default for this field is
 // CODE_NTF_SEND_STAMINA, not 0. On the wire that is 0x08 0x00, two bytes. Leaving field 1 out
@@ -1812,7 +1812,7 @@ break;
 // without a matching case above and raw integers cast to the enum. A new protocol code must get a
 // case with its wire number, or every message carrying it fails to serialize.
 default:
-ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp2); break;
+ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
 }
 // Leaves the outer switch once field 1 and its value have been written.
 break;
@@ -1820,10 +1820,10 @@ break;
 // Friends are written as a repeated, unpacked field: each entry gets its own header and length
 // prefix, in list order. A null list and an empty list both produce no bytes, so a reader cannot
 // tell them apart and ends up with an empty list either way.
-System.Collections.Generic.List<global::BS.Friend> tmp3 = obj.friends;
-if (tmp3 != null) {
+System.Collections.Generic.List<global::BS.Friend> friends = obj.friends;
+if (friends != null) {
 // Count is read on each pass, and entries are written strictly in index order.
-for(int loop = 0; loop < tmp3.Count; ++loop)
+for(int loop = 0; loop < friends.Count; ++loop)
 {
    // Field 2 header with the length-delimited wire type: (2 << 3) | 2 = 0x12. It is repeated
    // before every entry. For example, 3 friends produce 3 separate 0x12 headers, each followed by
@@ -1832,10 +1832,10 @@ for(int loop = 0; loop < tmp3.Count; ++loop)
    // The token marks where this nested record begins. It has to be closed by EndSubItem on the
    // same writer before any other field is written, because the length prefix written for the
    // record depends on that pairing.
-   ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp3[loop], dest);
+   ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(friends[loop], dest);
    // Resolves to the Write overload taking BS.Friend, which writes the entry's own fields inside
    // the sub-item opened above.
-   Write(tmp3[loop], dest);
+   Write(friends[loop], dest);
    // Closes the sub-item and settles its length. Skipping this, or closing tokens out of order,
    // leaves a length prefix that does not match the bytes that follow.
    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
@@ -1843,18 +1843,18 @@ for(int loop = 0; loop < tmp3.Count; ++loop)
 }
 // metric is optional. When it is null, field 3 is left out entirely and the reader keeps whatever
 // default it uses for a missing record.
-global::BS.Metric tmp4 = obj.metric;
-if (tmp4 != null)
+global::BS.Metric metric = obj.metric;
+if (metric != null)
 {
    // Field 3 header with the length-delimited wire type: (3 << 3) | 2 = 0x1A. It is written at
    // most once per message.
    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
    // Same pairing rule as for each friend: open the sub-item, write the record, close it, and only
    // then move on to the next field.
-   ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp4, dest);
+   ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(metric, dest);
    // Resolves to the Write overload taking BS.Metric, which writes the metric's fields inside this
    // sub-item.
-   Write(tmp4, dest);
+   Write(metric, dest);
    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 }
         // Copies out any field data that obj holds from an earlier read but that this method has

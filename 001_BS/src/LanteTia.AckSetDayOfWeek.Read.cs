@@ -20,9 +20,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 if (instance == null) {
-                    global::BS.AckSetDayOfWeek x2 = new global::BS.AckSetDayOfWeek();
-                    ProtoBuf.ProtoReader.NoteObject(x2, source);
-                    instance = x2;
+                    global::BS.AckSetDayOfWeek created = new global::BS.AckSetDayOfWeek();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 // The day is stored as read, with no range check.
                 num2 = source.ReadInt32();
@@ -30,9 +30,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             if (instance == null) {
-                global::BS.AckSetDayOfWeek x3 = new global::BS.AckSetDayOfWeek();
-                ProtoBuf.ProtoReader.NoteObject(x3, source);
-                instance = x3;
+                global::BS.AckSetDayOfWeek created = new global::BS.AckSetDayOfWeek();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             num2 = source.ReadInt32();
             // An undefined status code throws rather than being stored as an out-of-range enum
@@ -44,9 +44,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         }
         // An empty message still yields a new default instance, never null.
         if (instance == null) {
-            global::BS.AckSetDayOfWeek x4 = new global::BS.AckSetDayOfWeek();
-            ProtoBuf.ProtoReader.NoteObject(x4, source);
-            instance = x4;
+            global::BS.AckSetDayOfWeek created = new global::BS.AckSetDayOfWeek();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

@@ -31,7 +31,7 @@ private static BS.AckSetGuildPrivacy Read(BS.AckSetGuildPrivacy value, ProtoBuf.
                 // knows about it while it is being filled. The same four-step guard appears before
                 // every write to value, because any field, known or unknown, may be the first one
                 // in the stream.
-                if (value == null) { BS.AckSetGuildPrivacy value_ = new BS.AckSetGuildPrivacy(); ProtoBuf.ProtoReader.NoteObject(value_, source); value = value_; }
+                if (value == null) { BS.AckSetGuildPrivacy created = new BS.AckSetGuildPrivacy(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
                 // The value is read as a 32-bit integer using the wire type from the header just
                 // read. For example, a code of 42001 arrives as the tag byte 08 followed by the
                 // varint bytes 91 C8 02. Those bytes hold 17 + 72·128 + 2·16384, which is 42001,
@@ -664,7 +664,7 @@ private static BS.AckSetGuildPrivacy Read(BS.AckSetGuildPrivacy value, ProtoBuf.
             // Field 2 uses the same lazy-creation guard as field 1, because it may arrive first or
             // alone.
             case 2:
-                if (value == null) { BS.AckSetGuildPrivacy value_ = new BS.AckSetGuildPrivacy(); ProtoBuf.ProtoReader.NoteObject(value_, source); value = value_; }
+                if (value == null) { BS.AckSetGuildPrivacy created = new BS.AckSetGuildPrivacy(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
                 // Field 2 is a boolean. A full message with code 42001 and success true is 08 91
                 // C8 02 10 01, where 10 is the tag for field 2 and 01 stands for true. If field 2
                 // is repeated, the last value wins, and if it is absent, success keeps its prior
@@ -675,7 +675,7 @@ private static BS.AckSetGuildPrivacy Read(BS.AckSetGuildPrivacy value, ProtoBuf.
         }
         // Control falls out of the switch only for field numbers with no case, so this path
         // handles unknown fields alone.
-        if (value == null) { BS.AckSetGuildPrivacy value_ = new BS.AckSetGuildPrivacy(); ProtoBuf.ProtoReader.NoteObject(value_, source); value = value_; }
+        if (value == null) { BS.AckSetGuildPrivacy created = new BS.AckSetGuildPrivacy(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
         // Fields this reader does not know are kept as raw extension data on the object rather
         // than dropped. They can then be carried along when the object is written again. Only
         // field numbers other than 1 and 2 reach this call, because both known cases end in
@@ -685,7 +685,7 @@ private static BS.AckSetGuildPrivacy Read(BS.AckSetGuildPrivacy value, ProtoBuf.
     // An empty message, or a stream that holds no fields at all, still yields a fresh object
     // rather than null, so callers never receive null from this method. When the caller passed in
     // an object and no field arrived, that same object is returned unchanged.
-    if (value == null) { BS.AckSetGuildPrivacy value_ = new BS.AckSetGuildPrivacy(); ProtoBuf.ProtoReader.NoteObject(value_, source); value = value_; }
+    if (value == null) { BS.AckSetGuildPrivacy created = new BS.AckSetGuildPrivacy(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
     // value is never null at this point, and the caller gets either the object it passed in or the
     // one created above.
     return value;

@@ -4,7 +4,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     private static BS.AckSetPushBlocks Read(BS.AckSetPushBlocks instance, ProtoBuf.ProtoReader reader)
     {
-        BS.ProtocolCode __pbn__code = default(BS.ProtocolCode);
+        BS.ProtocolCode code = default(BS.ProtocolCode);
         int num;
         while((num = reader.ReadFieldHeader()) > 0)
         {
@@ -17,10 +17,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 // A value outside ProtocolCode throws rather than being stored, so code never
                 // takes an undefined value from the wire.
                 if(Enum.IsDefined(typeof(BS.ProtocolCode), value))
-                    __pbn__code = (BS.ProtocolCode)value;
+                    code = (BS.ProtocolCode)value;
                 else
                     reader.ThrowEnumException(typeof(BS.ProtocolCode), value);
-                instance.code = __pbn__code;
+                instance.code = code;
                 continue;
             case 2:
                 if(instance == null) { instance = new BS.AckSetPushBlocks(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }

@@ -645,16 +645,16 @@ public sealed partial class LanteTia : TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::BS.AckSetUserFlag(), source);
                     // The current flag is handed to the nested reader, so a repeated field 2 is
                     // read into the object already present instead of starting from nothing.
-                    global::BS.UserFlag propname_flag__init = instance.flag;
+                    global::BS.UserFlag flag = instance.flag;
                     // StartSubItem limits the reader to the sub-message's length, and EndSubItem
                     // with the same token restores the outer limit. The two calls must stay paired
                     // around the nested read, with nothing else read in between, or the outer loop
                     // would resume at the wrong position.
-                    global::ProtoBuf.SubItemToken propname_flag__token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // Overload resolution on the UserFlag argument selects this class's UserFlag
                     // reader, not this method.
-                    global::BS.UserFlag propname_flag = Read(propname_flag__init, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(propname_flag__token, source);
+                    global::BS.UserFlag propname_flag = Read(flag, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // A null result leaves the existing flag in place rather than clearing it.
                     if(propname_flag != null)
                         instance.flag = propname_flag;

@@ -14,9 +14,9 @@ public sealed partial class LanteTia : TypeModel {
 				// is registered with the reader as soon as it exists.
 				if (obj == null)
 				{
-					global::BS.AckShout obj2 = new global::BS.AckShout();
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					global::BS.AckShout created = new global::BS.AckShout();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				int value = source.ReadInt32();
 				// Only codes inside these ranges are accepted; gaps such as 34019–34020 or
@@ -82,9 +82,9 @@ public sealed partial class LanteTia : TypeModel {
 			}
 			if (obj == null)
 			{
-				global::BS.AckShout obj3 = new global::BS.AckShout();
-				ProtoReader.NoteObject(obj3, source);
-				obj = obj3;
+				global::BS.AckShout created = new global::BS.AckShout();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			// Any field other than 1 is stored as extension data, so it is written back unchanged.
 			source.AppendExtensionData(obj);
@@ -92,9 +92,9 @@ public sealed partial class LanteTia : TypeModel {
 		// An empty message still returns a new instance, whose code is the default value.
 		if (obj == null)
 		{
-			global::BS.AckShout obj4 = new global::BS.AckShout();
-			ProtoReader.NoteObject(obj4, source);
-			obj = obj4;
+			global::BS.AckShout created = new global::BS.AckShout();
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}

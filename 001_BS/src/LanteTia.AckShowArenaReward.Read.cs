@@ -11,9 +11,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
 			case 1: {
 			if (value == null) {
-				var __newValue = new global::BS.AckShowArenaReward();
-				global::ProtoBuf.ProtoReader.NoteObject(__newValue, source);
-				value = __newValue;
+				var created = new global::BS.AckShowArenaReward();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			int __value = source.ReadInt32();
 			switch (__value) {
@@ -453,52 +453,52 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 			break;
 		}
 			case 2: if (value == null) {
-				var __newValue = new global::BS.AckShowArenaReward();
-				global::ProtoBuf.ProtoReader.NoteObject(__newValue, source);
-				value = __newValue;
+				var created = new global::BS.AckShowArenaReward();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			value.gem = source.ReadInt32();
 			break;
 			case 3: if (value == null) {
-				var __newValue = new global::BS.AckShowArenaReward();
-				global::ProtoBuf.ProtoReader.NoteObject(__newValue, source);
-				value = __newValue;
+				var created = new global::BS.AckShowArenaReward();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			value.centum = source.ReadInt32();
 			break;
 			case 4: if (value == null) {
-				var __newValue = new global::BS.AckShowArenaReward();
-				global::ProtoBuf.ProtoReader.NoteObject(__newValue, source);
-				value = __newValue;
+				var created = new global::BS.AckShowArenaReward();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			value.gold = source.ReadInt32();
 			break;
 			case 5: if (value == null) {
-				var __newValue = new global::BS.AckShowArenaReward();
-				global::ProtoBuf.ProtoReader.NoteObject(__newValue, source);
-				value = __newValue;
+				var created = new global::BS.AckShowArenaReward();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			value.iron = source.ReadInt32();
 			break;
 			case 6: if (value == null) {
-				var __newValue = new global::BS.AckShowArenaReward();
-				global::ProtoBuf.ProtoReader.NoteObject(__newValue, source);
-				value = __newValue;
+				var created = new global::BS.AckShowArenaReward();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			value.food = source.ReadInt32();
 			break;
 			default:if (value == null) {
-				var __newValue = new global::BS.AckShowArenaReward();
-				global::ProtoBuf.ProtoReader.NoteObject(__newValue, source);
-				value = __newValue;
+				var created = new global::BS.AckShowArenaReward();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 				source.AppendExtensionData(value);
 				break;
 		}
 		if (value == null) {
-			var __newValue = new global::BS.AckShowArenaReward();
-			global::ProtoBuf.ProtoReader.NoteObject(__newValue, source);
-			value = __newValue;
+			var created = new global::BS.AckShowArenaReward();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}

@@ -3004,9 +3004,9 @@ public sealed partial class LanteTia : TypeModel
                 {
                     if (instance == null)
                     {
-                        BS.AckShowDarkArenaReward ack2 = new BS.AckShowDarkArenaReward();
-                        global::ProtoBuf.ProtoReader.NoteObject(ack2, source);
-                        instance = ack2;
+                        BS.AckShowDarkArenaReward created = new BS.AckShowDarkArenaReward();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     num2 = source.ReadInt32();
                     // Zero, negative and repeated values are not filtered. A repeated field 2
@@ -3020,9 +3020,9 @@ public sealed partial class LanteTia : TypeModel
                 {
                     if (instance == null)
                     {
-                        BS.AckShowDarkArenaReward ack3 = new BS.AckShowDarkArenaReward();
-                        global::ProtoBuf.ProtoReader.NoteObject(ack3, source);
-                        instance = ack3;
+                        BS.AckShowDarkArenaReward created = new BS.AckShowDarkArenaReward();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     num2 = source.ReadInt32();
                     // No range check is done, as with field 2, and the last occurrence wins.
@@ -3036,9 +3036,9 @@ public sealed partial class LanteTia : TypeModel
                 {
                     if (instance == null)
                     {
-                        BS.AckShowDarkArenaReward ack4 = new BS.AckShowDarkArenaReward();
-                        global::ProtoBuf.ProtoReader.NoteObject(ack4, source);
-                        instance = ack4;
+                        BS.AckShowDarkArenaReward created = new BS.AckShowDarkArenaReward();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The instance must already exist here because the unknown field's bytes are
                     // attached to it. That is why this path creates the object too.
@@ -3052,9 +3052,9 @@ public sealed partial class LanteTia : TypeModel
         // null.
         if (instance == null)
         {
-            BS.AckShowDarkArenaReward ack5 = new BS.AckShowDarkArenaReward();
-            global::ProtoBuf.ProtoReader.NoteObject(ack5, source);
-            instance = ack5;
+            BS.AckShowDarkArenaReward created = new BS.AckShowDarkArenaReward();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         // Returns the instance that was passed in, updated, when one was given. Otherwise it
         // returns the object created above.

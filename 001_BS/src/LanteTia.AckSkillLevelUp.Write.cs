@@ -18,12 +18,12 @@ public sealed partial class LanteTia : TypeModel
         if (obj.GetType() != typeof(BS.AckSkillLevelUp))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckSkillLevelUp), obj.GetType());
         // BS.ProtocolCode
-        BS.ProtocolCode _code7 = obj.code;
+        BS.ProtocolCode code = obj.code;
         // NOTIFY_MAIL_RECVED is the default for this field, so for that value field 1 is left out
         // entirely and costs no bytes. A reader gets the value back only if it also maps an absent
         // field 1 to NOTIFY_MAIL_RECVED (wire number 20104), so change this default and the
         // reader's default together. UNKNOWN is not the default here, so it is always written out.
-        if (_code7 == BS.ProtocolCode.NOTIFY_MAIL_RECVED)
+        if (code == BS.ProtocolCode.NOTIFY_MAIL_RECVED)
         {
         }
         else
@@ -39,7 +39,7 @@ public sealed partial class LanteTia : TypeModel
             // For example, CHECK_CLIENT_UPDATE gives 08 0A, GEN_AUTH_TOKEN gives 08 F5 4E and
             // RESOURCE_CHANGED gives 08 A1 9C 01. The cases are not in numeric order, so search
             // the whole table for a number before giving it to a new member.
-            switch (_code7)
+            switch (code)
             {
                 // UNKNOWN is written explicitly as 0, because only NOTIFY_MAIL_RECVED is dropped
                 // as the default. The field comes out as the two bytes 08 00.
@@ -1841,17 +1841,17 @@ public sealed partial class LanteTia : TypeModel
                     // case or an integer cast to the enum. ThrowEnumException throws, so the field
                     // is never finished with a made-up number. A ProtocolCode member that has no
                     // case makes every reply that carries it fail at this point.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, _code7);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
                     break;
             }
         }
         // BS.Character
-        BS.Character _bean = obj.character;
+        BS.Character character = obj.character;
         // A null character leaves field 2 out, and the reader then leaves its character null. A
         // non-null character is always written, even if it is empty. It then shows up as at least
         // 12 00 when its writer emits nothing, so on the wire an empty character differs from a
         // null one.
-        if (_bean != null)
+        if (character != null)
         {
             // Field 2 with wire type String (length-delimited) gives the tag (2 << 3) | 2 = 0x12.
             // A nested message needs this wire type so a reader that does not know the field can
@@ -1860,37 +1860,37 @@ public sealed partial class LanteTia : TypeModel
             // StartSubItem and EndSubItem must be paired through this token. The length prefix for
             // field 2 is settled only when EndSubItem runs, so all of the character's bytes must
             // be written between the two calls and nothing else may go into dest in between.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(_bean, dest);
-            // Overload resolution picks the Write for BS.Character from the static type of _bean.
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(character, dest);
+            // Overload resolution picks the Write for BS.Character from the static type of character.
             // Its bytes become the body whose length EndSubItem records.
-            Write(_bean, dest);
+            Write(character, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // BS.Resource
-        BS.Resource _resource2 = obj.resource;
+        BS.Resource resource = obj.resource;
         // Same rule as field 2: a null resource leaves field 3 out, and a non-null one is always
         // written.
-        if (_resource2 != null)
+        if (resource != null)
         {
             // Field 3, length-delimited, gives the tag (3 << 3) | 2 = 0x1A.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             // token2 must be closed by the EndSubItem just below, with only the resource's bytes
             // written in between.
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(_resource2, dest);
-            Write(_resource2, dest);
+            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(resource, dest);
+            Write(resource, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
         }
         // BS.Metric
-        BS.Metric _metric3 = obj.metric;
+        BS.Metric metric = obj.metric;
         // Same rule again: a null metric leaves field 4 out, and a non-null one is always written.
-        if (_metric3 != null)
+        if (metric != null)
         {
             // Field 4, length-delimited, gives the tag (4 << 3) | 2 = 0x22.
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             // token3 must be closed by the EndSubItem just below, with only the metric's bytes
             // written in between.
-            ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(_metric3, dest);
-            Write(_metric3, dest);
+            ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(metric, dest);
+            Write(metric, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
         }
         // Writes back any fields held in obj's extension data, such as fields read from a sender

@@ -1867,10 +1867,10 @@ public sealed partial class LanteTia : TypeModel {
                     // Elements are added to the list the instance already holds, so reading into
                     // an existing instance extends its characters rather than replacing them.
                     // Nothing checks for duplicates: a leader sent twice appears twice.
-                    var list3 = instance.characters;
-                    if (list3 == null)
+                    var characters = instance.characters;
+                    if (characters == null)
                     {
-                        list3 = new List<BS.Leader>();
+                        characters = new List<BS.Leader>();
                     }
                     // FieldNumber still holds 3 from the header the outer loop just read. It is
                     // captured before the loop because TryReadFieldHeader compares each following
@@ -1881,7 +1881,7 @@ public sealed partial class LanteTia : TypeModel {
                     // time this case runs.
                     do
                     {
-                        List<BS.Leader> list = list3;
+                        List<BS.Leader> list = characters;
                         // Each leader gets its own length-bounded sub-item, so one element cannot
                         // read into the next.
                         var tok11 = ProtoReader.StartSubItem(source);

@@ -90,9 +90,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             // Nested messages are length-delimited, so StartSubItem must come before the nested
             // write and EndSubItem after it.
-            ProtoBuf.SubItemToken __st_myrank = ProtoBuf.ProtoWriter.StartSubItem(obj.myrank, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.myrank, dest);
             LanteTia.Write(obj.myrank, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(__st_myrank, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if(obj.lineups != null)
         {
@@ -101,17 +101,17 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             foreach(var item in (System.Collections.Generic.List<global::BS.Lineup>)obj.lineups)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken __st_lineups = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 LanteTia.Write(item, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(__st_lineups, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         if(obj.metric != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken __st_metric = ProtoBuf.ProtoWriter.StartSubItem(obj.metric, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.metric, dest);
             LanteTia.Write(obj.metric, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(__st_metric, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Extension data held by obj is appended after all known fields.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

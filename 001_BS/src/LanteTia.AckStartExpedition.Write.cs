@@ -71,31 +71,31 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     }
     // A null list and an empty list both write nothing, so readers cannot tell them apart.
     if (obj.expeditions != null) {
-      System.Collections.Generic.List<BS.Expedition> __rep2 = obj.expeditions;
-      if (__rep2 != null) {
-        foreach(BS.Expedition vi in __rep2) {
+      System.Collections.Generic.List<BS.Expedition> expeditions = obj.expeditions;
+      if (expeditions != null) {
+        foreach(BS.Expedition vi in expeditions) {
           // Each element gets its own field 2 header, so the list is a sequence of separate
           // entries.
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
           // Each StartSubItem must be paired with its EndSubItem token so the nested message gets
           // its length prefix.
-          ProtoBuf.SubItemToken __token3 = ProtoBuf.ProtoWriter.StartSubItem(vi, writer);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(vi, writer);
           Write(vi, writer);
-          ProtoBuf.ProtoWriter.EndSubItem(__token3, writer);
+          ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
     }
     if (obj.metric != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken __token4 = ProtoBuf.ProtoWriter.StartSubItem(obj.metric, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.metric, writer);
       Write(obj.metric, writer);
-      ProtoBuf.ProtoWriter.EndSubItem(__token4, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     if (obj.resource != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken __token5 = ProtoBuf.ProtoWriter.StartSubItem(obj.resource, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.resource, writer);
       Write(obj.resource, writer);
-      ProtoBuf.ProtoWriter.EndSubItem(__token5, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     // Unknown fields kept from an earlier read are re-emitted after the known fields.
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -73,9 +73,9 @@ public sealed partial class LanteTia : TypeModel
                 // extension data can be stored on it.
                 if (obj == null)
                 {
-                    BS.AckStartInfinity item2 = new BS.AckStartInfinity();
-                    ProtoReader.NoteObject(item2, source);
-                    obj = item2;
+                    BS.AckStartInfinity created = new BS.AckStartInfinity();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 // The cast requires AckStartInfinity to implement IExtensible; otherwise the first
                 // unknown field throws InvalidCastException. The raw field is stored on the object
@@ -89,9 +89,9 @@ public sealed partial class LanteTia : TypeModel
                 // instance.
                 if (obj == null)
                 {
-                    BS.AckStartInfinity item3 = new BS.AckStartInfinity();
-                    ProtoReader.NoteObject(item3, source);
-                    obj = item3;
+                    BS.AckStartInfinity created = new BS.AckStartInfinity();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 // The value is read as a signed 32-bit integer. A negative number has no case and
                 // throws below. On the wire, 10101 fits in a two-byte varint (below 16384), while
@@ -1906,11 +1906,11 @@ public sealed partial class LanteTia : TypeModel
         // get null back.
         if (obj == null)
         {
-            BS.AckStartInfinity item4 = new BS.AckStartInfinity();
+            BS.AckStartInfinity created = new BS.AckStartInfinity();
             // Registered with the reader here as well, so an empty record is noted like one that
             // carried fields.
-            ProtoReader.NoteObject(item4, source);
-            obj = item4;
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         // When the caller passed obj, that same reference is returned, updated in place.
         return obj;

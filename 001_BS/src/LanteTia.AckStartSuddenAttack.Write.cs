@@ -4,10 +4,10 @@ using BS;
     public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
         private static void Write(global::BS.AckStartSuddenAttack obj, global::ProtoBuf.ProtoWriter dest) {
             if(obj.GetType() != typeof(global::BS.AckStartSuddenAttack)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckStartSuddenAttack), obj.GetType());
-            var tmp1 = obj.code;
-            if((int)tmp1 != 40105) {
+            var code = obj.code;
+            if((int)code != 40105) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                switch((int)tmp1) {
+                switch((int)code) {
                     case 0: case 1: case 2: case 3:
                     case 10: case 11: case 12: case 13: case 14: case 15: case 16: case 17: case 18: case 19: case 20: case 21:
                     case 10101: case 10102: case 10103: case 10104: case 10105: case 10106: case 10107: case 10108: case 10109: case 10110: case 10111: case 10112:
@@ -86,15 +86,15 @@ using BS;
                     case 42013: case 42014: case 42015: case 42016: case 42017: case 42018: case 42019: case 42020: case 42021:
                     case 50001: case 50002: case 50003: case 50004: case 50005: case 50006: case 50007: case 50008: case 50009: case 50010:
                     case 50011: case 50012: case 50013: case 50014: case 50015:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp1, dest); break;
-                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp1); break;
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)code, dest); break;
+                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
                 }
             }
-            var tmp2 = obj.metric;
-            if(tmp2 != null) {
+            var metric = obj.metric;
+            if(metric != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                var tmp3 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest);
-                Write(tmp2, dest);
+                var tmp3 = global::ProtoBuf.ProtoWriter.StartSubItem(metric, dest);
+                Write(metric, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(tmp3, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -5,7 +5,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 {
 private static global::BS.AckStartTransform Read( global::BS.AckStartTransform instance, global::ProtoBuf.ProtoReader source)
 {
-global::BS.ProtocolCode _code = default(global::BS.ProtocolCode);
+global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
 int fieldNumber;
 while((fieldNumber = source.ReadFieldHeader()) > 0) {
 	switch (fieldNumber) {
@@ -64,8 +64,8 @@ while((fieldNumber = source.ReadFieldHeader()) > 0) {
 		// An undefined code aborts the whole read with an enum exception instead of storing an
 		// unnamed enum value.
 		if(!knownCode) source.ThrowEnumException(typeof(global::BS.ProtocolCode), codeValue);
-		_code = (global::BS.ProtocolCode)codeValue;
-		instance.code = _code;
+		code = (global::BS.ProtocolCode)codeValue;
+		instance.code = code;
 		break;
 	case 2:
 		if(instance == null) { instance = new global::BS.AckStartTransform(); ProtoBuf.ProtoReader.NoteObject(instance, source); }

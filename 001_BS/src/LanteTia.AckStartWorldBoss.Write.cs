@@ -630,22 +630,22 @@ public sealed partial class LanteTia : TypeModel {
 
     // The field is read once into a local, so the null check and the nested write below both see
     // the same instance.
-    global::BS.WorldBoss _worldboss = obj.worldboss;
+    global::BS.WorldBoss worldboss = obj.worldboss;
     // A null worldboss is simply left out: field 2 is absent from the output. A reader will then
     // leave its worldboss at whatever its own default is, since nothing on the wire says
     // otherwise.
-    if (_worldboss != null) {
+    if (worldboss != null) {
       // Nested messages use wire type String, meaning length-delimited. The header encodes as (2
       // << 3) | 2 = 0x12. Writing the header before StartSubItem is required, because the length
       // prefix has to follow the field header directly.
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
       // StartSubItem marks where the nested message begins so the length can be filled in once its
       // size is known. The returned token belongs to this one nesting level.
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(_worldboss, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(worldboss, writer);
       // Overload resolution picks the Write overload for BS.WorldBoss by the static type of the
       // local. Everything that overload writes ends up inside the length-delimited block of field
       // 2.
-      Write(_worldboss, writer);
+      Write(worldboss, writer);
       // EndSubItem must receive the token from the matching StartSubItem, after the nested content
       // and before any later field is written. Skipping it, or closing levels in a different
       // order, leaves the length prefix of field 2 wrong. Every following byte would then be read

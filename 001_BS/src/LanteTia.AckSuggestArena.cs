@@ -25,11 +25,11 @@ public sealed partial class LanteTia : TypeModel
         {
             // The enum is read once into a local so the default check and the switch work on the
             // same value.
-            global::BS.ProtocolCode tmp = instance.code;
+            global::BS.ProtocolCode code = instance.code;
             // This member is treated as the field's default, so field 1 is left out entirely. A
             // reader that finds no field 1 must fill in this same member, or the code changes
             // meaning in transit. Changing the default on only one side breaks that agreement.
-            if(tmp != global::BS.ProtocolCode.pk_SC_EXP_PASS_BANK_REWARD)
+            if(code != global::BS.ProtocolCode.pk_SC_EXP_PASS_BANK_REWARD)
             {
                 // Tag byte 0x08, which is field 1 shifted left by three with wire type 0 (varint).
                 // The header is written before the switch picks a value. When the default branch
@@ -40,7 +40,7 @@ public sealed partial class LanteTia : TypeModel
                 // each member is pinned to its number here. A member added to ProtocolCode without
                 // a case below reaches the default branch and throws. Case order has no effect on
                 // the result, and the numbers are not consecutive.
-                switch(tmp)
+                switch(code)
                 {
                     // Codes 0 to 21 fit in one varint byte. PK_CS_PING goes out as 08 00, header
                     // then value.
@@ -644,7 +644,7 @@ public sealed partial class LanteTia : TypeModel
                     // Any value without a case raises here, including an integer cast to
                     // ProtocolCode that names no declared member. Field 1's header has already
                     // been written to dest by this point.
-                    default: ProtoWriter.ThrowEnumException(dest, tmp); break;
+                    default: ProtoWriter.ThrowEnumException(dest, code); break;
                 }
             }
         }
@@ -652,11 +652,11 @@ public sealed partial class LanteTia : TypeModel
         // cannot tell null from empty.
         if(instance.users != null)
         {
-            System.Collections.Generic.List<global::BS.UserRank> tmpattribValue = instance.users;
+            System.Collections.Generic.List<global::BS.UserRank> users = instance.users;
             // The list is walked with its own enumerator. If the list is changed while writing is
             // in progress, MoveNext throws InvalidOperationException, and the message is left
             // partly written.
-            System.Collections.Generic.List<global::BS.UserRank>.Enumerator en = tmpattribValue.GetEnumerator();
+            System.Collections.Generic.List<global::BS.UserRank>.Enumerator en = users.GetEnumerator();
             ProtoBuf.SubItemToken token;
             // Field 2 is an unpacked repeated field. Every element gets its own header and length
             // prefix, and the element order on the wire matches the list order.
@@ -695,13 +695,13 @@ public sealed partial class LanteTia : TypeModel
         
             // ranktime has no default check and is always written, even when it is 0. A zero still
             // costs two bytes: 20 00.
-            global::System.Int64 _tmpvalue = instance.ranktime;
+            global::System.Int64 ranktime = instance.ranktime;
 
                 // Tag byte 0x20, which is field 4 shifted left by three with wire type 0.
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             // Written as a plain varint, not zigzag. A non-negative value takes one byte per 7
             // bits, and any negative value takes the full ten bytes.
-            ProtoWriter.WriteInt64(_tmpvalue, dest);
+            ProtoWriter.WriteInt64(ranktime, dest);
         // Fields the instance carried over from an earlier read, which this model does not
         // declare, are written back after field 4. This lets an unknown field survive a
         // read-then-write round trip.

@@ -148,11 +148,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
           ProtoBuf.SubItemToken subItemToken1 = ProtoBuf.ProtoReader.StartSubItem(source);
           global::BS.Item obj1 = Read(instance1, source);
           ProtoBuf.ProtoReader.EndSubItem(subItemToken1, source);
-          global::BS.Item obj2 = obj1;
+          global::BS.Item item = obj1;
           // The item is replaced only when the nested read returns an object.
-          if (obj2 != null)
+          if (item != null)
           {
-            instance.item = obj2;
+            instance.item = item;
             continue;
           }
           continue;
@@ -169,10 +169,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
           ProtoBuf.SubItemToken subItemToken2 = ProtoBuf.ProtoReader.StartSubItem(source);
           global::BS.CharacterBattlePoint obj3 = Read(instance2, source);
           ProtoBuf.ProtoReader.EndSubItem(subItemToken2, source);
-          global::BS.CharacterBattlePoint obj4 = obj3;
-          if (obj4 != null)
+          global::BS.CharacterBattlePoint character = obj3;
+          if (character != null)
           {
-            instance.character = obj4;
+            instance.character = character;
             continue;
           }
           continue;

@@ -646,9 +646,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 					// Entries are added to whatever list the instance already holds. When merging
 					// into an existing instance, earlier characters are kept and the new ones are
 					// appended after them.
-					var tmp = instance.characters;
-					if(tmp == null) {
-						tmp = new global::System.Collections.Generic.List<BS.Character>();
+					var characters = instance.characters;
+					if(characters == null) {
+						characters = new global::System.Collections.Generic.List<BS.Character>();
 					}
 					// The current field number is captured so the loop below can keep consuming
 					// entries as long as the next header is the same field.
@@ -658,7 +658,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 					// number. Entries of field 2 that come after another field return through the
 					// outer loop and reach this branch again.
 					do {
-						var tmp2 = tmp;
+						var tmp2 = characters;
 						// StartSubItem reads the length prefix and bounds the reader to this one
 						// Character. The nested read therefore sees end-of-fields at the end of
 						// that entry rather than at the end of the whole message.

@@ -25,9 +25,9 @@ public sealed partial class LanteTia : TypeModel
                 case 2:
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::BS.AckUpdatePlayerName(), source);
                     {
-                        var tmp = source.ReadString();
+                        var playername = source.ReadString();
                         // A null read keeps any earlier playername rather than clearing it.
-                        if(tmp != null) instance.playername = tmp;
+                        if(playername != null) instance.playername = playername;
                     }
                     break;
                 default:

@@ -699,18 +699,18 @@ public sealed partial class LanteTia : TypeModel
                     // ReadInt32 reads the value in the wire format announced by the field header.
                     // If the field is absent from the message, exp keeps the value it had before
                     // this call.
-                    int exp_ = source.ReadInt32();
+                    int exp = source.ReadInt32();
                     // A repeated field 5 overwrites the earlier value, so the last occurrence in
                     // the stream wins.
-                    instance.exp = exp_;
+                    instance.exp = exp;
                     break;
                 // Field 6 is the player's level. It follows the same rules as field 5: it is read
                 // as Int32, the last occurrence wins, and the value is left unchanged when absent.
                 case 6:
                     if (instance == null) { object newObj = new BS.AckUpgradeCompleteBuilding(); ProtoReader.NoteObject(newObj, source); instance = (BS.AckUpgradeCompleteBuilding)newObj; }
                     // The value is stored as received. This method does not check its range.
-                    int level_ = source.ReadInt32();
-                    instance.level = level_;
+                    int level = source.ReadInt32();
+                    instance.level = level;
                     break;
                 // Field numbers without a case here land in this branch. Decoding continues
                 // instead of failing, so the known fields are still read.

@@ -22,13 +22,13 @@ using BS;
 
             // The code is read once into a local, so the default check and the switch see the same
             // value.
-            global::BS.ProtocolCode __code = instance.code;
+            global::BS.ProtocolCode code = instance.code;
             // When code equals 21002, field 1 is not written at all. That saves the header byte
             // plus three varint bytes, since 21002 is above 16383. A reader gets 21002 back only
             // if its own default for this member is 21002. If this number changes, the reading
             // side's default must change with it, or an omitted code will decode as a different
             // value.
-            if(((int)__code != 21002)){
+            if(((int)code != 21002)){
                 // Field 1 is a varint, so its header is (1 << 3) | 0, the single byte 0x08. The
                 // header is written before the value is checked. If the default branch throws, the
                 // header is already in the output and the partial stream must not be used.
@@ -39,7 +39,7 @@ using BS;
                 // into the enum from an arbitrary int. A new ProtocolCode member needs its own
                 // case here before it can be sent. Each label may appear only once, or the file
                 // does not compile.
-                switch((int)__code) {
+                switch((int)code) {
                 case 0:
                 // The skipped default is 21002, not zero, so a code of 0 is still written, as the
                 // two bytes 08 00.
@@ -1788,7 +1788,7 @@ using BS;
                 // An unlisted value ends serialization here with an exception raised through the
                 // writer. No out-of-range number reaches the wire, and the caller sees the failure
                 // instead of a message carrying some other code.
-                pb::ProtoWriter.ThrowEnumException(writer, __code);
+                pb::ProtoWriter.ThrowEnumException(writer, code);
                 break;
               }
             }

@@ -76,19 +76,19 @@ public sealed partial class LanteTia : TypeModel {
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckViewSiegeDefenseLog), ((a).GetType()));
         }
-        BS.ProtocolCode __f_code = a.code;
+        BS.ProtocolCode code = a.code;
         // The default code is left off the wire entirely, so a reader gets it back as the field's
         // default value.
-        if(__f_code != BS.ProtocolCode.SYNC_ACK)
+        if(code != BS.ProtocolCode.SYNC_ACK)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            if (AckViewSiegeDefenseLogCodes.Contains((int)__f_code))
+            if (AckViewSiegeDefenseLogCodes.Contains((int)code))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(__f_code)), b);
+                ProtoBuf.ProtoWriter.WriteInt32(((int)(code)), b);
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, __f_code);
+                ProtoBuf.ProtoWriter.ThrowEnumException(b, code);
             }
         }
         // This runs after field 1, even when the code was omitted.

@@ -321,9 +321,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // 0x01.
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(flag, writer);
-        bool flag1 = obj.todayother;
+        bool todayother = obj.todayother;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(flag1, writer);
+        ProtoWriter.WriteBoolean(todayother, writer);
         // Kept unknown fields are written after the known ones, in the order they were read.
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }

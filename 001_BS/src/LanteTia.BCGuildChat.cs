@@ -2990,12 +2990,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         }
         // A null list and an empty list both write nothing for field 2, so a reader cannot tell
         // them apart.
-        System.Collections.Generic.List<BS.Chat> _msgs = obj.msgs;
-        if(_msgs != null)
+        System.Collections.Generic.List<BS.Chat> msgs = obj.msgs;
+        if(msgs != null)
         {
             // The list must not change while it is being written. A List<T> enumerator throws
             // InvalidOperationException from MoveNext once the list has been modified.
-            System.Collections.Generic.List<BS.Chat>.Enumerator en0 = _msgs.GetEnumerator();
+            System.Collections.Generic.List<BS.Chat>.Enumerator en0 = msgs.GetEnumerator();
             try
             {
                 while(en0.MoveNext())

@@ -15,12 +15,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		if (obj.GetType() != typeof(global::BS.BCSystemChat)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.BCSystemChat), obj.GetType());
 		// The code is read once into a local, so the default test, the switch and the exception
 		// all see the same value.
-		global::BS.ProtocolCode __enumValue0 = obj.code;
+		global::BS.ProtocolCode code = obj.code;
 		// The value 30013 counts as the default for field 1. When code equals it, nothing is
 		// written for the field: no header and no value. A reader must assume the same default, or
 		// a missing field decodes as something else. Changing this constant changes what old and
 		// new peers infer from an absent field.
-		if(__enumValue0 != ((global::BS.ProtocolCode)30013)) {
+		if(code != ((global::BS.ProtocolCode)30013)) {
 		// The header goes out before the switch picks a value. So if the switch reaches the
 		// default and throws, dest already holds a field-1 header with no value after it. That
 		// partial output cannot be decoded as a whole message. Field 1 with wire type Varint
@@ -31,7 +31,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		// would fail to compile. Size on the wire grows with the value. 0 to 127 take one varint
 		// byte, 128 to 16383 take two, and 16384 to 2097151 take three. So 10101 costs two bytes
 		// after the header, and 30013 or 50015 cost three.
-		switch(__enumValue0) {
+		switch(code) {
 		// Zero is written explicitly here, header 0x08 then value 0x00. The skip rule above
 		// applies only to 30013, not to zero.
 		case ((global::BS.ProtocolCode)0):
@@ -1774,7 +1774,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 			// members. Every value without a case ends here and throws, so an unknown code never
 			// reaches the wire as a plain number. Adding a member to ProtocolCode without a
 			// matching case makes every message carrying it fail here.
-			ProtoBuf.ProtoWriter.ThrowEnumException(dest, __enumValue0);
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
 			break;
 		}
 		}
@@ -1791,14 +1791,14 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 			// are written. StartSubItem opens that length-prefixed region, and the token it
 			// returns must go back to the matching EndSubItem. No other write to dest may come
 			// between them except the nested Write.
-			ProtoBuf.SubItemToken __token2 = ProtoBuf.ProtoWriter.StartSubItem(__item1, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(__item1, dest);
 			// Overload resolution picks the Write that takes a SystemChatInfo, from the static
 			// type of __item1. This is not a recursive call into this method.
 			Write(__item1, dest);
 			// This closes the region opened by StartSubItem and settles the length prefix for this
 			// entry. Leaving it out, or calling it with another entry's token, would leave the
 			// length wrong. Every later byte in the stream would then be misread.
-			ProtoBuf.ProtoWriter.EndSubItem(__token2, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		// Extension data is written last, after field 1 and all field-2 entries. Fields a reader
 		// stored but this type does not declare are then sent on again after the known ones. The

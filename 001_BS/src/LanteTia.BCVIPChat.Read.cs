@@ -647,8 +647,8 @@ public sealed partial class LanteTia : TypeModel
 					
 					// When the instance already holds a list, new entries are added after the
 					// existing ones rather than replacing them.
-					List<BS.Chat> tmp19 = instance.msgs;
-					if(tmp19 == null) { tmp19 = new List<BS.Chat>(); }
+					List<BS.Chat> msgs = instance.msgs;
+					if(msgs == null) { msgs = new List<BS.Chat>(); }
 					// Keeps the field number of the header just read. The loop below uses it to
 					// keep taking entries only while the following headers carry the same number.
 					int fieldNumber2 = reader.FieldNumber;
@@ -670,7 +670,7 @@ public sealed partial class LanteTia : TypeModel
 						ProtoReader.EndSubItem(token, reader);
 						// Entries are added in wire order, so the list keeps the order the sender
 						// wrote them in.
-						tmp19.Add(chat);
+						msgs.Add(chat);
 					} while (reader.TryReadFieldHeader(fieldNumber2));
 					// Goes back to the outer loop, which then reads the header that ended the run
 					// above, or stops at the end of the message.

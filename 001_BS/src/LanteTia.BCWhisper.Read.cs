@@ -29,9 +29,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 					// any of its fields are read. Once instance is set, later fields skip this
 					// block.
 					if (instance == null) {
-						global::BS.BCWhisper tmp = new global::BS.BCWhisper();
-						global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-						instance = tmp;
+						global::BS.BCWhisper created = new global::BS.BCWhisper();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					// The enum arrives as a plain Int32 varint. A negative value, or any number
 					// without a case below, goes to the default case.
@@ -1795,9 +1795,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 					// Same lazy creation as for field 1; whichever field arrives first creates the
 					// instance.
 					if (instance == null) {
-						global::BS.BCWhisper tmp = new global::BS.BCWhisper();
-						global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-						instance = tmp;
+						global::BS.BCWhisper created = new global::BS.BCWhisper();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					// When msgs already holds a list, chats read here go after its existing
 					// entries, so merging into an existing message appends rather than replaces.
@@ -1834,9 +1834,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 					// Lazy creation again, so an unknown field that arrives first still gets an
 					// instance to attach its data to.
 					if (instance == null) {
-						global::BS.BCWhisper tmp = new global::BS.BCWhisper();
-						global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-						instance = tmp;
+						global::BS.BCWhisper created = new global::BS.BCWhisper();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					// Unknown field numbers are copied into the instance's extension data instead
 					// of being skipped, so their bytes stay with the instance. The explicit cast
@@ -1849,9 +1849,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		// instance. The caller then still gets a newly constructed, registered BCWhisper rather
 		// than null.
 		if (instance == null) {
-			global::BS.BCWhisper tmp = new global::BS.BCWhisper();
-			global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-			instance = tmp;
+			global::BS.BCWhisper created = new global::BS.BCWhisper();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}

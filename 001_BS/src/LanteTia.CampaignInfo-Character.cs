@@ -25,8 +25,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // apart.
         if (obj.stages != null)
         {
-            var tmpList = (obj.stages);
-            foreach (BS.CampaignStage subObj in tmpList)
+            var stages = (obj.stages);
+            foreach (BS.CampaignStage subObj in stages)
             { 
                 // Each stage gets its own length-delimited field 3 entry. The list is not packed,
                 // and wire order follows list order.
@@ -42,8 +42,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // Sieges reuse the stage layout under field 4, so the two lists stay separate on the wire.
         if (obj.sieges != null)
         {
-            var tmpList = (obj.sieges);
-            foreach (BS.CampaignStage subObj in tmpList)
+            var sieges = (obj.sieges);
+            foreach (BS.CampaignStage subObj in sieges)
             { 
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
                 ProtoBuf.SubItemToken token_subObj = ProtoBuf.ProtoWriter.StartSubItem(subObj, writer);
@@ -89,9 +89,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new BS.CampaignInfo(), reader);
                     {
-                        System.Collections.Generic.List<BS.CampaignStage> tmpList = obj.stages;
-                        if (tmpList == null)
-                            tmpList = new System.Collections.Generic.List<BS.CampaignStage>();
+                        System.Collections.Generic.List<BS.CampaignStage> stages = obj.stages;
+                        if (stages == null)
+                            stages = new System.Collections.Generic.List<BS.CampaignStage>();
                         // Kept so the loop below keeps consuming while the next header has the
                         // same field number. A later, separated run of field 3 comes back through
                         // this case.
@@ -102,7 +102,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // element.
                         BS.CampaignStage subObj = Read((BS.CampaignStage)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token_sub2, reader);
-                        tmpList.Add(subObj);
+                        stages.Add(subObj);
                         } while (reader.TryReadFieldHeader(fieldNumber2));
                     }
                     break;
@@ -110,15 +110,15 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new BS.CampaignInfo(), reader);
                     {
-                        System.Collections.Generic.List<BS.CampaignStage> tmpList = obj.sieges;
-                        if (tmpList == null)
-                            tmpList = new System.Collections.Generic.List<BS.CampaignStage>();
+                        System.Collections.Generic.List<BS.CampaignStage> sieges = obj.sieges;
+                        if (sieges == null)
+                            sieges = new System.Collections.Generic.List<BS.CampaignStage>();
                         int fieldNumber2 = reader.FieldNumber;
                         do {
                         ProtoBuf.SubItemToken token_sub2 = ProtoBuf.ProtoReader.StartSubItem(reader);
                         BS.CampaignStage subObj = Read((BS.CampaignStage)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token_sub2, reader);
-                        tmpList.Add(subObj);
+                        sieges.Add(subObj);
                         } while (reader.TryReadFieldHeader(fieldNumber2));
                     }
                     break;
@@ -252,10 +252,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new BS.ChallengeRank(), reader);
                     {
-                        string tmp = reader.ReadString();
+                        string nickname = reader.ReadString();
                         // Assigns only a non-null result, so a nickname already set on a passed-in
                         // obj is not cleared to null.
-                        if (tmp!=default(string)) obj.nickname = tmp;
+                        if (nickname!=default(string)) obj.nickname = nickname;
                     }
                     break;
                 case 3:
@@ -326,8 +326,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // With null or empty ranks, field 3 is absent from the output.
         if (obj.ranks != null)
         {
-            var tmpList = (obj.ranks);
-            foreach (BS.ChallengeRank subObj in tmpList)
+            var ranks = (obj.ranks);
+            foreach (BS.ChallengeRank subObj in ranks)
             { 
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
                 ProtoBuf.SubItemToken token_subObj = ProtoBuf.ProtoWriter.StartSubItem(subObj, writer);
@@ -357,9 +357,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new BS.ChallengeStage(), reader);
                     {
-                        System.Collections.Generic.List<BS.ChallengeRank> tmpList = obj.ranks;
-                        if (tmpList == null)
-                            tmpList = new System.Collections.Generic.List<BS.ChallengeRank>();
+                        System.Collections.Generic.List<BS.ChallengeRank> ranks = obj.ranks;
+                        if (ranks == null)
+                            ranks = new System.Collections.Generic.List<BS.ChallengeRank>();
                         // Consecutive field 3 entries are consumed in this loop. A later,
                         // non-adjacent run re-enters case 3.
                         int fieldNumber2 = reader.FieldNumber;
@@ -369,7 +369,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // data.
                         BS.ChallengeRank subObj = Read((BS.ChallengeRank)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token_sub2, reader);
-                        tmpList.Add(subObj);
+                        ranks.Add(subObj);
                         } while (reader.TryReadFieldHeader(fieldNumber2));
                     }
                     break;

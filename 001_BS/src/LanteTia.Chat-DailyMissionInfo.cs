@@ -16,60 +16,60 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 // before its fields are read. Every case repeats this check because fields may
                 // arrive in any order.
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.Chat(), reader);
-                string tmp1 = reader.ReadString();
+                string message = reader.ReadString();
         // A null string from the reader leaves the current message in place instead of clearing
         // it. senderName and senderGuildName follow the same rule.
-        if(tmp1 != null) obj.message = tmp1;
+        if(message != null) obj.message = message;
                 continue;
             case 2:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.Chat(), reader);
-                long tmp2 = reader.ReadInt64();
-                obj.sendTime = tmp2;
+                long sendTime = reader.ReadInt64();
+                obj.sendTime = sendTime;
                 continue;
             case 3:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.Chat(), reader);
-                long tmp3 = reader.ReadInt64();
-                obj.senderID = tmp3;
+                long senderID = reader.ReadInt64();
+                obj.senderID = senderID;
                 continue;
             case 4:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.Chat(), reader);
-                string tmp4 = reader.ReadString();
-        if(tmp4 != null) obj.senderName = tmp4;
+                string senderName = reader.ReadString();
+        if(senderName != null) obj.senderName = senderName;
                 continue;
             case 5:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.Chat(), reader);
-                int tmp5 = reader.ReadInt32();
-                obj.senderIcon = tmp5;
+                int senderIcon = reader.ReadInt32();
+                obj.senderIcon = senderIcon;
                 continue;
             case 6:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.Chat(), reader);
-                int tmp6 = reader.ReadInt32();
-                obj.senderLevel = tmp6;
+                int senderLevel = reader.ReadInt32();
+                obj.senderLevel = senderLevel;
                 continue;
             case 7:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.Chat(), reader);
-                long tmp7 = reader.ReadInt64();
-                obj.senderCreationTime = tmp7;
+                long senderCreationTime = reader.ReadInt64();
+                obj.senderCreationTime = senderCreationTime;
                 continue;
             case 8:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.Chat(), reader);
-                long tmp8 = reader.ReadInt64();
-                obj.senderGuildID = tmp8;
+                long senderGuildID = reader.ReadInt64();
+                obj.senderGuildID = senderGuildID;
                 continue;
             case 9:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.Chat(), reader);
-                int tmp9 = reader.ReadInt32();
-                obj.senderGuildIcon = tmp9;
+                int senderGuildIcon = reader.ReadInt32();
+                obj.senderGuildIcon = senderGuildIcon;
                 continue;
             case 10:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.Chat(), reader);
-                string tmp10 = reader.ReadString();
-        if(tmp10 != null) obj.senderGuildName = tmp10;
+                string senderGuildName = reader.ReadString();
+        if(senderGuildName != null) obj.senderGuildName = senderGuildName;
                 continue;
             case 11:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.Chat(), reader);
-                bool tmp11 = reader.ReadBoolean();
-                obj.senderPB = tmp11;
+                bool senderPB = reader.ReadBoolean();
+                obj.senderPB = senderPB;
                 continue;
             // Unknown field numbers are kept as extension data so a later Write can emit them
             // again. The break leaves only the switch, so the while loop goes on reading the next
@@ -154,13 +154,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // Requires the exact type. A subclass could carry fields this method does not write, so it
         // is rejected.
         if((object)obj.GetType() != typeof(global::BS.CodeCount)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.CodeCount), obj.GetType());
-        int tmp1 = obj.code;
+        int code = obj.code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(code, writer);
 
-        int tmp2 = obj.count;
+        int count = obj.count;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
 
         int tmp3 = obj.param;
         // A zero param is left off the wire. On read, an absent field 3 leaves param as it was, so
@@ -188,13 +188,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             case 1:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.CodeCount(), reader);
-                int tmp1 = reader.ReadInt32();
-                obj.code = tmp1;
+                int code = reader.ReadInt32();
+                obj.code = code;
                 continue;
             case 2:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.CodeCount(), reader);
-                int tmp2 = reader.ReadInt32();
-                obj.count = tmp2;
+                int count = reader.ReadInt32();
+                obj.count = count;
                 continue;
             case 3:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.CodeCount(), reader);
@@ -218,11 +218,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::BS.ConditionalReward obj, global::ProtoBuf.ProtoWriter writer)
     {
         if((object)obj.GetType() != typeof(global::BS.ConditionalReward)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ConditionalReward), obj.GetType());
-        global::BS.RewardCondition tmp1 = obj.conditionType;
+        global::BS.RewardCondition conditionType = obj.conditionType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // RewardCondition uses wire values 1 to 4 in the order of these cases, so None is sent as
         // 1, not 0.
-        switch (tmp1)
+        switch (conditionType)
         {
             case global::BS.RewardCondition.None:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
@@ -237,13 +237,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp1);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, conditionType);
                 break;
         }
 
-        int tmp2 = obj.conditionValue;
+        int conditionValue = obj.conditionValue;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(conditionValue, writer);
 
         global::BS.RewardType tmp3 = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
@@ -337,13 +337,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 break;
         }
 
-        int tmp4 = obj.code;
+        int code = obj.code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(code, writer);
 
-        int tmp5 = obj.amount;
+        int amount = obj.amount;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(amount, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 
     }
@@ -361,34 +361,34 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             case 1:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.ConditionalReward(), reader);
                 int tmp1 = reader.ReadInt32();
-                global::BS.RewardCondition tmp1value;
+                global::BS.RewardCondition conditionType;
                 switch (tmp1)
                 {
                     case 1:
-                        tmp1value = global::BS.RewardCondition.None;
+                        conditionType = global::BS.RewardCondition.None;
                         break;
                     case 2:
-                        tmp1value = global::BS.RewardCondition.Level;
+                        conditionType = global::BS.RewardCondition.Level;
                         break;
                     case 3:
-                        tmp1value = global::BS.RewardCondition.Vip;
+                        conditionType = global::BS.RewardCondition.Vip;
                         break;
                     case 4:
-                        tmp1value = global::BS.RewardCondition.Chapter;
+                        conditionType = global::BS.RewardCondition.Chapter;
                         break;
                     default:
                         // The assignment after this call only satisfies the compiler, since
                         // ThrowEnumException does not return normally.
                         reader.ThrowEnumException(typeof(global::BS.RewardCondition), tmp1);
-                        tmp1value = default(global::BS.RewardCondition);
+                        conditionType = default(global::BS.RewardCondition);
                         break;
                 }
-                obj.conditionType = tmp1value;
+                obj.conditionType = conditionType;
                 continue;
             case 2:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.ConditionalReward(), reader);
-                int tmp2 = reader.ReadInt32();
-                obj.conditionValue = tmp2;
+                int conditionValue = reader.ReadInt32();
+                obj.conditionValue = conditionValue;
                 continue;
             case 3:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.ConditionalReward(), reader);
@@ -486,13 +486,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 continue;
             case 4:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.ConditionalReward(), reader);
-                int tmp4 = reader.ReadInt32();
-                obj.code = tmp4;
+                int code = reader.ReadInt32();
+                obj.code = code;
                 continue;
             case 5:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.ConditionalReward(), reader);
-                int tmp5 = reader.ReadInt32();
-                obj.amount = tmp5;
+                int amount = reader.ReadInt32();
+                obj.amount = amount;
                 continue;
             default:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.ConditionalReward(), reader);
@@ -513,34 +513,34 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // Each DailyMissionInfo becomes its own length-delimited entry under field 1, with one
         // header per element. A null list and an empty list both write nothing, so a reader cannot
         // tell them apart.
-        System.Collections.Generic.List<BS.DailyMissionInfo> tmp1 = obj.ninfos;
-        if(tmp1 != null) for(int tmp1i = 0, tmp1l = tmp1.Count; tmp1i < tmp1l; ++tmp1i)
+        System.Collections.Generic.List<BS.DailyMissionInfo> ninfos = obj.ninfos;
+        if(ninfos != null) for(int tmp1i = 0, count = ninfos.Count; tmp1i < count; ++tmp1i)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             // StartSubItem and EndSubItem must enclose the nested Write exactly, since the token
             // is what lets the writer fill in the entry's length.
-            global::ProtoBuf.SubItemToken tmp1token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp1[tmp1i], writer);
-            Write(tmp1[tmp1i], writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tmp1token, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(ninfos[tmp1i], writer);
+            Write(ninfos[tmp1i], writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // resettime is written even when zero.
-        long tmp2 = obj.resettime;
+        long resettime = obj.resettime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(tmp2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(resettime, writer);
 
         // Field 3 uses the same per-element layout as field 1.
-        System.Collections.Generic.List<BS.DailyMissionInfo> tmp3 = obj.pinfos;
-        if(tmp3 != null) for(int tmp3i = 0, tmp3l = tmp3.Count; tmp3i < tmp3l; ++tmp3i)
+        System.Collections.Generic.List<BS.DailyMissionInfo> pinfos = obj.pinfos;
+        if(pinfos != null) for(int tmp3i = 0, count = pinfos.Count; tmp3i < count; ++tmp3i)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken tmp3token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp3[tmp3i], writer);
-            Write(tmp3[tmp3i], writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(tmp3token, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pinfos[tmp3i], writer);
+            Write(pinfos[tmp3i], writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        bool tmp4 = obj.allmisionreward;
+        bool allmisionreward = obj.allmisionreward;
         // A bool goes out as a varint 0 or 1.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(tmp4, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(allmisionreward, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 
     }
@@ -557,8 +557,8 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             case 1:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.DailyMission(), reader);
-                var tmp1 = obj.ninfos;
-                if (tmp1 is null) tmp1 = new System.Collections.Generic.List<BS.DailyMissionInfo>();
+                var ninfos = obj.ninfos;
+                if (ninfos is null) ninfos = new System.Collections.Generic.List<BS.DailyMissionInfo>();
                 // The field number is saved before the loop because reading a nested item moves
                 // reader.FieldNumber to the inner item's fields.
                 int tmp1FieldNumber = reader.FieldNumber;
@@ -566,40 +566,40 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                 {
                     // StartSubItem limits the nested Read to the entry's length prefix, and
                     // EndSubItem returns the reader to this message.
-                    global::ProtoBuf.SubItemToken tmp1token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Passing default gives each entry a fresh DailyMissionInfo instead of merging
                     // it into an earlier one.
                     global::BS.DailyMissionInfo tmp1item = Read(default(global::BS.DailyMissionInfo), reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tmp1token, reader);
-                    tmp1.Add(tmp1item);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    ninfos.Add(tmp1item);
                 }
                 while (reader.TryReadFieldHeader(tmp1FieldNumber));
                 continue;
             case 2:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.DailyMission(), reader);
-                long tmp2 = reader.ReadInt64();
-                obj.resettime = tmp2;
+                long resettime = reader.ReadInt64();
+                obj.resettime = resettime;
                 continue;
             case 3:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.DailyMission(), reader);
-                var tmp3 = obj.pinfos;
-                if (tmp3 is null) tmp3 = new System.Collections.Generic.List<BS.DailyMissionInfo>();
+                var pinfos = obj.pinfos;
+                if (pinfos is null) pinfos = new System.Collections.Generic.List<BS.DailyMissionInfo>();
                 // Saved for the same reason as field 1's number: the nested read changes
                 // reader.FieldNumber.
                 int tmp3FieldNumber = reader.FieldNumber;
                 do
                 {
-                    global::ProtoBuf.SubItemToken tmp3token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::BS.DailyMissionInfo tmp3item = Read(default(global::BS.DailyMissionInfo), reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tmp3token, reader);
-                    tmp3.Add(tmp3item);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    pinfos.Add(tmp3item);
                 }
                 while (reader.TryReadFieldHeader(tmp3FieldNumber));
                 continue;
             case 4:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.DailyMission(), reader);
-                bool tmp4 = reader.ReadBoolean();
-                obj.allmisionreward = tmp4;
+                bool allmisionreward = reader.ReadBoolean();
+                obj.allmisionreward = allmisionreward;
                 continue;
             default:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.DailyMission(), reader);
@@ -618,13 +618,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::BS.DailyMissionInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
         if((object)obj.GetType() != typeof(global::BS.DailyMissionInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.DailyMissionInfo), obj.GetType());
-        int tmp1 = obj.code;
+        int code = obj.code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(code, writer);
 
-        bool tmp2 = obj.rewarded;
+        bool rewarded = obj.rewarded;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(tmp2, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(rewarded, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 
     }
@@ -641,13 +641,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         {
             case 1:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.DailyMissionInfo(), reader);
-                int tmp1 = reader.ReadInt32();
-                obj.code = tmp1;
+                int code = reader.ReadInt32();
+                obj.code = code;
                 continue;
             case 2:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.DailyMissionInfo(), reader);
-                bool tmp2 = reader.ReadBoolean();
-                obj.rewarded = tmp2;
+                bool rewarded = reader.ReadBoolean();
+                obj.rewarded = rewarded;
                 continue;
             default:
                 if(obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.DailyMissionInfo(), reader);

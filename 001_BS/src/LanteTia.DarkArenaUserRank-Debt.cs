@@ -667,10 +667,10 @@ public sealed partial class LanteTia : TypeModel
                     do {
                         global::BS.DayOfWeekCompletedInfo val;
                     
-                        SubItemToken val5subItemToken = ProtoReader.StartSubItem(reader);
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
                         val = Read((global::BS.DayOfWeekCompletedInfo) null, reader);
                     
-                        ProtoReader.EndSubItem(val5subItemToken, reader);
+                        ProtoReader.EndSubItem(token, reader);
                         
                         completed.Add(val);
 

@@ -185,142 +185,142 @@ switch (num) {
 case 1:
 // The instance is created on the first field seen and registered with the reader before any value
 // is stored. Every case repeats this because any field may come first.
-if (obj == null) { BS.DetailCharacterBattle _0 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_0, reader); obj = _0; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readSeq = reader.ReadInt64();
 obj.seq = readSeq;
 break;
 case 2:
-if (obj == null) { BS.DetailCharacterBattle _1 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_1, reader); obj = _1; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readCode = reader.ReadInt32();
 obj.code = readCode;
 break;
 case 3:
-if (obj == null) { BS.DetailCharacterBattle _2 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_2, reader); obj = _2; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readExp = reader.ReadInt32();
 obj.exp = readExp;
 break;
 case 4:
-if (obj == null) { BS.DetailCharacterBattle _3 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_3, reader); obj = _3; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readLevel = reader.ReadInt32();
 obj.level = readLevel;
 break;
 case 5:
-if (obj == null) { BS.DetailCharacterBattle _4 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_4, reader); obj = _4; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readHeropoint = reader.ReadInt32();
 obj.heropoint = readHeropoint;
 break;
 case 6:
-if (obj == null) { BS.DetailCharacterBattle _5 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_5, reader); obj = _5; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readEquippoint = reader.ReadInt32();
 obj.equippoint = readEquippoint;
 break;
 case 8:
-if (obj == null) { BS.DetailCharacterBattle _6 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_6, reader); obj = _6; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readSoulstone = reader.ReadInt32();
 obj.soulstone = readSoulstone;
 break;
 case 9:
-if (obj == null) { BS.DetailCharacterBattle _7 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_7, reader); obj = _7; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readSklevel0 = reader.ReadInt32();
 obj.sklevel0 = readSklevel0;
 break;
 case 10:
-if (obj == null) { BS.DetailCharacterBattle _8 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_8, reader); obj = _8; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readSklevel1 = reader.ReadInt32();
 obj.sklevel1 = readSklevel1;
 break;
 case 11:
-if (obj == null) { BS.DetailCharacterBattle _9 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_9, reader); obj = _9; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readSklevel2 = reader.ReadInt32();
 obj.sklevel2 = readSklevel2;
 break;
 case 12:
-if (obj == null) { BS.DetailCharacterBattle _10 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_10, reader); obj = _10; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readSklevel3 = reader.ReadInt32();
 obj.sklevel3 = readSklevel3;
 break;
 case 13:
-if (obj == null) { BS.DetailCharacterBattle _11 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_11, reader); obj = _11; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readSklevel4 = reader.ReadInt32();
 obj.sklevel4 = readSklevel4;
 break;
 case 14:
-if (obj == null) { BS.DetailCharacterBattle _12 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_12, reader); obj = _12; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readZone = reader.ReadInt32();
 obj.zone = readZone;
 break;
 case 15:
-if (obj == null) { BS.DetailCharacterBattle _13 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_13, reader); obj = _13; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readDeployindex = reader.ReadInt32();
 obj.deployindex = readDeployindex;
 break;
 case 16:
-if (obj == null) { BS.DetailCharacterBattle _14 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_14, reader); obj = _14; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readHp = reader.ReadInt32();
 obj.hp = readHp;
 break;
 case 17:
-if (obj == null) { BS.DetailCharacterBattle _15 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_15, reader); obj = _15; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readCooltime0 = reader.ReadInt32();
 obj.cooltime0 = readCooltime0;
 break;
 case 18:
-if (obj == null) { BS.DetailCharacterBattle _16 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_16, reader); obj = _16; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readCooltime1 = reader.ReadInt32();
 obj.cooltime1 = readCooltime1;
 break;
 case 19:
-if (obj == null) { BS.DetailCharacterBattle _17 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_17, reader); obj = _17; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readCooltime2 = reader.ReadInt32();
 obj.cooltime2 = readCooltime2;
 break;
 case 20:
-if (obj == null) { BS.DetailCharacterBattle _18 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_18, reader); obj = _18; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readCooltime3 = reader.ReadInt32();
 obj.cooltime3 = readCooltime3;
 break;
 case 21:
-if (obj == null) { BS.DetailCharacterBattle _19 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_19, reader); obj = _19; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readCooltime4 = reader.ReadInt32();
 obj.cooltime4 = readCooltime4;
 break;
 case 22:
-if (obj == null) { BS.DetailCharacterBattle _20 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_20, reader); obj = _20; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readKill = reader.ReadInt32();
 obj.kill = readKill;
 break;
 case 23:
-if (obj == null) { BS.DetailCharacterBattle _21 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_21, reader); obj = _21; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readRank = reader.ReadInt32();
 obj.rank = readRank;
 break;
 case 24:
-if (obj == null) { BS.DetailCharacterBattle _22 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_22, reader); obj = _22; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readExstat0 = reader.ReadInt32();
 obj.exstat0 = readExstat0;
 break;
 case 25:
-if (obj == null) { BS.DetailCharacterBattle _23 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_23, reader); obj = _23; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readExstat1 = reader.ReadInt32();
 obj.exstat1 = readExstat1;
 break;
 case 26:
-if (obj == null) { BS.DetailCharacterBattle _24 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_24, reader); obj = _24; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readExstat2 = reader.ReadInt32();
 obj.exstat2 = readExstat2;
 break;
 case 27:
-if (obj == null) { BS.DetailCharacterBattle _25 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_25, reader); obj = _25; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readExstat3 = reader.ReadInt32();
 obj.exstat3 = readExstat3;
 break;
 case 28:
-if (obj == null) { BS.DetailCharacterBattle _26 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_26, reader); obj = _26; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readExstat4 = reader.ReadInt32();
 obj.exstat4 = readExstat4;
 break;
 case 29:
-if (obj == null) { BS.DetailCharacterBattle _27 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_27, reader); obj = _27; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 // Maps wire numbers 0..15 back to the same members the writer uses. Anything outside that range
 // throws, so obj is not given an out-of-range rarity.
 var readRarity = reader.ReadInt32();
@@ -380,19 +380,19 @@ var readRarity = reader.ReadInt32();
 obj.rarity = Rarity;
 break;
 case 30:
-if (obj == null) { BS.DetailCharacterBattle _28 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_28, reader); obj = _28; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readStars = reader.ReadInt32();
 obj.stars = readStars;
 break;
 // Unknown field numbers, including 7, are stored on obj as extension data rather than dropped.
 // Write appends them again.
 default:
-if (obj == null) { BS.DetailCharacterBattle _29 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_29, reader); obj = _29; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 reader.AppendExtensionData(obj);
 break;
 }
 // An empty message still returns a new default instance, so the result is never null.
-if (obj == null) { BS.DetailCharacterBattle _30 = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(_30, reader); obj = _30; }
+if (obj == null) { BS.DetailCharacterBattle created = new BS.DetailCharacterBattle(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 return obj;
 }
 /// <summary>
@@ -425,27 +425,27 @@ int num;
 while ((num = reader.ReadFieldHeader()) > 0)
 switch (num) {
 case 1:
-if (obj == null) { BS.EquipInfo _0 = new BS.EquipInfo(); global::ProtoBuf.ProtoReader.NoteObject(_0, reader); obj = _0; }
+if (obj == null) { BS.EquipInfo created = new BS.EquipInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readItemSeq = reader.ReadInt64();
 obj.itemSeq = readItemSeq;
 break;
 case 2:
-if (obj == null) { BS.EquipInfo _1 = new BS.EquipInfo(); global::ProtoBuf.ProtoReader.NoteObject(_1, reader); obj = _1; }
+if (obj == null) { BS.EquipInfo created = new BS.EquipInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readCharSeq = reader.ReadInt64();
 obj.charSeq = readCharSeq;
 break;
 case 3:
-if (obj == null) { BS.EquipInfo _2 = new BS.EquipInfo(); global::ProtoBuf.ProtoReader.NoteObject(_2, reader); obj = _2; }
+if (obj == null) { BS.EquipInfo created = new BS.EquipInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readSlot = reader.ReadInt32();
 obj.slot = readSlot;
 break;
 default:
-if (obj == null) { BS.EquipInfo _3 = new BS.EquipInfo(); global::ProtoBuf.ProtoReader.NoteObject(_3, reader); obj = _3; }
+if (obj == null) { BS.EquipInfo created = new BS.EquipInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 reader.AppendExtensionData(obj);
 break;
 }
 // Guarantees a non-null result when the message had no fields.
-if (obj == null) { BS.EquipInfo _4 = new BS.EquipInfo(); global::ProtoBuf.ProtoReader.NoteObject(_4, reader); obj = _4; }
+if (obj == null) { BS.EquipInfo created = new BS.EquipInfo(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 return obj;
 }
 /// <summary>
@@ -543,27 +543,27 @@ int num;
 while ((num = reader.ReadFieldHeader()) > 0)
 switch (num) {
 case 1:
-if (obj == null) { BS.EquippedItem _0 = new BS.EquippedItem(); global::ProtoBuf.ProtoReader.NoteObject(_0, reader); obj = _0; }
+if (obj == null) { BS.EquippedItem created = new BS.EquippedItem(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readSeq = reader.ReadInt64();
 obj.seq = readSeq;
 break;
 case 2:
-if (obj == null) { BS.EquippedItem _1 = new BS.EquippedItem(); global::ProtoBuf.ProtoReader.NoteObject(_1, reader); obj = _1; }
+if (obj == null) { BS.EquippedItem created = new BS.EquippedItem(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readCharId = reader.ReadInt64();
 obj.charId = readCharId;
 break;
 case 3:
-if (obj == null) { BS.EquippedItem _2 = new BS.EquippedItem(); global::ProtoBuf.ProtoReader.NoteObject(_2, reader); obj = _2; }
+if (obj == null) { BS.EquippedItem created = new BS.EquippedItem(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 var readSlot = reader.ReadInt32();
 obj.slot = readSlot;
 break;
 default:
-if (obj == null) { BS.EquippedItem _3 = new BS.EquippedItem(); global::ProtoBuf.ProtoReader.NoteObject(_3, reader); obj = _3; }
+if (obj == null) { BS.EquippedItem created = new BS.EquippedItem(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 reader.AppendExtensionData(obj);
 break;
 }
 // Guarantees a non-null result when the message had no fields.
-if (obj == null) { BS.EquippedItem _4 = new BS.EquippedItem(); global::ProtoBuf.ProtoReader.NoteObject(_4, reader); obj = _4; }
+if (obj == null) { BS.EquippedItem created = new BS.EquippedItem(); global::ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
 return obj;
 }
 }

@@ -446,29 +446,29 @@ public sealed partial class LanteTia : TypeModel
 				    case 4:
 				    {
 				            if (obj == null) ProtoReader.NoteObject(obj = new BS.FriendAreaInfo(), source);
-			            int tmp = source.ReadInt32();
-				        obj.appellcode = tmp;
+			            int appellcode = source.ReadInt32();
+				        obj.appellcode = appellcode;
 				        break;
 				    }
 				    case 5:
 				    {
 				            if (obj == null) ProtoReader.NoteObject(obj = new BS.FriendAreaInfo(), source);
-			            int tmp = source.ReadInt32();
-				        obj.icon = tmp;
+			            int icon = source.ReadInt32();
+				        obj.icon = icon;
 				        break;
 				    }
 				    case 6:
 				    {
 				            if (obj == null) ProtoReader.NoteObject(obj = new BS.FriendAreaInfo(), source);
-			            int tmp = source.ReadInt32();
-				        obj.frame = tmp;
+			            int frame = source.ReadInt32();
+				        obj.frame = frame;
 				        break;
 				    }
 				    case 7:
 				    {
 				            if (obj == null) ProtoReader.NoteObject(obj = new BS.FriendAreaInfo(), source);
-			            int tmp = source.ReadInt32();
-				        obj.gender = tmp;
+			            int gender = source.ReadInt32();
+				        obj.gender = gender;
 				        break;
 				    }
 				    case 8:
@@ -481,15 +481,15 @@ public sealed partial class LanteTia : TypeModel
 				    case 9:
 				    {
 				            if (obj == null) ProtoReader.NoteObject(obj = new BS.FriendAreaInfo(), source);
-			            int tmp = source.ReadInt32();
-				        obj.exp = tmp;
+			            int exp = source.ReadInt32();
+				        obj.exp = exp;
 				        break;
 				    }
 				    case 10:
 				    {
 				            if (obj == null) ProtoReader.NoteObject(obj = new BS.FriendAreaInfo(), source);
-			            int tmp = source.ReadInt32();
-				        obj.level = tmp;
+			            int level = source.ReadInt32();
+				        obj.level = level;
 				        break;
 				    }
 				    case 11:
@@ -537,15 +537,15 @@ public sealed partial class LanteTia : TypeModel
 				    case 17:
 				    {
 				            if (obj == null) ProtoReader.NoteObject(obj = new BS.FriendAreaInfo(), source);
-			            int tmp = source.ReadInt32();
-				        obj.timezoneOffset = tmp;
+			            int timezoneOffset = source.ReadInt32();
+				        obj.timezoneOffset = timezoneOffset;
 				        break;
 				    }
 				    case 18:
 				    {
 				            if (obj == null) ProtoReader.NoteObject(obj = new BS.FriendAreaInfo(), source);
-			            int tmp = source.ReadInt32();
-				        obj.expand = tmp;
+			            int expand = source.ReadInt32();
+				        obj.expand = expand;
 				        break;
 				    }
 					default:

@@ -38,8 +38,8 @@ private static global::BS.Item Read(global::BS.Item instance, ProtoReader source
 			case 2:
 				if(instance == null) { instance = new global::BS.Item(); ProtoReader.NoteObject(instance, source); }
 				{
-					int i0 = source.ReadInt32();
-					instance.code = i0;
+					int code = source.ReadInt32();
+					instance.code = code;
 				}
 				continue;
 
@@ -47,8 +47,8 @@ private static global::BS.Item Read(global::BS.Item instance, ProtoReader source
 			case 3:
 				if(instance == null) { instance = new global::BS.Item(); ProtoReader.NoteObject(instance, source); }
 				{
-					int i0 = source.ReadInt32();
-					instance.craft = i0;
+					int craft = source.ReadInt32();
+					instance.craft = craft;
 				}
 				continue;
 
@@ -56,8 +56,8 @@ private static global::BS.Item Read(global::BS.Item instance, ProtoReader source
 			case 4:
 				if(instance == null) { instance = new global::BS.Item(); ProtoReader.NoteObject(instance, source); }
 				{
-					int i0 = source.ReadInt32();
-					instance.minlv = i0;
+					int minlv = source.ReadInt32();
+					instance.minlv = minlv;
 				}
 				continue;
 
@@ -65,8 +65,8 @@ private static global::BS.Item Read(global::BS.Item instance, ProtoReader source
 			case 5:
 				if(instance == null) { instance = new global::BS.Item(); ProtoReader.NoteObject(instance, source); }
 				{
-					int i0 = source.ReadInt32();
-					instance.statIndex = i0;
+					int statIndex = source.ReadInt32();
+					instance.statIndex = statIndex;
 				}
 				continue;
 
@@ -81,8 +81,8 @@ private static global::BS.Item Read(global::BS.Item instance, ProtoReader source
 			case 7:
 				if(instance == null) { instance = new global::BS.Item(); ProtoReader.NoteObject(instance, source); }
 				{
-					int i0 = source.ReadInt32();
-					instance.slot = i0;
+					int slot = source.ReadInt32();
+					instance.slot = slot;
 				}
 				continue;
 
@@ -90,8 +90,8 @@ private static global::BS.Item Read(global::BS.Item instance, ProtoReader source
 			case 8:
 				if(instance == null) { instance = new global::BS.Item(); ProtoReader.NoteObject(instance, source); }
 				{
-					int i0 = source.ReadInt32();
-					instance.skillIndex = i0;
+					int skillIndex = source.ReadInt32();
+					instance.skillIndex = skillIndex;
 				}
 				continue;
 
@@ -99,8 +99,8 @@ private static global::BS.Item Read(global::BS.Item instance, ProtoReader source
 			case 9:
 				if(instance == null) { instance = new global::BS.Item(); ProtoReader.NoteObject(instance, source); }
 				{
-					int i0 = source.ReadInt32();
-					instance.skillLevel = i0;
+					int skillLevel = source.ReadInt32();
+					instance.skillLevel = skillLevel;
 				}
 				continue;
 
@@ -108,8 +108,8 @@ private static global::BS.Item Read(global::BS.Item instance, ProtoReader source
 			case 10:
 				if(instance == null) { instance = new global::BS.Item(); ProtoReader.NoteObject(instance, source); }
 				{
-					int i0 = source.ReadInt32();
-					instance.exp = i0;
+					int exp = source.ReadInt32();
+					instance.exp = exp;
 				}
 				continue;
 
@@ -117,8 +117,8 @@ private static global::BS.Item Read(global::BS.Item instance, ProtoReader source
 			case 11:
 				if(instance == null) { instance = new global::BS.Item(); ProtoReader.NoteObject(instance, source); }
 				{
-					int i0 = source.ReadInt32();
-					instance.changeopt = i0;
+					int changeopt = source.ReadInt32();
+					instance.changeopt = changeopt;
 				}
 				continue;
 

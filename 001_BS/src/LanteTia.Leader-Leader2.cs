@@ -9,7 +9,7 @@ public sealed partial class LanteTia : TypeModel {
 		private static BS.Leader Read(BS.Leader __pb__instance, global::ProtoBuf.ProtoReader source) {
 			// Holds the rarity last accepted in the loop. It starts at the enum's default (0) and
 			// is assigned only after the range check passes.
-			global::BS.Rarity __pb__L48 = default(global::BS.Rarity);
+			global::BS.Rarity rarity = default(global::BS.Rarity);
 			int num;
 			// ReadFieldHeader returns 0 at the end of this message, which ends the loop. Fields
 			// may arrive in any order and may repeat; the last occurrence wins.
@@ -449,11 +449,11 @@ public sealed partial class LanteTia : TypeModel {
 						global::ProtoBuf.ProtoReader.NoteObject(__pb__instance, source);
 					}
 					if (num55 >= 0 && num55 <= 15) {
-						__pb__L48 = (global::BS.Rarity)num55;
+						rarity = (global::BS.Rarity)num55;
 					} else {
 						source.ThrowEnumException(typeof(global::BS.Rarity), num55);
 					}
-					__pb__instance.rarity = __pb__L48;
+					__pb__instance.rarity = rarity;
 					continue;
 				}
 				case 49: {

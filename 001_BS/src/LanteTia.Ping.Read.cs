@@ -85,9 +85,9 @@ public sealed partial class LanteTia : TypeModel
                     // A Ping is created only when the first field arrives, unless the caller
                     // passed one to fill.
                     if (instance == null) {
-                        global::BS.Ping __ping = new global::BS.Ping();
-                        ProtoReader.NoteObject(__ping, source);
-                        instance = __ping;
+                        global::BS.Ping created = new global::BS.Ping();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     int codeValue = source.ReadInt32();
                     // A code outside the ranges below throws before it is stored, so code only
@@ -99,9 +99,9 @@ public sealed partial class LanteTia : TypeModel
                     continue;
                 case 2:
                     if (instance == null) {
-                        global::BS.Ping __ping1 = new global::BS.Ping();
-                        ProtoReader.NoteObject(__ping1, source);
-                        instance = __ping1;
+                        global::BS.Ping created = new global::BS.Ping();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     int num1 = source.ReadInt32();
                     // No range check is made, and if the field repeats, the last value wins.
@@ -109,9 +109,9 @@ public sealed partial class LanteTia : TypeModel
                     continue;
             }
             if (instance == null) {
-                global::BS.Ping __ping2 = new global::BS.Ping();
-                ProtoReader.NoteObject(__ping2, source);
-                instance = __ping2;
+                global::BS.Ping created = new global::BS.Ping();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             // Any other field number is kept as extension data, so Ping must implement IExtensible
             // or this cast throws.
@@ -119,9 +119,9 @@ public sealed partial class LanteTia : TypeModel
         }
         // A message with no fields still yields a new Ping, never null.
         if (instance == null) {
-            global::BS.Ping __ping = new global::BS.Ping();
-            ProtoReader.NoteObject(__ping, source);
-            instance = __ping;
+            global::BS.Ping created = new global::BS.Ping();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

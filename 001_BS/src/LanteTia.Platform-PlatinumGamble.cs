@@ -58,13 +58,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         }
     if(obj.soulstones != null)
     {
-        System.Collections.Generic.List<int> tmp = obj.soulstones;
-        int count = tmp.Count;
+        System.Collections.Generic.List<int> soulstones = obj.soulstones;
+        int count = soulstones.Count;
         for(int i = 0; i < count; i++)
         {
              // Each stone gets its own header, so a null or empty list writes no field 3 at all.
              global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp[i], writer);
+            ProtoBuf.ProtoWriter.WriteInt32(soulstones[i], writer);
         }
     }
         // Unknown fields kept on read are written after the known ones, so a round trip through an
@@ -95,21 +95,21 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             case 3:
                 if(obj == null) ProtoReader.NoteObject(obj = new global::BS.PlatinumGamble(), source);
                 {
-                    var tmp = obj.soulstones ?? new System.Collections.Generic.List<int>();
+                    var soulstones = obj.soulstones ?? new System.Collections.Generic.List<int>();
                     // Field 3 may arrive packed, as one length-delimited block of varints, or as
                     // one header per value, so both forms are read.
                     if(source.WireType == WireType.String)
                     {
                         ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
-                            tmp.Add(source.ReadInt32());
+                            soulstones.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(token, source);
                     } else
                     {
                         int fieldNumber = source.FieldNumber;
                         // Reads back-to-back entries with the same field number in one pass; the
                         // outer loop handles any that come later.
-                        do { tmp.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(fieldNumber));
+                        do { soulstones.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(fieldNumber));
                     }
                 }
                 break;

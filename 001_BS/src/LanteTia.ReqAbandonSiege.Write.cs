@@ -17,9 +17,9 @@ public sealed partial class LanteTia:TypeModel {
 				}
 			}
 			// targetId is always written, even zero.
-			long tmp1530 = obj.targetId;
+			long targetId = obj.targetId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt64(tmp1530, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(targetId, dest);
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
 		}
 }

@@ -21,7 +21,7 @@ using BS;
             if (obj.GetType() != typeof(global::BS.ReqAcceptJoinGuild)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqAcceptJoinGuild), obj.GetType());
             // code is read once into a local, so the default check and the switch both act on the
             // same value.
-            var __enum_code = obj.code;
+            var code = obj.code;
             // INFOUpload is the value this message treats as its default. When code equals it,
             // neither the header nor the number is written, and field 1 is simply absent from the
             // output. The reading side has to fall back to the same INFOUpload when field 1 is
@@ -29,7 +29,7 @@ using BS;
             // or messages built with the old default will be read back as a different code. The
             // test is on the enum member, not on zero. A code whose wire number is 0 is still
             // written, and an absent field 1 never stands for that code.
-            if (__enum_code != global::BS.ProtocolCode.INFOUpload)
+            if (code != global::BS.ProtocolCode.INFOUpload)
             {
                 // Field 1 uses wire type Variant, so its tag is (1 << 3) | 0 = 8, the single byte
                 // 0x08. ProtoWriter encodes the value that follows according to the wire type
@@ -45,7 +45,7 @@ using BS;
                 // members must never share a number, or the reader could not tell them apart.
                 // Cases are matched by member, so their order in the source has no effect on the
                 // output.
-                switch (__enum_code)
+                switch (code)
                 {
                     // GUILDConstDive maps to wire number 0 and is still written, as 0x08 0x00,
                     // because the default skip compares against INFOUpload rather than against
@@ -664,7 +664,7 @@ using BS;
                     // this message is incomplete and must not be sent on. Every ProtocolCode
                     // member that can appear in this request needs its own case, with its wire
                     // number, before it can be serialized.
-                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __enum_code); break;
+                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
                 }
             }
             // Field 2 is written on every call, with no default check like field 1's. An

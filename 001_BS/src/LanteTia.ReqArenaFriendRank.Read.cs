@@ -15,10 +15,10 @@ using BS;
     /// </summary>
     private static global::BS.ReqArenaFriendRank Read(global::BS.ReqArenaFriendRank value, ProtoReader source)
     {
-      // tmp7 carries the decoded code from the switch to the store at the end of case 1. Every
+      // code carries the decoded code from the switch to the store at the end of case 1. Every
       // path through case 1 assigns it before that store, or throws first. The zero here only
       // satisfies definite assignment and is never written to value.code by itself.
-      global::BS.ProtocolCode tmp7 = default(global::BS.ProtocolCode);
+      global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
 
       int field;
       // ReadFieldHeader returns the field number of the next key, and 0 at the end of the message,
@@ -76,1781 +76,1781 @@ using BS;
                         // leaves code untouched. The difference is visible when merging into an
                         // existing instance.
                         case 0:
-                            tmp7 = (global::BS.ProtocolCode) 0;
+                            code = (global::BS.ProtocolCode) 0;
                             break;
                         case 1:
-                            tmp7 = (global::BS.ProtocolCode) 1;
+                            code = (global::BS.ProtocolCode) 1;
                             break;
                         case 2:
-                            tmp7 = (global::BS.ProtocolCode) 2;
+                            code = (global::BS.ProtocolCode) 2;
                             break;
                         case 3:
-                            tmp7 = (global::BS.ProtocolCode) 3;
+                            code = (global::BS.ProtocolCode) 3;
                             break;
                         // After 3 the next label is 10, so 4 through 9 are rejected.
                         case 10:
-                            tmp7 = (global::BS.ProtocolCode) 10;
+                            code = (global::BS.ProtocolCode) 10;
                             break;
                         case 11:
-                            tmp7 = (global::BS.ProtocolCode) 11;
+                            code = (global::BS.ProtocolCode) 11;
                             break;
                         case 12:
-                            tmp7 = (global::BS.ProtocolCode) 12;
+                            code = (global::BS.ProtocolCode) 12;
                             break;
                         case 13:
-                            tmp7 = (global::BS.ProtocolCode) 13;
+                            code = (global::BS.ProtocolCode) 13;
                             break;
                         case 14:
-                            tmp7 = (global::BS.ProtocolCode) 14;
+                            code = (global::BS.ProtocolCode) 14;
                             break;
                         case 15:
-                            tmp7 = (global::BS.ProtocolCode) 15;
+                            code = (global::BS.ProtocolCode) 15;
                             break;
                         case 16:
-                            tmp7 = (global::BS.ProtocolCode) 16;
+                            code = (global::BS.ProtocolCode) 16;
                             break;
                         case 17:
-                            tmp7 = (global::BS.ProtocolCode) 17;
+                            code = (global::BS.ProtocolCode) 17;
                             break;
                         case 18:
-                            tmp7 = (global::BS.ProtocolCode) 18;
+                            code = (global::BS.ProtocolCode) 18;
                             break;
                         case 19:
-                            tmp7 = (global::BS.ProtocolCode) 19;
+                            code = (global::BS.ProtocolCode) 19;
                             break;
                         case 20:
-                            tmp7 = (global::BS.ProtocolCode) 20;
+                            code = (global::BS.ProtocolCode) 20;
                             break;
                         case 21:
-                            tmp7 = (global::BS.ProtocolCode) 21;
+                            code = (global::BS.ProtocolCode) 21;
                             break;
                         // 10101 through 10112 are listed before 10001 through 10050. Both runs are
                         // accepted. 10051 through 10100, and 10113 through 20000, have no label.
                         case 10101:
-                            tmp7 = (global::BS.ProtocolCode) 10101;
+                            code = (global::BS.ProtocolCode) 10101;
                             break;
                         case 10102:
-                            tmp7 = (global::BS.ProtocolCode) 10102;
+                            code = (global::BS.ProtocolCode) 10102;
                             break;
                         case 10103:
-                            tmp7 = (global::BS.ProtocolCode) 10103;
+                            code = (global::BS.ProtocolCode) 10103;
                             break;
                         case 10104:
-                            tmp7 = (global::BS.ProtocolCode) 10104;
+                            code = (global::BS.ProtocolCode) 10104;
                             break;
                         case 10105:
-                            tmp7 = (global::BS.ProtocolCode) 10105;
+                            code = (global::BS.ProtocolCode) 10105;
                             break;
                         case 10106:
-                            tmp7 = (global::BS.ProtocolCode) 10106;
+                            code = (global::BS.ProtocolCode) 10106;
                             break;
                         case 10107:
-                            tmp7 = (global::BS.ProtocolCode) 10107;
+                            code = (global::BS.ProtocolCode) 10107;
                             break;
                         case 10108:
-                            tmp7 = (global::BS.ProtocolCode) 10108;
+                            code = (global::BS.ProtocolCode) 10108;
                             break;
                         case 10109:
-                            tmp7 = (global::BS.ProtocolCode) 10109;
+                            code = (global::BS.ProtocolCode) 10109;
                             break;
                         case 10110:
-                            tmp7 = (global::BS.ProtocolCode) 10110;
+                            code = (global::BS.ProtocolCode) 10110;
                             break;
                         case 10111:
-                            tmp7 = (global::BS.ProtocolCode) 10111;
+                            code = (global::BS.ProtocolCode) 10111;
                             break;
                         case 10112:
-                            tmp7 = (global::BS.ProtocolCode) 10112;
+                            code = (global::BS.ProtocolCode) 10112;
                             break;
                         case 10001:
-                            tmp7 = (global::BS.ProtocolCode) 10001;
+                            code = (global::BS.ProtocolCode) 10001;
                             break;
                         case 10002:
-                            tmp7 = (global::BS.ProtocolCode) 10002;
+                            code = (global::BS.ProtocolCode) 10002;
                             break;
                         case 10003:
-                            tmp7 = (global::BS.ProtocolCode) 10003;
+                            code = (global::BS.ProtocolCode) 10003;
                             break;
                         case 10004:
-                            tmp7 = (global::BS.ProtocolCode) 10004;
+                            code = (global::BS.ProtocolCode) 10004;
                             break;
                         case 10005:
-                            tmp7 = (global::BS.ProtocolCode) 10005;
+                            code = (global::BS.ProtocolCode) 10005;
                             break;
                         case 10006:
-                            tmp7 = (global::BS.ProtocolCode) 10006;
+                            code = (global::BS.ProtocolCode) 10006;
                             break;
                         case 10007:
-                            tmp7 = (global::BS.ProtocolCode) 10007;
+                            code = (global::BS.ProtocolCode) 10007;
                             break;
                         case 10008:
-                            tmp7 = (global::BS.ProtocolCode) 10008;
+                            code = (global::BS.ProtocolCode) 10008;
                             break;
                         case 10009:
-                            tmp7 = (global::BS.ProtocolCode) 10009;
+                            code = (global::BS.ProtocolCode) 10009;
                             break;
                         case 10010:
-                            tmp7 = (global::BS.ProtocolCode) 10010;
+                            code = (global::BS.ProtocolCode) 10010;
                             break;
                         case 10011:
-                            tmp7 = (global::BS.ProtocolCode) 10011;
+                            code = (global::BS.ProtocolCode) 10011;
                             break;
                         case 10012:
-                            tmp7 = (global::BS.ProtocolCode) 10012;
+                            code = (global::BS.ProtocolCode) 10012;
                             break;
                         case 10013:
-                            tmp7 = (global::BS.ProtocolCode) 10013;
+                            code = (global::BS.ProtocolCode) 10013;
                             break;
                         case 10014:
-                            tmp7 = (global::BS.ProtocolCode) 10014;
+                            code = (global::BS.ProtocolCode) 10014;
                             break;
                         case 10015:
-                            tmp7 = (global::BS.ProtocolCode) 10015;
+                            code = (global::BS.ProtocolCode) 10015;
                             break;
                         case 10016:
-                            tmp7 = (global::BS.ProtocolCode) 10016;
+                            code = (global::BS.ProtocolCode) 10016;
                             break;
                         case 10017:
-                            tmp7 = (global::BS.ProtocolCode) 10017;
+                            code = (global::BS.ProtocolCode) 10017;
                             break;
                         case 10018:
-                            tmp7 = (global::BS.ProtocolCode) 10018;
+                            code = (global::BS.ProtocolCode) 10018;
                             break;
                         case 10019:
-                            tmp7 = (global::BS.ProtocolCode) 10019;
+                            code = (global::BS.ProtocolCode) 10019;
                             break;
                         case 10020:
-                            tmp7 = (global::BS.ProtocolCode) 10020;
+                            code = (global::BS.ProtocolCode) 10020;
                             break;
                         case 10021:
-                            tmp7 = (global::BS.ProtocolCode) 10021;
+                            code = (global::BS.ProtocolCode) 10021;
                             break;
                         case 10022:
-                            tmp7 = (global::BS.ProtocolCode) 10022;
+                            code = (global::BS.ProtocolCode) 10022;
                             break;
                         case 10023:
-                            tmp7 = (global::BS.ProtocolCode) 10023;
+                            code = (global::BS.ProtocolCode) 10023;
                             break;
                         case 10024:
-                            tmp7 = (global::BS.ProtocolCode) 10024;
+                            code = (global::BS.ProtocolCode) 10024;
                             break;
                         case 10025:
-                            tmp7 = (global::BS.ProtocolCode) 10025;
+                            code = (global::BS.ProtocolCode) 10025;
                             break;
                         case 10026:
-                            tmp7 = (global::BS.ProtocolCode) 10026;
+                            code = (global::BS.ProtocolCode) 10026;
                             break;
                         case 10027:
-                            tmp7 = (global::BS.ProtocolCode) 10027;
+                            code = (global::BS.ProtocolCode) 10027;
                             break;
                         case 10028:
-                            tmp7 = (global::BS.ProtocolCode) 10028;
+                            code = (global::BS.ProtocolCode) 10028;
                             break;
                         case 10029:
-                            tmp7 = (global::BS.ProtocolCode) 10029;
+                            code = (global::BS.ProtocolCode) 10029;
                             break;
                         case 10030:
-                            tmp7 = (global::BS.ProtocolCode) 10030;
+                            code = (global::BS.ProtocolCode) 10030;
                             break;
                         case 10031:
-                            tmp7 = (global::BS.ProtocolCode) 10031;
+                            code = (global::BS.ProtocolCode) 10031;
                             break;
                         case 10032:
-                            tmp7 = (global::BS.ProtocolCode) 10032;
+                            code = (global::BS.ProtocolCode) 10032;
                             break;
                         case 10033:
-                            tmp7 = (global::BS.ProtocolCode) 10033;
+                            code = (global::BS.ProtocolCode) 10033;
                             break;
                         case 10034:
-                            tmp7 = (global::BS.ProtocolCode) 10034;
+                            code = (global::BS.ProtocolCode) 10034;
                             break;
                         case 10035:
-                            tmp7 = (global::BS.ProtocolCode) 10035;
+                            code = (global::BS.ProtocolCode) 10035;
                             break;
                         case 10036:
-                            tmp7 = (global::BS.ProtocolCode) 10036;
+                            code = (global::BS.ProtocolCode) 10036;
                             break;
                         case 10037:
-                            tmp7 = (global::BS.ProtocolCode) 10037;
+                            code = (global::BS.ProtocolCode) 10037;
                             break;
                         case 10038:
-                            tmp7 = (global::BS.ProtocolCode) 10038;
+                            code = (global::BS.ProtocolCode) 10038;
                             break;
                         case 10039:
-                            tmp7 = (global::BS.ProtocolCode) 10039;
+                            code = (global::BS.ProtocolCode) 10039;
                             break;
                         case 10040:
-                            tmp7 = (global::BS.ProtocolCode) 10040;
+                            code = (global::BS.ProtocolCode) 10040;
                             break;
                         case 10041:
-                            tmp7 = (global::BS.ProtocolCode) 10041;
+                            code = (global::BS.ProtocolCode) 10041;
                             break;
                         case 10042:
-                            tmp7 = (global::BS.ProtocolCode) 10042;
+                            code = (global::BS.ProtocolCode) 10042;
                             break;
                         case 10043:
-                            tmp7 = (global::BS.ProtocolCode) 10043;
+                            code = (global::BS.ProtocolCode) 10043;
                             break;
                         case 10044:
-                            tmp7 = (global::BS.ProtocolCode) 10044;
+                            code = (global::BS.ProtocolCode) 10044;
                             break;
                         case 10045:
-                            tmp7 = (global::BS.ProtocolCode) 10045;
+                            code = (global::BS.ProtocolCode) 10045;
                             break;
                         case 10046:
-                            tmp7 = (global::BS.ProtocolCode) 10046;
+                            code = (global::BS.ProtocolCode) 10046;
                             break;
                         case 10047:
-                            tmp7 = (global::BS.ProtocolCode) 10047;
+                            code = (global::BS.ProtocolCode) 10047;
                             break;
                         case 10048:
-                            tmp7 = (global::BS.ProtocolCode) 10048;
+                            code = (global::BS.ProtocolCode) 10048;
                             break;
                         case 10049:
-                            tmp7 = (global::BS.ProtocolCode) 10049;
+                            code = (global::BS.ProtocolCode) 10049;
                             break;
                         case 10050:
-                            tmp7 = (global::BS.ProtocolCode) 10050;
+                            code = (global::BS.ProtocolCode) 10050;
                             break;
                         // This block is not ascending. It runs 20001 through 20012, then 20101
                         // through 20112, then 20013 and 20014, then 20201 through 20204, then
                         // 20015 through 20062. When checking whether a code is accepted, search
                         // the whole switch, not just the neighbouring labels.
                         case 20001:
-                            tmp7 = (global::BS.ProtocolCode) 20001;
+                            code = (global::BS.ProtocolCode) 20001;
                             break;
                         case 20002:
-                            tmp7 = (global::BS.ProtocolCode) 20002;
+                            code = (global::BS.ProtocolCode) 20002;
                             break;
                         case 20003:
-                            tmp7 = (global::BS.ProtocolCode) 20003;
+                            code = (global::BS.ProtocolCode) 20003;
                             break;
                         case 20004:
-                            tmp7 = (global::BS.ProtocolCode) 20004;
+                            code = (global::BS.ProtocolCode) 20004;
                             break;
                         case 20005:
-                            tmp7 = (global::BS.ProtocolCode) 20005;
+                            code = (global::BS.ProtocolCode) 20005;
                             break;
                         case 20006:
-                            tmp7 = (global::BS.ProtocolCode) 20006;
+                            code = (global::BS.ProtocolCode) 20006;
                             break;
                         case 20007:
-                            tmp7 = (global::BS.ProtocolCode) 20007;
+                            code = (global::BS.ProtocolCode) 20007;
                             break;
                         case 20008:
-                            tmp7 = (global::BS.ProtocolCode) 20008;
+                            code = (global::BS.ProtocolCode) 20008;
                             break;
                         case 20009:
-                            tmp7 = (global::BS.ProtocolCode) 20009;
+                            code = (global::BS.ProtocolCode) 20009;
                             break;
                         case 20010:
-                            tmp7 = (global::BS.ProtocolCode) 20010;
+                            code = (global::BS.ProtocolCode) 20010;
                             break;
                         case 20011:
-                            tmp7 = (global::BS.ProtocolCode) 20011;
+                            code = (global::BS.ProtocolCode) 20011;
                             break;
                         case 20012:
-                            tmp7 = (global::BS.ProtocolCode) 20012;
+                            code = (global::BS.ProtocolCode) 20012;
                             break;
                         case 20101:
-                            tmp7 = (global::BS.ProtocolCode) 20101;
+                            code = (global::BS.ProtocolCode) 20101;
                             break;
                         case 20102:
-                            tmp7 = (global::BS.ProtocolCode) 20102;
+                            code = (global::BS.ProtocolCode) 20102;
                             break;
                         case 20103:
-                            tmp7 = (global::BS.ProtocolCode) 20103;
+                            code = (global::BS.ProtocolCode) 20103;
                             break;
                         case 20104:
-                            tmp7 = (global::BS.ProtocolCode) 20104;
+                            code = (global::BS.ProtocolCode) 20104;
                             break;
                         case 20105:
-                            tmp7 = (global::BS.ProtocolCode) 20105;
+                            code = (global::BS.ProtocolCode) 20105;
                             break;
                         case 20106:
-                            tmp7 = (global::BS.ProtocolCode) 20106;
+                            code = (global::BS.ProtocolCode) 20106;
                             break;
                         case 20107:
-                            tmp7 = (global::BS.ProtocolCode) 20107;
+                            code = (global::BS.ProtocolCode) 20107;
                             break;
                         case 20108:
-                            tmp7 = (global::BS.ProtocolCode) 20108;
+                            code = (global::BS.ProtocolCode) 20108;
                             break;
                         case 20109:
-                            tmp7 = (global::BS.ProtocolCode) 20109;
+                            code = (global::BS.ProtocolCode) 20109;
                             break;
                         case 20110:
-                            tmp7 = (global::BS.ProtocolCode) 20110;
+                            code = (global::BS.ProtocolCode) 20110;
                             break;
                         case 20111:
-                            tmp7 = (global::BS.ProtocolCode) 20111;
+                            code = (global::BS.ProtocolCode) 20111;
                             break;
                         case 20112:
-                            tmp7 = (global::BS.ProtocolCode) 20112;
+                            code = (global::BS.ProtocolCode) 20112;
                             break;
                         // 20013 and 20014 are accepted even though they sit after 20112. 20113
                         // through 20200 have no label.
                         case 20013:
-                            tmp7 = (global::BS.ProtocolCode) 20013;
+                            code = (global::BS.ProtocolCode) 20013;
                             break;
                         case 20014:
-                            tmp7 = (global::BS.ProtocolCode) 20014;
+                            code = (global::BS.ProtocolCode) 20014;
                             break;
                         case 20201:
-                            tmp7 = (global::BS.ProtocolCode) 20201;
+                            code = (global::BS.ProtocolCode) 20201;
                             break;
                         case 20202:
-                            tmp7 = (global::BS.ProtocolCode) 20202;
+                            code = (global::BS.ProtocolCode) 20202;
                             break;
                         case 20203:
-                            tmp7 = (global::BS.ProtocolCode) 20203;
+                            code = (global::BS.ProtocolCode) 20203;
                             break;
                         case 20204:
-                            tmp7 = (global::BS.ProtocolCode) 20204;
+                            code = (global::BS.ProtocolCode) 20204;
                             break;
                         // 20015 continues the 20001 run, which ends at 20062. 20063 through 20100,
                         // and 20205 through 20520, are rejected.
                         case 20015:
-                            tmp7 = (global::BS.ProtocolCode) 20015;
+                            code = (global::BS.ProtocolCode) 20015;
                             break;
                         case 20016:
-                            tmp7 = (global::BS.ProtocolCode) 20016;
+                            code = (global::BS.ProtocolCode) 20016;
                             break;
                         case 20017:
-                            tmp7 = (global::BS.ProtocolCode) 20017;
+                            code = (global::BS.ProtocolCode) 20017;
                             break;
                         case 20018:
-                            tmp7 = (global::BS.ProtocolCode) 20018;
+                            code = (global::BS.ProtocolCode) 20018;
                             break;
                         case 20019:
-                            tmp7 = (global::BS.ProtocolCode) 20019;
+                            code = (global::BS.ProtocolCode) 20019;
                             break;
                         case 20020:
-                            tmp7 = (global::BS.ProtocolCode) 20020;
+                            code = (global::BS.ProtocolCode) 20020;
                             break;
                         case 20021:
-                            tmp7 = (global::BS.ProtocolCode) 20021;
+                            code = (global::BS.ProtocolCode) 20021;
                             break;
                         case 20022:
-                            tmp7 = (global::BS.ProtocolCode) 20022;
+                            code = (global::BS.ProtocolCode) 20022;
                             break;
                         case 20023:
-                            tmp7 = (global::BS.ProtocolCode) 20023;
+                            code = (global::BS.ProtocolCode) 20023;
                             break;
                         case 20024:
-                            tmp7 = (global::BS.ProtocolCode) 20024;
+                            code = (global::BS.ProtocolCode) 20024;
                             break;
                         case 20025:
-                            tmp7 = (global::BS.ProtocolCode) 20025;
+                            code = (global::BS.ProtocolCode) 20025;
                             break;
                         case 20026:
-                            tmp7 = (global::BS.ProtocolCode) 20026;
+                            code = (global::BS.ProtocolCode) 20026;
                             break;
                         case 20027:
-                            tmp7 = (global::BS.ProtocolCode) 20027;
+                            code = (global::BS.ProtocolCode) 20027;
                             break;
                         case 20028:
-                            tmp7 = (global::BS.ProtocolCode) 20028;
+                            code = (global::BS.ProtocolCode) 20028;
                             break;
                         case 20029:
-                            tmp7 = (global::BS.ProtocolCode) 20029;
+                            code = (global::BS.ProtocolCode) 20029;
                             break;
                         case 20030:
-                            tmp7 = (global::BS.ProtocolCode) 20030;
+                            code = (global::BS.ProtocolCode) 20030;
                             break;
                         case 20031:
-                            tmp7 = (global::BS.ProtocolCode) 20031;
+                            code = (global::BS.ProtocolCode) 20031;
                             break;
                         case 20032:
-                            tmp7 = (global::BS.ProtocolCode) 20032;
+                            code = (global::BS.ProtocolCode) 20032;
                             break;
                         case 20033:
-                            tmp7 = (global::BS.ProtocolCode) 20033;
+                            code = (global::BS.ProtocolCode) 20033;
                             break;
                         case 20034:
-                            tmp7 = (global::BS.ProtocolCode) 20034;
+                            code = (global::BS.ProtocolCode) 20034;
                             break;
                         case 20035:
-                            tmp7 = (global::BS.ProtocolCode) 20035;
+                            code = (global::BS.ProtocolCode) 20035;
                             break;
                         case 20036:
-                            tmp7 = (global::BS.ProtocolCode) 20036;
+                            code = (global::BS.ProtocolCode) 20036;
                             break;
                         case 20037:
-                            tmp7 = (global::BS.ProtocolCode) 20037;
+                            code = (global::BS.ProtocolCode) 20037;
                             break;
                         case 20038:
-                            tmp7 = (global::BS.ProtocolCode) 20038;
+                            code = (global::BS.ProtocolCode) 20038;
                             break;
                         case 20039:
-                            tmp7 = (global::BS.ProtocolCode) 20039;
+                            code = (global::BS.ProtocolCode) 20039;
                             break;
                         case 20040:
-                            tmp7 = (global::BS.ProtocolCode) 20040;
+                            code = (global::BS.ProtocolCode) 20040;
                             break;
                         case 20041:
-                            tmp7 = (global::BS.ProtocolCode) 20041;
+                            code = (global::BS.ProtocolCode) 20041;
                             break;
                         case 20042:
-                            tmp7 = (global::BS.ProtocolCode) 20042;
+                            code = (global::BS.ProtocolCode) 20042;
                             break;
                         case 20043:
-                            tmp7 = (global::BS.ProtocolCode) 20043;
+                            code = (global::BS.ProtocolCode) 20043;
                             break;
                         case 20044:
-                            tmp7 = (global::BS.ProtocolCode) 20044;
+                            code = (global::BS.ProtocolCode) 20044;
                             break;
                         case 20045:
-                            tmp7 = (global::BS.ProtocolCode) 20045;
+                            code = (global::BS.ProtocolCode) 20045;
                             break;
                         case 20046:
-                            tmp7 = (global::BS.ProtocolCode) 20046;
+                            code = (global::BS.ProtocolCode) 20046;
                             break;
                         case 20047:
-                            tmp7 = (global::BS.ProtocolCode) 20047;
+                            code = (global::BS.ProtocolCode) 20047;
                             break;
                         case 20048:
-                            tmp7 = (global::BS.ProtocolCode) 20048;
+                            code = (global::BS.ProtocolCode) 20048;
                             break;
                         case 20049:
-                            tmp7 = (global::BS.ProtocolCode) 20049;
+                            code = (global::BS.ProtocolCode) 20049;
                             break;
                         case 20050:
-                            tmp7 = (global::BS.ProtocolCode) 20050;
+                            code = (global::BS.ProtocolCode) 20050;
                             break;
                         case 20051:
-                            tmp7 = (global::BS.ProtocolCode) 20051;
+                            code = (global::BS.ProtocolCode) 20051;
                             break;
                         case 20052:
-                            tmp7 = (global::BS.ProtocolCode) 20052;
+                            code = (global::BS.ProtocolCode) 20052;
                             break;
                         case 20053:
-                            tmp7 = (global::BS.ProtocolCode) 20053;
+                            code = (global::BS.ProtocolCode) 20053;
                             break;
                         case 20054:
-                            tmp7 = (global::BS.ProtocolCode) 20054;
+                            code = (global::BS.ProtocolCode) 20054;
                             break;
                         case 20055:
-                            tmp7 = (global::BS.ProtocolCode) 20055;
+                            code = (global::BS.ProtocolCode) 20055;
                             break;
                         case 20056:
-                            tmp7 = (global::BS.ProtocolCode) 20056;
+                            code = (global::BS.ProtocolCode) 20056;
                             break;
                         case 20057:
-                            tmp7 = (global::BS.ProtocolCode) 20057;
+                            code = (global::BS.ProtocolCode) 20057;
                             break;
                         case 20058:
-                            tmp7 = (global::BS.ProtocolCode) 20058;
+                            code = (global::BS.ProtocolCode) 20058;
                             break;
                         case 20059:
-                            tmp7 = (global::BS.ProtocolCode) 20059;
+                            code = (global::BS.ProtocolCode) 20059;
                             break;
                         case 20060:
-                            tmp7 = (global::BS.ProtocolCode) 20060;
+                            code = (global::BS.ProtocolCode) 20060;
                             break;
                         case 20061:
-                            tmp7 = (global::BS.ProtocolCode) 20061;
+                            code = (global::BS.ProtocolCode) 20061;
                             break;
                         case 20062:
-                            tmp7 = (global::BS.ProtocolCode) 20062;
+                            code = (global::BS.ProtocolCode) 20062;
                             break;
                         // 20521 through 20526 are accepted. 20527 through 20600 are rejected.
                         case 20521:
-                            tmp7 = (global::BS.ProtocolCode) 20521;
+                            code = (global::BS.ProtocolCode) 20521;
                             break;
                         case 20522:
-                            tmp7 = (global::BS.ProtocolCode) 20522;
+                            code = (global::BS.ProtocolCode) 20522;
                             break;
                         case 20523:
-                            tmp7 = (global::BS.ProtocolCode) 20523;
+                            code = (global::BS.ProtocolCode) 20523;
                             break;
                         case 20524:
-                            tmp7 = (global::BS.ProtocolCode) 20524;
+                            code = (global::BS.ProtocolCode) 20524;
                             break;
                         case 20525:
-                            tmp7 = (global::BS.ProtocolCode) 20525;
+                            code = (global::BS.ProtocolCode) 20525;
                             break;
                         case 20526:
-                            tmp7 = (global::BS.ProtocolCode) 20526;
+                            code = (global::BS.ProtocolCode) 20526;
                             break;
                         // 20601 through 20610 are accepted. 20611 through 20700 are rejected.
                         case 20601:
-                            tmp7 = (global::BS.ProtocolCode) 20601;
+                            code = (global::BS.ProtocolCode) 20601;
                             break;
                         case 20602:
-                            tmp7 = (global::BS.ProtocolCode) 20602;
+                            code = (global::BS.ProtocolCode) 20602;
                             break;
                         case 20603:
-                            tmp7 = (global::BS.ProtocolCode) 20603;
+                            code = (global::BS.ProtocolCode) 20603;
                             break;
                         case 20604:
-                            tmp7 = (global::BS.ProtocolCode) 20604;
+                            code = (global::BS.ProtocolCode) 20604;
                             break;
                         case 20605:
-                            tmp7 = (global::BS.ProtocolCode) 20605;
+                            code = (global::BS.ProtocolCode) 20605;
                             break;
                         case 20606:
-                            tmp7 = (global::BS.ProtocolCode) 20606;
+                            code = (global::BS.ProtocolCode) 20606;
                             break;
                         case 20607:
-                            tmp7 = (global::BS.ProtocolCode) 20607;
+                            code = (global::BS.ProtocolCode) 20607;
                             break;
                         case 20608:
-                            tmp7 = (global::BS.ProtocolCode) 20608;
+                            code = (global::BS.ProtocolCode) 20608;
                             break;
                         case 20609:
-                            tmp7 = (global::BS.ProtocolCode) 20609;
+                            code = (global::BS.ProtocolCode) 20609;
                             break;
                         case 20610:
-                            tmp7 = (global::BS.ProtocolCode) 20610;
+                            code = (global::BS.ProtocolCode) 20610;
                             break;
                         // 20701 through 20738 are accepted. 20739 through 20800 are rejected.
                         case 20701:
-                            tmp7 = (global::BS.ProtocolCode) 20701;
+                            code = (global::BS.ProtocolCode) 20701;
                             break;
                         case 20702:
-                            tmp7 = (global::BS.ProtocolCode) 20702;
+                            code = (global::BS.ProtocolCode) 20702;
                             break;
                         case 20703:
-                            tmp7 = (global::BS.ProtocolCode) 20703;
+                            code = (global::BS.ProtocolCode) 20703;
                             break;
                         case 20704:
-                            tmp7 = (global::BS.ProtocolCode) 20704;
+                            code = (global::BS.ProtocolCode) 20704;
                             break;
                         case 20705:
-                            tmp7 = (global::BS.ProtocolCode) 20705;
+                            code = (global::BS.ProtocolCode) 20705;
                             break;
                         case 20706:
-                            tmp7 = (global::BS.ProtocolCode) 20706;
+                            code = (global::BS.ProtocolCode) 20706;
                             break;
                         case 20707:
-                            tmp7 = (global::BS.ProtocolCode) 20707;
+                            code = (global::BS.ProtocolCode) 20707;
                             break;
                         case 20708:
-                            tmp7 = (global::BS.ProtocolCode) 20708;
+                            code = (global::BS.ProtocolCode) 20708;
                             break;
                         case 20709:
-                            tmp7 = (global::BS.ProtocolCode) 20709;
+                            code = (global::BS.ProtocolCode) 20709;
                             break;
                         case 20710:
-                            tmp7 = (global::BS.ProtocolCode) 20710;
+                            code = (global::BS.ProtocolCode) 20710;
                             break;
                         case 20711:
-                            tmp7 = (global::BS.ProtocolCode) 20711;
+                            code = (global::BS.ProtocolCode) 20711;
                             break;
                         case 20712:
-                            tmp7 = (global::BS.ProtocolCode) 20712;
+                            code = (global::BS.ProtocolCode) 20712;
                             break;
                         case 20713:
-                            tmp7 = (global::BS.ProtocolCode) 20713;
+                            code = (global::BS.ProtocolCode) 20713;
                             break;
                         case 20714:
-                            tmp7 = (global::BS.ProtocolCode) 20714;
+                            code = (global::BS.ProtocolCode) 20714;
                             break;
                         case 20715:
-                            tmp7 = (global::BS.ProtocolCode) 20715;
+                            code = (global::BS.ProtocolCode) 20715;
                             break;
                         case 20716:
-                            tmp7 = (global::BS.ProtocolCode) 20716;
+                            code = (global::BS.ProtocolCode) 20716;
                             break;
                         case 20717:
-                            tmp7 = (global::BS.ProtocolCode) 20717;
+                            code = (global::BS.ProtocolCode) 20717;
                             break;
                         case 20718:
-                            tmp7 = (global::BS.ProtocolCode) 20718;
+                            code = (global::BS.ProtocolCode) 20718;
                             break;
                         case 20719:
-                            tmp7 = (global::BS.ProtocolCode) 20719;
+                            code = (global::BS.ProtocolCode) 20719;
                             break;
                         case 20720:
-                            tmp7 = (global::BS.ProtocolCode) 20720;
+                            code = (global::BS.ProtocolCode) 20720;
                             break;
                         case 20721:
-                            tmp7 = (global::BS.ProtocolCode) 20721;
+                            code = (global::BS.ProtocolCode) 20721;
                             break;
                         case 20722:
-                            tmp7 = (global::BS.ProtocolCode) 20722;
+                            code = (global::BS.ProtocolCode) 20722;
                             break;
                         case 20723:
-                            tmp7 = (global::BS.ProtocolCode) 20723;
+                            code = (global::BS.ProtocolCode) 20723;
                             break;
                         case 20724:
-                            tmp7 = (global::BS.ProtocolCode) 20724;
+                            code = (global::BS.ProtocolCode) 20724;
                             break;
                         case 20725:
-                            tmp7 = (global::BS.ProtocolCode) 20725;
+                            code = (global::BS.ProtocolCode) 20725;
                             break;
                         case 20726:
-                            tmp7 = (global::BS.ProtocolCode) 20726;
+                            code = (global::BS.ProtocolCode) 20726;
                             break;
                         case 20727:
-                            tmp7 = (global::BS.ProtocolCode) 20727;
+                            code = (global::BS.ProtocolCode) 20727;
                             break;
                         case 20728:
-                            tmp7 = (global::BS.ProtocolCode) 20728;
+                            code = (global::BS.ProtocolCode) 20728;
                             break;
                         case 20729:
-                            tmp7 = (global::BS.ProtocolCode) 20729;
+                            code = (global::BS.ProtocolCode) 20729;
                             break;
                         case 20730:
-                            tmp7 = (global::BS.ProtocolCode) 20730;
+                            code = (global::BS.ProtocolCode) 20730;
                             break;
                         case 20731:
-                            tmp7 = (global::BS.ProtocolCode) 20731;
+                            code = (global::BS.ProtocolCode) 20731;
                             break;
                         case 20732:
-                            tmp7 = (global::BS.ProtocolCode) 20732;
+                            code = (global::BS.ProtocolCode) 20732;
                             break;
                         case 20733:
-                            tmp7 = (global::BS.ProtocolCode) 20733;
+                            code = (global::BS.ProtocolCode) 20733;
                             break;
                         case 20734:
-                            tmp7 = (global::BS.ProtocolCode) 20734;
+                            code = (global::BS.ProtocolCode) 20734;
                             break;
                         case 20735:
-                            tmp7 = (global::BS.ProtocolCode) 20735;
+                            code = (global::BS.ProtocolCode) 20735;
                             break;
                         case 20736:
-                            tmp7 = (global::BS.ProtocolCode) 20736;
+                            code = (global::BS.ProtocolCode) 20736;
                             break;
                         case 20737:
-                            tmp7 = (global::BS.ProtocolCode) 20737;
+                            code = (global::BS.ProtocolCode) 20737;
                             break;
                         case 20738:
-                            tmp7 = (global::BS.ProtocolCode) 20738;
+                            code = (global::BS.ProtocolCode) 20738;
                             break;
                         // 20801 through 20815 are accepted. 20816 through 20900 are rejected.
                         case 20801:
-                            tmp7 = (global::BS.ProtocolCode) 20801;
+                            code = (global::BS.ProtocolCode) 20801;
                             break;
                         case 20802:
-                            tmp7 = (global::BS.ProtocolCode) 20802;
+                            code = (global::BS.ProtocolCode) 20802;
                             break;
                         case 20803:
-                            tmp7 = (global::BS.ProtocolCode) 20803;
+                            code = (global::BS.ProtocolCode) 20803;
                             break;
                         case 20804:
-                            tmp7 = (global::BS.ProtocolCode) 20804;
+                            code = (global::BS.ProtocolCode) 20804;
                             break;
                         case 20805:
-                            tmp7 = (global::BS.ProtocolCode) 20805;
+                            code = (global::BS.ProtocolCode) 20805;
                             break;
                         case 20806:
-                            tmp7 = (global::BS.ProtocolCode) 20806;
+                            code = (global::BS.ProtocolCode) 20806;
                             break;
                         case 20807:
-                            tmp7 = (global::BS.ProtocolCode) 20807;
+                            code = (global::BS.ProtocolCode) 20807;
                             break;
                         case 20808:
-                            tmp7 = (global::BS.ProtocolCode) 20808;
+                            code = (global::BS.ProtocolCode) 20808;
                             break;
                         case 20809:
-                            tmp7 = (global::BS.ProtocolCode) 20809;
+                            code = (global::BS.ProtocolCode) 20809;
                             break;
                         case 20810:
-                            tmp7 = (global::BS.ProtocolCode) 20810;
+                            code = (global::BS.ProtocolCode) 20810;
                             break;
                         case 20811:
-                            tmp7 = (global::BS.ProtocolCode) 20811;
+                            code = (global::BS.ProtocolCode) 20811;
                             break;
                         case 20812:
-                            tmp7 = (global::BS.ProtocolCode) 20812;
+                            code = (global::BS.ProtocolCode) 20812;
                             break;
                         case 20813:
-                            tmp7 = (global::BS.ProtocolCode) 20813;
+                            code = (global::BS.ProtocolCode) 20813;
                             break;
                         case 20814:
-                            tmp7 = (global::BS.ProtocolCode) 20814;
+                            code = (global::BS.ProtocolCode) 20814;
                             break;
                         case 20815:
-                            tmp7 = (global::BS.ProtocolCode) 20815;
+                            code = (global::BS.ProtocolCode) 20815;
                             break;
                         // 30000 sits between 20815 and 20901 but is matched like any other label.
                         // It is accepted together with 30001 through 30017 further down.
                         case 30000:
-                            tmp7 = (global::BS.ProtocolCode) 30000;
+                            code = (global::BS.ProtocolCode) 30000;
                             break;
                         // 20901 through 20928 are accepted, then 21001 through 21006. 20929
                         // through 21000, and 21007 through 29999, are rejected.
                         case 20901:
-                            tmp7 = (global::BS.ProtocolCode) 20901;
+                            code = (global::BS.ProtocolCode) 20901;
                             break;
                         case 20902:
-                            tmp7 = (global::BS.ProtocolCode) 20902;
+                            code = (global::BS.ProtocolCode) 20902;
                             break;
                         case 20903:
-                            tmp7 = (global::BS.ProtocolCode) 20903;
+                            code = (global::BS.ProtocolCode) 20903;
                             break;
                         case 20904:
-                            tmp7 = (global::BS.ProtocolCode) 20904;
+                            code = (global::BS.ProtocolCode) 20904;
                             break;
                         case 20905:
-                            tmp7 = (global::BS.ProtocolCode) 20905;
+                            code = (global::BS.ProtocolCode) 20905;
                             break;
                         case 20906:
-                            tmp7 = (global::BS.ProtocolCode) 20906;
+                            code = (global::BS.ProtocolCode) 20906;
                             break;
                         case 20907:
-                            tmp7 = (global::BS.ProtocolCode) 20907;
+                            code = (global::BS.ProtocolCode) 20907;
                             break;
                         case 20908:
-                            tmp7 = (global::BS.ProtocolCode) 20908;
+                            code = (global::BS.ProtocolCode) 20908;
                             break;
                         case 20909:
-                            tmp7 = (global::BS.ProtocolCode) 20909;
+                            code = (global::BS.ProtocolCode) 20909;
                             break;
                         case 20910:
-                            tmp7 = (global::BS.ProtocolCode) 20910;
+                            code = (global::BS.ProtocolCode) 20910;
                             break;
                         case 20911:
-                            tmp7 = (global::BS.ProtocolCode) 20911;
+                            code = (global::BS.ProtocolCode) 20911;
                             break;
                         case 20912:
-                            tmp7 = (global::BS.ProtocolCode) 20912;
+                            code = (global::BS.ProtocolCode) 20912;
                             break;
                         case 20913:
-                            tmp7 = (global::BS.ProtocolCode) 20913;
+                            code = (global::BS.ProtocolCode) 20913;
                             break;
                         case 20914:
-                            tmp7 = (global::BS.ProtocolCode) 20914;
+                            code = (global::BS.ProtocolCode) 20914;
                             break;
                         case 20915:
-                            tmp7 = (global::BS.ProtocolCode) 20915;
+                            code = (global::BS.ProtocolCode) 20915;
                             break;
                         case 20916:
-                            tmp7 = (global::BS.ProtocolCode) 20916;
+                            code = (global::BS.ProtocolCode) 20916;
                             break;
                         case 20917:
-                            tmp7 = (global::BS.ProtocolCode) 20917;
+                            code = (global::BS.ProtocolCode) 20917;
                             break;
                         case 20918:
-                            tmp7 = (global::BS.ProtocolCode) 20918;
+                            code = (global::BS.ProtocolCode) 20918;
                             break;
                         case 20919:
-                            tmp7 = (global::BS.ProtocolCode) 20919;
+                            code = (global::BS.ProtocolCode) 20919;
                             break;
                         case 20920:
-                            tmp7 = (global::BS.ProtocolCode) 20920;
+                            code = (global::BS.ProtocolCode) 20920;
                             break;
                         case 20921:
-                            tmp7 = (global::BS.ProtocolCode) 20921;
+                            code = (global::BS.ProtocolCode) 20921;
                             break;
                         case 20922:
-                            tmp7 = (global::BS.ProtocolCode) 20922;
+                            code = (global::BS.ProtocolCode) 20922;
                             break;
                         case 20923:
-                            tmp7 = (global::BS.ProtocolCode) 20923;
+                            code = (global::BS.ProtocolCode) 20923;
                             break;
                         case 20924:
-                            tmp7 = (global::BS.ProtocolCode) 20924;
+                            code = (global::BS.ProtocolCode) 20924;
                             break;
                         case 20925:
-                            tmp7 = (global::BS.ProtocolCode) 20925;
+                            code = (global::BS.ProtocolCode) 20925;
                             break;
                         case 20926:
-                            tmp7 = (global::BS.ProtocolCode) 20926;
+                            code = (global::BS.ProtocolCode) 20926;
                             break;
                         case 20927:
-                            tmp7 = (global::BS.ProtocolCode) 20927;
+                            code = (global::BS.ProtocolCode) 20927;
                             break;
                         case 20928:
-                            tmp7 = (global::BS.ProtocolCode) 20928;
+                            code = (global::BS.ProtocolCode) 20928;
                             break;
                         case 21001:
-                            tmp7 = (global::BS.ProtocolCode) 21001;
+                            code = (global::BS.ProtocolCode) 21001;
                             break;
                         case 21002:
-                            tmp7 = (global::BS.ProtocolCode) 21002;
+                            code = (global::BS.ProtocolCode) 21002;
                             break;
                         case 21003:
-                            tmp7 = (global::BS.ProtocolCode) 21003;
+                            code = (global::BS.ProtocolCode) 21003;
                             break;
                         case 21004:
-                            tmp7 = (global::BS.ProtocolCode) 21004;
+                            code = (global::BS.ProtocolCode) 21004;
                             break;
                         case 21005:
-                            tmp7 = (global::BS.ProtocolCode) 21005;
+                            code = (global::BS.ProtocolCode) 21005;
                             break;
                         case 21006:
-                            tmp7 = (global::BS.ProtocolCode) 21006;
+                            code = (global::BS.ProtocolCode) 21006;
                             break;
                         // 30001 through 30017 are accepted. 30018 through 31000 are rejected.
                         case 30001:
-                            tmp7 = (global::BS.ProtocolCode) 30001;
+                            code = (global::BS.ProtocolCode) 30001;
                             break;
                         case 30002:
-                            tmp7 = (global::BS.ProtocolCode) 30002;
+                            code = (global::BS.ProtocolCode) 30002;
                             break;
                         case 30003:
-                            tmp7 = (global::BS.ProtocolCode) 30003;
+                            code = (global::BS.ProtocolCode) 30003;
                             break;
                         case 30004:
-                            tmp7 = (global::BS.ProtocolCode) 30004;
+                            code = (global::BS.ProtocolCode) 30004;
                             break;
                         case 30005:
-                            tmp7 = (global::BS.ProtocolCode) 30005;
+                            code = (global::BS.ProtocolCode) 30005;
                             break;
                         case 30006:
-                            tmp7 = (global::BS.ProtocolCode) 30006;
+                            code = (global::BS.ProtocolCode) 30006;
                             break;
                         case 30007:
-                            tmp7 = (global::BS.ProtocolCode) 30007;
+                            code = (global::BS.ProtocolCode) 30007;
                             break;
                         case 30008:
-                            tmp7 = (global::BS.ProtocolCode) 30008;
+                            code = (global::BS.ProtocolCode) 30008;
                             break;
                         case 30009:
-                            tmp7 = (global::BS.ProtocolCode) 30009;
+                            code = (global::BS.ProtocolCode) 30009;
                             break;
                         case 30010:
-                            tmp7 = (global::BS.ProtocolCode) 30010;
+                            code = (global::BS.ProtocolCode) 30010;
                             break;
                         case 30011:
-                            tmp7 = (global::BS.ProtocolCode) 30011;
+                            code = (global::BS.ProtocolCode) 30011;
                             break;
                         case 30012:
-                            tmp7 = (global::BS.ProtocolCode) 30012;
+                            code = (global::BS.ProtocolCode) 30012;
                             break;
                         case 30013:
-                            tmp7 = (global::BS.ProtocolCode) 30013;
+                            code = (global::BS.ProtocolCode) 30013;
                             break;
                         case 30014:
-                            tmp7 = (global::BS.ProtocolCode) 30014;
+                            code = (global::BS.ProtocolCode) 30014;
                             break;
                         case 30015:
-                            tmp7 = (global::BS.ProtocolCode) 30015;
+                            code = (global::BS.ProtocolCode) 30015;
                             break;
                         case 30016:
-                            tmp7 = (global::BS.ProtocolCode) 30016;
+                            code = (global::BS.ProtocolCode) 30016;
                             break;
                         case 30017:
-                            tmp7 = (global::BS.ProtocolCode) 30017;
+                            code = (global::BS.ProtocolCode) 30017;
                             break;
                         // 31001 through 31028 are accepted. 31029 through 32000 are rejected.
                         case 31001:
-                            tmp7 = (global::BS.ProtocolCode) 31001;
+                            code = (global::BS.ProtocolCode) 31001;
                             break;
                         case 31002:
-                            tmp7 = (global::BS.ProtocolCode) 31002;
+                            code = (global::BS.ProtocolCode) 31002;
                             break;
                         case 31003:
-                            tmp7 = (global::BS.ProtocolCode) 31003;
+                            code = (global::BS.ProtocolCode) 31003;
                             break;
                         case 31004:
-                            tmp7 = (global::BS.ProtocolCode) 31004;
+                            code = (global::BS.ProtocolCode) 31004;
                             break;
                         case 31005:
-                            tmp7 = (global::BS.ProtocolCode) 31005;
+                            code = (global::BS.ProtocolCode) 31005;
                             break;
                         case 31006:
-                            tmp7 = (global::BS.ProtocolCode) 31006;
+                            code = (global::BS.ProtocolCode) 31006;
                             break;
                         case 31007:
-                            tmp7 = (global::BS.ProtocolCode) 31007;
+                            code = (global::BS.ProtocolCode) 31007;
                             break;
                         case 31008:
-                            tmp7 = (global::BS.ProtocolCode) 31008;
+                            code = (global::BS.ProtocolCode) 31008;
                             break;
                         case 31009:
-                            tmp7 = (global::BS.ProtocolCode) 31009;
+                            code = (global::BS.ProtocolCode) 31009;
                             break;
                         case 31010:
-                            tmp7 = (global::BS.ProtocolCode) 31010;
+                            code = (global::BS.ProtocolCode) 31010;
                             break;
                         case 31011:
-                            tmp7 = (global::BS.ProtocolCode) 31011;
+                            code = (global::BS.ProtocolCode) 31011;
                             break;
                         case 31012:
-                            tmp7 = (global::BS.ProtocolCode) 31012;
+                            code = (global::BS.ProtocolCode) 31012;
                             break;
                         case 31013:
-                            tmp7 = (global::BS.ProtocolCode) 31013;
+                            code = (global::BS.ProtocolCode) 31013;
                             break;
                         case 31014:
-                            tmp7 = (global::BS.ProtocolCode) 31014;
+                            code = (global::BS.ProtocolCode) 31014;
                             break;
                         case 31015:
-                            tmp7 = (global::BS.ProtocolCode) 31015;
+                            code = (global::BS.ProtocolCode) 31015;
                             break;
                         case 31016:
-                            tmp7 = (global::BS.ProtocolCode) 31016;
+                            code = (global::BS.ProtocolCode) 31016;
                             break;
                         case 31017:
-                            tmp7 = (global::BS.ProtocolCode) 31017;
+                            code = (global::BS.ProtocolCode) 31017;
                             break;
                         case 31018:
-                            tmp7 = (global::BS.ProtocolCode) 31018;
+                            code = (global::BS.ProtocolCode) 31018;
                             break;
                         case 31019:
-                            tmp7 = (global::BS.ProtocolCode) 31019;
+                            code = (global::BS.ProtocolCode) 31019;
                             break;
                         case 31020:
-                            tmp7 = (global::BS.ProtocolCode) 31020;
+                            code = (global::BS.ProtocolCode) 31020;
                             break;
                         case 31021:
-                            tmp7 = (global::BS.ProtocolCode) 31021;
+                            code = (global::BS.ProtocolCode) 31021;
                             break;
                         case 31022:
-                            tmp7 = (global::BS.ProtocolCode) 31022;
+                            code = (global::BS.ProtocolCode) 31022;
                             break;
                         case 31023:
-                            tmp7 = (global::BS.ProtocolCode) 31023;
+                            code = (global::BS.ProtocolCode) 31023;
                             break;
                         case 31024:
-                            tmp7 = (global::BS.ProtocolCode) 31024;
+                            code = (global::BS.ProtocolCode) 31024;
                             break;
                         case 31025:
-                            tmp7 = (global::BS.ProtocolCode) 31025;
+                            code = (global::BS.ProtocolCode) 31025;
                             break;
                         case 31026:
-                            tmp7 = (global::BS.ProtocolCode) 31026;
+                            code = (global::BS.ProtocolCode) 31026;
                             break;
                         case 31027:
-                            tmp7 = (global::BS.ProtocolCode) 31027;
+                            code = (global::BS.ProtocolCode) 31027;
                             break;
                         case 31028:
-                            tmp7 = (global::BS.ProtocolCode) 31028;
+                            code = (global::BS.ProtocolCode) 31028;
                             break;
                         // 32001 through 32010 are accepted. 32011 through 33000 are rejected.
                         case 32001:
-                            tmp7 = (global::BS.ProtocolCode) 32001;
+                            code = (global::BS.ProtocolCode) 32001;
                             break;
                         case 32002:
-                            tmp7 = (global::BS.ProtocolCode) 32002;
+                            code = (global::BS.ProtocolCode) 32002;
                             break;
                         case 32003:
-                            tmp7 = (global::BS.ProtocolCode) 32003;
+                            code = (global::BS.ProtocolCode) 32003;
                             break;
                         case 32004:
-                            tmp7 = (global::BS.ProtocolCode) 32004;
+                            code = (global::BS.ProtocolCode) 32004;
                             break;
                         case 32005:
-                            tmp7 = (global::BS.ProtocolCode) 32005;
+                            code = (global::BS.ProtocolCode) 32005;
                             break;
                         case 32006:
-                            tmp7 = (global::BS.ProtocolCode) 32006;
+                            code = (global::BS.ProtocolCode) 32006;
                             break;
                         case 32007:
-                            tmp7 = (global::BS.ProtocolCode) 32007;
+                            code = (global::BS.ProtocolCode) 32007;
                             break;
                         case 32008:
-                            tmp7 = (global::BS.ProtocolCode) 32008;
+                            code = (global::BS.ProtocolCode) 32008;
                             break;
                         case 32009:
-                            tmp7 = (global::BS.ProtocolCode) 32009;
+                            code = (global::BS.ProtocolCode) 32009;
                             break;
                         case 32010:
-                            tmp7 = (global::BS.ProtocolCode) 32010;
+                            code = (global::BS.ProtocolCode) 32010;
                             break;
                         // 33001 through 33020 are accepted. 33021 through 34000 are rejected.
                         case 33001:
-                            tmp7 = (global::BS.ProtocolCode) 33001;
+                            code = (global::BS.ProtocolCode) 33001;
                             break;
                         case 33002:
-                            tmp7 = (global::BS.ProtocolCode) 33002;
+                            code = (global::BS.ProtocolCode) 33002;
                             break;
                         case 33003:
-                            tmp7 = (global::BS.ProtocolCode) 33003;
+                            code = (global::BS.ProtocolCode) 33003;
                             break;
                         case 33004:
-                            tmp7 = (global::BS.ProtocolCode) 33004;
+                            code = (global::BS.ProtocolCode) 33004;
                             break;
                         case 33005:
-                            tmp7 = (global::BS.ProtocolCode) 33005;
+                            code = (global::BS.ProtocolCode) 33005;
                             break;
                         case 33006:
-                            tmp7 = (global::BS.ProtocolCode) 33006;
+                            code = (global::BS.ProtocolCode) 33006;
                             break;
                         case 33007:
-                            tmp7 = (global::BS.ProtocolCode) 33007;
+                            code = (global::BS.ProtocolCode) 33007;
                             break;
                         case 33008:
-                            tmp7 = (global::BS.ProtocolCode) 33008;
+                            code = (global::BS.ProtocolCode) 33008;
                             break;
                         case 33009:
-                            tmp7 = (global::BS.ProtocolCode) 33009;
+                            code = (global::BS.ProtocolCode) 33009;
                             break;
                         case 33010:
-                            tmp7 = (global::BS.ProtocolCode) 33010;
+                            code = (global::BS.ProtocolCode) 33010;
                             break;
                         case 33011:
-                            tmp7 = (global::BS.ProtocolCode) 33011;
+                            code = (global::BS.ProtocolCode) 33011;
                             break;
                         case 33012:
-                            tmp7 = (global::BS.ProtocolCode) 33012;
+                            code = (global::BS.ProtocolCode) 33012;
                             break;
                         case 33013:
-                            tmp7 = (global::BS.ProtocolCode) 33013;
+                            code = (global::BS.ProtocolCode) 33013;
                             break;
                         case 33014:
-                            tmp7 = (global::BS.ProtocolCode) 33014;
+                            code = (global::BS.ProtocolCode) 33014;
                             break;
                         case 33015:
-                            tmp7 = (global::BS.ProtocolCode) 33015;
+                            code = (global::BS.ProtocolCode) 33015;
                             break;
                         case 33016:
-                            tmp7 = (global::BS.ProtocolCode) 33016;
+                            code = (global::BS.ProtocolCode) 33016;
                             break;
                         case 33017:
-                            tmp7 = (global::BS.ProtocolCode) 33017;
+                            code = (global::BS.ProtocolCode) 33017;
                             break;
                         case 33018:
-                            tmp7 = (global::BS.ProtocolCode) 33018;
+                            code = (global::BS.ProtocolCode) 33018;
                             break;
                         case 33019:
-                            tmp7 = (global::BS.ProtocolCode) 33019;
+                            code = (global::BS.ProtocolCode) 33019;
                             break;
                         case 33020:
-                            tmp7 = (global::BS.ProtocolCode) 33020;
+                            code = (global::BS.ProtocolCode) 33020;
                             break;
                         // 34001 through 34018 are accepted, and the 34000 block continues below in
                         // three runs.
                         case 34001:
-                            tmp7 = (global::BS.ProtocolCode) 34001;
+                            code = (global::BS.ProtocolCode) 34001;
                             break;
                         case 34002:
-                            tmp7 = (global::BS.ProtocolCode) 34002;
+                            code = (global::BS.ProtocolCode) 34002;
                             break;
                         case 34003:
-                            tmp7 = (global::BS.ProtocolCode) 34003;
+                            code = (global::BS.ProtocolCode) 34003;
                             break;
                         case 34004:
-                            tmp7 = (global::BS.ProtocolCode) 34004;
+                            code = (global::BS.ProtocolCode) 34004;
                             break;
                         case 34005:
-                            tmp7 = (global::BS.ProtocolCode) 34005;
+                            code = (global::BS.ProtocolCode) 34005;
                             break;
                         case 34006:
-                            tmp7 = (global::BS.ProtocolCode) 34006;
+                            code = (global::BS.ProtocolCode) 34006;
                             break;
                         case 34007:
-                            tmp7 = (global::BS.ProtocolCode) 34007;
+                            code = (global::BS.ProtocolCode) 34007;
                             break;
                         case 34008:
-                            tmp7 = (global::BS.ProtocolCode) 34008;
+                            code = (global::BS.ProtocolCode) 34008;
                             break;
                         case 34009:
-                            tmp7 = (global::BS.ProtocolCode) 34009;
+                            code = (global::BS.ProtocolCode) 34009;
                             break;
                         case 34010:
-                            tmp7 = (global::BS.ProtocolCode) 34010;
+                            code = (global::BS.ProtocolCode) 34010;
                             break;
                         case 34011:
-                            tmp7 = (global::BS.ProtocolCode) 34011;
+                            code = (global::BS.ProtocolCode) 34011;
                             break;
                         case 34012:
-                            tmp7 = (global::BS.ProtocolCode) 34012;
+                            code = (global::BS.ProtocolCode) 34012;
                             break;
                         case 34013:
-                            tmp7 = (global::BS.ProtocolCode) 34013;
+                            code = (global::BS.ProtocolCode) 34013;
                             break;
                         case 34014:
-                            tmp7 = (global::BS.ProtocolCode) 34014;
+                            code = (global::BS.ProtocolCode) 34014;
                             break;
                         case 34015:
-                            tmp7 = (global::BS.ProtocolCode) 34015;
+                            code = (global::BS.ProtocolCode) 34015;
                             break;
                         case 34016:
-                            tmp7 = (global::BS.ProtocolCode) 34016;
+                            code = (global::BS.ProtocolCode) 34016;
                             break;
                         case 34017:
-                            tmp7 = (global::BS.ProtocolCode) 34017;
+                            code = (global::BS.ProtocolCode) 34017;
                             break;
                         case 34018:
-                            tmp7 = (global::BS.ProtocolCode) 34018;
+                            code = (global::BS.ProtocolCode) 34018;
                             break;
                         // 34019 and 34020 have no label and are rejected. 34021 through 34024 are
                         // accepted.
                         case 34021:
-                            tmp7 = (global::BS.ProtocolCode) 34021;
+                            code = (global::BS.ProtocolCode) 34021;
                             break;
                         case 34022:
-                            tmp7 = (global::BS.ProtocolCode) 34022;
+                            code = (global::BS.ProtocolCode) 34022;
                             break;
                         case 34023:
-                            tmp7 = (global::BS.ProtocolCode) 34023;
+                            code = (global::BS.ProtocolCode) 34023;
                             break;
                         case 34024:
-                            tmp7 = (global::BS.ProtocolCode) 34024;
+                            code = (global::BS.ProtocolCode) 34024;
                             break;
                         // 34025 and 34026 have no label and are rejected. 34027 through 34045 are
                         // accepted, and 34046 through 34999 are rejected.
                         case 34027:
-                            tmp7 = (global::BS.ProtocolCode) 34027;
+                            code = (global::BS.ProtocolCode) 34027;
                             break;
                         case 34028:
-                            tmp7 = (global::BS.ProtocolCode) 34028;
+                            code = (global::BS.ProtocolCode) 34028;
                             break;
                         case 34029:
-                            tmp7 = (global::BS.ProtocolCode) 34029;
+                            code = (global::BS.ProtocolCode) 34029;
                             break;
                         case 34030:
-                            tmp7 = (global::BS.ProtocolCode) 34030;
+                            code = (global::BS.ProtocolCode) 34030;
                             break;
                         case 34031:
-                            tmp7 = (global::BS.ProtocolCode) 34031;
+                            code = (global::BS.ProtocolCode) 34031;
                             break;
                         case 34032:
-                            tmp7 = (global::BS.ProtocolCode) 34032;
+                            code = (global::BS.ProtocolCode) 34032;
                             break;
                         case 34033:
-                            tmp7 = (global::BS.ProtocolCode) 34033;
+                            code = (global::BS.ProtocolCode) 34033;
                             break;
                         case 34034:
-                            tmp7 = (global::BS.ProtocolCode) 34034;
+                            code = (global::BS.ProtocolCode) 34034;
                             break;
                         case 34035:
-                            tmp7 = (global::BS.ProtocolCode) 34035;
+                            code = (global::BS.ProtocolCode) 34035;
                             break;
                         case 34036:
-                            tmp7 = (global::BS.ProtocolCode) 34036;
+                            code = (global::BS.ProtocolCode) 34036;
                             break;
                         case 34037:
-                            tmp7 = (global::BS.ProtocolCode) 34037;
+                            code = (global::BS.ProtocolCode) 34037;
                             break;
                         case 34038:
-                            tmp7 = (global::BS.ProtocolCode) 34038;
+                            code = (global::BS.ProtocolCode) 34038;
                             break;
                         case 34039:
-                            tmp7 = (global::BS.ProtocolCode) 34039;
+                            code = (global::BS.ProtocolCode) 34039;
                             break;
                         case 34040:
-                            tmp7 = (global::BS.ProtocolCode) 34040;
+                            code = (global::BS.ProtocolCode) 34040;
                             break;
                         case 34041:
-                            tmp7 = (global::BS.ProtocolCode) 34041;
+                            code = (global::BS.ProtocolCode) 34041;
                             break;
                         case 34042:
-                            tmp7 = (global::BS.ProtocolCode) 34042;
+                            code = (global::BS.ProtocolCode) 34042;
                             break;
                         case 34043:
-                            tmp7 = (global::BS.ProtocolCode) 34043;
+                            code = (global::BS.ProtocolCode) 34043;
                             break;
                         case 34044:
-                            tmp7 = (global::BS.ProtocolCode) 34044;
+                            code = (global::BS.ProtocolCode) 34044;
                             break;
                         case 34045:
-                            tmp7 = (global::BS.ProtocolCode) 34045;
+                            code = (global::BS.ProtocolCode) 34045;
                             break;
                         // 35000 through 35007 are accepted. 35008 through 35999 are rejected.
                         case 35000:
-                            tmp7 = (global::BS.ProtocolCode) 35000;
+                            code = (global::BS.ProtocolCode) 35000;
                             break;
                         case 35001:
-                            tmp7 = (global::BS.ProtocolCode) 35001;
+                            code = (global::BS.ProtocolCode) 35001;
                             break;
                         case 35002:
-                            tmp7 = (global::BS.ProtocolCode) 35002;
+                            code = (global::BS.ProtocolCode) 35002;
                             break;
                         case 35003:
-                            tmp7 = (global::BS.ProtocolCode) 35003;
+                            code = (global::BS.ProtocolCode) 35003;
                             break;
                         case 35004:
-                            tmp7 = (global::BS.ProtocolCode) 35004;
+                            code = (global::BS.ProtocolCode) 35004;
                             break;
                         case 35005:
-                            tmp7 = (global::BS.ProtocolCode) 35005;
+                            code = (global::BS.ProtocolCode) 35005;
                             break;
                         case 35006:
-                            tmp7 = (global::BS.ProtocolCode) 35006;
+                            code = (global::BS.ProtocolCode) 35006;
                             break;
                         case 35007:
-                            tmp7 = (global::BS.ProtocolCode) 35007;
+                            code = (global::BS.ProtocolCode) 35007;
                             break;
                         // 36000 through 36009 are accepted. 36010 through 36999 are rejected.
                         case 36000:
-                            tmp7 = (global::BS.ProtocolCode) 36000;
+                            code = (global::BS.ProtocolCode) 36000;
                             break;
                         case 36001:
-                            tmp7 = (global::BS.ProtocolCode) 36001;
+                            code = (global::BS.ProtocolCode) 36001;
                             break;
                         case 36002:
-                            tmp7 = (global::BS.ProtocolCode) 36002;
+                            code = (global::BS.ProtocolCode) 36002;
                             break;
                         case 36003:
-                            tmp7 = (global::BS.ProtocolCode) 36003;
+                            code = (global::BS.ProtocolCode) 36003;
                             break;
                         case 36004:
-                            tmp7 = (global::BS.ProtocolCode) 36004;
+                            code = (global::BS.ProtocolCode) 36004;
                             break;
                         case 36005:
-                            tmp7 = (global::BS.ProtocolCode) 36005;
+                            code = (global::BS.ProtocolCode) 36005;
                             break;
                         case 36006:
-                            tmp7 = (global::BS.ProtocolCode) 36006;
+                            code = (global::BS.ProtocolCode) 36006;
                             break;
                         case 36007:
-                            tmp7 = (global::BS.ProtocolCode) 36007;
+                            code = (global::BS.ProtocolCode) 36007;
                             break;
                         case 36008:
-                            tmp7 = (global::BS.ProtocolCode) 36008;
+                            code = (global::BS.ProtocolCode) 36008;
                             break;
                         case 36009:
-                            tmp7 = (global::BS.ProtocolCode) 36009;
+                            code = (global::BS.ProtocolCode) 36009;
                             break;
                         // 37000 through 37043 are accepted. 37044 through 37099 are rejected.
                         case 37000:
-                            tmp7 = (global::BS.ProtocolCode) 37000;
+                            code = (global::BS.ProtocolCode) 37000;
                             break;
                         case 37001:
-                            tmp7 = (global::BS.ProtocolCode) 37001;
+                            code = (global::BS.ProtocolCode) 37001;
                             break;
                         case 37002:
-                            tmp7 = (global::BS.ProtocolCode) 37002;
+                            code = (global::BS.ProtocolCode) 37002;
                             break;
                         case 37003:
-                            tmp7 = (global::BS.ProtocolCode) 37003;
+                            code = (global::BS.ProtocolCode) 37003;
                             break;
                         case 37004:
-                            tmp7 = (global::BS.ProtocolCode) 37004;
+                            code = (global::BS.ProtocolCode) 37004;
                             break;
                         case 37005:
-                            tmp7 = (global::BS.ProtocolCode) 37005;
+                            code = (global::BS.ProtocolCode) 37005;
                             break;
                         case 37006:
-                            tmp7 = (global::BS.ProtocolCode) 37006;
+                            code = (global::BS.ProtocolCode) 37006;
                             break;
                         case 37007:
-                            tmp7 = (global::BS.ProtocolCode) 37007;
+                            code = (global::BS.ProtocolCode) 37007;
                             break;
                         case 37008:
-                            tmp7 = (global::BS.ProtocolCode) 37008;
+                            code = (global::BS.ProtocolCode) 37008;
                             break;
                         case 37009:
-                            tmp7 = (global::BS.ProtocolCode) 37009;
+                            code = (global::BS.ProtocolCode) 37009;
                             break;
                         case 37010:
-                            tmp7 = (global::BS.ProtocolCode) 37010;
+                            code = (global::BS.ProtocolCode) 37010;
                             break;
                         case 37011:
-                            tmp7 = (global::BS.ProtocolCode) 37011;
+                            code = (global::BS.ProtocolCode) 37011;
                             break;
                         case 37012:
-                            tmp7 = (global::BS.ProtocolCode) 37012;
+                            code = (global::BS.ProtocolCode) 37012;
                             break;
                         case 37013:
-                            tmp7 = (global::BS.ProtocolCode) 37013;
+                            code = (global::BS.ProtocolCode) 37013;
                             break;
                         case 37014:
-                            tmp7 = (global::BS.ProtocolCode) 37014;
+                            code = (global::BS.ProtocolCode) 37014;
                             break;
                         case 37015:
-                            tmp7 = (global::BS.ProtocolCode) 37015;
+                            code = (global::BS.ProtocolCode) 37015;
                             break;
                         case 37016:
-                            tmp7 = (global::BS.ProtocolCode) 37016;
+                            code = (global::BS.ProtocolCode) 37016;
                             break;
                         case 37017:
-                            tmp7 = (global::BS.ProtocolCode) 37017;
+                            code = (global::BS.ProtocolCode) 37017;
                             break;
                         case 37018:
-                            tmp7 = (global::BS.ProtocolCode) 37018;
+                            code = (global::BS.ProtocolCode) 37018;
                             break;
                         case 37019:
-                            tmp7 = (global::BS.ProtocolCode) 37019;
+                            code = (global::BS.ProtocolCode) 37019;
                             break;
                         case 37020:
-                            tmp7 = (global::BS.ProtocolCode) 37020;
+                            code = (global::BS.ProtocolCode) 37020;
                             break;
                         case 37021:
-                            tmp7 = (global::BS.ProtocolCode) 37021;
+                            code = (global::BS.ProtocolCode) 37021;
                             break;
                         case 37022:
-                            tmp7 = (global::BS.ProtocolCode) 37022;
+                            code = (global::BS.ProtocolCode) 37022;
                             break;
                         case 37023:
-                            tmp7 = (global::BS.ProtocolCode) 37023;
+                            code = (global::BS.ProtocolCode) 37023;
                             break;
                         case 37024:
-                            tmp7 = (global::BS.ProtocolCode) 37024;
+                            code = (global::BS.ProtocolCode) 37024;
                             break;
                         case 37025:
-                            tmp7 = (global::BS.ProtocolCode) 37025;
+                            code = (global::BS.ProtocolCode) 37025;
                             break;
                         case 37026:
-                            tmp7 = (global::BS.ProtocolCode) 37026;
+                            code = (global::BS.ProtocolCode) 37026;
                             break;
                         case 37027:
-                            tmp7 = (global::BS.ProtocolCode) 37027;
+                            code = (global::BS.ProtocolCode) 37027;
                             break;
                         case 37028:
-                            tmp7 = (global::BS.ProtocolCode) 37028;
+                            code = (global::BS.ProtocolCode) 37028;
                             break;
                         case 37029:
-                            tmp7 = (global::BS.ProtocolCode) 37029;
+                            code = (global::BS.ProtocolCode) 37029;
                             break;
                         case 37030:
-                            tmp7 = (global::BS.ProtocolCode) 37030;
+                            code = (global::BS.ProtocolCode) 37030;
                             break;
                         case 37031:
-                            tmp7 = (global::BS.ProtocolCode) 37031;
+                            code = (global::BS.ProtocolCode) 37031;
                             break;
                         case 37032:
-                            tmp7 = (global::BS.ProtocolCode) 37032;
+                            code = (global::BS.ProtocolCode) 37032;
                             break;
                         case 37033:
-                            tmp7 = (global::BS.ProtocolCode) 37033;
+                            code = (global::BS.ProtocolCode) 37033;
                             break;
                         case 37034:
-                            tmp7 = (global::BS.ProtocolCode) 37034;
+                            code = (global::BS.ProtocolCode) 37034;
                             break;
                         case 37035:
-                            tmp7 = (global::BS.ProtocolCode) 37035;
+                            code = (global::BS.ProtocolCode) 37035;
                             break;
                         case 37036:
-                            tmp7 = (global::BS.ProtocolCode) 37036;
+                            code = (global::BS.ProtocolCode) 37036;
                             break;
                         case 37037:
-                            tmp7 = (global::BS.ProtocolCode) 37037;
+                            code = (global::BS.ProtocolCode) 37037;
                             break;
                         case 37038:
-                            tmp7 = (global::BS.ProtocolCode) 37038;
+                            code = (global::BS.ProtocolCode) 37038;
                             break;
                         case 37039:
-                            tmp7 = (global::BS.ProtocolCode) 37039;
+                            code = (global::BS.ProtocolCode) 37039;
                             break;
                         case 37040:
-                            tmp7 = (global::BS.ProtocolCode) 37040;
+                            code = (global::BS.ProtocolCode) 37040;
                             break;
                         case 37041:
-                            tmp7 = (global::BS.ProtocolCode) 37041;
+                            code = (global::BS.ProtocolCode) 37041;
                             break;
                         case 37042:
-                            tmp7 = (global::BS.ProtocolCode) 37042;
+                            code = (global::BS.ProtocolCode) 37042;
                             break;
                         case 37043:
-                            tmp7 = (global::BS.ProtocolCode) 37043;
+                            code = (global::BS.ProtocolCode) 37043;
                             break;
                         // Only 37100 and 37101 are accepted here. 37102 through 37999 are
                         // rejected.
                         case 37100:
-                            tmp7 = (global::BS.ProtocolCode) 37100;
+                            code = (global::BS.ProtocolCode) 37100;
                             break;
                         case 37101:
-                            tmp7 = (global::BS.ProtocolCode) 37101;
+                            code = (global::BS.ProtocolCode) 37101;
                             break;
                         // 38000 through 38013, and 38100 through 38107, are accepted. 38014
                         // through 38099, and 38108 through 38999, are rejected.
                         case 38000:
-                            tmp7 = (global::BS.ProtocolCode) 38000;
+                            code = (global::BS.ProtocolCode) 38000;
                             break;
                         case 38001:
-                            tmp7 = (global::BS.ProtocolCode) 38001;
+                            code = (global::BS.ProtocolCode) 38001;
                             break;
                         case 38002:
-                            tmp7 = (global::BS.ProtocolCode) 38002;
+                            code = (global::BS.ProtocolCode) 38002;
                             break;
                         case 38003:
-                            tmp7 = (global::BS.ProtocolCode) 38003;
+                            code = (global::BS.ProtocolCode) 38003;
                             break;
                         case 38004:
-                            tmp7 = (global::BS.ProtocolCode) 38004;
+                            code = (global::BS.ProtocolCode) 38004;
                             break;
                         case 38005:
-                            tmp7 = (global::BS.ProtocolCode) 38005;
+                            code = (global::BS.ProtocolCode) 38005;
                             break;
                         case 38006:
-                            tmp7 = (global::BS.ProtocolCode) 38006;
+                            code = (global::BS.ProtocolCode) 38006;
                             break;
                         case 38007:
-                            tmp7 = (global::BS.ProtocolCode) 38007;
+                            code = (global::BS.ProtocolCode) 38007;
                             break;
                         case 38008:
-                            tmp7 = (global::BS.ProtocolCode) 38008;
+                            code = (global::BS.ProtocolCode) 38008;
                             break;
                         case 38009:
-                            tmp7 = (global::BS.ProtocolCode) 38009;
+                            code = (global::BS.ProtocolCode) 38009;
                             break;
                         case 38010:
-                            tmp7 = (global::BS.ProtocolCode) 38010;
+                            code = (global::BS.ProtocolCode) 38010;
                             break;
                         case 38011:
-                            tmp7 = (global::BS.ProtocolCode) 38011;
+                            code = (global::BS.ProtocolCode) 38011;
                             break;
                         case 38012:
-                            tmp7 = (global::BS.ProtocolCode) 38012;
+                            code = (global::BS.ProtocolCode) 38012;
                             break;
                         case 38013:
-                            tmp7 = (global::BS.ProtocolCode) 38013;
+                            code = (global::BS.ProtocolCode) 38013;
                             break;
                         case 38100:
-                            tmp7 = (global::BS.ProtocolCode) 38100;
+                            code = (global::BS.ProtocolCode) 38100;
                             break;
                         case 38101:
-                            tmp7 = (global::BS.ProtocolCode) 38101;
+                            code = (global::BS.ProtocolCode) 38101;
                             break;
                         case 38102:
-                            tmp7 = (global::BS.ProtocolCode) 38102;
+                            code = (global::BS.ProtocolCode) 38102;
                             break;
                         case 38103:
-                            tmp7 = (global::BS.ProtocolCode) 38103;
+                            code = (global::BS.ProtocolCode) 38103;
                             break;
                         case 38104:
-                            tmp7 = (global::BS.ProtocolCode) 38104;
+                            code = (global::BS.ProtocolCode) 38104;
                             break;
                         case 38105:
-                            tmp7 = (global::BS.ProtocolCode) 38105;
+                            code = (global::BS.ProtocolCode) 38105;
                             break;
                         case 38106:
-                            tmp7 = (global::BS.ProtocolCode) 38106;
+                            code = (global::BS.ProtocolCode) 38106;
                             break;
                         case 38107:
-                            tmp7 = (global::BS.ProtocolCode) 38107;
+                            code = (global::BS.ProtocolCode) 38107;
                             break;
                         // The 39000 block runs 39000 through 39011, 39100 through 39107, 39200
                         // through 39203, 39300 through 39307 and 39400 through 39405. Every number
                         // between those runs, and 39406 through 40000, is rejected.
                         case 39000:
-                            tmp7 = (global::BS.ProtocolCode) 39000;
+                            code = (global::BS.ProtocolCode) 39000;
                             break;
                         case 39001:
-                            tmp7 = (global::BS.ProtocolCode) 39001;
+                            code = (global::BS.ProtocolCode) 39001;
                             break;
                         case 39002:
-                            tmp7 = (global::BS.ProtocolCode) 39002;
+                            code = (global::BS.ProtocolCode) 39002;
                             break;
                         case 39003:
-                            tmp7 = (global::BS.ProtocolCode) 39003;
+                            code = (global::BS.ProtocolCode) 39003;
                             break;
                         case 39004:
-                            tmp7 = (global::BS.ProtocolCode) 39004;
+                            code = (global::BS.ProtocolCode) 39004;
                             break;
                         case 39005:
-                            tmp7 = (global::BS.ProtocolCode) 39005;
+                            code = (global::BS.ProtocolCode) 39005;
                             break;
                         case 39006:
-                            tmp7 = (global::BS.ProtocolCode) 39006;
+                            code = (global::BS.ProtocolCode) 39006;
                             break;
                         case 39007:
-                            tmp7 = (global::BS.ProtocolCode) 39007;
+                            code = (global::BS.ProtocolCode) 39007;
                             break;
                         case 39008:
-                            tmp7 = (global::BS.ProtocolCode) 39008;
+                            code = (global::BS.ProtocolCode) 39008;
                             break;
                         case 39009:
-                            tmp7 = (global::BS.ProtocolCode) 39009;
+                            code = (global::BS.ProtocolCode) 39009;
                             break;
                         case 39010:
-                            tmp7 = (global::BS.ProtocolCode) 39010;
+                            code = (global::BS.ProtocolCode) 39010;
                             break;
                         case 39011:
-                            tmp7 = (global::BS.ProtocolCode) 39011;
+                            code = (global::BS.ProtocolCode) 39011;
                             break;
                         case 39100:
-                            tmp7 = (global::BS.ProtocolCode) 39100;
+                            code = (global::BS.ProtocolCode) 39100;
                             break;
                         case 39101:
-                            tmp7 = (global::BS.ProtocolCode) 39101;
+                            code = (global::BS.ProtocolCode) 39101;
                             break;
                         case 39102:
-                            tmp7 = (global::BS.ProtocolCode) 39102;
+                            code = (global::BS.ProtocolCode) 39102;
                             break;
                         case 39103:
-                            tmp7 = (global::BS.ProtocolCode) 39103;
+                            code = (global::BS.ProtocolCode) 39103;
                             break;
                         case 39104:
-                            tmp7 = (global::BS.ProtocolCode) 39104;
+                            code = (global::BS.ProtocolCode) 39104;
                             break;
                         case 39105:
-                            tmp7 = (global::BS.ProtocolCode) 39105;
+                            code = (global::BS.ProtocolCode) 39105;
                             break;
                         case 39106:
-                            tmp7 = (global::BS.ProtocolCode) 39106;
+                            code = (global::BS.ProtocolCode) 39106;
                             break;
                         case 39107:
-                            tmp7 = (global::BS.ProtocolCode) 39107;
+                            code = (global::BS.ProtocolCode) 39107;
                             break;
                         case 39200:
-                            tmp7 = (global::BS.ProtocolCode) 39200;
+                            code = (global::BS.ProtocolCode) 39200;
                             break;
                         case 39201:
-                            tmp7 = (global::BS.ProtocolCode) 39201;
+                            code = (global::BS.ProtocolCode) 39201;
                             break;
                         case 39202:
-                            tmp7 = (global::BS.ProtocolCode) 39202;
+                            code = (global::BS.ProtocolCode) 39202;
                             break;
                         case 39203:
-                            tmp7 = (global::BS.ProtocolCode) 39203;
+                            code = (global::BS.ProtocolCode) 39203;
                             break;
                         case 39300:
-                            tmp7 = (global::BS.ProtocolCode) 39300;
+                            code = (global::BS.ProtocolCode) 39300;
                             break;
                         case 39301:
-                            tmp7 = (global::BS.ProtocolCode) 39301;
+                            code = (global::BS.ProtocolCode) 39301;
                             break;
                         case 39302:
-                            tmp7 = (global::BS.ProtocolCode) 39302;
+                            code = (global::BS.ProtocolCode) 39302;
                             break;
                         case 39303:
-                            tmp7 = (global::BS.ProtocolCode) 39303;
+                            code = (global::BS.ProtocolCode) 39303;
                             break;
                         case 39304:
-                            tmp7 = (global::BS.ProtocolCode) 39304;
+                            code = (global::BS.ProtocolCode) 39304;
                             break;
                         case 39305:
-                            tmp7 = (global::BS.ProtocolCode) 39305;
+                            code = (global::BS.ProtocolCode) 39305;
                             break;
                         case 39306:
-                            tmp7 = (global::BS.ProtocolCode) 39306;
+                            code = (global::BS.ProtocolCode) 39306;
                             break;
                         case 39307:
-                            tmp7 = (global::BS.ProtocolCode) 39307;
+                            code = (global::BS.ProtocolCode) 39307;
                             break;
                         case 39400:
-                            tmp7 = (global::BS.ProtocolCode) 39400;
+                            code = (global::BS.ProtocolCode) 39400;
                             break;
                         case 39401:
-                            tmp7 = (global::BS.ProtocolCode) 39401;
+                            code = (global::BS.ProtocolCode) 39401;
                             break;
                         case 39402:
-                            tmp7 = (global::BS.ProtocolCode) 39402;
+                            code = (global::BS.ProtocolCode) 39402;
                             break;
                         case 39403:
-                            tmp7 = (global::BS.ProtocolCode) 39403;
+                            code = (global::BS.ProtocolCode) 39403;
                             break;
                         case 39404:
-                            tmp7 = (global::BS.ProtocolCode) 39404;
+                            code = (global::BS.ProtocolCode) 39404;
                             break;
                         case 39405:
-                            tmp7 = (global::BS.ProtocolCode) 39405;
+                            code = (global::BS.ProtocolCode) 39405;
                             break;
                         // 40001 stands alone. 40002 through 40099 are rejected. The runs that
                         // follow are 40100 through 40105, 40200 and 40201, 40300 and 40301, and
                         // 40400 through 40403. The numbers between them are rejected.
                         case 40001:
-                            tmp7 = (global::BS.ProtocolCode) 40001;
+                            code = (global::BS.ProtocolCode) 40001;
                             break;
                         case 40100:
-                            tmp7 = (global::BS.ProtocolCode) 40100;
+                            code = (global::BS.ProtocolCode) 40100;
                             break;
                         case 40101:
-                            tmp7 = (global::BS.ProtocolCode) 40101;
+                            code = (global::BS.ProtocolCode) 40101;
                             break;
                         case 40102:
-                            tmp7 = (global::BS.ProtocolCode) 40102;
+                            code = (global::BS.ProtocolCode) 40102;
                             break;
                         case 40103:
-                            tmp7 = (global::BS.ProtocolCode) 40103;
+                            code = (global::BS.ProtocolCode) 40103;
                             break;
                         case 40104:
-                            tmp7 = (global::BS.ProtocolCode) 40104;
+                            code = (global::BS.ProtocolCode) 40104;
                             break;
                         case 40105:
-                            tmp7 = (global::BS.ProtocolCode) 40105;
+                            code = (global::BS.ProtocolCode) 40105;
                             break;
                         case 40200:
-                            tmp7 = (global::BS.ProtocolCode) 40200;
+                            code = (global::BS.ProtocolCode) 40200;
                             break;
                         case 40201:
-                            tmp7 = (global::BS.ProtocolCode) 40201;
+                            code = (global::BS.ProtocolCode) 40201;
                             break;
                         case 40300:
-                            tmp7 = (global::BS.ProtocolCode) 40300;
+                            code = (global::BS.ProtocolCode) 40300;
                             break;
                         case 40301:
-                            tmp7 = (global::BS.ProtocolCode) 40301;
+                            code = (global::BS.ProtocolCode) 40301;
                             break;
                         case 40400:
-                            tmp7 = (global::BS.ProtocolCode) 40400;
+                            code = (global::BS.ProtocolCode) 40400;
                             break;
                         case 40401:
-                            tmp7 = (global::BS.ProtocolCode) 40401;
+                            code = (global::BS.ProtocolCode) 40401;
                             break;
                         case 40402:
-                            tmp7 = (global::BS.ProtocolCode) 40402;
+                            code = (global::BS.ProtocolCode) 40402;
                             break;
                         case 40403:
-                            tmp7 = (global::BS.ProtocolCode) 40403;
+                            code = (global::BS.ProtocolCode) 40403;
                             break;
                         case 40500:
-                            tmp7 = (global::BS.ProtocolCode) 40500;
+                            code = (global::BS.ProtocolCode) 40500;
                             break;
                         case 40501:
-                            tmp7 = (global::BS.ProtocolCode) 40501;
+                            code = (global::BS.ProtocolCode) 40501;
                             break;
                         case 40502:
-                            tmp7 = (global::BS.ProtocolCode) 40502;
+                            code = (global::BS.ProtocolCode) 40502;
                             break;
                         case 40503:
-                            tmp7 = (global::BS.ProtocolCode) 40503;
+                            code = (global::BS.ProtocolCode) 40503;
                             break;
                         case 40504:
-                            tmp7 = (global::BS.ProtocolCode) 40504;
+                            code = (global::BS.ProtocolCode) 40504;
                             break;
                         case 40505:
-                            tmp7 = (global::BS.ProtocolCode) 40505;
+                            code = (global::BS.ProtocolCode) 40505;
                             break;
                         // 40510 and 40511 are listed before 40506 through 40509. Taken together,
                         // 40500 through 40511 are all accepted, and 40512 through 40609 are
                         // rejected.
                         case 40510:
-                            tmp7 = (global::BS.ProtocolCode) 40510;
+                            code = (global::BS.ProtocolCode) 40510;
                             break;
                         case 40511:
-                            tmp7 = (global::BS.ProtocolCode) 40511;
+                            code = (global::BS.ProtocolCode) 40511;
                             break;
                         case 40506:
-                            tmp7 = (global::BS.ProtocolCode) 40506;
+                            code = (global::BS.ProtocolCode) 40506;
                             break;
                         case 40507:
-                            tmp7 = (global::BS.ProtocolCode) 40507;
+                            code = (global::BS.ProtocolCode) 40507;
                             break;
                         case 40508:
-                            tmp7 = (global::BS.ProtocolCode) 40508;
+                            code = (global::BS.ProtocolCode) 40508;
                             break;
                         case 40509:
-                            tmp7 = (global::BS.ProtocolCode) 40509;
+                            code = (global::BS.ProtocolCode) 40509;
                             break;
                         // 40610 through 40617 are accepted. The pairs after it, 40700 and 40701,
                         // 40800 and 40801, 40900 and 40901, and 41000 and 41001, are accepted.
                         // Everything between them, and 41002 through 42000, is rejected.
                         case 40610:
-                            tmp7 = (global::BS.ProtocolCode) 40610;
+                            code = (global::BS.ProtocolCode) 40610;
                             break;
                         case 40611:
-                            tmp7 = (global::BS.ProtocolCode) 40611;
+                            code = (global::BS.ProtocolCode) 40611;
                             break;
                         case 40612:
-                            tmp7 = (global::BS.ProtocolCode) 40612;
+                            code = (global::BS.ProtocolCode) 40612;
                             break;
                         case 40613:
-                            tmp7 = (global::BS.ProtocolCode) 40613;
+                            code = (global::BS.ProtocolCode) 40613;
                             break;
                         case 40614:
-                            tmp7 = (global::BS.ProtocolCode) 40614;
+                            code = (global::BS.ProtocolCode) 40614;
                             break;
                         case 40615:
-                            tmp7 = (global::BS.ProtocolCode) 40615;
+                            code = (global::BS.ProtocolCode) 40615;
                             break;
                         case 40616:
-                            tmp7 = (global::BS.ProtocolCode) 40616;
+                            code = (global::BS.ProtocolCode) 40616;
                             break;
                         case 40617:
-                            tmp7 = (global::BS.ProtocolCode) 40617;
+                            code = (global::BS.ProtocolCode) 40617;
                             break;
                         case 40700:
-                            tmp7 = (global::BS.ProtocolCode) 40700;
+                            code = (global::BS.ProtocolCode) 40700;
                             break;
                         case 40701:
-                            tmp7 = (global::BS.ProtocolCode) 40701;
+                            code = (global::BS.ProtocolCode) 40701;
                             break;
                         case 40800:
-                            tmp7 = (global::BS.ProtocolCode) 40800;
+                            code = (global::BS.ProtocolCode) 40800;
                             break;
                         case 40801:
-                            tmp7 = (global::BS.ProtocolCode) 40801;
+                            code = (global::BS.ProtocolCode) 40801;
                             break;
                         case 40900:
-                            tmp7 = (global::BS.ProtocolCode) 40900;
+                            code = (global::BS.ProtocolCode) 40900;
                             break;
                         case 40901:
-                            tmp7 = (global::BS.ProtocolCode) 40901;
+                            code = (global::BS.ProtocolCode) 40901;
                             break;
                         case 41000:
-                            tmp7 = (global::BS.ProtocolCode) 41000;
+                            code = (global::BS.ProtocolCode) 41000;
                             break;
                         case 41001:
-                            tmp7 = (global::BS.ProtocolCode) 41001;
+                            code = (global::BS.ProtocolCode) 41001;
                             break;
                         case 42001:
-                            tmp7 = (global::BS.ProtocolCode) 42001;
+                            code = (global::BS.ProtocolCode) 42001;
                             break;
                         case 42002:
-                            tmp7 = (global::BS.ProtocolCode) 42002;
+                            code = (global::BS.ProtocolCode) 42002;
                             break;
                         case 42003:
-                            tmp7 = (global::BS.ProtocolCode) 42003;
+                            code = (global::BS.ProtocolCode) 42003;
                             break;
                         case 42004:
-                            tmp7 = (global::BS.ProtocolCode) 42004;
+                            code = (global::BS.ProtocolCode) 42004;
                             break;
                         case 42005:
-                            tmp7 = (global::BS.ProtocolCode) 42005;
+                            code = (global::BS.ProtocolCode) 42005;
                             break;
                         case 42006:
-                            tmp7 = (global::BS.ProtocolCode) 42006;
+                            code = (global::BS.ProtocolCode) 42006;
                             break;
                         case 42007:
-                            tmp7 = (global::BS.ProtocolCode) 42007;
+                            code = (global::BS.ProtocolCode) 42007;
                             break;
                         case 42008:
-                            tmp7 = (global::BS.ProtocolCode) 42008;
+                            code = (global::BS.ProtocolCode) 42008;
                             break;
                         // 42009 through 42012 have no label and are rejected. 42013 through 42021
                         // are accepted, and 42022 through 50000 are rejected.
                         case 42013:
-                            tmp7 = (global::BS.ProtocolCode) 42013;
+                            code = (global::BS.ProtocolCode) 42013;
                             break;
                         case 42014:
-                            tmp7 = (global::BS.ProtocolCode) 42014;
+                            code = (global::BS.ProtocolCode) 42014;
                             break;
                         case 42015:
-                            tmp7 = (global::BS.ProtocolCode) 42015;
+                            code = (global::BS.ProtocolCode) 42015;
                             break;
                         case 42016:
-                            tmp7 = (global::BS.ProtocolCode) 42016;
+                            code = (global::BS.ProtocolCode) 42016;
                             break;
                         case 42017:
-                            tmp7 = (global::BS.ProtocolCode) 42017;
+                            code = (global::BS.ProtocolCode) 42017;
                             break;
                         case 42018:
-                            tmp7 = (global::BS.ProtocolCode) 42018;
+                            code = (global::BS.ProtocolCode) 42018;
                             break;
                         case 42019:
-                            tmp7 = (global::BS.ProtocolCode) 42019;
+                            code = (global::BS.ProtocolCode) 42019;
                             break;
                         case 42020:
-                            tmp7 = (global::BS.ProtocolCode) 42020;
+                            code = (global::BS.ProtocolCode) 42020;
                             break;
                         case 42021:
-                            tmp7 = (global::BS.ProtocolCode) 42021;
+                            code = (global::BS.ProtocolCode) 42021;
                             break;
                         // 50001 through 50015 are the highest accepted codes. Any number above
                         // 50015 reaches the default branch.
                         case 50001:
-                            tmp7 = (global::BS.ProtocolCode) 50001;
+                            code = (global::BS.ProtocolCode) 50001;
                             break;
                         case 50002:
-                            tmp7 = (global::BS.ProtocolCode) 50002;
+                            code = (global::BS.ProtocolCode) 50002;
                             break;
                         case 50003:
-                            tmp7 = (global::BS.ProtocolCode) 50003;
+                            code = (global::BS.ProtocolCode) 50003;
                             break;
                         case 50004:
-                            tmp7 = (global::BS.ProtocolCode) 50004;
+                            code = (global::BS.ProtocolCode) 50004;
                             break;
                         case 50005:
-                            tmp7 = (global::BS.ProtocolCode) 50005;
+                            code = (global::BS.ProtocolCode) 50005;
                             break;
                         case 50006:
-                            tmp7 = (global::BS.ProtocolCode) 50006;
+                            code = (global::BS.ProtocolCode) 50006;
                             break;
                         case 50007:
-                            tmp7 = (global::BS.ProtocolCode) 50007;
+                            code = (global::BS.ProtocolCode) 50007;
                             break;
                         case 50008:
-                            tmp7 = (global::BS.ProtocolCode) 50008;
+                            code = (global::BS.ProtocolCode) 50008;
                             break;
                         case 50009:
-                            tmp7 = (global::BS.ProtocolCode) 50009;
+                            code = (global::BS.ProtocolCode) 50009;
                             break;
                         case 50010:
-                            tmp7 = (global::BS.ProtocolCode) 50010;
+                            code = (global::BS.ProtocolCode) 50010;
                             break;
                         case 50011:
-                            tmp7 = (global::BS.ProtocolCode) 50011;
+                            code = (global::BS.ProtocolCode) 50011;
                             break;
                         case 50012:
-                            tmp7 = (global::BS.ProtocolCode) 50012;
+                            code = (global::BS.ProtocolCode) 50012;
                             break;
                         case 50013:
-                            tmp7 = (global::BS.ProtocolCode) 50013;
+                            code = (global::BS.ProtocolCode) 50013;
                             break;
                         case 50014:
-                            tmp7 = (global::BS.ProtocolCode) 50014;
+                            code = (global::BS.ProtocolCode) 50014;
                             break;
                         case 50015:
-                            tmp7 = (global::BS.ProtocolCode) 50015;
+                            code = (global::BS.ProtocolCode) 50015;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::BS.ProtocolCode), enumValue);
@@ -1864,7 +1864,7 @@ using BS;
                     // with code 2. A message with no field 1 never reaches this line. In that case
                     // code keeps whatever the constructor, or a caller-supplied instance, already
                     // held.
-                    value.code = tmp7;
+                    value.code = code;
                     break;
         }
       }

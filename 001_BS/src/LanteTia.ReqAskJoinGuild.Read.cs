@@ -94,563 +94,563 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 					// value obj already had.
 					case 0:
 						{
-							ProtocolCode tmp; 
-							// Each case declares its own block-scoped tmp. tmp is set to default
+							ProtocolCode code; 
+							// Each case declares its own block-scoped code. code is set to default
 							// and then overwritten with the member for this wire number, so only
 							// that member reaches obj.code. The same pattern repeats in every
 							// named case below.
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeNull;
-							obj.code = tmp;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeNull;
+							obj.code = code;
 						}
 						break;
 					// Only 0 through 3 are accepted at the low end. Wire values 4 through 9 have
 					// no case and throw.
 					case 1:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeHBRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeHBRequest;
+							obj.code = code;
 						}
 						break;
 					case 2:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeHBNotifyS;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeHBNotifyS;
+							obj.code = code;
 						}
 						break;
 					case 3:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeHBResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeHBResponse;
+							obj.code = code;
 						}
 						break;
 					// 10 through 21 form one contiguous run. 22 through 10000 have no case and
 					// throw.
 					case 10:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLoginRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLoginRequest;
+							obj.code = code;
 						}
 						break;
 					case 11:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLoginResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLoginResponse;
+							obj.code = code;
 						}
 						break;
 					case 12:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeJoinChannelRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeJoinChannelRequest;
+							obj.code = code;
 						}
 						break;
 					case 13:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeJoinChannelResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeJoinChannelResponse;
+							obj.code = code;
 						}
 						break;
 					case 14:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeAddFriendRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeAddFriendRequest;
+							obj.code = code;
 						}
 						break;
 					case 15:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeAddFriendResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeAddFriendResponse;
+							obj.code = code;
 						}
 						break;
 					case 16:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeAddFriendNotify;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeAddFriendNotify;
+							obj.code = code;
 						}
 						break;
 					case 17:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeAddGuildRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeAddGuildRequest;
+							obj.code = code;
 						}
 						break;
 					case 18:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeAddGuildResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeAddGuildResponse;
+							obj.code = code;
 						}
 						break;
 					case 19:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeAddGuildNotify;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeAddGuildNotify;
+							obj.code = code;
 						}
 						break;
 					case 20:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeChatMessageRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeChatMessageRequest;
+							obj.code = code;
 						}
 						break;
 					case 21:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeChatMessageNotify;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeChatMessageNotify;
+							obj.code = code;
 						}
 						break;
 					// 10101 through 10112 are accepted, and 10113 through 20000 throw. This group
 					// sits in the source ahead of the 10001 run.
 					case 10101:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeNetSyncEntityDataUpdate;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeNetSyncEntityDataUpdate;
+							obj.code = code;
 						}
 						break;
 					case 10102:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeNetSyncEntityDataFullUpdate;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeNetSyncEntityDataFullUpdate;
+							obj.code = code;
 						}
 						break;
 					case 10103:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeNetSyncEntityDestroyUpdate;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeNetSyncEntityDestroyUpdate;
+							obj.code = code;
 						}
 						break;
 					case 10104:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeNetSyncRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeNetSyncRequest;
+							obj.code = code;
 						}
 						break;
 					case 10105:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeNetSyncComplete;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeNetSyncComplete;
+							obj.code = code;
 						}
 						break;
 					case 10106:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeNetNewEntityUserCommand;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeNetNewEntityUserCommand;
+							obj.code = code;
 						}
 						break;
 					case 10107:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGameSyncResourceId;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGameSyncResourceId;
+							obj.code = code;
 						}
 						break;
 					case 10108:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeNetSyncEntityComponentDataUpdate;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeNetSyncEntityComponentDataUpdate;
+							obj.code = code;
 						}
 						break;
 					case 10109:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeNetSyncEntityComponentDestroyUpdate;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeNetSyncEntityComponentDestroyUpdate;
+							obj.code = code;
 						}
 						break;
 					case 10110:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeNetSyncEntityCreateComponentUpdate;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeNetSyncEntityCreateComponentUpdate;
+							obj.code = code;
 						}
 						break;
 					case 10111:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGameSyncEntityValueUpdate;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGameSyncEntityValueUpdate;
+							obj.code = code;
 						}
 						break;
 					case 10112:
 						{
-							ProtocolCode tmp;
+							ProtocolCode code;
 							// Members whose names contain Max are mapped from their own numbers
 							// and accepted like any other code. Nothing here treats them
 							// specially. This applies to 10112, 20526, 20610, 20738, 20815, 32010,
 							// 33020, 35007, 36009, 41001 and 42021.
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMaxGameSyncCode;
-							obj.code = tmp;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMaxGameSyncCode;
+							obj.code = code;
 						}
 						break;
 					// 10001 through 10050 are contiguous, and 10051 through 10100 throw.
 					case 10001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeBattleLogUploadRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeBattleLogUploadRequest;
+							obj.code = code;
 						}
 						break;
 					case 10002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeBattleLogUploadResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeBattleLogUploadResponse;
+							obj.code = code;
 						}
 						break;
 					case 10003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeBattleDescRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeBattleDescRequest;
+							obj.code = code;
 						}
 						break;
 					case 10004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeBattleDescResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeBattleDescResponse;
+							obj.code = code;
 						}
 						break;
 					case 10005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeBattleListRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeBattleListRequest;
+							obj.code = code;
 						}
 						break;
 					case 10006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeBattleListResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeBattleListResponse;
+							obj.code = code;
 						}
 						break;
 					case 10007:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSpawnManagerUp;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSpawnManagerUp;
+							obj.code = code;
 						}
 						break;
 					case 10008:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSpawnerDataUpdate;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSpawnerDataUpdate;
+							obj.code = code;
 						}
 						break;
 					case 10009:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSpawnerRecycle;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSpawnerRecycle;
+							obj.code = code;
 						}
 						break;
 					case 10010:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSpawnerWaveBegin;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSpawnerWaveBegin;
+							obj.code = code;
 						}
 						break;
 					case 10011:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSpawnerWaveEnd;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSpawnerWaveEnd;
+							obj.code = code;
 						}
 						break;
 					case 10012:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSpawnDataReady;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSpawnDataReady;
+							obj.code = code;
 						}
 						break;
 					case 10013:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSpawnDataComplete;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSpawnDataComplete;
+							obj.code = code;
 						}
 						break;
 					case 10014:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventAvatarRespawn;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventAvatarRespawn;
+							obj.code = code;
 						}
 						break;
 					case 10015:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnSpawn;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnSpawn;
+							obj.code = code;
 						}
 						break;
 					case 10016:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnFlipX;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnFlipX;
+							obj.code = code;
 						}
 						break;
 					case 10017:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnDead;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnDead;
+							obj.code = code;
 						}
 						break;
 					case 10018:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnStateChanged;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnStateChanged;
+							obj.code = code;
 						}
 						break;
 					case 10019:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventNetAvatarRespawn;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventNetAvatarRespawn;
+							obj.code = code;
 						}
 						break;
 					case 10020:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnPositionChanged;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnPositionChanged;
+							obj.code = code;
 						}
 						break;
 					case 10021:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSpawnDataSkip;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSpawnDataSkip;
+							obj.code = code;
 						}
 						break;
 					case 10022:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSpawnerWaveChange;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSpawnerWaveChange;
+							obj.code = code;
 						}
 						break;
 					case 10023:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSpawnMsgEventAdd;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSpawnMsgEventAdd;
+							obj.code = code;
 						}
 						break;
 					case 10024:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSpawnMsgEventRemove;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSpawnMsgEventRemove;
+							obj.code = code;
 						}
 						break;
 					case 10025:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventFreezeObject;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventFreezeObject;
+							obj.code = code;
 						}
 						break;
 					case 10026:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnMoveToPosition;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnMoveToPosition;
+							obj.code = code;
 						}
 						break;
 					case 10027:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnStopMovement;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnStopMovement;
+							obj.code = code;
 						}
 						break;
 					case 10028:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnBuffChanged;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnBuffChanged;
+							obj.code = code;
 						}
 						break;
 					case 10029:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnAbilityEvent;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnAbilityEvent;
+							obj.code = code;
 						}
 						break;
 					case 10030:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnAttributeChanged;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnAttributeChanged;
+							obj.code = code;
 						}
 						break;
 					case 10031:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnCommanded;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnCommanded;
+							obj.code = code;
 						}
 						break;
 					case 10032:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnBlockCollision;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnBlockCollision;
+							obj.code = code;
 						}
 						break;
 					case 10033:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventExecuteForceData;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventExecuteForceData;
+							obj.code = code;
 						}
 						break;
 					case 10034:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnMoveToTarget;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnMoveToTarget;
+							obj.code = code;
 						}
 						break;
 					case 10035:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSkillAdd;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSkillAdd;
+							obj.code = code;
 						}
 						break;
 					case 10036:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSkillRemove;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSkillRemove;
+							obj.code = code;
 						}
 						break;
 					case 10037:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSkillLevelUp;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSkillLevelUp;
+							obj.code = code;
 						}
 						break;
 					case 10038:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnButtonUse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnButtonUse;
+							obj.code = code;
 						}
 						break;
 					case 10039:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnButtonState;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnButtonState;
+							obj.code = code;
 						}
 						break;
 					case 10040:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventButtonTriggered;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventButtonTriggered;
+							obj.code = code;
 						}
 						break;
 					case 10041:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventLinkStateChanged;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventLinkStateChanged;
+							obj.code = code;
 						}
 						break;
 					case 10042:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSpawnerActiveChanged;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSpawnerActiveChanged;
+							obj.code = code;
 						}
 						break;
 					case 10043:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnSlotAbilityAdded;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnSlotAbilityAdded;
+							obj.code = code;
 						}
 						break;
 					case 10044:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnSlotAbilityRemoved;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnSlotAbilityRemoved;
+							obj.code = code;
 						}
 						break;
 					case 10045:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSkillLevelUpgrade;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSkillLevelUpgrade;
+							obj.code = code;
 						}
 						break;
 					case 10046:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventSpawnerCollisionChanged;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventSpawnerCollisionChanged;
+							obj.code = code;
 						}
 						break;
 					case 10047:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnStateEvent;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnStateEvent;
+							obj.code = code;
 						}
 						break;
 					case 10048:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncEventPawnTransfreeChanged;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncEventPawnTransfreeChanged;
+							obj.code = code;
 						}
 						break;
 					case 10049:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncAggroAdd;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncAggroAdd;
+							obj.code = code;
 						}
 						break;
 					case 10050:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncAggroRemove;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncAggroRemove;
+							obj.code = code;
 						}
 						break;
 					// The 20001 run is split in the source. 20001-20012 are here, 20013-20014 come
@@ -658,3427 +658,3427 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 					// they cover 20001 through 20062 with no holes.
 					case 20001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerStateEvent;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerStateEvent;
+							obj.code = code;
 						}
 						break;
 					case 20002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerPositionChanged;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerPositionChanged;
+							obj.code = code;
 						}
 						break;
 					case 20003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerFlipX;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerFlipX;
+							obj.code = code;
 						}
 						break;
 					case 20004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerShowStringID;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerShowStringID;
+							obj.code = code;
 						}
 						break;
 					case 20005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerDead;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerDead;
+							obj.code = code;
 						}
 						break;
 					case 20006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerExpChange;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerExpChange;
+							obj.code = code;
 						}
 						break;
 					case 20007:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerStateChanged;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerStateChanged;
+							obj.code = code;
 						}
 						break;
 					case 20008:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerLevelUp;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerLevelUp;
+							obj.code = code;
 						}
 						break;
 					case 20009:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerIllust;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerIllust;
+							obj.code = code;
 						}
 						break;
 					case 20010:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerLobbyStart;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerLobbyStart;
+							obj.code = code;
 						}
 						break;
 					case 20011:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerMoveToPosition;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerMoveToPosition;
+							obj.code = code;
 						}
 						break;
 					case 20012:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeScyncPlayerSendEventGendarme;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeScyncPlayerSendEventGendarme;
+							obj.code = code;
 						}
 						break;
 					// 20101 through 20112 are accepted, and 20113 through 20200 throw.
 					case 20101:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CSyncPlayerAttributeChanged;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CSyncPlayerAttributeChanged;
+							obj.code = code;
 						}
 						break;
 					case 20102:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CSyncPlayerBuffChanged;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CSyncPlayerBuffChanged;
+							obj.code = code;
 						}
 						break;
 					case 20103:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CSyncPlayerAbilityEvent;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CSyncPlayerAbilityEvent;
+							obj.code = code;
 						}
 						break;
 					case 20104:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CSyncPlayerCommanded;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CSyncPlayerCommanded;
+							obj.code = code;
 						}
 						break;
 					case 20105:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CSyncPlayerExecuteForce;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CSyncPlayerExecuteForce;
+							obj.code = code;
 						}
 						break;
 					case 20106:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CSyncPlayerBlockCollision;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CSyncPlayerBlockCollision;
+							obj.code = code;
 						}
 						break;
 					case 20107:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CSyncPlayerSkillEvent;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CSyncPlayerSkillEvent;
+							obj.code = code;
 						}
 						break;
 					case 20108:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CSyncPlayerButtonEvent;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CSyncPlayerButtonEvent;
+							obj.code = code;
 						}
 						break;
 					case 20109:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CSyncPlayerStopMovement;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CSyncPlayerStopMovement;
+							obj.code = code;
 						}
 						break;
 					case 20110:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CSyncPlayerSlotAbility;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CSyncPlayerSlotAbility;
+							obj.code = code;
 						}
 						break;
 					case 20111:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CSyncPlayerTransfreeChanged;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CSyncPlayerTransfreeChanged;
+							obj.code = code;
 						}
 						break;
 					case 20112:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CSyncPlayerSendEventGendarme;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CSyncPlayerSendEventGendarme;
+							obj.code = code;
 						}
 						break;
 					// These are 20013 and 20014, which continue the 20001 run by value.
 					case 20013:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerStartTeleportRoom;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerStartTeleportRoom;
+							obj.code = code;
 						}
 						break;
 					case 20014:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeHeroInfoSyncUpdate;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeHeroInfoSyncUpdate;
+							obj.code = code;
 						}
 						break;
 					// 20201 through 20204 are accepted, and 20205 through 20520 throw.
 					case 20201:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeC2SPlayerChargingMovementRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeC2SPlayerChargingMovementRequest;
+							obj.code = code;
 						}
 						break;
 					case 20202:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeC2SPlayerChargingMovementResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeC2SPlayerChargingMovementResponse;
+							obj.code = code;
 						}
 						break;
 					case 20203:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CPlayerChargingMovementRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CPlayerChargingMovementRequest;
+							obj.code = code;
 						}
 						break;
 					case 20204:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CPlayerChargingMovementResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CPlayerChargingMovementResponse;
+							obj.code = code;
 						}
 						break;
 					// 20015 through 20062 finish the 20001 run, and 20063 through 20100 throw.
 					case 20015:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerTalkToNPC;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerTalkToNPC;
+							obj.code = code;
 						}
 						break;
 					case 20016:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerPhase;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerPhase;
+							obj.code = code;
 						}
 						break;
 					case 20017:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerBTTask;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerBTTask;
+							obj.code = code;
 						}
 						break;
 					case 20018:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerBTConcurrent;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerBTConcurrent;
+							obj.code = code;
 						}
 						break;
 					case 20019:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerAvatarChange;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerAvatarChange;
+							obj.code = code;
 						}
 						break;
 					case 20020:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerHitFloat;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerHitFloat;
+							obj.code = code;
 						}
 						break;
 					case 20021:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerQuitRoom;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerQuitRoom;
+							obj.code = code;
 						}
 						break;
 					case 20022:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerTriggerDoll;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerTriggerDoll;
+							obj.code = code;
 						}
 						break;
 					case 20023:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerTriggerTaskProcess;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerTriggerTaskProcess;
+							obj.code = code;
 						}
 						break;
 					case 20024:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerFullGameComplete;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerFullGameComplete;
+							obj.code = code;
 						}
 						break;
 					case 20025:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeS2CSyncPlayerTriggerTaskProcess;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeS2CSyncPlayerTriggerTaskProcess;
+							obj.code = code;
 						}
 						break;
 					case 20026:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodePlayerTriggerPawn;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodePlayerTriggerPawn;
+							obj.code = code;
 						}
 						break;
 					case 20027:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFlyItemInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFlyItemInfo;
+							obj.code = code;
 						}
 						break;
 					case 20028:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerFlag;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerFlag;
+							obj.code = code;
 						}
 						break;
 					case 20029:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerUIFlag;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerUIFlag;
+							obj.code = code;
 						}
 						break;
 					case 20030:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncCommanderGMCommand;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncCommanderGMCommand;
+							obj.code = code;
 						}
 						break;
 					case 20031:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerInteract;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerInteract;
+							obj.code = code;
 						}
 						break;
 					case 20032:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerBubbleTip;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerBubbleTip;
+							obj.code = code;
 						}
 						break;
 					case 20033:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerFakeNpc;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerFakeNpc;
+							obj.code = code;
 						}
 						break;
 					case 20034:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerFloatTextTip;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerFloatTextTip;
+							obj.code = code;
 						}
 						break;
 					case 20035:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerFakePawnData;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerFakePawnData;
+							obj.code = code;
 						}
 						break;
 					case 20036:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerUIState;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerUIState;
+							obj.code = code;
 						}
 						break;
 					case 20037:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerWearEquip;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerWearEquip;
+							obj.code = code;
 						}
 						break;
 					case 20038:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerEquipStrengthen;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerEquipStrengthen;
+							obj.code = code;
 						}
 						break;
 					case 20039:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncCommanderGasShortageCommand;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncCommanderGasShortageCommand;
+							obj.code = code;
 						}
 						break;
 					case 20040:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerBubbleTipForPawn;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerBubbleTipForPawn;
+							obj.code = code;
 						}
 						break;
 					case 20041:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerBubbleTipForNpc;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerBubbleTipForNpc;
+							obj.code = code;
 						}
 						break;
 					case 20042:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerSchedule;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerSchedule;
+							obj.code = code;
 						}
 						break;
 					case 20043:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerNightSprite;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerNightSprite;
+							obj.code = code;
 						}
 						break;
 					case 20044:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerTriggerGroup;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerTriggerGroup;
+							obj.code = code;
 						}
 						break;
 					case 20045:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerSkillRelateItem;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerSkillRelateItem;
+							obj.code = code;
 						}
 						break;
 					case 20046:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerAvatarClearData;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerAvatarClearData;
+							obj.code = code;
 						}
 						break;
 					case 20047:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerSpMax;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerSpMax;
+							obj.code = code;
 						}
 						break;
 					case 20048:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerSoulEndurance;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerSoulEndurance;
+							obj.code = code;
 						}
 						break;
 					case 20049:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerTriggerManagerUp;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerTriggerManagerUp;
+							obj.code = code;
 						}
 						break;
 					case 20050:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerTriggerDataUpdate;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerTriggerDataUpdate;
+							obj.code = code;
 						}
 						break;
 					case 20051:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerBubbleFormat;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerBubbleFormat;
+							obj.code = code;
 						}
 						break;
 					case 20052:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerLuaInput;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerLuaInput;
+							obj.code = code;
 						}
 						break;
 					case 20053:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerCondition;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerCondition;
+							obj.code = code;
 						}
 						break;
 					case 20054:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerExtraMind;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerExtraMind;
+							obj.code = code;
 						}
 						break;
 					case 20055:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerHighFactionDatas;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerHighFactionDatas;
+							obj.code = code;
 						}
 						break;
 					case 20056:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerSkillLockConditionDatas;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerSkillLockConditionDatas;
+							obj.code = code;
 						}
 						break;
 					case 20057:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerFlagGroup;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerFlagGroup;
+							obj.code = code;
 						}
 						break;
 					case 20058:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerBag;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerBag;
+							obj.code = code;
 						}
 						break;
 					case 20059:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerAutoQuit;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerAutoQuit;
+							obj.code = code;
 						}
 						break;
 					case 20060:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerAllowActArea;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerAllowActArea;
+							obj.code = code;
 						}
 						break;
 					case 20061:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerChallengeEnd;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerChallengeEnd;
+							obj.code = code;
 						}
 						break;
 					case 20062:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerRoutine;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerRoutine;
+							obj.code = code;
 						}
 						break;
 					// 20521 through 20526 are accepted, and 20527 through 20600 throw.
 					case 20521:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGameJoyStickInput;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGameJoyStickInput;
+							obj.code = code;
 						}
 						break;
 					case 20522:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGameSkillTargetAssist;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGameSkillTargetAssist;
+							obj.code = code;
 						}
 						break;
 					case 20523:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGameGMCommand;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGameGMCommand;
+							obj.code = code;
 						}
 						break;
 					case 20524:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGameFightJoystickUpdate;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGameFightJoystickUpdate;
+							obj.code = code;
 						}
 						break;
 					case 20525:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGameChgSceneCameraLayer;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGameChgSceneCameraLayer;
+							obj.code = code;
 						}
 						break;
 					case 20526:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMaxGameplayCode;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMaxGameplayCode;
+							obj.code = code;
 						}
 						break;
 					// 20601 through 20610 are accepted, and 20611 through 20700 throw.
 					case 20601:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeM2DReqGFX;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeM2DReqGFX;
+							obj.code = code;
 						}
 						break;
 					case 20602:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2MRefreshGFX;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2MRefreshGFX;
+							obj.code = code;
 						}
 						break;
 					case 20603:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2MCloseRoom;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2MCloseRoom;
+							obj.code = code;
 						}
 						break;
 					case 20604:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeM2DCloseRoom;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeM2DCloseRoom;
+							obj.code = code;
 						}
 						break;
 					case 20605:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeM2DCloseAllRoom;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeM2DCloseAllRoom;
+							obj.code = code;
 						}
 						break;
 					case 20606:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2MReqGFX;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2MReqGFX;
+							obj.code = code;
 						}
 						break;
 					case 20607:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeM2DRefreshGFX;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeM2DRefreshGFX;
+							obj.code = code;
 						}
 						break;
 					case 20608:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeM2DReqSync;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeM2DReqSync;
+							obj.code = code;
 						}
 						break;
 					case 20609:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2MReqSync;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2MReqSync;
+							obj.code = code;
 						}
 						break;
 					case 20610:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMaxDSCode;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMaxDSCode;
+							obj.code = code;
 						}
 						break;
 					// 20701 through 20738 are contiguous, and 20739 through 20800 throw.
 					case 20701:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2GOnClientConnect;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2GOnClientConnect;
+							obj.code = code;
 						}
 						break;
 					case 20702:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2GOnClientDisconnect;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2GOnClientDisconnect;
+							obj.code = code;
 						}
 						break;
 					case 20703:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2GBattleFinished;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2GBattleFinished;
+							obj.code = code;
 						}
 						break;
 					case 20704:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeG2DOnClientConnect;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeG2DOnClientConnect;
+							obj.code = code;
 						}
 						break;
 					case 20705:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeG2DOnClientDisconnect;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeG2DOnClientDisconnect;
+							obj.code = code;
 						}
 						break;
 					case 20706:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2LOnClientConnect;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2LOnClientConnect;
+							obj.code = code;
 						}
 						break;
 					case 20707:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2LOnClientDisconnect;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2LOnClientDisconnect;
+							obj.code = code;
 						}
 						break;
 					case 20708:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2DBattleFinished;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2DBattleFinished;
+							obj.code = code;
 						}
 						break;
 					case 20709:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2DOnClientConnect;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2DOnClientConnect;
+							obj.code = code;
 						}
 						break;
 					case 20710:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2DOnClientDisconnect;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2DOnClientDisconnect;
+							obj.code = code;
 						}
 						break;
 					case 20711:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2DReqBattle;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2DReqBattle;
+							obj.code = code;
 						}
 						break;
 					case 20712:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2LRepBattle;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2LRepBattle;
+							obj.code = code;
 						}
 						break;
 					case 20713:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2DReqUpload;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2DReqUpload;
+							obj.code = code;
 						}
 						break;
 					case 20714:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2LRepUpload;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2LRepUpload;
+							obj.code = code;
 						}
 						break;
 					case 20715:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2DReqDesc;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2DReqDesc;
+							obj.code = code;
 						}
 						break;
 					case 20716:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2LRepDesc;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2LRepDesc;
+							obj.code = code;
 						}
 						break;
 					case 20717:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2DReqList;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2DReqList;
+							obj.code = code;
 						}
 						break;
 					case 20718:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2LRepList;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2LRepList;
+							obj.code = code;
 						}
 						break;
 					case 20719:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeD2LInitResult;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeD2LInitResult;
+							obj.code = code;
 						}
 						break;
 					case 20720:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodePlayerTriggerEvent;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodePlayerTriggerEvent;
+							obj.code = code;
 						}
 						break;
 					case 20721:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepFireBase;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepFireBase;
+							obj.code = code;
 						}
 						break;
 					case 20722:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodePawnTriggerEvent;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodePawnTriggerEvent;
+							obj.code = code;
 						}
 						break;
 					case 20723:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqBattleSettlement;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqBattleSettlement;
+							obj.code = code;
 						}
 						break;
 					case 20724:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepBattleSettlement;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepBattleSettlement;
+							obj.code = code;
 						}
 						break;
 					case 20725:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqBattleProcess;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqBattleProcess;
+							obj.code = code;
 						}
 						break;
 					case 20726:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepBattleProcess;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepBattleProcess;
+							obj.code = code;
 						}
 						break;
 					case 20727:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqBattleMinRunTime;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqBattleMinRunTime;
+							obj.code = code;
 						}
 						break;
 					case 20728:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepBattleMinRunTime;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepBattleMinRunTime;
+							obj.code = code;
 						}
 						break;
 					case 20729:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqBattleTriggerTaskProcess;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqBattleTriggerTaskProcess;
+							obj.code = code;
 						}
 						break;
 					case 20730:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepBattleTriggerTaskProcess;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepBattleTriggerTaskProcess;
+							obj.code = code;
 						}
 						break;
 					case 20731:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqBattleTriggerState;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqBattleTriggerState;
+							obj.code = code;
 						}
 						break;
 					case 20732:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepBattleTriggerState;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepBattleTriggerState;
+							obj.code = code;
 						}
 						break;
 					case 20733:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqBattleTriggerCommon;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqBattleTriggerCommon;
+							obj.code = code;
 						}
 						break;
 					case 20734:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepBattleTriggerCommon;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepBattleTriggerCommon;
+							obj.code = code;
 						}
 						break;
 					case 20735:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqBattleSetFlag;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqBattleSetFlag;
+							obj.code = code;
 						}
 						break;
 					case 20736:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepBattleSetFlag;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepBattleSetFlag;
+							obj.code = code;
 						}
 						break;
 					case 20737:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodePlayerTriggerItemSynthesis;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodePlayerTriggerItemSynthesis;
+							obj.code = code;
 						}
 						break;
 					case 20738:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMaxGLCode;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMaxGLCode;
+							obj.code = code;
 						}
 						break;
 					// 20801 through 20815 are accepted, and 20816 through 20900 throw.
 					case 20801:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeM2LRequestConfig;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeM2LRequestConfig;
+							obj.code = code;
 						}
 						break;
 					case 20802:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2MResponseConfig;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2MResponseConfig;
+							obj.code = code;
 						}
 						break;
 					case 20803:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2MRefreshConfig;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2MRefreshConfig;
+							obj.code = code;
 						}
 						break;
 					case 20804:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2MCloseRoom;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2MCloseRoom;
+							obj.code = code;
 						}
 						break;
 					case 20805:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeM2LCloseRoom;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeM2LCloseRoom;
+							obj.code = code;
 						}
 						break;
 					case 20806:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeM2LCloseAllRoom;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeM2LCloseAllRoom;
+							obj.code = code;
 						}
 						break;
 					case 20807:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeM2LReqPlayersInBattleServer;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeM2LReqPlayersInBattleServer;
+							obj.code = code;
 						}
 						break;
 					case 20808:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2MRepPlayersInBattleServer;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2MRepPlayersInBattleServer;
+							obj.code = code;
 						}
 						break;
 					case 20809:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2MReqChgMaxPlayers;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2MReqChgMaxPlayers;
+							obj.code = code;
 						}
 						break;
 					case 20810:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2MRepChgMaxPlayers;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2MRepChgMaxPlayers;
+							obj.code = code;
 						}
 						break;
 					case 20811:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2MReqBattleServerInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2MReqBattleServerInfo;
+							obj.code = code;
 						}
 						break;
 					case 20812:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2MRepBattleServerInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2MRepBattleServerInfo;
+							obj.code = code;
 						}
 						break;
 					case 20813:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2MReqBattleInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2MReqBattleInfo;
+							obj.code = code;
 						}
 						break;
 					case 20814:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2MRepBattleInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2MRepBattleInfo;
+							obj.code = code;
 						}
 						break;
 					case 20815:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMaxMatchCode;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMaxMatchCode;
+							obj.code = code;
 						}
 						break;
 					// 30000 is a single value listed among the 20000s. By value it sits just
 					// before the 30001 group, and 29999 and below, down to 21007, throw.
 					case 30000:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeKeepAlive;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeKeepAlive;
+							obj.code = code;
 						}
 						break;
 					// 20901 through 20928 are accepted, and 20929 through 21000 throw.
 					case 20901:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqServerInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqServerInfo;
+							obj.code = code;
 						}
 						break;
 					case 20902:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepServerInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepServerInfo;
+							obj.code = code;
 						}
 						break;
 					case 20903:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMActivationKey;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMActivationKey;
+							obj.code = code;
 						}
 						break;
 					case 20904:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMRedeem;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMRedeem;
+							obj.code = code;
 						}
 						break;
 					case 20905:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMGUIOperation;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMGUIOperation;
+							obj.code = code;
 						}
 						break;
 					case 20906:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMCheckIDcard;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMCheckIDcard;
+							obj.code = code;
 						}
 						break;
 					case 20907:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMChangePlayerNickname;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMChangePlayerNickname;
+							obj.code = code;
 						}
 						break;
 					case 20908:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMChangePlayerIntroduction;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMChangePlayerIntroduction;
+							obj.code = code;
 						}
 						break;
 					case 20909:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMChangePlayerGender;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMChangePlayerGender;
+							obj.code = code;
 						}
 						break;
 					case 20910:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMChangePlayerAvatar;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMChangePlayerAvatar;
+							obj.code = code;
 						}
 						break;
 					case 20911:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMGetPlayerOutline;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMGetPlayerOutline;
+							obj.code = code;
 						}
 						break;
 					case 20912:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMGetPlayerInventory;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMGetPlayerInventory;
+							obj.code = code;
 						}
 						break;
 					case 20913:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMChangePlayerWallet;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMChangePlayerWallet;
+							obj.code = code;
 						}
 						break;
 					case 20914:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMChangePlayerWalletCore;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMChangePlayerWalletCore;
+							obj.code = code;
 						}
 						break;
 					case 20915:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMGetPlayerServerExp;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMGetPlayerServerExp;
+							obj.code = code;
 						}
 						break;
 					case 20916:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMChangePlayerServerExp;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMChangePlayerServerExp;
+							obj.code = code;
 						}
 						break;
 					case 20917:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMChangePlayerHaloExp;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMChangePlayerHaloExp;
+							obj.code = code;
 						}
 						break;
 					case 20918:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMGetPlayerHalo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMGetPlayerHalo;
+							obj.code = code;
 						}
 						break;
 					case 20919:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMGivePlayerEquip;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMGivePlayerEquip;
+							obj.code = code;
 						}
 						break;
 					case 20920:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMGetPlayerEquipList;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMGetPlayerEquipList;
+							obj.code = code;
 						}
 						break;
 					case 20921:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMApplyReimbursementForPlayer;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMApplyReimbursementForPlayer;
+							obj.code = code;
 						}
 						break;
 					case 20922:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMSetPlayerEquipShortDescIndexForNpc;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMSetPlayerEquipShortDescIndexForNpc;
+							obj.code = code;
 						}
 						break;
 					case 20923:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMGetPlayerIdCard;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMGetPlayerIdCard;
+							obj.code = code;
 						}
 						break;
 					case 20924:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMSetPlayerIdCard;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMSetPlayerIdCard;
+							obj.code = code;
 						}
 						break;
 					case 20925:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMSetPlayerIdCardBackgroundID;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMSetPlayerIdCardBackgroundID;
+							obj.code = code;
 						}
 						break;
 					case 20926:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMSetPlayerIdCardBackgroundStickerID;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMSetPlayerIdCardBackgroundStickerID;
+							obj.code = code;
 						}
 						break;
 					case 20927:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMSetPlayerIdCardBigCard;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMSetPlayerIdCardBigCard;
+							obj.code = code;
 						}
 						break;
 					case 20928:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLobbyGMPlayerExchangeUGC;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLobbyGMPlayerExchangeUGC;
+							obj.code = code;
 						}
 						break;
 					// 21001 through 21006 are accepted, and 21007 through 29999 throw.
 					case 21001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeC2LReqLogin;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeC2LReqLogin;
+							obj.code = code;
 						}
 						break;
 					case 21002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2CRepLogin;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2CRepLogin;
+							obj.code = code;
 						}
 						break;
 					case 21003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2DOnClientDisconnectForPlayer;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2DOnClientDisconnectForPlayer;
+							obj.code = code;
 						}
 						break;
 					case 21004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeC2LReqLoginB;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeC2LReqLoginB;
+							obj.code = code;
 						}
 						break;
 					case 21005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2CReqFireBaseEvent;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2CReqFireBaseEvent;
+							obj.code = code;
 						}
 						break;
 					case 21006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeL2CReqOpenInterface;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeL2CReqOpenInterface;
+							obj.code = code;
 						}
 						break;
 					// 30001 through 30017 are accepted, and 30018 through 31000 throw.
 					case 30001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeJoinRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeJoinRequest;
+							obj.code = code;
 						}
 						break;
 					case 30002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeJoinResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeJoinResponse;
+							obj.code = code;
 						}
 						break;
 					case 30003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeBorderCastJoin;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeBorderCastJoin;
+							obj.code = code;
 						}
 						break;
 					case 30004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeBorderCastLogout;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeBorderCastLogout;
+							obj.code = code;
 						}
 						break;
 					case 30005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeChat;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeChat;
+							obj.code = code;
 						}
 						break;
 					case 30006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRTCMessage;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRTCMessage;
+							obj.code = code;
 						}
 						break;
 					case 30007:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeEntityCommunication;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeEntityCommunication;
+							obj.code = code;
 						}
 						break;
 					case 30008:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncCharactersState;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncCharactersState;
+							obj.code = code;
 						}
 						break;
 					case 30009:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncCharactersPosition;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncCharactersPosition;
+							obj.code = code;
 						}
 						break;
 					case 30010:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncCharactersFlipX;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncCharactersFlipX;
+							obj.code = code;
 						}
 						break;
 					case 30011:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncCharactersDead;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncCharactersDead;
+							obj.code = code;
 						}
 						break;
 					case 30012:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncCharactersPlayerEntered;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncCharactersPlayerEntered;
+							obj.code = code;
 						}
 						break;
 					case 30013:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeNavigateTeleport;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeNavigateTeleport;
+							obj.code = code;
 						}
 						break;
 					case 30014:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeNearDeathRecover;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeNearDeathRecover;
+							obj.code = code;
 						}
 						break;
 					case 30015:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMoveOrAttack;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMoveOrAttack;
+							obj.code = code;
 						}
 						break;
 					case 30016:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCommandPet;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCommandPet;
+							obj.code = code;
 						}
 						break;
 					case 30017:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFormationSync;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFormationSync;
+							obj.code = code;
 						}
 						break;
 					// 31001 through 31028 are accepted, and 31029 through 32000 throw.
 					case 31001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGetWorldInfoRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGetWorldInfoRequest;
+							obj.code = code;
 						}
 						break;
 					case 31002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGetWorldInfoResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGetWorldInfoResponse;
+							obj.code = code;
 						}
 						break;
 					case 31003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeJoinWorldRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeJoinWorldRequest;
+							obj.code = code;
 						}
 						break;
 					case 31004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeJoinWorldResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeJoinWorldResponse;
+							obj.code = code;
 						}
 						break;
 					case 31005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeShowWorldEvent;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeShowWorldEvent;
+							obj.code = code;
 						}
 						break;
 					case 31006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTagTeleportRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTagTeleportRequest;
+							obj.code = code;
 						}
 						break;
 					case 31007:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTagTeleportResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTagTeleportResponse;
+							obj.code = code;
 						}
 						break;
 					case 31008:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGoWatchTowerRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGoWatchTowerRequest;
+							obj.code = code;
 						}
 						break;
 					case 31009:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSelectWaypointRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSelectWaypointRequest;
+							obj.code = code;
 						}
 						break;
 					case 31010:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSelectMapLocationRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSelectMapLocationRequest;
+							obj.code = code;
 						}
 						break;
 					case 31011:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeUnlockWaypointRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeUnlockWaypointRequest;
+							obj.code = code;
 						}
 						break;
 					case 31012:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeChallengeLevelResearcherRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeChallengeLevelResearcherRequest;
+							obj.code = code;
 						}
 						break;
 					case 31013:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTeleportToSafeAreaMsg;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTeleportToSafeAreaMsg;
+							obj.code = code;
 						}
 						break;
 					case 31014:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTeleportToSafeAreaResponseMsg;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTeleportToSafeAreaResponseMsg;
+							obj.code = code;
 						}
 						break;
 					case 31015:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSettlementPanelShowRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSettlementPanelShowRequest;
+							obj.code = code;
 						}
 						break;
 					case 31016:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeStoryLineShowRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeStoryLineShowRequest;
+							obj.code = code;
 						}
 						break;
 					case 31017:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGetSingleWorldInfoRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGetSingleWorldInfoRequest;
+							obj.code = code;
 						}
 						break;
 					case 31018:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGetSingleWorldInfoResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGetSingleWorldInfoResponse;
+							obj.code = code;
 						}
 						break;
 					case 31019:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSetWorldBriefRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSetWorldBriefRequest;
+							obj.code = code;
 						}
 						break;
 					case 31020:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSetWorldPlanStartTimeRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSetWorldPlanStartTimeRequest;
+							obj.code = code;
 						}
 						break;
 					case 31021:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeAddWorldActivityRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeAddWorldActivityRequest;
+							obj.code = code;
 						}
 						break;
 					case 31022:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRemoveWorldActivityRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRemoveWorldActivityRequest;
+							obj.code = code;
 						}
 						break;
 					case 31023:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTeleportToSafeAreaRedirectMsg;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTeleportToSafeAreaRedirectMsg;
+							obj.code = code;
 						}
 						break;
 					case 31024:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTeleportToSafeAreaRedirectResponseMsg;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTeleportToSafeAreaRedirectResponseMsg;
+							obj.code = code;
 						}
 						break;
 					case 31025:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTeleportToCoinBoxAreaMsg;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTeleportToCoinBoxAreaMsg;
+							obj.code = code;
 						}
 						break;
 					case 31026:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTeleportToCoinBoxAreaResponseMsg;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTeleportToCoinBoxAreaResponseMsg;
+							obj.code = code;
 						}
 						break;
 					case 31027:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSelectTaskLocationRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSelectTaskLocationRequest;
+							obj.code = code;
 						}
 						break;
 					case 31028:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSendOptionRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSendOptionRequest;
+							obj.code = code;
 						}
 						break;
 					// 32001 through 32010 are accepted, and 32011 through 33000 throw.
 					case 32001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGetRoomInfoRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGetRoomInfoRequest;
+							obj.code = code;
 						}
 						break;
 					case 32002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGetRoomInfoResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGetRoomInfoResponse;
+							obj.code = code;
 						}
 						break;
 					case 32003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeInitRoomRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeInitRoomRequest;
+							obj.code = code;
 						}
 						break;
 					case 32004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeInitRoomResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeInitRoomResponse;
+							obj.code = code;
 						}
 						break;
 					case 32005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncRoomDataResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncRoomDataResponse;
+							obj.code = code;
 						}
 						break;
 					case 32006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCellJoinRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCellJoinRequest;
+							obj.code = code;
 						}
 						break;
 					case 32007:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCellJoinResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCellJoinResponse;
+							obj.code = code;
 						}
 						break;
 					case 32008:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCopyPlayerRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCopyPlayerRequest;
+							obj.code = code;
 						}
 						break;
 					case 32009:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCopyPlayerResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCopyPlayerResponse;
+							obj.code = code;
 						}
 						break;
 					case 32010:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMaxSceneCode;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMaxSceneCode;
+							obj.code = code;
 						}
 						break;
 					// 33001 through 33020 are accepted, and 33021 through 34000 throw.
 					case 33001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLTRequestConfirmation;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLTRequestConfirmation;
+							obj.code = code;
 						}
 						break;
 					case 33002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLTResponseConfirmation;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLTResponseConfirmation;
+							obj.code = code;
 						}
 						break;
 					case 33003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTransactionBegin;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTransactionBegin;
+							obj.code = code;
 						}
 						break;
 					case 33004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTransactionFail;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTransactionFail;
+							obj.code = code;
 						}
 						break;
 					case 33005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTransactionStart;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTransactionStart;
+							obj.code = code;
 						}
 						break;
 					case 33006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTransactionPreCommitted;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTransactionPreCommitted;
+							obj.code = code;
 						}
 						break;
 					case 33007:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTransactionCommitted;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTransactionCommitted;
+							obj.code = code;
 						}
 						break;
 					case 33008:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTransactionRollbacked;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTransactionRollbacked;
+							obj.code = code;
 						}
 						break;
 					case 33009:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLTNotifyCommitted;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLTNotifyCommitted;
+							obj.code = code;
 						}
 						break;
 					case 33010:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLTConfirmationStart;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLTConfirmationStart;
+							obj.code = code;
 						}
 						break;
 					case 33011:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLTConfirmationEnd;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLTConfirmationEnd;
+							obj.code = code;
 						}
 						break;
 					case 33012:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSLLeaderRequestEnter;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSLLeaderRequestEnter;
+							obj.code = code;
 						}
 						break;
 					case 33013:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSLMemberRequestEnter;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSLMemberRequestEnter;
+							obj.code = code;
 						}
 						break;
 					case 33014:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSLMemberReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSLMemberReply;
+							obj.code = code;
 						}
 						break;
 					case 33015:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSLMemberHandleReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSLMemberHandleReply;
+							obj.code = code;
 						}
 						break;
 					case 33016:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSLValidationEnd;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSLValidationEnd;
+							obj.code = code;
 						}
 						break;
 					case 33017:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLTConfirmationStartForLeader;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLTConfirmationStartForLeader;
+							obj.code = code;
 						}
 						break;
 					case 33018:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTransactionCommittedForMember;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTransactionCommittedForMember;
+							obj.code = code;
 						}
 						break;
 					case 33019:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeTransactionRollbackedForMember;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeTransactionRollbackedForMember;
+							obj.code = code;
 						}
 						break;
 					case 33020:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMaxLTCode;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMaxLTCode;
+							obj.code = code;
 						}
 						break;
 					// 34001 through 34018 are accepted. 34019 and 34020 have no case and throw.
 					case 34001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRecvMailRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRecvMailRequest;
+							obj.code = code;
 						}
 						break;
 					case 34002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRecvMailResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRecvMailResponse;
+							obj.code = code;
 						}
 						break;
 					case 34003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMarkMailAsReadRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMarkMailAsReadRequest;
+							obj.code = code;
 						}
 						break;
 					case 34004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMarkMailAsReadResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMarkMailAsReadResponse;
+							obj.code = code;
 						}
 						break;
 					case 34005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMarkMailAsTimeOutRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMarkMailAsTimeOutRequest;
+							obj.code = code;
 						}
 						break;
 					case 34006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMarkMailAsTimeOutResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMarkMailAsTimeOutResponse;
+							obj.code = code;
 						}
 						break;
 					case 34007:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeExtractMailRewardRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeExtractMailRewardRequest;
+							obj.code = code;
 						}
 						break;
 					case 34008:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeExtractMailRewardResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeExtractMailRewardResponse;
+							obj.code = code;
 						}
 						break;
 					case 34009:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeExtractMailRewardFail;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeExtractMailRewardFail;
+							obj.code = code;
 						}
 						break;
 					case 34010:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeDestroyMailRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeDestroyMailRequest;
+							obj.code = code;
 						}
 						break;
 					case 34011:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeDestroyMailResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeDestroyMailResponse;
+							obj.code = code;
 						}
 						break;
 					case 34012:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMarkMailAsCompleteRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMarkMailAsCompleteRequest;
+							obj.code = code;
 						}
 						break;
 					case 34013:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMarkMailAsCompleteResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMarkMailAsCompleteResponse;
+							obj.code = code;
 						}
 						break;
 					case 34014:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMarkMailAsDealedRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMarkMailAsDealedRequest;
+							obj.code = code;
 						}
 						break;
 					case 34015:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMarkMailAsDealedResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMarkMailAsDealedResponse;
+							obj.code = code;
 						}
 						break;
 					case 34016:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeBuildMailBoxRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeBuildMailBoxRequest;
+							obj.code = code;
 						}
 						break;
 					case 34017:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeBuildMailBoxResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeBuildMailBoxResponse;
+							obj.code = code;
 						}
 						break;
 					case 34018:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeNoticeMailReceivedMsg;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeNoticeMailReceivedMsg;
+							obj.code = code;
 						}
 						break;
 					// 34021 through 34024 are accepted. 34025 and 34026 have no case and throw.
 					case 34021:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRecvAdviceRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRecvAdviceRequest;
+							obj.code = code;
 						}
 						break;
 					case 34022:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRecvAdviceResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRecvAdviceResponse;
+							obj.code = code;
 						}
 						break;
 					case 34023:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMarkAdviceAsReadRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMarkAdviceAsReadRequest;
+							obj.code = code;
 						}
 						break;
 					case 34024:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMarkAdviceAsReadResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMarkAdviceAsReadResponse;
+							obj.code = code;
 						}
 						break;
 					// 34027 through 34045 are accepted, and 34046 through 34999 throw. This group
 					// includes the member decoded in the worked example, 34037.
 					case 34027:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGetGuildRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGetGuildRequest;
+							obj.code = code;
 						}
 						break;
 					case 34028:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeDetailGuildInfoRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeDetailGuildInfoRequest;
+							obj.code = code;
 						}
 						break;
 					case 34029:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCreateGuildRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCreateGuildRequest;
+							obj.code = code;
 						}
 						break;
 					case 34030:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeDeleteGuildRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeDeleteGuildRequest;
+							obj.code = code;
 						}
 						break;
 					case 34031:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeChangeGuildMemberJobRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeChangeGuildMemberJobRequest;
+							obj.code = code;
 						}
 						break;
 					case 34032:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildApplicationRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildApplicationRequest;
+							obj.code = code;
 						}
 						break;
 					case 34033:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReplyGuildApplicationRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReplyGuildApplicationRequest;
+							obj.code = code;
 						}
 						break;
 					case 34034:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMemberQuitGuildRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMemberQuitGuildRequest;
+							obj.code = code;
 						}
 						break;
 					case 34035:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeEvictMemberRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeEvictMemberRequest;
+							obj.code = code;
 						}
 						break;
 					case 34036:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildListRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildListRequest;
+							obj.code = code;
 						}
 						break;
 					case 34037:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeApplyJoinGuildRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeApplyJoinGuildRequest;
+							obj.code = code;
 						}
 						break;
 					case 34038:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeViewApplicationsResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeViewApplicationsResponse;
+							obj.code = code;
 						}
 						break;
 					case 34039:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReplyJoinGuildRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReplyJoinGuildRequest;
+							obj.code = code;
 						}
 						break;
 					case 34040:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLeaveGuildWithDismissRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLeaveGuildWithDismissRequest;
+							obj.code = code;
 						}
 						break;
 					case 34041:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLeaveGuildWithSuccessionRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLeaveGuildWithSuccessionRequest;
+							obj.code = code;
 						}
 						break;
 					case 34042:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeKickMemberFromGuildRequset;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeKickMemberFromGuildRequset;
+							obj.code = code;
 						}
 						break;
 					case 34043:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeDismissGuildNotify;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeDismissGuildNotify;
+							obj.code = code;
 						}
 						break;
 					case 34044:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGetBubblesInfoRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGetBubblesInfoRequest;
+							obj.code = code;
 						}
 						break;
 					case 34045:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGetBubblesInfoResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGetBubblesInfoResponse;
+							obj.code = code;
 						}
 						break;
 					// 35000 through 35007 are accepted, and 35008 through 35999 throw.
 					case 35000:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLogicExtractRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLogicExtractRequest;
+							obj.code = code;
 						}
 						break;
 					case 35001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLogicExtractResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLogicExtractResponse;
+							obj.code = code;
 						}
 						break;
 					case 35002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLogicGachaRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLogicGachaRequest;
+							obj.code = code;
 						}
 						break;
 					case 35003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLogicGachaResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLogicGachaResponse;
+							obj.code = code;
 						}
 						break;
 					case 35004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLogicGachaNotify;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLogicGachaNotify;
+							obj.code = code;
 						}
 						break;
 					case 35005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLogicHomeBankRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLogicHomeBankRequest;
+							obj.code = code;
 						}
 						break;
 					case 35006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeLogicHomeBankResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeLogicHomeBankResponse;
+							obj.code = code;
 						}
 						break;
 					case 35007:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMaxLogicCode;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMaxLogicCode;
+							obj.code = code;
 						}
 						break;
 					// 36000 through 36009 are accepted, and 36010 through 36999 throw.
 					case 36000:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeQuickShareMessageRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeQuickShareMessageRequest;
+							obj.code = code;
 						}
 						break;
 					case 36001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeShareBroadcastNotify;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeShareBroadcastNotify;
+							obj.code = code;
 						}
 						break;
 					case 36002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqEnterShareChannel;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqEnterShareChannel;
+							obj.code = code;
 						}
 						break;
 					case 36003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepEnterShareChannel;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepEnterShareChannel;
+							obj.code = code;
 						}
 						break;
 					case 36004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqLeaveShareChannel;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqLeaveShareChannel;
+							obj.code = code;
 						}
 						break;
 					case 36005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepLeaveShareChannel;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepLeaveShareChannel;
+							obj.code = code;
 						}
 						break;
 					case 36006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqHistoryShareMessage;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqHistoryShareMessage;
+							obj.code = code;
 						}
 						break;
 					case 36007:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepHistoryShareMessage;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepHistoryShareMessage;
+							obj.code = code;
 						}
 						break;
 					case 36008:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSendEntityMsgBoard;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSendEntityMsgBoard;
+							obj.code = code;
 						}
 						break;
 					case 36009:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMaxQuickShareCode;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMaxQuickShareCode;
+							obj.code = code;
 						}
 						break;
 					// 37000 through 37043 are accepted, and 37044 through 37099 throw.
 					case 37000:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendRequest;
+							obj.code = code;
 						}
 						break;
 					case 37001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendReply;
+							obj.code = code;
 						}
 						break;
 					case 37002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendGotRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendGotRequest;
+							obj.code = code;
 						}
 						break;
 					case 37003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendGotReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendGotReply;
+							obj.code = code;
 						}
 						break;
 					case 37004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendAddSyncMessage;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendAddSyncMessage;
+							obj.code = code;
 						}
 						break;
 					case 37005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendGetNicknameRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendGetNicknameRequest;
+							obj.code = code;
 						}
 						break;
 					case 37006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendGetNicknameReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendGetNicknameReply;
+							obj.code = code;
 						}
 						break;
 					case 37007:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendDetailInfoRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendDetailInfoRequest;
+							obj.code = code;
 						}
 						break;
 					case 37008:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendDetailInfoReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendDetailInfoReply;
+							obj.code = code;
 						}
 						break;
 					case 37009:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendAddInvite;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendAddInvite;
+							obj.code = code;
 						}
 						break;
 					case 37010:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendAddAgrees;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendAddAgrees;
+							obj.code = code;
 						}
 						break;
 					case 37011:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncFriendRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncFriendRequest;
+							obj.code = code;
 						}
 						break;
 					case 37012:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRecentFriendRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRecentFriendRequest;
+							obj.code = code;
 						}
 						break;
 					case 37013:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRecentFriendReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRecentFriendReply;
+							obj.code = code;
 						}
 						break;
 					case 37014:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSimilarFriendRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSimilarFriendRequest;
+							obj.code = code;
 						}
 						break;
 					case 37015:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSimilarFriendReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSimilarFriendReply;
+							obj.code = code;
 						}
 						break;
 					case 37016:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeOutlineFriendRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeOutlineFriendRequest;
+							obj.code = code;
 						}
 						break;
 					case 37017:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeOutlineFriendReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeOutlineFriendReply;
+							obj.code = code;
 						}
 						break;
 					case 37018:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeDeleteFriendRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeDeleteFriendRequest;
+							obj.code = code;
 						}
 						break;
 					case 37019:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeDelFriendSyncMessage;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeDelFriendSyncMessage;
+							obj.code = code;
 						}
 						break;
 					case 37020:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodePlayerSendMail;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodePlayerSendMail;
+							obj.code = code;
 						}
 						break;
 					case 37021:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodePlayerApplyMail;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodePlayerApplyMail;
+							obj.code = code;
 						}
 						break;
 					case 37022:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncFriendOnline;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncFriendOnline;
+							obj.code = code;
 						}
 						break;
 					case 37023:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncFriendGuildChange;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncFriendGuildChange;
+							obj.code = code;
 						}
 						break;
 					case 37024:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncReturnInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncReturnInfo;
+							obj.code = code;
 						}
 						break;
 					case 37025:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncRecommendFriend;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncRecommendFriend;
+							obj.code = code;
 						}
 						break;
 					case 37026:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncDelRecommendFriend;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncDelRecommendFriend;
+							obj.code = code;
 						}
 						break;
 					case 37027:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncRenameFriend;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncRenameFriend;
+							obj.code = code;
 						}
 						break;
 					case 37028:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRecommendListRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRecommendListRequest;
+							obj.code = code;
 						}
 						break;
 					case 37029:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRecommendListResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRecommendListResponse;
+							obj.code = code;
 						}
 						break;
 					case 37030:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendRemarkRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendRemarkRequest;
+							obj.code = code;
 						}
 						break;
 					case 37031:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendRemarkReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendRemarkReply;
+							obj.code = code;
 						}
 						break;
 					case 37032:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendAddBlacklistRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendAddBlacklistRequest;
+							obj.code = code;
 						}
 						break;
 					case 37033:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendAddBlacklistReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendAddBlacklistReply;
+							obj.code = code;
 						}
 						break;
 					case 37034:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendDelBlacklistRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendDelBlacklistRequest;
+							obj.code = code;
 						}
 						break;
 					case 37035:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendDelBlacklistReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendDelBlacklistReply;
+							obj.code = code;
 						}
 						break;
 					case 37036:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSearchFriendRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSearchFriendRequest;
+							obj.code = code;
 						}
 						break;
 					case 37037:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSearchFriendReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSearchFriendReply;
+							obj.code = code;
 						}
 						break;
 					case 37038:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeOutlinePlayerFriendRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeOutlinePlayerFriendRequest;
+							obj.code = code;
 						}
 						break;
 					case 37039:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeOutlinePlayerFriendReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeOutlinePlayerFriendReply;
+							obj.code = code;
 						}
 						break;
 					case 37040:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRecommendFriendRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRecommendFriendRequest;
+							obj.code = code;
 						}
 						break;
 					case 37041:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRecommendFriendReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRecommendFriendReply;
+							obj.code = code;
 						}
 						break;
 					case 37042:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMyRequestRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMyRequestRequest;
+							obj.code = code;
 						}
 						break;
 					case 37043:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMyRequestReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMyRequestReply;
+							obj.code = code;
 						}
 						break;
 					// Only 37100 and 37101 are accepted in this hundred. 37102 through 37999
 					// throw.
 					case 37100:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendListInvatationRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendListInvatationRequest;
+							obj.code = code;
 						}
 						break;
 					case 37101:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFriendListInvatationReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFriendListInvatationReply;
+							obj.code = code;
 						}
 						break;
 					// 38000 through 38013 are accepted, and 38014 through 38099 throw.
 					case 38000:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildGetAgreeOfferRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildGetAgreeOfferRequest;
+							obj.code = code;
 						}
 						break;
 					case 38001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildGetAgreeOfferReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildGetAgreeOfferReply;
+							obj.code = code;
 						}
 						break;
 					case 38002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildOfferAgreeRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildOfferAgreeRequest;
+							obj.code = code;
 						}
 						break;
 					case 38003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildOfferAgreeReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildOfferAgreeReply;
+							obj.code = code;
 						}
 						break;
 					case 38004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildRejectAgreeRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildRejectAgreeRequest;
+							obj.code = code;
 						}
 						break;
 					case 38005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildRejectAgreeReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildRejectAgreeReply;
+							obj.code = code;
 						}
 						break;
 					case 38006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildIgnoreOfferRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildIgnoreOfferRequest;
+							obj.code = code;
 						}
 						break;
 					case 38007:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildIgnoreOfferReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildIgnoreOfferReply;
+							obj.code = code;
 						}
 						break;
 					case 38008:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildDelOfferRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildDelOfferRequest;
+							obj.code = code;
 						}
 						break;
 					case 38009:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildDelOfferReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildDelOfferReply;
+							obj.code = code;
 						}
 						break;
 					case 38010:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildAddTipRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildAddTipRequest;
+							obj.code = code;
 						}
 						break;
 					case 38011:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildAddTipReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildAddTipReply;
+							obj.code = code;
 						}
 						break;
 					case 38012:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildIgnoreTipRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildIgnoreTipRequest;
+							obj.code = code;
 						}
 						break;
 					case 38013:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildIgnoreTipReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildIgnoreTipReply;
+							obj.code = code;
 						}
 						break;
 					// 38100 through 38107 are accepted, and 38108 through 38999 throw.
 					case 38100:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCreateFriendTeamRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCreateFriendTeamRequest;
+							obj.code = code;
 						}
 						break;
 					case 38101:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCreateFriendTeamReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCreateFriendTeamReply;
+							obj.code = code;
 						}
 						break;
 					case 38102:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRenameFriendTeamRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRenameFriendTeamRequest;
+							obj.code = code;
 						}
 						break;
 					case 38103:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRenameFriendTeamReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRenameFriendTeamReply;
+							obj.code = code;
 						}
 						break;
 					case 38104:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeChangeFriendTeamRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeChangeFriendTeamRequest;
+							obj.code = code;
 						}
 						break;
 					case 38105:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeChangeFriendTeamReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeChangeFriendTeamReply;
+							obj.code = code;
 						}
 						break;
 					case 38106:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeDelFriendTeamRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeDelFriendTeamRequest;
+							obj.code = code;
 						}
 						break;
 					case 38107:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeDelFriendTeamReply;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeDelFriendTeamReply;
+							obj.code = code;
 						}
 						break;
 					// 39000 through 39011 are accepted, and 39012 through 39099 throw.
 					case 39000:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncAddEquip;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncAddEquip;
+							obj.code = code;
 						}
 						break;
 					case 39001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncAddEquipHoleSet;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncAddEquipHoleSet;
+							obj.code = code;
 						}
 						break;
 					case 39002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerEquipSuitNo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerEquipSuitNo;
+							obj.code = code;
 						}
 						break;
 					case 39003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerRMB;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerRMB;
+							obj.code = code;
 						}
 						break;
 					case 39004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerCoin;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerCoin;
+							obj.code = code;
 						}
 						break;
 					case 39005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerBP;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerBP;
+							obj.code = code;
 						}
 						break;
 					case 39006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerServerExp;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerServerExp;
+							obj.code = code;
 						}
 						break;
 					case 39007:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncComboTaskData;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncComboTaskData;
+							obj.code = code;
 						}
 						break;
 					case 39008:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncAchievementTaskData;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncAchievementTaskData;
+							obj.code = code;
 						}
 						break;
 					case 39009:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncSocialTasks;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncSocialTasks;
+							obj.code = code;
 						}
 						break;
 					case 39010:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncHaloExp;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncHaloExp;
+							obj.code = code;
 						}
 						break;
 					case 39011:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPlayerHalo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPlayerHalo;
+							obj.code = code;
 						}
 						break;
 					// 39100 through 39107 are accepted, and 39108 through 39199 throw.
 					case 39100:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGetMallListRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGetMallListRequest;
+							obj.code = code;
 						}
 						break;
 					case 39101:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGetMallListResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGetMallListResponse;
+							obj.code = code;
 						}
 						break;
 					case 39102:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCheckBuyFlagsRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCheckBuyFlagsRequest;
+							obj.code = code;
 						}
 						break;
 					case 39103:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCheckBuyFlagsResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCheckBuyFlagsResponse;
+							obj.code = code;
 						}
 						break;
 					case 39104:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeBuyItemRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeBuyItemRequest;
+							obj.code = code;
 						}
 						break;
 					case 39105:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeBuyItemResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeBuyItemResponse;
+							obj.code = code;
 						}
 						break;
 					case 39106:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCollectItemRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCollectItemRequest;
+							obj.code = code;
 						}
 						break;
 					case 39107:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCollectItemResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCollectItemResponse;
+							obj.code = code;
 						}
 						break;
 					// 39200 through 39203 are accepted, and 39204 through 39299 throw.
 					case 39200:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRmbRecordListRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRmbRecordListRequest;
+							obj.code = code;
 						}
 						break;
 					case 39201:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRmbRecordListResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRmbRecordListResponse;
+							obj.code = code;
 						}
 						break;
 					case 39202:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCoinRecordListRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCoinRecordListRequest;
+							obj.code = code;
 						}
 						break;
 					case 39203:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeCoinRecordListResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeCoinRecordListResponse;
+							obj.code = code;
 						}
 						break;
 					// 39300 through 39307 are accepted, and 39308 through 39399 throw.
 					case 39300:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqHeroInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqHeroInfo;
+							obj.code = code;
 						}
 						break;
 					case 39301:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSetHero;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSetHero;
+							obj.code = code;
 						}
 						break;
 					case 39302:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSetFateSkill;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSetFateSkill;
+							obj.code = code;
 						}
 						break;
 					case 39303:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepHero;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepHero;
+							obj.code = code;
 						}
 						break;
 					case 39304:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSetHeroSp;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSetHeroSp;
+							obj.code = code;
 						}
 						break;
 					case 39305:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeProgress;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeProgress;
+							obj.code = code;
 						}
 						break;
 					case 39306:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncSp;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncSp;
+							obj.code = code;
 						}
 						break;
 					case 39307:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncTotalPower;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncTotalPower;
+							obj.code = code;
 						}
 						break;
 					// 39400 through 39405 are accepted, and 39406 through 40000 throw.
 					case 39400:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqGuildTaskInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqGuildTaskInfo;
+							obj.code = code;
 						}
 						break;
 					case 39401:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqRestartGuildTask;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqRestartGuildTask;
+							obj.code = code;
 						}
 						break;
 					case 39402:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncGuildTaskInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncGuildTaskInfo;
+							obj.code = code;
 						}
 						break;
 					case 39403:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncCreateGuildTimeInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncCreateGuildTimeInfo;
+							obj.code = code;
 						}
 						break;
 					case 39404:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqGuildId;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqGuildId;
+							obj.code = code;
 						}
 						break;
 					case 39405:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncGuildTaskLoct;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncGuildTaskLoct;
+							obj.code = code;
 						}
 						break;
 					// 40001 is a single value. 40000 and 40002 through 40099 have no case and
 					// throw.
 					case 40001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeAddForceBook;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeAddForceBook;
+							obj.code = code;
 						}
 						break;
 					// 40100 through 40105 are accepted, and 40106 through 40199 throw.
 					case 40100:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSendTaskMessage;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSendTaskMessage;
+							obj.code = code;
 						}
 						break;
 					case 40101:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReceiveTaskReward;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReceiveTaskReward;
+							obj.code = code;
 						}
 						break;
 					case 40102:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeFindTask;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeFindTask;
+							obj.code = code;
 						}
 						break;
 					case 40103:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeAddTask;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeAddTask;
+							obj.code = code;
 						}
 						break;
 					case 40104:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRemoveTask;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRemoveTask;
+							obj.code = code;
 						}
 						break;
 					case 40105:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeAddTalkTaskRecord;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeAddTalkTaskRecord;
+							obj.code = code;
 						}
 						break;
 					// Only 40200 and 40201 are accepted in this hundred.
 					case 40200:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSendCommissionToTeam;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSendCommissionToTeam;
+							obj.code = code;
 						}
 						break;
 					case 40201:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSendCommissionToPlayer;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSendCommissionToPlayer;
+							obj.code = code;
 						}
 						break;
 					// Only 40300 and 40301 are accepted in this hundred.
 					case 40300:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildShopBuyItem;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildShopBuyItem;
+							obj.code = code;
 						}
 						break;
 					case 40301:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeGuildShopSell;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeGuildShopSell;
+							obj.code = code;
 						}
 						break;
 					// 40400 through 40403 are accepted, and 40404 through 40499 throw.
 					case 40400:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncSigninState;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncSigninState;
+							obj.code = code;
 						}
 						break;
 					case 40401:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncSigninList;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncSigninList;
+							obj.code = code;
 						}
 						break;
 					case 40402:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqRewardSignin;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqRewardSignin;
+							obj.code = code;
 						}
 						break;
 					case 40403:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqRewardCumulative;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqRewardCumulative;
+							obj.code = code;
 						}
 						break;
 					// 40500 through 40505 are accepted here. 40506 through 40511 follow below in a
 					// different order, and 40512 through 40609 throw.
 					case 40500:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReceiveActivityInformation;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReceiveActivityInformation;
+							obj.code = code;
 						}
 						break;
 					case 40501:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSendPlayerActivityAck;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSendPlayerActivityAck;
+							obj.code = code;
 						}
 						break;
 					case 40502:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSendPlayerActivityReq;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSendPlayerActivityReq;
+							obj.code = code;
 						}
 						break;
 					case 40503:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReceiveActivitySettingInformation;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReceiveActivitySettingInformation;
+							obj.code = code;
 						}
 						break;
 					case 40504:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSendActivitySettingAck;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSendActivitySettingAck;
+							obj.code = code;
 						}
 						break;
 					case 40505:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSendActivitySettingReq;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSendActivitySettingReq;
+							obj.code = code;
 						}
 						break;
 					// 40510 and 40511 are listed before 40506 through 40509. Matching is by value,
 					// so the whole range 40500-40511 is accepted.
 					case 40510:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncNewActivityStartInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncNewActivityStartInfo;
+							obj.code = code;
 						}
 						break;
 					case 40511:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncActivityStateInfo;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncActivityStateInfo;
+							obj.code = code;
 						}
 						break;
 					// 40506 through 40509 close the gap left in the 40500 group.
 					case 40506:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReceiveActivityGameDetail;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReceiveActivityGameDetail;
+							obj.code = code;
 						}
 						break;
 					case 40507:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSendPlayerActivityRecrodAck;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSendPlayerActivityRecrodAck;
+							obj.code = code;
 						}
 						break;
 					case 40508:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSendPlayerActivityRecrodReq;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSendPlayerActivityRecrodReq;
+							obj.code = code;
 						}
 						break;
 					case 40509:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReceiveActivitySettingState;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReceiveActivitySettingState;
+							obj.code = code;
 						}
 						break;
 					// 40610 through 40617 are accepted, and 40618 through 40699 throw.
 					case 40610:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPackageCommodityBuyState;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPackageCommodityBuyState;
+							obj.code = code;
 						}
 						break;
 					case 40611:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPackageCommodityBuyReq;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPackageCommodityBuyReq;
+							obj.code = code;
 						}
 						break;
 					case 40612:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPackageCommodityBuyAck;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPackageCommodityBuyAck;
+							obj.code = code;
 						}
 						break;
 					case 40613:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncDailyRefreshReq;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncDailyRefreshReq;
+							obj.code = code;
 						}
 						break;
 					case 40614:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncDailyRefreshAck;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncDailyRefreshAck;
+							obj.code = code;
 						}
 						break;
 					case 40615:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncPackageCommodityRefresh;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncPackageCommodityRefresh;
+							obj.code = code;
 						}
 						break;
 					case 40616:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncDiscount;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncDiscount;
+							obj.code = code;
 						}
 						break;
 					case 40617:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncCDKeyCollections;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncCDKeyCollections;
+							obj.code = code;
 						}
 						break;
 					// Only 40700 and 40701 are accepted in this hundred.
 					case 40700:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReceiveActivityGMCommandForActivity;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReceiveActivityGMCommandForActivity;
+							obj.code = code;
 						}
 						break;
 					case 40701:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMarshalActivityFilterGM;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMarshalActivityFilterGM;
+							obj.code = code;
 						}
 						break;
 					// Only 40800 and 40801 are accepted in this hundred.
 					case 40800:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeReqChargingRmbFromSdkPlatformA;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeReqChargingRmbFromSdkPlatformA;
+							obj.code = code;
 						}
 						break;
 					case 40801:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRepChargingRmbFromSdkPlatformA;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRepChargingRmbFromSdkPlatformA;
+							obj.code = code;
 						}
 						break;
 					// Only 40900 and 40901 are accepted in this hundred.
 					case 40900:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodePackageCommodityForThirdpart;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodePackageCommodityForThirdpart;
+							obj.code = code;
 						}
 						break;
 					case 40901:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodePackageCommodityForIos;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodePackageCommodityForIos;
+							obj.code = code;
 						}
 						break;
 					// Only 41000 and 41001 are accepted. 41002 through 42000 throw.
 					case 41000:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeSyncNGSDKBindAccount;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeSyncNGSDKBindAccount;
+							obj.code = code;
 						}
 						break;
 					case 41001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMaxLBCode;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMaxLBCode;
+							obj.code = code;
 						}
 						break;
 					// 42001 through 42008 are accepted. 42009 through 42012 have no case and
 					// throw.
 					case 42001:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankLevelRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankLevelRequest;
+							obj.code = code;
 						}
 						break;
 					case 42002:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankLevelResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankLevelResponse;
+							obj.code = code;
 						}
 						break;
 					case 42003:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankPowerRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankPowerRequest;
+							obj.code = code;
 						}
 						break;
 					case 42004:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankPowerResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankPowerResponse;
+							obj.code = code;
 						}
 						break;
 					case 42005:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankGuildLevelRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankGuildLevelRequest;
+							obj.code = code;
 						}
 						break;
 					case 42006:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankGuildLevelResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankGuildLevelResponse;
+							obj.code = code;
 						}
 						break;
 					case 42007:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankGuildPowerRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankGuildPowerRequest;
+							obj.code = code;
 						}
 						break;
 					case 42008:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankGuildPowerResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankGuildPowerResponse;
+							obj.code = code;
 						}
 						break;
 					// 42013 through 42021 are accepted, and 42022 through 50000 throw.
 					case 42013:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankFriendLevelRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankFriendLevelRequest;
+							obj.code = code;
 						}
 						break;
 					case 42014:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankFriendLevelResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankFriendLevelResponse;
+							obj.code = code;
 						}
 						break;
 					case 42015:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankFriendPowerRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankFriendPowerRequest;
+							obj.code = code;
 						}
 						break;
 					case 42016:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankFriendPowerResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankFriendPowerResponse;
+							obj.code = code;
 						}
 						break;
 					case 42017:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankRefreshRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankRefreshRequest;
+							obj.code = code;
 						}
 						break;
 					case 42018:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeRankRefreshResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeRankRefreshResponse;
+							obj.code = code;
 						}
 						break;
 					case 42019:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeHaloInfoRequest;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeHaloInfoRequest;
+							obj.code = code;
 						}
 						break;
 					case 42020:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeHaloInfoResponse;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeHaloInfoResponse;
+							obj.code = code;
 						}
 						break;
 					case 42021:
 						{
-							ProtocolCode tmp;
-							tmp = default(ProtocolCode); tmp = ProtocolCode.PCodeMaxRankCode;
-							obj.code = tmp;
+							ProtocolCode code;
+							code = default(ProtocolCode); code = ProtocolCode.PCodeMaxRankCode;
+							obj.code = code;
 						}
 						break;
 					// Fifteen values, 50001 through 50015, are stored by a plain cast instead of a

@@ -91,14 +91,14 @@ public sealed partial class LanteTia : TypeModel {
         // targetId and zone are always written, even when zero.
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(zzvalue, dest);
-        int zz3value = obj.zone;
+        int zone = obj.zone;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(zz3value, dest);
-        List<long> zz4value = obj.charSeqs;
+        ProtoWriter.WriteInt32(zone, dest);
+        List<long> charSeqs = obj.charSeqs;
         // A null list writes nothing, the same as an empty one. Each element gets its own field 4
         // header, so the list is not packed.
-        if(zz4value != null) {
-            foreach(long elemz4 in zz4value) {
+        if(charSeqs != null) {
+            foreach(long elemz4 in charSeqs) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(elemz4, dest);
             }

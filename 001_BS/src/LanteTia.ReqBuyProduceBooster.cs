@@ -13,7 +13,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     {
         // Holds the decoded code until the switch has accepted it. instance.code is assigned only
         // after that, so an unknown number throws before the property is touched.
-        BS.ProtocolCode __pbn__code = default(BS.ProtocolCode);
+        BS.ProtocolCode code = default(BS.ProtocolCode);
         int num;
         // ReadFieldHeader returns 0 at the end of this message, which ends the loop. The stream
         // sets the field order, so fields 1 and 2 may come in either order, more than once, or not
@@ -47,834 +47,834 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // never compared with the wire number here, so keep the two in step when
                         // editing either.
                         case 0:
-                            __pbn__code = BS.ProtocolCode.Ping;
+                            code = BS.ProtocolCode.Ping;
                             break;
                         case 1:
-                            __pbn__code = BS.ProtocolCode.Echo;
+                            code = BS.ProtocolCode.Echo;
                             break;
                         case 2:
-                            __pbn__code = BS.ProtocolCode.Login__v2;
+                            code = BS.ProtocolCode.Login__v2;
                             break;
                         case 3:
-                            __pbn__code = BS.ProtocolCode.Register__v3;
+                            code = BS.ProtocolCode.Register__v3;
                             break;
                         // Codes 10 to 21 follow the first block; 4 to 9 are not listed and throw.
                         case 10:
-                            __pbn__code = BS.ProtocolCode.ReqPlayerData;
+                            code = BS.ProtocolCode.ReqPlayerData;
                             break;
                         case 11:
-                            __pbn__code = BS.ProtocolCode.ReqPlayerDataDetail;
+                            code = BS.ProtocolCode.ReqPlayerDataDetail;
                             break;
                         case 12:
-                            __pbn__code = BS.ProtocolCode.ReqExchangePoint;
+                            code = BS.ProtocolCode.ReqExchangePoint;
                             break;
                         case 13:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeGiftPish;
+                            code = BS.ProtocolCode.ReqExchangeGiftPish;
                             break;
                         case 14:
-                            __pbn__code = BS.ProtocolCode.ReqExchangePlan;
+                            code = BS.ProtocolCode.ReqExchangePlan;
                             break;
                         case 15:
-                            __pbn__code = BS.ProtocolCode.ReqClearBuffer;
+                            code = BS.ProtocolCode.ReqClearBuffer;
                             break;
                         case 16:
-                            __pbn__code = BS.ProtocolCode.ReqClaimFeedingPish;
+                            code = BS.ProtocolCode.ReqClaimFeedingPish;
                             break;
                         case 17:
-                            __pbn__code = BS.ProtocolCode.ReqClaimWinterPish;
+                            code = BS.ProtocolCode.ReqClaimWinterPish;
                             break;
                         case 18:
-                            __pbn__code = BS.ProtocolCode.ReqClaimServiceAgreementDaily;
+                            code = BS.ProtocolCode.ReqClaimServiceAgreementDaily;
                             break;
                         case 19:
-                            __pbn__code = BS.ProtocolCode.ReqClaimCardAttack;
+                            code = BS.ProtocolCode.ReqClaimCardAttack;
                             break;
                         case 20:
-                            __pbn__code = BS.ProtocolCode.ReqClaimMakeCard;
+                            code = BS.ProtocolCode.ReqClaimMakeCard;
                             break;
                         case 21:
-                            __pbn__code = BS.ProtocolCode.ReqClaimCardFriendship;
+                            code = BS.ProtocolCode.ReqClaimCardFriendship;
                             break;
                         // The 101xx block comes before the 100xx block. Only 10101 to 10112 are
                         // accepted here, so 10113 throws.
                         case 10101:
-                            __pbn__code = BS.ProtocolCode.ReqReadBook;
+                            code = BS.ProtocolCode.ReqReadBook;
                             break;
                         case 10102:
-                            __pbn__code = BS.ProtocolCode.ReqPurchaseBook;
+                            code = BS.ProtocolCode.ReqPurchaseBook;
                             break;
                         case 10103:
-                            __pbn__code = BS.ProtocolCode.ReqPurchaseReissueBook;
+                            code = BS.ProtocolCode.ReqPurchaseReissueBook;
                             break;
                         case 10104:
-                            __pbn__code = BS.ProtocolCode.ReqClaimBookChangLink;
+                            code = BS.ProtocolCode.ReqClaimBookChangLink;
                             break;
                         case 10105:
-                            __pbn__code = BS.ProtocolCode.ReqClaimBookCatZOne;
+                            code = BS.ProtocolCode.ReqClaimBookCatZOne;
                             break;
                         case 10106:
-                            __pbn__code = BS.ProtocolCode.ReqClaimBookFirefly;
+                            code = BS.ProtocolCode.ReqClaimBookFirefly;
                             break;
                         case 10107:
-                            __pbn__code = BS.ProtocolCode.ReqClaimBookRainbowCity;
+                            code = BS.ProtocolCode.ReqClaimBookRainbowCity;
                             break;
                         case 10108:
-                            __pbn__code = BS.ProtocolCode.ReqClaimBookWildWest;
+                            code = BS.ProtocolCode.ReqClaimBookWildWest;
                             break;
                         case 10109:
-                            __pbn__code = BS.ProtocolCode.ReqClaimBookLazyBart;
+                            code = BS.ProtocolCode.ReqClaimBookLazyBart;
                             break;
                         case 10110:
-                            __pbn__code = BS.ProtocolCode.ReqClaimBookCouldBeTrue;
+                            code = BS.ProtocolCode.ReqClaimBookCouldBeTrue;
                             break;
                         case 10111:
-                            __pbn__code = BS.ProtocolCode.ReqClaimBookApplause;
+                            code = BS.ProtocolCode.ReqClaimBookApplause;
                             break;
                         case 10112:
-                            __pbn__code = BS.ProtocolCode.ReqClaimBookChampion;
+                            code = BS.ProtocolCode.ReqClaimBookChampion;
                             break;
                         // 10001 to 10050 run without gaps; 10051 throws.
                         case 10001:
-                            __pbn__code = BS.ProtocolCode.ReqConsumableEx;
+                            code = BS.ProtocolCode.ReqConsumableEx;
                             break;
                         case 10002:
-                            __pbn__code = BS.ProtocolCode.ReqConsumableForPlaceableEx;
+                            code = BS.ProtocolCode.ReqConsumableForPlaceableEx;
                             break;
                         case 10003:
-                            __pbn__code = BS.ProtocolCode.ReqSaveAndUseProtectedConsumable;
+                            code = BS.ProtocolCode.ReqSaveAndUseProtectedConsumable;
                             break;
                         case 10004:
-                            __pbn__code = BS.ProtocolCode.ReqUseConsumableForPlaceableEx;
+                            code = BS.ProtocolCode.ReqUseConsumableForPlaceableEx;
                             break;
                         case 10005:
-                            __pbn__code = BS.ProtocolCode.ReqUseBestConsumableForPlaceableEx;
+                            code = BS.ProtocolCode.ReqUseBestConsumableForPlaceableEx;
                             break;
                         case 10006:
-                            __pbn__code = BS.ProtocolCode.ReqUseProtectedConsumableForPlaceableEx;
+                            code = BS.ProtocolCode.ReqUseProtectedConsumableForPlaceableEx;
                             break;
                         case 10007:
-                            __pbn__code = BS.ProtocolCode.ReqRankConsumableEx;
+                            code = BS.ProtocolCode.ReqRankConsumableEx;
                             break;
                         case 10008:
-                            __pbn__code = BS.ProtocolCode.ReqSelectConsumableEx;
+                            code = BS.ProtocolCode.ReqSelectConsumableEx;
                             break;
                         case 10009:
-                            __pbn__code = BS.ProtocolCode.ReqUnSelectPlace;
+                            code = BS.ProtocolCode.ReqUnSelectPlace;
                             break;
                         case 10010:
-                            __pbn__code = BS.ProtocolCode.ReqSelectConsumableFromPlacedList;
+                            code = BS.ProtocolCode.ReqSelectConsumableFromPlacedList;
                             break;
                         case 10011:
-                            __pbn__code = BS.ProtocolCode.ReqSelectRankConsumable;
+                            code = BS.ProtocolCode.ReqSelectRankConsumable;
                             break;
                         case 10012:
-                            __pbn__code = BS.ProtocolCode.ReqSetCongealFishConsumable;
+                            code = BS.ProtocolCode.ReqSetCongealFishConsumable;
                             break;
                         case 10013:
-                            __pbn__code = BS.ProtocolCode.ReqSetCongealPlaceConsumable;
+                            code = BS.ProtocolCode.ReqSetCongealPlaceConsumable;
                             break;
                         case 10014:
-                            __pbn__code = BS.ProtocolCode.ReqConsumableColorCanDo;
+                            code = BS.ProtocolCode.ReqConsumableColorCanDo;
                             break;
                         case 10015:
-                            __pbn__code = BS.ProtocolCode.ReqSetConsumableLock;
+                            code = BS.ProtocolCode.ReqSetConsumableLock;
                             break;
                         case 10016:
-                            __pbn__code = BS.ProtocolCode.ReqUnlockEquipSlot;
+                            code = BS.ProtocolCode.ReqUnlockEquipSlot;
                             break;
                         case 10017:
-                            __pbn__code = BS.ProtocolCode.ReqBuySuppliesPack;
+                            code = BS.ProtocolCode.ReqBuySuppliesPack;
                             break;
                         case 10018:
-                            __pbn__code = BS.ProtocolCode.ReqSelectedConsumableMixing;
+                            code = BS.ProtocolCode.ReqSelectedConsumableMixing;
                             break;
                         case 10019:
-                            __pbn__code = BS.ProtocolCode.ReqUnselectedConsumableMixing;
+                            code = BS.ProtocolCode.ReqUnselectedConsumableMixing;
                             break;
                         case 10020:
-                            __pbn__code = BS.ProtocolCode.ReqGrowConsumableMixing;
+                            code = BS.ProtocolCode.ReqGrowConsumableMixing;
                             break;
                         case 10021:
-                            __pbn__code = BS.ProtocolCode.ReqOpenConsumablePackList;
+                            code = BS.ProtocolCode.ReqOpenConsumablePackList;
                             break;
                         case 10022:
-                            __pbn__code = BS.ProtocolCode.ReqOpenConsumablePackFish;
+                            code = BS.ProtocolCode.ReqOpenConsumablePackFish;
                             break;
                         case 10023:
-                            __pbn__code = BS.ProtocolCode.ReqOpenConsumablePackWindow;
+                            code = BS.ProtocolCode.ReqOpenConsumablePackWindow;
                             break;
                         case 10024:
-                            __pbn__code = BS.ProtocolCode.ReqGrowConsumableMix2;
+                            code = BS.ProtocolCode.ReqGrowConsumableMix2;
                             break;
                         case 10025:
-                            __pbn__code = BS.ProtocolCode.ReqGrowAllConsumableMix2;
+                            code = BS.ProtocolCode.ReqGrowAllConsumableMix2;
                             break;
                         case 10026:
-                            __pbn__code = BS.ProtocolCode.ReqExtractConsumableMix2;
+                            code = BS.ProtocolCode.ReqExtractConsumableMix2;
                             break;
                         case 10027:
-                            __pbn__code = BS.ProtocolCode.ReqExtractAllConsumableMix2;
+                            code = BS.ProtocolCode.ReqExtractAllConsumableMix2;
                             break;
                         case 10028:
-                            __pbn__code = BS.ProtocolCode.ReqSelectEquipSlot;
+                            code = BS.ProtocolCode.ReqSelectEquipSlot;
                             break;
                         case 10029:
-                            __pbn__code = BS.ProtocolCode.ReqDeselectEquipSlot;
+                            code = BS.ProtocolCode.ReqDeselectEquipSlot;
                             break;
                         case 10030:
-                            __pbn__code = BS.ProtocolCode.ReqConsumableResearch;
+                            code = BS.ProtocolCode.ReqConsumableResearch;
                             break;
                         case 10031:
-                            __pbn__code = BS.ProtocolCode.ReqConsumableResearchEnd;
+                            code = BS.ProtocolCode.ReqConsumableResearchEnd;
                             break;
                         case 10032:
-                            __pbn__code = BS.ProtocolCode.ReqOpenConsumableResearchList;
+                            code = BS.ProtocolCode.ReqOpenConsumableResearchList;
                             break;
                         case 10033:
-                            __pbn__code = BS.ProtocolCode.ReqOpenConsumableResearchFish;
+                            code = BS.ProtocolCode.ReqOpenConsumableResearchFish;
                             break;
                         case 10034:
-                            __pbn__code = BS.ProtocolCode.ReqOpenConsumableResearchWindow;
+                            code = BS.ProtocolCode.ReqOpenConsumableResearchWindow;
                             break;
                         case 10035:
-                            __pbn__code = BS.ProtocolCode.ReqConsumableResearchMix2;
+                            code = BS.ProtocolCode.ReqConsumableResearchMix2;
                             break;
                         case 10036:
-                            __pbn__code = BS.ProtocolCode.ReqExtractConsumableResearchMix2;
+                            code = BS.ProtocolCode.ReqExtractConsumableResearchMix2;
                             break;
                         case 10037:
-                            __pbn__code = BS.ProtocolCode.ReqExtractAllConsumableResearchMix2;
+                            code = BS.ProtocolCode.ReqExtractAllConsumableResearchMix2;
                             break;
                         case 10038:
-                            __pbn__code = BS.ProtocolCode.ReqOneStepConsumableMix3;
+                            code = BS.ProtocolCode.ReqOneStepConsumableMix3;
                             break;
                         case 10039:
-                            __pbn__code = BS.ProtocolCode.ReqSkipResearchType;
+                            code = BS.ProtocolCode.ReqSkipResearchType;
                             break;
                         case 10040:
-                            __pbn__code = BS.ProtocolCode.ReqJumpResearchRateUp;
+                            code = BS.ProtocolCode.ReqJumpResearchRateUp;
                             break;
                         case 10041:
-                            __pbn__code = BS.ProtocolCode.ReqJumpResearch;
+                            code = BS.ProtocolCode.ReqJumpResearch;
                             break;
                         case 10042:
-                            __pbn__code = BS.ProtocolCode.ReqSkipResearchTime;
+                            code = BS.ProtocolCode.ReqSkipResearchTime;
                             break;
                         case 10043:
-                            __pbn__code = BS.ProtocolCode.ReqResearchConsumableYesterday;
+                            code = BS.ProtocolCode.ReqResearchConsumableYesterday;
                             break;
                         case 10044:
-                            __pbn__code = BS.ProtocolCode.ReqResearchConsumableWithMoney;
+                            code = BS.ProtocolCode.ReqResearchConsumableWithMoney;
                             break;
                         case 10045:
-                            __pbn__code = BS.ProtocolCode.ReqResearchSarah;
+                            code = BS.ProtocolCode.ReqResearchSarah;
                             break;
                         case 10046:
-                            __pbn__code = BS.ProtocolCode.ReqFastFreeResearch;
+                            code = BS.ProtocolCode.ReqFastFreeResearch;
                             break;
                         case 10047:
-                            __pbn__code = BS.ProtocolCode.ReqFastRedStatic;
+                            code = BS.ProtocolCode.ReqFastRedStatic;
                             break;
                         case 10048:
-                            __pbn__code = BS.ProtocolCode.ReqFastAnimalResearch;
+                            code = BS.ProtocolCode.ReqFastAnimalResearch;
                             break;
                         case 10049:
-                            __pbn__code = BS.ProtocolCode.ReqResearchSetYesterdayProb;
+                            code = BS.ProtocolCode.ReqResearchSetYesterdayProb;
                             break;
                         case 10050:
-                            __pbn__code = BS.ProtocolCode.ReqFastLifeResearch;
+                            code = BS.ProtocolCode.ReqFastLifeResearch;
                             break;
                         // 20001 to 20012 are here. 20013 and 20014 come after the 201xx block, and
                         // 20015 to 20062 come after the 202xx block.
                         case 20001:
-                            __pbn__code = BS.ProtocolCode.ReqBaseBuildingInfo;
+                            code = BS.ProtocolCode.ReqBaseBuildingInfo;
                             break;
                         case 20002:
-                            __pbn__code = BS.ProtocolCode.ReqUpdateSupplies;
+                            code = BS.ProtocolCode.ReqUpdateSupplies;
                             break;
                         case 20003:
-                            __pbn__code = BS.ProtocolCode.ReqSellAllSupplies;
+                            code = BS.ProtocolCode.ReqSellAllSupplies;
                             break;
                         case 20004:
-                            __pbn__code = BS.ProtocolCode.ReqAllCureAnimalEx;
+                            code = BS.ProtocolCode.ReqAllCureAnimalEx;
                             break;
                         case 20005:
-                            __pbn__code = BS.ProtocolCode.ReqBuyAllPlants;
+                            code = BS.ProtocolCode.ReqBuyAllPlants;
                             break;
                         case 20006:
-                            __pbn__code = BS.ProtocolCode.ReqSellSupplies;
+                            code = BS.ProtocolCode.ReqSellSupplies;
                             break;
                         case 20007:
-                            __pbn__code = BS.ProtocolCode.ReqSuppliesRank;
+                            code = BS.ProtocolCode.ReqSuppliesRank;
                             break;
                         case 20008:
-                            __pbn__code = BS.ProtocolCode.ReqHybridScore;
+                            code = BS.ProtocolCode.ReqHybridScore;
                             break;
                         case 20009:
-                            __pbn__code = BS.ProtocolCode.ReqAddSupplies;
+                            code = BS.ProtocolCode.ReqAddSupplies;
                             break;
                         case 20010:
-                            __pbn__code = BS.ProtocolCode.ReqUserPlayerInfo;
+                            code = BS.ProtocolCode.ReqUserPlayerInfo;
                             break;
                         case 20011:
-                            __pbn__code = BS.ProtocolCode.ReqFrontAnimalCount;
+                            code = BS.ProtocolCode.ReqFrontAnimalCount;
                             break;
                         case 20012:
-                            __pbn__code = BS.ProtocolCode.ReqUpdateAlbumLoveState;
+                            code = BS.ProtocolCode.ReqUpdateAlbumLoveState;
                             break;
                         // 20101 to 20112 run without gaps; 20113 throws.
                         case 20101:
-                            __pbn__code = BS.ProtocolCode.ReqOnePassDay;
+                            code = BS.ProtocolCode.ReqOnePassDay;
                             break;
                         case 20102:
-                            __pbn__code = BS.ProtocolCode.ReqPassDayManyTimes;
+                            code = BS.ProtocolCode.ReqPassDayManyTimes;
                             break;
                         case 20103:
-                            __pbn__code = BS.ProtocolCode.ReqPassDayRemainTimes;
+                            code = BS.ProtocolCode.ReqPassDayRemainTimes;
                             break;
                         case 20104:
-                            __pbn__code = BS.ProtocolCode.ReqPassDayEx;
+                            code = BS.ProtocolCode.ReqPassDayEx;
                             break;
                         case 20105:
-                            __pbn__code = BS.ProtocolCode.ReqResetFrontAnimal;
+                            code = BS.ProtocolCode.ReqResetFrontAnimal;
                             break;
                         case 20106:
-                            __pbn__code = BS.ProtocolCode.ReqResetSideAnimal;
+                            code = BS.ProtocolCode.ReqResetSideAnimal;
                             break;
                         case 20107:
-                            __pbn__code = BS.ProtocolCode.ReqClaimQuestItem;
+                            code = BS.ProtocolCode.ReqClaimQuestItem;
                             break;
                         case 20108:
-                            __pbn__code = BS.ProtocolCode.ReqCheckClaimQuest;
+                            code = BS.ProtocolCode.ReqCheckClaimQuest;
                             break;
                         case 20109:
-                            __pbn__code = BS.ProtocolCode.ReqPlayFrontAnimal;
+                            code = BS.ProtocolCode.ReqPlayFrontAnimal;
                             break;
                         case 20110:
-                            __pbn__code = BS.ProtocolCode.ReqFirstFrontAdAnimalCount;
+                            code = BS.ProtocolCode.ReqFirstFrontAdAnimalCount;
                             break;
                         case 20111:
-                            __pbn__code = BS.ProtocolCode.ReqSkipFrontAdAnimal;
+                            code = BS.ProtocolCode.ReqSkipFrontAdAnimal;
                             break;
                         case 20112:
-                            __pbn__code = BS.ProtocolCode.ReqFrontclearBGM;
+                            code = BS.ProtocolCode.ReqFrontclearBGM;
                             break;
                         // Still part of the 200xx run that starts at 20001, even though it is
                         // placed after 20112.
                         case 20013:
-                            __pbn__code = BS.ProtocolCode.ReqForceShowAnimal;
+                            code = BS.ProtocolCode.ReqForceShowAnimal;
                             break;
                         case 20014:
-                            __pbn__code = BS.ProtocolCode.ReqSubSupplies;
+                            code = BS.ProtocolCode.ReqSubSupplies;
                             break;
                         // 20201 to 20204; 20205 throws.
                         case 20201:
-                            __pbn__code = BS.ProtocolCode.ReqUnlockPan;
+                            code = BS.ProtocolCode.ReqUnlockPan;
                             break;
                         case 20202:
-                            __pbn__code = BS.ProtocolCode.ReqUpgradePan;
+                            code = BS.ProtocolCode.ReqUpgradePan;
                             break;
                         case 20203:
-                            __pbn__code = BS.ProtocolCode.ReqAddSupplyToPan;
+                            code = BS.ProtocolCode.ReqAddSupplyToPan;
                             break;
                         case 20204:
-                            __pbn__code = BS.ProtocolCode.ReqSetPanWindow;
+                            code = BS.ProtocolCode.ReqSetPanWindow;
                             break;
                         // Together with the earlier 200xx cases, every number from 20001 to 20062
                         // is accepted.
                         case 20015:
-                            __pbn__code = BS.ProtocolCode.ReqBoosterList;
+                            code = BS.ProtocolCode.ReqBoosterList;
                             break;
                         case 20016:
-                            __pbn__code = BS.ProtocolCode.ReqBuyBooster;
+                            code = BS.ProtocolCode.ReqBuyBooster;
                             break;
                         case 20017:
-                            __pbn__code = BS.ProtocolCode.ReqProduceBooster;
+                            code = BS.ProtocolCode.ReqProduceBooster;
                             break;
                         case 20018:
-                            __pbn__code = BS.ProtocolCode.ReqCheckBeforeProduceList;
+                            code = BS.ProtocolCode.ReqCheckBeforeProduceList;
                             break;
                         case 20019:
-                            __pbn__code = BS.ProtocolCode.ReqProduceBoosterProbPreview;
+                            code = BS.ProtocolCode.ReqProduceBoosterProbPreview;
                             break;
                         case 20020:
-                            __pbn__code = BS.ProtocolCode.ReqBasicBoosterList;
+                            code = BS.ProtocolCode.ReqBasicBoosterList;
                             break;
                         case 20021:
-                            __pbn__code = BS.ProtocolCode.ReqBuyBasicBooster;
+                            code = BS.ProtocolCode.ReqBuyBasicBooster;
                             break;
                         case 20022:
-                            __pbn__code = BS.ProtocolCode.ReqUnlockSelectedBooster;
+                            code = BS.ProtocolCode.ReqUnlockSelectedBooster;
                             break;
                         case 20023:
-                            __pbn__code = BS.ProtocolCode.ReqLockSelectedBooster;
+                            code = BS.ProtocolCode.ReqLockSelectedBooster;
                             break;
                         case 20024:
-                            __pbn__code = BS.ProtocolCode.ReqSelectBooster;
+                            code = BS.ProtocolCode.ReqSelectBooster;
                             break;
                         case 20025:
-                            __pbn__code = BS.ProtocolCode.ReqUnselectBooster;
+                            code = BS.ProtocolCode.ReqUnselectBooster;
                             break;
                         case 20026:
-                            __pbn__code = BS.ProtocolCode.ReqBoosterMix;
+                            code = BS.ProtocolCode.ReqBoosterMix;
                             break;
                         case 20027:
-                            __pbn__code = BS.ProtocolCode.ReqUpgradeBoosterMix;
+                            code = BS.ProtocolCode.ReqUpgradeBoosterMix;
                             break;
                         case 20028:
-                            __pbn__code = BS.ProtocolCode.ReqUnlockBooster;
+                            code = BS.ProtocolCode.ReqUnlockBooster;
                             break;
                         case 20029:
-                            __pbn__code = BS.ProtocolCode.ReqUseCoupon;
+                            code = BS.ProtocolCode.ReqUseCoupon;
                             break;
                         case 20030:
-                            __pbn__code = BS.ProtocolCode.ReqBoosterCoupon;
+                            code = BS.ProtocolCode.ReqBoosterCoupon;
                             break;
                         case 20031:
-                            __pbn__code = BS.ProtocolCode.ReqBoosterHowlingCount;
+                            code = BS.ProtocolCode.ReqBoosterHowlingCount;
                             break;
                         case 20032:
-                            __pbn__code = BS.ProtocolCode.ReqBoosterHowlingNow;
+                            code = BS.ProtocolCode.ReqBoosterHowlingNow;
                             break;
                         case 20033:
-                            __pbn__code = BS.ProtocolCode.ReqChangeBoosterHowlingType;
+                            code = BS.ProtocolCode.ReqChangeBoosterHowlingType;
                             break;
                         case 20034:
-                            __pbn__code = BS.ProtocolCode.ReqResetBoosterCoupon;
+                            code = BS.ProtocolCode.ReqResetBoosterCoupon;
                             break;
                         case 20035:
-                            __pbn__code = BS.ProtocolCode.ReqClaimBoosterCoupon;
+                            code = BS.ProtocolCode.ReqClaimBoosterCoupon;
                             break;
                         case 20036:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeAnimalForBoosterCoupon;
+                            code = BS.ProtocolCode.ReqExchangeAnimalForBoosterCoupon;
                             break;
                         case 20037:
-                            __pbn__code = BS.ProtocolCode.ReqMyPawsAnimalCount;
+                            code = BS.ProtocolCode.ReqMyPawsAnimalCount;
                             break;
                         case 20038:
-                            __pbn__code = BS.ProtocolCode.ReqCheckProduceProb;
+                            code = BS.ProtocolCode.ReqCheckProduceProb;
                             break;
                         case 20039:
-                            __pbn__code = BS.ProtocolCode.ReqCurrentProduceBoosterSetPoint;
+                            code = BS.ProtocolCode.ReqCurrentProduceBoosterSetPoint;
                             break;
                         case 20040:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeBooster;
+                            code = BS.ProtocolCode.ReqExchangeBooster;
                             break;
                         case 20041:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeBooster2;
+                            code = BS.ProtocolCode.ReqExchangeBooster2;
                             break;
                         case 20042:
-                            __pbn__code = BS.ProtocolCode.ReqBuyBoosterPackage;
+                            code = BS.ProtocolCode.ReqBuyBoosterPackage;
                             break;
                         case 20043:
-                            __pbn__code = BS.ProtocolCode.ReqBoosterProduceList;
+                            code = BS.ProtocolCode.ReqBoosterProduceList;
                             break;
                         case 20044:
-                            __pbn__code = BS.ProtocolCode.ReqProduceBoosterByList;
+                            code = BS.ProtocolCode.ReqProduceBoosterByList;
                             break;
                         case 20045:
-                            __pbn__code = BS.ProtocolCode.ReqClaimBoosterProduceAnimal;
+                            code = BS.ProtocolCode.ReqClaimBoosterProduceAnimal;
                             break;
                         case 20046:
-                            __pbn__code = BS.ProtocolCode.ReqCurrentSelectBoosterProb;
+                            code = BS.ProtocolCode.ReqCurrentSelectBoosterProb;
                             break;
                         case 20047:
-                            __pbn__code = BS.ProtocolCode.ReqUnlockActualPurrChance;
+                            code = BS.ProtocolCode.ReqUnlockActualPurrChance;
                             break;
                         case 20048:
-                            __pbn__code = BS.ProtocolCode.ReqClearCanUnlockSRBooster;
+                            code = BS.ProtocolCode.ReqClearCanUnlockSRBooster;
                             break;
                         case 20049:
-                            __pbn__code = BS.ProtocolCode.ReqRestAndProduce;
+                            code = BS.ProtocolCode.ReqRestAndProduce;
                             break;
                         case 20050:
-                            __pbn__code = BS.ProtocolCode.ReqWarterBoosterNormal;
+                            code = BS.ProtocolCode.ReqWarterBoosterNormal;
                             break;
                         case 20051:
-                            __pbn__code = BS.ProtocolCode.ReqWarterBoosterMenu;
+                            code = BS.ProtocolCode.ReqWarterBoosterMenu;
                             break;
                         case 20052:
-                            __pbn__code = BS.ProtocolCode.ReqFastRandomBoosterInspire;
+                            code = BS.ProtocolCode.ReqFastRandomBoosterInspire;
                             break;
                         case 20053:
-                            __pbn__code = BS.ProtocolCode.ReqFeverBatleBoosterInspire;
+                            code = BS.ProtocolCode.ReqFeverBatleBoosterInspire;
                             break;
                         case 20054:
-                            __pbn__code = BS.ProtocolCode.ReqFreeRandomBooster;
+                            code = BS.ProtocolCode.ReqFreeRandomBooster;
                             break;
                         case 20055:
-                            __pbn__code = BS.ProtocolCode.ReqFreeBoosterInspire;
+                            code = BS.ProtocolCode.ReqFreeBoosterInspire;
                             break;
                         case 20056:
-                            __pbn__code = BS.ProtocolCode.ReqAutoBuyTime;
+                            code = BS.ProtocolCode.ReqAutoBuyTime;
                             break;
                         case 20057:
-                            __pbn__code = BS.ProtocolCode.ReqAutoBuy;
+                            code = BS.ProtocolCode.ReqAutoBuy;
                             break;
                         case 20058:
-                            __pbn__code = BS.ProtocolCode.ReqSetBalanceLabState;
+                            code = BS.ProtocolCode.ReqSetBalanceLabState;
                             break;
                         case 20059:
-                            __pbn__code = BS.ProtocolCode.ReqBuyFreeBooster;
+                            code = BS.ProtocolCode.ReqBuyFreeBooster;
                             break;
                         case 20060:
-                            __pbn__code = BS.ProtocolCode.ReqBuyFreeBoosterMixList;
+                            code = BS.ProtocolCode.ReqBuyFreeBoosterMixList;
                             break;
                         case 20061:
-                            __pbn__code = BS.ProtocolCode.ReqTeaBoosterCoupon;
+                            code = BS.ProtocolCode.ReqTeaBoosterCoupon;
                             break;
                         case 20062:
-                            __pbn__code = BS.ProtocolCode.ReqUpdateBoosterType;
+                            code = BS.ProtocolCode.ReqUpdateBoosterType;
                             break;
                         // The 205xx block starts at 20521, so 20501 to 20520 throw; it ends at
                         // 20526.
                         case 20521:
-                            __pbn__code = BS.ProtocolCode.ReqClaimedBossBoosterUnique;
+                            code = BS.ProtocolCode.ReqClaimedBossBoosterUnique;
                             break;
                         case 20522:
-                            __pbn__code = BS.ProtocolCode.ReqCheckClaimedBossBoosterUnique;
+                            code = BS.ProtocolCode.ReqCheckClaimedBossBoosterUnique;
                             break;
                         case 20523:
-                            __pbn__code = BS.ProtocolCode.ReqUnlockBossEventBooster;
+                            code = BS.ProtocolCode.ReqUnlockBossEventBooster;
                             break;
                         case 20524:
-                            __pbn__code = BS.ProtocolCode.ReqUnlockRetroBooster;
+                            code = BS.ProtocolCode.ReqUnlockRetroBooster;
                             break;
                         case 20525:
-                            __pbn__code = BS.ProtocolCode.ReqSwapBooster;
+                            code = BS.ProtocolCode.ReqSwapBooster;
                             break;
                         case 20526:
-                            __pbn__code = BS.ProtocolCode.ReqGoBossHuntForCarol;
+                            code = BS.ProtocolCode.ReqGoBossHuntForCarol;
                             break;
                         // 20601 to 20610 run without gaps.
                         case 20601:
-                            __pbn__code = BS.ProtocolCode.ReqClaimHealing;
+                            code = BS.ProtocolCode.ReqClaimHealing;
                             break;
                         case 20602:
-                            __pbn__code = BS.ProtocolCode.ReqCheckHealing;
+                            code = BS.ProtocolCode.ReqCheckHealing;
                             break;
                         case 20603:
-                            __pbn__code = BS.ProtocolCode.ReqBuyHealing;
+                            code = BS.ProtocolCode.ReqBuyHealing;
                             break;
                         case 20604:
-                            __pbn__code = BS.ProtocolCode.ReqClaimNewAnimal;
+                            code = BS.ProtocolCode.ReqClaimNewAnimal;
                             break;
                         case 20605:
-                            __pbn__code = BS.ProtocolCode.ReqClaimExchangeAnimal;
+                            code = BS.ProtocolCode.ReqClaimExchangeAnimal;
                             break;
                         case 20606:
-                            __pbn__code = BS.ProtocolCode.ReqClaimMagicDecoAnimal;
+                            code = BS.ProtocolCode.ReqClaimMagicDecoAnimal;
                             break;
                         case 20607:
-                            __pbn__code = BS.ProtocolCode.ReqClaimMagicCardAnimal;
+                            code = BS.ProtocolCode.ReqClaimMagicCardAnimal;
                             break;
                         case 20608:
-                            __pbn__code = BS.ProtocolCode.ReqClaimMagicDeco;
+                            code = BS.ProtocolCode.ReqClaimMagicDeco;
                             break;
                         case 20609:
-                            __pbn__code = BS.ProtocolCode.ReqClaimEggBoosterProduceAnimal;
+                            code = BS.ProtocolCode.ReqClaimEggBoosterProduceAnimal;
                             break;
                         case 20610:
-                            __pbn__code = BS.ProtocolCode.ReqClaimGoldScratchAnimal;
+                            code = BS.ProtocolCode.ReqClaimGoldScratchAnimal;
                             break;
                         // 20701 to 20738 run without gaps; 20739 throws.
                         case 20701:
-                            __pbn__code = BS.ProtocolCode.ReqCanExchangeCatTail;
+                            code = BS.ProtocolCode.ReqCanExchangeCatTail;
                             break;
                         case 20702:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeCatTail;
+                            code = BS.ProtocolCode.ReqExchangeCatTail;
                             break;
                         case 20703:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeAnimalForCatTail;
+                            code = BS.ProtocolCode.ReqExchangeAnimalForCatTail;
                             break;
                         case 20704:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMagicDeco;
+                            code = BS.ProtocolCode.ReqExchangeMagicDeco;
                             break;
                         case 20705:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMagicDecoBull;
+                            code = BS.ProtocolCode.ReqExchangeMagicDecoBull;
                             break;
                         case 20706:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMagicCard;
+                            code = BS.ProtocolCode.ReqExchangeMagicCard;
                             break;
                         case 20707:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeBoosterPsState;
+                            code = BS.ProtocolCode.ReqExchangeBoosterPsState;
                             break;
                         case 20708:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeBoosterOpenedCount;
+                            code = BS.ProtocolCode.ReqExchangeBoosterOpenedCount;
                             break;
                         case 20709:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeBoosterAttack;
+                            code = BS.ProtocolCode.ReqExchangeBoosterAttack;
                             break;
                         case 20710:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeTwitterCode;
+                            code = BS.ProtocolCode.ReqExchangeTwitterCode;
                             break;
                         case 20711:
-                            __pbn__code = BS.ProtocolCode.ReqExchangePaymentEvent;
+                            code = BS.ProtocolCode.ReqExchangePaymentEvent;
                             break;
                         case 20712:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeUniqueBooster;
+                            code = BS.ProtocolCode.ReqExchangeUniqueBooster;
                             break;
                         case 20713:
-                            __pbn__code = BS.ProtocolCode.ReqWarterBoosterlegacy;
+                            code = BS.ProtocolCode.ReqWarterBoosterlegacy;
                             break;
                         case 20714:
-                            __pbn__code = BS.ProtocolCode.ReqRewardGiftPish;
+                            code = BS.ProtocolCode.ReqRewardGiftPish;
                             break;
                         case 20715:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMagicDecoLantern;
+                            code = BS.ProtocolCode.ReqExchangeMagicDecoLantern;
                             break;
                         case 20716:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeBoosterPs;
+                            code = BS.ProtocolCode.ReqExchangeBoosterPs;
                             break;
                         case 20717:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeBoosterClear;
+                            code = BS.ProtocolCode.ReqExchangeBoosterClear;
                             break;
                         case 20718:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMagicKeeper;
+                            code = BS.ProtocolCode.ReqExchangeMagicKeeper;
                             break;
                         case 20719:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMagicKeeper2;
+                            code = BS.ProtocolCode.ReqExchangeMagicKeeper2;
                             break;
                         case 20720:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMagicDecoPumkin;
+                            code = BS.ProtocolCode.ReqExchangeMagicDecoPumkin;
                             break;
                         case 20721:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMagicDecoHanabi;
+                            code = BS.ProtocolCode.ReqExchangeMagicDecoHanabi;
                             break;
                         case 20722:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMagicDecoSparkler;
+                            code = BS.ProtocolCode.ReqExchangeMagicDecoSparkler;
                             break;
                         case 20723:
-                            __pbn__code = BS.ProtocolCode.ReqExchangePolar;
+                            code = BS.ProtocolCode.ReqExchangePolar;
                             break;
                         case 20724:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeScorpio;
+                            code = BS.ProtocolCode.ReqExchangeScorpio;
                             break;
                         case 20725:
-                            __pbn__code = BS.ProtocolCode.ReqExchangePartyCapSharky;
+                            code = BS.ProtocolCode.ReqExchangePartyCapSharky;
                             break;
                         case 20726:
-                            __pbn__code = BS.ProtocolCode.ReqExchangePartyCapBear;
+                            code = BS.ProtocolCode.ReqExchangePartyCapBear;
                             break;
                         case 20727:
-                            __pbn__code = BS.ProtocolCode.ReqExchangePartyCapPolar;
+                            code = BS.ProtocolCode.ReqExchangePartyCapPolar;
                             break;
                         case 20728:
-                            __pbn__code = BS.ProtocolCode.ReqRewardHealing;
+                            code = BS.ProtocolCode.ReqRewardHealing;
                             break;
                         case 20729:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMagicDecoDrum;
+                            code = BS.ProtocolCode.ReqExchangeMagicDecoDrum;
                             break;
                         case 20730:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMagicDecoTree;
+                            code = BS.ProtocolCode.ReqExchangeMagicDecoTree;
                             break;
                         case 20731:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMagicDecoTreeStar;
+                            code = BS.ProtocolCode.ReqExchangeMagicDecoTreeStar;
                             break;
                         case 20732:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMagicDecoTreeKeeper;
+                            code = BS.ProtocolCode.ReqExchangeMagicDecoTreeKeeper;
                             break;
                         case 20733:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeNewYearTiger;
+                            code = BS.ProtocolCode.ReqExchangeNewYearTiger;
                             break;
                         case 20734:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeNewYearCake;
+                            code = BS.ProtocolCode.ReqExchangeNewYearCake;
                             break;
                         case 20735:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeNewYearKEEK;
+                            code = BS.ProtocolCode.ReqExchangeNewYearKEEK;
                             break;
                         case 20736:
-                            __pbn__code = BS.ProtocolCode.ReqExchangePack;
+                            code = BS.ProtocolCode.ReqExchangePack;
                             break;
                         case 20737:
-                            __pbn__code = BS.ProtocolCode.ReqStampRallyExchangePack;
+                            code = BS.ProtocolCode.ReqStampRallyExchangePack;
                             break;
                         case 20738:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeComic;
+                            code = BS.ProtocolCode.ReqExchangeComic;
                             break;
                         // 20801 to 20815 run without gaps.
                         case 20801:
-                            __pbn__code = BS.ProtocolCode.ReqBuyEventShop;
+                            code = BS.ProtocolCode.ReqBuyEventShop;
                             break;
                         case 20802:
-                            __pbn__code = BS.ProtocolCode.ReqBuyMonthlyStraySupport;
+                            code = BS.ProtocolCode.ReqBuyMonthlyStraySupport;
                             break;
                         case 20803:
-                            __pbn__code = BS.ProtocolCode.ReqClaimMonthlyStraySupport;
+                            code = BS.ProtocolCode.ReqClaimMonthlyStraySupport;
                             break;
                         case 20804:
-                            __pbn__code = BS.ProtocolCode.ReqBuyCustomMicButtons;
+                            code = BS.ProtocolCode.ReqBuyCustomMicButtons;
                             break;
                         case 20805:
-                            __pbn__code = BS.ProtocolCode.ReqBuyPickedSupply;
+                            code = BS.ProtocolCode.ReqBuyPickedSupply;
                             break;
                         case 20806:
-                            __pbn__code = BS.ProtocolCode.ReqBuyMonthlyStraySupportUpgrade;
+                            code = BS.ProtocolCode.ReqBuyMonthlyStraySupportUpgrade;
                             break;
                         case 20807:
-                            __pbn__code = BS.ProtocolCode.ReqBuyPersonalDataRecordAddSlots;
+                            code = BS.ProtocolCode.ReqBuyPersonalDataRecordAddSlots;
                             break;
                         case 20808:
-                            __pbn__code = BS.ProtocolCode.ReqStoreVideoPersonalDataRecord;
+                            code = BS.ProtocolCode.ReqStoreVideoPersonalDataRecord;
                             break;
                         case 20809:
-                            __pbn__code = BS.ProtocolCode.ReqCreatePersonalDataRecord;
+                            code = BS.ProtocolCode.ReqCreatePersonalDataRecord;
                             break;
                         case 20810:
-                            __pbn__code = BS.ProtocolCode.ReqClaimMonthlyStraySupportFree;
+                            code = BS.ProtocolCode.ReqClaimMonthlyStraySupportFree;
                             break;
                         case 20811:
-                            __pbn__code = BS.ProtocolCode.ReqClaimPickedSupplyFree;
+                            code = BS.ProtocolCode.ReqClaimPickedSupplyFree;
                             break;
                         case 20812:
-                            __pbn__code = BS.ProtocolCode.ReqBuyUpgradeMicButtonsCount;
+                            code = BS.ProtocolCode.ReqBuyUpgradeMicButtonsCount;
                             break;
                         case 20813:
-                            __pbn__code = BS.ProtocolCode.ReqBuyUpgradeMicButtons;
+                            code = BS.ProtocolCode.ReqBuyUpgradeMicButtons;
                             break;
                         case 20814:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeMonthlyGiftPish;
+                            code = BS.ProtocolCode.ReqExchangeMonthlyGiftPish;
                             break;
                         case 20815:
-                            __pbn__code = BS.ProtocolCode.ReqOpenXF5DeliveryArea;
+                            code = BS.ProtocolCode.ReqOpenXF5DeliveryArea;
                             break;
                         // 30000 is matched here among the 208xx cases. 30001 to 30009 are named
                         // further down, and 30010 onward reach only the shared cast.
                         case 30000:
-                            __pbn__code = BS.ProtocolCode.ReqBuyDH;
+                            code = BS.ProtocolCode.ReqBuyDH;
                             break;
                         // 20901 to 20928 run without gaps; 20929 throws.
                         case 20901:
-                            __pbn__code = BS.ProtocolCode.ReqBuyColorMask;
+                            code = BS.ProtocolCode.ReqBuyColorMask;
                             break;
                         case 20902:
-                            __pbn__code = BS.ProtocolCode.ReqBuyLensPack;
+                            code = BS.ProtocolCode.ReqBuyLensPack;
                             break;
                         case 20903:
-                            __pbn__code = BS.ProtocolCode.ReqBuyColorMask2;
+                            code = BS.ProtocolCode.ReqBuyColorMask2;
                             break;
                         case 20904:
-                            __pbn__code = BS.ProtocolCode.ReqBuyLensPatternSet1;
+                            code = BS.ProtocolCode.ReqBuyLensPatternSet1;
                             break;
                         case 20905:
-                            __pbn__code = BS.ProtocolCode.ReqBuyLensPatternSet2;
+                            code = BS.ProtocolCode.ReqBuyLensPatternSet2;
                             break;
                         case 20906:
-                            __pbn__code = BS.ProtocolCode.ReqBuyLensPatternSet3;
+                            code = BS.ProtocolCode.ReqBuyLensPatternSet3;
                             break;
                         case 20907:
-                            __pbn__code = BS.ProtocolCode.ReqBuyColorMask3;
+                            code = BS.ProtocolCode.ReqBuyColorMask3;
                             break;
                         case 20908:
-                            __pbn__code = BS.ProtocolCode.ReqBuyCostumeParts;
+                            code = BS.ProtocolCode.ReqBuyCostumeParts;
                             break;
                         case 20909:
-                            __pbn__code = BS.ProtocolCode.ReqBuyBalloons;
+                            code = BS.ProtocolCode.ReqBuyBalloons;
                             break;
                         case 20910:
-                            __pbn__code = BS.ProtocolCode.ReqBuyColorMask4;
+                            code = BS.ProtocolCode.ReqBuyColorMask4;
                             break;
                         case 20911:
-                            __pbn__code = BS.ProtocolCode.ReqBuyBalloons2;
+                            code = BS.ProtocolCode.ReqBuyBalloons2;
                             break;
                         case 20912:
-                            __pbn__code = BS.ProtocolCode.ReqBuyHalfMask;
+                            code = BS.ProtocolCode.ReqBuyHalfMask;
                             break;
                         case 20913:
-                            __pbn__code = BS.ProtocolCode.ReqBuyHalfMaskBlack;
+                            code = BS.ProtocolCode.ReqBuyHalfMaskBlack;
                             break;
                         case 20914:
-                            __pbn__code = BS.ProtocolCode.ReqBuyHalfMaskYukata;
+                            code = BS.ProtocolCode.ReqBuyHalfMaskYukata;
                             break;
                         case 20915:
-                            __pbn__code = BS.ProtocolCode.ReqBuyHalfMaskAnniv4;
+                            code = BS.ProtocolCode.ReqBuyHalfMaskAnniv4;
                             break;
                         case 20916:
-                            __pbn__code = BS.ProtocolCode.ReqClaimHalfMask;
+                            code = BS.ProtocolCode.ReqClaimHalfMask;
                             break;
                         case 20917:
-                            __pbn__code = BS.ProtocolCode.ReqClaimHalloweenCat;
+                            code = BS.ProtocolCode.ReqClaimHalloweenCat;
                             break;
                         case 20918:
-                            __pbn__code = BS.ProtocolCode.ReqStampRallyClaimHalloweenCat;
+                            code = BS.ProtocolCode.ReqStampRallyClaimHalloweenCat;
                             break;
                         case 20919:
-                            __pbn__code = BS.ProtocolCode.ReqBuyColorMask5;
+                            code = BS.ProtocolCode.ReqBuyColorMask5;
                             break;
                         case 20920:
-                            __pbn__code = BS.ProtocolCode.ReqBuyColorMask6;
+                            code = BS.ProtocolCode.ReqBuyColorMask6;
                             break;
                         case 20921:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeHalfMask;
+                            code = BS.ProtocolCode.ReqExchangeHalfMask;
                             break;
                         case 20922:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeHalfMaskBlack;
+                            code = BS.ProtocolCode.ReqExchangeHalfMaskBlack;
                             break;
                         case 20923:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeHalfMaskYukata;
+                            code = BS.ProtocolCode.ReqExchangeHalfMaskYukata;
                             break;
                         case 20924:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeHalfMaskAnniv4;
+                            code = BS.ProtocolCode.ReqExchangeHalfMaskAnniv4;
                             break;
                         case 20925:
-                            __pbn__code = BS.ProtocolCode.ReqBuyColorMask7;
+                            code = BS.ProtocolCode.ReqBuyColorMask7;
                             break;
                         case 20926:
-                            __pbn__code = BS.ProtocolCode.ReqBuyBalloons3;
+                            code = BS.ProtocolCode.ReqBuyBalloons3;
                             break;
                         case 20927:
-                            __pbn__code = BS.ProtocolCode.ReqBuyHalfMaskVenus;
+                            code = BS.ProtocolCode.ReqBuyHalfMaskVenus;
                             break;
                         case 20928:
-                            __pbn__code = BS.ProtocolCode.ReqExchangeHalfMaskVenus;
+                            code = BS.ProtocolCode.ReqExchangeHalfMaskVenus;
                             break;
                         // 21001 to 21006; 21007 throws.
                         case 21001:
-                            __pbn__code = BS.ProtocolCode.ReqBuyAlbumPack;
+                            code = BS.ProtocolCode.ReqBuyAlbumPack;
                             break;
                         case 21002:
-                            __pbn__code = BS.ProtocolCode.ReqAlbumRedeemFish;
+                            code = BS.ProtocolCode.ReqAlbumRedeemFish;
                             break;
                         case 21003:
-                            __pbn__code = BS.ProtocolCode.ReqAlbumRedeemFishPack;
+                            code = BS.ProtocolCode.ReqAlbumRedeemFishPack;
                             break;
                         case 21004:
-                            __pbn__code = BS.ProtocolCode.ReqBuyAlbumPackExtraPage;
+                            code = BS.ProtocolCode.ReqBuyAlbumPackExtraPage;
                             break;
                         case 21005:
-                            __pbn__code = BS.ProtocolCode.ReqBuyAlbumPackExtraAnimalSlot;
+                            code = BS.ProtocolCode.ReqBuyAlbumPackExtraAnimalSlot;
                             break;
                         case 21006:
-                            __pbn__code = BS.ProtocolCode.ReqUnlockAnimalAlbumSlot;
+                            code = BS.ProtocolCode.ReqUnlockAnimalAlbumSlot;
                             break;
                         // 30001 to 30009 map to named members. The next number, 30010, is accepted
                         // only through the shared cast below.
                         case 30001:
-                            __pbn__code = BS.ProtocolCode.ReqClaimReputationAchieve;
+                            code = BS.ProtocolCode.ReqClaimReputationAchieve;
                             break;
                         case 30002:
-                            __pbn__code = BS.ProtocolCode.ReqCurrentAchieve;
+                            code = BS.ProtocolCode.ReqCurrentAchieve;
                             break;
                         case 30003:
-                            __pbn__code = BS.ProtocolCode.ReqClaimAnimalAchieve;
+                            code = BS.ProtocolCode.ReqClaimAnimalAchieve;
                             break;
                         case 30004:
-                            __pbn__code = BS.ProtocolCode.ReqCurrentAnimalAchieve;
+                            code = BS.ProtocolCode.ReqCurrentAnimalAchieve;
                             break;
                         case 30005:
-                            __pbn__code = BS.ProtocolCode.ReqCheckAnimalAchieve;
+                            code = BS.ProtocolCode.ReqCheckAnimalAchieve;
                             break;
                         case 30006:
-                            __pbn__code = BS.ProtocolCode.ReqBuyAchievePack;
+                            code = BS.ProtocolCode.ReqBuyAchievePack;
                             break;
                         case 30007:
-                            __pbn__code = BS.ProtocolCode.ReqCheckReputationAchieve;
+                            code = BS.ProtocolCode.ReqCheckReputationAchieve;
                             break;
                         case 30008:
-                            __pbn__code = BS.ProtocolCode.ReqClaimReputationAchieveList;
+                            code = BS.ProtocolCode.ReqClaimReputationAchieveList;
                             break;
                         case 30009:
-                            __pbn__code = BS.ProtocolCode.ReqClaimAnimalAchieveList;
+                            code = BS.ProtocolCode.ReqClaimAnimalAchieveList;
                             break;
                         // From here down, every listed number is accepted by casting the wire
                         // value straight to ProtocolCode. No named member is checked, so this
@@ -1206,7 +1206,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         case 50015:
                             // The cast keeps the wire number unchanged: 34045 becomes
                             // (ProtocolCode)34045 whether or not ProtocolCode names that value.
-                            __pbn__code = (BS.ProtocolCode)value;
+                            code = (BS.ProtocolCode)value;
                             break;
                         default:
                             // Every number not listed comes here, including all negative numbers,
@@ -1217,7 +1217,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     }
                     // Each occurrence of field 1 overwrites the property, so the last one in the
                     // stream wins.
-                    instance.code = __pbn__code;
+                    instance.code = code;
                     continue;
                 case 2:
                     if (instance == null)

@@ -19,7 +19,7 @@ public sealed partial class LanteTia : TypeModel
 		// switch. It starts at default(BS.ProtocolCode), but every path that reaches the
 		// assignment sets it first. The only path that leaves it unset is the default branch,
 		// which throws.
-		BS.ProtocolCode tmpValue = default(BS.ProtocolCode);
+		BS.ProtocolCode code = default(BS.ProtocolCode);
 		// This holds the current field number from the header. Any value that is not 1, 2 or 3
 		// goes to the extension-data branch.
 		int num;
@@ -58,1740 +58,1740 @@ public sealed partial class LanteTia : TypeModel
 				// Wire value 0 is accepted and maps to a named member, so a code of 0 is not
 				// treated as missing.
 				case 0:
-					tmpValue = BS.ProtocolCode.U9_REQ_WEAPONENCHANTATTRIBUTEINFO_REQ_START;
+					code = BS.ProtocolCode.U9_REQ_WEAPONENCHANTATTRIBUTEINFO_REQ_START;
 					break;
 				case 1:
-					tmpValue = BS.ProtocolCode.U9_REQ_IMPLEMENTBESTINFO_REQ;
+					code = BS.ProtocolCode.U9_REQ_IMPLEMENTBESTINFO_REQ;
 					break;
 				case 2:
-					tmpValue = BS.ProtocolCode.REQ_LEVELGIFTS_REQ_START;
+					code = BS.ProtocolCode.REQ_LEVELGIFTS_REQ_START;
 					break;
 				case 3:
-					tmpValue = BS.ProtocolCode.REQ_HOTWIN_REQ_START;
+					code = BS.ProtocolCode.REQ_HOTWIN_REQ_START;
 					break;
 				case 10:
-					tmpValue = BS.ProtocolCode.REQ_CARDCHALLENGE;
+					code = BS.ProtocolCode.REQ_CARDCHALLENGE;
 					break;
 				case 11:
-					tmpValue = BS.ProtocolCode.REQ_GETTOWERGROUND_REQ;
+					code = BS.ProtocolCode.REQ_GETTOWERGROUND_REQ;
 					break;
 				case 12:
-					tmpValue = BS.ProtocolCode.REQ_CARDPASSTASK_REQ;
+					code = BS.ProtocolCode.REQ_CARDPASSTASK_REQ;
 					break;
 				case 13:
-					tmpValue = BS.ProtocolCode.REQ_CHILDLOCKPASSWORDSET_REQ_START;
+					code = BS.ProtocolCode.REQ_CHILDLOCKPASSWORDSET_REQ_START;
 					break;
 				case 14:
-					tmpValue = BS.ProtocolCode.REQ_INSTANCE_QUICK_PASS;
+					code = BS.ProtocolCode.REQ_INSTANCE_QUICK_PASS;
 					break;
 				case 15:
-					tmpValue = BS.ProtocolCode.REQ_ROLS;
+					code = BS.ProtocolCode.REQ_ROLS;
 					break;
 				case 16:
-					tmpValue = BS.ProtocolCode.REQ_BATTLENAKED_REQ;
+					code = BS.ProtocolCode.REQ_BATTLENAKED_REQ;
 					break;
 				case 17:
-					tmpValue = BS.ProtocolCode.REQ_SILVERAWARD_CARD_UP_REQ;
+					code = BS.ProtocolCode.REQ_SILVERAWARD_CARD_UP_REQ;
 					break;
 				case 18:
-					tmpValue = BS.ProtocolCode.REQ_DAILY_SIGN_OPEN_REQ_START;
+					code = BS.ProtocolCode.REQ_DAILY_SIGN_OPEN_REQ_START;
 					break;
 				case 19:
-					tmpValue = BS.ProtocolCode.REQ_DAILYSIGNRESIGN_REQ_START;
+					code = BS.ProtocolCode.REQ_DAILYSIGNRESIGN_REQ_START;
 					break;
 				case 20:
-					tmpValue = BS.ProtocolCode.REQ_MAIL_PAGE_REQ;
+					code = BS.ProtocolCode.REQ_MAIL_PAGE_REQ;
 					break;
 				case 21:
-					tmpValue = BS.ProtocolCode.REQ_SPECIALCHOCOLATE_OPEN_REQ;
+					code = BS.ProtocolCode.REQ_SPECIALCHOCOLATE_OPEN_REQ;
 					break;
 				case 10101:
-					tmpValue = BS.ProtocolCode.REQ_GetLifeSkillInfo;
+					code = BS.ProtocolCode.REQ_GetLifeSkillInfo;
 					break;
 				case 10102:
-					tmpValue = BS.ProtocolCode.REQ_InsertSkillExperice;
+					code = BS.ProtocolCode.REQ_InsertSkillExperice;
 					break;
 				case 10103:
-					tmpValue = BS.ProtocolCode.REQ_UseSkill;
+					code = BS.ProtocolCode.REQ_UseSkill;
 					break;
 				case 10104:
-					tmpValue = BS.ProtocolCode.REQ_SkillComposed;
+					code = BS.ProtocolCode.REQ_SkillComposed;
 					break;
 				case 10105:
-					tmpValue = BS.ProtocolCode.REQ_Menu_SkillComposed;
+					code = BS.ProtocolCode.REQ_Menu_SkillComposed;
 					break;
 				case 10106:
-					tmpValue = BS.ProtocolCode.REQ_Menu_SkillInfo_Update;
+					code = BS.ProtocolCode.REQ_Menu_SkillInfo_Update;
 					break;
 				case 10107:
-					tmpValue = BS.ProtocolCode.REQ_Menu_SkillCookList;
+					code = BS.ProtocolCode.REQ_Menu_SkillCookList;
 					break;
 				case 10108:
-					tmpValue = BS.ProtocolCode.REQ_Menu_SkillComposeFormula_Update;
+					code = BS.ProtocolCode.REQ_Menu_SkillComposeFormula_Update;
 					break;
 				case 10109:
-					tmpValue = BS.ProtocolCode.REQ_SkillPackageItemCompound;
+					code = BS.ProtocolCode.REQ_SkillPackageItemCompound;
 					break;
 				case 10110:
-					tmpValue = BS.ProtocolCode.REQ_WantedInfo;
+					code = BS.ProtocolCode.REQ_WantedInfo;
 					break;
 				case 10111:
-					tmpValue = BS.ProtocolCode.REQ_RefreshWantedInfo;
+					code = BS.ProtocolCode.REQ_RefreshWantedInfo;
 					break;
 				case 10112:
-					tmpValue = BS.ProtocolCode.REQ_SubmitWantedInfo;
+					code = BS.ProtocolCode.REQ_SubmitWantedInfo;
 					break;
 				case 10001:
-					tmpValue = BS.ProtocolCode.REQ_ReEnterScence;
+					code = BS.ProtocolCode.REQ_ReEnterScence;
 					break;
 				case 10002:
-					tmpValue = BS.ProtocolCode.REQ_EnterBattle;
+					code = BS.ProtocolCode.REQ_EnterBattle;
 					break;
 				case 10003:
-					tmpValue = BS.ProtocolCode.REQ_Battle_Attack;
+					code = BS.ProtocolCode.REQ_Battle_Attack;
 					break;
 				case 10004:
-					tmpValue = BS.ProtocolCode.REQ_Battle_Skill;
+					code = BS.ProtocolCode.REQ_Battle_Skill;
 					break;
 				case 10005:
-					tmpValue = BS.ProtocolCode.REQ_Battle_Physical;
+					code = BS.ProtocolCode.REQ_Battle_Physical;
 					break;
 				case 10006:
-					tmpValue = BS.ProtocolCode.REQ_Battle_Command;
+					code = BS.ProtocolCode.REQ_Battle_Command;
 					break;
 				case 10007:
-					tmpValue = BS.ProtocolCode.REQ_Battle_Catch;
+					code = BS.ProtocolCode.REQ_Battle_Catch;
 					break;
 				case 10008:
-					tmpValue = BS.ProtocolCode.REQ_Battle_Run;
+					code = BS.ProtocolCode.REQ_Battle_Run;
 					break;
 				case 10009:
-					tmpValue = BS.ProtocolCode.REQ_Battle_Round;
+					code = BS.ProtocolCode.REQ_Battle_Round;
 					break;
 				case 10010:
-					tmpValue = BS.ProtocolCode.REQ_Battle_Round_Over;
+					code = BS.ProtocolCode.REQ_Battle_Round_Over;
 					break;
 				case 10011:
-					tmpValue = BS.ProtocolCode.REQ_Battle_Over;
+					code = BS.ProtocolCode.REQ_Battle_Over;
 					break;
 				case 10012:
-					tmpValue = BS.ProtocolCode.REQ_Battle_End;
+					code = BS.ProtocolCode.REQ_Battle_End;
 					break;
 				case 10013:
-					tmpValue = BS.ProtocolCode.REQ_Player_Protect;
+					code = BS.ProtocolCode.REQ_Player_Protect;
 					break;
 				case 10014:
-					tmpValue = BS.ProtocolCode.REQ_Player_Cancel_Protect;
+					code = BS.ProtocolCode.REQ_Player_Cancel_Protect;
 					break;
 				case 10015:
-					tmpValue = BS.ProtocolCode.REQ_UpdateTeamBattle;
+					code = BS.ProtocolCode.REQ_UpdateTeamBattle;
 					break;
 				case 10016:
-					tmpValue = BS.ProtocolCode.REQ_BestLineup;
+					code = BS.ProtocolCode.REQ_BestLineup;
 					break;
 				case 10017:
-					tmpValue = BS.ProtocolCode.REQ_EnterExtraBattle;
+					code = BS.ProtocolCode.REQ_EnterExtraBattle;
 					break;
 				case 10018:
-					tmpValue = BS.ProtocolCode.REQ_Battle_ChangeSpirit;
+					code = BS.ProtocolCode.REQ_Battle_ChangeSpirit;
 					break;
 				case 10019:
-					tmpValue = BS.ProtocolCode.REQ_End_Update_Anger;
+					code = BS.ProtocolCode.REQ_End_Update_Anger;
 					break;
 				case 10020:
-					tmpValue = BS.ProtocolCode.REQ_BossVersus;
+					code = BS.ProtocolCode.REQ_BossVersus;
 					break;
 				case 10021:
-					tmpValue = BS.ProtocolCode.REQ_BattleInfo;
+					code = BS.ProtocolCode.REQ_BattleInfo;
 					break;
 				case 10022:
-					tmpValue = BS.ProtocolCode.REQ_BattleVersusInfo;
+					code = BS.ProtocolCode.REQ_BattleVersusInfo;
 					break;
 				case 10023:
-					tmpValue = BS.ProtocolCode.REQ_Battle_SortPet;
+					code = BS.ProtocolCode.REQ_Battle_SortPet;
 					break;
 				case 10024:
-					tmpValue = BS.ProtocolCode.REQ_Automatic_Attack;
+					code = BS.ProtocolCode.REQ_Automatic_Attack;
 					break;
 				case 10025:
-					tmpValue = BS.ProtocolCode.REQ_TALK_SHOW_END;
+					code = BS.ProtocolCode.REQ_TALK_SHOW_END;
 					break;
 				case 10026:
-					tmpValue = BS.ProtocolCode.REQ_START_MEMBER_BATTLE;
+					code = BS.ProtocolCode.REQ_START_MEMBER_BATTLE;
 					break;
 				case 10027:
-					tmpValue = BS.ProtocolCode.REQ_SEND_FARMBATTLESTRATEGY;
+					code = BS.ProtocolCode.REQ_SEND_FARMBATTLESTRATEGY;
 					break;
 				case 10028:
-					tmpValue = BS.ProtocolCode.REQ_EndBattleAndSkill;
+					code = BS.ProtocolCode.REQ_EndBattleAndSkill;
 					break;
 				case 10029:
-					tmpValue = BS.ProtocolCode.REQ_CHANGE_MOUNT;
+					code = BS.ProtocolCode.REQ_CHANGE_MOUNT;
 					break;
 				case 10030:
-					tmpValue = BS.ProtocolCode.REQ_BROADCAST_BATTLEINFO;
+					code = BS.ProtocolCode.REQ_BROADCAST_BATTLEINFO;
 					break;
 				case 10031:
-					tmpValue = BS.ProtocolCode.REQ_CANCLE_PROTECT_ON_CLOSED;
+					code = BS.ProtocolCode.REQ_CANCLE_PROTECT_ON_CLOSED;
 					break;
 				case 10032:
-					tmpValue = BS.ProtocolCode.REQ_BATTLE_HINT;
+					code = BS.ProtocolCode.REQ_BATTLE_HINT;
 					break;
 				case 10033:
-					tmpValue = BS.ProtocolCode.REQ_BATTLE_RESETSKILL_CD;
+					code = BS.ProtocolCode.REQ_BATTLE_RESETSKILL_CD;
 					break;
 				case 10034:
-					tmpValue = BS.ProtocolCode.REQ_Battle_Round_Circle;
+					code = BS.ProtocolCode.REQ_Battle_Round_Circle;
 					break;
 				case 10035:
-					tmpValue = BS.ProtocolCode.REQ_JUHUN_BOSS;
+					code = BS.ProtocolCode.REQ_JUHUN_BOSS;
 					break;
 				case 10036:
-					tmpValue = BS.ProtocolCode.REQ_JUHUN_MONSTER;
+					code = BS.ProtocolCode.REQ_JUHUN_MONSTER;
 					break;
 				case 10037:
-					tmpValue = BS.ProtocolCode.REQ_EnterBattleV3;
+					code = BS.ProtocolCode.REQ_EnterBattleV3;
 					break;
 				case 10038:
-					tmpValue = BS.ProtocolCode.REQ_EnterBossInfo;
+					code = BS.ProtocolCode.REQ_EnterBossInfo;
 					break;
 				case 10039:
-					tmpValue = BS.ProtocolCode.REQ_EnterPersonBossInfo;
+					code = BS.ProtocolCode.REQ_EnterPersonBossInfo;
 					break;
 				case 10040:
-					tmpValue = BS.ProtocolCode.REQ_Battle_SetMeshPara;
+					code = BS.ProtocolCode.REQ_Battle_SetMeshPara;
 					break;
 				case 10041:
-					tmpValue = BS.ProtocolCode.REQ_Battle_BorrowUni;
+					code = BS.ProtocolCode.REQ_Battle_BorrowUni;
 					break;
 				case 10042:
-					tmpValue = BS.ProtocolCode.REQ_Battle_ChangeServantTaskId;
+					code = BS.ProtocolCode.REQ_Battle_ChangeServantTaskId;
 					break;
 				case 10043:
-					tmpValue = BS.ProtocolCode.REQ_ZHANWEIBATTLE;
+					code = BS.ProtocolCode.REQ_ZHANWEIBATTLE;
 					break;
 				case 10044:
-					tmpValue = BS.ProtocolCode.REQ_MULTIBOSS_BATTLEINFO;
+					code = BS.ProtocolCode.REQ_MULTIBOSS_BATTLEINFO;
 					break;
 				case 10045:
-					tmpValue = BS.ProtocolCode.REQ_SINGLEBOSS_BATTLEINFO;
+					code = BS.ProtocolCode.REQ_SINGLEBOSS_BATTLEINFO;
 					break;
 				case 10046:
-					tmpValue = BS.ProtocolCode.REQ_BATTLE_COMBO;
+					code = BS.ProtocolCode.REQ_BATTLE_COMBO;
 					break;
 				case 10047:
-					tmpValue = BS.ProtocolCode.REQ_BATTLE_COMBOSKILL;
+					code = BS.ProtocolCode.REQ_BATTLE_COMBOSKILL;
 					break;
 				case 10048:
-					tmpValue = BS.ProtocolCode.REQ_SYNCCONTINUEDCOUNT_REQ;
+					code = BS.ProtocolCode.REQ_SYNCCONTINUEDCOUNT_REQ;
 					break;
 				case 10049:
-					tmpValue = BS.ProtocolCode.REQ_NEWYEAR_BATTLE_INFO_REQ;
+					code = BS.ProtocolCode.REQ_NEWYEAR_BATTLE_INFO_REQ;
 					break;
 				case 10050:
-					tmpValue = BS.ProtocolCode.REQ_BATTLE_IMPLEMENTBEST;
+					code = BS.ProtocolCode.REQ_BATTLE_IMPLEMENTBEST;
 					break;
 				case 20001:
-					tmpValue = BS.ProtocolCode.REQ_Map_Point_Move;
+					code = BS.ProtocolCode.REQ_Map_Point_Move;
 					break;
 				case 20002:
-					tmpValue = BS.ProtocolCode.REQ_Map_Scene_Move;
+					code = BS.ProtocolCode.REQ_Map_Scene_Move;
 					break;
 				case 20003:
-					tmpValue = BS.ProtocolCode.REQ_Map_NPC_List;
+					code = BS.ProtocolCode.REQ_Map_NPC_List;
 					break;
 				case 20004:
-					tmpValue = BS.ProtocolCode.REQ_Map_NPC_Talk;
+					code = BS.ProtocolCode.REQ_Map_NPC_Talk;
 					break;
 				case 20005:
-					tmpValue = BS.ProtocolCode.REQ_Map_NPC_Task_Status;
+					code = BS.ProtocolCode.REQ_Map_NPC_Task_Status;
 					break;
 				case 20006:
-					tmpValue = BS.ProtocolCode.REQ_Map_End_Talk;
+					code = BS.ProtocolCode.REQ_Map_End_Talk;
 					break;
 				case 20007:
-					tmpValue = BS.ProtocolCode.REQ_Map_Talk_Bubble;
+					code = BS.ProtocolCode.REQ_Map_Talk_Bubble;
 					break;
 				case 20008:
-					tmpValue = BS.ProtocolCode.REQ_Map_Chuanyun;
+					code = BS.ProtocolCode.REQ_Map_Chuanyun;
 					break;
 				case 20009:
-					tmpValue = BS.ProtocolCode.REQ_Map_Distant_Point_Transport;
+					code = BS.ProtocolCode.REQ_Map_Distant_Point_Transport;
 					break;
 				case 20010:
-					tmpValue = BS.ProtocolCode.REQ_Map_GoByTaskPath;
+					code = BS.ProtocolCode.REQ_Map_GoByTaskPath;
 					break;
 				case 20011:
-					tmpValue = BS.ProtocolCode.REQ_LowestDemonLvl;
+					code = BS.ProtocolCode.REQ_LowestDemonLvl;
 					break;
 				case 20012:
-					tmpValue = BS.ProtocolCode.REQ_LowestDemonLvl_China;
+					code = BS.ProtocolCode.REQ_LowestDemonLvl_China;
 					break;
 				case 20101:
-					tmpValue = BS.ProtocolCode.REQ_Photo_Info;
+					code = BS.ProtocolCode.REQ_Photo_Info;
 					break;
 				case 20102:
-					tmpValue = BS.ProtocolCode.REQ_Photo_Create;
+					code = BS.ProtocolCode.REQ_Photo_Create;
 					break;
 				case 20103:
-					tmpValue = BS.ProtocolCode.REQ_Photo_Save;
+					code = BS.ProtocolCode.REQ_Photo_Save;
 					break;
 				case 20104:
-					tmpValue = BS.ProtocolCode.REQ_Photo_Delete;
+					code = BS.ProtocolCode.REQ_Photo_Delete;
 					break;
 				case 20105:
-					tmpValue = BS.ProtocolCode.REQ_Photo_List;
+					code = BS.ProtocolCode.REQ_Photo_List;
 					break;
 				case 20106:
-					tmpValue = BS.ProtocolCode.REQ_Photo_Prop_Level_Up;
+					code = BS.ProtocolCode.REQ_Photo_Prop_Level_Up;
 					break;
 				case 20107:
-					tmpValue = BS.ProtocolCode.REQ_Photo_Fusion;
+					code = BS.ProtocolCode.REQ_Photo_Fusion;
 					break;
 				case 20108:
-					tmpValue = BS.ProtocolCode.REQ_Photo_Prop_Choose;
+					code = BS.ProtocolCode.REQ_Photo_Prop_Choose;
 					break;
 				case 20109:
-					tmpValue = BS.ProtocolCode.REQ_Phoo_WordDirt;
+					code = BS.ProtocolCode.REQ_Phoo_WordDirt;
 					break;
 				case 20110:
-					tmpValue = BS.ProtocolCode.REQ_Photo_Mounting;
+					code = BS.ProtocolCode.REQ_Photo_Mounting;
 					break;
 				case 20111:
-					tmpValue = BS.ProtocolCode.REQ_Photo_Remove;
+					code = BS.ProtocolCode.REQ_Photo_Remove;
 					break;
 				case 20112:
-					tmpValue = BS.ProtocolCode.REQ_Photo_PreView;
+					code = BS.ProtocolCode.REQ_Photo_PreView;
 					break;
 				// Values 20013 and 20014 come after the 201xx block rather than after 20012. The
 				// same happens with 20015 onward after the 202xx block. Check the whole switch for
 				// an existing label before adding one.
 				case 20013:
-					tmpValue = BS.ProtocolCode.REQ_Map_GetNpcTalkSet;
+					code = BS.ProtocolCode.REQ_Map_GetNpcTalkSet;
 					break;
 				case 20014:
-					tmpValue = BS.ProtocolCode.REQ_ActivityBubbleList;
+					code = BS.ProtocolCode.REQ_ActivityBubbleList;
 					break;
 				case 20201:
-					tmpValue = BS.ProtocolCode.REQ_SearchFriend;
+					code = BS.ProtocolCode.REQ_SearchFriend;
 					break;
 				case 20202:
-					tmpValue = BS.ProtocolCode.REQ_SearchStranger;
+					code = BS.ProtocolCode.REQ_SearchStranger;
 					break;
 				case 20203:
-					tmpValue = BS.ProtocolCode.REQ_SearchEnemy;
+					code = BS.ProtocolCode.REQ_SearchEnemy;
 					break;
 				case 20204:
-					tmpValue = BS.ProtocolCode.REQ_SearchStranger_ut;
+					code = BS.ProtocolCode.REQ_SearchStranger_ut;
 					break;
 				case 20015:
-					tmpValue = BS.ProtocolCode.REQ_CardInfo;
+					code = BS.ProtocolCode.REQ_CardInfo;
 					break;
 				case 20016:
-					tmpValue = BS.ProtocolCode.REQ_CardCssInfo;
+					code = BS.ProtocolCode.REQ_CardCssInfo;
 					break;
 				case 20017:
-					tmpValue = BS.ProtocolCode.REQ_CardCarry;
+					code = BS.ProtocolCode.REQ_CardCarry;
 					break;
 				case 20018:
-					tmpValue = BS.ProtocolCode.REQ_CardExChange;
+					code = BS.ProtocolCode.REQ_CardExChange;
 					break;
 				case 20019:
-					tmpValue = BS.ProtocolCode.REQ_MyfriendList;
+					code = BS.ProtocolCode.REQ_MyfriendList;
 					break;
 				case 20020:
-					tmpValue = BS.ProtocolCode.REQ_CardList;
+					code = BS.ProtocolCode.REQ_CardList;
 					break;
 				case 20021:
-					tmpValue = BS.ProtocolCode.REQ_OpenCard;
+					code = BS.ProtocolCode.REQ_OpenCard;
 					break;
 				case 20022:
-					tmpValue = BS.ProtocolCode.REQ_ECardCssExchange;
+					code = BS.ProtocolCode.REQ_ECardCssExchange;
 					break;
 				case 20023:
-					tmpValue = BS.ProtocolCode.REQ_CardAndUnionCarry;
+					code = BS.ProtocolCode.REQ_CardAndUnionCarry;
 					break;
 				case 20024:
-					tmpValue = BS.ProtocolCode.REQ_UnionCardInfo;
+					code = BS.ProtocolCode.REQ_UnionCardInfo;
 					break;
 				case 20025:
-					tmpValue = BS.ProtocolCode.REQ_EnterMap;
+					code = BS.ProtocolCode.REQ_EnterMap;
 					break;
 				case 20026:
-					tmpValue = BS.ProtocolCode.REQ_QuickTransport;
+					code = BS.ProtocolCode.REQ_QuickTransport;
 					break;
 				case 20027:
-					tmpValue = BS.ProtocolCode.REQ_CardInfos;
+					code = BS.ProtocolCode.REQ_CardInfos;
 					break;
 				case 20028:
-					tmpValue = BS.ProtocolCode.REQ_CardCssInfos;
+					code = BS.ProtocolCode.REQ_CardCssInfos;
 					break;
 				case 20029:
-					tmpValue = BS.ProtocolCode.REQ_AddChanllege;
+					code = BS.ProtocolCode.REQ_AddChanllege;
 					break;
 				case 20030:
-					tmpValue = BS.ProtocolCode.REQ_DelChanllege;
+					code = BS.ProtocolCode.REQ_DelChanllege;
 					break;
 				case 20031:
-					tmpValue = BS.ProtocolCode.REQ_AddFriend;
+					code = BS.ProtocolCode.REQ_AddFriend;
 					break;
 				case 20032:
-					tmpValue = BS.ProtocolCode.REQ_DelFriend;
+					code = BS.ProtocolCode.REQ_DelFriend;
 					break;
 				case 20033:
-					tmpValue = BS.ProtocolCode.REQ_TalentFilters;
+					code = BS.ProtocolCode.REQ_TalentFilters;
 					break;
 				case 20034:
-					tmpValue = BS.ProtocolCode.REQ_ClearTalentFilters;
+					code = BS.ProtocolCode.REQ_ClearTalentFilters;
 					break;
 				case 20035:
-					tmpValue = BS.ProtocolCode.REQ_GoHome;
+					code = BS.ProtocolCode.REQ_GoHome;
 					break;
 				case 20036:
-					tmpValue = BS.ProtocolCode.REQ_OtherInfo;
+					code = BS.ProtocolCode.REQ_OtherInfo;
 					break;
 				case 20037:
-					tmpValue = BS.ProtocolCode.REQ_Flatter;
+					code = BS.ProtocolCode.REQ_Flatter;
 					break;
 				case 20038:
-					tmpValue = BS.ProtocolCode.REQ_QuickMake;
+					code = BS.ProtocolCode.REQ_QuickMake;
 					break;
 				case 20039:
-					tmpValue = BS.ProtocolCode.REQ_QuikGem;
+					code = BS.ProtocolCode.REQ_QuikGem;
 					break;
 				case 20040:
-					tmpValue = BS.ProtocolCode.REQ_EnterPlayer;
+					code = BS.ProtocolCode.REQ_EnterPlayer;
 					break;
 				case 20041:
-					tmpValue = BS.ProtocolCode.REQ_RefreshListFriendExt_Online_REQ_START;
+					code = BS.ProtocolCode.REQ_RefreshListFriendExt_Online_REQ_START;
 					break;
 				case 20042:
-					tmpValue = BS.ProtocolCode.REQ_SearchStrangerList_START;
+					code = BS.ProtocolCode.REQ_SearchStrangerList_START;
 					break;
 				case 20043:
-					tmpValue = BS.ProtocolCode.REQ_GoHomeState_START;
+					code = BS.ProtocolCode.REQ_GoHomeState_START;
 					break;
 				case 20044:
-					tmpValue = BS.ProtocolCode.REQ_TransMap;
+					code = BS.ProtocolCode.REQ_TransMap;
 					break;
 				case 20045:
-					tmpValue = BS.ProtocolCode.REQ_Map2MapTransMap;
+					code = BS.ProtocolCode.REQ_Map2MapTransMap;
 					break;
 				case 20046:
-					tmpValue = BS.ProtocolCode.REQ_DirectTransport;
+					code = BS.ProtocolCode.REQ_DirectTransport;
 					break;
 				case 20047:
-					tmpValue = BS.ProtocolCode.REQ_DirectTransport2;
+					code = BS.ProtocolCode.REQ_DirectTransport2;
 					break;
 				case 20048:
-					tmpValue = BS.ProtocolCode.REQ_EnterMapBlock;
+					code = BS.ProtocolCode.REQ_EnterMapBlock;
 					break;
 				case 20049:
-					tmpValue = BS.ProtocolCode.REQ_EnterArchiveSpriteLayout;
+					code = BS.ProtocolCode.REQ_EnterArchiveSpriteLayout;
 					break;
 				case 20050:
-					tmpValue = BS.ProtocolCode.REQ_EnterBLobby;
+					code = BS.ProtocolCode.REQ_EnterBLobby;
 					break;
 				case 20051:
-					tmpValue = BS.ProtocolCode.REQ_EnterBLobbyMap;
+					code = BS.ProtocolCode.REQ_EnterBLobbyMap;
 					break;
 				case 20052:
-					tmpValue = BS.ProtocolCode.REQ_SearchAllStranger;
+					code = BS.ProtocolCode.REQ_SearchAllStranger;
 					break;
 				case 20053:
-					tmpValue = BS.ProtocolCode.REQ_OthersFamilyMember;
+					code = BS.ProtocolCode.REQ_OthersFamilyMember;
 					break;
 				case 20054:
-					tmpValue = BS.ProtocolCode.REQ_OtherCsscards;
+					code = BS.ProtocolCode.REQ_OtherCsscards;
 					break;
 				case 20055:
-					tmpValue = BS.ProtocolCode.REQ_FriendFire;
+					code = BS.ProtocolCode.REQ_FriendFire;
 					break;
 				case 20056:
-					tmpValue = BS.ProtocolCode.REQ_ChangeCallBossType;
+					code = BS.ProtocolCode.REQ_ChangeCallBossType;
 					break;
 				case 20057:
-					tmpValue = BS.ProtocolCode.REQ_MapConveyanceSceneInfo;
+					code = BS.ProtocolCode.REQ_MapConveyanceSceneInfo;
 					break;
 				case 20058:
-					tmpValue = BS.ProtocolCode.REQ_ServantItemInfo;
+					code = BS.ProtocolCode.REQ_ServantItemInfo;
 					break;
 				case 20059:
-					tmpValue = BS.ProtocolCode.REQ_UnionMemberCardInfo;
+					code = BS.ProtocolCode.REQ_UnionMemberCardInfo;
 					break;
 				case 20060:
-					tmpValue = BS.ProtocolCode.REQ_RefreshMap;
+					code = BS.ProtocolCode.REQ_RefreshMap;
 					break;
 				case 20061:
-					tmpValue = BS.ProtocolCode.REQ_GetFirstName;
+					code = BS.ProtocolCode.REQ_GetFirstName;
 					break;
 				case 20062:
-					tmpValue = BS.ProtocolCode.REQ_ReSetPlayerCard_REQ_START;
+					code = BS.ProtocolCode.REQ_ReSetPlayerCard_REQ_START;
 					break;
 				case 20521:
-					tmpValue = BS.ProtocolCode.REQ_Min_Blow_List;
+					code = BS.ProtocolCode.REQ_Min_Blow_List;
 					break;
 				case 20522:
-					tmpValue = BS.ProtocolCode.REQ_Min_Blow_Info;
+					code = BS.ProtocolCode.REQ_Min_Blow_Info;
 					break;
 				case 20523:
-					tmpValue = BS.ProtocolCode.REQ_Live_Home_Info;
+					code = BS.ProtocolCode.REQ_Live_Home_Info;
 					break;
 				case 20524:
-					tmpValue = BS.ProtocolCode.REQ_Liveness_List;
+					code = BS.ProtocolCode.REQ_Liveness_List;
 					break;
 				case 20525:
-					tmpValue = BS.ProtocolCode.REQ_Live_Home_List;
+					code = BS.ProtocolCode.REQ_Live_Home_List;
 					break;
 				case 20526:
-					tmpValue = BS.ProtocolCode.REQ_Live_Market_List;
+					code = BS.ProtocolCode.REQ_Live_Market_List;
 					break;
 				case 20601:
-					tmpValue = BS.ProtocolCode.REQ_ForbidInfo;
+					code = BS.ProtocolCode.REQ_ForbidInfo;
 					break;
 				case 20602:
-					tmpValue = BS.ProtocolCode.REQ_DataList;
+					code = BS.ProtocolCode.REQ_DataList;
 					break;
 				case 20603:
-					tmpValue = BS.ProtocolCode.REQ_LoadData;
+					code = BS.ProtocolCode.REQ_LoadData;
 					break;
 				case 20604:
-					tmpValue = BS.ProtocolCode.REQ_SaveData;
+					code = BS.ProtocolCode.REQ_SaveData;
 					break;
 				case 20605:
-					tmpValue = BS.ProtocolCode.REQ_DelData;
+					code = BS.ProtocolCode.REQ_DelData;
 					break;
 				case 20606:
-					tmpValue = BS.ProtocolCode.REQ_ActSaveData;
+					code = BS.ProtocolCode.REQ_ActSaveData;
 					break;
 				case 20607:
-					tmpValue = BS.ProtocolCode.REQ_Nine_Palace_Data;
+					code = BS.ProtocolCode.REQ_Nine_Palace_Data;
 					break;
 				case 20608:
-					tmpValue = BS.ProtocolCode.REQ_UnionBaseInfo;
+					code = BS.ProtocolCode.REQ_UnionBaseInfo;
 					break;
 				case 20609:
-					tmpValue = BS.ProtocolCode.REQ_UnionBaseInfoByID;
+					code = BS.ProtocolCode.REQ_UnionBaseInfoByID;
 					break;
 				case 20610:
-					tmpValue = BS.ProtocolCode.REQ_TransZeroMap;
+					code = BS.ProtocolCode.REQ_TransZeroMap;
 					break;
 				case 20701:
-					tmpValue = BS.ProtocolCode.REQ_MallNatural;
+					code = BS.ProtocolCode.REQ_MallNatural;
 					break;
 				case 20702:
-					tmpValue = BS.ProtocolCode.REQ_CurrencyActivityEvent;
+					code = BS.ProtocolCode.REQ_CurrencyActivityEvent;
 					break;
 				case 20703:
-					tmpValue = BS.ProtocolCode.REQ_MallMallGem;
+					code = BS.ProtocolCode.REQ_MallMallGem;
 					break;
 				case 20704:
-					tmpValue = BS.ProtocolCode.REQ_FriendGiveLvlUp;
+					code = BS.ProtocolCode.REQ_FriendGiveLvlUp;
 					break;
 				case 20705:
-					tmpValue = BS.ProtocolCode.REQ_ChangePetSkill;
+					code = BS.ProtocolCode.REQ_ChangePetSkill;
 					break;
 				case 20706:
-					tmpValue = BS.ProtocolCode.REQ_SubmitLvlGift;
+					code = BS.ProtocolCode.REQ_SubmitLvlGift;
 					break;
 				case 20707:
-					tmpValue = BS.ProtocolCode.REQ_CsscardsUp;
+					code = BS.ProtocolCode.REQ_CsscardsUp;
 					break;
 				case 20708:
-					tmpValue = BS.ProtocolCode.REQ_ForbidTransmap;
+					code = BS.ProtocolCode.REQ_ForbidTransmap;
 					break;
 				case 20709:
-					tmpValue = BS.ProtocolCode.REQ_GetCsscards;
+					code = BS.ProtocolCode.REQ_GetCsscards;
 					break;
 				case 20710:
-					tmpValue = BS.ProtocolCode.REQ_EnemyList;
+					code = BS.ProtocolCode.REQ_EnemyList;
 					break;
 				case 20711:
-					tmpValue = BS.ProtocolCode.REQ_CallXunabao;
+					code = BS.ProtocolCode.REQ_CallXunabao;
 					break;
 				case 20712:
-					tmpValue = BS.ProtocolCode.REQ_EnterCallXunabaoRoom;
+					code = BS.ProtocolCode.REQ_EnterCallXunabaoRoom;
 					break;
 				case 20713:
-					tmpValue = BS.ProtocolCode.REQ_CallFriendXunabao;
+					code = BS.ProtocolCode.REQ_CallFriendXunabao;
 					break;
 				case 20714:
-					tmpValue = BS.ProtocolCode.REQ_FindCsscards;
+					code = BS.ProtocolCode.REQ_FindCsscards;
 					break;
 				case 20715:
-					tmpValue = BS.ProtocolCode.REQ_GetCsscardsPlan;
+					code = BS.ProtocolCode.REQ_GetCsscardsPlan;
 					break;
 				case 20716:
-					tmpValue = BS.ProtocolCode.REQ_BackXunabao;
+					code = BS.ProtocolCode.REQ_BackXunabao;
 					break;
 				case 20717:
-					tmpValue = BS.ProtocolCode.REQ_SkipCondition;
+					code = BS.ProtocolCode.REQ_SkipCondition;
 					break;
 				case 20718:
-					tmpValue = BS.ProtocolCode.REQ_Guid_AllStepOver;
+					code = BS.ProtocolCode.REQ_Guid_AllStepOver;
 					break;
 				case 20719:
-					tmpValue = BS.ProtocolCode.REQ_AddSpitefulInfo;
+					code = BS.ProtocolCode.REQ_AddSpitefulInfo;
 					break;
 				case 20720:
-					tmpValue = BS.ProtocolCode.REQ_DelSpitefullInfo;
+					code = BS.ProtocolCode.REQ_DelSpitefullInfo;
 					break;
 				case 20721:
-					tmpValue = BS.ProtocolCode.REQ_AddBlackInfo;
+					code = BS.ProtocolCode.REQ_AddBlackInfo;
 					break;
 				case 20722:
-					tmpValue = BS.ProtocolCode.REQ_DelBlackInfo;
+					code = BS.ProtocolCode.REQ_DelBlackInfo;
 					break;
 				case 20723:
-					tmpValue = BS.ProtocolCode.REQ_QueryBlackState;
+					code = BS.ProtocolCode.REQ_QueryBlackState;
 					break;
 				case 20724:
-					tmpValue = BS.ProtocolCode.REQ_QuerySpitefulState;
+					code = BS.ProtocolCode.REQ_QuerySpitefulState;
 					break;
 				case 20725:
-					tmpValue = BS.ProtocolCode.REQ_Statistics;
+					code = BS.ProtocolCode.REQ_Statistics;
 					break;
 				case 20726:
-					tmpValue = BS.ProtocolCode.REQ_CallBlessXunabao;
+					code = BS.ProtocolCode.REQ_CallBlessXunabao;
 					break;
 				case 20727:
-					tmpValue = BS.ProtocolCode.REQ_AcceptBlessXunabao;
+					code = BS.ProtocolCode.REQ_AcceptBlessXunabao;
 					break;
 				case 20728:
-					tmpValue = BS.ProtocolCode.REQ_QuerySystemMessage;
+					code = BS.ProtocolCode.REQ_QuerySystemMessage;
 					break;
 				case 20729:
-					tmpValue = BS.ProtocolCode.REQ_GetRedState;
+					code = BS.ProtocolCode.REQ_GetRedState;
 					break;
 				case 20730:
-					tmpValue = BS.ProtocolCode.REQ_ActionPic;
+					code = BS.ProtocolCode.REQ_ActionPic;
 					break;
 				case 20731:
-					tmpValue = BS.ProtocolCode.REQ_BPJoin;
+					code = BS.ProtocolCode.REQ_BPJoin;
 					break;
 				case 20732:
-					tmpValue = BS.ProtocolCode.REQ_BlessXunabaoResult;
+					code = BS.ProtocolCode.REQ_BlessXunabaoResult;
 					break;
 				case 20733:
-					tmpValue = BS.ProtocolCode.REQ_SyncRemoteCallSetting;
+					code = BS.ProtocolCode.REQ_SyncRemoteCallSetting;
 					break;
 				case 20734:
-					tmpValue = BS.ProtocolCode.REQ_Excitementbegin;
+					code = BS.ProtocolCode.REQ_Excitementbegin;
 					break;
 				case 20735:
-					tmpValue = BS.ProtocolCode.REQ_NewRoleGift;
+					code = BS.ProtocolCode.REQ_NewRoleGift;
 					break;
 				case 20736:
-					tmpValue = BS.ProtocolCode.REQ_Excitementsignup;
+					code = BS.ProtocolCode.REQ_Excitementsignup;
 					break;
 				case 20737:
-					tmpValue = BS.ProtocolCode.REQ_Menu_Excitement_Info_Update;
+					code = BS.ProtocolCode.REQ_Menu_Excitement_Info_Update;
 					break;
 				case 20738:
-					tmpValue = BS.ProtocolCode.REQ_N_EXP_DRAW_IDLE;
+					code = BS.ProtocolCode.REQ_N_EXP_DRAW_IDLE;
 					break;
 				case 20801:
-					tmpValue = BS.ProtocolCode.REQ_Servant_Info;
+					code = BS.ProtocolCode.REQ_Servant_Info;
 					break;
 				case 20802:
-					tmpValue = BS.ProtocolCode.REQ_Servant_List;
+					code = BS.ProtocolCode.REQ_Servant_List;
 					break;
 				case 20803:
-					tmpValue = BS.ProtocolCode.REQ_Servant_ExChange;
+					code = BS.ProtocolCode.REQ_Servant_ExChange;
 					break;
 				case 20804:
-					tmpValue = BS.ProtocolCode.REQ_Servant_Carry;
+					code = BS.ProtocolCode.REQ_Servant_Carry;
 					break;
 				case 20805:
-					tmpValue = BS.ProtocolCode.REQ_ServantDesExchange;
+					code = BS.ProtocolCode.REQ_ServantDesExchange;
 					break;
 				case 20806:
-					tmpValue = BS.ProtocolCode.REQ_Servant_Levelup;
+					code = BS.ProtocolCode.REQ_Servant_Levelup;
 					break;
 				case 20807:
-					tmpValue = BS.ProtocolCode.REQ_Servant_Itemup;
+					code = BS.ProtocolCode.REQ_Servant_Itemup;
 					break;
 				case 20808:
-					tmpValue = BS.ProtocolCode.REQ_ServantSkillComposed;
+					code = BS.ProtocolCode.REQ_ServantSkillComposed;
 					break;
 				case 20809:
-					tmpValue = BS.ProtocolCode.REQ_ServantChangeFeelSkill;
+					code = BS.ProtocolCode.REQ_ServantChangeFeelSkill;
 					break;
 				case 20810:
-					tmpValue = BS.ProtocolCode.REQ_ServantChangeAttr;
+					code = BS.ProtocolCode.REQ_ServantChangeAttr;
 					break;
 				case 20811:
-					tmpValue = BS.ProtocolCode.REQ_ServantAbandon;
+					code = BS.ProtocolCode.REQ_ServantAbandon;
 					break;
 				case 20812:
-					tmpValue = BS.ProtocolCode.REQ_ServantWashOver;
+					code = BS.ProtocolCode.REQ_ServantWashOver;
 					break;
 				case 20813:
-					tmpValue = BS.ProtocolCode.REQ_PageServantList;
+					code = BS.ProtocolCode.REQ_PageServantList;
 					break;
 				case 20814:
-					tmpValue = BS.ProtocolCode.REQ_ServantRule;
+					code = BS.ProtocolCode.REQ_ServantRule;
 					break;
 				case 20815:
-					tmpValue = BS.ProtocolCode.REQ_ServantItemComposeUpdate;
+					code = BS.ProtocolCode.REQ_ServantItemComposeUpdate;
 					break;
 				// This case sits out of numeric order, between the 208xx and 209xx blocks. Only
 				// the label matters to the switch. A maintainer searching by number should not
 				// assume the list is sorted.
 				case 30000:
-					tmpValue = BS.ProtocolCode.REQ_GODBEAR_REQ;
+					code = BS.ProtocolCode.REQ_GODBEAR_REQ;
 					break;
 				case 20901:
-					tmpValue = BS.ProtocolCode.REQ_RecruitList;
+					code = BS.ProtocolCode.REQ_RecruitList;
 					break;
 				case 20902:
-					tmpValue = BS.ProtocolCode.REQ_AncientReward;
+					code = BS.ProtocolCode.REQ_AncientReward;
 					break;
 				case 20903:
-					tmpValue = BS.ProtocolCode.REQ_AncientRank;
+					code = BS.ProtocolCode.REQ_AncientRank;
 					break;
 				case 20904:
-					tmpValue = BS.ProtocolCode.REQ_CaptureInfo;
+					code = BS.ProtocolCode.REQ_CaptureInfo;
 					break;
 				case 20905:
-					tmpValue = BS.ProtocolCode.REQ_ClosePetRank;
+					code = BS.ProtocolCode.REQ_ClosePetRank;
 					break;
 				case 20906:
-					tmpValue = BS.ProtocolCode.REQ_DemonLvlRankReward;
+					code = BS.ProtocolCode.REQ_DemonLvlRankReward;
 					break;
 				case 20907:
-					tmpValue = BS.ProtocolCode.REQ_GetBuyFlag;
+					code = BS.ProtocolCode.REQ_GetBuyFlag;
 					break;
 				case 20908:
-					tmpValue = BS.ProtocolCode.REQ_GetIScore;
+					code = BS.ProtocolCode.REQ_GetIScore;
 					break;
 				case 20909:
-					tmpValue = BS.ProtocolCode.REQ_Pet_Status;
+					code = BS.ProtocolCode.REQ_Pet_Status;
 					break;
 				case 20910:
-					tmpValue = BS.ProtocolCode.REQ_Pet_Skill;
+					code = BS.ProtocolCode.REQ_Pet_Skill;
 					break;
 				case 20911:
-					tmpValue = BS.ProtocolCode.REQ_Acceptable_Task;
+					code = BS.ProtocolCode.REQ_Acceptable_Task;
 					break;
 				case 20912:
-					tmpValue = BS.ProtocolCode.REQ_Pet_List;
+					code = BS.ProtocolCode.REQ_Pet_List;
 					break;
 				case 20913:
-					tmpValue = BS.ProtocolCode.REQ_Pet_Libary;
+					code = BS.ProtocolCode.REQ_Pet_Libary;
 					break;
 				case 20914:
-					tmpValue = BS.ProtocolCode.REQ_RefreshPetSkillForBookValidityTime;
+					code = BS.ProtocolCode.REQ_RefreshPetSkillForBookValidityTime;
 					break;
 				case 20915:
-					tmpValue = BS.ProtocolCode.REQ_DemonLvlRefresh;
+					code = BS.ProtocolCode.REQ_DemonLvlRefresh;
 					break;
 				case 20916:
-					tmpValue = BS.ProtocolCode.REQ_DemonLvlRefresh_China;
+					code = BS.ProtocolCode.REQ_DemonLvlRefresh_China;
 					break;
 				case 20917:
-					tmpValue = BS.ProtocolCode.REQ_RefreshCaptureTimes;
+					code = BS.ProtocolCode.REQ_RefreshCaptureTimes;
 					break;
 				case 20918:
-					tmpValue = BS.ProtocolCode.REQ_RefreshCaptureTimes_China;
+					code = BS.ProtocolCode.REQ_RefreshCaptureTimes_China;
 					break;
 				case 20919:
-					tmpValue = BS.ProtocolCode.REQ_ResetNakeRankReward;
+					code = BS.ProtocolCode.REQ_ResetNakeRankReward;
 					break;
 				case 20920:
-					tmpValue = BS.ProtocolCode.REQ_ScanRecruitServant;
+					code = BS.ProtocolCode.REQ_ScanRecruitServant;
 					break;
 				case 20921:
-					tmpValue = BS.ProtocolCode.REQ_SearchPetServant;
+					code = BS.ProtocolCode.REQ_SearchPetServant;
 					break;
 				case 20922:
-					tmpValue = BS.ProtocolCode.REQ_SetItemStatus;
+					code = BS.ProtocolCode.REQ_SetItemStatus;
 					break;
 				case 20923:
-					tmpValue = BS.ProtocolCode.REQ_UnLock_Skill;
+					code = BS.ProtocolCode.REQ_UnLock_Skill;
 					break;
 				case 20924:
-					tmpValue = BS.ProtocolCode.REQ_Feelup;
+					code = BS.ProtocolCode.REQ_Feelup;
 					break;
 				case 20925:
-					tmpValue = BS.ProtocolCode.REQ_Petup;
+					code = BS.ProtocolCode.REQ_Petup;
 					break;
 				case 20926:
-					tmpValue = BS.ProtocolCode.REQ_RefreshApplyTimers;
+					code = BS.ProtocolCode.REQ_RefreshApplyTimers;
 					break;
 				case 20927:
-					tmpValue = BS.ProtocolCode.REQ_ApplyMachine;
+					code = BS.ProtocolCode.REQ_ApplyMachine;
 					break;
 				case 20928:
-					tmpValue = BS.ProtocolCode.REQ_TakenApply;
+					code = BS.ProtocolCode.REQ_TakenApply;
 					break;
 				case 21001:
-					tmpValue = BS.ProtocolCode.REQ_Refresh_Level_Attr;
+					code = BS.ProtocolCode.REQ_Refresh_Level_Attr;
 					break;
 				case 21002:
-					tmpValue = BS.ProtocolCode.REQ_AutoFindPath;
+					code = BS.ProtocolCode.REQ_AutoFindPath;
 					break;
 				case 21003:
-					tmpValue = BS.ProtocolCode.REQ_DrawAttrActivity;
+					code = BS.ProtocolCode.REQ_DrawAttrActivity;
 					break;
 				case 21004:
-					tmpValue = BS.ProtocolCode.REQ_Refresh_Attr;
+					code = BS.ProtocolCode.REQ_Refresh_Attr;
 					break;
 				case 21005:
-					tmpValue = BS.ProtocolCode.REQ_Openbox;
+					code = BS.ProtocolCode.REQ_Openbox;
 					break;
 				case 21006:
-					tmpValue = BS.ProtocolCode.REQ_Openboxall;
+					code = BS.ProtocolCode.REQ_Openboxall;
 					break;
 				case 30001:
-					tmpValue = BS.ProtocolCode.REQ_MATING_REQ;
+					code = BS.ProtocolCode.REQ_MATING_REQ;
 					break;
 				case 30002:
-					tmpValue = BS.ProtocolCode.REQ_MATING_REQUEST_CHECK_REQ;
+					code = BS.ProtocolCode.REQ_MATING_REQUEST_CHECK_REQ;
 					break;
 				case 30003:
-					tmpValue = BS.ProtocolCode.REQ_SEEK_REQUEST_CHECK_REQ;
+					code = BS.ProtocolCode.REQ_SEEK_REQUEST_CHECK_REQ;
 					break;
 				case 30004:
-					tmpValue = BS.ProtocolCode.REQ_LIKE_REQ;
+					code = BS.ProtocolCode.REQ_LIKE_REQ;
 					break;
 				case 30005:
-					tmpValue = BS.ProtocolCode.REQ_MATING_RESULT_REQ;
+					code = BS.ProtocolCode.REQ_MATING_RESULT_REQ;
 					break;
 				case 30006:
-					tmpValue = BS.ProtocolCode.REQ_GET_MATING_RESULT_REQ;
+					code = BS.ProtocolCode.REQ_GET_MATING_RESULT_REQ;
 					break;
 				case 30007:
-					tmpValue = BS.ProtocolCode.REQ_SCORE_REQ;
+					code = BS.ProtocolCode.REQ_SCORE_REQ;
 					break;
 				case 30008:
-					tmpValue = BS.ProtocolCode.REQ_SIGN_REQ_START;
+					code = BS.ProtocolCode.REQ_SIGN_REQ_START;
 					break;
 				case 30009:
-					tmpValue = BS.ProtocolCode.REQ_PAIR_MATING_RESULT_REQ;
+					code = BS.ProtocolCode.REQ_PAIR_MATING_RESULT_REQ;
 					break;
 				case 30010:
-					tmpValue = BS.ProtocolCode.REQ_DECLINE_REQ;
+					code = BS.ProtocolCode.REQ_DECLINE_REQ;
 					break;
 				case 30011:
-					tmpValue = BS.ProtocolCode.REQ_COMPLETED_REQ_START;
+					code = BS.ProtocolCode.REQ_COMPLETED_REQ_START;
 					break;
 				case 30012:
-					tmpValue = BS.ProtocolCode.REQ_BETRAY_REQ_START;
+					code = BS.ProtocolCode.REQ_BETRAY_REQ_START;
 					break;
 				case 30013:
-					tmpValue = BS.ProtocolCode.REQ_SEEK_MATING_REQ;
+					code = BS.ProtocolCode.REQ_SEEK_MATING_REQ;
 					break;
 				case 30014:
-					tmpValue = BS.ProtocolCode.REQ_SEEK_LIKE_REQ;
+					code = BS.ProtocolCode.REQ_SEEK_LIKE_REQ;
 					break;
 				case 30015:
-					tmpValue = BS.ProtocolCode.REQ_SEEK_RESULT_REQ;
+					code = BS.ProtocolCode.REQ_SEEK_RESULT_REQ;
 					break;
 				case 30016:
-					tmpValue = BS.ProtocolCode.REQ_GET_SEEK_RESULT_REQ;
+					code = BS.ProtocolCode.REQ_GET_SEEK_RESULT_REQ;
 					break;
 				case 30017:
-					tmpValue = BS.ProtocolCode.REQ_SIGN_REWARD_REQ;
+					code = BS.ProtocolCode.REQ_SIGN_REWARD_REQ;
 					break;
 				case 31001:
-					tmpValue = BS.ProtocolCode.REQ_CreateUnion;
+					code = BS.ProtocolCode.REQ_CreateUnion;
 					break;
 				case 31002:
-					tmpValue = BS.ProtocolCode.REQ_SearchUnion;
+					code = BS.ProtocolCode.REQ_SearchUnion;
 					break;
 				case 31003:
-					tmpValue = BS.ProtocolCode.REQ_RefreshUnion;
+					code = BS.ProtocolCode.REQ_RefreshUnion;
 					break;
 				case 31004:
-					tmpValue = BS.ProtocolCode.REQ_ApplyUnion;
+					code = BS.ProtocolCode.REQ_ApplyUnion;
 					break;
 				case 31005:
-					tmpValue = BS.ProtocolCode.REQ_CancelUnion;
+					code = BS.ProtocolCode.REQ_CancelUnion;
 					break;
 				case 31006:
-					tmpValue = BS.ProtocolCode.REQ_AcceptUnion;
+					code = BS.ProtocolCode.REQ_AcceptUnion;
 					break;
 				case 31007:
-					tmpValue = BS.ProtocolCode.REQ_AcceptAllUnion;
+					code = BS.ProtocolCode.REQ_AcceptAllUnion;
 					break;
 				case 31008:
-					tmpValue = BS.ProtocolCode.REQ_ExitUnion;
+					code = BS.ProtocolCode.REQ_ExitUnion;
 					break;
 				case 31009:
-					tmpValue = BS.ProtocolCode.REQ_LeaderAppointUnion;
+					code = BS.ProtocolCode.REQ_LeaderAppointUnion;
 					break;
 				case 31010:
-					tmpValue = BS.ProtocolCode.REQ_ManageUnionMember;
+					code = BS.ProtocolCode.REQ_ManageUnionMember;
 					break;
 				case 31011:
-					tmpValue = BS.ProtocolCode.REQ_UnionDonate;
+					code = BS.ProtocolCode.REQ_UnionDonate;
 					break;
 				case 31012:
-					tmpValue = BS.ProtocolCode.REQ_UnionBenefit;
+					code = BS.ProtocolCode.REQ_UnionBenefit;
 					break;
 				case 31013:
-					tmpValue = BS.ProtocolCode.REQ_UnionLvlUp;
+					code = BS.ProtocolCode.REQ_UnionLvlUp;
 					break;
 				case 31014:
-					tmpValue = BS.ProtocolCode.REQ_UnionPostNotice;
+					code = BS.ProtocolCode.REQ_UnionPostNotice;
 					break;
 				case 31015:
-					tmpValue = BS.ProtocolCode.REQ_UnionDismiss;
+					code = BS.ProtocolCode.REQ_UnionDismiss;
 					break;
 				case 31016:
-					tmpValue = BS.ProtocolCode.REQ_UnionRequestDemon;
+					code = BS.ProtocolCode.REQ_UnionRequestDemon;
 					break;
 				case 31017:
-					tmpValue = BS.ProtocolCode.REQ_PageUnionMember;
+					code = BS.ProtocolCode.REQ_PageUnionMember;
 					break;
 				case 31018:
-					tmpValue = BS.ProtocolCode.REQ_UnionRenewalBenefit;
+					code = BS.ProtocolCode.REQ_UnionRenewalBenefit;
 					break;
 				case 31019:
-					tmpValue = BS.ProtocolCode.REQ_UnionOnlineMemberNum;
+					code = BS.ProtocolCode.REQ_UnionOnlineMemberNum;
 					break;
 				case 31020:
-					tmpValue = BS.ProtocolCode.REQ_UnionWageList;
+					code = BS.ProtocolCode.REQ_UnionWageList;
 					break;
 				case 31021:
-					tmpValue = BS.ProtocolCode.REQ_JoinAllRequest;
+					code = BS.ProtocolCode.REQ_JoinAllRequest;
 					break;
 				case 31022:
-					tmpValue = BS.ProtocolCode.REQ_DeleteAllRequest;
+					code = BS.ProtocolCode.REQ_DeleteAllRequest;
 					break;
 				case 31023:
-					tmpValue = BS.ProtocolCode.REQ_SetUnionAutoIn;
+					code = BS.ProtocolCode.REQ_SetUnionAutoIn;
 					break;
 				case 31024:
-					tmpValue = BS.ProtocolCode.REQ_SetFloatInfo;
+					code = BS.ProtocolCode.REQ_SetFloatInfo;
 					break;
 				case 31025:
-					tmpValue = BS.ProtocolCode.REQ_SevenStarTask;
+					code = BS.ProtocolCode.REQ_SevenStarTask;
 					break;
 				case 31026:
-					tmpValue = BS.ProtocolCode.REQ_UnionTaskStates;
+					code = BS.ProtocolCode.REQ_UnionTaskStates;
 					break;
 				case 31027:
-					tmpValue = BS.ProtocolCode.REQ_ReadUnionInfo;
+					code = BS.ProtocolCode.REQ_ReadUnionInfo;
 					break;
 				case 31028:
-					tmpValue = BS.ProtocolCode.REQ_UnionFamilyInfos;
+					code = BS.ProtocolCode.REQ_UnionFamilyInfos;
 					break;
 				case 32001:
-					tmpValue = BS.ProtocolCode.REQ_CreateTeam;
+					code = BS.ProtocolCode.REQ_CreateTeam;
 					break;
 				case 32002:
-					tmpValue = BS.ProtocolCode.REQ_ApplyTeam;
+					code = BS.ProtocolCode.REQ_ApplyTeam;
 					break;
 				case 32003:
-					tmpValue = BS.ProtocolCode.REQ_SearchTeam;
+					code = BS.ProtocolCode.REQ_SearchTeam;
 					break;
 				case 32004:
-					tmpValue = BS.ProtocolCode.REQ_CancelApply;
+					code = BS.ProtocolCode.REQ_CancelApply;
 					break;
 				case 32005:
-					tmpValue = BS.ProtocolCode.REQ_AcceptTeam;
+					code = BS.ProtocolCode.REQ_AcceptTeam;
 					break;
 				case 32006:
-					tmpValue = BS.ProtocolCode.REQ_ExitTeam;
+					code = BS.ProtocolCode.REQ_ExitTeam;
 					break;
 				case 32007:
-					tmpValue = BS.ProtocolCode.REQ_TeamChangeCaptain;
+					code = BS.ProtocolCode.REQ_TeamChangeCaptain;
 					break;
 				case 32008:
-					tmpValue = BS.ProtocolCode.REQ_KickTeam;
+					code = BS.ProtocolCode.REQ_KickTeam;
 					break;
 				case 32009:
-					tmpValue = BS.ProtocolCode.REQ_DissolveTeam;
+					code = BS.ProtocolCode.REQ_DissolveTeam;
 					break;
 				case 32010:
-					tmpValue = BS.ProtocolCode.REQ_TeamChangeControlRule;
+					code = BS.ProtocolCode.REQ_TeamChangeControlRule;
 					break;
 				case 33001:
-					tmpValue = BS.ProtocolCode.REQ_EnterTeam;
+					code = BS.ProtocolCode.REQ_EnterTeam;
 					break;
 				case 33002:
-					tmpValue = BS.ProtocolCode.REQ_Teamup;
+					code = BS.ProtocolCode.REQ_Teamup;
 					break;
 				case 33003:
-					tmpValue = BS.ProtocolCode.REQ_TeamRefresh;
+					code = BS.ProtocolCode.REQ_TeamRefresh;
 					break;
 				case 33004:
-					tmpValue = BS.ProtocolCode.REQ_Text_Invite;
+					code = BS.ProtocolCode.REQ_Text_Invite;
 					break;
 				case 33005:
-					tmpValue = BS.ProtocolCode.REQ_Agree_Invite;
+					code = BS.ProtocolCode.REQ_Agree_Invite;
 					break;
 				case 33006:
-					tmpValue = BS.ProtocolCode.REQ_Reject_Invite;
+					code = BS.ProtocolCode.REQ_Reject_Invite;
 					break;
 				case 33007:
-					tmpValue = BS.ProtocolCode.REQ_Visit_Member;
+					code = BS.ProtocolCode.REQ_Visit_Member;
 					break;
 				case 33008:
-					tmpValue = BS.ProtocolCode.REQ_Text_Apply;
+					code = BS.ProtocolCode.REQ_Text_Apply;
 					break;
 				case 33009:
-					tmpValue = BS.ProtocolCode.REQ_Delete_Apply;
+					code = BS.ProtocolCode.REQ_Delete_Apply;
 					break;
 				case 33010:
-					tmpValue = BS.ProtocolCode.REQ_Delete_All_Apply;
+					code = BS.ProtocolCode.REQ_Delete_All_Apply;
 					break;
 				case 33011:
-					tmpValue = BS.ProtocolCode.REQ_Warehose;
+					code = BS.ProtocolCode.REQ_Warehose;
 					break;
 				case 33012:
-					tmpValue = BS.ProtocolCode.REQ_Donate_Warehose;
+					code = BS.ProtocolCode.REQ_Donate_Warehose;
 					break;
 				case 33013:
-					tmpValue = BS.ProtocolCode.REQ_Edit_Mode;
+					code = BS.ProtocolCode.REQ_Edit_Mode;
 					break;
 				case 33014:
-					tmpValue = BS.ProtocolCode.REQ_Edit_Flag;
+					code = BS.ProtocolCode.REQ_Edit_Flag;
 					break;
 				case 33015:
-					tmpValue = BS.ProtocolCode.REQ_GetTeamInfo;
+					code = BS.ProtocolCode.REQ_GetTeamInfo;
 					break;
 				case 33016:
-					tmpValue = BS.ProtocolCode.REQ_ExitTeam2;
+					code = BS.ProtocolCode.REQ_ExitTeam2;
 					break;
 				case 33017:
-					tmpValue = BS.ProtocolCode.REQ_UpgreadTeam;
+					code = BS.ProtocolCode.REQ_UpgreadTeam;
 					break;
 				case 33018:
-					tmpValue = BS.ProtocolCode.REQ_AcceptTeamNew;
+					code = BS.ProtocolCode.REQ_AcceptTeamNew;
 					break;
 				case 33019:
-					tmpValue = BS.ProtocolCode.REQ_ApplyUnionTeam;
+					code = BS.ProtocolCode.REQ_ApplyUnionTeam;
 					break;
 				case 33020:
-					tmpValue = BS.ProtocolCode.REQ_RefreshUnionTeam;
+					code = BS.ProtocolCode.REQ_RefreshUnionTeam;
 					break;
 				case 34001:
-					tmpValue = BS.ProtocolCode.REQ_SeekFriend;
+					code = BS.ProtocolCode.REQ_SeekFriend;
 					break;
 				case 34002:
-					tmpValue = BS.ProtocolCode.REQ_RefreshFriend;
+					code = BS.ProtocolCode.REQ_RefreshFriend;
 					break;
 				case 34003:
-					tmpValue = BS.ProtocolCode.REQ_AddFriends;
+					code = BS.ProtocolCode.REQ_AddFriends;
 					break;
 				case 34004:
-					tmpValue = BS.ProtocolCode.REQ_DeleteFriend__v34004;
+					code = BS.ProtocolCode.REQ_DeleteFriend__v34004;
 					break;
 				case 34005:
-					tmpValue = BS.ProtocolCode.REQ_RefreshFriendList;
+					code = BS.ProtocolCode.REQ_RefreshFriendList;
 					break;
 				case 34006:
-					tmpValue = BS.ProtocolCode.REQ_BlackList;
+					code = BS.ProtocolCode.REQ_BlackList;
 					break;
 				case 34007:
-					tmpValue = BS.ProtocolCode.REQ_AddBlack;
+					code = BS.ProtocolCode.REQ_AddBlack;
 					break;
 				case 34008:
-					tmpValue = BS.ProtocolCode.REQ_DeleteBlack;
+					code = BS.ProtocolCode.REQ_DeleteBlack;
 					break;
 				case 34009:
-					tmpValue = BS.ProtocolCode.REQ_Honor;
+					code = BS.ProtocolCode.REQ_Honor;
 					break;
 				case 34010:
-					tmpValue = BS.ProtocolCode.REQ_AcceptFriends;
+					code = BS.ProtocolCode.REQ_AcceptFriends;
 					break;
 				case 34011:
-					tmpValue = BS.ProtocolCode.REQ_DeleteAccept;
+					code = BS.ProtocolCode.REQ_DeleteAccept;
 					break;
 				case 34012:
-					tmpValue = BS.ProtocolCode.REQ_ReAcceptFri;
+					code = BS.ProtocolCode.REQ_ReAcceptFri;
 					break;
 				case 34013:
-					tmpValue = BS.ProtocolCode.REQ_AcceptAll;
+					code = BS.ProtocolCode.REQ_AcceptAll;
 					break;
 				case 34014:
-					tmpValue = BS.ProtocolCode.REQ_AddFriendlyPoint;
+					code = BS.ProtocolCode.REQ_AddFriendlyPoint;
 					break;
 				case 34015:
-					tmpValue = BS.ProtocolCode.REQ_RecordClose;
+					code = BS.ProtocolCode.REQ_RecordClose;
 					break;
 				case 34016:
-					tmpValue = BS.ProtocolCode.REQ_FriPresent;
+					code = BS.ProtocolCode.REQ_FriPresent;
 					break;
 				case 34017:
-					tmpValue = BS.ProtocolCode.REQ_ApplyFri;
+					code = BS.ProtocolCode.REQ_ApplyFri;
 					break;
 				case 34018:
-					tmpValue = BS.ProtocolCode.REQ_ApplyAllFri;
+					code = BS.ProtocolCode.REQ_ApplyAllFri;
 					break;
 				// Numbering jumps from 34018 to 34021 here, and again from 34024 to 34027 below.
 				// The skipped values (34019, 34020, 34025, 34026) fall through to the default
 				// branch and are rejected like any other unknown code.
 				case 34021:
-					tmpValue = BS.ProtocolCode.REQ_InviteUnion;
+					code = BS.ProtocolCode.REQ_InviteUnion;
 					break;
 				case 34022:
-					tmpValue = BS.ProtocolCode.REQ_RefreshUnionList;
+					code = BS.ProtocolCode.REQ_RefreshUnionList;
 					break;
 				case 34023:
-					tmpValue = BS.ProtocolCode.REQ_GetSystemMessageBox;
+					code = BS.ProtocolCode.REQ_GetSystemMessageBox;
 					break;
 				case 34024:
-					tmpValue = BS.ProtocolCode.REQ_DeleteBlackFri;
+					code = BS.ProtocolCode.REQ_DeleteBlackFri;
 					break;
 				case 34027:
-					tmpValue = BS.ProtocolCode.REQ_SearchListFriendExt;
+					code = BS.ProtocolCode.REQ_SearchListFriendExt;
 					break;
 				case 34028:
-					tmpValue = BS.ProtocolCode.REQ_ListFriendExt;
+					code = BS.ProtocolCode.REQ_ListFriendExt;
 					break;
 				case 34029:
-					tmpValue = BS.ProtocolCode.REQ_RefreshListFriendExt;
+					code = BS.ProtocolCode.REQ_RefreshListFriendExt;
 					break;
 				case 34030:
-					tmpValue = BS.ProtocolCode.REQ_CourageList;
+					code = BS.ProtocolCode.REQ_CourageList;
 					break;
 				case 34031:
-					tmpValue = BS.ProtocolCode.REQ_ApplyCourageList;
+					code = BS.ProtocolCode.REQ_ApplyCourageList;
 					break;
 				case 34032:
-					tmpValue = BS.ProtocolCode.REQ_DonateCourageList;
+					code = BS.ProtocolCode.REQ_DonateCourageList;
 					break;
 				case 34033:
-					tmpValue = BS.ProtocolCode.REQ_DeleteCourageList;
+					code = BS.ProtocolCode.REQ_DeleteCourageList;
 					break;
 				case 34034:
-					tmpValue = BS.ProtocolCode.REQ_DeleteApplyCourage;
+					code = BS.ProtocolCode.REQ_DeleteApplyCourage;
 					break;
 				case 34035:
-					tmpValue = BS.ProtocolCode.REQ_DonateRepayCourage;
+					code = BS.ProtocolCode.REQ_DonateRepayCourage;
 					break;
 				case 34036:
-					tmpValue = BS.ProtocolCode.REQ_FrdStrSystemMessageBox;
+					code = BS.ProtocolCode.REQ_FrdStrSystemMessageBox;
 					break;
 				case 34037:
-					tmpValue = BS.ProtocolCode.REQ_ApplyCourageListALL;
+					code = BS.ProtocolCode.REQ_ApplyCourageListALL;
 					break;
 				case 34038:
-					tmpValue = BS.ProtocolCode.REQ_OnlineListFriendExt;
+					code = BS.ProtocolCode.REQ_OnlineListFriendExt;
 					break;
 				case 34039:
-					tmpValue = BS.ProtocolCode.REQ_SavePraiseTimes;
+					code = BS.ProtocolCode.REQ_SavePraiseTimes;
 					break;
 				case 34040:
-					tmpValue = BS.ProtocolCode.REQ_FriendlyPointReward;
+					code = BS.ProtocolCode.REQ_FriendlyPointReward;
 					break;
 				case 34041:
-					tmpValue = BS.ProtocolCode.REQ_MailToUnionFriends;
+					code = BS.ProtocolCode.REQ_MailToUnionFriends;
 					break;
 				case 34042:
-					tmpValue = BS.ProtocolCode.REQ_MailToUnionRank;
+					code = BS.ProtocolCode.REQ_MailToUnionRank;
 					break;
 				case 34043:
-					tmpValue = BS.ProtocolCode.REQ_OnlineListNumFriendExt;
+					code = BS.ProtocolCode.REQ_OnlineListNumFriendExt;
 					break;
 				case 34044:
-					tmpValue = BS.ProtocolCode.REQ_SaveMsgModel;
+					code = BS.ProtocolCode.REQ_SaveMsgModel;
 					break;
 				case 34045:
-					tmpValue = BS.ProtocolCode.REQ_FriendFireMail;
+					code = BS.ProtocolCode.REQ_FriendFireMail;
 					break;
 				case 35000:
-					tmpValue = BS.ProtocolCode.REQ_EXECUTE_CODE_FAIL;
+					code = BS.ProtocolCode.REQ_EXECUTE_CODE_FAIL;
 					break;
 				case 35001:
-					tmpValue = BS.ProtocolCode.REQ_EXECUTE_CODE_BTN_OK;
+					code = BS.ProtocolCode.REQ_EXECUTE_CODE_BTN_OK;
 					break;
 				case 35002:
-					tmpValue = BS.ProtocolCode.REQ_EXECUTE_CODE;
+					code = BS.ProtocolCode.REQ_EXECUTE_CODE;
 					break;
 				case 35003:
-					tmpValue = BS.ProtocolCode.REQ_RESET_PASSWORD__v35003;
+					code = BS.ProtocolCode.REQ_RESET_PASSWORD__v35003;
 					break;
 				case 35004:
-					tmpValue = BS.ProtocolCode.REQ_COMPLETE_RESET_PASSWORD;
+					code = BS.ProtocolCode.REQ_COMPLETE_RESET_PASSWORD;
 					break;
 				case 35005:
-					tmpValue = BS.ProtocolCode.REQ_ASK_FOR_RESETED_PASSWORD;
+					code = BS.ProtocolCode.REQ_ASK_FOR_RESETED_PASSWORD;
 					break;
 				case 35006:
-					tmpValue = BS.ProtocolCode.REQ_KEEP_RESETED_PASSWORD;
+					code = BS.ProtocolCode.REQ_KEEP_RESETED_PASSWORD;
 					break;
 				case 35007:
-					tmpValue = BS.ProtocolCode.REQ_CLOSE_RESETED_PASSWORD;
+					code = BS.ProtocolCode.REQ_CLOSE_RESETED_PASSWORD;
 					break;
 				case 36000:
-					tmpValue = BS.ProtocolCode.REQ_ANSWER_START;
+					code = BS.ProtocolCode.REQ_ANSWER_START;
 					break;
 				case 36001:
-					tmpValue = BS.ProtocolCode.REQ_ANSWER_TIME_END;
+					code = BS.ProtocolCode.REQ_ANSWER_TIME_END;
 					break;
 				case 36002:
-					tmpValue = BS.ProtocolCode.REQ_ANSWER_CHOOSE;
+					code = BS.ProtocolCode.REQ_ANSWER_CHOOSE;
 					break;
 				case 36003:
-					tmpValue = BS.ProtocolCode.REQ_ANSWER_USE_FIVE;
+					code = BS.ProtocolCode.REQ_ANSWER_USE_FIVE;
 					break;
 				case 36004:
-					tmpValue = BS.ProtocolCode.REQ_ANSWER_CHANGE_TWO;
+					code = BS.ProtocolCode.REQ_ANSWER_CHANGE_TWO;
 					break;
 				case 36005:
-					tmpValue = BS.ProtocolCode.REQ_ANSWER_ENHANCE;
+					code = BS.ProtocolCode.REQ_ANSWER_ENHANCE;
 					break;
 				case 36006:
-					tmpValue = BS.ProtocolCode.REQ_ANSWER_PROBABLE;
+					code = BS.ProtocolCode.REQ_ANSWER_PROBABLE;
 					break;
 				case 36007:
-					tmpValue = BS.ProtocolCode.REQ_ANSWER_ERROR;
+					code = BS.ProtocolCode.REQ_ANSWER_ERROR;
 					break;
 				case 36008:
-					tmpValue = BS.ProtocolCode.REQ_ANSWER_QUESTION_TIMER;
+					code = BS.ProtocolCode.REQ_ANSWER_QUESTION_TIMER;
 					break;
 				case 36009:
-					tmpValue = BS.ProtocolCode.REQ_ANSWER_FEEDBACK;
+					code = BS.ProtocolCode.REQ_ANSWER_FEEDBACK;
 					break;
 				case 37000:
-					tmpValue = BS.ProtocolCode.REQ_RedBao_List;
+					code = BS.ProtocolCode.REQ_RedBao_List;
 					break;
 				case 37001:
-					tmpValue = BS.ProtocolCode.REQ_RedBao_Give;
+					code = BS.ProtocolCode.REQ_RedBao_Give;
 					break;
 				case 37002:
-					tmpValue = BS.ProtocolCode.REQ_RedBao_Snatch;
+					code = BS.ProtocolCode.REQ_RedBao_Snatch;
 					break;
 				case 37003:
-					tmpValue = BS.ProtocolCode.REQ_RedBao_Panel;
+					code = BS.ProtocolCode.REQ_RedBao_Panel;
 					break;
 				case 37004:
-					tmpValue = BS.ProtocolCode.REQ_RedBao_Send;
+					code = BS.ProtocolCode.REQ_RedBao_Send;
 					break;
 				case 37005:
-					tmpValue = BS.ProtocolCode.REQ_GREETINGCARD;
+					code = BS.ProtocolCode.REQ_GREETINGCARD;
 					break;
 				case 37006:
-					tmpValue = BS.ProtocolCode.REQ_GREETINGCARD_SEND;
+					code = BS.ProtocolCode.REQ_GREETINGCARD_SEND;
 					break;
 				case 37007:
-					tmpValue = BS.ProtocolCode.REQ_ExchangeCode;
+					code = BS.ProtocolCode.REQ_ExchangeCode;
 					break;
 				case 37008:
-					tmpValue = BS.ProtocolCode.REQ_Activity_RankPanel;
+					code = BS.ProtocolCode.REQ_Activity_RankPanel;
 					break;
 				case 37009:
-					tmpValue = BS.ProtocolCode.REQ_Activity_RankRewardList;
+					code = BS.ProtocolCode.REQ_Activity_RankRewardList;
 					break;
 				case 37010:
-					tmpValue = BS.ProtocolCode.REQ_Activity_TodayRewardList;
+					code = BS.ProtocolCode.REQ_Activity_TodayRewardList;
 					break;
 				case 37011:
-					tmpValue = BS.ProtocolCode.REQ_CHOPSTICK_EXCHANGE;
+					code = BS.ProtocolCode.REQ_CHOPSTICK_EXCHANGE;
 					break;
 				case 37012:
-					tmpValue = BS.ProtocolCode.REQ_HistoryNotice;
+					code = BS.ProtocolCode.REQ_HistoryNotice;
 					break;
 				case 37013:
-					tmpValue = BS.ProtocolCode.REQ_GetHuwan;
+					code = BS.ProtocolCode.REQ_GetHuwan;
 					break;
 				case 37014:
-					tmpValue = BS.ProtocolCode.REQ_Menu_Get_Huwan;
+					code = BS.ProtocolCode.REQ_Menu_Get_Huwan;
 					break;
 				case 37015:
-					tmpValue = BS.ProtocolCode.REQ_Huwan_Carry;
+					code = BS.ProtocolCode.REQ_Huwan_Carry;
 					break;
 				case 37016:
-					tmpValue = BS.ProtocolCode.REQ_ActRD;
+					code = BS.ProtocolCode.REQ_ActRD;
 					break;
 				case 37017:
-					tmpValue = BS.ProtocolCode.REQ_ActNum;
+					code = BS.ProtocolCode.REQ_ActNum;
 					break;
 				case 37018:
-					tmpValue = BS.ProtocolCode.REQ_ActDrawCard;
+					code = BS.ProtocolCode.REQ_ActDrawCard;
 					break;
 				case 37019:
-					tmpValue = BS.ProtocolCode.REQ_Mooncake;
+					code = BS.ProtocolCode.REQ_Mooncake;
 					break;
 				case 37020:
-					tmpValue = BS.ProtocolCode.REQ_VoteInfo;
+					code = BS.ProtocolCode.REQ_VoteInfo;
 					break;
 				case 37021:
-					tmpValue = BS.ProtocolCode.REQ_VoteGive;
+					code = BS.ProtocolCode.REQ_VoteGive;
 					break;
 				case 37022:
-					tmpValue = BS.ProtocolCode.REQ_CSSVoteEnd;
+					code = BS.ProtocolCode.REQ_CSSVoteEnd;
 					break;
 				case 37023:
-					tmpValue = BS.ProtocolCode.REQ_ActInfo;
+					code = BS.ProtocolCode.REQ_ActInfo;
 					break;
 				case 37024:
-					tmpValue = BS.ProtocolCode.REQ_DMSend;
+					code = BS.ProtocolCode.REQ_DMSend;
 					break;
 				case 37025:
-					tmpValue = BS.ProtocolCode.REQ_DMGet;
+					code = BS.ProtocolCode.REQ_DMGet;
 					break;
 				case 37026:
-					tmpValue = BS.ProtocolCode.REQ_NewServerRankList;
+					code = BS.ProtocolCode.REQ_NewServerRankList;
 					break;
 				case 37027:
-					tmpValue = BS.ProtocolCode.REQ_NewServerRankRewardList;
+					code = BS.ProtocolCode.REQ_NewServerRankRewardList;
 					break;
 				case 37028:
-					tmpValue = BS.ProtocolCode.REQ_LoveLvlRewardInfo;
+					code = BS.ProtocolCode.REQ_LoveLvlRewardInfo;
 					break;
 				case 37029:
-					tmpValue = BS.ProtocolCode.REQ_LoveLvlUp;
+					code = BS.ProtocolCode.REQ_LoveLvlUp;
 					break;
 				case 37030:
-					tmpValue = BS.ProtocolCode.REQ_PetSkillMessageSet;
+					code = BS.ProtocolCode.REQ_PetSkillMessageSet;
 					break;
 				case 37031:
-					tmpValue = BS.ProtocolCode.REQ_MFIGHT_RANKLIST;
+					code = BS.ProtocolCode.REQ_MFIGHT_RANKLIST;
 					break;
 				case 37032:
-					tmpValue = BS.ProtocolCode.REQ_MFIGHT_LASTRECORDS;
+					code = BS.ProtocolCode.REQ_MFIGHT_LASTRECORDS;
 					break;
 				case 37033:
-					tmpValue = BS.ProtocolCode.REQ_FriendFire2;
+					code = BS.ProtocolCode.REQ_FriendFire2;
 					break;
 				case 37034:
-					tmpValue = BS.ProtocolCode.REQ_VOTE_CSS;
+					code = BS.ProtocolCode.REQ_VOTE_CSS;
 					break;
 				case 37035:
-					tmpValue = BS.ProtocolCode.REQ_ActivityList;
+					code = BS.ProtocolCode.REQ_ActivityList;
 					break;
 				case 37036:
-					tmpValue = BS.ProtocolCode.REQ_DecorateRank;
+					code = BS.ProtocolCode.REQ_DecorateRank;
 					break;
 				case 37037:
-					tmpValue = BS.ProtocolCode.REQ_GetAdminInfo;
+					code = BS.ProtocolCode.REQ_GetAdminInfo;
 					break;
 				case 37038:
-					tmpValue = BS.ProtocolCode.REQ_VOTE_RANK_DATE_CSS;
+					code = BS.ProtocolCode.REQ_VOTE_RANK_DATE_CSS;
 					break;
 				case 37039:
-					tmpValue = BS.ProtocolCode.REQ_VOTE_SERVER_CSS;
+					code = BS.ProtocolCode.REQ_VOTE_SERVER_CSS;
 					break;
 				case 37040:
-					tmpValue = BS.ProtocolCode.REQ_VoteAllPetList;
+					code = BS.ProtocolCode.REQ_VoteAllPetList;
 					break;
 				case 37041:
-					tmpValue = BS.ProtocolCode.REQ_VoteByPetName;
+					code = BS.ProtocolCode.REQ_VoteByPetName;
 					break;
 				case 37042:
-					tmpValue = BS.ProtocolCode.REQ_VotePetChallenge;
+					code = BS.ProtocolCode.REQ_VotePetChallenge;
 					break;
 				case 37043:
-					tmpValue = BS.ProtocolCode.REQ_VotePetAppraisal;
+					code = BS.ProtocolCode.REQ_VotePetAppraisal;
 					break;
 				case 37100:
-					tmpValue = BS.ProtocolCode.REQ_SyncMcard;
+					code = BS.ProtocolCode.REQ_SyncMcard;
 					break;
 				case 37101:
-					tmpValue = BS.ProtocolCode.REQ_PokeSetting;
+					code = BS.ProtocolCode.REQ_PokeSetting;
 					break;
 				case 38000:
-					tmpValue = BS.ProtocolCode.REQ_NakeMatch;
+					code = BS.ProtocolCode.REQ_NakeMatch;
 					break;
 				case 38001:
-					tmpValue = BS.ProtocolCode.REQ_OutTheCircleInfo;
+					code = BS.ProtocolCode.REQ_OutTheCircleInfo;
 					break;
 				case 38002:
-					tmpValue = BS.ProtocolCode.REQ_BossFirstKillAward;
+					code = BS.ProtocolCode.REQ_BossFirstKillAward;
 					break;
 				case 38003:
-					tmpValue = BS.ProtocolCode.REQ_BossKillPetinfo;
+					code = BS.ProtocolCode.REQ_BossKillPetinfo;
 					break;
 				case 38004:
-					tmpValue = BS.ProtocolCode.REQ_RankPanel;
+					code = BS.ProtocolCode.REQ_RankPanel;
 					break;
 				case 38005:
-					tmpValue = BS.ProtocolCode.REQ_RankReward;
+					code = BS.ProtocolCode.REQ_RankReward;
 					break;
 				case 38006:
-					tmpValue = BS.ProtocolCode.REQ_QueryRank;
+					code = BS.ProtocolCode.REQ_QueryRank;
 					break;
 				case 38007:
-					tmpValue = BS.ProtocolCode.REQ_DRAWLEVELREWARD;
+					code = BS.ProtocolCode.REQ_DRAWLEVELREWARD;
 					break;
 				case 38008:
-					tmpValue = BS.ProtocolCode.REQ_PetFire;
+					code = BS.ProtocolCode.REQ_PetFire;
 					break;
 				case 38009:
-					tmpValue = BS.ProtocolCode.REQ_PetFireWorld;
+					code = BS.ProtocolCode.REQ_PetFireWorld;
 					break;
 				case 38010:
-					tmpValue = BS.ProtocolCode.REQ_CallCsscardRed;
+					code = BS.ProtocolCode.REQ_CallCsscardRed;
 					break;
 				case 38011:
-					tmpValue = BS.ProtocolCode.REQ_PetFreeBattleList;
+					code = BS.ProtocolCode.REQ_PetFreeBattleList;
 					break;
 				case 38012:
-					tmpValue = BS.ProtocolCode.REQ_PetFreeBattle;
+					code = BS.ProtocolCode.REQ_PetFreeBattle;
 					break;
 				case 38013:
-					tmpValue = BS.ProtocolCode.REQ_CsscardGodBreak;
+					code = BS.ProtocolCode.REQ_CsscardGodBreak;
 					break;
 				case 38100:
-					tmpValue = BS.ProtocolCode.REQ_RemindPrepared;
+					code = BS.ProtocolCode.REQ_RemindPrepared;
 					break;
 				case 38101:
-					tmpValue = BS.ProtocolCode.REQ_RemindPreparedByAcitvityID;
+					code = BS.ProtocolCode.REQ_RemindPreparedByAcitvityID;
 					break;
 				case 38102:
-					tmpValue = BS.ProtocolCode.REQ_AttendActivity;
+					code = BS.ProtocolCode.REQ_AttendActivity;
 					break;
 				case 38103:
-					tmpValue = BS.ProtocolCode.REQ_SkipToAcitvityNpc;
+					code = BS.ProtocolCode.REQ_SkipToAcitvityNpc;
 					break;
 				case 38104:
-					tmpValue = BS.ProtocolCode.REQ_FRIENDACTIVITY_HELP;
+					code = BS.ProtocolCode.REQ_FRIENDACTIVITY_HELP;
 					break;
 				case 38105:
-					tmpValue = BS.ProtocolCode.REQ_PURGE_NUTSACTIVITYCARDS;
+					code = BS.ProtocolCode.REQ_PURGE_NUTSACTIVITYCARDS;
 					break;
 				case 38106:
-					tmpValue = BS.ProtocolCode.REQ_TeleportSceneClicked;
+					code = BS.ProtocolCode.REQ_TeleportSceneClicked;
 					break;
 				case 38107:
-					tmpValue = BS.ProtocolCode.REQ_SKIP_TO_ACTIVITY_NPC;
+					code = BS.ProtocolCode.REQ_SKIP_TO_ACTIVITY_NPC;
 					break;
 				case 39000:
-					tmpValue = BS.ProtocolCode.REQ_QancInfo;
+					code = BS.ProtocolCode.REQ_QancInfo;
 					break;
 				case 39001:
-					tmpValue = BS.ProtocolCode.REQ_CreateQancActivityTeam;
+					code = BS.ProtocolCode.REQ_CreateQancActivityTeam;
 					break;
 				case 39002:
-					tmpValue = BS.ProtocolCode.REQ_JoinQancActivityTeam;
+					code = BS.ProtocolCode.REQ_JoinQancActivityTeam;
 					break;
 				case 39003:
-					tmpValue = BS.ProtocolCode.REQ_AcceptJoinQancActivityTeam;
+					code = BS.ProtocolCode.REQ_AcceptJoinQancActivityTeam;
 					break;
 				case 39004:
-					tmpValue = BS.ProtocolCode.REQ_TransferQancActivityTeamLeader;
+					code = BS.ProtocolCode.REQ_TransferQancActivityTeamLeader;
 					break;
 				case 39005:
-					tmpValue = BS.ProtocolCode.REQ_InviteQancActivityTeam;
+					code = BS.ProtocolCode.REQ_InviteQancActivityTeam;
 					break;
 				case 39006:
-					tmpValue = BS.ProtocolCode.REQ_KickingQancActivityTeam;
+					code = BS.ProtocolCode.REQ_KickingQancActivityTeam;
 					break;
 				case 39007:
-					tmpValue = BS.ProtocolCode.REQ_ExitQancActivityTeam;
+					code = BS.ProtocolCode.REQ_ExitQancActivityTeam;
 					break;
 				case 39008:
-					tmpValue = BS.ProtocolCode.REQ_QancInvestFeel;
+					code = BS.ProtocolCode.REQ_QancInvestFeel;
 					break;
 				case 39009:
-					tmpValue = BS.ProtocolCode.REQ_QancDrawRebate;
+					code = BS.ProtocolCode.REQ_QancDrawRebate;
 					break;
 				case 39010:
-					tmpValue = BS.ProtocolCode.REQ_QancMadelBattle;
+					code = BS.ProtocolCode.REQ_QancMadelBattle;
 					break;
 				case 39011:
-					tmpValue = BS.ProtocolCode.REQ_QancInitUser;
+					code = BS.ProtocolCode.REQ_QancInitUser;
 					break;
 				case 39100:
-					tmpValue = BS.ProtocolCode.REQ_QTInfo;
+					code = BS.ProtocolCode.REQ_QTInfo;
 					break;
 				case 39101:
-					tmpValue = BS.ProtocolCode.REQ_QTSetTeam;
+					code = BS.ProtocolCode.REQ_QTSetTeam;
 					break;
 				case 39102:
-					tmpValue = BS.ProtocolCode.REQ_QTInviteTeam;
+					code = BS.ProtocolCode.REQ_QTInviteTeam;
 					break;
 				case 39103:
-					tmpValue = BS.ProtocolCode.REQ_QTAcceptTeam;
+					code = BS.ProtocolCode.REQ_QTAcceptTeam;
 					break;
 				case 39104:
-					tmpValue = BS.ProtocolCode.REQ_QTChangeLead;
+					code = BS.ProtocolCode.REQ_QTChangeLead;
 					break;
 				case 39105:
-					tmpValue = BS.ProtocolCode.REQ_QTKickTeam;
+					code = BS.ProtocolCode.REQ_QTKickTeam;
 					break;
 				case 39106:
-					tmpValue = BS.ProtocolCode.REQ_QTQuitTeam;
+					code = BS.ProtocolCode.REQ_QTQuitTeam;
 					break;
 				case 39107:
-					tmpValue = BS.ProtocolCode.REQ_QTOneKeyInviteTeam;
+					code = BS.ProtocolCode.REQ_QTOneKeyInviteTeam;
 					break;
 				case 39200:
-					tmpValue = BS.ProtocolCode.REQ_MPInit;
+					code = BS.ProtocolCode.REQ_MPInit;
 					break;
 				case 39201:
-					tmpValue = BS.ProtocolCode.REQ_MPInvest;
+					code = BS.ProtocolCode.REQ_MPInvest;
 					break;
 				case 39202:
-					tmpValue = BS.ProtocolCode.REQ_MPLvlRwd;
+					code = BS.ProtocolCode.REQ_MPLvlRwd;
 					break;
 				case 39203:
-					tmpValue = BS.ProtocolCode.REQ_MPRefresh;
+					code = BS.ProtocolCode.REQ_MPRefresh;
 					break;
 				case 39300:
-					tmpValue = BS.ProtocolCode.REQ_SSTInfo;
+					code = BS.ProtocolCode.REQ_SSTInfo;
 					break;
 				case 39301:
-					tmpValue = BS.ProtocolCode.REQ_SSTSetTeam;
+					code = BS.ProtocolCode.REQ_SSTSetTeam;
 					break;
 				case 39302:
-					tmpValue = BS.ProtocolCode.REQ_SSTInviteTeam;
+					code = BS.ProtocolCode.REQ_SSTInviteTeam;
 					break;
 				case 39303:
-					tmpValue = BS.ProtocolCode.REQ_SSTAcceptTeam;
+					code = BS.ProtocolCode.REQ_SSTAcceptTeam;
 					break;
 				case 39304:
-					tmpValue = BS.ProtocolCode.REQ_SSTChangeLead;
+					code = BS.ProtocolCode.REQ_SSTChangeLead;
 					break;
 				case 39305:
-					tmpValue = BS.ProtocolCode.REQ_SSTKickTeam;
+					code = BS.ProtocolCode.REQ_SSTKickTeam;
 					break;
 				case 39306:
-					tmpValue = BS.ProtocolCode.REQ_SSTQuitTeam;
+					code = BS.ProtocolCode.REQ_SSTQuitTeam;
 					break;
 				case 39307:
-					tmpValue = BS.ProtocolCode.REQ_SSTOneKeyInviteTeam;
+					code = BS.ProtocolCode.REQ_SSTOneKeyInviteTeam;
 					break;
 				case 39400:
-					tmpValue = BS.ProtocolCode.REQ_ProInit;
+					code = BS.ProtocolCode.REQ_ProInit;
 					break;
 				case 39401:
-					tmpValue = BS.ProtocolCode.REQ_ProStart;
+					code = BS.ProtocolCode.REQ_ProStart;
 					break;
 				case 39402:
-					tmpValue = BS.ProtocolCode.REQ_ProAward;
+					code = BS.ProtocolCode.REQ_ProAward;
 					break;
 				case 39403:
-					tmpValue = BS.ProtocolCode.REQ_ProBuy;
+					code = BS.ProtocolCode.REQ_ProBuy;
 					break;
 				case 39404:
-					tmpValue = BS.ProtocolCode.REQ_ProRest;
+					code = BS.ProtocolCode.REQ_ProRest;
 					break;
 				case 39405:
-					tmpValue = BS.ProtocolCode.REQ_ProUpdate;
+					code = BS.ProtocolCode.REQ_ProUpdate;
 					break;
 				case 40001:
-					tmpValue = BS.ProtocolCode.REQ_PingBack;
+					code = BS.ProtocolCode.REQ_PingBack;
 					break;
 				case 40100:
-					tmpValue = BS.ProtocolCode.REQ_BoxTaskPanel;
+					code = BS.ProtocolCode.REQ_BoxTaskPanel;
 					break;
 				case 40101:
-					tmpValue = BS.ProtocolCode.REQ_BoxTaskRefresh;
+					code = BS.ProtocolCode.REQ_BoxTaskRefresh;
 					break;
 				case 40102:
-					tmpValue = BS.ProtocolCode.REQ_BoxTaskFinishList;
+					code = BS.ProtocolCode.REQ_BoxTaskFinishList;
 					break;
 				case 40103:
-					tmpValue = BS.ProtocolCode.REQ_BoxTaskFinish;
+					code = BS.ProtocolCode.REQ_BoxTaskFinish;
 					break;
 				case 40104:
-					tmpValue = BS.ProtocolCode.REQ_BoxTaskOneKey;
+					code = BS.ProtocolCode.REQ_BoxTaskOneKey;
 					break;
 				case 40105:
-					tmpValue = BS.ProtocolCode.REQ_BoxTaskBye;
+					code = BS.ProtocolCode.REQ_BoxTaskBye;
 					break;
 				case 40200:
-					tmpValue = BS.ProtocolCode.REQ_DrawCardInit;
+					code = BS.ProtocolCode.REQ_DrawCardInit;
 					break;
 				case 40201:
-					tmpValue = BS.ProtocolCode.REQ_DrawCard;
+					code = BS.ProtocolCode.REQ_DrawCard;
 					break;
 				case 40300:
-					tmpValue = BS.ProtocolCode.REQ_SummonCardInit;
+					code = BS.ProtocolCode.REQ_SummonCardInit;
 					break;
 				case 40301:
-					tmpValue = BS.ProtocolCode.REQ_SummonCard;
+					code = BS.ProtocolCode.REQ_SummonCard;
 					break;
 				case 40400:
-					tmpValue = BS.ProtocolCode.REQ_FillMergeTitle;
+					code = BS.ProtocolCode.REQ_FillMergeTitle;
 					break;
 				case 40401:
-					tmpValue = BS.ProtocolCode.REQ_BuyMergeTitle;
+					code = BS.ProtocolCode.REQ_BuyMergeTitle;
 					break;
 				case 40402:
-					tmpValue = BS.ProtocolCode.REQ_QueryMergeTitle;
+					code = BS.ProtocolCode.REQ_QueryMergeTitle;
 					break;
 				case 40403:
-					tmpValue = BS.ProtocolCode.REQ_MergeTitleQuickFinish;
+					code = BS.ProtocolCode.REQ_MergeTitleQuickFinish;
 					break;
 				case 40500:
-					tmpValue = BS.ProtocolCode.REQ_NEW_PAY_QUERY_REQ;
+					code = BS.ProtocolCode.REQ_NEW_PAY_QUERY_REQ;
 					break;
 				case 40501:
-					tmpValue = BS.ProtocolCode.REQ_NEW_PAY_ORDER_REQ;
+					code = BS.ProtocolCode.REQ_NEW_PAY_ORDER_REQ;
 					break;
 				case 40502:
-					tmpValue = BS.ProtocolCode.REQ_LEVEL_GIFT_BOUGHT_INTERFACE_REQ;
+					code = BS.ProtocolCode.REQ_LEVEL_GIFT_BOUGHT_INTERFACE_REQ;
 					break;
 				case 40503:
-					tmpValue = BS.ProtocolCode.REQ_NEW_YYB_PAY_ORDER_REQ;
+					code = BS.ProtocolCode.REQ_NEW_YYB_PAY_ORDER_REQ;
 					break;
 				case 40504:
-					tmpValue = BS.ProtocolCode.REQ_GetPostNum;
+					code = BS.ProtocolCode.REQ_GetPostNum;
 					break;
 				case 40505:
-					tmpValue = BS.ProtocolCode.REQ_IOS_JB_PAY_IOS_PAY_REQ;
+					code = BS.ProtocolCode.REQ_IOS_JB_PAY_IOS_PAY_REQ;
 					break;
 				// 40510 and 40511 appear before 40506 to 40509. All four of those values are still
 				// handled, because the position of a case does not change which value it matches.
 				case 40510:
-					tmpValue = BS.ProtocolCode.REQ_TerraceBindReward;
+					code = BS.ProtocolCode.REQ_TerraceBindReward;
 					break;
 				case 40511:
-					tmpValue = BS.ProtocolCode.REQ_BindBaiduTerrace;
+					code = BS.ProtocolCode.REQ_BindBaiduTerrace;
 					break;
 				case 40506:
-					tmpValue = BS.ProtocolCode.REQ_GetConsumeQuickbuyState;
+					code = BS.ProtocolCode.REQ_GetConsumeQuickbuyState;
 					break;
 				case 40507:
-					tmpValue = BS.ProtocolCode.REQ_GetActivityTime;
+					code = BS.ProtocolCode.REQ_GetActivityTime;
 					break;
 				case 40508:
-					tmpValue = BS.ProtocolCode.REQ_Query_BlessProtocol;
+					code = BS.ProtocolCode.REQ_Query_BlessProtocol;
 					break;
 				case 40509:
-					tmpValue = BS.ProtocolCode.REQ_Deal_BlessProtocol;
+					code = BS.ProtocolCode.REQ_Deal_BlessProtocol;
 					break;
 				case 40610:
-					tmpValue = BS.ProtocolCode.REQ_QueryAuThority;
+					code = BS.ProtocolCode.REQ_QueryAuThority;
 					break;
 				case 40611:
-					tmpValue = BS.ProtocolCode.REQ_ChangeAuThority;
+					code = BS.ProtocolCode.REQ_ChangeAuThority;
 					break;
 				case 40612:
-					tmpValue = BS.ProtocolCode.REQ_EllChangAThority;
+					code = BS.ProtocolCode.REQ_EllChangAThority;
 					break;
 				case 40613:
-					tmpValue = BS.ProtocolCode.REQ_SetBattlenaked;
+					code = BS.ProtocolCode.REQ_SetBattlenaked;
 					break;
 				case 40614:
-					tmpValue = BS.ProtocolCode.REQ_ManagePet;
+					code = BS.ProtocolCode.REQ_ManagePet;
 					break;
 				case 40615:
-					tmpValue = BS.ProtocolCode.REQ_PassValue;
+					code = BS.ProtocolCode.REQ_PassValue;
 					break;
 				case 40616:
-					tmpValue = BS.ProtocolCode.REQ_GetHigherAuthorityNumber;
+					code = BS.ProtocolCode.REQ_GetHigherAuthorityNumber;
 					break;
 				case 40617:
-					tmpValue = BS.ProtocolCode.REQ_ChangeTransferAuthority;
+					code = BS.ProtocolCode.REQ_ChangeTransferAuthority;
 					break;
 				case 40700:
-					tmpValue = BS.ProtocolCode.REQ_EquimentStr;
+					code = BS.ProtocolCode.REQ_EquimentStr;
 					break;
 				case 40701:
-					tmpValue = BS.ProtocolCode.REQ_EquimentAdd;
+					code = BS.ProtocolCode.REQ_EquimentAdd;
 					break;
 				case 40800:
-					tmpValue = BS.ProtocolCode.REQ_InitSobering;
+					code = BS.ProtocolCode.REQ_InitSobering;
 					break;
 				case 40801:
-					tmpValue = BS.ProtocolCode.REQ_SetSoberingNum;
+					code = BS.ProtocolCode.REQ_SetSoberingNum;
 					break;
 				case 40900:
-					tmpValue = BS.ProtocolCode.REQ_GetShopList;
+					code = BS.ProtocolCode.REQ_GetShopList;
 					break;
 				case 40901:
-					tmpValue = BS.ProtocolCode.REQ_BuyFromShop;
+					code = BS.ProtocolCode.REQ_BuyFromShop;
 					break;
 				case 41000:
-					tmpValue = BS.ProtocolCode.REQ_LvlUpGuide;
+					code = BS.ProtocolCode.REQ_LvlUpGuide;
 					break;
 				case 41001:
-					tmpValue = BS.ProtocolCode.REQ_LvlUpGiftReward;
+					code = BS.ProtocolCode.REQ_LvlUpGiftReward;
 					break;
 				case 42001:
-					tmpValue = BS.ProtocolCode.REQ_WeaponEnchantAttribute;
+					code = BS.ProtocolCode.REQ_WeaponEnchantAttribute;
 					break;
 				case 42002:
-					tmpValue = BS.ProtocolCode.REQ_CarryEnchantAttribute;
+					code = BS.ProtocolCode.REQ_CarryEnchantAttribute;
 					break;
 				case 42003:
-					tmpValue = BS.ProtocolCode.REQ_ToCarryWeaponEnchant;
+					code = BS.ProtocolCode.REQ_ToCarryWeaponEnchant;
 					break;
 				case 42004:
-					tmpValue = BS.ProtocolCode.REQ_RemoveEnchantAttibute;
+					code = BS.ProtocolCode.REQ_RemoveEnchantAttibute;
 					break;
 				case 42005:
-					tmpValue = BS.ProtocolCode.REQ_EnchantItemLevelUp;
+					code = BS.ProtocolCode.REQ_EnchantItemLevelUp;
 					break;
 				case 42006:
-					tmpValue = BS.ProtocolCode.REQ_EnchantItemToolsMakeUp;
+					code = BS.ProtocolCode.REQ_EnchantItemToolsMakeUp;
 					break;
 				case 42007:
-					tmpValue = BS.ProtocolCode.REQ_EnchantItemLevelUpHighest;
+					code = BS.ProtocolCode.REQ_EnchantItemLevelUpHighest;
 					break;
 				case 42008:
-					tmpValue = BS.ProtocolCode.REQ_EnchantSkillout;
+					code = BS.ProtocolCode.REQ_EnchantSkillout;
 					break;
 				case 42013:
-					tmpValue = BS.ProtocolCode.REQ_EnchantProduce;
+					code = BS.ProtocolCode.REQ_EnchantProduce;
 					break;
 				case 42014:
-					tmpValue = BS.ProtocolCode.REQ_EnchantglyoutSelect;
+					code = BS.ProtocolCode.REQ_EnchantglyoutSelect;
 					break;
 				case 42015:
-					tmpValue = BS.ProtocolCode.REQ_EnchantglyoutCease;
+					code = BS.ProtocolCode.REQ_EnchantglyoutCease;
 					break;
 				case 42016:
-					tmpValue = BS.ProtocolCode.REQ_EnchantglyoutReplace;
+					code = BS.ProtocolCode.REQ_EnchantglyoutReplace;
 					break;
 				case 42017:
-					tmpValue = BS.ProtocolCode.REQ_GetEnchantglyoutList;
+					code = BS.ProtocolCode.REQ_GetEnchantglyoutList;
 					break;
 				case 42018:
-					tmpValue = BS.ProtocolCode.REQ_EnchantglyoutProduct;
+					code = BS.ProtocolCode.REQ_EnchantglyoutProduct;
 					break;
 				case 42019:
-					tmpValue = BS.ProtocolCode.REQ_EnchantglyoutProductPause;
+					code = BS.ProtocolCode.REQ_EnchantglyoutProductPause;
 					break;
 				case 42020:
-					tmpValue = BS.ProtocolCode.REQ_EnchantglyoutSpeedUp;
+					code = BS.ProtocolCode.REQ_EnchantglyoutSpeedUp;
 					break;
 				case 42021:
-					tmpValue = BS.ProtocolCode.REQ_EnchantglyoutWatchList;
+					code = BS.ProtocolCode.REQ_EnchantglyoutWatchList;
 					break;
 				case 50001:
-					tmpValue = BS.ProtocolCode.REQCLIENTINFO;
+					code = BS.ProtocolCode.REQCLIENTINFO;
 					break;
 				case 50002:
-					tmpValue = BS.ProtocolCode.REQ_GET_HOT_WIN_FULL_INFO_REQ_START;
+					code = BS.ProtocolCode.REQ_GET_HOT_WIN_FULL_INFO_REQ_START;
 					break;
 				case 50003:
-					tmpValue = BS.ProtocolCode.REQ_GET_HOT_WIN_INFO_REQ_START;
+					code = BS.ProtocolCode.REQ_GET_HOT_WIN_INFO_REQ_START;
 					break;
 				case 50004:
-					tmpValue = BS.ProtocolCode.REQ_TEA_INFORMATION_REQ;
+					code = BS.ProtocolCode.REQ_TEA_INFORMATION_REQ;
 					break;
 				case 50005:
-					tmpValue = BS.ProtocolCode.REQ_OPEN_TEA_INFORMATION_BUY_PANEL_REQ;
+					code = BS.ProtocolCode.REQ_OPEN_TEA_INFORMATION_BUY_PANEL_REQ;
 					break;
 				case 50006:
-					tmpValue = BS.ProtocolCode.REQ_TEA_INFORMATION_BUY_REQ;
+					code = BS.ProtocolCode.REQ_TEA_INFORMATION_BUY_REQ;
 					break;
 				case 50007:
-					tmpValue = BS.ProtocolCode.REQ_WEEK_EXTRA_REWARD_REQ_START;
+					code = BS.ProtocolCode.REQ_WEEK_EXTRA_REWARD_REQ_START;
 					break;
 				case 50008:
-					tmpValue = BS.ProtocolCode.REQ_LEVEL_FUND_REQ;
+					code = BS.ProtocolCode.REQ_LEVEL_FUND_REQ;
 					break;
 				case 50009:
-					tmpValue = BS.ProtocolCode.REQ_LEVEL_FUND_REWARD_REQ;
+					code = BS.ProtocolCode.REQ_LEVEL_FUND_REWARD_REQ;
 					break;
 				case 50010:
-					tmpValue = BS.ProtocolCode.REQ_RechargeSign;
+					code = BS.ProtocolCode.REQ_RechargeSign;
 					break;
 				case 50011:
-					tmpValue = BS.ProtocolCode.REQ_Sale;
+					code = BS.ProtocolCode.REQ_Sale;
 					break;
 				case 50012:
-					tmpValue = BS.ProtocolCode.REQ_SaleReCover;
+					code = BS.ProtocolCode.REQ_SaleReCover;
 					break;
 				case 50013:
-					tmpValue = BS.ProtocolCode.REQ_RtnvisitReceiveReward;
+					code = BS.ProtocolCode.REQ_RtnvisitReceiveReward;
 					break;
 				case 50014:
-					tmpValue = BS.ProtocolCode.REQ_RtnvisitTransportMap;
+					code = BS.ProtocolCode.REQ_RtnvisitTransportMap;
 					break;
 				case 50015:
-					tmpValue = BS.ProtocolCode.REQ_ToBeCumulative;
+					code = BS.ProtocolCode.REQ_ToBeCumulative;
 					break;
 				default:
 					// Any wire value without a case here ends up in ThrowEnumException, which
@@ -1807,7 +1807,7 @@ public sealed partial class LanteTia : TypeModel
 				// The assignment runs once per occurrence of field 1. If the message carries field
 				// 1 more than once, the last readable value wins. If an earlier occurrence was
 				// valid and a later one is unknown, the throw still aborts the whole read.
-				instance.code = tmpValue;
+				instance.code = code;
 				break;
 			// Difficulty is stored as read, with no range check. Zero, negative values and values
 			// beyond any game limit are all kept. A repeated field 2 leaves the last value.

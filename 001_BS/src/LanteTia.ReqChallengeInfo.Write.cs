@@ -20,12 +20,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 
         // The field is read once into a local, so the default test and the switch both see the
         // same value.
-        global::BS.ProtocolCode tmp = obj.code;
+        global::BS.ProtocolCode code = obj.code;
         // Field 1 is left out entirely, with no header and no value, when the code equals 20733. A
         // reader that finds no field 1 must therefore take 20733 as the code. If this default
         // changes here, it must change on the reading side too, or omitted codes will decode to
         // the wrong value.
-        if (tmp != ((global::BS.ProtocolCode) 20733))
+        if (code != ((global::BS.ProtocolCode) 20733))
         {
             // The header goes out before the switch checks the value. If the default branch
             // throws, dest already holds a field-1 header with no value after it, so nothing
@@ -35,7 +35,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // underlying number unchanged, and any other value falls to the default branch. A
             // member added to ProtocolCode without a case here makes every write of that code
             // throw.
-            switch (tmp)
+            switch (code)
             {
                 // Each case writes a varint. For code 0 the whole field is 08 00, where 0x08 is (1
                 // << 3) | 0 for field 1 with the varint type. Code 1 gives 08 01.
@@ -2942,7 +2942,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 {
                     // This throws, so the break after it is never reached. Field 1's header is
                     // already in dest at this point, and fields 2 and 3 are never written.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
                     break;
                 }
             }

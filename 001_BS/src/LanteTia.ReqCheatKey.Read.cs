@@ -16,9 +16,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // caller pass an existing object to merge into.
                         if ((object)value == null)
                         {
-                            var tmp = new BS.ReqCheatKey();
-                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            value = tmp;
+                            var created = new BS.ReqCheatKey();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         int key = source.ReadInt32();
                         // A number outside the enum aborts the read instead of being stored as a
@@ -38,9 +38,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     {
                         if ((object)value == null)
                         {
-                            var tmp = new BS.ReqCheatKey();
-                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            value = tmp;
+                            var created = new BS.ReqCheatKey();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         var text = source.ReadString();
                         // A null string leaves any earlier cheat text in place.
@@ -51,9 +51,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     {
                         if ((object)value == null)
                         {
-                            var tmp = new BS.ReqCheatKey();
-                            ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            value = tmp;
+                            var created = new BS.ReqCheatKey();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         // Unrecognised fields are kept on the object, so writing it back out
                         // preserves them.
@@ -65,9 +65,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // An empty message still yields a new instance, never null.
         if ((object)value == null)
         {
-            var tmp = new BS.ReqCheatKey();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source);
-            value = tmp;
+            var created = new BS.ReqCheatKey();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            value = created;
         }
         return value;
     }

@@ -629,11 +629,11 @@ public sealed partial class LanteTia : TypeModel {
     }
     // The property is read once, so the null test, the empty test and the write all see the same
     // string.
-    string tmp = obj.tutorialType;
+    string tutorialType = obj.tutorialType;
     // Null and the empty string are both skipped, so the receiver cannot tell them apart. Both
     // read back as the reader's default for field 2. A string of only whitespace is not empty and
     // is written.
-    if (tmp != null && tmp != "")
+    if (tutorialType != null && tutorialType != "")
     {
       // The field 2 tag is (2 << 3) | 2 = 0x12. The length-delimited wire type lets readers skip
       // the field by its length prefix without parsing its contents.
@@ -641,13 +641,13 @@ public sealed partial class LanteTia : TypeModel {
       // The string is written as a varint byte length followed by its UTF-8 bytes. For example,
       // "abc" becomes 12 03 61 62 63. The length counts bytes, not chars, so a non-ASCII type name
       // uses more bytes than its character count.
-      ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+      ProtoBuf.ProtoWriter.WriteString(tutorialType, dest);
     }
     // The property is read once, so the zero test and the write use the same value.
-    int tmp0 = obj.tutorialVersion;
+    int tutorialVersion = obj.tutorialVersion;
     // A version of 0 is never sent. The receiver sees version 0 and an absent field 3 as the same
     // thing, so 0 cannot be used to mean a real version distinct from "not set".
-    if (tmp0 != (int)0)
+    if (tutorialVersion != (int)0)
     {
       // The field 3 tag is (3 << 3) | 0 = 0x18. For example, version 3 is sent as 18 03, and
       // version 300 as 18 AC 02.
@@ -655,7 +655,7 @@ public sealed partial class LanteTia : TypeModel {
       // WriteInt32 sign-extends negative numbers to 64 bits before varint encoding. A negative
       // version such as -1 therefore takes ten bytes after the tag, FF FF FF FF FF FF FF FF FF 01,
       // while any value from 1 to 127 takes one.
-      ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(tutorialVersion, dest);
     }
     // This appends fields kept from an earlier read that this type has no members for. Data a peer
     // sent in fields other than 1 to 3 is written back unchanged, so it survives a read-then-write

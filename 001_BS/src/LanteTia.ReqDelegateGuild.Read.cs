@@ -57,7 +57,7 @@ using BS;
             }
 
             // This sits outside the loop, so if field 1 repeats, the last valid code wins.
-            ProtocolCode tmp1 = default;
+            ProtocolCode code = default;
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
             {
@@ -78,13 +78,13 @@ using BS;
                         int rawCode = source.ReadInt32();
                         if (IsKnownProtocolCode(rawCode))
                         {
-                            tmp1 = (ProtocolCode)rawCode;
+                            code = (ProtocolCode)rawCode;
                         }
                         else
                         {
                             source.ThrowEnumException(typeof(ProtocolCode), rawCode);
                         }
-                        value.code = tmp1;
+                        value.code = code;
                         break;
                     case 2:
                         if (value == null)

@@ -29,12 +29,12 @@ public sealed partial class LanteTia : TypeModel
         // Only the exact type is accepted, because a subtype's extra fields would be silently
         // dropped.
         if (bs.GetType() != typeof(BS.ReqDeleteBuilding)) ThrowUnexpectedSubtype(typeof(BS.ReqDeleteBuilding), bs.GetType());
-        BS.ProtocolCode _code = bs.code;
+        BS.ProtocolCode code = bs.code;
         // The default code is never written, so a reader must treat a missing field 1 as 10009.
-        if ((int)_code != ReqDeleteBuildingDefaultCode)
+        if ((int)code != ReqDeleteBuildingDefaultCode)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            int codeValue = (int)_code;
+            int codeValue = (int)code;
             bool known = false;
             // Both range bounds are inclusive. For example, 20010 passes through { 20001, 20062 },
             // while 20063 matches no range and throws.
@@ -47,7 +47,7 @@ public sealed partial class LanteTia : TypeModel
                 }
             }
             if (known) ProtoWriter.WriteInt32(codeValue, writer);
-            else ProtoWriter.ThrowEnumException(writer, _code);
+            else ProtoWriter.ThrowEnumException(writer, code);
         }
         IList<long> seqs = bs.seqs;
         if (seqs != null)

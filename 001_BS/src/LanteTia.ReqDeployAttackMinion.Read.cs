@@ -38,12 +38,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				// create and note the object before using it.
 				if (obj == null)
 				{
-					ReqDeployAttackMinion obj2 = new ReqDeployAttackMinion();
+					ReqDeployAttackMinion created = new ReqDeployAttackMinion();
 					// Registers the new instance with the reader for protobuf-net reference
 					// tracking. It has to happen as soon as the object exists, before any of its
 					// data is read.
-					ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// A 32-bit varint. Negative numbers take ten bytes on the wire but still read back
 				// as int.

@@ -13,13 +13,13 @@ private static void Write(global::BS.ReqDisconnectPlatform obj, global::ProtoBuf
     // check runs before anything is written to dest, so a rejected object adds no bytes to it. A
     // null obj also fails here, because GetType is called on it.
     if (obj.GetType() != typeof(global::BS.ReqDisconnectPlatform)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqDisconnectPlatform), obj.GetType());
-    { global::BS.ProtocolCode tmp = obj.code;
+    { global::BS.ProtocolCode code = obj.code;
     // Only the numeric value of code decides whether field 1 is written. When that value equals
     // 10105, nothing goes out for this field, neither key nor value, and the message carries only
     // field 2 and any extension data. Anything reading the message has to take a missing field 1
     // as 10105, or a skipped code comes back as a different one. Zero is not the skipped value, so
     // ErrorCode is always sent explicitly.
-    if((int)tmp != 10105) {
+    if((int)code != 10105) {
         // The key is written before the switch checks the value. If the switch falls to its
         // default and throws, dest already holds this key with no value after it. What was written
         // to dest up to the throw is then not a complete message. Field 1 with wire type Varint
@@ -33,7 +33,7 @@ private static void Write(global::BS.ReqDisconnectPlatform obj, global::ProtoBuf
         // because only the number reaches the other side. A varint holds 7 bits per byte, so 0 to
         // 127 take one byte, 128 to 16383 two, and 16384 to 50015 three. For example, 10105 is 121
         // + 78 × 128, which encodes as 0xF9 0x4E.
-        switch(tmp)
+        switch(code)
         {
             // ErrorCode goes out as wire value 0 in two bytes, 0x08 0x00, because the skip test is
             // against 10105, not 0. Every other member below is written the same way: the key byte
@@ -654,18 +654,18 @@ private static void Write(global::BS.ReqDisconnectPlatform obj, global::ProtoBuf
             // member, and a member added to the enum without a case below. Field 2 and the
             // extension data are not written when this throws. The break after the call is never
             // reached, but C# needs it to end the case section.
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
 		}
     }}
-    { global::BS.Platform tmp = obj.authPlatform;
+    { global::BS.Platform authPlatform = obj.authPlatform;
     // Unlike field 1, field 2 has no default test. Its key 0x10 (field 2 times 8, wire type 0) and
     // a value are written for every platform, including Android with value 0. The braces around
-    // each field give each its own tmp: here a Platform, above a ProtocolCode.
+    // each field keep each field's local to its own block: here a Platform, above a ProtocolCode.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
     
     // Platform members map to wire values 0 to 8, and each fits in one varint byte. When it is
     // written, field 2 always takes exactly two bytes, its key and its value.
-    switch(tmp)
+    switch(authPlatform)
     {
         // Android is wire value 0 and is still written, as 0x10 0x00, because field 2 is sent
         // whatever its value.
@@ -683,7 +683,7 @@ private static void Write(global::BS.ReqDisconnectPlatform obj, global::ProtoBuf
         // for field 2 is already in dest, and so is field 1 unless it was skipped. The output
         // stops partway through the message, and the extension data is not written. The break is
         // never reached but ends the case section.
-        default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
+        default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, authPlatform); break;
     }}
     // Extension data goes after the two known fields. Fields kept on obj from an earlier read,
     // including field numbers this writer does not know, are written back out. They therefore

@@ -18,18 +18,18 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 		if(((object)obj).GetType()!=typeof(BS.ReqDoneInfinity))ThrowUnexpectedSubtype(typeof(BS.ReqDoneInfinity),((object)obj).GetType());
 		// The member is read once into a local, so the value compared below is the same value that
 		// gets written.
-		var tmp4 = ((BS.ProtocolCode)obj.code);
+		var code = ((BS.ProtocolCode)obj.code);
 		// The skip value for field 1 is EVENT_SETUP_REQ_2721, not the zero-valued member. A
 		// message carrying that code is byte for byte the same as one with no code at all.
 		// Changing this comparison changes what a missing field 1 stands for.
-		if(tmp4!=BS.ProtocolCode.EVENT_SETUP_REQ_2721) {
+		if(code!=BS.ProtocolCode.EVENT_SETUP_REQ_2721) {
 		// The header byte is (1 << 3) | 0 = 0x08. It goes out before the switch, so if the switch
 		// throws, dest is left with a header that has no value.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// The number on the wire comes from each case, not from the enum's underlying integer.
 		// Renumbering or reordering the enum members leaves the bytes unchanged unless these cases
 		// change too. A new member needs its own case here, or it throws.
-		switch(tmp4) {
+		switch(code) {
 		// Codes 0 to 127 take one varint byte, so RES_10 is written as 0x08 0x0A.
 		case BS.ProtocolCode.EVENT_SETUP_RES_00: ProtoWriter.WriteInt32(0, dest); break;
 		case BS.ProtocolCode.EVENT_SETUP_RES_01: ProtoWriter.WriteInt32(1, dest); break;
@@ -620,71 +620,71 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 		case BS.ProtocolCode.EVENT_SETUP_RES_50015: ProtoWriter.WriteInt32(50015, dest); break;
 		// Any value not named above lands here, for example an integer cast to ProtocolCode. The
 		// field 1 header written earlier stays in dest.
-		default: ProtoWriter.ThrowEnumException(dest, tmp4); break;
+		default: ProtoWriter.ThrowEnumException(dest, code); break;
 		}
 		}
 		// The dungeon code is written even when it is zero, so field 2 is always present. With a
 		// header byte of (2 << 3) = 0x10, code 5 is written as 0x10 0x05.
-		int tmp37 = ((int)obj.dungeoncode);
+		int dungeoncode = ((int)obj.dungeoncode);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// This is a protobuf int32 varint, so a negative code is sign-extended and always takes
 		// ten bytes.
-		ProtoWriter.WriteInt32(tmp37, dest);
+		ProtoWriter.WriteInt32(dungeoncode, dest);
 		// The outcome has no skip check, so SUCCESS is still sent, as 0x18 0x00 with header byte
 		// (3 << 3) = 0x18.
-		var tmp38 = ((BS.InfinityResult)obj.outcome);
+		var outcome = ((BS.InfinityResult)obj.outcome);
 		// As with field 1, the header goes out before the value is validated. An unknown outcome
 		// leaves a header with no value in dest.
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		switch(tmp38) {
+		switch(outcome) {
 		// The wire values are fixed here, 0 for SUCCESS and 1 for FAIL, whatever the enum's own
 		// integers are.
 		case BS.InfinityResult.SUCCESS: ProtoWriter.WriteInt32(0, dest); break;
 		case BS.InfinityResult.FAIL: ProtoWriter.WriteInt32(1, dest); break;
 		// Any other InfinityResult value, including one cast from an integer, throws.
-		default: ProtoWriter.ThrowEnumException(dest, tmp38); break;
+		default: ProtoWriter.ThrowEnumException(dest, outcome); break;
 		}
 		// The stage is always written, zero included. With header byte (4 << 3) = 0x20, stage 150
 		// is written as 0x20 0x96 0x01, because 150 = 1 * 128 + 22.
-		int tmp39 = ((int)obj.stage);
+		int stage = ((int)obj.stage);
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp39, dest);
+		ProtoWriter.WriteInt32(stage, dest);
 		// The four character ids go to fields 5 to 8, with header bytes 0x28, 0x30, 0x38 and 0x40.
 		// Each one is written only when non-zero, so an id of 0 and an empty slot produce the same
 		// bytes.
-		var tmp40 = ((long)obj.charSeq1);
+		var charSeq1 = ((long)obj.charSeq1);
 		// Because zero means "not sent", an id of 0 can never be sent. Each slot is tested on its
 		// own, so gaps are allowed, for example slot 1 and slot 3 filled with slot 2 empty.
-		if(tmp40!=default(long)) {
+		if(charSeq1!=default(long)) {
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		// A 64-bit varint takes up to ten bytes, and a negative id always takes ten.
-		ProtoWriter.WriteInt64(tmp40, dest);
+		ProtoWriter.WriteInt64(charSeq1, dest);
 		}
 		// This is the same rule as slot 1, for field 6.
-		var tmp41 = ((long)obj.charSeq2);
-		if(tmp41!=default(long)) {
+		var charSeq2 = ((long)obj.charSeq2);
+		if(charSeq2!=default(long)) {
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(tmp41, dest);
+		ProtoWriter.WriteInt64(charSeq2, dest);
 		}
 		// This is the same rule as slot 1, for field 7.
-		var tmp42 = ((long)obj.charSeq3);
-		if(tmp42!=default(long)) {
+		var charSeq3 = ((long)obj.charSeq3);
+		if(charSeq3!=default(long)) {
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(tmp42, dest);
+		ProtoWriter.WriteInt64(charSeq3, dest);
 		}
 		// This is the same rule as slot 1, for field 8.
-		var tmp43 = ((long)obj.charSeq4);
-		if(tmp43!=default(long)) {
+		var charSeq4 = ((long)obj.charSeq4);
+		if(charSeq4!=default(long)) {
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(tmp43, dest);
+		ProtoWriter.WriteInt64(charSeq4, dest);
 		}
 		// The elapsed time goes to field 9 with header byte (9 << 3) = 0x48. A time of 0 is left
 		// out, so it reads the same as no time at all.
-		var tmp44 = ((int)obj.time);
-		if(tmp44!=default(int)) {
+		var time = ((int)obj.time);
+		if(time!=default(int)) {
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		// Like the other int32 fields, a negative time is sign-extended and takes ten bytes.
-		ProtoWriter.WriteInt32(tmp44, dest);
+		ProtoWriter.WriteInt32(time, dest);
 		}
 		// Unknown fields the object carries are written after field 9. Protobuf readers accept
 		// fields in any order, so placing them last does not change how the known fields are read.

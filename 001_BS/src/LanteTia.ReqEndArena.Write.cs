@@ -20,14 +20,14 @@ public sealed partial class LanteTia : TypeModel {
 		if (instance.GetType() != typeof(global::BS.ReqEndArena)) TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqEndArena), instance.GetType());
 		// This default is replaced on the next line before it is used, so it never reaches the
 		// output.
-		global::BS.ProtocolCode _code = default(global::BS.ProtocolCode);
+		global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
 		// Field 1 is left out entirely when the code equals 33005, so a reader must take a missing
 		// field 1 to mean 33005 for the round trip to hold. A reader that uses the protobuf
 		// default of 0 for a missing enum field would instead see code 0, which is a different
 		// listed value. Skipping the field saves the header byte and the three varint bytes that
 		// 33005 needs, because it lies between 16384 and 2097151. The value is read once into
-		// _code, so this check and the switch below both act on the same value.
-		if ((int)(_code = instance.code) != 33005) {
+		// code, so this check and the switch below both act on the same value.
+		if ((int)(code = instance.code) != 33005) {
 			// The header goes into dest before the switch checks the value. If the switch then
 			// throws for an unlisted code, dest already holds the key byte 0x08 with no value
 			// after it. The output from that call is a partial message and should not be sent or
@@ -37,7 +37,7 @@ public sealed partial class LanteTia : TypeModel {
 			// the wire value always equals the enum's integer value. The order of the cases has no
 			// effect on the output. Every number absent from the list reaches the default branch
 			// and throws.
-			switch((_code)) {
+			switch((code)) {
 				case (global::BS.ProtocolCode)0:
 					// Code 0 is written explicitly because the skipped default is 33005, not 0.
 					// This gives 08 00, two bytes in total.
@@ -1787,7 +1787,7 @@ public sealed partial class LanteTia : TypeModel {
 					// break after it is never reached, and the write stops with the field 1 header
 					// already in dest. A new ProtocolCode member is not encodable in this message
 					// until a matching case is added to this switch.
-					ProtoWriter.ThrowEnumException(dest, (object)_code);
+					ProtoWriter.ThrowEnumException(dest, (object)code);
 					break;
 			}
 		}

@@ -22,12 +22,12 @@ public sealed partial class LanteTia : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqEndAttackSiege), obj.GetType());
 		// The code is read once, and that single value drives both the default check and the
 		// switch.
-		ProtocolCode __pbn__code = obj.code;
+		ProtocolCode code = obj.code;
 		// Only this one code is treated as a default and left out. When obj.code equals
 		// REQ_HERO_ZONE_DATA, no field 1 bytes are written at all, so on the wire the message
 		// looks like one that has no code. Every other code, including SYS_HEARTBEAT, which maps
 		// to 0, is written explicitly.
-		if (__pbn__code != ProtocolCode.REQ_HERO_ZONE_DATA)
+		if (code != ProtocolCode.REQ_HERO_ZONE_DATA)
 		{
 			// The field 1 header goes out before the switch picks the value. If the default case
 			// throws, the writer already holds a header with no value after it, and that partial
@@ -38,7 +38,7 @@ public sealed partial class LanteTia : TypeModel {
 			// the enum's own underlying value is. For example, REQ_END_ATTACK_SIEGE becomes 34028
 			// and is encoded as the bytes 08 EC 89 02: the tag byte 0x08 (field 1, varint), then
 			// 34028 as a three-byte varint.
-			switch(__pbn__code)
+			switch(code)
 			{
 				// Wire numbers fit in an int32 varint. Values 0 to 127 take one byte, values up to
 				// 16383 take two bytes (the 10001 to 10112 block), and 16384 up to 50015 take
@@ -629,7 +629,7 @@ public sealed partial class LanteTia : TypeModel {
 				// ProtocolCode that names no member, and a member that exists in the enum but has
 				// no case in this switch. A new enum member therefore needs its own case before it
 				// can be sent.
-				default: ProtoWriter.ThrowEnumException(writer, __pbn__code); break;
+				default: ProtoWriter.ThrowEnumException(writer, code); break;
 			}
 		}
 		// Fields 2, 3 and 4 are written unconditionally, even when they hold 0 or false. For

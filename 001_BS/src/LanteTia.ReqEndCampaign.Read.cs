@@ -47,11 +47,11 @@ public sealed partial class LanteTia : TypeModel
         case 1:
           // The new object is registered with the reader before its fields are set.
           if (instance == null) { instance = new ReqEndCampaign(); ProtoReader.NoteObject(instance, reader); }
-          int __code = reader.ReadInt32();
+          int code = reader.ReadInt32();
           // Casting an int to an enum never fails in C#, so undefined codes must be checked here
           // or they would be stored silently. ThrowEnumException rejects the message instead.
-          if (!IsDefinedProtocolCode_ReqEndCampaignRead(__code)) reader.ThrowEnumException(typeof(ProtocolCode), __code);
-          instance.code = (ProtocolCode)__code;
+          if (!IsDefinedProtocolCode_ReqEndCampaignRead(code)) reader.ThrowEnumException(typeof(ProtocolCode), code);
+          instance.code = (ProtocolCode)code;
           break;
         case 2:
           if (instance == null) { instance = new ReqEndCampaign(); ProtoReader.NoteObject(instance, reader); }
@@ -69,9 +69,9 @@ public sealed partial class LanteTia : TypeModel
           if (instance == null) { instance = new ReqEndCampaign(); ProtoReader.NoteObject(instance, reader); }
           // The achievement is read into the existing value, so a repeated field 5 merges into it.
           // A null result keeps the current achievement.
-          var __subitem1 = instance.achievement;
+          var achievement = instance.achievement;
           var token = ProtoReader.StartSubItem(reader);
-          var __typedresult = Read(__subitem1, reader);
+          var __typedresult = Read(achievement, reader);
           // This must follow the nested Read so the reader leaves the sub-message and resumes the
           // outer fields.
           ProtoReader.EndSubItem(token, reader);

@@ -71,9 +71,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         instance = new BS.ReqEndDarkArena();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    System.Collections.Generic.List<int> list2 = instance.time;
-                    if (list2 == null)
-                        list2 = new System.Collections.Generic.List<int>();
+                    System.Collections.Generic.List<int> time = instance.time;
+                    if (time == null)
+                        time = new System.Collections.Generic.List<int>();
                     // Same packed or unpacked handling as the win flags, with each time read as a
                     // 32-bit varint.
                     if (reader.WireType != ProtoBuf.WireType.String)
@@ -81,7 +81,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         int lenTime = reader.FieldNumber;
                         do
                         {
-                            list2.Add(reader.ReadInt32());
+                            time.Add(reader.ReadInt32());
                         }
                         while (reader.TryReadFieldHeader(lenTime));
                     }
@@ -90,7 +90,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         var subTime = ProtoBuf.ProtoReader.StartSubItem(reader);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                         {
-                            list2.Add(reader.ReadInt32());
+                            time.Add(reader.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(subTime, reader);
                     }

@@ -657,10 +657,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new BS.ReqEndExpDungeon(), reader);
                     // The existing list is read rather than replaced, so entries already in a
                     // caller-supplied obj are kept and new ones go after them.
-                    var __typedList = obj.charSeqs;
-                    if (__typedList == null)
+                    var charSeqs = obj.charSeqs;
+                    if (charSeqs == null)
                     {
-                        __typedList = new global::System.Collections.Generic.List<long>();
+                        charSeqs = new global::System.Collections.Generic.List<long>();
                     }
                     // Protobuf lets a repeated scalar arrive packed, as one length-delimited field
                     // (WireType.String), or unpacked, as one varint field per element. Both forms
@@ -679,7 +679,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         // append.
                         do
                         {
-                            __typedList.Add(reader.ReadInt64());
+                            charSeqs.Add(reader.ReadInt64());
                         } while (reader.TryReadFieldHeader(obj_str_i));
 
                     }
@@ -693,7 +693,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         {
                             // Each packed element is a plain varint int64; a negative id occupies
                             // ten bytes.
-                            __typedList.Add(reader.ReadInt64());
+                            charSeqs.Add(reader.ReadInt64());
                         }
                         // Closes the bound, so the outer loop resumes at the byte after the packed
                         // payload.

@@ -40,8 +40,8 @@ public sealed partial class LanteTia : TypeModel
 					ProtoReader.NoteObject(reference, source);
 					value = reference;
 				}
-				int tmpslot = (int)source.ReadInt32();
-				value.slot = tmpslot;
+				int slot = (int)source.ReadInt32();
+				value.slot = slot;
 				break;
 			}
 			default: {

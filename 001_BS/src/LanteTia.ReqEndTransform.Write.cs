@@ -2407,7 +2407,7 @@ public sealed partial class LanteTia : TypeModel
 		// slot goes through a cast to int and is then written as a signed 32-bit varint. Under
 		// protobuf int32 encoding, a negative value is sign-extended and always takes ten bytes. A
 		// value from 0 to 127 takes one byte.
-		int code2 = (int)obj.slot;
+		int slot = (int)obj.slot;
 		// Unlike the code, the slot is written on every call, even when it is zero, so field 2 is
 		// always present. Its header byte is 0x10, from (2 << 3) | 0.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
@@ -2415,7 +2415,7 @@ public sealed partial class LanteTia : TypeModel
 		// 3 writes only 10 03. Code ReqLogin with slot 3 writes 08 F5 4E 10 03, because 10101
 		// splits into the low seven bits 117 (0x75, continuation bit set, giving 0xF5) and the
 		// remaining 78 (0x4E).
-		ProtoBuf.ProtoWriter.WriteInt32(code2, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(slot, dest);
 		// Extension data is appended last, after fields 1 and 2. Fields that obj carried in but
 		// that this writer does not know are written back out this way, so they survive a read and
 		// then a write. If obj holds no extension data, nothing is added here.

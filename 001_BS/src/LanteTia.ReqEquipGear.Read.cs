@@ -36,12 +36,12 @@ public sealed partial class LanteTia : TypeModel
 							{
 								// This uses the parameterless constructor. Any defaults it sets
 								// stay in place for fields the message leaves out.
-								BS.ReqEquipGear __typed__instance = new BS.ReqEquipGear();
+								BS.ReqEquipGear created = new BS.ReqEquipGear();
 								// The new object is registered with the reader right after
 								// construction and before any field value is stored in it. All
 								// five creation sites keep this order.
-								ProtoReader.NoteObject(__typed__instance, source);
-								instance = __typed__instance;
+								ProtoReader.NoteObject(created, source);
+								instance = created;
 							}
 							// Any field number other than 1 to 4 is copied raw into the instance's
 							// extension data. It is not dropped and does not fail the read, so a
@@ -53,9 +53,9 @@ public sealed partial class LanteTia : TypeModel
 						{
 							if (instance == null)
 							{
-								BS.ReqEquipGear __typed__instance = new BS.ReqEquipGear();
-								ProtoReader.NoteObject(__typed__instance, source);
-								instance = __typed__instance;
+								BS.ReqEquipGear created = new BS.ReqEquipGear();
+								ProtoReader.NoteObject(created, source);
+								instance = created;
 							}
 							// Field 4, slot, is a varint under header byte 0x20 (4 << 3 = 32).
 							// Slot 5, for example, is the two bytes 0x20 0x05. Any 32-bit value is
@@ -68,9 +68,9 @@ public sealed partial class LanteTia : TypeModel
 					{
 						if (instance == null)
 						{
-							BS.ReqEquipGear __typed__instance = new BS.ReqEquipGear();
-							ProtoReader.NoteObject(__typed__instance, source);
-							instance = __typed__instance;
+							BS.ReqEquipGear created = new BS.ReqEquipGear();
+							ProtoReader.NoteObject(created, source);
+							instance = created;
 						}
 						// Field 3, charSeq, is a 64-bit varint under header byte 0x18 (3 << 3 =
 						// 24).
@@ -82,9 +82,9 @@ public sealed partial class LanteTia : TypeModel
 				{
 					if (instance == null)
 					{
-						BS.ReqEquipGear __typed__instance = new BS.ReqEquipGear();
-						ProtoReader.NoteObject(__typed__instance, source);
-						instance = __typed__instance;
+						BS.ReqEquipGear created = new BS.ReqEquipGear();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					// Field 2, itemSeq, is a 64-bit varint under header byte 0x10 (2 << 3 = 16).
 					long num4 = source.ReadInt64();
@@ -95,9 +95,9 @@ public sealed partial class LanteTia : TypeModel
 			{
 				if (instance == null)
 				{
-					BS.ReqEquipGear __typed__instance = new BS.ReqEquipGear();
-					ProtoReader.NoteObject(__typed__instance, source);
-					instance = __typed__instance;
+					BS.ReqEquipGear created = new BS.ReqEquipGear();
+					ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// The code is read as a 32-bit integer and then translated below. Worked example:
 				// code 10021 arrives as header byte 0x08 (field 1, varint, 1 << 3 = 8) followed by
@@ -1900,9 +1900,9 @@ public sealed partial class LanteTia : TypeModel
 		// returns null.
 		if (instance == null)
 		{
-			BS.ReqEquipGear __typed__instance = new BS.ReqEquipGear();
-			ProtoReader.NoteObject(__typed__instance, source);
-			instance = __typed__instance;
+			BS.ReqEquipGear created = new BS.ReqEquipGear();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		// This is the caller's object when one was given, otherwise the one created above.
 		return instance;

@@ -23,18 +23,18 @@ public sealed partial class LanteTia : TypeModel {
 		}
 
 		#pragma warning disable 1522;
-		BS.ProtocolCode tmp1 = obj.code;
+		BS.ProtocolCode code = obj.code;
 		// Field 1 is left out entirely when code equals REQ_QUERY_NUM_PAY, so such a message
 		// carries no field 1 at all. Every other value gets a header and a number. Moving this
 		// member or changing this test changes which messages omit the field.
-		if(tmp1 != BS.ProtocolCode.REQ_QUERY_NUM_PAY) {
+		if(code != BS.ProtocolCode.REQ_QUERY_NUM_PAY) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Each wire number comes from its case line, not from the enum member's numeric value
 			// or its position in the list. Renaming or reordering ProtocolCode members does not
 			// change the bytes, but a new member needs its own case here or it throws. The numbers
 			// are neither contiguous nor in case order, so never infer one from a neighbouring
 			// line.
-			switch(tmp1) {
+			switch(code) {
 				case BS.ProtocolCode.UNPACK_ERROR: ProtoWriter.WriteInt32((Int32)0, dest); break;
 				case BS.ProtocolCode.UNKNOWN_PROTO: ProtoWriter.WriteInt32((Int32)1, dest); break;
 				case BS.ProtocolCode.LOGIC_ERROR: ProtoWriter.WriteInt32((Int32)2, dest); break;
@@ -622,49 +622,49 @@ public sealed partial class LanteTia : TypeModel {
 				// ProtocolCode that matches no member. The field 1 header was written before the
 				// switch, so it is already in dest when this throws; treat the output of a failed
 				// write as incomplete.
-				default: ProtoWriter.ThrowEnumException(dest, tmp1); break;
+				default: ProtoWriter.ThrowEnumException(dest, code); break;
 			}
 		}
 		#pragma warning restore 1522;
 		// The property is read once into a local, so the null test and the write see the same
 		// value.
-		string tmp2 = obj.name;
+		string name = obj.name;
 		// Only null skips field 2. Any non-null string, whatever its length, is written as a
 		// header plus a length-prefixed body.
-		if(tmp2 != default(string)) {
+		if(name != default(string)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			// The string goes out as UTF-8, and the length prefix counts bytes, not chars. "ab"
 			// gives 12 02 61 62, where 0x12 is field 2 with wire type String (2). A character
 			// outside ASCII takes two to four bytes, so the prefix can exceed name.Length.
-			ProtoWriter.WriteString(tmp2, dest);
+			ProtoWriter.WriteString(name, dest);
 		}
-		string tmp3 = obj.introduce;
+		string introduce = obj.introduce;
 		// Same rule as name: null leaves field 3 out, and any other string is written, with header
 		// 0x1A.
-		if(tmp3 != default(string)) {
+		if(introduce != default(string)) {
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(tmp3, dest);
+			ProtoWriter.WriteString(introduce, dest);
 		}
 		// icon is written unconditionally, even when it is 0, unlike the two strings above. A
 		// reader therefore always sees field 4.
-		int tmp4 = obj.icon;
+		int icon = obj.icon;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		// The header is 0x20. Small values are short: 5 gives 05, and 300 gives AC 02 (44 +
 		// 2×128). A negative icon is sign-extended to 64 bits and takes ten bytes.
-		ProtoWriter.WriteInt32(tmp4, dest);
+		ProtoWriter.WriteInt32(icon, dest);
 		#pragma warning disable 1522;
-		BS.GuildPrivacy tmp5 = obj.privacy;
+		BS.GuildPrivacy privacy = obj.privacy;
 		// privacy is always written, including FORMAL, whose wire value is 0. The header is 0x28,
 		// so FORMAL gives 28 00 and NOT_FORMAL gives 28 01.
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		switch(tmp5) {
+		switch(privacy) {
 			// As with code, the wire numbers here come from these case lines, not from
 			// GuildPrivacy's underlying values.
 			case BS.GuildPrivacy.FORMAL: ProtoWriter.WriteInt32((Int32)0, dest); break;
 			case BS.GuildPrivacy.NOT_FORMAL: ProtoWriter.WriteInt32((Int32)1, dest); break;
 			// This throws for any privacy value other than the two members above, such as an
 			// integer cast to GuildPrivacy. The field 5 header is already in dest at that point.
-			default: ProtoWriter.ThrowEnumException(dest, tmp5); break;
+			default: ProtoWriter.ThrowEnumException(dest, privacy); break;
 		}
 		#pragma warning restore 1522;
 		// If obj carries protobuf-net extension data, those bytes are appended unchanged after

@@ -19,8 +19,8 @@ public sealed partial class LanteTia : TypeModel
 	{
 		// The initializer is needed only for C#'s definite-assignment rule. The compiler cannot
 		// tell that the default branch below throws. Its value never reaches val.code, because
-		// every path to that assignment either sets tmpProtocol first or throws.
-		BS.ProtocolCode tmpProtocol = default;
+		// every path to that assignment either sets code first or throws.
+		BS.ProtocolCode code = default;
 		int num;
 		// ReadFieldHeader returns 0 when the message ends, which stops the loop. Field numbers are
 		// always positive, so 0 never stands for a real field. An empty message skips the loop
@@ -74,1743 +74,1743 @@ public sealed partial class LanteTia : TypeModel
 				switch (num)
 				{
 				case 0:
-					tmpProtocol = BS.ProtocolCode.PLAYER_COLLECT_INFO_REQ;
+					code = BS.ProtocolCode.PLAYER_COLLECT_INFO_REQ;
 					break;
 				case 1:
-					tmpProtocol = BS.ProtocolCode.PlayerCollectTagsInfoReq;
+					code = BS.ProtocolCode.PlayerCollectTagsInfoReq;
 					break;
 				case 2:
-					tmpProtocol = BS.ProtocolCode.GET_PLAYER_INFO_REQ;
+					code = BS.ProtocolCode.GET_PLAYER_INFO_REQ;
 					break;
 				case 3:
-					tmpProtocol = BS.ProtocolCode.GET_FRIEND_LIST_REQ;
+					code = BS.ProtocolCode.GET_FRIEND_LIST_REQ;
 					break;
 				// Wire values 4 through 9 have no case, so they are rejected like any unknown
 				// code.
 				case 10:
-					tmpProtocol = BS.ProtocolCode.COMPETE_ROOM_REQ;
+					code = BS.ProtocolCode.COMPETE_ROOM_REQ;
 					break;
 				case 11:
-					tmpProtocol = BS.ProtocolCode.COMPETE_GET_ROOM_INFO_REQ;
+					code = BS.ProtocolCode.COMPETE_GET_ROOM_INFO_REQ;
 					break;
 				case 12:
-					tmpProtocol = BS.ProtocolCode.COMPETE_JOIN_ROOM_REQ;
+					code = BS.ProtocolCode.COMPETE_JOIN_ROOM_REQ;
 					break;
 				case 13:
-					tmpProtocol = BS.ProtocolCode.COMPETE_INVITE_JOIN_REQ;
+					code = BS.ProtocolCode.COMPETE_INVITE_JOIN_REQ;
 					break;
 				case 14:
-					tmpProtocol = BS.ProtocolCode.COMPETE_REFUSE_JOIN_REQ;
+					code = BS.ProtocolCode.COMPETE_REFUSE_JOIN_REQ;
 					break;
 				case 15:
-					tmpProtocol = BS.ProtocolCode.COMPETE_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.COMPETE_OUT_ROOM_REQ;
 					break;
 				case 16:
-					tmpProtocol = BS.ProtocolCode.COMPETE_ENTER_GAME_REQ;
+					code = BS.ProtocolCode.COMPETE_ENTER_GAME_REQ;
 					break;
 				case 17:
-					tmpProtocol = BS.ProtocolCode.COMPETE_PULL_QUIT_REQ;
+					code = BS.ProtocolCode.COMPETE_PULL_QUIT_REQ;
 					break;
 				case 18:
-					tmpProtocol = BS.ProtocolCode.COMPETE_START_GAME_REQ;
+					code = BS.ProtocolCode.COMPETE_START_GAME_REQ;
 					break;
 				case 19:
-					tmpProtocol = BS.ProtocolCode.COMPETE_CHANGE_STATE_REQ;
+					code = BS.ProtocolCode.COMPETE_CHANGE_STATE_REQ;
 					break;
 				case 20:
-					tmpProtocol = BS.ProtocolCode.PLAYER_COMPETE_INFO_REQ;
+					code = BS.ProtocolCode.PLAYER_COMPETE_INFO_REQ;
 					break;
 				case 21:
-					tmpProtocol = BS.ProtocolCode.COMPETE_END_REQ;
+					code = BS.ProtocolCode.COMPETE_END_REQ;
 					break;
 				case 10101:
-					tmpProtocol = BS.ProtocolCode.GROUP_SEARCH_REQ;
+					code = BS.ProtocolCode.GROUP_SEARCH_REQ;
 					break;
 				case 10102:
-					tmpProtocol = BS.ProtocolCode.GROUP_LIST_REQ;
+					code = BS.ProtocolCode.GROUP_LIST_REQ;
 					break;
 				case 10103:
-					tmpProtocol = BS.ProtocolCode.GROUP_INFO_REQ;
+					code = BS.ProtocolCode.GROUP_INFO_REQ;
 					break;
 				case 10104:
-					tmpProtocol = BS.ProtocolCode.GROUP_CREATE_REQ;
+					code = BS.ProtocolCode.GROUP_CREATE_REQ;
 					break;
 				case 10105:
-					tmpProtocol = BS.ProtocolCode.GROUP_QUIT_REQ;
+					code = BS.ProtocolCode.GROUP_QUIT_REQ;
 					break;
 				case 10106:
-					tmpProtocol = BS.ProtocolCode.GROUP_SET_NAME_REQ;
+					code = BS.ProtocolCode.GROUP_SET_NAME_REQ;
 					break;
 				case 10107:
-					tmpProtocol = BS.ProtocolCode.GROUP_RANDOM_REQ;
+					code = BS.ProtocolCode.GROUP_RANDOM_REQ;
 					break;
 				case 10108:
-					tmpProtocol = BS.ProtocolCode.GROUP_SET_NOTICE_REQ;
+					code = BS.ProtocolCode.GROUP_SET_NOTICE_REQ;
 					break;
 				case 10109:
-					tmpProtocol = BS.ProtocolCode.GROUP_REQ_JOIN_REQ;
+					code = BS.ProtocolCode.GROUP_REQ_JOIN_REQ;
 					break;
 				case 10110:
-					tmpProtocol = BS.ProtocolCode.GROUP_AGREE_JOIN_REQ;
+					code = BS.ProtocolCode.GROUP_AGREE_JOIN_REQ;
 					break;
 				case 10111:
-					tmpProtocol = BS.ProtocolCode.GROUP_KICK_OUT_REQ;
+					code = BS.ProtocolCode.GROUP_KICK_OUT_REQ;
 					break;
 				case 10112:
-					tmpProtocol = BS.ProtocolCode.GROUP_SET_CHAIRMAN_REQ;
+					code = BS.ProtocolCode.GROUP_SET_CHAIRMAN_REQ;
 					break;
 				case 10001:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_ENTER_REQ;
+					code = BS.ProtocolCode.CHATROOM_ENTER_REQ;
 					break;
 				case 10002:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_LEAVE_REQ;
+					code = BS.ProtocolCode.CHATROOM_LEAVE_REQ;
 					break;
 				case 10003:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_PULL_ROLE_LIST_REQ;
+					code = BS.ProtocolCode.CHATROOM_PULL_ROLE_LIST_REQ;
 					break;
 				case 10004:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_PULL_ROLE_INFO_REQ;
+					code = BS.ProtocolCode.CHATROOM_PULL_ROLE_INFO_REQ;
 					break;
 				case 10005:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_SEND_MSG_REQ;
+					code = BS.ProtocolCode.CHATROOM_SEND_MSG_REQ;
 					break;
 				case 10006:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_SEND_VOICE_REQ;
+					code = BS.ProtocolCode.CHATROOM_SEND_VOICE_REQ;
 					break;
 				case 10007:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_KICK_ROLE_REQ;
+					code = BS.ProtocolCode.CHATROOM_KICK_ROLE_REQ;
 					break;
 				case 10008:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_GAG_ROLE_REQ;
+					code = BS.ProtocolCode.CHATROOM_GAG_ROLE_REQ;
 					break;
 				case 10009:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_NOGAG_ROLE_REQ;
+					code = BS.ProtocolCode.CHATROOM_NOGAG_ROLE_REQ;
 					break;
 				case 10010:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_SET_ROLE_RESET_REQ;
+					code = BS.ProtocolCode.CHATROOM_SET_ROLE_RESET_REQ;
 					break;
 				case 10011:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_SET_ROLE_SPECIAL_REQ;
+					code = BS.ProtocolCode.CHATROOM_SET_ROLE_SPECIAL_REQ;
 					break;
 				case 10012:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_SET_NOTICE_REQ;
+					code = BS.ProtocolCode.CHATROOM_SET_NOTICE_REQ;
 					break;
 				case 10013:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_GAG_ALL_REQ;
+					code = BS.ProtocolCode.CHATROOM_GAG_ALL_REQ;
 					break;
 				case 10014:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_NOGAG_ALL_REQ;
+					code = BS.ProtocolCode.CHATROOM_NOGAG_ALL_REQ;
 					break;
 				case 10015:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_SET_NOTICE_OP_REQ;
+					code = BS.ProtocolCode.CHATROOM_SET_NOTICE_OP_REQ;
 					break;
 				case 10016:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_PULL_GACM_LIST_REQ;
+					code = BS.ProtocolCode.CHATROOM_PULL_GACM_LIST_REQ;
 					break;
 				case 10017:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_GROUP_LEAVE_REQ;
+					code = BS.ProtocolCode.CHATROOM_GROUP_LEAVE_REQ;
 					break;
 				case 10018:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_CLEAN_GROUP_NOTICE_REQ;
+					code = BS.ProtocolCode.CHATROOM_CLEAN_GROUP_NOTICE_REQ;
 					break;
 				case 10019:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_CHAT_WITH_REQ;
+					code = BS.ProtocolCode.CHATROOM_CHAT_WITH_REQ;
 					break;
 				case 10020:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_LOOK_CHAT_REQ;
+					code = BS.ProtocolCode.CHATROOM_LOOK_CHAT_REQ;
 					break;
 				case 10021:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_PULL_OPINFO_REQ;
+					code = BS.ProtocolCode.CHATROOM_PULL_OPINFO_REQ;
 					break;
 				case 10022:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_GROUP_CHAT_OP_GACM_REQ;
+					code = BS.ProtocolCode.CHATROOM_GROUP_CHAT_OP_GACM_REQ;
 					break;
 				case 10023:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_ACTIVE_LIST_REQ;
+					code = BS.ProtocolCode.CHATROOM_ACTIVE_LIST_REQ;
 					break;
 				case 10024:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_META_INFO_REQ;
+					code = BS.ProtocolCode.CHATROOM_META_INFO_REQ;
 					break;
 				case 10025:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_SET_META_INFO_REQ;
+					code = BS.ProtocolCode.CHATROOM_SET_META_INFO_REQ;
 					break;
 				case 10026:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_BATCH_GAG_ROLE_REQ;
+					code = BS.ProtocolCode.CHATROOM_BATCH_GAG_ROLE_REQ;
 					break;
 				case 10027:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_GROUP_SET_PUSH_REQ;
+					code = BS.ProtocolCode.CHATROOM_GROUP_SET_PUSH_REQ;
 					break;
 				case 10028:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_GROUP_SET_NOPUSH_REQ;
+					code = BS.ProtocolCode.CHATROOM_GROUP_SET_NOPUSH_REQ;
 					break;
 				case 10029:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_GROUP_SILENCE_REQ;
+					code = BS.ProtocolCode.CHATROOM_GROUP_SILENCE_REQ;
 					break;
 				case 10030:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_SET_ROLE_INFO_REQ;
+					code = BS.ProtocolCode.CHATROOM_SET_ROLE_INFO_REQ;
 					break;
 				case 10031:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_PULL_ROLE_STATUS_REQ;
+					code = BS.ProtocolCode.CHATROOM_PULL_ROLE_STATUS_REQ;
 					break;
 				case 10032:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_PULL_HISTORY_MSG_REQ;
+					code = BS.ProtocolCode.CHATROOM_PULL_HISTORY_MSG_REQ;
 					break;
 				case 10033:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_SPEECH_SHIELD_REQ;
+					code = BS.ProtocolCode.CHATROOM_SPEECH_SHIELD_REQ;
 					break;
 				case 10034:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_GROUP_NOTICE_OP_REQ;
+					code = BS.ProtocolCode.CHATROOM_GROUP_NOTICE_OP_REQ;
 					break;
 				case 10035:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_MED_ENTER_REQ;
+					code = BS.ProtocolCode.CHATROOM_MED_ENTER_REQ;
 					break;
 				case 10036:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_MED_LEAVE_REQ;
+					code = BS.ProtocolCode.CHATROOM_MED_LEAVE_REQ;
 					break;
 				case 10037:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_CHAT_SEND_REQ;
+					code = BS.ProtocolCode.CHATROOM_CHAT_SEND_REQ;
 					break;
 				case 10038:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_CHAT_REWARD_REQ;
+					code = BS.ProtocolCode.CHATROOM_CHAT_REWARD_REQ;
 					break;
 				case 10039:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_CHAT_REWARD_LIST_REQ;
+					code = BS.ProtocolCode.CHATROOM_CHAT_REWARD_LIST_REQ;
 					break;
 				case 10040:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_BATCH_KICK_ROLE_REQ;
+					code = BS.ProtocolCode.CHATROOM_BATCH_KICK_ROLE_REQ;
 					break;
 				case 10041:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_PULL_SPEECH_SHIELD_HISTORY_MSG_REQ;
+					code = BS.ProtocolCode.CHATROOM_PULL_SPEECH_SHIELD_HISTORY_MSG_REQ;
 					break;
 				case 10042:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_SPEECH_SHIELD_ADD_REQ;
+					code = BS.ProtocolCode.CHATROOM_SPEECH_SHIELD_ADD_REQ;
 					break;
 				case 10043:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_SPEECH_SHIELD_DEL_REQ;
+					code = BS.ProtocolCode.CHATROOM_SPEECH_SHIELD_DEL_REQ;
 					break;
 				case 10044:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_PULL_SPEECH_SHIELD_LIST_REQ;
+					code = BS.ProtocolCode.CHATROOM_PULL_SPEECH_SHIELD_LIST_REQ;
 					break;
 				case 10045:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_INVISIBLE_SET_REQ;
+					code = BS.ProtocolCode.CHATROOM_INVISIBLE_SET_REQ;
 					break;
 				case 10046:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_CHAT_AUDIO_READ_REQ;
+					code = BS.ProtocolCode.CHATROOM_CHAT_AUDIO_READ_REQ;
 					break;
 				case 10047:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_CHAT_AUDIO_READ_LIST_REQ;
+					code = BS.ProtocolCode.CHATROOM_CHAT_AUDIO_READ_LIST_REQ;
 					break;
 				case 10048:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_CHAT_AUDIO_UNREAD_COUNT_REQ;
+					code = BS.ProtocolCode.CHATROOM_CHAT_AUDIO_UNREAD_COUNT_REQ;
 					break;
 				case 10049:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_BATCH_KICK_ROLE_TIMED_REQ;
+					code = BS.ProtocolCode.CHATROOM_BATCH_KICK_ROLE_TIMED_REQ;
 					break;
 				case 10050:
-					tmpProtocol = BS.ProtocolCode.CHATROOM_GROUP_BROADCAST_NTIME_REQ;
+					code = BS.ProtocolCode.CHATROOM_GROUP_BROADCAST_NTIME_REQ;
 					break;
 				case 20001:
-					tmpProtocol = BS.ProtocolCode.CHAT_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_MSG_REQ;
 					break;
 				case 20002:
-					tmpProtocol = BS.ProtocolCode.CHAT_PULL_OFFLINE_TO_ME_REQ;
+					code = BS.ProtocolCode.CHAT_PULL_OFFLINE_TO_ME_REQ;
 					break;
 				case 20003:
-					tmpProtocol = BS.ProtocolCode.CHAT_SYS_INFORM_REQ;
+					code = BS.ProtocolCode.CHAT_SYS_INFORM_REQ;
 					break;
 				case 20004:
-					tmpProtocol = BS.ProtocolCode.CHAT_MEMBER_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_MEMBER_MSG_REQ;
 					break;
 				case 20005:
-					tmpProtocol = BS.ProtocolCode.CHAT_SKIP_REQ;
+					code = BS.ProtocolCode.CHAT_SKIP_REQ;
 					break;
 				case 20006:
-					tmpProtocol = BS.ProtocolCode.CHAT_DEL_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_DEL_MSG_REQ;
 					break;
 				case 20007:
-					tmpProtocol = BS.ProtocolCode.CHAT_PULL_GROUP_HISTORY_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_PULL_GROUP_HISTORY_MSG_REQ;
 					break;
 				case 20008:
-					tmpProtocol = BS.ProtocolCode.CHAT_PULL_OPERA_HISTORY_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_PULL_OPERA_HISTORY_MSG_REQ;
 					break;
 				case 20009:
-					tmpProtocol = BS.ProtocolCode.CHAT_PULL_UNREAD_COUNT_REQ;
+					code = BS.ProtocolCode.CHAT_PULL_UNREAD_COUNT_REQ;
 					break;
 				case 20010:
-					tmpProtocol = BS.ProtocolCode.CHAT_GROUP_AT_TAG_REQ;
+					code = BS.ProtocolCode.CHAT_GROUP_AT_TAG_REQ;
 					break;
 				case 20011:
-					tmpProtocol = BS.ProtocolCode.CHAT_PULL_TAG_HISTORY_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_PULL_TAG_HISTORY_MSG_REQ;
 					break;
 				case 20012:
-					tmpProtocol = BS.ProtocolCode.CHAT_PULL_BEFORE_HISTORY_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_PULL_BEFORE_HISTORY_MSG_REQ;
 					break;
 				case 20101:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_SEND_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_CST_SEND_MSG_REQ;
 					break;
 				case 20102:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_CST_LIST_REQ;
 					break;
 				case 20103:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_INFO_REQ;
+					code = BS.ProtocolCode.CHAT_CST_INFO_REQ;
 					break;
 				case 20104:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_GET_VOICE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_GET_VOICE_REQ;
 					break;
 				case 20105:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_LISTENED_REQ;
+					code = BS.ProtocolCode.CHAT_CST_LISTENED_REQ;
 					break;
 				case 20106:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_GET_OLD_REQ;
+					code = BS.ProtocolCode.CHAT_CST_GET_OLD_REQ;
 					break;
 				case 20107:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PULL_LEAVE_MSG_TO_OP_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PULL_LEAVE_MSG_TO_OP_REQ;
 					break;
 				case 20108:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_OP_REPLY_REQ;
+					code = BS.ProtocolCode.CHAT_CST_OP_REPLY_REQ;
 					break;
 				case 20109:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_DEL_LEAVE_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_CST_DEL_LEAVE_MSG_REQ;
 					break;
 				case 20110:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_OP_GET_OLD_REQ;
+					code = BS.ProtocolCode.CHAT_CST_OP_GET_OLD_REQ;
 					break;
 				case 20111:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_COOR_READ_AUDIO_REQ;
+					code = BS.ProtocolCode.CHAT_CST_COOR_READ_AUDIO_REQ;
 					break;
 				case 20112:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_COOR_UNREAD_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_CST_COOR_UNREAD_LIST_REQ;
 					break;
 				// These two values sit among the 201xx cases, but a switch matches by value, so
 				// their position has no effect. They stay distinct from 20113 and 20114, which
 				// have no case.
 				case 20013:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_OP_READ_AUDIO_REQ;
+					code = BS.ProtocolCode.CHAT_CST_OP_READ_AUDIO_REQ;
 					break;
 				case 20014:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_OP_UNREAD_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_CST_OP_UNREAD_LIST_REQ;
 					break;
 				case 20201:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SMS_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SMS_LIST_REQ;
 					break;
 				case 20202:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SMS_HELLO_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SMS_HELLO_REQ;
 					break;
 				case 20203:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SMS_WAY_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SMS_WAY_REQ;
 					break;
 				case 20204:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SMS_WAY_ALL_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SMS_WAY_ALL_REQ;
 					break;
 				// Same as above: 20015 to 20062 continue the 200xx numbers even though they appear
 				// after the 202xx cases.
 				case 20015:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_IS_INVISIBLE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_IS_INVISIBLE_REQ;
 					break;
 				case 20016:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_INVISIBLE_SET_REQ;
+					code = BS.ProtocolCode.CHAT_CST_INVISIBLE_SET_REQ;
 					break;
 				case 20017:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_INFO2_REQ;
+					code = BS.ProtocolCode.CHAT_CST_INFO2_REQ;
 					break;
 				case 20018:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_GOODBYE_SEND_REQ;
+					code = BS.ProtocolCode.CHAT_CST_GOODBYE_SEND_REQ;
 					break;
 				case 20019:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_GOODBYE_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_CST_GOODBYE_LIST_REQ;
 					break;
 				case 20020:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_GREETING_GOOBE_SEND_REQ;
+					code = BS.ProtocolCode.CHAT_CST_GREETING_GOOBE_SEND_REQ;
 					break;
 				case 20021:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_BATCH_VOICE_READ_REQ;
+					code = BS.ProtocolCode.CHAT_CST_BATCH_VOICE_READ_REQ;
 					break;
 				case 20022:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_BATCH_VOICE_READ_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_CST_BATCH_VOICE_READ_LIST_REQ;
 					break;
 				case 20023:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PRIVATE_ENTER_GREETINGS_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PRIVATE_ENTER_GREETINGS_REQ;
 					break;
 				case 20024:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PRIVATE_ENTER_GOODBYE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PRIVATE_ENTER_GOODBYE_REQ;
 					break;
 				case 20025:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PULL_ENTER_GREETINGS_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PULL_ENTER_GREETINGS_REQ;
 					break;
 				case 20026:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PULL_GOODBYE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PULL_GOODBYE_REQ;
 					break;
 				case 20027:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_GROUP_ENTER_GREETINGS_SET_REQ;
+					code = BS.ProtocolCode.CHAT_CST_GROUP_ENTER_GREETINGS_SET_REQ;
 					break;
 				case 20028:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PULL_GREETINGS_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PULL_GREETINGS_REQ;
 					break;
 				case 20029:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_GROUP_GOODBYE_SET_REQ;
+					code = BS.ProtocolCode.CHAT_CST_GROUP_GOODBYE_SET_REQ;
 					break;
 				case 20030:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PULL_GROUP_GOODBYE_CONFIG_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PULL_GROUP_GOODBYE_CONFIG_REQ;
 					break;
 				case 20031:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_SEND_ENTER_GREETINGS_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_CST_SEND_ENTER_GREETINGS_MSG_REQ;
 					break;
 				case 20032:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_SEND_GOODBYE_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_CST_SEND_GOODBYE_MSG_REQ;
 					break;
 				case 20033:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_BATCH_VOICE_DEL_REQ;
+					code = BS.ProtocolCode.CHAT_CST_BATCH_VOICE_DEL_REQ;
 					break;
 				case 20034:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_BATCH_READ_STATE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_BATCH_READ_STATE_REQ;
 					break;
 				case 20035:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_BATCH_TRANSFER_VOICE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_BATCH_TRANSFER_VOICE_REQ;
 					break;
 				case 20036:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_FAST_TRANSPOND_VOICE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_FAST_TRANSPOND_VOICE_REQ;
 					break;
 				case 20037:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_SET_VOICE_LIABLE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_SET_VOICE_LIABLE_REQ;
 					break;
 				case 20038:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_SEND_BY_CONTENT_REQ;
+					code = BS.ProtocolCode.CHAT_CST_SEND_BY_CONTENT_REQ;
 					break;
 				case 20039:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_GROUP_TRANSPOND_VOICE_OR_TEXT_REQ;
+					code = BS.ProtocolCode.CHAT_CST_GROUP_TRANSPOND_VOICE_OR_TEXT_REQ;
 					break;
 				case 20040:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PULL_TRANSPOND_VOICE_PATH_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PULL_TRANSPOND_VOICE_PATH_REQ;
 					break;
 				case 20041:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_TRANSPOND_LIMIT_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_CST_TRANSPOND_LIMIT_LIST_REQ;
 					break;
 				case 20042:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PULL_TRANSPOND_VOICE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PULL_TRANSPOND_VOICE_REQ;
 					break;
 				case 20043:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_BATCH_TRANSPOND_VOICE_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_CST_BATCH_TRANSPOND_VOICE_LIST_REQ;
 					break;
 				case 20044:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PULL_TRANSPOND_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PULL_TRANSPOND_LIST_REQ;
 					break;
 				case 20045:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_SET_TRANSPOND_STATE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_SET_TRANSPOND_STATE_REQ;
 					break;
 				case 20046:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_BATCH_TRANSPOND_REQ;
+					code = BS.ProtocolCode.CHAT_CST_BATCH_TRANSPOND_REQ;
 					break;
 				case 20047:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_TRANSPOND_INFO_BY_EVOLVE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_TRANSPOND_INFO_BY_EVOLVE_REQ;
 					break;
 				case 20048:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PULL_FIRST_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PULL_FIRST_LIST_REQ;
 					break;
 				case 20049:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_BATCH_PULL_SENDER_VOICE_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_CST_BATCH_PULL_SENDER_VOICE_LIST_REQ;
 					break;
 				case 20050:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_BATCH_PULL_SENDER_VOICE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_BATCH_PULL_SENDER_VOICE_REQ;
 					break;
 				case 20051:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_SEND_BROADCAST_OBTAIN_REQ;
+					code = BS.ProtocolCode.CHAT_CST_SEND_BROADCAST_OBTAIN_REQ;
 					break;
 				case 20052:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_UPDATE_BROADCAST_OBTAIN_REQ;
+					code = BS.ProtocolCode.CHAT_CST_UPDATE_BROADCAST_OBTAIN_REQ;
 					break;
 				case 20053:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_GET_BROADCAST_OBTAIN_REQ;
+					code = BS.ProtocolCode.CHAT_CST_GET_BROADCAST_OBTAIN_REQ;
 					break;
 				case 20054:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_LATEST_PRIVATE_LEAVE_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_CST_LATEST_PRIVATE_LEAVE_LIST_REQ;
 					break;
 				case 20055:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PROTECT_ENTER_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PROTECT_ENTER_REQ;
 					break;
 				case 20056:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PROTECT_OUT_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PROTECT_OUT_REQ;
 					break;
 				case 20057:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_PROTECT_UPDATE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_PROTECT_UPDATE_REQ;
 					break;
 				case 20058:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_QR_ENTER_REQ;
+					code = BS.ProtocolCode.CHAT_CST_QR_ENTER_REQ;
 					break;
 				case 20059:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_QR_OUT_REQ;
+					code = BS.ProtocolCode.CHAT_CST_QR_OUT_REQ;
 					break;
 				case 20060:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_GEAR_CHANGE_REQ;
+					code = BS.ProtocolCode.CHAT_CST_GEAR_CHANGE_REQ;
 					break;
 				case 20061:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_ADD_CLEAR_HISTORY_REQ;
+					code = BS.ProtocolCode.CHAT_CST_ADD_CLEAR_HISTORY_REQ;
 					break;
 				case 20062:
-					tmpProtocol = BS.ProtocolCode.CHAT_CST_LATEST_PRIVATE_LEAVE_HISTORY_REQ;
+					code = BS.ProtocolCode.CHAT_CST_LATEST_PRIVATE_LEAVE_HISTORY_REQ;
 					break;
 				case 20521:
-					tmpProtocol = BS.ProtocolCode.VOICE_PAY_REQ;
+					code = BS.ProtocolCode.VOICE_PAY_REQ;
 					break;
 				case 20522:
-					tmpProtocol = BS.ProtocolCode.VOICE_PAY_LOG_REQ;
+					code = BS.ProtocolCode.VOICE_PAY_LOG_REQ;
 					break;
 				case 20523:
-					tmpProtocol = BS.ProtocolCode.VOICE_PAY_RECHARGE_REQ;
+					code = BS.ProtocolCode.VOICE_PAY_RECHARGE_REQ;
 					break;
 				case 20524:
-					tmpProtocol = BS.ProtocolCode.VOICE_PAY_RECHARGE_LIST_REQ;
+					code = BS.ProtocolCode.VOICE_PAY_RECHARGE_LIST_REQ;
 					break;
 				case 20525:
-					tmpProtocol = BS.ProtocolCode.VOICE_PAY_RECHARGE_INFO_REQ;
+					code = BS.ProtocolCode.VOICE_PAY_RECHARGE_INFO_REQ;
 					break;
 				case 20526:
-					tmpProtocol = BS.ProtocolCode.VOICE_PAY_ANCHOR_EARN_REQ;
+					code = BS.ProtocolCode.VOICE_PAY_ANCHOR_EARN_REQ;
 					break;
 				case 20601:
-					tmpProtocol = BS.ProtocolCode.GCST_LEAVE_MSG_REQ;
+					code = BS.ProtocolCode.GCST_LEAVE_MSG_REQ;
 					break;
 				case 20602:
-					tmpProtocol = BS.ProtocolCode.GCST_PULL_ACT_LIST_REQ;
+					code = BS.ProtocolCode.GCST_PULL_ACT_LIST_REQ;
 					break;
 				case 20603:
-					tmpProtocol = BS.ProtocolCode.GCST_PULL_META_LIST_REQ;
+					code = BS.ProtocolCode.GCST_PULL_META_LIST_REQ;
 					break;
 				case 20604:
-					tmpProtocol = BS.ProtocolCode.GCST_GET_VOICE_REQ;
+					code = BS.ProtocolCode.GCST_GET_VOICE_REQ;
 					break;
 				case 20605:
-					tmpProtocol = BS.ProtocolCode.GCST_LISTENED_REQ;
+					code = BS.ProtocolCode.GCST_LISTENED_REQ;
 					break;
 				case 20606:
-					tmpProtocol = BS.ProtocolCode.GCST_PULL_OLD_REQ;
+					code = BS.ProtocolCode.GCST_PULL_OLD_REQ;
 					break;
 				case 20607:
-					tmpProtocol = BS.ProtocolCode.GCST_DEL_LEAVE_MSG_REQ;
+					code = BS.ProtocolCode.GCST_DEL_LEAVE_MSG_REQ;
 					break;
 				case 20608:
-					tmpProtocol = BS.ProtocolCode.GCST_PULL_LEFT_HISTORY_MSG_REQ;
+					code = BS.ProtocolCode.GCST_PULL_LEFT_HISTORY_MSG_REQ;
 					break;
 				case 20609:
-					tmpProtocol = BS.ProtocolCode.GCST_MEMBER_REPLY_REQ;
+					code = BS.ProtocolCode.GCST_MEMBER_REPLY_REQ;
 					break;
 				case 20610:
-					tmpProtocol = BS.ProtocolCode.GCST_RESET_UNREAD_COUNT_REQ;
+					code = BS.ProtocolCode.GCST_RESET_UNREAD_COUNT_REQ;
 					break;
 				case 20701:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_FRIEND_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_AP_FRIEND_LIST_REQ;
 					break;
 				case 20702:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_GROUP_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_AP_GROUP_LIST_REQ;
 					break;
 				case 20703:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_FRIEND_VIEW_REQ;
+					code = BS.ProtocolCode.CHAT_AP_FRIEND_VIEW_REQ;
 					break;
 				case 20704:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_GROUP_VIEW_REQ;
+					code = BS.ProtocolCode.CHAT_AP_GROUP_VIEW_REQ;
 					break;
 				case 20705:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_DEL_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_AP_DEL_LIST_REQ;
 					break;
 				case 20706:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_CST_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_AP_CST_MSG_REQ;
 					break;
 				case 20707:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_GROUP_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_AP_GROUP_MSG_REQ;
 					break;
 				case 20708:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_OPERATOR_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_AP_OPERATOR_MSG_REQ;
 					break;
 				case 20709:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SYSTEM_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SYSTEM_MSG_REQ;
 					break;
 				case 20710:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SYSTEM_VIEW_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SYSTEM_VIEW_REQ;
 					break;
 				case 20711:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_GROUP_DEL_REQ;
+					code = BS.ProtocolCode.CHAT_AP_GROUP_DEL_REQ;
 					break;
 				case 20712:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_OPERATOR_VIEW_REQ;
+					code = BS.ProtocolCode.CHAT_AP_OPERATOR_VIEW_REQ;
 					break;
 				case 20713:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_OPERATOR_TAKE_REQ;
+					code = BS.ProtocolCode.CHAT_AP_OPERATOR_TAKE_REQ;
 					break;
 				case 20714:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_BUS_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_AP_BUS_MSG_REQ;
 					break;
 				case 20715:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_BUS_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_AP_BUS_LIST_REQ;
 					break;
 				case 20716:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SEARCH_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SEARCH_MSG_REQ;
 					break;
 				case 20717:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_STRANGER_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_AP_STRANGER_LIST_REQ;
 					break;
 				case 20718:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_STRANGER_VIEW_REQ;
+					code = BS.ProtocolCode.CHAT_AP_STRANGER_VIEW_REQ;
 					break;
 				case 20719:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_TAKE_STRANGER_REQ;
+					code = BS.ProtocolCode.CHAT_AP_TAKE_STRANGER_REQ;
 					break;
 				case 20720:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SQUARE_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SQUARE_LIST_REQ;
 					break;
 				case 20721:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_TODAY_SQUARE_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_AP_TODAY_SQUARE_LIST_REQ;
 					break;
 				case 20722:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SQUARE_JOIN_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SQUARE_JOIN_REQ;
 					break;
 				case 20723:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_FOLLOW_REQ;
+					code = BS.ProtocolCode.CHAT_AP_FOLLOW_REQ;
 					break;
 				case 20724:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_FOLLOW_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_AP_FOLLOW_LIST_REQ;
 					break;
 				case 20725:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_FOLLOW_VIEW_REQ;
+					code = BS.ProtocolCode.CHAT_AP_FOLLOW_VIEW_REQ;
 					break;
 				case 20726:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_PULL_GIFT_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_AP_PULL_GIFT_MSG_REQ;
 					break;
 				case 20727:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_PULL_LIVE_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_AP_PULL_LIVE_MSG_REQ;
 					break;
 				case 20728:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_PULL_CLUB_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_AP_PULL_CLUB_MSG_REQ;
 					break;
 				case 20729:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_PULL_USER_WITCLUB_MSG_REQ;
+					code = BS.ProtocolCode.CHAT_AP_PULL_USER_WITCLUB_MSG_REQ;
 					break;
 				case 20730:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SQUARE_WATCH_ROOMS_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SQUARE_WATCH_ROOMS_REQ;
 					break;
 				case 20731:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SQUARE_AD_SET_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SQUARE_AD_SET_REQ;
 					break;
 				case 20732:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SQUARE_AD_SHOW_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SQUARE_AD_SHOW_REQ;
 					break;
 				case 20733:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SQUARE_TOP_RECOMMEND_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SQUARE_TOP_RECOMMEND_REQ;
 					break;
 				case 20734:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SQUARE_BANNER_SET_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SQUARE_BANNER_SET_REQ;
 					break;
 				case 20735:
-					tmpProtocol = BS.ProtocolCode.CHAT_AP_SQUARE_BANNER_SHOW_REQ;
+					code = BS.ProtocolCode.CHAT_AP_SQUARE_BANNER_SHOW_REQ;
 					break;
 				case 20736:
-					tmpProtocol = BS.ProtocolCode.CHAT_SQUARE_COMBINE_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_SQUARE_COMBINE_LIST_REQ;
 					break;
 				case 20737:
-					tmpProtocol = BS.ProtocolCode.CHAT_SQUARE_CREATE_CLUB_REQ;
+					code = BS.ProtocolCode.CHAT_SQUARE_CREATE_CLUB_REQ;
 					break;
 				case 20738:
-					tmpProtocol = BS.ProtocolCode.CHAT_SQUARE_CLUB_SET_REQ;
+					code = BS.ProtocolCode.CHAT_SQUARE_CLUB_SET_REQ;
 					break;
 				case 20801:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_SMS_LIST;
+					code = BS.ProtocolCode.CHAT_HR_SMS_LIST;
 					break;
 				case 20802:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_DEL_LIST;
+					code = BS.ProtocolCode.CHAT_HR_DEL_LIST;
 					break;
 				case 20803:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_CST_VIEW;
+					code = BS.ProtocolCode.CHAT_HR_CST_VIEW;
 					break;
 				case 20804:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_GROUP_VIEW;
+					code = BS.ProtocolCode.CHAT_HR_GROUP_VIEW;
 					break;
 				case 20805:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_OPERATOR_VIEW;
+					code = BS.ProtocolCode.CHAT_HR_OPERATOR_VIEW;
 					break;
 				case 20806:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_OPERATOR_TAKE;
+					code = BS.ProtocolCode.CHAT_HR_OPERATOR_TAKE;
 					break;
 				case 20807:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_SYSTEM_VIEW;
+					code = BS.ProtocolCode.CHAT_HR_SYSTEM_VIEW;
 					break;
 				case 20808:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_STRANGER_LIST;
+					code = BS.ProtocolCode.CHAT_HR_STRANGER_LIST;
 					break;
 				case 20809:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_STRANGER_VIEW;
+					code = BS.ProtocolCode.CHAT_HR_STRANGER_VIEW;
 					break;
 				case 20810:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_TAKE_STRANGER;
+					code = BS.ProtocolCode.CHAT_HR_TAKE_STRANGER;
 					break;
 				case 20811:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_FRIEND_LIST;
+					code = BS.ProtocolCode.CHAT_HR_FRIEND_LIST;
 					break;
 				case 20812:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_GROUP_LIST;
+					code = BS.ProtocolCode.CHAT_HR_GROUP_LIST;
 					break;
 				case 20813:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_FRIEND_VIEW;
+					code = BS.ProtocolCode.CHAT_HR_FRIEND_VIEW;
 					break;
 				case 20814:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_GROUP_VIEW2;
+					code = BS.ProtocolCode.CHAT_HR_GROUP_VIEW2;
 					break;
 				case 20815:
-					tmpProtocol = BS.ProtocolCode.CHAT_HR_GROUP_LIST2;
+					code = BS.ProtocolCode.CHAT_HR_GROUP_LIST2;
 					break;
 				// 30000 is placed among the 209xx cases. Matching is by value only, and it pairs
 				// with the 30001 to 30017 cases further down.
 				case 30000:
-					tmpProtocol = BS.ProtocolCode.GUEST_ENTER_REQ;
+					code = BS.ProtocolCode.GUEST_ENTER_REQ;
 					break;
 				case 20901:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_PLAYER_GAG_REQ;
+					code = BS.ProtocolCode.CHAT_OP_PLAYER_GAG_REQ;
 					break;
 				case 20902:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_PLAYER_NOGAG_REQ;
+					code = BS.ProtocolCode.CHAT_OP_PLAYER_NOGAG_REQ;
 					break;
 				case 20903:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_ENTER_CHATROOM_NOTICE_REQ;
+					code = BS.ProtocolCode.CHAT_OP_ENTER_CHATROOM_NOTICE_REQ;
 					break;
 				case 20904:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_SET_WAY_IN_CHATROOM_REQ;
+					code = BS.ProtocolCode.CHAT_OP_SET_WAY_IN_CHATROOM_REQ;
 					break;
 				case 20905:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_CLEAN_COMMON_WAY_IN_CHATROOM_REQ;
+					code = BS.ProtocolCode.CHAT_OP_CLEAN_COMMON_WAY_IN_CHATROOM_REQ;
 					break;
 				case 20906:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_CLEAR_WAY_IN_CHATROOM_REQ;
+					code = BS.ProtocolCode.CHAT_OP_CLEAR_WAY_IN_CHATROOM_REQ;
 					break;
 				case 20907:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_GET_WAY_IN_CHATROOM_LIST_REQ;
+					code = BS.ProtocolCode.CHAT_OP_GET_WAY_IN_CHATROOM_LIST_REQ;
 					break;
 				case 20908:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_CLIENT_REPORT_REQ;
+					code = BS.ProtocolCode.CHAT_OP_CLIENT_REPORT_REQ;
 					break;
 				case 20909:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_GET_PULL_CLIENT;
+					code = BS.ProtocolCode.CHAT_OP_GET_PULL_CLIENT;
 					break;
 				case 20910:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_PULL_WAY;
+					code = BS.ProtocolCode.CHAT_OP_PULL_WAY;
 					break;
 				case 20911:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_GAG_PLAYER_BY_GAME;
+					code = BS.ProtocolCode.CHAT_OP_GAG_PLAYER_BY_GAME;
 					break;
 				case 20912:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_GET_GAG_PLAYER_BY_GAME;
+					code = BS.ProtocolCode.CHAT_OP_GET_GAG_PLAYER_BY_GAME;
 					break;
 				case 20913:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_SET_GAG_TIME_PLAYER;
+					code = BS.ProtocolCode.CHAT_OP_SET_GAG_TIME_PLAYER;
 					break;
 				case 20914:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_SET_GAG_TIME_PLAYER_BY_GAME;
+					code = BS.ProtocolCode.CHAT_OP_SET_GAG_TIME_PLAYER_BY_GAME;
 					break;
 				case 20915:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_REMOVE_GAG_TIME_PLAYER;
+					code = BS.ProtocolCode.CHAT_OP_REMOVE_GAG_TIME_PLAYER;
 					break;
 				case 20916:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_REMOVE_GAG_TIME_PLAYER_BY_GAME;
+					code = BS.ProtocolCode.CHAT_OP_REMOVE_GAG_TIME_PLAYER_BY_GAME;
 					break;
 				case 20917:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_SET_GAG_TIME_AUTH;
+					code = BS.ProtocolCode.CHAT_OP_SET_GAG_TIME_AUTH;
 					break;
 				case 20918:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_LOG;
+					code = BS.ProtocolCode.CHAT_OP_LOG;
 					break;
 				case 20919:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_ADD_KEY_WORD;
+					code = BS.ProtocolCode.CHAT_OP_ADD_KEY_WORD;
 					break;
 				case 20920:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_REMOVE_KEY_WORD;
+					code = BS.ProtocolCode.CHAT_OP_REMOVE_KEY_WORD;
 					break;
 				case 20921:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_GET_KEY_WORD_LIST;
+					code = BS.ProtocolCode.CHAT_OP_GET_KEY_WORD_LIST;
 					break;
 				case 20922:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_GET_DICTIONARY;
+					code = BS.ProtocolCode.CHAT_OP_GET_DICTIONARY;
 					break;
 				case 20923:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_SEND_TO_LIVE_ROOM;
+					code = BS.ProtocolCode.CHAT_OP_SEND_TO_LIVE_ROOM;
 					break;
 				case 20924:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_GET_LIVE_SEND_LOG;
+					code = BS.ProtocolCode.CHAT_OP_GET_LIVE_SEND_LOG;
 					break;
 				case 20925:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_GET_LIVE_SEND_ID_ROOM;
+					code = BS.ProtocolCode.CHAT_OP_GET_LIVE_SEND_ID_ROOM;
 					break;
 				case 20926:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_SET_PRIVATE_GAG_TIME_AUTH;
+					code = BS.ProtocolCode.CHAT_OP_SET_PRIVATE_GAG_TIME_AUTH;
 					break;
 				case 20927:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_GET_CHAT_MSG_RECORD_BY_SENDER_ID;
+					code = BS.ProtocolCode.CHAT_OP_GET_CHAT_MSG_RECORD_BY_SENDER_ID;
 					break;
 				case 20928:
-					tmpProtocol = BS.ProtocolCode.ALARM_CHAT_CAPTURE_REC_MSG;
+					code = BS.ProtocolCode.ALARM_CHAT_CAPTURE_REC_MSG;
 					break;
 				case 21001:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_GET_CLUB_LIST;
+					code = BS.ProtocolCode.CHAT_OP_GET_CLUB_LIST;
 					break;
 				case 21002:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_SET_CLUB_INFO_TOUR;
+					code = BS.ProtocolCode.CHAT_OP_SET_CLUB_INFO_TOUR;
 					break;
 				case 21003:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_CREATE_CLUB;
+					code = BS.ProtocolCode.CHAT_OP_CREATE_CLUB;
 					break;
 				case 21004:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_CLUB_CERT;
+					code = BS.ProtocolCode.CHAT_OP_CLUB_CERT;
 					break;
 				case 21005:
-					tmpProtocol = BS.ProtocolCode.CHAT_OP_CLUB_SET;
+					code = BS.ProtocolCode.CHAT_OP_CLUB_SET;
 					break;
 				case 21006:
-					tmpProtocol = BS.ProtocolCode.DEL_CLUB_COMBINE;
+					code = BS.ProtocolCode.DEL_CLUB_COMBINE;
 					break;
 				case 30001:
-					tmpProtocol = BS.ProtocolCode.GUEST_OUT_REQ;
+					code = BS.ProtocolCode.GUEST_OUT_REQ;
 					break;
 				case 30002:
-					tmpProtocol = BS.ProtocolCode.GUEST_START_GAME_REQ;
+					code = BS.ProtocolCode.GUEST_START_GAME_REQ;
 					break;
 				case 30003:
-					tmpProtocol = BS.ProtocolCode.GUEST_LIST;
+					code = BS.ProtocolCode.GUEST_LIST;
 					break;
 				case 30004:
-					tmpProtocol = BS.ProtocolCode.GUEST_VIP_LIST;
+					code = BS.ProtocolCode.GUEST_VIP_LIST;
 					break;
 				case 30005:
-					tmpProtocol = BS.ProtocolCode.GUEST_ASSIGN_SEAT;
+					code = BS.ProtocolCode.GUEST_ASSIGN_SEAT;
 					break;
 				case 30006:
-					tmpProtocol = BS.ProtocolCode.GUEST_ASSIGN_MEMBER;
+					code = BS.ProtocolCode.GUEST_ASSIGN_MEMBER;
 					break;
 				case 30007:
-					tmpProtocol = BS.ProtocolCode.GUEST_INSPEAK;
+					code = BS.ProtocolCode.GUEST_INSPEAK;
 					break;
 				case 30008:
-					tmpProtocol = BS.ProtocolCode.GUEST_VOLUME_DONATION;
+					code = BS.ProtocolCode.GUEST_VOLUME_DONATION;
 					break;
 				case 30009:
-					tmpProtocol = BS.ProtocolCode.GUEST_CHANGE_SEAT;
+					code = BS.ProtocolCode.GUEST_CHANGE_SEAT;
 					break;
 				case 30010:
-					tmpProtocol = BS.ProtocolCode.GUEST_UNSIT;
+					code = BS.ProtocolCode.GUEST_UNSIT;
 					break;
 				case 30011:
-					tmpProtocol = BS.ProtocolCode.GUEST_TOP_LIST;
+					code = BS.ProtocolCode.GUEST_TOP_LIST;
 					break;
 				case 30012:
-					tmpProtocol = BS.ProtocolCode.GUEST_STATUS;
+					code = BS.ProtocolCode.GUEST_STATUS;
 					break;
 				case 30013:
-					tmpProtocol = BS.ProtocolCode.GUEST_CURRENT_OWNER;
+					code = BS.ProtocolCode.GUEST_CURRENT_OWNER;
 					break;
 				case 30014:
-					tmpProtocol = BS.ProtocolCode.GUEST_HISTORY_NUMBER;
+					code = BS.ProtocolCode.GUEST_HISTORY_NUMBER;
 					break;
 				case 30015:
-					tmpProtocol = BS.ProtocolCode.GUEST_ROLE_STATUS;
+					code = BS.ProtocolCode.GUEST_ROLE_STATUS;
 					break;
 				case 30016:
-					tmpProtocol = BS.ProtocolCode.GUEST_APPROVED_CHANGE_SEAT;
+					code = BS.ProtocolCode.GUEST_APPROVED_CHANGE_SEAT;
 					break;
 				case 30017:
-					tmpProtocol = BS.ProtocolCode.GUEST_WATCH_SEAT;
+					code = BS.ProtocolCode.GUEST_WATCH_SEAT;
 					break;
 				case 31001:
-					tmpProtocol = BS.ProtocolCode.GFIVE_START_GAME_REQ;
+					code = BS.ProtocolCode.GFIVE_START_GAME_REQ;
 					break;
 				case 31002:
-					tmpProtocol = BS.ProtocolCode.GFIVE_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.GFIVE_OUT_ROOM_REQ;
 					break;
 				case 31003:
-					tmpProtocol = BS.ProtocolCode.GFIVE_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.GFIVE_GAME_STATUS_REQ;
 					break;
 				case 31004:
-					tmpProtocol = BS.ProtocolCode.GFIVE_GET_MATCH_INFO;
+					code = BS.ProtocolCode.GFIVE_GET_MATCH_INFO;
 					break;
 				case 31005:
-					tmpProtocol = BS.ProtocolCode.GFIVE_ROUND_START_REQ;
+					code = BS.ProtocolCode.GFIVE_ROUND_START_REQ;
 					break;
 				case 31006:
-					tmpProtocol = BS.ProtocolCode.GFIVE_GAME_OVER_REQ;
+					code = BS.ProtocolCode.GFIVE_GAME_OVER_REQ;
 					break;
 				case 31007:
-					tmpProtocol = BS.ProtocolCode.GFIVE_BATH_READY_REQ;
+					code = BS.ProtocolCode.GFIVE_BATH_READY_REQ;
 					break;
 				case 31008:
-					tmpProtocol = BS.ProtocolCode.GFIVE_PLAYER_START_ACTION_NOTI;
+					code = BS.ProtocolCode.GFIVE_PLAYER_START_ACTION_NOTI;
 					break;
 				case 31009:
-					tmpProtocol = BS.ProtocolCode.GFIVE_AUTO_ROUTE_REQ;
+					code = BS.ProtocolCode.GFIVE_AUTO_ROUTE_REQ;
 					break;
 				case 31010:
-					tmpProtocol = BS.ProtocolCode.GFIVE_ROUND_OVER_REQ;
+					code = BS.ProtocolCode.GFIVE_ROUND_OVER_REQ;
 					break;
 				case 31011:
-					tmpProtocol = BS.ProtocolCode.GFIVE_IS_SIT_DOWN;
+					code = BS.ProtocolCode.GFIVE_IS_SIT_DOWN;
 					break;
 				case 31012:
-					tmpProtocol = BS.ProtocolCode.GFIVE_SIT_DOWN;
+					code = BS.ProtocolCode.GFIVE_SIT_DOWN;
 					break;
 				case 31013:
-					tmpProtocol = BS.ProtocolCode.GFIVE_SOME_SIT_NOTI;
+					code = BS.ProtocolCode.GFIVE_SOME_SIT_NOTI;
 					break;
 				case 31014:
-					tmpProtocol = BS.ProtocolCode.GFIVE_START_DEAL;
+					code = BS.ProtocolCode.GFIVE_START_DEAL;
 					break;
 				case 31015:
-					tmpProtocol = BS.ProtocolCode.GFIVE_MASK_REQ;
+					code = BS.ProtocolCode.GFIVE_MASK_REQ;
 					break;
 				case 31016:
-					tmpProtocol = BS.ProtocolCode.GFIVE_ADD_ESTABLISH;
+					code = BS.ProtocolCode.GFIVE_ADD_ESTABLISH;
 					break;
 				case 31017:
-					tmpProtocol = BS.ProtocolCode.GFIVE_ONEKEY_JOIN_SQUARE_DICE;
+					code = BS.ProtocolCode.GFIVE_ONEKEY_JOIN_SQUARE_DICE;
 					break;
 				case 31018:
-					tmpProtocol = BS.ProtocolCode.GFIVE_ONEKEY_OUT_SQUARE_DICE;
+					code = BS.ProtocolCode.GFIVE_ONEKEY_OUT_SQUARE_DICE;
 					break;
 				case 31019:
-					tmpProtocol = BS.ProtocolCode.GFIVE_GET_TOP_RANK_LIST;
+					code = BS.ProtocolCode.GFIVE_GET_TOP_RANK_LIST;
 					break;
 				case 31020:
-					tmpProtocol = BS.ProtocolCode.GFIVE_SME_KEEP_GAME_STATUS;
+					code = BS.ProtocolCode.GFIVE_SME_KEEP_GAME_STATUS;
 					break;
 				case 31021:
-					tmpProtocol = BS.ProtocolCode.GFIVE_GET_REMAIN_ROUND_TIME;
+					code = BS.ProtocolCode.GFIVE_GET_REMAIN_ROUND_TIME;
 					break;
 				case 31022:
-					tmpProtocol = BS.ProtocolCode.GFIVE_EVOLVE_ESTABLISH;
+					code = BS.ProtocolCode.GFIVE_EVOLVE_ESTABLISH;
 					break;
 				case 31023:
-					tmpProtocol = BS.ProtocolCode.GFIVE_AVG_VALUE_RAKING;
+					code = BS.ProtocolCode.GFIVE_AVG_VALUE_RAKING;
 					break;
 				case 31024:
-					tmpProtocol = BS.ProtocolCode.GFIVE_PLAYER_ITEM_EFFECT_REQ;
+					code = BS.ProtocolCode.GFIVE_PLAYER_ITEM_EFFECT_REQ;
 					break;
 				case 31025:
-					tmpProtocol = BS.ProtocolCode.GFIVE_PLAYER_ITEM_CANCEL_REQ;
+					code = BS.ProtocolCode.GFIVE_PLAYER_ITEM_CANCEL_REQ;
 					break;
 				case 31026:
-					tmpProtocol = BS.ProtocolCode.GFIVE_PET_MESS_INFO;
+					code = BS.ProtocolCode.GFIVE_PET_MESS_INFO;
 					break;
 				case 31027:
-					tmpProtocol = BS.ProtocolCode.GFIVE_PLAYER_TIPS_INFO;
+					code = BS.ProtocolCode.GFIVE_PLAYER_TIPS_INFO;
 					break;
 				case 31028:
-					tmpProtocol = BS.ProtocolCode.GFIVE_ROUTE_RESULT_START;
+					code = BS.ProtocolCode.GFIVE_ROUTE_RESULT_START;
 					break;
 				case 32001:
-					tmpProtocol = BS.ProtocolCode.GEGG_START_GAME_REQ;
+					code = BS.ProtocolCode.GEGG_START_GAME_REQ;
 					break;
 				case 32002:
-					tmpProtocol = BS.ProtocolCode.GEGG_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.GEGG_OUT_ROOM_REQ;
 					break;
 				case 32003:
-					tmpProtocol = BS.ProtocolCode.GEGG_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.GEGG_GAME_STATUS_REQ;
 					break;
 				case 32004:
-					tmpProtocol = BS.ProtocolCode.GEGG_GET_MATCH_INFO;
+					code = BS.ProtocolCode.GEGG_GET_MATCH_INFO;
 					break;
 				case 32005:
-					tmpProtocol = BS.ProtocolCode.GEGG_ROUND_START_REQ;
+					code = BS.ProtocolCode.GEGG_ROUND_START_REQ;
 					break;
 				case 32006:
-					tmpProtocol = BS.ProtocolCode.GEGG_GAME_OVER_REQ;
+					code = BS.ProtocolCode.GEGG_GAME_OVER_REQ;
 					break;
 				case 32007:
-					tmpProtocol = BS.ProtocolCode.GEGG_BATH_READY_REQ;
+					code = BS.ProtocolCode.GEGG_BATH_READY_REQ;
 					break;
 				case 32008:
-					tmpProtocol = BS.ProtocolCode.GEGG_CHECK_BWHITE_REQ;
+					code = BS.ProtocolCode.GEGG_CHECK_BWHITE_REQ;
 					break;
 				case 32009:
-					tmpProtocol = BS.ProtocolCode.GEGG_ROUND_OVER_REQ;
+					code = BS.ProtocolCode.GEGG_ROUND_OVER_REQ;
 					break;
 				case 32010:
-					tmpProtocol = BS.ProtocolCode.GEGG_PET_MESS_INFO;
+					code = BS.ProtocolCode.GEGG_PET_MESS_INFO;
 					break;
 				case 33001:
-					tmpProtocol = BS.ProtocolCode.GLUDO_START_GAME_REQ;
+					code = BS.ProtocolCode.GLUDO_START_GAME_REQ;
 					break;
 				case 33002:
-					tmpProtocol = BS.ProtocolCode.GLUDO_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.GLUDO_OUT_ROOM_REQ;
 					break;
 				case 33003:
-					tmpProtocol = BS.ProtocolCode.GLUDO_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.GLUDO_GAME_STATUS_REQ;
 					break;
 				case 33004:
-					tmpProtocol = BS.ProtocolCode.GLUDO_GET_MATCH_INFO;
+					code = BS.ProtocolCode.GLUDO_GET_MATCH_INFO;
 					break;
 				case 33005:
-					tmpProtocol = BS.ProtocolCode.GLUDO_ROUND_START_REQ;
+					code = BS.ProtocolCode.GLUDO_ROUND_START_REQ;
 					break;
 				case 33006:
-					tmpProtocol = BS.ProtocolCode.GLUDO_GAME_OVER_REQ;
+					code = BS.ProtocolCode.GLUDO_GAME_OVER_REQ;
 					break;
 				case 33007:
-					tmpProtocol = BS.ProtocolCode.GLUDO_BATH_READY_REQ;
+					code = BS.ProtocolCode.GLUDO_BATH_READY_REQ;
 					break;
 				case 33008:
-					tmpProtocol = BS.ProtocolCode.GLUDO_ROUND_OVER_REQ;
+					code = BS.ProtocolCode.GLUDO_ROUND_OVER_REQ;
 					break;
 				case 33009:
-					tmpProtocol = BS.ProtocolCode.GLUDO_IS_SIT_DOWN;
+					code = BS.ProtocolCode.GLUDO_IS_SIT_DOWN;
 					break;
 				case 33010:
-					tmpProtocol = BS.ProtocolCode.GLUDO_SIT_DOWN;
+					code = BS.ProtocolCode.GLUDO_SIT_DOWN;
 					break;
 				case 33011:
-					tmpProtocol = BS.ProtocolCode.GLUDO_SOME_SIT_NOTI;
+					code = BS.ProtocolCode.GLUDO_SOME_SIT_NOTI;
 					break;
 				case 33012:
-					tmpProtocol = BS.ProtocolCode.GLUDO_START_DEAL;
+					code = BS.ProtocolCode.GLUDO_START_DEAL;
 					break;
 				case 33013:
-					tmpProtocol = BS.ProtocolCode.GLUDO_MASK_REQ;
+					code = BS.ProtocolCode.GLUDO_MASK_REQ;
 					break;
 				case 33014:
-					tmpProtocol = BS.ProtocolCode.GLUDO_AVG_VALUE_RAKING;
+					code = BS.ProtocolCode.GLUDO_AVG_VALUE_RAKING;
 					break;
 				case 33015:
-					tmpProtocol = BS.ProtocolCode.GLUDO_PET_MESS_INFO;
+					code = BS.ProtocolCode.GLUDO_PET_MESS_INFO;
 					break;
 				case 33016:
-					tmpProtocol = BS.ProtocolCode.GLUDO_MOVE_PIECE_OVER_REQ;
+					code = BS.ProtocolCode.GLUDO_MOVE_PIECE_OVER_REQ;
 					break;
 				case 33017:
-					tmpProtocol = BS.ProtocolCode.GLUDO_STATUS_CHANGE_NOTI;
+					code = BS.ProtocolCode.GLUDO_STATUS_CHANGE_NOTI;
 					break;
 				case 33018:
-					tmpProtocol = BS.ProtocolCode.GLUDO_STATUS_CHANGE_OVER;
+					code = BS.ProtocolCode.GLUDO_STATUS_CHANGE_OVER;
 					break;
 				case 33019:
-					tmpProtocol = BS.ProtocolCode.GLUDO_UPDATE_POS_NOTI;
+					code = BS.ProtocolCode.GLUDO_UPDATE_POS_NOTI;
 					break;
 				case 33020:
-					tmpProtocol = BS.ProtocolCode.GLUDO_INIT_SEAT;
+					code = BS.ProtocolCode.GLUDO_INIT_SEAT;
 					break;
 				case 34001:
-					tmpProtocol = BS.ProtocolCode.GCUP_START_GAME_REQ;
+					code = BS.ProtocolCode.GCUP_START_GAME_REQ;
 					break;
 				case 34002:
-					tmpProtocol = BS.ProtocolCode.GCUP_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.GCUP_OUT_ROOM_REQ;
 					break;
 				case 34003:
-					tmpProtocol = BS.ProtocolCode.GCUP_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.GCUP_GAME_STATUS_REQ;
 					break;
 				case 34004:
-					tmpProtocol = BS.ProtocolCode.GCUP_GET_MATCH_INFO;
+					code = BS.ProtocolCode.GCUP_GET_MATCH_INFO;
 					break;
 				case 34005:
-					tmpProtocol = BS.ProtocolCode.GCUP_ROUND_START_REQ;
+					code = BS.ProtocolCode.GCUP_ROUND_START_REQ;
 					break;
 				case 34006:
-					tmpProtocol = BS.ProtocolCode.GCUP_GAME_OVER_REQ;
+					code = BS.ProtocolCode.GCUP_GAME_OVER_REQ;
 					break;
 				case 34007:
-					tmpProtocol = BS.ProtocolCode.GCUP_BATH_READY_REQ;
+					code = BS.ProtocolCode.GCUP_BATH_READY_REQ;
 					break;
 				case 34008:
-					tmpProtocol = BS.ProtocolCode.GCUP_ROUND_OVER_REQ;
+					code = BS.ProtocolCode.GCUP_ROUND_OVER_REQ;
 					break;
 				case 34009:
-					tmpProtocol = BS.ProtocolCode.GCUP_IS_SIT_DOWN;
+					code = BS.ProtocolCode.GCUP_IS_SIT_DOWN;
 					break;
 				case 34010:
-					tmpProtocol = BS.ProtocolCode.GCUP_SIT_DOWN;
+					code = BS.ProtocolCode.GCUP_SIT_DOWN;
 					break;
 				case 34011:
-					tmpProtocol = BS.ProtocolCode.GCUP_SOME_SIT_NOTI;
+					code = BS.ProtocolCode.GCUP_SOME_SIT_NOTI;
 					break;
 				case 34012:
-					tmpProtocol = BS.ProtocolCode.GCUP_START_DEAL;
+					code = BS.ProtocolCode.GCUP_START_DEAL;
 					break;
 				case 34013:
-					tmpProtocol = BS.ProtocolCode.GCUP_MASK_REQ;
+					code = BS.ProtocolCode.GCUP_MASK_REQ;
 					break;
 				case 34014:
-					tmpProtocol = BS.ProtocolCode.GCUP_AVG_VALUE_RAKING;
+					code = BS.ProtocolCode.GCUP_AVG_VALUE_RAKING;
 					break;
 				case 34015:
-					tmpProtocol = BS.ProtocolCode.GCUP_PET_MESS_INFO;
+					code = BS.ProtocolCode.GCUP_PET_MESS_INFO;
 					break;
 				case 34016:
-					tmpProtocol = BS.ProtocolCode.GCUP_ROUND_START_NOTI;
+					code = BS.ProtocolCode.GCUP_ROUND_START_NOTI;
 					break;
 				case 34017:
-					tmpProtocol = BS.ProtocolCode.GCUP_READY_REQ;
+					code = BS.ProtocolCode.GCUP_READY_REQ;
 					break;
 				case 34018:
-					tmpProtocol = BS.ProtocolCode.GCUP_ROLL_REQ;
+					code = BS.ProtocolCode.GCUP_ROLL_REQ;
 					break;
 				// 34019 and 34020 have no case, so they fall to the rejection below. The same
 				// applies to 34025 and 34026.
 				case 34021:
-					tmpProtocol = BS.ProtocolCode.GCUP_RESTART_ROUND_REQ;
+					code = BS.ProtocolCode.GCUP_RESTART_ROUND_REQ;
 					break;
 				case 34022:
-					tmpProtocol = BS.ProtocolCode.GCUP_AUTO_PLAY_REQ;
+					code = BS.ProtocolCode.GCUP_AUTO_PLAY_REQ;
 					break;
 				case 34023:
-					tmpProtocol = BS.ProtocolCode.GCUP_PLAYER_ITEM_EFFECT_REQ;
+					code = BS.ProtocolCode.GCUP_PLAYER_ITEM_EFFECT_REQ;
 					break;
 				case 34024:
-					tmpProtocol = BS.ProtocolCode.GCUP_PERMIT_JOIN_REQ;
+					code = BS.ProtocolCode.GCUP_PERMIT_JOIN_REQ;
 					break;
 				case 34027:
-					tmpProtocol = BS.ProtocolCode.GCUP_CUPZONE_REQ;
+					code = BS.ProtocolCode.GCUP_CUPZONE_REQ;
 					break;
 				case 34028:
-					tmpProtocol = BS.ProtocolCode.GCUP_PLAYER_ITEM_CANCEL_REQ;
+					code = BS.ProtocolCode.GCUP_PLAYER_ITEM_CANCEL_REQ;
 					break;
 				case 34029:
-					tmpProtocol = BS.ProtocolCode.GCUP_LOOKDICE_REQ;
+					code = BS.ProtocolCode.GCUP_LOOKDICE_REQ;
 					break;
 				case 34030:
-					tmpProtocol = BS.ProtocolCode.GCUP_APPLY_SIT_REQ;
+					code = BS.ProtocolCode.GCUP_APPLY_SIT_REQ;
 					break;
 				case 34031:
-					tmpProtocol = BS.ProtocolCode.GCUP_PERMIT_SIT_REQ;
+					code = BS.ProtocolCode.GCUP_PERMIT_SIT_REQ;
 					break;
 				case 34032:
-					tmpProtocol = BS.ProtocolCode.GCUP_REFUSE_APPLY_SIT;
+					code = BS.ProtocolCode.GCUP_REFUSE_APPLY_SIT;
 					break;
 				case 34033:
-					tmpProtocol = BS.ProtocolCode.GCUP_STAND_UP_REQ;
+					code = BS.ProtocolCode.GCUP_STAND_UP_REQ;
 					break;
 				case 34034:
-					tmpProtocol = BS.ProtocolCode.GCUP_PERMIT_APPLY_SIT;
+					code = BS.ProtocolCode.GCUP_PERMIT_APPLY_SIT;
 					break;
 				case 34035:
-					tmpProtocol = BS.ProtocolCode.GCUP_APPLY_SIT_SEAT;
+					code = BS.ProtocolCode.GCUP_APPLY_SIT_SEAT;
 					break;
 				case 34036:
-					tmpProtocol = BS.ProtocolCode.GCUP_FLYNIMBUS_REQ;
+					code = BS.ProtocolCode.GCUP_FLYNIMBUS_REQ;
 					break;
 				case 34037:
-					tmpProtocol = BS.ProtocolCode.GCUP_CANCEL_FLYNIMBUS_REQ;
+					code = BS.ProtocolCode.GCUP_CANCEL_FLYNIMBUS_REQ;
 					break;
 				case 34038:
-					tmpProtocol = BS.ProtocolCode.GCUP_UPDATE_FLYNIMBUS_NOTI;
+					code = BS.ProtocolCode.GCUP_UPDATE_FLYNIMBUS_NOTI;
 					break;
 				case 34039:
-					tmpProtocol = BS.ProtocolCode.GCUP_FLYNIMBUS_START_NOTI;
+					code = BS.ProtocolCode.GCUP_FLYNIMBUS_START_NOTI;
 					break;
 				case 34040:
-					tmpProtocol = BS.ProtocolCode.GCUP_UPDATE_AIR_LIST;
+					code = BS.ProtocolCode.GCUP_UPDATE_AIR_LIST;
 					break;
 				case 34041:
-					tmpProtocol = BS.ProtocolCode.GCUP_FLYNIMBUS_MOVE_END_NOTI;
+					code = BS.ProtocolCode.GCUP_FLYNIMBUS_MOVE_END_NOTI;
 					break;
 				case 34042:
-					tmpProtocol = BS.ProtocolCode.GCUP_LOOK_DICE_NOTI;
+					code = BS.ProtocolCode.GCUP_LOOK_DICE_NOTI;
 					break;
 				case 34043:
-					tmpProtocol = BS.ProtocolCode.GCUP_WEALTH_REQ;
+					code = BS.ProtocolCode.GCUP_WEALTH_REQ;
 					break;
 				case 34044:
-					tmpProtocol = BS.ProtocolCode.GCUP_WEALTH_READY_REQ;
+					code = BS.ProtocolCode.GCUP_WEALTH_READY_REQ;
 					break;
 				case 34045:
-					tmpProtocol = BS.ProtocolCode.GCUP_APPLY_SIT_SEAT_TIMEOUT;
+					code = BS.ProtocolCode.GCUP_APPLY_SIT_SEAT_TIMEOUT;
 					break;
 				case 35000:
-					tmpProtocol = BS.ProtocolCode.GFIGHT_START_GAME_REQ;
+					code = BS.ProtocolCode.GFIGHT_START_GAME_REQ;
 					break;
 				case 35001:
-					tmpProtocol = BS.ProtocolCode.GFIGHT_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.GFIGHT_OUT_ROOM_REQ;
 					break;
 				case 35002:
-					tmpProtocol = BS.ProtocolCode.GFIGHT_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.GFIGHT_GAME_STATUS_REQ;
 					break;
 				case 35003:
-					tmpProtocol = BS.ProtocolCode.GFIGHT_GET_MATCH_INFO;
+					code = BS.ProtocolCode.GFIGHT_GET_MATCH_INFO;
 					break;
 				case 35004:
-					tmpProtocol = BS.ProtocolCode.GFIGHT_ROUND_START_REQ;
+					code = BS.ProtocolCode.GFIGHT_ROUND_START_REQ;
 					break;
 				case 35005:
-					tmpProtocol = BS.ProtocolCode.GFIGHT_GAME_OVER_REQ;
+					code = BS.ProtocolCode.GFIGHT_GAME_OVER_REQ;
 					break;
 				case 35006:
-					tmpProtocol = BS.ProtocolCode.GFIGHT_BATH_READY_REQ;
+					code = BS.ProtocolCode.GFIGHT_BATH_READY_REQ;
 					break;
 				case 35007:
-					tmpProtocol = BS.ProtocolCode.GFIGHT_PET_MESS_INFO;
+					code = BS.ProtocolCode.GFIGHT_PET_MESS_INFO;
 					break;
 				case 36000:
-					tmpProtocol = BS.ProtocolCode.GSTART_START_GAME_REQ;
+					code = BS.ProtocolCode.GSTART_START_GAME_REQ;
 					break;
 				case 36001:
-					tmpProtocol = BS.ProtocolCode.GSTART_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.GSTART_OUT_ROOM_REQ;
 					break;
 				case 36002:
-					tmpProtocol = BS.ProtocolCode.GSTART_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.GSTART_GAME_STATUS_REQ;
 					break;
 				case 36003:
-					tmpProtocol = BS.ProtocolCode.GSTART_GET_MATCH_INFO;
+					code = BS.ProtocolCode.GSTART_GET_MATCH_INFO;
 					break;
 				case 36004:
-					tmpProtocol = BS.ProtocolCode.GSTART_ROUND_START_REQ;
+					code = BS.ProtocolCode.GSTART_ROUND_START_REQ;
 					break;
 				case 36005:
-					tmpProtocol = BS.ProtocolCode.GSTART_GAME_OVER_REQ;
+					code = BS.ProtocolCode.GSTART_GAME_OVER_REQ;
 					break;
 				case 36006:
-					tmpProtocol = BS.ProtocolCode.GSTART_BATH_READY_REQ;
+					code = BS.ProtocolCode.GSTART_BATH_READY_REQ;
 					break;
 				case 36007:
-					tmpProtocol = BS.ProtocolCode.GSTART_START_ACTION_NOTI;
+					code = BS.ProtocolCode.GSTART_START_ACTION_NOTI;
 					break;
 				case 36008:
-					tmpProtocol = BS.ProtocolCode.GSTART_ROUND_OVER_REQ;
+					code = BS.ProtocolCode.GSTART_ROUND_OVER_REQ;
 					break;
 				case 36009:
-					tmpProtocol = BS.ProtocolCode.GSTART_PET_MESS_INFO;
+					code = BS.ProtocolCode.GSTART_PET_MESS_INFO;
 					break;
 				case 37000:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_PUT_REQ;
+					code = BS.ProtocolCode.GERELIEVE_PUT_REQ;
 					break;
 				case 37001:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_OPEN_CARD_REQ;
+					code = BS.ProtocolCode.GERELIEVE_OPEN_CARD_REQ;
 					break;
 				case 37002:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_MOVE_CARD_NOTI;
+					code = BS.ProtocolCode.GERELIEVE_MOVE_CARD_NOTI;
 					break;
 				case 37003:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_MOVE_CARD_FOLLOW_NOTI;
+					code = BS.ProtocolCode.GERELIEVE_MOVE_CARD_FOLLOW_NOTI;
 					break;
 				case 37004:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_MOVE_END_REQ;
+					code = BS.ProtocolCode.GERELIEVE_MOVE_END_REQ;
 					break;
 				case 37005:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_ACTION_DICE_REQ;
+					code = BS.ProtocolCode.GERELIEVE_ACTION_DICE_REQ;
 					break;
 				case 37006:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_NEXT_COLOR_NOTI;
+					code = BS.ProtocolCode.GERELIEVE_NEXT_COLOR_NOTI;
 					break;
 				case 37007:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_BATTER_END_REQ;
+					code = BS.ProtocolCode.GERELIEVE_BATTER_END_REQ;
 					break;
 				case 37008:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_ACTION_END_REQ;
+					code = BS.ProtocolCode.GERELIEVE_ACTION_END_REQ;
 					break;
 				case 37009:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_STAR_CHANGE_REQ;
+					code = BS.ProtocolCode.GERELIEVE_STAR_CHANGE_REQ;
 					break;
 				case 37010:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_PET_MESS_INFO;
+					code = BS.ProtocolCode.GERELIEVE_PET_MESS_INFO;
 					break;
 				case 37011:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_START_GAME_REQ;
+					code = BS.ProtocolCode.GERELIEVE_START_GAME_REQ;
 					break;
 				case 37012:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.GERELIEVE_OUT_ROOM_REQ;
 					break;
 				case 37013:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.GERELIEVE_GAME_STATUS_REQ;
 					break;
 				case 37014:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_GET_MATCH_INFO;
+					code = BS.ProtocolCode.GERELIEVE_GET_MATCH_INFO;
 					break;
 				case 37015:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_ROUND_START_REQ;
+					code = BS.ProtocolCode.GERELIEVE_ROUND_START_REQ;
 					break;
 				case 37016:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_GAME_OVER_REQ;
+					code = BS.ProtocolCode.GERELIEVE_GAME_OVER_REQ;
 					break;
 				case 37017:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_BATH_READY_REQ;
+					code = BS.ProtocolCode.GERELIEVE_BATH_READY_REQ;
 					break;
 				case 37018:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_START_ACTION_NOTI;
+					code = BS.ProtocolCode.GERELIEVE_START_ACTION_NOTI;
 					break;
 				case 37019:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_NEXT_MOVETYPE_NOTI;
+					code = BS.ProtocolCode.GERELIEVE_NEXT_MOVETYPE_NOTI;
 					break;
 				case 37020:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_FLUSHCARD_REQ;
+					code = BS.ProtocolCode.GERELIEVE_FLUSHCARD_REQ;
 					break;
 				case 37021:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_ACTION_CHOOSE_REQ;
+					code = BS.ProtocolCode.GERELIEVE_ACTION_CHOOSE_REQ;
 					break;
 				case 37022:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_SKIP_ACTION_REQ;
+					code = BS.ProtocolCode.GERELIEVE_SKIP_ACTION_REQ;
 					break;
 				case 37023:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_ACTION_STAR_SET_REQ;
+					code = BS.ProtocolCode.GERELIEVE_ACTION_STAR_SET_REQ;
 					break;
 				case 37024:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_ACTION_CARD_BITE_REQ;
+					code = BS.ProtocolCode.GERELIEVE_ACTION_CARD_BITE_REQ;
 					break;
 				case 37025:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_PASS_ACTION_REQ;
+					code = BS.ProtocolCode.GERELIEVE_PASS_ACTION_REQ;
 					break;
 				case 37026:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_ACTION_POS_REQ;
+					code = BS.ProtocolCode.GERELIEVE_ACTION_POS_REQ;
 					break;
 				case 37027:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_UPDATE_ACTION_INDEX_NOTI;
+					code = BS.ProtocolCode.GERELIEVE_UPDATE_ACTION_INDEX_NOTI;
 					break;
 				case 37028:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_DICE_OVER_NOTI;
+					code = BS.ProtocolCode.GERELIEVE_DICE_OVER_NOTI;
 					break;
 				case 37029:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_REFLASH_BATTER_END_REQ;
+					code = BS.ProtocolCode.GERELIEVE_REFLASH_BATTER_END_REQ;
 					break;
 				case 37030:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_CROWKING_REQ;
+					code = BS.ProtocolCode.GERELIEVE_CROWKING_REQ;
 					break;
 				case 37031:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_RELIEVE_AGAIN_REQ;
+					code = BS.ProtocolCode.GERELIEVE_RELIEVE_AGAIN_REQ;
 					break;
 				case 37032:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_RELIEVE_AGAIN_ACTION_REQ;
+					code = BS.ProtocolCode.GERELIEVE_RELIEVE_AGAIN_ACTION_REQ;
 					break;
 				case 37033:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_TRY_AGAIN_NOTI;
+					code = BS.ProtocolCode.GERELIEVE_TRY_AGAIN_NOTI;
 					break;
 				case 37034:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_RELIEVE_BOTH_REQ;
+					code = BS.ProtocolCode.GERELIEVE_RELIEVE_BOTH_REQ;
 					break;
 				case 37035:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_RELIEVE_BOTH_NOWIN_NOTI;
+					code = BS.ProtocolCode.GERELIEVE_RELIEVE_BOTH_NOWIN_NOTI;
 					break;
 				case 37036:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_RELIEVE_BOTH_REPEAT_REQ;
+					code = BS.ProtocolCode.GERELIEVE_RELIEVE_BOTH_REPEAT_REQ;
 					break;
 				case 37037:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_RELIEVE_BLOCK_REQ;
+					code = BS.ProtocolCode.GERELIEVE_RELIEVE_BLOCK_REQ;
 					break;
 				case 37038:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_RADAR_REQ;
+					code = BS.ProtocolCode.GERELIEVE_RADAR_REQ;
 					break;
 				case 37039:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_INVENT_NOTI;
+					code = BS.ProtocolCode.GERELIEVE_INVENT_NOTI;
 					break;
 				case 37040:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_RELIEVE_AGAIN_CANCEL_REQ;
+					code = BS.ProtocolCode.GERELIEVE_RELIEVE_AGAIN_CANCEL_REQ;
 					break;
 				case 37041:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_RELIEVE_BOTH_REPEAT_CANCEL_REQ;
+					code = BS.ProtocolCode.GERELIEVE_RELIEVE_BOTH_REPEAT_CANCEL_REQ;
 					break;
 				case 37042:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_PASS_STAR_REQ;
+					code = BS.ProtocolCode.GERELIEVE_PASS_STAR_REQ;
 					break;
 				case 37043:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_BLOCK_END_NOTI;
+					code = BS.ProtocolCode.GERELIEVE_BLOCK_END_NOTI;
 					break;
 				case 37100:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_WATCH_MOVE_CARD_NOTI;
+					code = BS.ProtocolCode.GERELIEVE_WATCH_MOVE_CARD_NOTI;
 					break;
 				case 37101:
-					tmpProtocol = BS.ProtocolCode.GERELIEVE_WATCH_DICE_OVER_NOTI;
+					code = BS.ProtocolCode.GERELIEVE_WATCH_DICE_OVER_NOTI;
 					break;
 				case 38000:
-					tmpProtocol = BS.ProtocolCode.P10_START_GAME_REQ;
+					code = BS.ProtocolCode.P10_START_GAME_REQ;
 					break;
 				case 38001:
-					tmpProtocol = BS.ProtocolCode.P10_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.P10_OUT_ROOM_REQ;
 					break;
 				case 38002:
-					tmpProtocol = BS.ProtocolCode.P10_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.P10_GAME_STATUS_REQ;
 					break;
 				case 38003:
-					tmpProtocol = BS.ProtocolCode.P10_GET_MATCH_INFO;
+					code = BS.ProtocolCode.P10_GET_MATCH_INFO;
 					break;
 				case 38004:
-					tmpProtocol = BS.ProtocolCode.P10_ROUND_START_REQ;
+					code = BS.ProtocolCode.P10_ROUND_START_REQ;
 					break;
 				case 38005:
-					tmpProtocol = BS.ProtocolCode.P10_GAME_OVER_REQ;
+					code = BS.ProtocolCode.P10_GAME_OVER_REQ;
 					break;
 				case 38006:
-					tmpProtocol = BS.ProtocolCode.P10_BATH_READY_REQ;
+					code = BS.ProtocolCode.P10_BATH_READY_REQ;
 					break;
 				case 38007:
-					tmpProtocol = BS.ProtocolCode.P10_PET_MESS_INFO;
+					code = BS.ProtocolCode.P10_PET_MESS_INFO;
 					break;
 				case 38008:
-					tmpProtocol = BS.ProtocolCode.P10_OPER_OVER_REQ;
+					code = BS.ProtocolCode.P10_OPER_OVER_REQ;
 					break;
 				case 38009:
-					tmpProtocol = BS.ProtocolCode.P10_IS_SIT_DOWN;
+					code = BS.ProtocolCode.P10_IS_SIT_DOWN;
 					break;
 				case 38010:
-					tmpProtocol = BS.ProtocolCode.P10_SIT_DOWN;
+					code = BS.ProtocolCode.P10_SIT_DOWN;
 					break;
 				case 38011:
-					tmpProtocol = BS.ProtocolCode.P10_SOME_SIT_NOTI;
+					code = BS.ProtocolCode.P10_SOME_SIT_NOTI;
 					break;
 				case 38012:
-					tmpProtocol = BS.ProtocolCode.P10_AUTO_ROUTE_REQ;
+					code = BS.ProtocolCode.P10_AUTO_ROUTE_REQ;
 					break;
 				case 38013:
-					tmpProtocol = BS.ProtocolCode.P10_ROUND_OVER_REQ;
+					code = BS.ProtocolCode.P10_ROUND_OVER_REQ;
 					break;
 				case 38100:
-					tmpProtocol = BS.ProtocolCode.P14_START_GAME_REQ;
+					code = BS.ProtocolCode.P14_START_GAME_REQ;
 					break;
 				case 38101:
-					tmpProtocol = BS.ProtocolCode.P14_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.P14_OUT_ROOM_REQ;
 					break;
 				case 38102:
-					tmpProtocol = BS.ProtocolCode.P14_GET_MATCH_INFO;
+					code = BS.ProtocolCode.P14_GET_MATCH_INFO;
 					break;
 				case 38103:
-					tmpProtocol = BS.ProtocolCode.P14_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.P14_GAME_STATUS_REQ;
 					break;
 				case 38104:
-					tmpProtocol = BS.ProtocolCode.P14_ONEKEY_JOIN_SQUARE_DICE;
+					code = BS.ProtocolCode.P14_ONEKEY_JOIN_SQUARE_DICE;
 					break;
 				case 38105:
-					tmpProtocol = BS.ProtocolCode.P14_ONEKEY_OUT_SQUARE_DICE;
+					code = BS.ProtocolCode.P14_ONEKEY_OUT_SQUARE_DICE;
 					break;
 				case 38106:
-					tmpProtocol = BS.ProtocolCode.P14_PET_MESS_INFO;
+					code = BS.ProtocolCode.P14_PET_MESS_INFO;
 					break;
 				case 38107:
-					tmpProtocol = BS.ProtocolCode.P14_MASK_REQ;
+					code = BS.ProtocolCode.P14_MASK_REQ;
 					break;
 				case 39000:
-					tmpProtocol = BS.ProtocolCode.P16_START_GAME_REQ;
+					code = BS.ProtocolCode.P16_START_GAME_REQ;
 					break;
 				case 39001:
-					tmpProtocol = BS.ProtocolCode.P16_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.P16_OUT_ROOM_REQ;
 					break;
 				case 39002:
-					tmpProtocol = BS.ProtocolCode.P16_GET_MATCH_INFO;
+					code = BS.ProtocolCode.P16_GET_MATCH_INFO;
 					break;
 				case 39003:
-					tmpProtocol = BS.ProtocolCode.P16_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.P16_GAME_STATUS_REQ;
 					break;
 				case 39004:
-					tmpProtocol = BS.ProtocolCode.P16_PLAYER_ROLL_DICE;
+					code = BS.ProtocolCode.P16_PLAYER_ROLL_DICE;
 					break;
 				case 39005:
-					tmpProtocol = BS.ProtocolCode.P16_PLAYER_READY;
+					code = BS.ProtocolCode.P16_PLAYER_READY;
 					break;
 				case 39006:
-					tmpProtocol = BS.ProtocolCode.P16_GAME_PRIZE_OVER;
+					code = BS.ProtocolCode.P16_GAME_PRIZE_OVER;
 					break;
 				case 39007:
-					tmpProtocol = BS.ProtocolCode.P16_STAGE_OVER;
+					code = BS.ProtocolCode.P16_STAGE_OVER;
 					break;
 				case 39008:
-					tmpProtocol = BS.ProtocolCode.P16_ADD_ESTABLISH;
+					code = BS.ProtocolCode.P16_ADD_ESTABLISH;
 					break;
 				case 39009:
-					tmpProtocol = BS.ProtocolCode.P16_ONEKEY_JOIN_SQUARE_DICE;
+					code = BS.ProtocolCode.P16_ONEKEY_JOIN_SQUARE_DICE;
 					break;
 				case 39010:
-					tmpProtocol = BS.ProtocolCode.P16_ONEKEY_OUT_SQUARE_DICE;
+					code = BS.ProtocolCode.P16_ONEKEY_OUT_SQUARE_DICE;
 					break;
 				case 39011:
-					tmpProtocol = BS.ProtocolCode.P16_PET_MESS_INFO;
+					code = BS.ProtocolCode.P16_PET_MESS_INFO;
 					break;
 				case 39100:
-					tmpProtocol = BS.ProtocolCode.RAIDERS_START_GAME_REQ;
+					code = BS.ProtocolCode.RAIDERS_START_GAME_REQ;
 					break;
 				case 39101:
-					tmpProtocol = BS.ProtocolCode.RAIDERS_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.RAIDERS_OUT_ROOM_REQ;
 					break;
 				case 39102:
-					tmpProtocol = BS.ProtocolCode.RAIDERS_GET_MATCH_INFO;
+					code = BS.ProtocolCode.RAIDERS_GET_MATCH_INFO;
 					break;
 				case 39103:
-					tmpProtocol = BS.ProtocolCode.RAIDERS_CHANGE_SEAT_REQ;
+					code = BS.ProtocolCode.RAIDERS_CHANGE_SEAT_REQ;
 					break;
 				case 39104:
-					tmpProtocol = BS.ProtocolCode.RAIDERS_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.RAIDERS_GAME_STATUS_REQ;
 					break;
 				case 39105:
-					tmpProtocol = BS.ProtocolCode.RAIDERS_PET_MESS_INFO;
+					code = BS.ProtocolCode.RAIDERS_PET_MESS_INFO;
 					break;
 				case 39106:
-					tmpProtocol = BS.ProtocolCode.RAIDERS_STAGE_START_REQ;
+					code = BS.ProtocolCode.RAIDERS_STAGE_START_REQ;
 					break;
 				case 39107:
-					tmpProtocol = BS.ProtocolCode.RAIDERS_STAGE_OVER_REQ;
+					code = BS.ProtocolCode.RAIDERS_STAGE_OVER_REQ;
 					break;
 				case 39200:
-					tmpProtocol = BS.ProtocolCode.DRAGON_START_GAME_REQ;
+					code = BS.ProtocolCode.DRAGON_START_GAME_REQ;
 					break;
 				case 39201:
-					tmpProtocol = BS.ProtocolCode.DRAGON_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.DRAGON_OUT_ROOM_REQ;
 					break;
 				case 39202:
-					tmpProtocol = BS.ProtocolCode.DRAGON_GET_MATCH_INFO;
+					code = BS.ProtocolCode.DRAGON_GET_MATCH_INFO;
 					break;
 				case 39203:
-					tmpProtocol = BS.ProtocolCode.DRAGON_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.DRAGON_GAME_STATUS_REQ;
 					break;
 				case 39300:
-					tmpProtocol = BS.ProtocolCode.RIPOSTE_START_GAME_REQ;
+					code = BS.ProtocolCode.RIPOSTE_START_GAME_REQ;
 					break;
 				case 39301:
-					tmpProtocol = BS.ProtocolCode.RIPOSTE_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.RIPOSTE_OUT_ROOM_REQ;
 					break;
 				case 39302:
-					tmpProtocol = BS.ProtocolCode.RIPOSTE_GET_MATCH_INFO;
+					code = BS.ProtocolCode.RIPOSTE_GET_MATCH_INFO;
 					break;
 				case 39303:
-					tmpProtocol = BS.ProtocolCode.RIPOSTE_CHANGE_SEAT_REQ;
+					code = BS.ProtocolCode.RIPOSTE_CHANGE_SEAT_REQ;
 					break;
 				case 39304:
-					tmpProtocol = BS.ProtocolCode.RIPOSTE_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.RIPOSTE_GAME_STATUS_REQ;
 					break;
 				case 39305:
-					tmpProtocol = BS.ProtocolCode.RIPOSTE_PET_MESS_INFO;
+					code = BS.ProtocolCode.RIPOSTE_PET_MESS_INFO;
 					break;
 				case 39306:
-					tmpProtocol = BS.ProtocolCode.RIPOSTE_STAGE_START_REQ;
+					code = BS.ProtocolCode.RIPOSTE_STAGE_START_REQ;
 					break;
 				case 39307:
-					tmpProtocol = BS.ProtocolCode.RIPOSTE_STAGE_OVER_REQ;
+					code = BS.ProtocolCode.RIPOSTE_STAGE_OVER_REQ;
 					break;
 				case 39400:
-					tmpProtocol = BS.ProtocolCode.RPS_START_GAME_REQ;
+					code = BS.ProtocolCode.RPS_START_GAME_REQ;
 					break;
 				case 39401:
-					tmpProtocol = BS.ProtocolCode.RPS_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.RPS_OUT_ROOM_REQ;
 					break;
 				case 39402:
-					tmpProtocol = BS.ProtocolCode.RPS_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.RPS_GAME_STATUS_REQ;
 					break;
 				case 39403:
-					tmpProtocol = BS.ProtocolCode.RPS_GET_MATCH_INFO;
+					code = BS.ProtocolCode.RPS_GET_MATCH_INFO;
 					break;
 				case 39404:
-					tmpProtocol = BS.ProtocolCode.RPS_START_ROUND_REQ;
+					code = BS.ProtocolCode.RPS_START_ROUND_REQ;
 					break;
 				case 39405:
-					tmpProtocol = BS.ProtocolCode.RIPOSTE_SOME_SIT_NOTI;
+					code = BS.ProtocolCode.RIPOSTE_SOME_SIT_NOTI;
 					break;
 				case 40001:
-					tmpProtocol = BS.ProtocolCode.DICE_SET_EYE_REQ;
+					code = BS.ProtocolCode.DICE_SET_EYE_REQ;
 					break;
 				case 40100:
-					tmpProtocol = BS.ProtocolCode.YAHTZEE_START_GAME_REQ;
+					code = BS.ProtocolCode.YAHTZEE_START_GAME_REQ;
 					break;
 				case 40101:
-					tmpProtocol = BS.ProtocolCode.YAHTZEE_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.YAHTZEE_OUT_ROOM_REQ;
 					break;
 				case 40102:
-					tmpProtocol = BS.ProtocolCode.YAHTZEE_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.YAHTZEE_GAME_STATUS_REQ;
 					break;
 				case 40103:
-					tmpProtocol = BS.ProtocolCode.YAHTZEE_GET_MATCH_INFO;
+					code = BS.ProtocolCode.YAHTZEE_GET_MATCH_INFO;
 					break;
 				case 40104:
-					tmpProtocol = BS.ProtocolCode.YAHTZEE_IS_SIT;
+					code = BS.ProtocolCode.YAHTZEE_IS_SIT;
 					break;
 				case 40105:
-					tmpProtocol = BS.ProtocolCode.YAHTZEE_CHOOSE_REQ;
+					code = BS.ProtocolCode.YAHTZEE_CHOOSE_REQ;
 					break;
 				case 40200:
-					tmpProtocol = BS.ProtocolCode.GBINGO_START_GAME_REQ;
+					code = BS.ProtocolCode.GBINGO_START_GAME_REQ;
 					break;
 				case 40201:
-					tmpProtocol = BS.ProtocolCode.GBINGO_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.GBINGO_OUT_ROOM_REQ;
 					break;
 				case 40300:
-					tmpProtocol = BS.ProtocolCode.MONGOL_START_GAME_REQ;
+					code = BS.ProtocolCode.MONGOL_START_GAME_REQ;
 					break;
 				case 40301:
-					tmpProtocol = BS.ProtocolCode.MONGOL_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.MONGOL_OUT_ROOM_REQ;
 					break;
 				case 40400:
-					tmpProtocol = BS.ProtocolCode.DEMO_START_GAME_REQ;
+					code = BS.ProtocolCode.DEMO_START_GAME_REQ;
 					break;
 				case 40401:
-					tmpProtocol = BS.ProtocolCode.DEMO_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.DEMO_OUT_ROOM_REQ;
 					break;
 				case 40402:
-					tmpProtocol = BS.ProtocolCode.DEMO_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.DEMO_GAME_STATUS_REQ;
 					break;
 				case 40403:
-					tmpProtocol = BS.ProtocolCode.DEMO_GET_MATCH_INFO;
+					code = BS.ProtocolCode.DEMO_GET_MATCH_INFO;
 					break;
 				case 40500:
-					tmpProtocol = BS.ProtocolCode.DUEL_START_GAME_REQ;
+					code = BS.ProtocolCode.DUEL_START_GAME_REQ;
 					break;
 				case 40501:
-					tmpProtocol = BS.ProtocolCode.DUEL_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.DUEL_OUT_ROOM_REQ;
 					break;
 				case 40502:
-					tmpProtocol = BS.ProtocolCode.DUEL_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.DUEL_GAME_STATUS_REQ;
 					break;
 				case 40503:
-					tmpProtocol = BS.ProtocolCode.DUEL_GET_MATCH_INFO;
+					code = BS.ProtocolCode.DUEL_GET_MATCH_INFO;
 					break;
 				case 40504:
-					tmpProtocol = BS.ProtocolCode.DUEL_ROUND_START_REQ;
+					code = BS.ProtocolCode.DUEL_ROUND_START_REQ;
 					break;
 				case 40505:
-					tmpProtocol = BS.ProtocolCode.DUEL_GAME_OVER_REQ;
+					code = BS.ProtocolCode.DUEL_GAME_OVER_REQ;
 					break;
 				// 40510 and 40511 appear before 40506 to 40509. The order of cases does not change
 				// the result.
 				case 40510:
-					tmpProtocol = BS.ProtocolCode.DUEL_BATH_READY_REQ;
+					code = BS.ProtocolCode.DUEL_BATH_READY_REQ;
 					break;
 				case 40511:
-					tmpProtocol = BS.ProtocolCode.DUEL_PET_MESS_INFO;
+					code = BS.ProtocolCode.DUEL_PET_MESS_INFO;
 					break;
 				case 40506:
-					tmpProtocol = BS.ProtocolCode.DUEL_CHANGE_SEAT_REQ;
+					code = BS.ProtocolCode.DUEL_CHANGE_SEAT_REQ;
 					break;
 				case 40507:
-					tmpProtocol = BS.ProtocolCode.DUEL_IN_SEAT_REQ;
+					code = BS.ProtocolCode.DUEL_IN_SEAT_REQ;
 					break;
 				case 40508:
-					tmpProtocol = BS.ProtocolCode.DUEL_AUDIENCE_CHANGE_SEAT_REQ;
+					code = BS.ProtocolCode.DUEL_AUDIENCE_CHANGE_SEAT_REQ;
 					break;
 				case 40509:
-					tmpProtocol = BS.ProtocolCode.DUEL_AUDIENCE_IN_SEAT_REQ;
+					code = BS.ProtocolCode.DUEL_AUDIENCE_IN_SEAT_REQ;
 					break;
 				case 40610:
-					tmpProtocol = BS.ProtocolCode.GMINES_START_GAME_REQ;
+					code = BS.ProtocolCode.GMINES_START_GAME_REQ;
 					break;
 				case 40611:
-					tmpProtocol = BS.ProtocolCode.GMINES_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.GMINES_OUT_ROOM_REQ;
 					break;
 				case 40612:
-					tmpProtocol = BS.ProtocolCode.GMINES_GAME_STATUS_REQ;
+					code = BS.ProtocolCode.GMINES_GAME_STATUS_REQ;
 					break;
 				case 40613:
-					tmpProtocol = BS.ProtocolCode.GMINES_GET_MATCH_INFO;
+					code = BS.ProtocolCode.GMINES_GET_MATCH_INFO;
 					break;
 				case 40614:
-					tmpProtocol = BS.ProtocolCode.GMINES_CHOOSE_MINES_REQ;
+					code = BS.ProtocolCode.GMINES_CHOOSE_MINES_REQ;
 					break;
 				case 40615:
-					tmpProtocol = BS.ProtocolCode.GMINES_START_SCRATCH_REQ;
+					code = BS.ProtocolCode.GMINES_START_SCRATCH_REQ;
 					break;
 				case 40616:
-					tmpProtocol = BS.ProtocolCode.GMINES_SCRATCH_END_NOTI;
+					code = BS.ProtocolCode.GMINES_SCRATCH_END_NOTI;
 					break;
 				case 40617:
-					tmpProtocol = BS.ProtocolCode.GMINES_ROUND_END_NOTI;
+					code = BS.ProtocolCode.GMINES_ROUND_END_NOTI;
 					break;
 				case 40700:
-					tmpProtocol = BS.ProtocolCode.GCROCODILE_START_GAME_REQ;
+					code = BS.ProtocolCode.GCROCODILE_START_GAME_REQ;
 					break;
 				case 40701:
-					tmpProtocol = BS.ProtocolCode.GCROCODILE_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.GCROCODILE_OUT_ROOM_REQ;
 					break;
 				case 40800:
-					tmpProtocol = BS.ProtocolCode.FEVERKTV_START_GAME_REQ;
+					code = BS.ProtocolCode.FEVERKTV_START_GAME_REQ;
 					break;
 				case 40801:
-					tmpProtocol = BS.ProtocolCode.FEVERKTV_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.FEVERKTV_OUT_ROOM_REQ;
 					break;
 				case 40900:
-					tmpProtocol = BS.ProtocolCode.FEVERFISH_START_GAME_REQ;
+					code = BS.ProtocolCode.FEVERFISH_START_GAME_REQ;
 					break;
 				case 40901:
-					tmpProtocol = BS.ProtocolCode.FEVERFISH_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.FEVERFISH_OUT_ROOM_REQ;
 					break;
 				case 41000:
-					tmpProtocol = BS.ProtocolCode.TAROTCRYSTAL_START_GAME_REQ;
+					code = BS.ProtocolCode.TAROTCRYSTAL_START_GAME_REQ;
 					break;
 				case 41001:
-					tmpProtocol = BS.ProtocolCode.TAROTCRYSTAL_OUT_ROOM_REQ;
+					code = BS.ProtocolCode.TAROTCRYSTAL_OUT_ROOM_REQ;
 					break;
 				case 42001:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_CREATE_REQ;
+					code = BS.ProtocolCode.EVOLVE_CREATE_REQ;
 					break;
 				case 42002:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_INTO_REQ;
+					code = BS.ProtocolCode.EVOLVE_INTO_REQ;
 					break;
 				case 42003:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_OUT_REQ;
+					code = BS.ProtocolCode.EVOLVE_OUT_REQ;
 					break;
 				case 42004:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_OUTSIDE_REQ;
+					code = BS.ProtocolCode.EVOLVE_OUTSIDE_REQ;
 					break;
 				case 42005:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_REQ;
+					code = BS.ProtocolCode.EVOLVE_REQ;
 					break;
 				case 42006:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_PULL_ITEM_LIST_REQ;
+					code = BS.ProtocolCode.EVOLVE_PULL_ITEM_LIST_REQ;
 					break;
 				case 42007:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_PULL_RECEIVE_ITEM_LIST_REQ;
+					code = BS.ProtocolCode.EVOLVE_PULL_RECEIVE_ITEM_LIST_REQ;
 					break;
 				case 42008:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_REPUTATION_REWARD_REQ;
+					code = BS.ProtocolCode.EVOLVE_REPUTATION_REWARD_REQ;
 					break;
 				// 42009 to 42012 have no case and are rejected.
 				case 42013:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_SAFE_BOX_INFO_REQ;
+					code = BS.ProtocolCode.EVOLVE_SAFE_BOX_INFO_REQ;
 					break;
 				case 42014:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_MAX_REQ;
+					code = BS.ProtocolCode.EVOLVE_MAX_REQ;
 					break;
 				case 42015:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_QUICK_INTO_REQ;
+					code = BS.ProtocolCode.EVOLVE_QUICK_INTO_REQ;
 					break;
 				case 42016:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_KICK_NOTICE_REQ;
+					code = BS.ProtocolCode.EVOLVE_KICK_NOTICE_REQ;
 					break;
 				case 42017:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_FOLLOW_REQ;
+					code = BS.ProtocolCode.EVOLVE_FOLLOW_REQ;
 					break;
 				case 42018:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_FOLLOW_LIST_REQ;
+					code = BS.ProtocolCode.EVOLVE_FOLLOW_LIST_REQ;
 					break;
 				case 42019:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_WEALTH_RANK_REQ;
+					code = BS.ProtocolCode.EVOLVE_WEALTH_RANK_REQ;
 					break;
 				case 42020:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_CACHED_MSG_REQ;
+					code = BS.ProtocolCode.EVOLVE_CACHED_MSG_REQ;
 					break;
 				case 42021:
-					tmpProtocol = BS.ProtocolCode.EVOLVE_CACHED_MSG_LIST_REQ;
+					code = BS.ProtocolCode.EVOLVE_CACHED_MSG_LIST_REQ;
 					break;
 				case 50001:
-					tmpProtocol = BS.ProtocolCode.MARQUEE_REQ;
+					code = BS.ProtocolCode.MARQUEE_REQ;
 					break;
 				case 50002:
-					tmpProtocol = BS.ProtocolCode.ANNOUNCE_REQ;
+					code = BS.ProtocolCode.ANNOUNCE_REQ;
 					break;
 				case 50003:
-					tmpProtocol = BS.ProtocolCode.PLAYER_MSG_REQ;
+					code = BS.ProtocolCode.PLAYER_MSG_REQ;
 					break;
 				case 50004:
-					tmpProtocol = BS.ProtocolCode.CANCEL_ONLINE_REQ;
+					code = BS.ProtocolCode.CANCEL_ONLINE_REQ;
 					break;
 				case 50005:
-					tmpProtocol = BS.ProtocolCode.HEARTBEAT_REQ;
+					code = BS.ProtocolCode.HEARTBEAT_REQ;
 					break;
 				case 50006:
-					tmpProtocol = BS.ProtocolCode.PLAYER_REUPLOAD_PIC;
+					code = BS.ProtocolCode.PLAYER_REUPLOAD_PIC;
 					break;
 				case 50007:
-					tmpProtocol = BS.ProtocolCode.RECHARGE_INFORM_REQ;
+					code = BS.ProtocolCode.RECHARGE_INFORM_REQ;
 					break;
 				case 50008:
-					tmpProtocol = BS.ProtocolCode.MARQUEE_STREAMER_REQ;
+					code = BS.ProtocolCode.MARQUEE_STREAMER_REQ;
 					break;
 				case 50009:
-					tmpProtocol = BS.ProtocolCode.FEEDBACK_REQ;
+					code = BS.ProtocolCode.FEEDBACK_REQ;
 					break;
 				case 50010:
-					tmpProtocol = BS.ProtocolCode.GET_PROVINCE_CITY_REQ;
+					code = BS.ProtocolCode.GET_PROVINCE_CITY_REQ;
 					break;
 				case 50011:
-					tmpProtocol = BS.ProtocolCode.SEARCH_PROVINCE_CITY_REQ;
+					code = BS.ProtocolCode.SEARCH_PROVINCE_CITY_REQ;
 					break;
 				case 50012:
-					tmpProtocol = BS.ProtocolCode.CHAT_REQ__v50012;
+					code = BS.ProtocolCode.CHAT_REQ__v50012;
 					break;
 				case 50013:
-					tmpProtocol = BS.ProtocolCode.CHAT_TAG_REQ;
+					code = BS.ProtocolCode.CHAT_TAG_REQ;
 					break;
 				case 50014:
-					tmpProtocol = BS.ProtocolCode.COUPLE_NORMAL_REQ;
+					code = BS.ProtocolCode.COUPLE_NORMAL_REQ;
 					break;
 				case 50015:
-					tmpProtocol = BS.ProtocolCode.GAME_REQ;
+					code = BS.ProtocolCode.GAME_REQ;
 					break;
 				default:
 					// Every wire value without a case, including negatives and the unused numbers
@@ -1822,7 +1822,7 @@ public sealed partial class LanteTia : TypeModel
 				}
 				// Only the last field-1 value read is kept. Example: if field 1 arrives as 42005
 				// and then as 42006, code ends as EVOLVE_PULL_ITEM_LIST_REQ.
-				val.code = tmpProtocol;
+				val.code = code;
 				break;
 			}
 			// Field 2 uses the same create-on-first-field rule as field 1. Fields may therefore

@@ -41,13 +41,13 @@ public sealed partial class LanteTia : TypeModel
         }
 
 
-        string tmp1 = obj.token;
+        string token = obj.token;
         // A null token and an empty token both produce no field, so the reader cannot tell them
         // apart.
-        if (tmp1 != null && tmp1 != "")
+        if (token != null && token != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(tmp1, dest);
+            ProtoWriter.WriteString(token, dest);
         }
         // Writes back any unknown fields kept on the object.
         ProtoWriter.AppendExtensionData(obj, dest);

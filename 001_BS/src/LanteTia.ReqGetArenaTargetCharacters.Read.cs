@@ -12,7 +12,7 @@ public sealed partial class LanteTia : TypeModel {
                 case 1:
                     // Created lazily on the first field and registered with the reader before any
                     // field is set.
-                    if (obj == null) {global::BS.ReqGetArenaTargetCharacters __typed_obj = new global::BS.ReqGetArenaTargetCharacters(); ProtoReader.NoteObject(__typed_obj, reader); obj = __typed_obj;}
+                    if (obj == null) {global::BS.ReqGetArenaTargetCharacters created = new global::BS.ReqGetArenaTargetCharacters(); ProtoReader.NoteObject(created, reader); obj = created;}
                     int __enum = reader.ReadInt32();
                     // Only defined ProtocolCode numbers are accepted; any other throws, so code
                     // never holds an unlisted value.
@@ -24,18 +24,18 @@ public sealed partial class LanteTia : TypeModel {
                     obj.code = val;
                     break;
                 case 2:
-                    if (obj == null) {global::BS.ReqGetArenaTargetCharacters __typed_obj = new global::BS.ReqGetArenaTargetCharacters(); ProtoReader.NoteObject(__typed_obj, reader); obj = __typed_obj;}
+                    if (obj == null) {global::BS.ReqGetArenaTargetCharacters created = new global::BS.ReqGetArenaTargetCharacters(); ProtoReader.NoteObject(created, reader); obj = created;}
                     obj.targetId = reader.ReadInt64();
                     break;
                 default:
-                    if (obj == null) {global::BS.ReqGetArenaTargetCharacters __typed_obj = new global::BS.ReqGetArenaTargetCharacters(); ProtoReader.NoteObject(__typed_obj, reader); obj = __typed_obj;}
+                    if (obj == null) {global::BS.ReqGetArenaTargetCharacters created = new global::BS.ReqGetArenaTargetCharacters(); ProtoReader.NoteObject(created, reader); obj = created;}
                     // Unknown field numbers are kept as extension data, not dropped.
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
         // An empty stream still yields a default instance, never null.
-        if (obj == null) {global::BS.ReqGetArenaTargetCharacters __typed_obj = new global::BS.ReqGetArenaTargetCharacters(); ProtoReader.NoteObject(__typed_obj, reader); obj = __typed_obj;}
+        if (obj == null) {global::BS.ReqGetArenaTargetCharacters created = new global::BS.ReqGetArenaTargetCharacters(); ProtoReader.NoteObject(created, reader); obj = created;}
         return obj;
     }
 }

@@ -11,11 +11,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             switch(fieldNum) {
                 case 1:
                     if (obj == null) {
-                        var obj2 = new global::BS.ReqGetDarkArenaReward();
+                        var created = new global::BS.ReqGetDarkArenaReward();
                         // Registers the new instance with the reader before any of its fields are
                         // read.
-                        ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                        obj = obj2;
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int rawCode = source.ReadInt32();
                     // An undefined protocol code throws instead of being stored.
@@ -28,9 +28,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                 continue;
                 default:
                     if (obj == null) {
-                        var obj3 = new global::BS.ReqGetDarkArenaReward();
-                        ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                        obj = obj3;
+                        var created = new global::BS.ReqGetDarkArenaReward();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // Unknown field numbers are kept on obj as extension data, not dropped.
                     source.AppendExtensionData(obj);
@@ -38,9 +38,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             }
         }
         if (obj == null) {
-            var obj4 = new global::BS.ReqGetDarkArenaReward();
-            ProtoBuf.ProtoReader.NoteObject(obj4, source);
-            obj = obj4;
+            var created = new global::BS.ReqGetDarkArenaReward();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }

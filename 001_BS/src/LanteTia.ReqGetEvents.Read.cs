@@ -25,14 +25,14 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                 // Creation is lazy. When the caller passes an existing instance, nothing is
                 // allocated, and the message is merged into that instance instead of replacing it.
                 if (instance == null) {
-                    var ___newInst = new global::BS.ReqGetEvents();
+                    var created = new global::BS.ReqGetEvents();
                     // NoteObject records the new object with the reader right after construction
                     // and before any field is stored into it. The same three lines appear at each
                     // point where an instance may first be needed, and the copies have to stay in
                     // step, or objects created on one path would be recorded differently from the
                     // others.
-                    global::ProtoBuf.ProtoReader.NoteObject(___newInst, source);
-                    instance = ___newInst;
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 // Field 1 is a varint. Example: the bytes 08 F5 4E are header 0x08 (field 1, wire
                 // type 0) and then the varint F5 4E. That varint is 0x75 + 0x4E × 128 = 117 + 9984
@@ -676,9 +676,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
             // message carrying only unknown fields still produces an object. Once created, it is
             // reused for every later field in this call.
             if (instance == null) {
-                var ___newInst = new global::BS.ReqGetEvents();
-                global::ProtoBuf.ProtoReader.NoteObject(___newInst, source);
-                instance = ___newInst;
+                var created = new global::BS.ReqGetEvents();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             // Every field number other than 1 ends up here. AppendExtensionData reads the current
             // field's payload, whatever its wire type, and keeps the raw bytes on the instance;
@@ -692,9 +692,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
         // with an empty message. Because every path either assigns an object or throws, the method
         // never returns null. In this empty case, the result holds only what the constructor set.
         if (instance == null) {
-            var ___newInst = new global::BS.ReqGetEvents();
-            global::ProtoBuf.ProtoReader.NoteObject(___newInst, source);
-            instance = ___newInst;
+            var created = new global::BS.ReqGetEvents();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         // Returns the caller's instance when one was passed in, otherwise the object created
         // above. In both cases, any unknown fields read in this call are attached to the returned

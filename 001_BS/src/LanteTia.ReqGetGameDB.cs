@@ -1816,9 +1816,9 @@ public sealed partial class LanteTia : TypeModel
 				// produces an instance.
 				if (value == null)
 				{
-					BS.ReqGetGameDB obj2 = new BS.ReqGetGameDB();
-					ProtoReader.NoteObject(obj2, source);
-					value = obj2;
+					BS.ReqGetGameDB created = new BS.ReqGetGameDB();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				// Reads a length-delimited UTF-8 string. A zero-length string is assigned as it
 				// is, and if the field repeats, the last occurrence is the one kept.
@@ -1836,9 +1836,9 @@ public sealed partial class LanteTia : TypeModel
 				// stored on the object.
 				if (value == null)
 				{
-					BS.ReqGetGameDB obj3 = new BS.ReqGetGameDB();
-					ProtoReader.NoteObject(obj3, source);
-					value = obj3;
+					BS.ReqGetGameDB created = new BS.ReqGetGameDB();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				// Copies the unread field, its header included, into value's extension store so it
 				// is kept for a later write instead of being dropped. Value must support extension
@@ -1850,9 +1850,9 @@ public sealed partial class LanteTia : TypeModel
 		// message gives a fresh default instance, never null.
 		if (value == null)
 		{
-			BS.ReqGetGameDB obj4 = new BS.ReqGetGameDB();
-			ProtoReader.NoteObject(obj4, source);
-			value = obj4;
+			BS.ReqGetGameDB created = new BS.ReqGetGameDB();
+			ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}

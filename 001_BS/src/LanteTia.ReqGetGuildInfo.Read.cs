@@ -26,11 +26,11 @@ case 1: {
 if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqGetGuildInfo(), source);
 // The code arrives as a plain varint. It is only accepted as a BS.ProtocolCode after the switch
 // below checks it.
-int tmp = source.ReadInt32();
+int code = source.ReadInt32();
 // Each label is a constant cast to int. C# rejects duplicate case labels, so two members with the
 // same numeric value cannot both appear in this list. A code read from the wire can be any int,
 // including a negative one.
-switch(tmp) {
+switch(code) {
 case (int)BS.ProtocolCode.ReqLoad: instance.code = BS.ProtocolCode.ReqLoad;break;
 case (int)BS.ProtocolCode.ReqForLogin: instance.code = BS.ProtocolCode.ReqForLogin;break;
 case (int)BS.ProtocolCode.ReqAccount: instance.code = BS.ProtocolCode.ReqAccount;break;
@@ -299,7 +299,7 @@ case (int)BS.ProtocolCode.ReqLongwangsgift: instance.code = BS.ProtocolCode.ReqL
 // on BS.ProtocolCode is cast and stored. Anything else makes ThrowEnumException throw, so the
 // whole read stops and no object is returned, even though one may already have been created and
 // noted.
-default: if(global::System.Enum.IsDefined(typeof(BS.ProtocolCode), tmp)) instance.code = (BS.ProtocolCode)tmp; else source.ThrowEnumException(typeof(BS.ProtocolCode), tmp); break;
+default: if(global::System.Enum.IsDefined(typeof(BS.ProtocolCode), code)) instance.code = (BS.ProtocolCode)code; else source.ThrowEnumException(typeof(BS.ProtocolCode), code); break;
 }
 }
  // This ends field 1 only. Other fields in the same message are still read.

@@ -18,17 +18,17 @@ public sealed partial class LanteTia : TypeModel
 		// ThrowUnexpectedSubtype before any bytes are written. The parameter must not be null,
 		// since GetType() is called on it first.
 		if (a.GetType() != typeof(BS.ReqGetJoinGuild)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqGetJoinGuild), a.GetType()); }
-            ProtocolCode code1;
+            ProtocolCode code;
 			// The cast does not check that the value names a ProtocolCode member. Validation
 			// happens only in the switch, where an unnamed value falls through to the default
 			// branch.
-			code1 = (ProtocolCode)(a.code);
+			code = (ProtocolCode)(a.code);
 			// Field 1 is left out entirely when the code is ResGetJoinGuild, so that member acts
 			// as this message's default. A reader that finds no field 1 must assume
 			// ResGetJoinGuild, not the enum's zero member; otherwise a message with this code
 			// round-trips as some other code. In that case the message is only field 2 plus any
 			// extensions: guildId 5 gives the two bytes 10 05.
-			if (code1 != ProtocolCode.ResGetJoinGuild)
+			if (code != ProtocolCode.ResGetJoinGuild)
 			{
 				// The header is written before the switch checks the value. When the default
 				// branch throws, the writer already holds a field-1 header with no value after it,
@@ -41,7 +41,7 @@ public sealed partial class LanteTia : TypeModel
 				// apart. Values are written as varints: 0–127 take one byte, 128–16383 two bytes,
 				// and 16384 up to 2097151 three bytes. That means 21 takes one byte, 10101 two,
 				// and 37004 or 50015 three.
-				switch (code1)
+				switch (code)
 				{
 					case ProtocolCode.EntityMessage: 
 						// EntityMessage is written as 0 with bytes 08 00. The skip test above
@@ -1795,7 +1795,7 @@ public sealed partial class LanteTia : TypeModel
 						// ProtocolCode that names no member. ThrowEnumException throws, so the
 						// break below does not run and neither field 2 nor the extension data is
 						// written.
-						ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)code1);
+						ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)code);
 						break;
 				}
 			}

@@ -57,9 +57,9 @@ public sealed partial class LanteTia : TypeModel {
 			// the object, and only once.
 			if (instance == null)
 			{
-				global::BS.ReqGetMails obj2 = new global::BS.ReqGetMails();
-				ProtoReader.NoteObject(obj2, source);
-				instance = obj2;
+				global::BS.ReqGetMails created = new global::BS.ReqGetMails();
+				ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			// Reads the field-1 value as a varint int32. Example: the bytes AD F2 01 decode to 45
 			// + 114 * 128 + 1 * 16384 = 31021. That maps to SMailList below, so the full field on
@@ -1849,11 +1849,11 @@ public sealed partial class LanteTia : TypeModel {
 		// fresh ReqGetMails whose code is left at the value its constructor gives it.
 		if (instance == null)
 		{
-			global::BS.ReqGetMails obj3 = new global::BS.ReqGetMails();
+			global::BS.ReqGetMails created = new global::BS.ReqGetMails();
 			// Registered the same way as in the in-loop creation branches, so an empty message is
 			// handled like any other.
-			ProtoReader.NoteObject(obj3, source);
-			instance = obj3;
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		// Returns the caller's object when one was passed in, otherwise the object created above.
 		return instance;

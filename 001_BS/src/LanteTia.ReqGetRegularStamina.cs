@@ -17,11 +17,11 @@ private static  void Write(BS.ReqGetRegularStamina ____message, global::ProtoBuf
 	// this type's fields are written here, so it is rejected instead.
 	if(____message.GetType() != typeof(global::BS.ReqGetRegularStamina))
 		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqGetRegularStamina), ____message.GetType());
-	var _code = ____message.code;
+	var code = ____message.code;
 	// The default is left off the wire, and the reader fills it back in when field 1 is absent.
 	// Both sides must therefore agree on REQ_GET_REGULAR_STAMINA as the default, or an omitted
 	// field changes meaning.
-	if (_code != global::BS.ProtocolCode.REQ_GET_REGULAR_STAMINA)
+	if (code != global::BS.ProtocolCode.REQ_GET_REGULAR_STAMINA)
 	{
 		// The header is written before the value is checked. If the code is rejected below, dest
 		// already holds this header, so a caller that catches the exception must discard the
@@ -30,7 +30,7 @@ private static  void Write(BS.ReqGetRegularStamina ____message, global::ProtoBuf
 		// The code goes out as a varint with header byte 0x08 (field 1, wire type 0). For example,
 		// 10101 becomes F5 4E. Codes up to 127 take one byte, up to 16383 take two, and the larger
 		// listed codes, such as 50015, take three.
-		switch ((int)_code)
+		switch ((int)code)
 		{
 			// Only the values listed here are accepted. A code added to ProtocolCode must also be
 			// added here, or writing it falls through to the default branch and throws.
@@ -111,8 +111,8 @@ private static  void Write(BS.ReqGetRegularStamina ____message, global::ProtoBuf
 			case 42013: case 42014: case 42015: case 42016: case 42017: case 42018: case 42019: case 42020: case 42021:
 			case 50001: case 50002: case 50003: case 50004: case 50005: case 50006: case 50007: case 50008: case 50009: case 50010:
 			case 50011: case 50012: case 50013: case 50014: case 50015:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)_code, dest); break;
-			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _code); break;
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)code, dest); break;
+			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
 		}
 	}
 	// This runs whether or not field 1 was written, so extra data that was kept is sent even when

@@ -23,12 +23,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
             // caller-supplied obj is therefore filled in rather than replaced. The null check runs
             // for every field, but only the first one creates an object.
             if (obj == null) {
-                BS.ReqGetSiegeHistory obj2 = new BS.ReqGetSiegeHistory();
+                BS.ReqGetSiegeHistory created = new BS.ReqGetSiegeHistory();
                 // NoteObject registers the new instance with the reader before any of its fields
                 // are read, so the reader knows about the object while it is still being filled.
                 // The empty-message path below makes the same call for the instance it creates.
-                global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                obj = obj2;
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             // Only field number 1 is understood. Dispatch depends on the field number, not on
             // where the field appears in the stream.
@@ -658,9 +658,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
         // never runs. Creating the instance here means the method never returns null. On this path
         // code is never assigned, so it keeps whatever value the constructor gives it.
         if (obj == null) {
-            BS.ReqGetSiegeHistory obj3 = new BS.ReqGetSiegeHistory();
-            global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-            obj = obj3;
+            BS.ReqGetSiegeHistory created = new BS.ReqGetSiegeHistory();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         // When the caller passed an instance, this is that same object now holding the fields
         // read; otherwise it is the instance created during this call.

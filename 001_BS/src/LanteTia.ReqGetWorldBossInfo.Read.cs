@@ -1817,8 +1817,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			default:
 				if (messageType == null)
 				{
-					ReqGetWorldBossInfo obj4 = new ReqGetWorldBossInfo();
-					object obj2 = messageType = obj4;
+					ReqGetWorldBossInfo created = new ReqGetWorldBossInfo();
+					object obj2 = messageType = created;
 					ProtoReader.NoteObject(obj2, source);
 				}
 				// Fields with any number other than 1 are not skipped; they are copied into the
@@ -1837,8 +1837,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			// is returned.
 			if (messageType == null)
 			{
-				ReqGetWorldBossInfo obj6 = new ReqGetWorldBossInfo();
-				object obj2 = messageType = obj6;
+				ReqGetWorldBossInfo created = new ReqGetWorldBossInfo();
+				object obj2 = messageType = created;
 				ProtoReader.NoteObject(obj2, source);
 			}
 			// The returned object is the caller's own instance when one was passed in, and

@@ -717,8 +717,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // The value is read as a signed 64-bit integer, so negative sequence
                         // numbers are stored as they arrive. A repeated field 2 overwrites seq
                         // each time.
-                        long __i = source.ReadInt64();
-                        instance.seq = __i;
+                        long seq = source.ReadInt64();
+                        instance.seq = seq;
                         break;
                     // Covers every field number except 1 and 2, so newer senders can add fields
                     // without breaking this reader.

@@ -34,12 +34,12 @@ public sealed partial class LanteTia : TypeModel
 				// is stored on the object itself.
 				if (obj == null)
 				{
-					ReqHasNewMail obj2 = new ReqHasNewMail();
+					ReqHasNewMail created = new ReqHasNewMail();
 					// Registers the new instance with the reader as soon as it is created, before
 					// any of its content is stored. The same create-then-note steps appear in all
 					// three creation branches and should stay identical.
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				// Copies the raw bytes of the current field into obj's extension storage and
 				// advances past it, so the loop can read the next header.
@@ -51,9 +51,9 @@ public sealed partial class LanteTia : TypeModel
 			// its earlier value.
 			if (obj == null)
 			{
-				ReqHasNewMail obj3 = new ReqHasNewMail();
-				ProtoReader.NoteObject(obj3, source);
-				obj = obj3;
+				ReqHasNewMail created = new ReqHasNewMail();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			// The code travels as a plain Int32. Each number is mapped by name below rather than
 			// cast, so only numbers listed in this switch are accepted. A negative or unlisted
@@ -1826,11 +1826,11 @@ public sealed partial class LanteTia : TypeModel
 		// Callers always get an instance back, never null.
 		if (obj == null)
 		{
-			ReqHasNewMail obj4 = new ReqHasNewMail();
+			ReqHasNewMail created = new ReqHasNewMail();
 			// Noted the same way as in the branches above, so the reader sees one instance per
 			// message whichever path created it.
-			ProtoReader.NoteObject(obj4, source);
-			obj = obj4;
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		// Returns either the caller's instance with its fields merged in, or the instance created
 		// here.

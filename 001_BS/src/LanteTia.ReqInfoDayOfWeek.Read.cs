@@ -35,14 +35,14 @@ public sealed partial class LanteTia : TypeModel
                 // case 1 has no effect on matching.
                 default:
                     if (instance == null) {
-                        var tmp = new BS.ReqInfoDayOfWeek();
+                        var created = new BS.ReqInfoDayOfWeek();
                         // NoteObject registers the new object with the reader right after
                         // construction and before any field value is stored, so the reader's
                         // object tracking refers to the instance this method returns. The same
                         // creation steps appear in every branch that may be the first to need an
                         // instance. Whichever runs first creates it, and later ones reuse it.
-                        ProtoReader.NoteObject(tmp, reader);
-                        instance = tmp;
+                        ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     // AppendExtensionData reads the whole payload of the unrecognised field and
                     // keeps it on the instance, which the library requires to be extensible.
@@ -56,9 +56,9 @@ public sealed partial class LanteTia : TypeModel
                     // The instance is created before the value is read, so it exists even when the
                     // code turns out to be unknown and the translation throws.
                     if (instance == null) {
-                        var tmp = new BS.ReqInfoDayOfWeek();
-                        ProtoReader.NoteObject(tmp, reader);
-                        instance = tmp;
+                        var created = new BS.ReqInfoDayOfWeek();
+                        ProtoReader.NoteObject(created, reader);
+                        instance = created;
                     }
                     // ReadInt32 consumes the field's value; checks on the wire encoding of that
                     // value are left to the reader, not done in this method.
@@ -693,9 +693,9 @@ public sealed partial class LanteTia : TypeModel
         // supplied. Its code is then whatever the constructor sets, because field 1 was never
         // seen. Empty input therefore yields an object, never null.
         if (instance == null) {
-            var tmp = new BS.ReqInfoDayOfWeek();
-            ProtoReader.NoteObject(tmp, reader);
-            instance = tmp;
+            var created = new BS.ReqInfoDayOfWeek();
+            ProtoReader.NoteObject(created, reader);
+            instance = created;
         }
         // This is the object passed in when instance was non-null; otherwise it is the one created
         // by whichever branch ran first.

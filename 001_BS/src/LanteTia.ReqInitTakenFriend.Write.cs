@@ -24,10 +24,10 @@ public sealed partial class LanteTia : TypeModel
                 ProtoWriter.ThrowEnumException(dest, keyA1);
             }
         }
-            long len9 = obj.friendId;
+            long friendId = obj.friendId;
             // friendId has no default check, so it is always written, even when zero.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(len9, dest);
+            ProtoWriter.WriteInt64(friendId, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         
  }}

@@ -19,14 +19,14 @@ public sealed partial class LanteTia : TypeModel
         if (obj.GetType() != typeof(BS.ReqInviteKakaoFriend)) TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqInviteKakaoFriend), obj.GetType());
         // The field is read once into a local so that the default check and the switch test the
         // same value.
-        BS.ProtocolCode __typeFast = obj.code;
+        BS.ProtocolCode code = obj.code;
         // 20927 is this field's default. When the code equals it, neither the header nor the value
         // is written, so the message has no field 1 at all. A reader has to fill in the same
         // default for a missing field 1. If it uses a different default, a message sent with code
         // 20927 arrives carrying another code, so changing this constant changes the wire
         // contract. Leaving the field out saves four bytes. Written out, 20927 would be the tag
         // byte 08 followed by the varint BF A3 01 (63 + 35×128 + 1×16384 = 20927).
-        if(__typeFast != (BS.ProtocolCode)20927) {
+        if(code != (BS.ProtocolCode)20927) {
             // The header is written before the switch looks at the value. For a code with no case
             // below, the default branch throws after dest already holds this header with no value
             // after it. The output written so far is then not a complete message and goes with the
@@ -41,7 +41,7 @@ public sealed partial class LanteTia : TypeModel
             // stretches further down change nothing. All listed values are between 0 and 50015, so
             // the value part of field 1 never takes more than three varint bytes (three bytes
             // cover up to 2,097,151).
-            switch(__typeFast) {
+            switch(code) {
                 // Statements after #line hidden are hidden from the debugger, so stepping through
                 // this method passes over the case bodies. The directive changes nothing in the
                 // bytes written. Codes 0 through 21 are below 128 and fit in one varint byte, so
@@ -2384,7 +2384,7 @@ public sealed partial class LanteTia : TypeModel
                     // skipped. The whole write fails for any number without a case here. The enum
                     // is boxed because the parameter takes object, which lets the value be passed
                     // into the exception as it stands.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__typeFast);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)code);
                     // C# forbids control falling out of a switch section, and the compiler does
                     // not treat the call above as ending the section. This break is needed for the
                     // code to compile.

@@ -38,18 +38,18 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     private static void Write(BS.ReqLeave obj, ProtoBuf.ProtoWriter writer) {
         // Subtypes are rejected because only ReqLeave's own fields are written here.
         if(obj.GetType() != typeof(BS.ReqLeave)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqLeave), obj.GetType());
-        var tmp2 = obj.code;
+        var code = obj.code;
         // The default code 37100 is left off the wire, so a reader has to take an absent field 1
         // as 37100.
-        if((int)tmp2 == DefaultReqLeaveCode) {
+        if((int)code == DefaultReqLeaveCode) {
         } else {
             // The header is written before the code is checked, so an unknown code throws after
             // the header is already in the writer.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            if(IsKnownProtocolCode_ReqLeave((int)tmp2)) {
-                ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, writer);
+            if(IsKnownProtocolCode_ReqLeave((int)code)) {
+                ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
             } else {
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp2);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);

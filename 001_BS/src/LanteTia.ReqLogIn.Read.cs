@@ -39,9 +39,9 @@ using BS;
                         // field may arrive first; field order on the wire is not fixed. Keep the
                         // NoteObject call ahead of the first member assignment in any new case.
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The wire value is mapped through an explicit table rather than cast, so
                         // the number on the wire need not equal the enum's underlying value. For
@@ -1825,23 +1825,23 @@ using BS;
                     // Field 2 is the session id. If it is absent, the member is left as it was.
                     case 2:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // ReadString reads a length-prefixed UTF-8 string. A zero-length value
                         // arrives as an empty string, which is not null and so replaces the
                         // member. The null guard only stops a null from overwriting an existing
                         // value. No length, content or format check is made on sid. The header for
                         // this field is 2<<3|2 = 0x12.
-                        string __sid = source.ReadString();
-                        if (__sid != null) instance.sid = __sid;
+                        string sid = source.ReadString();
+                        if (sid != null) instance.sid = sid;
                         continue;
                     case 3:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // This field uses the same explicit mapping as field 1. For example, the
                         // header byte 0x18 (3<<3|0 = 24) followed by 0x02 yields Platform.IPhone.
@@ -1893,274 +1893,274 @@ using BS;
                     // header is 4<<3|2 = 0x22.
                     case 4:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        string __devtoken = source.ReadString();
-                        if (__devtoken != null) instance.devtoken = __devtoken;
+                        string devtoken = source.ReadString();
+                        if (devtoken != null) instance.devtoken = devtoken;
                         continue;
                     // Field 5 is read as a signed 32-bit value, and any int32 is accepted,
                     // including zero and negatives. When sent as a plain varint, the header is
                     // 0x28, and a negative value such as -1 takes ten bytes on the wire.
                     case 5:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // No range check is made, and nothing ties this value to the timezone
                         // string in field 18. Both are stored as sent.
-                        int __tzoffset = source.ReadInt32();
-                        instance.tzoffset = __tzoffset;
+                        int tzoffset = source.ReadInt32();
+                        instance.tzoffset = tzoffset;
                         continue;
                     // Field 6 and field 22 (versionString) are separate members. Neither is
                     // derived from the other here, and each one that is absent keeps its prior
                     // value. The header is 6<<3|2 = 0x32.
                     case 6:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        string __version = source.ReadString();
-                        if (__version != null) instance.version = __version;
+                        string version = source.ReadString();
+                        if (version != null) instance.version = version;
                         continue;
                     // Field numbers jump from 6 to 8. A field 7 on the wire has no case and is
                     // kept as extension data.
                     case 8:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The nickname is stored as sent. This reader applies no length limit and
                         // no character filter beyond the reader's own limits. The header is 8<<3|2
                         // = 0x42.
-                        string __nickname = source.ReadString();
-                        if (__nickname != null) instance.nickname = __nickname;
+                        string nickname = source.ReadString();
+                        if (nickname != null) instance.nickname = nickname;
                         continue;
                     // Field 9 is a signed 64-bit value, and the full range is accepted. When sent
                     // as a plain varint, the header is 9<<3|0 = 0x48.
                     case 9:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // A later field 9 overwrites an earlier one. Zero is stored like any other
                         // value, so it cannot be told apart from an explicitly sent zero.
-                        long __androidHash = source.ReadInt64();
-                        instance.androidHash = __androidHash;
+                        long androidHash = source.ReadInt64();
+                        instance.androidHash = androidHash;
                         continue;
                     // Fields 10, 11 and 12 are device identifiers, stored verbatim. No case
                     // folding, trimming or separator normalisation happens here. The header for
                     // field 10 is 0x52.
                     case 10:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        string __deviceID = source.ReadString();
-                        if (__deviceID != null) instance.deviceID = __deviceID;
+                        string deviceID = source.ReadString();
+                        if (deviceID != null) instance.deviceID = deviceID;
                         continue;
                     case 11:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The header for field 11 is 11<<3|2 = 0x5A. An empty string overwrites
                         // any previous value, as it does for every string field in this method.
-                        string __advertisingID = source.ReadString();
-                        if (__advertisingID != null) instance.advertisingID = __advertisingID;
+                        string advertisingID = source.ReadString();
+                        if (advertisingID != null) instance.advertisingID = advertisingID;
                         continue;
                     case 12:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The header for field 12 is 12<<3|2 = 0x62. The text is not parsed, so
                         // any format is kept as sent.
-                        string __macAddress = source.ReadString();
-                        if (__macAddress != null) instance.macAddress = __macAddress;
+                        string macAddress = source.ReadString();
+                        if (macAddress != null) instance.macAddress = macAddress;
                         continue;
                     case 13:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The language code is not validated against any list. The header is
                         // 13<<3|2 = 0x6A.
-                        string __lang = source.ReadString();
-                        if (__lang != null) instance.lang = __lang;
+                        string lang = source.ReadString();
+                        if (lang != null) instance.lang = lang;
                         continue;
                     case 14:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The country code is stored as sent, with no check of length or case. The
                         // header is 14<<3|2 = 0x72.
-                        string __country = source.ReadString();
-                        if (__country != null) instance.country = __country;
+                        string country = source.ReadString();
+                        if (country != null) instance.country = country;
                         continue;
                     // Field 15 is the last field whose header fits in one byte: 15<<3|0 = 120 =
                     // 0x78. From field 16 on, every header takes two bytes.
                     case 15:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // An absent field 15 leaves the member unchanged. That is not the same as
                         // receiving false, which is written like any other value.
-                        bool __connectedToCell = source.ReadBoolean();
-                        instance.connectedToCell = __connectedToCell;
+                        bool connectedToCell = source.ReadBoolean();
+                        instance.connectedToCell = connectedToCell;
                         continue;
                     case 16:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The address is not checked for syntax here. The header for field 16 is
                         // 16<<3|2 = 130, which encodes as 0x82 0x01.
-                        string __email = source.ReadString();
-                        if (__email != null) instance.email = __email;
+                        string email = source.ReadString();
+                        if (email != null) instance.email = email;
                         continue;
                     case 17:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The header for field 17 is 17<<3|2 = 138, which encodes as 0x8A 0x01.
                         // The package name is stored verbatim.
-                        string __packageName = source.ReadString();
-                        if (__packageName != null) instance.packageName = __packageName;
+                        string packageName = source.ReadString();
+                        if (packageName != null) instance.packageName = packageName;
                         continue;
                     case 18:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // This text is read independently of the numeric offset in field 5, and
                         // neither is checked against the other. The header for field 18 is 146,
                         // which encodes as 0x92 0x01.
-                        string __timezone = source.ReadString();
-                        if (__timezone != null) instance.timezone = __timezone;
+                        string timezone = source.ReadString();
+                        if (timezone != null) instance.timezone = timezone;
                         continue;
                     case 19:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // Width and height are plain int32 values with no range check, so zero or
                         // negative values are stored as read. The header for field 19, sent as a
                         // varint, is 152, which encodes as 0x98 0x01.
-                        int __screenWidth = source.ReadInt32();
-                        instance.screenWidth = __screenWidth;
+                        int screenWidth = source.ReadInt32();
+                        instance.screenWidth = screenWidth;
                         continue;
                     case 20:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // Field 20 is independent of field 19. One may be present without the
                         // other, and the absent one keeps its previous value. The header for field
                         // 20 is 160, which encodes as 0xA0 0x01.
-                        int __screenHeight = source.ReadInt32();
-                        instance.screenHeight = __screenHeight;
+                        int screenHeight = source.ReadInt32();
+                        instance.screenHeight = screenHeight;
                         continue;
                     case 21:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The value is read as a 32-bit float. Zero, negatives, NaN and infinities
                         // are stored as read, because nothing here checks the range. Sent as
                         // fixed32, the header for field 21 is 21<<3|5 = 173, which encodes as 0xAD
                         // 0x01, followed by four value bytes.
-                        float __screenDPI = source.ReadSingle();
-                        instance.screenDPI = __screenDPI;
+                        float screenDPI = source.ReadSingle();
+                        instance.screenDPI = screenDPI;
                         continue;
                     case 22:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // This is a separate member from field 6, and the two are not compared
                         // here. The header for field 22 is 178, which encodes as 0xB2 0x01.
-                        string __versionString = source.ReadString();
-                        if (__versionString != null) instance.versionString = __versionString;
+                        string versionString = source.ReadString();
+                        if (versionString != null) instance.versionString = versionString;
                         continue;
                     case 23:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The value is a string, not a number, so it is kept exactly as sent,
                         // including any leading zeros or letters. The header for field 23 is 186,
                         // which encodes as 0xBA 0x01.
-                        string __svnRevision = source.ReadString();
-                        if (__svnRevision != null) instance.svnRevision = __svnRevision;
+                        string svnRevision = source.ReadString();
+                        if (svnRevision != null) instance.svnRevision = svnRevision;
                         continue;
                     case 24:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The operating system version text is not parsed. The header for field 24
                         // is 194, which encodes as 0xC2 0x01.
-                        string __systemVersion = source.ReadString();
-                        if (__systemVersion != null) instance.systemVersion = __systemVersion;
+                        string systemVersion = source.ReadString();
+                        if (systemVersion != null) instance.systemVersion = systemVersion;
                         continue;
                     case 25:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // The model text is stored verbatim. The header for field 25 is 202, which
                         // encodes as 0xCA 0x01.
-                        string __phoneModel = source.ReadString();
-                        if (__phoneModel != null) instance.phoneModel = __phoneModel;
+                        string phoneModel = source.ReadString();
+                        if (phoneModel != null) instance.phoneModel = phoneModel;
                         continue;
                     case 26:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // This is free text, unrelated to the boolean in field 15. The two are
                         // never reconciled here. The header for field 26 is 210, which encodes as
                         // 0xD2 0x01.
-                        string __networkType = source.ReadString();
-                        if (__networkType != null) instance.networkType = __networkType;
+                        string networkType = source.ReadString();
+                        if (networkType != null) instance.networkType = networkType;
                         continue;
                     case 27:
                         if (instance == null) {
-                            global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                            ProtoReader.NoteObject(__foundInstance, source);
-                            instance = __foundInstance;
+                            global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                            ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // Field 27 is the highest field number with a case. Anything from 28 up
                         // goes to extension data. The header for field 27 is 218, which encodes as
                         // 0xDA 0x01.
-                        string __notifType = source.ReadString();
-                        if (__notifType != null) instance.notifType = __notifType;
+                        string notifType = source.ReadString();
+                        if (notifType != null) instance.notifType = notifType;
                         continue;
                 }
                 // Only field numbers with no case above reach this point, because every handled
@@ -2182,9 +2182,9 @@ using BS;
             // all, that is, ReadFieldHeader returned 0 on its first call. An empty message still
             // produces a fresh, registered ReqLogIn, so callers never receive null.
             if (instance == null) {
-                global::BS.ReqLogIn __foundInstance = new global::BS.ReqLogIn();
-                ProtoReader.NoteObject(__foundInstance, source);
-                instance = __foundInstance;
+                global::BS.ReqLogIn created = new global::BS.ReqLogIn();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             // The returned object is the one passed in, or the one created and registered above.
             // In both cases it is the same reference the reader noted.

@@ -73,9 +73,9 @@ using BS;
 							global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
 							value = obj;
 						}
-						string s3 = reader.ReadString();
-						if (s3 != null)
-							value.table = s3;
+						string table = reader.ReadString();
+						if (table != null)
+							value.table = table;
 						continue;
 					case 3:
 						if (value == null)

@@ -29,9 +29,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			}
 			if (value == null)
 			{
-				global::BS.ReqMyInfoSiege req2 = new global::BS.ReqMyInfoSiege();
-				ProtoBuf.ProtoReader.NoteObject(req2, source);
-				value = req2;
+				global::BS.ReqMyInfoSiege created = new global::BS.ReqMyInfoSiege();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			// Unknown field numbers are kept as extension data instead of being dropped.
 			source.AppendExtensionData(value);
@@ -39,9 +39,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		// An empty message still yields a new instance, so this never returns null.
 		if (value == null)
 		{
-			global::BS.ReqMyInfoSiege req3 = new global::BS.ReqMyInfoSiege();
-			ProtoBuf.ProtoReader.NoteObject(req3, source);
-			value = req3;
+			global::BS.ReqMyInfoSiege created = new global::BS.ReqMyInfoSiege();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}

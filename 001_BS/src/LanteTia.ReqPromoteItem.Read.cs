@@ -31,7 +31,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 					// registered with NoteObject before any of its data is read. That lets the
 					// reader resolve references back to this object. The same guard is repeated in
 					// every branch because any field may come first.
-					if(value == null) { var tmp1 = new global::BS.ReqPromoteItem(); ProtoBuf.ProtoReader.NoteObject(tmp1, source); value = tmp1; };
+					if(value == null) { var created = new global::BS.ReqPromoteItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; };
 					// The code travels as a plain int32 varint and is only turned into the enum
 					// after it has been checked against the known members below.
 					int rawCode = source.ReadInt32();
@@ -253,7 +253,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 				case 2: // itemSeq
 					// Same lazy creation as for field 1, for streams in which itemSeq is the first
 					// field seen.
-					if(value == null) { var tmp4 = new global::BS.ReqPromoteItem(); ProtoBuf.ProtoReader.NoteObject(tmp4, source); value = tmp4; };
+					if(value == null) { var created = new global::BS.ReqPromoteItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; };
 					// Read as a 64-bit value. A repeated field 2 overwrites the earlier one, so
 					// the last value wins.
 					var newValue = source.ReadInt64();
@@ -265,7 +265,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 				default:
 					// Created before the append because the unknown bytes are stored on the
 					// instance itself and need an object to hold them.
-					if(value == null) { var tmp5 = new global::BS.ReqPromoteItem(); ProtoBuf.ProtoReader.NoteObject(tmp5, source); value = tmp5; };
+					if(value == null) { var created = new global::BS.ReqPromoteItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; };
 					// The raw field, with its header and payload, is copied into the object's
 					// extension data. The cast requires ReqPromoteItem to implement IExtensible.
 					source.AppendExtensionData((ProtoBuf.IExtensible)value);
@@ -274,7 +274,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		}
 		// Covers a message with no fields at all, such as a zero-length payload, when no instance
 		// was passed in. The caller then gets a fresh object with default members instead of null.
-		if(value == null) { var tmp6 = new global::BS.ReqPromoteItem(); ProtoBuf.ProtoReader.NoteObject(tmp6, source); value = tmp6; };
+		if(value == null) { var created = new global::BS.ReqPromoteItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; };
 		return value;
 	}
 }

@@ -23,7 +23,7 @@ public sealed partial class LanteTia : TypeModel
 					// Every case repeats this guard because any field may be the first one in the
 					// stream. NoteObject registers the new instance with the reader right after
 					// creation, before any member is read into it.
-					if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
+					if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
 					// The wire value is read as a plain 32-bit varint and translated member by
 					// member, so nothing here depends on the enum's own numeric values. Example:
 					// bytes 0x08 0x0C are field 1 with value 12 and give LoginReq. Bytes 0x08 0xF5
@@ -1778,15 +1778,15 @@ case 50015:
 			// cannot be removed.
 			continue;
 				case 2:
-				if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
+				if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
 				// Length-delimited field. The null check only guards against a null result. An
 				// empty string is assigned like any other value and replaces whatever obj already
 				// held.
-				string v1 = reader.ReadString();
-				if (v1 != null) obj.stackTrace = v1;
+				string stackTrace = reader.ReadString();
+				if (stackTrace != null) obj.stackTrace = stackTrace;
 				continue;
 				case 3:
-					if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
+					if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
 					// Wire numbers 0 to 8 map one to one onto the listed platforms in that order.
 					// Example: bytes 0x18 0x07 are field 3 with value 7 and give APP_STORE. Unlike
 					// field 1, this range has no gaps.
@@ -1829,66 +1829,66 @@ case 8:
 				// length-delimited, a non-null result overwrites the member, and a repeated field
 				// keeps the last value.
 				case 4:
-				if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
-				string v2 = reader.ReadString();
-				if (v2 != null) obj.phoneModel = v2;
+				if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
+				string phoneModel = reader.ReadString();
+				if (phoneModel != null) obj.phoneModel = phoneModel;
 				continue;
 				case 5:
-				if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
-				string v3 = reader.ReadString();
-				if (v3 != null) obj.systemVersion = v3;
+				if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
+				string systemVersion = reader.ReadString();
+				if (systemVersion != null) obj.systemVersion = systemVersion;
 				continue;
 				case 6:
-				if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
-				string v4 = reader.ReadString();
-				if (v4 != null) obj.versionString = v4;
+				if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
+				string versionString = reader.ReadString();
+				if (versionString != null) obj.versionString = versionString;
 				continue;
 				case 7:
-				if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
-				string v5 = reader.ReadString();
-				if (v5 != null) obj.svnRevision = v5;
+				if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
+				string svnRevision = reader.ReadString();
+				if (svnRevision != null) obj.svnRevision = svnRevision;
 				continue;
 				case 8:
-				if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
+				if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
 				// Read as a 64-bit varint under tag 0x40 (field 8, varint) and stored as received,
 				// with no range check. A long cannot be null, so no check is needed here.
-				long v6 = reader.ReadInt64();
-				obj.clientTime = v6;
+				long clientTime = reader.ReadInt64();
+				obj.clientTime = clientTime;
 				continue;
 				case 9:
-				if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
-				string v7 = reader.ReadString();
-				if (v7 != null) obj.deviceID = v7;
+				if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
+				string deviceID = reader.ReadString();
+				if (deviceID != null) obj.deviceID = deviceID;
 				continue;
 				case 10:
-				if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
-				string v8 = reader.ReadString();
-				if (v8 != null) obj.advertisingID = v8;
+				if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
+				string advertisingID = reader.ReadString();
+				if (advertisingID != null) obj.advertisingID = advertisingID;
 				continue;
 				case 11:
-				if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
-				string v9 = reader.ReadString();
-				if (v9 != null) obj.macAddress = v9;
+				if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
+				string macAddress = reader.ReadString();
+				if (macAddress != null) obj.macAddress = macAddress;
 				continue;
 				// The tag for this field is 0x62 (field 12, wire type 2). The same null rule
 				// applies as for the other strings.
 				case 12:
-				if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
-				string v10 = reader.ReadString();
-				if (v10 != null) obj.email = v10;
+				if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
+				string email = reader.ReadString();
+				if (email != null) obj.email = email;
 				continue;
 				// Field numbers other than 1 to 12 are not skipped. The raw field is appended to
 				// obj's extension data, so a report with extra fields still reads and those bytes
 				// stay with the object. This break leaves only the outer switch; the while loop
 				// then reads the next header.
 				default:
-				if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
+				if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
 					reader.AppendExtensionData(obj);
 					break;
 			}
 		// A stream with no fields leaves obj null after the loop. This line creates an instance so
 		// the caller always gets an object, with every member at its constructor value.
-		if (obj == null) { object tmp = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); }
+		if (obj == null) { object created = obj = new BS.ReqRecordClientError(); ProtoBuf.ProtoReader.NoteObject(created, reader); }
 		return obj;
 	}
 }

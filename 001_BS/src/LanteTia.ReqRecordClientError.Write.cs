@@ -21,26 +21,26 @@ public sealed partial class LanteTia : TypeModel
 			}
 			// The enum is read once into a local so that the value tested against the default and
 			// the value switched on are the same.
-			global::BS.ProtocolCode __enum_code = obj.code;
+			global::BS.ProtocolCode code = obj.code;
 			// Code 18 is this field's default and is left out entirely, since protobuf omits
 			// default values from the wire. The reading side must also take 18 as the default; if
 			// it assumed 0, a report carrying 18 would decode as 0. For any other code, the header
 			// for field 1 with varint wire type is written first, as the single byte 0x08 ((1 <<
 			// 3) | 0).
-			if (__enum_code != (global::BS.ProtocolCode)18)
+			if (code != (global::BS.ProtocolCode)18)
 			{
 				// Write the field header for the property/field.
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				// The field header is already in dest when this switch runs. If the default branch
 				// throws, dest holds a header with no value after it, so the output written so far
 				// must be discarded rather than sent.
-				switch (__enum_code)
+				switch (code)
 				{
 				// Any value not listed below, such as an int cast to ProtocolCode that the enum
 				// does not name, throws instead of being written. Adding a member to ProtocolCode
 				// therefore also needs a case here, or reports with that code fail to serialize.
 				default:
-					ProtoWriter.ThrowEnumException(dest, __enum_code);
+					ProtoWriter.ThrowEnumException(dest, code);
 					break;
 				// Each case writes the member's own number unchanged as a varint, and the length
 				// grows with the value. 0 to 127 take one byte. 10101 takes two (0xF5 0x4E, since
@@ -1777,37 +1777,37 @@ public sealed partial class LanteTia : TypeModel
 			}
 			// Field 2, the stack trace. Null and empty are both skipped, so the reader cannot tell
 			// them apart: both decode as absent.
-			string __str_value = obj.stackTrace;
+			string stackTrace = obj.stackTrace;
 			// The comparison with "" is ordinal, so a string of only spaces or newlines is still
 			// written.
-			if (__str_value != null && __str_value != "")
+			if (stackTrace != null && stackTrace != "")
 			{
 				// Write the field header for the property/field.
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 				// This is written as a length-delimited field: header 0x12 ((2 << 3) | 2), then a
 				// varint byte count, then the UTF-8 bytes. The prefix counts bytes, not chars, so
 				// a trace of 300 UTF-8 bytes gets the two-byte prefix 0xAC 0x02.
-				ProtoWriter.WriteString(__str_value, dest);
+				ProtoWriter.WriteString(stackTrace, dest);
 			}
 			// Field 3 follows the same pattern as field 1, but with 0 as the default instead of
 			// 18.
-			global::BS.Platform __enum_platform = obj.platform;
+			global::BS.Platform platform = obj.platform;
 			// Platform 0 is omitted, and a reader that gets no field 3 falls back to its own
 			// default. That default must also be 0 for the value to round-trip. Otherwise the
 			// header byte is 0x18 ((3 << 3) | 0).
-			if (__enum_platform != (global::BS.Platform)0)
+			if (platform != (global::BS.Platform)0)
 			{
 				// Write the field header for the property/field.
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				// Only members 0 to 8 are accepted, each written as a single varint byte. Any
 				// other value throws after the header is already in dest, with the same
 				// partial-output result as for field 1.
-				switch (__enum_platform)
+				switch (platform)
 				{
 				// Adding a Platform member needs a case here, or serializing a report with that
 				// platform throws.
 				default:
-					ProtoWriter.ThrowEnumException(dest, __enum_platform);
+					ProtoWriter.ThrowEnumException(dest, platform);
 					break;
 				case (global::BS.Platform)0:
 					ProtoWriter.WriteInt32((int)0, dest);
@@ -1841,87 +1841,87 @@ public sealed partial class LanteTia : TypeModel
 			// Fields 4 to 7 are plain strings with the same rule: null or empty means the field is
 			// left out, and any other value is written length-prefixed. Field 4's header byte is
 			// (4 << 3) | 2 = 0x22.
-			string __str_phoneModel = obj.phoneModel;
-			if (__str_phoneModel != null && __str_phoneModel != "")
+			string phoneModel = obj.phoneModel;
+			if (phoneModel != null && phoneModel != "")
 			{
 				// Write the field header for the property/field.
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-				ProtoWriter.WriteString(__str_phoneModel, dest);
+				ProtoWriter.WriteString(phoneModel, dest);
 			}
 			// Field 5; header byte (5 << 3) | 2 = 0x2A.
-			string __str_systemVersion = obj.systemVersion;
-			if (__str_systemVersion != null && __str_systemVersion != "")
+			string systemVersion = obj.systemVersion;
+			if (systemVersion != null && systemVersion != "")
 			{
 				// Write the field header for the property/field.
 				ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-				ProtoWriter.WriteString(__str_systemVersion, dest);
+				ProtoWriter.WriteString(systemVersion, dest);
 			}
 			// Field 6; header byte 0x32.
-			string __str_versionString = obj.versionString;
-			if (__str_versionString != null && __str_versionString != "")
+			string versionString = obj.versionString;
+			if (versionString != null && versionString != "")
 			{
 				// Write the field header for the property/field.
 				ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-				ProtoWriter.WriteString(__str_versionString, dest);
+				ProtoWriter.WriteString(versionString, dest);
 			}
 			// Field 7; header byte 0x3A. The number, not the member name, is what the reader
 			// matches on, so it has to stay 7 even if the member is renamed.
-			string __str_svnRevision = obj.svnRevision;
-			if (__str_svnRevision != null && __str_svnRevision != "")
+			string svnRevision = obj.svnRevision;
+			if (svnRevision != null && svnRevision != "")
 			{
 				// Write the field header for the property/field.
 				ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-				ProtoWriter.WriteString(__str_svnRevision, dest);
+				ProtoWriter.WriteString(svnRevision, dest);
 			}
 			// Field 8 is the only 64-bit value in the message.
-			long __long_clientTime = obj.clientTime;
+			long clientTime = obj.clientTime;
 			// Zero is treated as unset and left out, so a clientTime of exactly 0 cannot be sent.
 			// The reader sees no field 8 and uses its own default.
-			if (__long_clientTime != (long)0L)
+			if (clientTime != (long)0L)
 			{
 				// Write the field header for the property/field.
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				// The value is varint-encoded under header 0x40 ((8 << 3) | 0); for example, 300
 				// becomes 0xAC 0x02. A negative value is sign-extended to 64 bits and always takes
 				// ten bytes.
-				ProtoWriter.WriteInt64(__long_clientTime, dest);
+				ProtoWriter.WriteInt64(clientTime, dest);
 			}
 			// Fields 9 to 12 are independent of each other: each one left null or empty drops only
 			// itself, and the rest are still written. Fields go out in ascending number, but a
 			// reader accepts them in any order, so the order here does not affect decoding. Field
 			// 9's header is 0x4A.
-			string __str_deviceID = obj.deviceID;
-			if (__str_deviceID != null && __str_deviceID != "")
+			string deviceID = obj.deviceID;
+			if (deviceID != null && deviceID != "")
 			{
 				// Write the field header for the property/field.
 				ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-				ProtoWriter.WriteString(__str_deviceID, dest);
+				ProtoWriter.WriteString(deviceID, dest);
 			}
 			// Field 10; header byte (10 << 3) | 2 = 0x52.
-			string __str_advertisingID = obj.advertisingID;
-			if (__str_advertisingID != null && __str_advertisingID != "")
+			string advertisingID = obj.advertisingID;
+			if (advertisingID != null && advertisingID != "")
 			{
 				// Write the field header for the property/field.
 				ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-				ProtoWriter.WriteString(__str_advertisingID, dest);
+				ProtoWriter.WriteString(advertisingID, dest);
 			}
 			// Field 11; header byte 0x5A. The value is written as the string held in the object,
 			// with no reformatting.
-			string __str_macAddress = obj.macAddress;
-			if (__str_macAddress != null && __str_macAddress != "")
+			string macAddress = obj.macAddress;
+			if (macAddress != null && macAddress != "")
 			{
 				// Write the field header for the property/field.
 				ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-				ProtoWriter.WriteString(__str_macAddress, dest);
+				ProtoWriter.WriteString(macAddress, dest);
 			}
 			// Field 12 is the last known field. Its header, (12 << 3) | 2 = 98, still fits in one
 			// byte; field numbers from 16 up would need a two-byte header.
-			string __str_email = obj.email;
-			if (__str_email != null && __str_email != "")
+			string email = obj.email;
+			if (email != null && email != "")
 			{
 				// Write the field header for the property/field.
 				ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-				ProtoWriter.WriteString(__str_email, dest);
+				ProtoWriter.WriteString(email, dest);
 			}
 			// This runs after the known fields. Anything the object kept from an earlier read,
 			// such as fields this contract does not list, is written back out instead of being

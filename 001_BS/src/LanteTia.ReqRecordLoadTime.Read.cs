@@ -20,12 +20,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                 case 2:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.ReqRecordLoadTime(), source);
                     // A null read keeps any levelName already on obj.
-                    var __tmp0 = source.ReadString(); if (__tmp0 != null) obj.levelName = __tmp0;
+                    var levelName = source.ReadString(); if (levelName != null) obj.levelName = levelName;
                     break;
                 case 3:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.ReqRecordLoadTime(), source);
-                    long __tmp1 = source.ReadInt64(); 
-					obj.duration = __tmp1;
+                    long duration = source.ReadInt64(); 
+					obj.duration = duration;
                     break;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.ReqRecordLoadTime(), source);

@@ -717,8 +717,8 @@ public sealed partial class LanteTia : TypeModel
             {
               // Registration mirrors the per-field branches, so an empty message is tracked the
               // same way as one with fields.
-              global::BS.ReqRefineItem so01 = new global::BS.ReqRefineItem(); ProtoReader.NoteObject(so01, source);
-              instance = so01;
+              global::BS.ReqRefineItem created = new global::BS.ReqRefineItem(); ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             // Returns the caller's instance when one was passed in, otherwise the one created
             // above.

@@ -676,9 +676,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			// unknown fields therefore yields an object whose code is untouched.
 			if(value == null)
 			{
-				BS.ReqRefreshMaterialProductList obj2 = new BS.ReqRefreshMaterialProductList();
-				ProtoBuf.ProtoReader.NoteObject(obj2, source);
-				value = obj2;
+				BS.ReqRefreshMaterialProductList created = new BS.ReqRefreshMaterialProductList();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				value = created;
 			}
 			// Reads the current unknown field and stores its raw bytes in value's extension store,
 			// so the field survives when the object is written again. AppendExtensionData takes an
@@ -691,11 +691,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		// code keeps its constructor value.
 		if(value == null)
 		{
-			BS.ReqRefreshMaterialProductList obj3 = new BS.ReqRefreshMaterialProductList();
+			BS.ReqRefreshMaterialProductList created = new BS.ReqRefreshMaterialProductList();
 			// Registered with the reader in the same way as the two lazy creations above, so all
 			// three paths leave the reader in the same state.
-			ProtoBuf.ProtoReader.NoteObject(obj3, source);
-			value = obj3;
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		// This is the caller's own instance when one was supplied. Only the fields present in the
 		// stream have changed.

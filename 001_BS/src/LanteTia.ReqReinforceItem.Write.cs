@@ -7,30 +7,30 @@ public sealed partial class LanteTia : TypeModel {
         if (value.GetType() != typeof(ReqReinforceItem)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqReinforceItem), value.GetType());
         }
-        ProtocolCode writeValue__1 = value.code;
+        ProtocolCode code = value.code;
         // Field 1 is written only when the code differs from C_REQ_REINFORCE_ITEM, so the usual
         // code adds no bytes.
-        if (writeValue__1 != ProtocolCode.C_REQ_REINFORCE_ITEM) {
+        if (code != ProtocolCode.C_REQ_REINFORCE_ITEM) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Undefined enum values throw instead of reaching the wire.
-            if (global::System.Enum.IsDefined(typeof(ProtocolCode), writeValue__1)) {
-                ProtoWriter.WriteInt32((int)writeValue__1, dest);
+            if (global::System.Enum.IsDefined(typeof(ProtocolCode), code)) {
+                ProtoWriter.WriteInt32((int)code, dest);
             } else {
-                ProtoWriter.ThrowEnumException(dest, writeValue__1);
+                ProtoWriter.ThrowEnumException(dest, code);
             }
         }
-        long writeValue__2 = value.targetSeq;
+        long targetSeq = value.targetSeq;
         // targetSeq is always written, even when zero.
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(writeValue__2, dest);
-        global::System.Collections.Generic.List<long> writeValue__3 = value.itemSeqs;
-        if (writeValue__3 != null) {
-            global::System.Collections.Generic.List<long>.Enumerator writeValue__3_enumerator = writeValue__3.GetEnumerator();
+        ProtoWriter.WriteInt64(targetSeq, dest);
+        global::System.Collections.Generic.List<long> itemSeqs = value.itemSeqs;
+        if (itemSeqs != null) {
+            global::System.Collections.Generic.List<long>.Enumerator writeValue__3_enumerator = itemSeqs.GetEnumerator();
             while (writeValue__3_enumerator.MoveNext()) {
-                long __pbn__writeValue__4 = writeValue__3_enumerator.Current;
+                long current = writeValue__3_enumerator.Current;
                 // Each item gets its own field-3 header. A null or empty list writes nothing.
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                ProtoWriter.WriteInt64(__pbn__writeValue__4, dest);
+                ProtoWriter.WriteInt64(current, dest);
             }
         }
         ProtoWriter.AppendExtensionData(value, dest);

@@ -648,13 +648,13 @@ public sealed partial class LanteTia : TypeModel
         }
         // friendId is always written, even when it is zero. Unlike the code, it has no value that
         // is left out.
-        var tmp = obj.friendId;
+        var friendId = obj.friendId;
         // Field 2 with wire type Varint encodes as the tag byte (2 << 3) | 0 = 0x10. Field 1 must
         // come before it so the fields appear in ascending number order.
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         // Written as a 64-bit varint. For example, 300 is sent as 10 AC 02. A negative value is
         // sign-extended to 64 bits and always takes ten varint bytes.
-        ProtoWriter.WriteInt64(tmp, writer);
+        ProtoWriter.WriteInt64(friendId, writer);
         // Extension data held on obj is written last, after both known fields. This includes
         // fields that were read into obj but are not handled above, so they are written back out
         // rather than lost.

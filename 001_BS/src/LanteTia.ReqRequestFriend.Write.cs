@@ -6,16 +6,16 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     const int defaultCode = 20901;
     // Subtypes are rejected, since their extra fields would be silently dropped.
     if (obj.GetType() != typeof(global::BS.ReqRequestFriend)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqRequestFriend), obj.GetType());
-    var tmp = obj.code;
+    var code = obj.code;
     // The default code is omitted; a reader applying the same default restores it.
-    if ((int)tmp != defaultCode)
+    if ((int)code != defaultCode)
     {
       // The header goes out before the enum check, so an unknown code throws with the header
       // already written.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), tmp))
+      if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), code))
       {
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)code, dest);
       }
       else
       {

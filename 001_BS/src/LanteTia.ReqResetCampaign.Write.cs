@@ -16,15 +16,15 @@ public sealed partial class LanteTia : TypeModel {
 		// listed here, so anything a subclass added would otherwise be dropped without notice. A
 		// null request fails here at GetType with a NullReferenceException.
 		if ((object)a.GetType() != (object)typeof(BS.ReqResetCampaign)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqResetCampaign), a.GetType());
-		BS.ProtocolCode c0 = a.code;
-		switch(c0) {
+		BS.ProtocolCode code = a.code;
+		switch(code) {
 		// Any value that is not a case below (for example, an integer cast to ProtocolCode) makes
 		// the whole write fail, so an unknown number is never sent. The field header is already in
 		// the output when the exception is thrown, so that output is incomplete and must be thrown
 		// away.
 		default:
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.ThrowEnumException(b, c0);
+			ProtoBuf.ProtoWriter.ThrowEnumException(b, code);
 			break;
 		// 20727 is treated as the field's default value, so nothing is written for it. A reader
 		// must assume 20727 when field 1 is absent. Removing this case would make it fall through
@@ -612,7 +612,7 @@ public sealed partial class LanteTia : TypeModel {
 			// (field 1, varint). The value length depends on its size: 0 takes 1 byte, 10101 takes
 			// 2 (it is below 16384), and 50015 takes 3.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32((int)c0, b);
+			ProtoBuf.ProtoWriter.WriteInt32((int)code, b);
 			break;
 		}
 		// difficulty and stage are always written, even when zero, unlike code and issiege. A

@@ -33,9 +33,9 @@
 					// it. It must stay ahead of any read that might refer back to this object.
 					if (obj == null)
 					{
-						global::BS.ReqResetDayOfWeek req2 = new global::BS.ReqResetDayOfWeek();
-						global::ProtoBuf.ProtoReader.NoteObject(req2, source);
-						obj = req2;
+						global::BS.ReqResetDayOfWeek created = new global::BS.ReqResetDayOfWeek();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					// The code arrives as a 32-bit integer. For example, the bytes 0x08 0x01 are
 					// field 1 with value 1, which the switch below turns into _cs.
@@ -1826,9 +1826,9 @@
 					// still yields an instance that carries them.
 					if (obj == null)
 					{
-						global::BS.ReqResetDayOfWeek req3 = new global::BS.ReqResetDayOfWeek();
-						global::ProtoBuf.ProtoReader.NoteObject(req3, source);
-						obj = req3;
+						global::BS.ReqResetDayOfWeek created = new global::BS.ReqResetDayOfWeek();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					// AppendExtensionData copies the raw bytes of a field this method does not
 					// know into obj's extension storage. That call needs the type to implement

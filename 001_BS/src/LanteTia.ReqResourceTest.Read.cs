@@ -79,7 +79,7 @@ public sealed partial class LanteTia : TypeModel
 
     private static ReqResourceTest Read(ReqResourceTest obj, ProtoReader source)
     {
-        ProtocolCode code2 = default(ProtocolCode);
+        ProtocolCode code = default(ProtocolCode);
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
@@ -96,7 +96,7 @@ public sealed partial class LanteTia : TypeModel
                         int value = source.ReadInt32();
                         if (ReqResourceTestCodes.Contains(value))
                         {
-                            code2 = (ProtocolCode)value;
+                            code = (ProtocolCode)value;
                         }
                         else
                         {
@@ -104,7 +104,7 @@ public sealed partial class LanteTia : TypeModel
                             // rather than stored.
                             source.ThrowEnumException(typeof(ProtocolCode), value);
                         }
-                        obj.code = code2;
+                        obj.code = code;
                         continue;
                     }
             }

@@ -672,13 +672,13 @@ public sealed partial class LanteTia : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqSendChannelChat(), reader);
                         }
 
-                        var __val = reader.ReadString();
+                        var msg = reader.ReadString();
                         // Only a non-null result replaces msg. Otherwise the previous msg stays,
                         // which matters when merging into an existing instance. A repeated field 2
                         // overwrites the earlier text, so the last one wins.
-                        if (__val != null)
+                        if (msg != null)
                         {
-                            instance.msg = __val;
+                            instance.msg = msg;
                         }
 
                         break;

@@ -23,9 +23,9 @@ public sealed partial class LanteTia : TypeModel
     				// with the reader before any of its data is stored.
     				if (v == null)
     				{
-    					BS.ReqSendFailLogs p1 = new BS.ReqSendFailLogs();
-    					ProtoReader.NoteObject(p1, source);
-    					v = p1;
+    					BS.ReqSendFailLogs created = new BS.ReqSendFailLogs();
+    					ProtoReader.NoteObject(created, source);
+    					v = created;
     				}
     				// The code arrives as a plain Int32 and is checked against the accepted list
     				// before it is cast to ProtocolCode.
@@ -131,18 +131,18 @@ public sealed partial class LanteTia : TypeModel
     			// back out. The cast requires ReqSendFailLogs to implement IExtensible.
     			if (v == null)
     			{
-    				BS.ReqSendFailLogs p1 = new BS.ReqSendFailLogs();
-    				ProtoReader.NoteObject(p1, source);
-    				v = p1;
+    				BS.ReqSendFailLogs created = new BS.ReqSendFailLogs();
+    				ProtoReader.NoteObject(created, source);
+    				v = created;
     			}
     			source.AppendExtensionData((IExtensible)v);
     		}
     		// Input with no fields still yields an instance whose code keeps its default value.
     		if (v == null)
     		{
-    			BS.ReqSendFailLogs p1 = new BS.ReqSendFailLogs();
-    			ProtoReader.NoteObject(p1, source);
-    			v = p1;
+    			BS.ReqSendFailLogs created = new BS.ReqSendFailLogs();
+    			ProtoReader.NoteObject(created, source);
+    			v = created;
     		}
     		return v;
     	}

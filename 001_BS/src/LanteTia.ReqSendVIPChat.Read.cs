@@ -93,9 +93,9 @@ public sealed partial class LanteTia : TypeModel
                     // assigned.
                     if (instance == null)
                     {
-                        global::BS.ReqSendVIPChat obj4 = new global::BS.ReqSendVIPChat();
-                        ProtoReader.NoteObject(obj4, source);
-                        instance = obj4;
+                        global::BS.ReqSendVIPChat created = new global::BS.ReqSendVIPChat();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     {
                         int value = source.ReadInt32();
@@ -116,9 +116,9 @@ public sealed partial class LanteTia : TypeModel
                 case 2:
                     if (instance == null)
                     {
-                        global::BS.ReqSendVIPChat obj3 = new global::BS.ReqSendVIPChat();
-                        ProtoReader.NoteObject(obj3, source);
-                        instance = obj3;
+                        global::BS.ReqSendVIPChat created = new global::BS.ReqSendVIPChat();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     {
                         string text = source.ReadString();
@@ -147,9 +147,9 @@ public sealed partial class LanteTia : TypeModel
         // An empty message still returns a new instance, never null.
         if (instance == null)
         {
-            global::BS.ReqSendVIPChat obj2 = new global::BS.ReqSendVIPChat();
-            ProtoReader.NoteObject(obj2, source);
-            instance = obj2;
+            global::BS.ReqSendVIPChat created = new global::BS.ReqSendVIPChat();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
 
         return instance;

@@ -27,13 +27,13 @@ public sealed partial class LanteTia: ProtoBuf.Meta.TypeModel {
           // caller-supplied instance is filled in place and never replaced. The same null check is
           // repeated in every branch, because any field can be the first one in the stream.
           if(instance == null) {
-            var __newInstance = new global::BS.ReqSetFrame();
+            var created = new global::BS.ReqSetFrame();
             // NoteObject registers the freshly created object with the reader before any field
             // value is stored on it. protobuf-net uses this for reference tracking, so the object
             // must be noted at the moment it is created. Noting it later would leave the reader
             // without the object while the rest of the message is read.
-            global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-            instance = __newInstance;
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           // The code is read as a signed 32-bit varint, the protobuf wire form of an enum. A
           // negative value is therefore possible on the wire, but no listed case is negative, so
@@ -639,25 +639,25 @@ public sealed partial class LanteTia: ProtoBuf.Meta.TypeModel {
           // Field 2 may come before field 1 or without it, so this branch also creates and
           // registers the instance if none exists yet.
           if(instance == null) {
-            var __newInstance = new global::BS.ReqSetFrame();
-            global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-            instance = __newInstance;
+            var created = new global::BS.ReqSetFrame();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           // The frame number has no range check. Any int32 is stored, including zero and negative
           // values. A negative int32 is encoded as a ten-byte varint, and ReadInt32 turns it back
           // into the negative number, so -1 arrives as -1.
-          int iv2 = source.ReadInt32();
+          int frame = source.ReadInt32();
           // Storing the value directly means a later field 2 in the same stream replaces an
           // earlier one. The frame number does not depend on field 1 being present.
-          instance.frame = iv2;
+          instance.frame = frame;
           break;
         default:
           // Unknown fields can also be the first in the stream, so the instance has to exist
           // before extension data can be attached to it.
           if(instance == null) {
-            var __newInstance = new global::BS.ReqSetFrame();
-            global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-            instance = __newInstance;
+            var created = new global::BS.ReqSetFrame();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           // Any field number other than 1 or 2 is kept as raw extension data on the instance
           // rather than being dropped. This keeps unrecognised fields available and lets them be
@@ -673,9 +673,9 @@ public sealed partial class LanteTia: ProtoBuf.Meta.TypeModel {
     // sure the caller still gets a new default BS.ReqSetFrame, not null. The same registration
     // with NoteObject is done here as in the loop.
     if(instance == null) {
-      var __newInstance = new global::BS.ReqSetFrame();
-      global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-      instance = __newInstance;
+      var created = new global::BS.ReqSetFrame();
+      global::ProtoBuf.ProtoReader.NoteObject(created, source);
+      instance = created;
     }
     // If the caller passed an existing instance, that same object is returned with the fields from
     // the stream merged into it. Fields absent from the stream keep whatever values the object

@@ -78,10 +78,10 @@ using BS;
                         ProtoWriter.ThrowEnumException(dest, oneofVal1);
                     }
                 }
-                int tmp4 = obj.icon;
+                int icon = obj.icon;
                 // The icon is always written, even 0, unlike the code field.
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(tmp4, dest);
+                ProtoWriter.WriteInt32(icon, dest);
                 // Unknown fields kept from a read go out last, after the known fields.
                 ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }

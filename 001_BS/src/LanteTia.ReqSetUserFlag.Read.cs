@@ -1814,14 +1814,14 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                   // The current flag is passed to Read as the target, in the same way this method
                   // accepts an existing obj. A second field-2 record is therefore read against
                   // whatever the first one produced.
-                  var tmpObj = obj.flag;
+                  var flag = obj.flag;
                   // Field 2 is a length-delimited sub-message. StartSubItem limits the nested Read
                   // to that length, so its own ReadFieldHeader returns 0 at the sub-item's end
                   // instead of consuming fields of this message.
                   var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                   // This must run between StartSubItem and EndSubItem. Reading outside that
                   // bracket would interpret the nested record's bytes as fields of this message.
-                  var tmpValue = Read(tmpObj, reader);
+                  var tmpValue = Read(flag, reader);
                   // The token from StartSubItem must be handed back here to close the same
                   // sub-item and restore the outer position. Skipping this call, or ending the
                   // wrong token, leaves the reader inside the nested record.

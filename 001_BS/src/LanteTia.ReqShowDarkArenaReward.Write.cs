@@ -17,12 +17,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 		}
 		// The enum is read once into a local so the default check and the mapping below see the
 		// same value.
-		global::BS.ProtocolCode _enumValue = obj.code;
+		global::BS.ProtocolCode code = obj.code;
 		// Req_dark_arena_reward is the field's default, so it is left off the wire entirely. A
 		// reader must supply that same default when field 1 is absent. If the two sides disagree
 		// on the default, an empty body decodes to a different code. Because of this check, a
 		// message holding the default code and no extension data serializes to zero bytes.
-		if (_enumValue != global::BS.ProtocolCode.Req_dark_arena_reward)
+		if (code != global::BS.ProtocolCode.Req_dark_arena_reward)
 		{
 			// The header is written before the value is mapped. If the value turns out to be
 			// unknown, the exception at the end of the chain comes after this header is already in
@@ -31,7 +31,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// The switch has only a default arm. Every mapping is an if-chain inside it, and each
 			// branch breaks out of the switch as soon as its value is written.
-			switch (_enumValue)
+			switch (code)
 			{
 			// The number written for each member is spelled out here and not taken from the enum's
 			// underlying integer. The wire value therefore depends only on this table. Renumbering
@@ -41,7 +41,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 				// Comparisons are plain enum equality. If two members ever shared one underlying
 				// value, the first matching test in this chain would decide the wire number for
 				// both.
-				global::BS.ProtocolCode _switch2 = _enumValue;
+				global::BS.ProtocolCode _switch2 = code;
 				// The order of the tests does not affect the result for distinct members. The
 				// chain is not sorted by wire number: several entries sit away from their numeric
 				// neighbours.

@@ -17,7 +17,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // Holds the mapped enum between the inner switch and the assignment to obj.code. Because
         // it is declared outside the loop, a second field 1 simply replaces the first. The last
         // one read wins.
-        global::BS.ProtocolCode _code = default;
+        global::BS.ProtocolCode code = default;
         int num;
         // Scratch value reused for three purposes: the raw enum number, which goes into the
         // exception on an unknown code; the dungeon code; and the field number for the
@@ -44,1779 +44,1779 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // here, so callers that treat InvalidCode as an error have to check for it
                         // themselves.
                         case 0:
-                            _code = global::BS.ProtocolCode.InvalidCode;
+                            code = global::BS.ProtocolCode.InvalidCode;
                             break;
                         // The first band is 0..3 and 10..21. The values 4..9 and 22..10000 have no
                         // case and throw.
                         case 1:
-                            _code = global::BS.ProtocolCode.FindMatch;
+                            code = global::BS.ProtocolCode.FindMatch;
                             break;
                         case 2:
-                            _code = global::BS.ProtocolCode.FoundMatch;
+                            code = global::BS.ProtocolCode.FoundMatch;
                             break;
                         case 3:
-                            _code = global::BS.ProtocolCode.MatchingFailed;
+                            code = global::BS.ProtocolCode.MatchingFailed;
                             break;
                         case 10:
-                            _code = global::BS.ProtocolCode.CancelMatch;
+                            code = global::BS.ProtocolCode.CancelMatch;
                             break;
                         case 11:
-                            _code = global::BS.ProtocolCode.CancelMatchingFailed;
+                            code = global::BS.ProtocolCode.CancelMatchingFailed;
                             break;
                         case 12:
-                            _code = global::BS.ProtocolCode.CanceledMatch;
+                            code = global::BS.ProtocolCode.CanceledMatch;
                             break;
                         case 13:
-                            _code = global::BS.ProtocolCode.EnterDungeon;
+                            code = global::BS.ProtocolCode.EnterDungeon;
                             break;
                         case 14:
-                            _code = global::BS.ProtocolCode.EnterDungeonFailed;
+                            code = global::BS.ProtocolCode.EnterDungeonFailed;
                             break;
                         case 15:
-                            _code = global::BS.ProtocolCode.PrepareEnterDungeon;
+                            code = global::BS.ProtocolCode.PrepareEnterDungeon;
                             break;
                         case 16:
-                            _code = global::BS.ProtocolCode.CheckIsInDungeon;
+                            code = global::BS.ProtocolCode.CheckIsInDungeon;
                             break;
                         case 17:
-                            _code = global::BS.ProtocolCode.BeQuickPrepareEnterDungeon;
+                            code = global::BS.ProtocolCode.BeQuickPrepareEnterDungeon;
                             break;
                         case 18:
-                            _code = global::BS.ProtocolCode.StartEnterDungeon;
+                            code = global::BS.ProtocolCode.StartEnterDungeon;
                             break;
                         case 19:
-                            _code = global::BS.ProtocolCode.StartEnterDungeonFailed;
+                            code = global::BS.ProtocolCode.StartEnterDungeonFailed;
                             break;
                         case 20:
-                            _code = global::BS.ProtocolCode.StartEnterDungeonSucceed;
+                            code = global::BS.ProtocolCode.StartEnterDungeonSucceed;
                             break;
                         case 21:
-                            _code = global::BS.ProtocolCode.PauseFindMatch;
+                            code = global::BS.ProtocolCode.PauseFindMatch;
                             break;
                         // The 10101..10112 band is listed ahead of the 10001..10050 band. The
                         // position of a case label does not affect which value it matches.
                         case 10101:
-                            _code = global::BS.ProtocolCode.CreateRoom__v10101;
+                            code = global::BS.ProtocolCode.CreateRoom__v10101;
                             break;
                         case 10102:
-                            _code = global::BS.ProtocolCode.CreateRoomFailed;
+                            code = global::BS.ProtocolCode.CreateRoomFailed;
                             break;
                         case 10103:
-                            _code = global::BS.ProtocolCode.BeInvitedEnterRoom;
+                            code = global::BS.ProtocolCode.BeInvitedEnterRoom;
                             break;
                         case 10104:
-                            _code = global::BS.ProtocolCode.EnterRoom__v10104;
+                            code = global::BS.ProtocolCode.EnterRoom__v10104;
                             break;
                         case 10105:
-                            _code = global::BS.ProtocolCode.EnterRoomFailed;
+                            code = global::BS.ProtocolCode.EnterRoomFailed;
                             break;
                         case 10106:
-                            _code = global::BS.ProtocolCode.ExitRoom__v10106;
+                            code = global::BS.ProtocolCode.ExitRoom__v10106;
                             break;
                         case 10107:
-                            _code = global::BS.ProtocolCode.ChangeRoomLeader;
+                            code = global::BS.ProtocolCode.ChangeRoomLeader;
                             break;
                         case 10108:
-                            _code = global::BS.ProtocolCode.KickOff__v10108;
+                            code = global::BS.ProtocolCode.KickOff__v10108;
                             break;
                         case 10109:
-                            _code = global::BS.ProtocolCode.ChangeRoomParameter;
+                            code = global::BS.ProtocolCode.ChangeRoomParameter;
                             break;
                         case 10110:
-                            _code = global::BS.ProtocolCode.InMultiRoom;
+                            code = global::BS.ProtocolCode.InMultiRoom;
                             break;
                         case 10111:
-                            _code = global::BS.ProtocolCode.Ping__v10111;
+                            code = global::BS.ProtocolCode.Ping__v10111;
                             break;
                         case 10112:
-                            _code = global::BS.ProtocolCode.Pong__v10112;
+                            code = global::BS.ProtocolCode.Pong__v10112;
                             break;
                         // Band 10001..10050. The values 10051..10100 and 10113..20000 have no case
                         // and throw.
                         case 10001:
-                            _code = global::BS.ProtocolCode.PlayerState;
+                            code = global::BS.ProtocolCode.PlayerState;
                             break;
                         case 10002:
-                            _code = global::BS.ProtocolCode.BeInvitedEnterHall;
+                            code = global::BS.ProtocolCode.BeInvitedEnterHall;
                             break;
                         case 10003:
-                            _code = global::BS.ProtocolCode.EnterHall;
+                            code = global::BS.ProtocolCode.EnterHall;
                             break;
                         case 10004:
-                            _code = global::BS.ProtocolCode.EnterHallFailed;
+                            code = global::BS.ProtocolCode.EnterHallFailed;
                             break;
                         case 10005:
-                            _code = global::BS.ProtocolCode.ExitHall;
+                            code = global::BS.ProtocolCode.ExitHall;
                             break;
                         case 10006:
-                            _code = global::BS.ProtocolCode.ExitHallFailed;
+                            code = global::BS.ProtocolCode.ExitHallFailed;
                             break;
                         case 10007:
-                            _code = global::BS.ProtocolCode.ReceiveRewards;
+                            code = global::BS.ProtocolCode.ReceiveRewards;
                             break;
                         case 10008:
-                            _code = global::BS.ProtocolCode.ReceiveRewardsFailed;
+                            code = global::BS.ProtocolCode.ReceiveRewardsFailed;
                             break;
                         case 10009:
-                            _code = global::BS.ProtocolCode.ReceiveSerialRewards;
+                            code = global::BS.ProtocolCode.ReceiveSerialRewards;
                             break;
                         case 10010:
-                            _code = global::BS.ProtocolCode.ReceiveSerialRewardsFailed;
+                            code = global::BS.ProtocolCode.ReceiveSerialRewardsFailed;
                             break;
                         case 10011:
-                            _code = global::BS.ProtocolCode.HunterBeDeny;
+                            code = global::BS.ProtocolCode.HunterBeDeny;
                             break;
                         case 10012:
-                            _code = global::BS.ProtocolCode.HunterChangeDenier;
+                            code = global::BS.ProtocolCode.HunterChangeDenier;
                             break;
                         case 10013:
-                            _code = global::BS.ProtocolCode.RefreshClose;
+                            code = global::BS.ProtocolCode.RefreshClose;
                             break;
                         case 10014:
-                            _code = global::BS.ProtocolCode.RefreshSimpleData;
+                            code = global::BS.ProtocolCode.RefreshSimpleData;
                             break;
                         case 10015:
-                            _code = global::BS.ProtocolCode.GetSimpleData;
+                            code = global::BS.ProtocolCode.GetSimpleData;
                             break;
                         case 10016:
-                            _code = global::BS.ProtocolCode.GetSimpleDataFailed;
+                            code = global::BS.ProtocolCode.GetSimpleDataFailed;
                             break;
                         case 10017:
-                            _code = global::BS.ProtocolCode.InMultiHall;
+                            code = global::BS.ProtocolCode.InMultiHall;
                             break;
                         case 10018:
-                            _code = global::BS.ProtocolCode.Jump__v10018;
+                            code = global::BS.ProtocolCode.Jump__v10018;
                             break;
                         case 10019:
-                            _code = global::BS.ProtocolCode.ReceiveInspirations;
+                            code = global::BS.ProtocolCode.ReceiveInspirations;
                             break;
                         case 10020:
-                            _code = global::BS.ProtocolCode.ReceiveInspirationsFailed;
+                            code = global::BS.ProtocolCode.ReceiveInspirationsFailed;
                             break;
                         case 10021:
-                            _code = global::BS.ProtocolCode.ReceiveWeeklyRewards;
+                            code = global::BS.ProtocolCode.ReceiveWeeklyRewards;
                             break;
                         case 10022:
-                            _code = global::BS.ProtocolCode.ReceiveWeeklyRewardsFailed;
+                            code = global::BS.ProtocolCode.ReceiveWeeklyRewardsFailed;
                             break;
                         case 10023:
-                            _code = global::BS.ProtocolCode.RefreshWeeklyRewards;
+                            code = global::BS.ProtocolCode.RefreshWeeklyRewards;
                             break;
                         case 10024:
-                            _code = global::BS.ProtocolCode.ReceiveArenaRankRewards;
+                            code = global::BS.ProtocolCode.ReceiveArenaRankRewards;
                             break;
                         case 10025:
-                            _code = global::BS.ProtocolCode.ReceiveArenaRankRewardsFailed;
+                            code = global::BS.ProtocolCode.ReceiveArenaRankRewardsFailed;
                             break;
                         case 10026:
-                            _code = global::BS.ProtocolCode.ChangeTown;
+                            code = global::BS.ProtocolCode.ChangeTown;
                             break;
                         case 10027:
-                            _code = global::BS.ProtocolCode.ChangeTownFailed;
+                            code = global::BS.ProtocolCode.ChangeTownFailed;
                             break;
                         case 10028:
-                            _code = global::BS.ProtocolCode.TaskProcessNotify;
+                            code = global::BS.ProtocolCode.TaskProcessNotify;
                             break;
                         case 10029:
-                            _code = global::BS.ProtocolCode.Teleport;
+                            code = global::BS.ProtocolCode.Teleport;
                             break;
                         case 10030:
-                            _code = global::BS.ProtocolCode.HornNotify;
+                            code = global::BS.ProtocolCode.HornNotify;
                             break;
                         case 10031:
-                            _code = global::BS.ProtocolCode.HillLevelPass;
+                            code = global::BS.ProtocolCode.HillLevelPass;
                             break;
                         case 10032:
-                            _code = global::BS.ProtocolCode.HillLevelPassFailed;
+                            code = global::BS.ProtocolCode.HillLevelPassFailed;
                             break;
                         case 10033:
-                            _code = global::BS.ProtocolCode.ActivityOpenNotify;
+                            code = global::BS.ProtocolCode.ActivityOpenNotify;
                             break;
                         case 10034:
-                            _code = global::BS.ProtocolCode.ExitCrossWortHall;
+                            code = global::BS.ProtocolCode.ExitCrossWortHall;
                             break;
                         case 10035:
-                            _code = global::BS.ProtocolCode.ReceiveServerGiftCode;
+                            code = global::BS.ProtocolCode.ReceiveServerGiftCode;
                             break;
                         case 10036:
-                            _code = global::BS.ProtocolCode.ReceiveServerGiftCodeFailed;
+                            code = global::BS.ProtocolCode.ReceiveServerGiftCodeFailed;
                             break;
                         case 10037:
-                            _code = global::BS.ProtocolCode.BeKickOut;
+                            code = global::BS.ProtocolCode.BeKickOut;
                             break;
                         case 10038:
-                            _code = global::BS.ProtocolCode.SyncPosition__v10038;
+                            code = global::BS.ProtocolCode.SyncPosition__v10038;
                             break;
                         case 10039:
-                            _code = global::BS.ProtocolCode.ChangeSignature;
+                            code = global::BS.ProtocolCode.ChangeSignature;
                             break;
                         case 10040:
-                            _code = global::BS.ProtocolCode.ChangeSignatureFail;
+                            code = global::BS.ProtocolCode.ChangeSignatureFail;
                             break;
                         case 10041:
-                            _code = global::BS.ProtocolCode.ValueChange_Bindings;
+                            code = global::BS.ProtocolCode.ValueChange_Bindings;
                             break;
                         case 10042:
-                            _code = global::BS.ProtocolCode.VipPrivilegeChange;
+                            code = global::BS.ProtocolCode.VipPrivilegeChange;
                             break;
                         case 10043:
-                            _code = global::BS.ProtocolCode.OpenAccountPrivilegeChange;
+                            code = global::BS.ProtocolCode.OpenAccountPrivilegeChange;
                             break;
                         case 10044:
-                            _code = global::BS.ProtocolCode.NotifyForceOffline;
+                            code = global::BS.ProtocolCode.NotifyForceOffline;
                             break;
                         case 10045:
-                            _code = global::BS.ProtocolCode.EnterManor;
+                            code = global::BS.ProtocolCode.EnterManor;
                             break;
                         case 10046:
-                            _code = global::BS.ProtocolCode.ExitManor;
+                            code = global::BS.ProtocolCode.ExitManor;
                             break;
                         case 10047:
-                            _code = global::BS.ProtocolCode.ToBigCity;
+                            code = global::BS.ProtocolCode.ToBigCity;
                             break;
                         case 10048:
-                            _code = global::BS.ProtocolCode.ToBigCityFailed;
+                            code = global::BS.ProtocolCode.ToBigCityFailed;
                             break;
                         case 10049:
-                            _code = global::BS.ProtocolCode.ExitLongLTHall;
+                            code = global::BS.ProtocolCode.ExitLongLTHall;
                             break;
                         case 10050:
-                            _code = global::BS.ProtocolCode.BroadCastFatigue;
+                            code = global::BS.ProtocolCode.BroadCastFatigue;
                             break;
                         // Band 20001..20062. Its members are split across three places in this
                         // switch: 20001..20012 here, 20013..20014 further down, and 20015..20062
                         // after the 20201 band.
                         case 20001:
-                            _code = global::BS.ProtocolCode.SendChat__v20001;
+                            code = global::BS.ProtocolCode.SendChat__v20001;
                             break;
                         case 20002:
-                            _code = global::BS.ProtocolCode.SendChatFailed;
+                            code = global::BS.ProtocolCode.SendChatFailed;
                             break;
                         case 20003:
-                            _code = global::BS.ProtocolCode.ReceiveChat;
+                            code = global::BS.ProtocolCode.ReceiveChat;
                             break;
                         case 20004:
-                            _code = global::BS.ProtocolCode.AddBlackList;
+                            code = global::BS.ProtocolCode.AddBlackList;
                             break;
                         case 20005:
-                            _code = global::BS.ProtocolCode.AddBlackListFailed;
+                            code = global::BS.ProtocolCode.AddBlackListFailed;
                             break;
                         case 20006:
-                            _code = global::BS.ProtocolCode.RemoveBlackList;
+                            code = global::BS.ProtocolCode.RemoveBlackList;
                             break;
                         case 20007:
-                            _code = global::BS.ProtocolCode.RemoveBlackListFailed;
+                            code = global::BS.ProtocolCode.RemoveBlackListFailed;
                             break;
                         case 20008:
-                            _code = global::BS.ProtocolCode.UpdateBlackList;
+                            code = global::BS.ProtocolCode.UpdateBlackList;
                             break;
                         case 20009:
-                            _code = global::BS.ProtocolCode.SendMail__v20009;
+                            code = global::BS.ProtocolCode.SendMail__v20009;
                             break;
                         case 20010:
-                            _code = global::BS.ProtocolCode.ModifyMail;
+                            code = global::BS.ProtocolCode.ModifyMail;
                             break;
                         case 20011:
-                            _code = global::BS.ProtocolCode.RemoveMail;
+                            code = global::BS.ProtocolCode.RemoveMail;
                             break;
                         case 20012:
-                            _code = global::BS.ProtocolCode.SendMailFailed;
+                            code = global::BS.ProtocolCode.SendMailFailed;
                             break;
                         // Band 20101..20112. The values 20063..20100 and 20113..20200 throw.
                         case 20101:
-                            _code = global::BS.ProtocolCode.AddFriend__v20101;
+                            code = global::BS.ProtocolCode.AddFriend__v20101;
                             break;
                         case 20102:
-                            _code = global::BS.ProtocolCode.AddFriendFailed;
+                            code = global::BS.ProtocolCode.AddFriendFailed;
                             break;
                         case 20103:
-                            _code = global::BS.ProtocolCode.ReceiveAddFriend;
+                            code = global::BS.ProtocolCode.ReceiveAddFriend;
                             break;
                         case 20104:
-                            _code = global::BS.ProtocolCode.ReceiveAddFriendFailed;
+                            code = global::BS.ProtocolCode.ReceiveAddFriendFailed;
                             break;
                         case 20105:
-                            _code = global::BS.ProtocolCode.ReceiveAddFriendRequest;
+                            code = global::BS.ProtocolCode.ReceiveAddFriendRequest;
                             break;
                         case 20106:
-                            _code = global::BS.ProtocolCode.ReceiveAddFriendRequestFailed;
+                            code = global::BS.ProtocolCode.ReceiveAddFriendRequestFailed;
                             break;
                         case 20107:
-                            _code = global::BS.ProtocolCode.AddFriendAccepted;
+                            code = global::BS.ProtocolCode.AddFriendAccepted;
                             break;
                         case 20108:
-                            _code = global::BS.ProtocolCode.AddFriendAcceptedFailed;
+                            code = global::BS.ProtocolCode.AddFriendAcceptedFailed;
                             break;
                         case 20109:
-                            _code = global::BS.ProtocolCode.AddFriendDenied;
+                            code = global::BS.ProtocolCode.AddFriendDenied;
                             break;
                         case 20110:
-                            _code = global::BS.ProtocolCode.AddFriendDeniedFailed;
+                            code = global::BS.ProtocolCode.AddFriendDeniedFailed;
                             break;
                         case 20111:
-                            _code = global::BS.ProtocolCode.AddFriendDeleted;
+                            code = global::BS.ProtocolCode.AddFriendDeleted;
                             break;
                         case 20112:
-                            _code = global::BS.ProtocolCode.AddFriendDeletedFailed;
+                            code = global::BS.ProtocolCode.AddFriendDeletedFailed;
                             break;
                         // 20013 and 20014 belong numerically to the 20001 band but are listed
                         // here. Each value may appear only once in the switch, so adding a member
                         // means first checking every place where its band is spread.
                         case 20013:
-                            _code = global::BS.ProtocolCode.ResponseAddFriend;
+                            code = global::BS.ProtocolCode.ResponseAddFriend;
                             break;
                         case 20014:
-                            _code = global::BS.ProtocolCode.ResponseAddFriendFailed;
+                            code = global::BS.ProtocolCode.ResponseAddFriendFailed;
                             break;
                         // Band 20201..20204. The values 20205..20520 throw.
                         case 20201:
-                            _code = global::BS.ProtocolCode.FriendEarn;
+                            code = global::BS.ProtocolCode.FriendEarn;
                             break;
                         case 20202:
-                            _code = global::BS.ProtocolCode.FriendEarnFailed;
+                            code = global::BS.ProtocolCode.FriendEarnFailed;
                             break;
                         case 20203:
-                            _code = global::BS.ProtocolCode.ReceiveFriendEarn;
+                            code = global::BS.ProtocolCode.ReceiveFriendEarn;
                             break;
                         case 20204:
-                            _code = global::BS.ProtocolCode.ReceiveFriendEarnFailed;
+                            code = global::BS.ProtocolCode.ReceiveFriendEarnFailed;
                             break;
                         // Continues the 20001 band at 20015 and runs up to 20062.
                         case 20015:
-                            _code = global::BS.ProtocolCode.AddSameLevelFriendToList;
+                            code = global::BS.ProtocolCode.AddSameLevelFriendToList;
                             break;
                         case 20016:
-                            _code = global::BS.ProtocolCode.AddSameLevelFriendToListFailed;
+                            code = global::BS.ProtocolCode.AddSameLevelFriendToListFailed;
                             break;
                         case 20017:
-                            _code = global::BS.ProtocolCode.AddSameHobbyFriendToList;
+                            code = global::BS.ProtocolCode.AddSameHobbyFriendToList;
                             break;
                         case 20018:
-                            _code = global::BS.ProtocolCode.AddSameHobbyFriendToListFailed;
+                            code = global::BS.ProtocolCode.AddSameHobbyFriendToListFailed;
                             break;
                         case 20019:
-                            _code = global::BS.ProtocolCode.DeleteFriend__v20019;
+                            code = global::BS.ProtocolCode.DeleteFriend__v20019;
                             break;
                         case 20020:
-                            _code = global::BS.ProtocolCode.DeleteFriendFailed;
+                            code = global::BS.ProtocolCode.DeleteFriendFailed;
                             break;
                         case 20021:
-                            _code = global::BS.ProtocolCode.AddRecentFriend;
+                            code = global::BS.ProtocolCode.AddRecentFriend;
                             break;
                         case 20022:
-                            _code = global::BS.ProtocolCode.AddRecentFriendFailed;
+                            code = global::BS.ProtocolCode.AddRecentFriendFailed;
                             break;
                         case 20023:
-                            _code = global::BS.ProtocolCode.BlacklistChangeFriends;
+                            code = global::BS.ProtocolCode.BlacklistChangeFriends;
                             break;
                         case 20024:
-                            _code = global::BS.ProtocolCode.BlackChange;
+                            code = global::BS.ProtocolCode.BlackChange;
                             break;
                         case 20025:
-                            _code = global::BS.ProtocolCode.MailNotify;
+                            code = global::BS.ProtocolCode.MailNotify;
                             break;
                         case 20026:
-                            _code = global::BS.ProtocolCode.SendMailSucceed;
+                            code = global::BS.ProtocolCode.SendMailSucceed;
                             break;
                         case 20027:
-                            _code = global::BS.ProtocolCode.BeFriendPresentFlower;
+                            code = global::BS.ProtocolCode.BeFriendPresentFlower;
                             break;
                         case 20028:
-                            _code = global::BS.ProtocolCode.PresentFlowerTooFast;
+                            code = global::BS.ProtocolCode.PresentFlowerTooFast;
                             break;
                         case 20029:
-                            _code = global::BS.ProtocolCode.SendMailWhitoutSlot;
+                            code = global::BS.ProtocolCode.SendMailWhitoutSlot;
                             break;
                         case 20030:
-                            _code = global::BS.ProtocolCode.FriendGiveRewards;
+                            code = global::BS.ProtocolCode.FriendGiveRewards;
                             break;
                         case 20031:
-                            _code = global::BS.ProtocolCode.FriendGiveRewardFailed;
+                            code = global::BS.ProtocolCode.FriendGiveRewardFailed;
                             break;
                         case 20032:
-                            _code = global::BS.ProtocolCode.QuickSendMailToMulitPlayers;
+                            code = global::BS.ProtocolCode.QuickSendMailToMulitPlayers;
                             break;
                         case 20033:
-                            _code = global::BS.ProtocolCode.QuickSendMailToMulitPlayersSucceed;
+                            code = global::BS.ProtocolCode.QuickSendMailToMulitPlayersSucceed;
                             break;
                         case 20034:
-                            _code = global::BS.ProtocolCode.FindFriendByName;
+                            code = global::BS.ProtocolCode.FindFriendByName;
                             break;
                         case 20035:
-                            _code = global::BS.ProtocolCode.FindFriendByNameFailed;
+                            code = global::BS.ProtocolCode.FindFriendByNameFailed;
                             break;
                         case 20036:
-                            _code = global::BS.ProtocolCode.QuickChat;
+                            code = global::BS.ProtocolCode.QuickChat;
                             break;
                         case 20037:
-                            _code = global::BS.ProtocolCode.QuickSendMail;
+                            code = global::BS.ProtocolCode.QuickSendMail;
                             break;
                         case 20038:
-                            _code = global::BS.ProtocolCode.GainLoveNumMails;
+                            code = global::BS.ProtocolCode.GainLoveNumMails;
                             break;
                         case 20039:
-                            _code = global::BS.ProtocolCode.GainLoveNumMailsFailed;
+                            code = global::BS.ProtocolCode.GainLoveNumMailsFailed;
                             break;
                         case 20040:
-                            _code = global::BS.ProtocolCode.BeOneKeyAddFriends;
+                            code = global::BS.ProtocolCode.BeOneKeyAddFriends;
                             break;
                         case 20041:
-                            _code = global::BS.ProtocolCode.OnekeyAddFriendOk;
+                            code = global::BS.ProtocolCode.OnekeyAddFriendOk;
                             break;
                         case 20042:
-                            _code = global::BS.ProtocolCode.DeleteAllMail;
+                            code = global::BS.ProtocolCode.DeleteAllMail;
                             break;
                         case 20043:
-                            _code = global::BS.ProtocolCode.BeFriendPresentItem;
+                            code = global::BS.ProtocolCode.BeFriendPresentItem;
                             break;
                         case 20044:
-                            _code = global::BS.ProtocolCode.PresentItemTooFast;
+                            code = global::BS.ProtocolCode.PresentItemTooFast;
                             break;
                         case 20045:
-                            _code = global::BS.ProtocolCode.FriendGiveRewardNoNotify;
+                            code = global::BS.ProtocolCode.FriendGiveRewardNoNotify;
                             break;
                         case 20046:
-                            _code = global::BS.ProtocolCode.NotifyDeleteFriend;
+                            code = global::BS.ProtocolCode.NotifyDeleteFriend;
                             break;
                         case 20047:
-                            _code = global::BS.ProtocolCode.SendSingleCharMail;
+                            code = global::BS.ProtocolCode.SendSingleCharMail;
                             break;
                         case 20048:
-                            _code = global::BS.ProtocolCode.SendMailFailedLevelLimit;
+                            code = global::BS.ProtocolCode.SendMailFailedLevelLimit;
                             break;
                         case 20049:
-                            _code = global::BS.ProtocolCode.SendMailFailedSexLimit;
+                            code = global::BS.ProtocolCode.SendMailFailedSexLimit;
                             break;
                         case 20050:
-                            _code = global::BS.ProtocolCode.SendMailFailedVipLimit;
+                            code = global::BS.ProtocolCode.SendMailFailedVipLimit;
                             break;
                         case 20051:
-                            _code = global::BS.ProtocolCode.SendMailFailedCareerLimit;
+                            code = global::BS.ProtocolCode.SendMailFailedCareerLimit;
                             break;
                         case 20052:
-                            _code = global::BS.ProtocolCode.SendMailFailedAddingFriends;
+                            code = global::BS.ProtocolCode.SendMailFailedAddingFriends;
                             break;
                         case 20053:
-                            _code = global::BS.ProtocolCode.SendMailFailedEnemyLimit;
+                            code = global::BS.ProtocolCode.SendMailFailedEnemyLimit;
                             break;
                         case 20054:
-                            _code = global::BS.ProtocolCode.SendMailFailedBlacklistLimit;
+                            code = global::BS.ProtocolCode.SendMailFailedBlacklistLimit;
                             break;
                         case 20055:
-                            _code = global::BS.ProtocolCode.SendMailFailedContentsHintLimit;
+                            code = global::BS.ProtocolCode.SendMailFailedContentsHintLimit;
                             break;
                         case 20056:
-                            _code = global::BS.ProtocolCode.NotifyCouldNotGetPaymentGift;
+                            code = global::BS.ProtocolCode.NotifyCouldNotGetPaymentGift;
                             break;
                         case 20057:
-                            _code = global::BS.ProtocolCode.BedeletedtoBlackList;
+                            code = global::BS.ProtocolCode.BedeletedtoBlackList;
                             break;
                         case 20058:
-                            _code = global::BS.ProtocolCode.DeleteOtherBlackList;
+                            code = global::BS.ProtocolCode.DeleteOtherBlackList;
                             break;
                         case 20059:
-                            _code = global::BS.ProtocolCode.RefreshGuildProtect;
+                            code = global::BS.ProtocolCode.RefreshGuildProtect;
                             break;
                         case 20060:
-                            _code = global::BS.ProtocolCode.QuickSendMailWithLimit;
+                            code = global::BS.ProtocolCode.QuickSendMailWithLimit;
                             break;
                         case 20061:
-                            _code = global::BS.ProtocolCode.GetLuckyUsingRecommLimit;
+                            code = global::BS.ProtocolCode.GetLuckyUsingRecommLimit;
                             break;
                         case 20062:
-                            _code = global::BS.ProtocolCode.RemovePreFriend;
+                            code = global::BS.ProtocolCode.RemovePreFriend;
                             break;
                         // Band 20521..20526, then 20601..20610. Values between them, such as
                         // 20527..20600, throw.
                         case 20521:
-                            _code = global::BS.ProtocolCode.SendTeamInvite;
+                            code = global::BS.ProtocolCode.SendTeamInvite;
                             break;
                         case 20522:
-                            _code = global::BS.ProtocolCode.ReceiveTeamInvite;
+                            code = global::BS.ProtocolCode.ReceiveTeamInvite;
                             break;
                         case 20523:
-                            _code = global::BS.ProtocolCode.SendTeamInviteFailed;
+                            code = global::BS.ProtocolCode.SendTeamInviteFailed;
                             break;
                         case 20524:
-                            _code = global::BS.ProtocolCode.SendTeamInviteSucceed;
+                            code = global::BS.ProtocolCode.SendTeamInviteSucceed;
                             break;
                         case 20525:
-                            _code = global::BS.ProtocolCode.NoOneCanBeInvited;
+                            code = global::BS.ProtocolCode.NoOneCanBeInvited;
                             break;
                         case 20526:
-                            _code = global::BS.ProtocolCode.NotifyTeamInviteCanSendAgain;
+                            code = global::BS.ProtocolCode.NotifyTeamInviteCanSendAgain;
                             break;
                         case 20601:
-                            _code = global::BS.ProtocolCode.CreateTeam__v20601;
+                            code = global::BS.ProtocolCode.CreateTeam__v20601;
                             break;
                         case 20602:
-                            _code = global::BS.ProtocolCode.CreateTeamFailed;
+                            code = global::BS.ProtocolCode.CreateTeamFailed;
                             break;
                         case 20603:
-                            _code = global::BS.ProtocolCode.EnterTeam;
+                            code = global::BS.ProtocolCode.EnterTeam;
                             break;
                         case 20604:
-                            _code = global::BS.ProtocolCode.EnterTeamFailed;
+                            code = global::BS.ProtocolCode.EnterTeamFailed;
                             break;
                         case 20605:
-                            _code = global::BS.ProtocolCode.ExitTeam__v20605;
+                            code = global::BS.ProtocolCode.ExitTeam__v20605;
                             break;
                         case 20606:
-                            _code = global::BS.ProtocolCode.ChangeLeader;
+                            code = global::BS.ProtocolCode.ChangeLeader;
                             break;
                         case 20607:
-                            _code = global::BS.ProtocolCode.StartMatchTeam;
+                            code = global::BS.ProtocolCode.StartMatchTeam;
                             break;
                         case 20608:
-                            _code = global::BS.ProtocolCode.StartMatchTeamFailed;
+                            code = global::BS.ProtocolCode.StartMatchTeamFailed;
                             break;
                         case 20609:
-                            _code = global::BS.ProtocolCode.UpdateTeamPetID;
+                            code = global::BS.ProtocolCode.UpdateTeamPetID;
                             break;
                         case 20610:
-                            _code = global::BS.ProtocolCode.KickOffTeam;
+                            code = global::BS.ProtocolCode.KickOffTeam;
                             break;
                         // Band 20701..20738, then 20801..20815 below it.
                         case 20701:
-                            _code = global::BS.ProtocolCode.ApplyAddGuild;
+                            code = global::BS.ProtocolCode.ApplyAddGuild;
                             break;
                         case 20702:
-                            _code = global::BS.ProtocolCode.ApplyAddGuildFailed;
+                            code = global::BS.ProtocolCode.ApplyAddGuildFailed;
                             break;
                         case 20703:
-                            _code = global::BS.ProtocolCode.CancelApplyGuild;
+                            code = global::BS.ProtocolCode.CancelApplyGuild;
                             break;
                         case 20704:
-                            _code = global::BS.ProtocolCode.CancelAppylGuildFailed;
+                            code = global::BS.ProtocolCode.CancelAppylGuildFailed;
                             break;
                         case 20705:
-                            _code = global::BS.ProtocolCode.InviteInitiateGuild;
+                            code = global::BS.ProtocolCode.InviteInitiateGuild;
                             break;
                         case 20706:
-                            _code = global::BS.ProtocolCode.BeInvitedInitiateGuild;
+                            code = global::BS.ProtocolCode.BeInvitedInitiateGuild;
                             break;
                         case 20707:
-                            _code = global::BS.ProtocolCode.AllowInitiateGuild;
+                            code = global::BS.ProtocolCode.AllowInitiateGuild;
                             break;
                         case 20708:
-                            _code = global::BS.ProtocolCode.RefuseInitiateGuild;
+                            code = global::BS.ProtocolCode.RefuseInitiateGuild;
                             break;
                         case 20709:
-                            _code = global::BS.ProtocolCode.BeApprovedGuildRespond;
+                            code = global::BS.ProtocolCode.BeApprovedGuildRespond;
                             break;
                         case 20710:
-                            _code = global::BS.ProtocolCode.CreateGuild;
+                            code = global::BS.ProtocolCode.CreateGuild;
                             break;
                         case 20711:
-                            _code = global::BS.ProtocolCode.CreateGuildFailed;
+                            code = global::BS.ProtocolCode.CreateGuildFailed;
                             break;
                         case 20712:
-                            _code = global::BS.ProtocolCode.SetAutoAceeptOtherApply;
+                            code = global::BS.ProtocolCode.SetAutoAceeptOtherApply;
                             break;
                         case 20713:
-                            _code = global::BS.ProtocolCode.AllowApplyGuild;
+                            code = global::BS.ProtocolCode.AllowApplyGuild;
                             break;
                         case 20714:
-                            _code = global::BS.ProtocolCode.BeAllowApplyGuild;
+                            code = global::BS.ProtocolCode.BeAllowApplyGuild;
                             break;
                         case 20715:
-                            _code = global::BS.ProtocolCode.DisAllowApplyGuild;
+                            code = global::BS.ProtocolCode.DisAllowApplyGuild;
                             break;
                         case 20716:
-                            _code = global::BS.ProtocolCode.BeDisAllowApplyGuild;
+                            code = global::BS.ProtocolCode.BeDisAllowApplyGuild;
                             break;
                         case 20717:
-                            _code = global::BS.ProtocolCode.JoinGuild__v20717;
+                            code = global::BS.ProtocolCode.JoinGuild__v20717;
                             break;
                         case 20718:
-                            _code = global::BS.ProtocolCode.BeJoinedGuild;
+                            code = global::BS.ProtocolCode.BeJoinedGuild;
                             break;
                         case 20719:
-                            _code = global::BS.ProtocolCode.ExitGuild;
+                            code = global::BS.ProtocolCode.ExitGuild;
                             break;
                         case 20720:
-                            _code = global::BS.ProtocolCode.BeExitedGuild;
+                            code = global::BS.ProtocolCode.BeExitedGuild;
                             break;
                         case 20721:
-                            _code = global::BS.ProtocolCode.SetGuildRankLimit;
+                            code = global::BS.ProtocolCode.SetGuildRankLimit;
                             break;
                         case 20722:
-                            _code = global::BS.ProtocolCode.BeGuildRankLimitWasSet;
+                            code = global::BS.ProtocolCode.BeGuildRankLimitWasSet;
                             break;
                         case 20723:
-                            _code = global::BS.ProtocolCode.ChangeGuildPost;
+                            code = global::BS.ProtocolCode.ChangeGuildPost;
                             break;
                         case 20724:
-                            _code = global::BS.ProtocolCode.BeChangedGuildPost;
+                            code = global::BS.ProtocolCode.BeChangedGuildPost;
                             break;
                         case 20725:
-                            _code = global::BS.ProtocolCode.EditGuildNotice;
+                            code = global::BS.ProtocolCode.EditGuildNotice;
                             break;
                         case 20726:
-                            _code = global::BS.ProtocolCode.BeEditedGuildNotice;
+                            code = global::BS.ProtocolCode.BeEditedGuildNotice;
                             break;
                         case 20727:
-                            _code = global::BS.ProtocolCode.ContributeGuildFlower;
+                            code = global::BS.ProtocolCode.ContributeGuildFlower;
                             break;
                         case 20728:
-                            _code = global::BS.ProtocolCode.BeContributedGuildFlower;
+                            code = global::BS.ProtocolCode.BeContributedGuildFlower;
                             break;
                         case 20729:
-                            _code = global::BS.ProtocolCode.KickOffGuildMember;
+                            code = global::BS.ProtocolCode.KickOffGuildMember;
                             break;
                         case 20730:
-                            _code = global::BS.ProtocolCode.BeKickedOffGuild;
+                            code = global::BS.ProtocolCode.BeKickedOffGuild;
                             break;
                         case 20731:
-                            _code = global::BS.ProtocolCode.GuildRankUp;
+                            code = global::BS.ProtocolCode.GuildRankUp;
                             break;
                         case 20732:
-                            _code = global::BS.ProtocolCode.InitiateGuildAddPrestige;
+                            code = global::BS.ProtocolCode.InitiateGuildAddPrestige;
                             break;
                         case 20733:
-                            _code = global::BS.ProtocolCode.BeGuildAddPrestige;
+                            code = global::BS.ProtocolCode.BeGuildAddPrestige;
                             break;
                         case 20734:
-                            _code = global::BS.ProtocolCode.AllowGuildApplyRespond;
+                            code = global::BS.ProtocolCode.AllowGuildApplyRespond;
                             break;
                         case 20735:
-                            _code = global::BS.ProtocolCode.RefuseGuildApplyRespond;
+                            code = global::BS.ProtocolCode.RefuseGuildApplyRespond;
                             break;
                         case 20736:
-                            _code = global::BS.ProtocolCode.GuildSignIn;
+                            code = global::BS.ProtocolCode.GuildSignIn;
                             break;
                         case 20737:
-                            _code = global::BS.ProtocolCode.ChangeGuildManifesto;
+                            code = global::BS.ProtocolCode.ChangeGuildManifesto;
                             break;
                         case 20738:
-                            _code = global::BS.ProtocolCode.ChangeBlackList;
+                            code = global::BS.ProtocolCode.ChangeBlackList;
                             break;
                         case 20801:
-                            _code = global::BS.ProtocolCode.CreateTongService;
+                            code = global::BS.ProtocolCode.CreateTongService;
                             break;
                         case 20802:
-                            _code = global::BS.ProtocolCode.CreateTongServiceFailed;
+                            code = global::BS.ProtocolCode.CreateTongServiceFailed;
                             break;
                         case 20803:
-                            _code = global::BS.ProtocolCode.ApplyAddCountry;
+                            code = global::BS.ProtocolCode.ApplyAddCountry;
                             break;
                         case 20804:
-                            _code = global::BS.ProtocolCode.ApplyAddCountryFailed;
+                            code = global::BS.ProtocolCode.ApplyAddCountryFailed;
                             break;
                         case 20805:
-                            _code = global::BS.ProtocolCode.CancelApplyCountry;
+                            code = global::BS.ProtocolCode.CancelApplyCountry;
                             break;
                         case 20806:
-                            _code = global::BS.ProtocolCode.CancelAppylCountryFailed;
+                            code = global::BS.ProtocolCode.CancelAppylCountryFailed;
                             break;
                         case 20807:
-                            _code = global::BS.ProtocolCode.AllowApplyCountry;
+                            code = global::BS.ProtocolCode.AllowApplyCountry;
                             break;
                         case 20808:
-                            _code = global::BS.ProtocolCode.DisAllowApplyCountry;
+                            code = global::BS.ProtocolCode.DisAllowApplyCountry;
                             break;
                         case 20809:
-                            _code = global::BS.ProtocolCode.BeDisAllowApplyCountry;
+                            code = global::BS.ProtocolCode.BeDisAllowApplyCountry;
                             break;
                         case 20810:
-                            _code = global::BS.ProtocolCode.JoinCountry;
+                            code = global::BS.ProtocolCode.JoinCountry;
                             break;
                         case 20811:
-                            _code = global::BS.ProtocolCode.BeJoinedCountry;
+                            code = global::BS.ProtocolCode.BeJoinedCountry;
                             break;
                         case 20812:
-                            _code = global::BS.ProtocolCode.ExitCountry;
+                            code = global::BS.ProtocolCode.ExitCountry;
                             break;
                         case 20813:
-                            _code = global::BS.ProtocolCode.BeExitedCountry;
+                            code = global::BS.ProtocolCode.BeExitedCountry;
                             break;
                         case 20814:
-                            _code = global::BS.ProtocolCode.SetAutoAceeptOtherApplyCountry;
+                            code = global::BS.ProtocolCode.SetAutoAceeptOtherApplyCountry;
                             break;
                         case 20815:
-                            _code = global::BS.ProtocolCode.AllowApplyCountry_Respond;
+                            code = global::BS.ProtocolCode.AllowApplyCountry_Respond;
                             break;
                         // 30000 is placed before the 209xx and 210xx bands, yet it belongs with
                         // 30001..30017 further down. The order of case labels has no effect on
                         // matching.
                         case 30000:
-                            _code = global::BS.ProtocolCode.BestPairDataChange;
+                            code = global::BS.ProtocolCode.BestPairDataChange;
                             break;
                         // Band 20901..20928, then 21001..21006. The values 20929..21000 throw.
                         case 20901:
-                            _code = global::BS.ProtocolCode.ApplyForRank;
+                            code = global::BS.ProtocolCode.ApplyForRank;
                             break;
                         case 20902:
-                            _code = global::BS.ProtocolCode.ApplyForRankFailed;
+                            code = global::BS.ProtocolCode.ApplyForRankFailed;
                             break;
                         case 20903:
-                            _code = global::BS.ProtocolCode.BeApplyed_Respond;
+                            code = global::BS.ProtocolCode.BeApplyed_Respond;
                             break;
                         case 20904:
-                            _code = global::BS.ProtocolCode.ApplyPage;
+                            code = global::BS.ProtocolCode.ApplyPage;
                             break;
                         case 20905:
-                            _code = global::BS.ProtocolCode.ApplyPageError;
+                            code = global::BS.ProtocolCode.ApplyPageError;
                             break;
                         case 20906:
-                            _code = global::BS.ProtocolCode.AllowApplyForRank_Respond;
+                            code = global::BS.ProtocolCode.AllowApplyForRank_Respond;
                             break;
                         case 20907:
-                            _code = global::BS.ProtocolCode.RefuseApplyForRank_Respond;
+                            code = global::BS.ProtocolCode.RefuseApplyForRank_Respond;
                             break;
                         case 20908:
-                            _code = global::BS.ProtocolCode.ApplyRequestError;
+                            code = global::BS.ProtocolCode.ApplyRequestError;
                             break;
                         case 20909:
-                            _code = global::BS.ProtocolCode.ApplyRequestError_Respond;
+                            code = global::BS.ProtocolCode.ApplyRequestError_Respond;
                             break;
                         case 20910:
-                            _code = global::BS.ProtocolCode.SendChallengeForRank;
+                            code = global::BS.ProtocolCode.SendChallengeForRank;
                             break;
                         case 20911:
-                            _code = global::BS.ProtocolCode.SendChallengeForRank_Failed;
+                            code = global::BS.ProtocolCode.SendChallengeForRank_Failed;
                             break;
                         case 20912:
-                            _code = global::BS.ProtocolCode.NoParticularChallenger;
+                            code = global::BS.ProtocolCode.NoParticularChallenger;
                             break;
                         case 20913:
-                            _code = global::BS.ProtocolCode.NoParticularChallenger_Respond;
+                            code = global::BS.ProtocolCode.NoParticularChallenger_Respond;
                             break;
                         case 20914:
-                            _code = global::BS.ProtocolCode.ReceiveChallenge;
+                            code = global::BS.ProtocolCode.ReceiveChallenge;
                             break;
                         case 20915:
-                            _code = global::BS.ProtocolCode.SendRefuseChallenge;
+                            code = global::BS.ProtocolCode.SendRefuseChallenge;
                             break;
                         case 20916:
-                            _code = global::BS.ProtocolCode.SendRefuseChallengeFailed;
+                            code = global::BS.ProtocolCode.SendRefuseChallengeFailed;
                             break;
                         case 20917:
-                            _code = global::BS.ProtocolCode.RefuseChallengerHintSelf;
+                            code = global::BS.ProtocolCode.RefuseChallengerHintSelf;
                             break;
                         case 20918:
-                            _code = global::BS.ProtocolCode.RefuseChallengerHintChallenger_Respond;
+                            code = global::BS.ProtocolCode.RefuseChallengerHintChallenger_Respond;
                             break;
                         case 20919:
-                            _code = global::BS.ProtocolCode.GoOnReceiveChallenge;
+                            code = global::BS.ProtocolCode.GoOnReceiveChallenge;
                             break;
                         case 20920:
-                            _code = global::BS.ProtocolCode.SendGoOnChallengeFailed;
+                            code = global::BS.ProtocolCode.SendGoOnChallengeFailed;
                             break;
                         case 20921:
-                            _code = global::BS.ProtocolCode.HasInChallengeCanNotReceive;
+                            code = global::BS.ProtocolCode.HasInChallengeCanNotReceive;
                             break;
                         case 20922:
-                            _code = global::BS.ProtocolCode.IsInChallengingNotNewChallenge_Repond;
+                            code = global::BS.ProtocolCode.IsInChallengingNotNewChallenge_Repond;
                             break;
                         case 20923:
-                            _code = global::BS.ProtocolCode.HasInChallengingCanNotReceive;
+                            code = global::BS.ProtocolCode.HasInChallengingCanNotReceive;
                             break;
                         case 20924:
-                            _code = global::BS.ProtocolCode.SomeWorldRankActionNotOpen;
+                            code = global::BS.ProtocolCode.SomeWorldRankActionNotOpen;
                             break;
                         case 20925:
-                            _code = global::BS.ProtocolCode.ReceiveRoungNotice;
+                            code = global::BS.ProtocolCode.ReceiveRoungNotice;
                             break;
                         case 20926:
-                            _code = global::BS.ProtocolCode.ReceiveFriendNotice;
+                            code = global::BS.ProtocolCode.ReceiveFriendNotice;
                             break;
                         case 20927:
-                            _code = global::BS.ProtocolCode.SendRoungNoticeToMsger;
+                            code = global::BS.ProtocolCode.SendRoungNoticeToMsger;
                             break;
                         case 20928:
-                            _code = global::BS.ProtocolCode.SomeRankOverdue;
+                            code = global::BS.ProtocolCode.SomeRankOverdue;
                             break;
                         case 21001:
-                            _code = global::BS.ProtocolCode.SendFlowerToLuckyPlayer;
+                            code = global::BS.ProtocolCode.SendFlowerToLuckyPlayer;
                             break;
                         case 21002:
-                            _code = global::BS.ProtocolCode.SendFlowerToLuckyPlayerFailed;
+                            code = global::BS.ProtocolCode.SendFlowerToLuckyPlayerFailed;
                             break;
                         case 21003:
-                            _code = global::BS.ProtocolCode.ReceiveFlowerFromSweetHeart;
+                            code = global::BS.ProtocolCode.ReceiveFlowerFromSweetHeart;
                             break;
                         case 21004:
-                            _code = global::BS.ProtocolCode.GiveFlowerTooFast;
+                            code = global::BS.ProtocolCode.GiveFlowerTooFast;
                             break;
                         case 21005:
-                            _code = global::BS.ProtocolCode.SweetheartBeOnPosts;
+                            code = global::BS.ProtocolCode.SweetheartBeOnPosts;
                             break;
                         case 21006:
-                            _code = global::BS.ProtocolCode.PlayerRankChange_Broadcast;
+                            code = global::BS.ProtocolCode.PlayerRankChange_Broadcast;
                             break;
                         // Band 30001..30017, which together with 30000 above covers 30000..30017.
                         // The values 21007..29999 throw.
                         case 30001:
-                            _code = global::BS.ProtocolCode.AcceptBestMatch;
+                            code = global::BS.ProtocolCode.AcceptBestMatch;
                             break;
                         case 30002:
-                            _code = global::BS.ProtocolCode.AcceptBestMatchFailed;
+                            code = global::BS.ProtocolCode.AcceptBestMatchFailed;
                             break;
                         case 30003:
-                            _code = global::BS.ProtocolCode.CancelBestMatch;
+                            code = global::BS.ProtocolCode.CancelBestMatch;
                             break;
                         case 30004:
-                            _code = global::BS.ProtocolCode.CancelBestMatchFailed;
+                            code = global::BS.ProtocolCode.CancelBestMatchFailed;
                             break;
                         case 30005:
-                            _code = global::BS.ProtocolCode.ResponseAccept;
+                            code = global::BS.ProtocolCode.ResponseAccept;
                             break;
                         case 30006:
-                            _code = global::BS.ProtocolCode.ResponseAcceptFailed;
+                            code = global::BS.ProtocolCode.ResponseAcceptFailed;
                             break;
                         case 30007:
-                            _code = global::BS.ProtocolCode.ResponseNotAccept;
+                            code = global::BS.ProtocolCode.ResponseNotAccept;
                             break;
                         case 30008:
-                            _code = global::BS.ProtocolCode.ResponseNotAcceptFailed;
+                            code = global::BS.ProtocolCode.ResponseNotAcceptFailed;
                             break;
                         case 30009:
-                            _code = global::BS.ProtocolCode.CancelResponseAccept;
+                            code = global::BS.ProtocolCode.CancelResponseAccept;
                             break;
                         case 30010:
-                            _code = global::BS.ProtocolCode.CancelResponseAcceptFailed;
+                            code = global::BS.ProtocolCode.CancelResponseAcceptFailed;
                             break;
                         case 30011:
-                            _code = global::BS.ProtocolCode.InBestMatch_Notify;
+                            code = global::BS.ProtocolCode.InBestMatch_Notify;
                             break;
                         case 30012:
-                            _code = global::BS.ProtocolCode.Marriage;
+                            code = global::BS.ProtocolCode.Marriage;
                             break;
                         case 30013:
-                            _code = global::BS.ProtocolCode.MarriageFailed;
+                            code = global::BS.ProtocolCode.MarriageFailed;
                             break;
                         case 30014:
-                            _code = global::BS.ProtocolCode.Divorce;
+                            code = global::BS.ProtocolCode.Divorce;
                             break;
                         case 30015:
-                            _code = global::BS.ProtocolCode.DivorceFailed;
+                            code = global::BS.ProtocolCode.DivorceFailed;
                             break;
                         case 30016:
-                            _code = global::BS.ProtocolCode.DecreaseBestPairValue_Notify;
+                            code = global::BS.ProtocolCode.DecreaseBestPairValue_Notify;
                             break;
                         case 30017:
-                            _code = global::BS.ProtocolCode.ResponseMarriageFailed;
+                            code = global::BS.ProtocolCode.ResponseMarriageFailed;
                             break;
                         // Bands 31001..31028 and 32001..32010. The values 31029..32000 throw.
                         case 31001:
-                            _code = global::BS.ProtocolCode.StartDiscussVote;
+                            code = global::BS.ProtocolCode.StartDiscussVote;
                             break;
                         case 31002:
-                            _code = global::BS.ProtocolCode.StartDiscussVoteFailed;
+                            code = global::BS.ProtocolCode.StartDiscussVoteFailed;
                             break;
                         case 31003:
-                            _code = global::BS.ProtocolCode.VoteOff;
+                            code = global::BS.ProtocolCode.VoteOff;
                             break;
                         case 31004:
-                            _code = global::BS.ProtocolCode.VoteOffFailed;
+                            code = global::BS.ProtocolCode.VoteOffFailed;
                             break;
                         case 31005:
-                            _code = global::BS.ProtocolCode.CloseDiscussVote;
+                            code = global::BS.ProtocolCode.CloseDiscussVote;
                             break;
                         case 31006:
-                            _code = global::BS.ProtocolCode.ChangeDiscussVote;
+                            code = global::BS.ProtocolCode.ChangeDiscussVote;
                             break;
                         case 31007:
-                            _code = global::BS.ProtocolCode.GetPresidentID;
+                            code = global::BS.ProtocolCode.GetPresidentID;
                             break;
                         case 31008:
-                            _code = global::BS.ProtocolCode.GetPresidentIDFailed;
+                            code = global::BS.ProtocolCode.GetPresidentIDFailed;
                             break;
                         case 31009:
-                            _code = global::BS.ProtocolCode.GetCanVoteCounts;
+                            code = global::BS.ProtocolCode.GetCanVoteCounts;
                             break;
                         case 31010:
-                            _code = global::BS.ProtocolCode.GetCanVoteCountsFailed;
+                            code = global::BS.ProtocolCode.GetCanVoteCountsFailed;
                             break;
                         case 31011:
-                            _code = global::BS.ProtocolCode.GetPresidentElectWin;
+                            code = global::BS.ProtocolCode.GetPresidentElectWin;
                             break;
                         case 31012:
-                            _code = global::BS.ProtocolCode.GetVoteState;
+                            code = global::BS.ProtocolCode.GetVoteState;
                             break;
                         case 31013:
-                            _code = global::BS.ProtocolCode.GetVoteStateFailed;
+                            code = global::BS.ProtocolCode.GetVoteStateFailed;
                             break;
                         case 31014:
-                            _code = global::BS.ProtocolCode.ReceiveServerJobs;
+                            code = global::BS.ProtocolCode.ReceiveServerJobs;
                             break;
                         case 31015:
-                            _code = global::BS.ProtocolCode.ReceiveServerJobsFailed;
+                            code = global::BS.ProtocolCode.ReceiveServerJobsFailed;
                             break;
                         case 31016:
-                            _code = global::BS.ProtocolCode.SpecialOfferChanged;
+                            code = global::BS.ProtocolCode.SpecialOfferChanged;
                             break;
                         case 31017:
-                            _code = global::BS.ProtocolCode.ScoresChanged;
+                            code = global::BS.ProtocolCode.ScoresChanged;
                             break;
                         case 31018:
-                            _code = global::BS.ProtocolCode.ReceiveCharms;
+                            code = global::BS.ProtocolCode.ReceiveCharms;
                             break;
                         case 31019:
-                            _code = global::BS.ProtocolCode.ReceiveCharmsFailed;
+                            code = global::BS.ProtocolCode.ReceiveCharmsFailed;
                             break;
                         case 31020:
-                            _code = global::BS.ProtocolCode.UpdateTime;
+                            code = global::BS.ProtocolCode.UpdateTime;
                             break;
                         case 31021:
-                            _code = global::BS.ProtocolCode.UpdateApplyDelete;
+                            code = global::BS.ProtocolCode.UpdateApplyDelete;
                             break;
                         case 31022:
-                            _code = global::BS.ProtocolCode.KingHallLevelPass;
+                            code = global::BS.ProtocolCode.KingHallLevelPass;
                             break;
                         case 31023:
-                            _code = global::BS.ProtocolCode.MostPopular_Broadcast;
+                            code = global::BS.ProtocolCode.MostPopular_Broadcast;
                             break;
                         case 31024:
-                            _code = global::BS.ProtocolCode.NotifyServerJobNum;
+                            code = global::BS.ProtocolCode.NotifyServerJobNum;
                             break;
                         case 31025:
-                            _code = global::BS.ProtocolCode.PersonalBossBossDead;
+                            code = global::BS.ProtocolCode.PersonalBossBossDead;
                             break;
                         case 31026:
-                            _code = global::BS.ProtocolCode.BroadcastArenaApplyFailedLevel;
+                            code = global::BS.ProtocolCode.BroadcastArenaApplyFailedLevel;
                             break;
                         case 31027:
-                            _code = global::BS.ProtocolCode.ReceiveStyleExalt;
+                            code = global::BS.ProtocolCode.ReceiveStyleExalt;
                             break;
                         case 31028:
-                            _code = global::BS.ProtocolCode.ReceiveStyleExaltFailed;
+                            code = global::BS.ProtocolCode.ReceiveStyleExaltFailed;
                             break;
                         case 32001:
-                            _code = global::BS.ProtocolCode.PullConqueredPetRequest;
+                            code = global::BS.ProtocolCode.PullConqueredPetRequest;
                             break;
                         case 32002:
-                            _code = global::BS.ProtocolCode.PullConqueredPetRespond;
+                            code = global::BS.ProtocolCode.PullConqueredPetRespond;
                             break;
                         case 32003:
-                            _code = global::BS.ProtocolCode.LeaveMessage;
+                            code = global::BS.ProtocolCode.LeaveMessage;
                             break;
                         case 32004:
-                            _code = global::BS.ProtocolCode.LeaveMessageFailed;
+                            code = global::BS.ProtocolCode.LeaveMessageFailed;
                             break;
                         case 32005:
-                            _code = global::BS.ProtocolCode.TellBossAlreadyKilled;
+                            code = global::BS.ProtocolCode.TellBossAlreadyKilled;
                             break;
                         case 32006:
-                            _code = global::BS.ProtocolCode.CheckBossExist;
+                            code = global::BS.ProtocolCode.CheckBossExist;
                             break;
                         case 32007:
-                            _code = global::BS.ProtocolCode.CheckHaveMateRespond;
+                            code = global::BS.ProtocolCode.CheckHaveMateRespond;
                             break;
                         case 32008:
-                            _code = global::BS.ProtocolCode.WorldBossBossDead;
+                            code = global::BS.ProtocolCode.WorldBossBossDead;
                             break;
                         case 32009:
-                            _code = global::BS.ProtocolCode.UpdateMemberTime;
+                            code = global::BS.ProtocolCode.UpdateMemberTime;
                             break;
                         case 32010:
-                            _code = global::BS.ProtocolCode.AlreadyBeApplyed_Respond;
+                            code = global::BS.ProtocolCode.AlreadyBeApplyed_Respond;
                             break;
                         // Band 33001..33020, then 34001 upward.
                         case 33001:
-                            _code = global::BS.ProtocolCode.AllowPatrolRespond;
+                            code = global::BS.ProtocolCode.AllowPatrolRespond;
                             break;
                         case 33002:
-                            _code = global::BS.ProtocolCode.CancelPatrol;
+                            code = global::BS.ProtocolCode.CancelPatrol;
                             break;
                         case 33003:
-                            _code = global::BS.ProtocolCode.PetInPatrol_Respond;
+                            code = global::BS.ProtocolCode.PetInPatrol_Respond;
                             break;
                         case 33004:
-                            _code = global::BS.ProtocolCode.PatrolPraiseRespond;
+                            code = global::BS.ProtocolCode.PatrolPraiseRespond;
                             break;
                         case 33005:
-                            _code = global::BS.ProtocolCode.HireRangeRespond;
+                            code = global::BS.ProtocolCode.HireRangeRespond;
                             break;
                         case 33006:
-                            _code = global::BS.ProtocolCode.RefusePatrolRespond;
+                            code = global::BS.ProtocolCode.RefusePatrolRespond;
                             break;
                         case 33007:
-                            _code = global::BS.ProtocolCode.Patrol;
+                            code = global::BS.ProtocolCode.Patrol;
                             break;
                         case 33008:
-                            _code = global::BS.ProtocolCode.PatrolFailed;
+                            code = global::BS.ProtocolCode.PatrolFailed;
                             break;
                         case 33009:
-                            _code = global::BS.ProtocolCode.ApplyPatrol;
+                            code = global::BS.ProtocolCode.ApplyPatrol;
                             break;
                         case 33010:
-                            _code = global::BS.ProtocolCode.ApplyPatrolFailed;
+                            code = global::BS.ProtocolCode.ApplyPatrolFailed;
                             break;
                         case 33011:
-                            _code = global::BS.ProtocolCode.BeApplyPatrol;
+                            code = global::BS.ProtocolCode.BeApplyPatrol;
                             break;
                         case 33012:
-                            _code = global::BS.ProtocolCode.CancelApplyPatrol;
+                            code = global::BS.ProtocolCode.CancelApplyPatrol;
                             break;
                         case 33013:
-                            _code = global::BS.ProtocolCode.CancelApplyPatrolFailed;
+                            code = global::BS.ProtocolCode.CancelApplyPatrolFailed;
                             break;
                         case 33014:
-                            _code = global::BS.ProtocolCode.AllowApplyPatrol;
+                            code = global::BS.ProtocolCode.AllowApplyPatrol;
                             break;
                         case 33015:
-                            _code = global::BS.ProtocolCode.RefuseApplyPatrol;
+                            code = global::BS.ProtocolCode.RefuseApplyPatrol;
                             break;
                         case 33016:
-                            _code = global::BS.ProtocolCode.DelApplyPatrol;
+                            code = global::BS.ProtocolCode.DelApplyPatrol;
                             break;
                         case 33017:
-                            _code = global::BS.ProtocolCode.ListPet;
+                            code = global::BS.ProtocolCode.ListPet;
                             break;
                         case 33018:
-                            _code = global::BS.ProtocolCode.ListNPC;
+                            code = global::BS.ProtocolCode.ListNPC;
                             break;
                         case 33019:
-                            _code = global::BS.ProtocolCode.StainsNotify;
+                            code = global::BS.ProtocolCode.StainsNotify;
                             break;
                         case 33020:
-                            _code = global::BS.ProtocolCode.GetRanks;
+                            code = global::BS.ProtocolCode.GetRanks;
                             break;
                         case 34001:
-                            _code = global::BS.ProtocolCode.CreateMana;
+                            code = global::BS.ProtocolCode.CreateMana;
                             break;
                         case 34002:
-                            _code = global::BS.ProtocolCode.DestroyMana;
+                            code = global::BS.ProtocolCode.DestroyMana;
                             break;
                         case 34003:
-                            _code = global::BS.ProtocolCode.RushToMana;
+                            code = global::BS.ProtocolCode.RushToMana;
                             break;
                         case 34004:
-                            _code = global::BS.ProtocolCode.RushToManaFailed;
+                            code = global::BS.ProtocolCode.RushToManaFailed;
                             break;
                         case 34005:
-                            _code = global::BS.ProtocolCode.ManaDisappear;
+                            code = global::BS.ProtocolCode.ManaDisappear;
                             break;
                         case 34006:
-                            _code = global::BS.ProtocolCode.ChangeMana;
+                            code = global::BS.ProtocolCode.ChangeMana;
                             break;
                         case 34007:
-                            _code = global::BS.ProtocolCode.AddManaFriedState;
+                            code = global::BS.ProtocolCode.AddManaFriedState;
                             break;
                         case 34008:
-                            _code = global::BS.ProtocolCode.RemoveManaFriedState;
+                            code = global::BS.ProtocolCode.RemoveManaFriedState;
                             break;
                         case 34009:
-                            _code = global::BS.ProtocolCode.GetManaInfo;
+                            code = global::BS.ProtocolCode.GetManaInfo;
                             break;
                         case 34010:
-                            _code = global::BS.ProtocolCode.GetManaOccupyInfo;
+                            code = global::BS.ProtocolCode.GetManaOccupyInfo;
                             break;
                         case 34011:
-                            _code = global::BS.ProtocolCode.StartLeavePray;
+                            code = global::BS.ProtocolCode.StartLeavePray;
                             break;
                         case 34012:
-                            _code = global::BS.ProtocolCode.EndLeavePrayFailed;
+                            code = global::BS.ProtocolCode.EndLeavePrayFailed;
                             break;
                         case 34013:
-                            _code = global::BS.ProtocolCode.EndLeavePrayInTime;
+                            code = global::BS.ProtocolCode.EndLeavePrayInTime;
                             break;
                         case 34014:
-                            _code = global::BS.ProtocolCode.EndLeavePrayOutTime;
+                            code = global::BS.ProtocolCode.EndLeavePrayOutTime;
                             break;
                         case 34015:
-                            _code = global::BS.ProtocolCode.LeaveSomeManaNodes;
+                            code = global::BS.ProtocolCode.LeaveSomeManaNodes;
                             break;
                         case 34016:
-                            _code = global::BS.ProtocolCode.HasingupByLeave;
+                            code = global::BS.ProtocolCode.HasingupByLeave;
                             break;
                         case 34017:
-                            _code = global::BS.ProtocolCode.ReceiveResource;
+                            code = global::BS.ProtocolCode.ReceiveResource;
                             break;
                         case 34018:
-                            _code = global::BS.ProtocolCode.ReconnectHang;
+                            code = global::BS.ProtocolCode.ReconnectHang;
                             break;
                         // The band skips from 34018 to 34021, so 34019 and 34020 throw.
                         case 34021:
-                            _code = global::BS.ProtocolCode.HangBrush;
+                            code = global::BS.ProtocolCode.HangBrush;
                             break;
                         case 34022:
-                            _code = global::BS.ProtocolCode.CancelBrushForHangUp;
+                            code = global::BS.ProtocolCode.CancelBrushForHangUp;
                             break;
                         case 34023:
-                            _code = global::BS.ProtocolCode.HangBrushNotice;
+                            code = global::BS.ProtocolCode.HangBrushNotice;
                             break;
                         case 34024:
-                            _code = global::BS.ProtocolCode.TheOtherHasEnough;
+                            code = global::BS.ProtocolCode.TheOtherHasEnough;
                             break;
                         // The band skips from 34024 to 34027, so 34025 and 34026 throw.
                         case 34027:
-                            _code = global::BS.ProtocolCode.UpdateHangMana;
+                            code = global::BS.ProtocolCode.UpdateHangMana;
                             break;
                         case 34028:
-                            _code = global::BS.ProtocolCode.NotifyServerHook;
+                            code = global::BS.ProtocolCode.NotifyServerHook;
                             break;
                         case 34029:
-                            _code = global::BS.ProtocolCode.AcknowledgeRushToLeave;
+                            code = global::BS.ProtocolCode.AcknowledgeRushToLeave;
                             break;
                         case 34030:
-                            _code = global::BS.ProtocolCode.HangBrushFailed;
+                            code = global::BS.ProtocolCode.HangBrushFailed;
                             break;
                         case 34031:
-                            _code = global::BS.ProtocolCode.StillLeave;
+                            code = global::BS.ProtocolCode.StillLeave;
                             break;
                         case 34032:
-                            _code = global::BS.ProtocolCode.InviteFriend__v34032;
+                            code = global::BS.ProtocolCode.InviteFriend__v34032;
                             break;
                         case 34033:
-                            _code = global::BS.ProtocolCode.InviteFriendFailed;
+                            code = global::BS.ProtocolCode.InviteFriendFailed;
                             break;
                         case 34034:
-                            _code = global::BS.ProtocolCode.PetWasDead;
+                            code = global::BS.ProtocolCode.PetWasDead;
                             break;
                         case 34035:
-                            _code = global::BS.ProtocolCode.Reconnect__v34035;
+                            code = global::BS.ProtocolCode.Reconnect__v34035;
                             break;
                         case 34036:
-                            _code = global::BS.ProtocolCode.ReconnectFailed;
+                            code = global::BS.ProtocolCode.ReconnectFailed;
                             break;
                         case 34037:
-                            _code = global::BS.ProtocolCode.BeInviteFriend;
+                            code = global::BS.ProtocolCode.BeInviteFriend;
                             break;
                         case 34038:
-                            _code = global::BS.ProtocolCode.ResponseMessage;
+                            code = global::BS.ProtocolCode.ResponseMessage;
                             break;
                         case 34039:
-                            _code = global::BS.ProtocolCode.ResponseMessageFailed;
+                            code = global::BS.ProtocolCode.ResponseMessageFailed;
                             break;
                         case 34040:
-                            _code = global::BS.ProtocolCode.ManaLost;
+                            code = global::BS.ProtocolCode.ManaLost;
                             break;
                         case 34041:
-                            _code = global::BS.ProtocolCode.LetsGiveGiftNeiGuildWar;
+                            code = global::BS.ProtocolCode.LetsGiveGiftNeiGuildWar;
                             break;
                         case 34042:
-                            _code = global::BS.ProtocolCode.EnterNeverBackMana;
+                            code = global::BS.ProtocolCode.EnterNeverBackMana;
                             break;
                         case 34043:
-                            _code = global::BS.ProtocolCode.UpdateManaLeftTime;
+                            code = global::BS.ProtocolCode.UpdateManaLeftTime;
                             break;
                         case 34044:
-                            _code = global::BS.ProtocolCode.PlayerInfo__v34044;
+                            code = global::BS.ProtocolCode.PlayerInfo__v34044;
                             break;
                         case 34045:
-                            _code = global::BS.ProtocolCode.HintInviteIntoManaFailed;
+                            code = global::BS.ProtocolCode.HintInviteIntoManaFailed;
                             break;
                         // Bands 35000..35007 and 36000..36009. Anything between them, such as
                         // 35008, throws.
                         case 35000:
-                            _code = global::BS.ProtocolCode.UpdateTeam;
+                            code = global::BS.ProtocolCode.UpdateTeam;
                             break;
                         case 35001:
-                            _code = global::BS.ProtocolCode.BeInvite;
+                            code = global::BS.ProtocolCode.BeInvite;
                             break;
                         case 35002:
-                            _code = global::BS.ProtocolCode.BeInviteAccept;
+                            code = global::BS.ProtocolCode.BeInviteAccept;
                             break;
                         case 35003:
-                            _code = global::BS.ProtocolCode.InviteReject;
+                            code = global::BS.ProtocolCode.InviteReject;
                             break;
                         case 35004:
-                            _code = global::BS.ProtocolCode.InviteLose;
+                            code = global::BS.ProtocolCode.InviteLose;
                             break;
                         case 35005:
-                            _code = global::BS.ProtocolCode.InviteExit;
+                            code = global::BS.ProtocolCode.InviteExit;
                             break;
                         case 35006:
-                            _code = global::BS.ProtocolCode.InviteRejectF;
+                            code = global::BS.ProtocolCode.InviteRejectF;
                             break;
                         case 35007:
-                            _code = global::BS.ProtocolCode.IntoAgainFalse;
+                            code = global::BS.ProtocolCode.IntoAgainFalse;
                             break;
                         case 36000:
-                            _code = global::BS.ProtocolCode.MapCall;
+                            code = global::BS.ProtocolCode.MapCall;
                             break;
                         case 36001:
-                            _code = global::BS.ProtocolCode.MapBeCall;
+                            code = global::BS.ProtocolCode.MapBeCall;
                             break;
                         case 36002:
-                            _code = global::BS.ProtocolCode.MapRespond;
+                            code = global::BS.ProtocolCode.MapRespond;
                             break;
                         case 36003:
-                            _code = global::BS.ProtocolCode.MapBeReject;
+                            code = global::BS.ProtocolCode.MapBeReject;
                             break;
                         case 36004:
-                            _code = global::BS.ProtocolCode.MapBeAgree;
+                            code = global::BS.ProtocolCode.MapBeAgree;
                             break;
                         case 36005:
-                            _code = global::BS.ProtocolCode.MapBeChangeLine;
+                            code = global::BS.ProtocolCode.MapBeChangeLine;
                             break;
                         case 36006:
-                            _code = global::BS.ProtocolCode.MapEnter;
+                            code = global::BS.ProtocolCode.MapEnter;
                             break;
                         case 36007:
-                            _code = global::BS.ProtocolCode.MapInNum;
+                            code = global::BS.ProtocolCode.MapInNum;
                             break;
                         case 36008:
-                            _code = global::BS.ProtocolCode.MapIncrease;
+                            code = global::BS.ProtocolCode.MapIncrease;
                             break;
                         case 36009:
-                            _code = global::BS.ProtocolCode.MapFull;
+                            code = global::BS.ProtocolCode.MapFull;
                             break;
                         // Band 37000..37043.
                         case 37000:
-                            _code = global::BS.ProtocolCode.ConditionCheckSucceed_C2S;
+                            code = global::BS.ProtocolCode.ConditionCheckSucceed_C2S;
                             break;
                         case 37001:
-                            _code = global::BS.ProtocolCode.ConditionCheckFailed;
+                            code = global::BS.ProtocolCode.ConditionCheckFailed;
                             break;
                         case 37002:
-                            _code = global::BS.ProtocolCode.LotterySucceed_S2C;
+                            code = global::BS.ProtocolCode.LotterySucceed_S2C;
                             break;
                         case 37003:
-                            _code = global::BS.ProtocolCode.SweepRewardSucceed_S2C;
+                            code = global::BS.ProtocolCode.SweepRewardSucceed_S2C;
                             break;
                         case 37004:
-                            _code = global::BS.ProtocolCode.BossRefreshStatus;
+                            code = global::BS.ProtocolCode.BossRefreshStatus;
                             break;
                         case 37005:
-                            _code = global::BS.ProtocolCode.RecordUpdate;
+                            code = global::BS.ProtocolCode.RecordUpdate;
                             break;
                         case 37006:
-                            _code = global::BS.ProtocolCode.TransportConditionCheckSucceed_S2C;
+                            code = global::BS.ProtocolCode.TransportConditionCheckSucceed_S2C;
                             break;
                         case 37007:
-                            _code = global::BS.ProtocolCode.TransportFailed_S2C;
+                            code = global::BS.ProtocolCode.TransportFailed_S2C;
                             break;
                         case 37008:
-                            _code = global::BS.ProtocolCode.TransportQuickBonusSucceed_S2C;
+                            code = global::BS.ProtocolCode.TransportQuickBonusSucceed_S2C;
                             break;
                         case 37009:
-                            _code = global::BS.ProtocolCode.GeneralGivePresentToPetAddEvalSucceed;
+                            code = global::BS.ProtocolCode.GeneralGivePresentToPetAddEvalSucceed;
                             break;
                         case 37010:
-                            _code = global::BS.ProtocolCode.DivinationFailed;
+                            code = global::BS.ProtocolCode.DivinationFailed;
                             break;
                         case 37011:
-                            _code = global::BS.ProtocolCode.DivinationSucceed_S2C;
+                            code = global::BS.ProtocolCode.DivinationSucceed_S2C;
                             break;
                         case 37012:
-                            _code = global::BS.ProtocolCode.DivinationEnd_S2C;
+                            code = global::BS.ProtocolCode.DivinationEnd_S2C;
                             break;
                         case 37013:
-                            _code = global::BS.ProtocolCode.SoulReincarnationFailed;
+                            code = global::BS.ProtocolCode.SoulReincarnationFailed;
                             break;
                         case 37014:
-                            _code = global::BS.ProtocolCode.SoulReincarnationSucceed_S2C;
+                            code = global::BS.ProtocolCode.SoulReincarnationSucceed_S2C;
                             break;
                         case 37015:
-                            _code = global::BS.ProtocolCode.BossRefreshTime_S2C;
+                            code = global::BS.ProtocolCode.BossRefreshTime_S2C;
                             break;
                         case 37016:
-                            _code = global::BS.ProtocolCode.QiandaoFailure;
+                            code = global::BS.ProtocolCode.QiandaoFailure;
                             break;
                         case 37017:
-                            _code = global::BS.ProtocolCode.QiandaoSucceed;
+                            code = global::BS.ProtocolCode.QiandaoSucceed;
                             break;
                         case 37018:
-                            _code = global::BS.ProtocolCode.DayQiandaoRefresh;
+                            code = global::BS.ProtocolCode.DayQiandaoRefresh;
                             break;
                         case 37019:
-                            _code = global::BS.ProtocolCode.WeekQiandaoRefresh;
+                            code = global::BS.ProtocolCode.WeekQiandaoRefresh;
                             break;
                         case 37020:
-                            _code = global::BS.ProtocolCode.ConditionTaskAutoResetTimeOut;
+                            code = global::BS.ProtocolCode.ConditionTaskAutoResetTimeOut;
                             break;
                         case 37021:
-                            _code = global::BS.ProtocolCode.MiGongExchangeFailed_S2C;
+                            code = global::BS.ProtocolCode.MiGongExchangeFailed_S2C;
                             break;
                         case 37022:
-                            _code = global::BS.ProtocolCode.MiGongExchangeSucceed_S2C;
+                            code = global::BS.ProtocolCode.MiGongExchangeSucceed_S2C;
                             break;
                         case 37023:
-                            _code = global::BS.ProtocolCode.BossBuffNotify;
+                            code = global::BS.ProtocolCode.BossBuffNotify;
                             break;
                         case 37024:
-                            _code = global::BS.ProtocolCode.MonsterHouseStart;
+                            code = global::BS.ProtocolCode.MonsterHouseStart;
                             break;
                         case 37025:
-                            _code = global::BS.ProtocolCode.AllBossRefreshStatus;
+                            code = global::BS.ProtocolCode.AllBossRefreshStatus;
                             break;
                         case 37026:
-                            _code = global::BS.ProtocolCode.AllBossRefreshStatusUpdate;
+                            code = global::BS.ProtocolCode.AllBossRefreshStatusUpdate;
                             break;
                         case 37027:
-                            _code = global::BS.ProtocolCode.QiandaoFirstAwardSucceed;
+                            code = global::BS.ProtocolCode.QiandaoFirstAwardSucceed;
                             break;
                         case 37028:
-                            _code = global::BS.ProtocolCode.QiandaoFirstAwardFailure;
+                            code = global::BS.ProtocolCode.QiandaoFirstAwardFailure;
                             break;
                         case 37029:
-                            _code = global::BS.ProtocolCode.GetHiddenShowValue;
+                            code = global::BS.ProtocolCode.GetHiddenShowValue;
                             break;
                         case 37030:
-                            _code = global::BS.ProtocolCode.ReceiveGetHiddenShowValueRsp;
+                            code = global::BS.ProtocolCode.ReceiveGetHiddenShowValueRsp;
                             break;
                         case 37031:
-                            _code = global::BS.ProtocolCode.SetHiddenShowNotifyValue;
+                            code = global::BS.ProtocolCode.SetHiddenShowNotifyValue;
                             break;
                         case 37032:
-                            _code = global::BS.ProtocolCode.ReceiveSetHiddenShowNotifyValueRsp;
+                            code = global::BS.ProtocolCode.ReceiveSetHiddenShowNotifyValueRsp;
                             break;
                         case 37033:
-                            _code = global::BS.ProtocolCode.LimitBossAddressNotice;
+                            code = global::BS.ProtocolCode.LimitBossAddressNotice;
                             break;
                         case 37034:
-                            _code = global::BS.ProtocolCode.LimitBossRefresh;
+                            code = global::BS.ProtocolCode.LimitBossRefresh;
                             break;
                         case 37035:
-                            _code = global::BS.ProtocolCode.GetOfflineIncoming;
+                            code = global::BS.ProtocolCode.GetOfflineIncoming;
                             break;
                         case 37036:
-                            _code = global::BS.ProtocolCode.GetOfflineIncomingSuccess;
+                            code = global::BS.ProtocolCode.GetOfflineIncomingSuccess;
                             break;
                         case 37037:
-                            _code = global::BS.ProtocolCode.GetOfflineIncomingFail;
+                            code = global::BS.ProtocolCode.GetOfflineIncomingFail;
                             break;
                         case 37038:
-                            _code = global::BS.ProtocolCode.PullConqueredPetTimeUp;
+                            code = global::BS.ProtocolCode.PullConqueredPetTimeUp;
                             break;
                         case 37039:
-                            _code = global::BS.ProtocolCode.BossCeaseAndDesist;
+                            code = global::BS.ProtocolCode.BossCeaseAndDesist;
                             break;
                         case 37040:
-                            _code = global::BS.ProtocolCode.RefreshGoldFinger;
+                            code = global::BS.ProtocolCode.RefreshGoldFinger;
                             break;
                         case 37041:
-                            _code = global::BS.ProtocolCode.NotifyLevelUpBcrDialog;
+                            code = global::BS.ProtocolCode.NotifyLevelUpBcrDialog;
                             break;
                         case 37042:
-                            _code = global::BS.ProtocolCode.TaskHistoryTimeOut;
+                            code = global::BS.ProtocolCode.TaskHistoryTimeOut;
                             break;
                         case 37043:
-                            _code = global::BS.ProtocolCode.StationChange;
+                            code = global::BS.ProtocolCode.StationChange;
                             break;
                         // 37100 and 37101 sit apart from the 370xx band. The values 37044..37099
                         // throw.
                         case 37100:
-                            _code = global::BS.ProtocolCode.SendPhoneValidationCode;
+                            code = global::BS.ProtocolCode.SendPhoneValidationCode;
                             break;
                         case 37101:
-                            _code = global::BS.ProtocolCode.SendPhoneValidationCodeFailed;
+                            code = global::BS.ProtocolCode.SendPhoneValidationCodeFailed;
                             break;
                         // Bands 38000..38013 and 38100..38107. The values 38014..38099 throw.
                         case 38000:
-                            _code = global::BS.ProtocolCode.DragonChangeTown;
+                            code = global::BS.ProtocolCode.DragonChangeTown;
                             break;
                         case 38001:
-                            _code = global::BS.ProtocolCode.DragonChangeTownFailed;
+                            code = global::BS.ProtocolCode.DragonChangeTownFailed;
                             break;
                         case 38002:
-                            _code = global::BS.ProtocolCode.ReceiveDragon;
+                            code = global::BS.ProtocolCode.ReceiveDragon;
                             break;
                         case 38003:
-                            _code = global::BS.ProtocolCode.ReceiveDragonFailed;
+                            code = global::BS.ProtocolCode.ReceiveDragonFailed;
                             break;
                         case 38004:
-                            _code = global::BS.ProtocolCode.ReturnDragon;
+                            code = global::BS.ProtocolCode.ReturnDragon;
                             break;
                         case 38005:
-                            _code = global::BS.ProtocolCode.ReturnDragonFailed;
+                            code = global::BS.ProtocolCode.ReturnDragonFailed;
                             break;
                         case 38006:
-                            _code = global::BS.ProtocolCode.DragonLevelUp;
+                            code = global::BS.ProtocolCode.DragonLevelUp;
                             break;
                         case 38007:
-                            _code = global::BS.ProtocolCode.DragonLevelUpFailed;
+                            code = global::BS.ProtocolCode.DragonLevelUpFailed;
                             break;
                         case 38008:
-                            _code = global::BS.ProtocolCode.AddDragonSkill;
+                            code = global::BS.ProtocolCode.AddDragonSkill;
                             break;
                         case 38009:
-                            _code = global::BS.ProtocolCode.AddDragonSkillFailed;
+                            code = global::BS.ProtocolCode.AddDragonSkillFailed;
                             break;
                         case 38010:
-                            _code = global::BS.ProtocolCode.RemoveDragonSkill;
+                            code = global::BS.ProtocolCode.RemoveDragonSkill;
                             break;
                         case 38011:
-                            _code = global::BS.ProtocolCode.RemoveDragonSkillFailed;
+                            code = global::BS.ProtocolCode.RemoveDragonSkillFailed;
                             break;
                         case 38012:
-                            _code = global::BS.ProtocolCode.ReplaceDragonSkillFailed;
+                            code = global::BS.ProtocolCode.ReplaceDragonSkillFailed;
                             break;
                         case 38013:
-                            _code = global::BS.ProtocolCode.GetDragonInfoAfterPK;
+                            code = global::BS.ProtocolCode.GetDragonInfoAfterPK;
                             break;
                         case 38100:
-                            _code = global::BS.ProtocolCode.Marriage_Question;
+                            code = global::BS.ProtocolCode.Marriage_Question;
                             break;
                         case 38101:
-                            _code = global::BS.ProtocolCode.Marriage_Question_Answer;
+                            code = global::BS.ProtocolCode.Marriage_Question_Answer;
                             break;
                         case 38102:
-                            _code = global::BS.ProtocolCode.Marriage_Complete;
+                            code = global::BS.ProtocolCode.Marriage_Complete;
                             break;
                         case 38103:
-                            _code = global::BS.ProtocolCode.Divorce_Question;
+                            code = global::BS.ProtocolCode.Divorce_Question;
                             break;
                         case 38104:
-                            _code = global::BS.ProtocolCode.Divorce_Question_Answer;
+                            code = global::BS.ProtocolCode.Divorce_Question_Answer;
                             break;
                         case 38105:
-                            _code = global::BS.ProtocolCode.Divorce_Complete;
+                            code = global::BS.ProtocolCode.Divorce_Complete;
                             break;
                         case 38106:
-                            _code = global::BS.ProtocolCode.DivorceWife_Notify;
+                            code = global::BS.ProtocolCode.DivorceWife_Notify;
                             break;
                         case 38107:
-                            _code = global::BS.ProtocolCode.AddDragonAffinityFailed;
+                            code = global::BS.ProtocolCode.AddDragonAffinityFailed;
                             break;
                         // Bands of the form 39x00 with short runs: 39000..39011, 39100..39107,
                         // 39200..39203, 39300..39307 and 39400..39405. Every value between those
                         // runs throws.
                         case 39000:
-                            _code = global::BS.ProtocolCode.SendGrow;
+                            code = global::BS.ProtocolCode.SendGrow;
                             break;
                         case 39001:
-                            _code = global::BS.ProtocolCode.SendGrowFailed;
+                            code = global::BS.ProtocolCode.SendGrowFailed;
                             break;
                         case 39002:
-                            _code = global::BS.ProtocolCode.ReceiveGrow;
+                            code = global::BS.ProtocolCode.ReceiveGrow;
                             break;
                         case 39003:
-                            _code = global::BS.ProtocolCode.AddGrow;
+                            code = global::BS.ProtocolCode.AddGrow;
                             break;
                         case 39004:
-                            _code = global::BS.ProtocolCode.AddGrowFailed;
+                            code = global::BS.ProtocolCode.AddGrowFailed;
                             break;
                         case 39005:
-                            _code = global::BS.ProtocolCode.AddGrowSuccess;
+                            code = global::BS.ProtocolCode.AddGrowSuccess;
                             break;
                         case 39006:
-                            _code = global::BS.ProtocolCode.GrowExpired;
+                            code = global::BS.ProtocolCode.GrowExpired;
                             break;
                         case 39007:
-                            _code = global::BS.ProtocolCode.TaskTimeGrowChanged;
+                            code = global::BS.ProtocolCode.TaskTimeGrowChanged;
                             break;
                         case 39008:
-                            _code = global::BS.ProtocolCode.RefreshAppearance;
+                            code = global::BS.ProtocolCode.RefreshAppearance;
                             break;
                         case 39009:
-                            _code = global::BS.ProtocolCode.RefreshAppearanceFailed;
+                            code = global::BS.ProtocolCode.RefreshAppearanceFailed;
                             break;
                         case 39010:
-                            _code = global::BS.ProtocolCode.ReceiveRefreshAppearance;
+                            code = global::BS.ProtocolCode.ReceiveRefreshAppearance;
                             break;
                         case 39011:
-                            _code = global::BS.ProtocolCode.ReceiveRefreshAppearanceFailed;
+                            code = global::BS.ProtocolCode.ReceiveRefreshAppearanceFailed;
                             break;
                         case 39100:
-                            _code = global::BS.ProtocolCode.FriendGoHunting;
+                            code = global::BS.ProtocolCode.FriendGoHunting;
                             break;
                         case 39101:
-                            _code = global::BS.ProtocolCode.FriendGoHuntingFailed;
+                            code = global::BS.ProtocolCode.FriendGoHuntingFailed;
                             break;
                         case 39102:
-                            _code = global::BS.ProtocolCode.FriendGoHuntingSucceed;
+                            code = global::BS.ProtocolCode.FriendGoHuntingSucceed;
                             break;
                         case 39103:
-                            _code = global::BS.ProtocolCode.ReceiveStatic;
+                            code = global::BS.ProtocolCode.ReceiveStatic;
                             break;
                         case 39104:
-                            _code = global::BS.ProtocolCode.ReceiveStaticFailed;
+                            code = global::BS.ProtocolCode.ReceiveStaticFailed;
                             break;
                         case 39105:
-                            _code = global::BS.ProtocolCode.ReceiveStaticSucceed;
+                            code = global::BS.ProtocolCode.ReceiveStaticSucceed;
                             break;
                         case 39106:
-                            _code = global::BS.ProtocolCode.ActivityRewardSucceed;
+                            code = global::BS.ProtocolCode.ActivityRewardSucceed;
                             break;
                         case 39107:
-                            _code = global::BS.ProtocolCode.ActivityRewardFailed;
+                            code = global::BS.ProtocolCode.ActivityRewardFailed;
                             break;
                         case 39200:
-                            _code = global::BS.ProtocolCode.BiYiShengBegin;
+                            code = global::BS.ProtocolCode.BiYiShengBegin;
                             break;
                         case 39201:
-                            _code = global::BS.ProtocolCode.BeginBiYiShengFailed;
+                            code = global::BS.ProtocolCode.BeginBiYiShengFailed;
                             break;
                         case 39202:
-                            _code = global::BS.ProtocolCode.UpdateBiYiShenMasterMp;
+                            code = global::BS.ProtocolCode.UpdateBiYiShenMasterMp;
                             break;
                         case 39203:
-                            _code = global::BS.ProtocolCode.BiYiShengToPrepareFight;
+                            code = global::BS.ProtocolCode.BiYiShengToPrepareFight;
                             break;
                         case 39300:
-                            _code = global::BS.ProtocolCode.ConquerGetReward;
+                            code = global::BS.ProtocolCode.ConquerGetReward;
                             break;
                         case 39301:
-                            _code = global::BS.ProtocolCode.ConquerGetRewardFailed;
+                            code = global::BS.ProtocolCode.ConquerGetRewardFailed;
                             break;
                         case 39302:
-                            _code = global::BS.ProtocolCode.ConquerGetRewardSucceed;
+                            code = global::BS.ProtocolCode.ConquerGetRewardSucceed;
                             break;
                         case 39303:
-                            _code = global::BS.ProtocolCode.ConquerTotalWinRateCheckAndDeliverGift;
+                            code = global::BS.ProtocolCode.ConquerTotalWinRateCheckAndDeliverGift;
                             break;
                         case 39304:
-                            _code = global::BS.ProtocolCode.ConquerTotalWinRateCheckAndDeliverGiftFailed;
+                            code = global::BS.ProtocolCode.ConquerTotalWinRateCheckAndDeliverGiftFailed;
                             break;
                         case 39305:
-                            _code = global::BS.ProtocolCode.ConquerTotalWinRateCheckAndDeliverGiftSuc;
+                            code = global::BS.ProtocolCode.ConquerTotalWinRateCheckAndDeliverGiftSuc;
                             break;
                         case 39306:
-                            _code = global::BS.ProtocolCode.ConquerChongZhi;
+                            code = global::BS.ProtocolCode.ConquerChongZhi;
                             break;
                         case 39307:
-                            _code = global::BS.ProtocolCode.AchievementPointsTotal;
+                            code = global::BS.ProtocolCode.AchievementPointsTotal;
                             break;
                         case 39400:
-                            _code = global::BS.ProtocolCode.ReceiveAchievement;
+                            code = global::BS.ProtocolCode.ReceiveAchievement;
                             break;
                         case 39401:
-                            _code = global::BS.ProtocolCode.ReceiveAchievementFailed;
+                            code = global::BS.ProtocolCode.ReceiveAchievementFailed;
                             break;
                         case 39402:
-                            _code = global::BS.ProtocolCode.AchievementTitleComplete;
+                            code = global::BS.ProtocolCode.AchievementTitleComplete;
                             break;
                         case 39403:
-                            _code = global::BS.ProtocolCode.ReceiveAchievementTitle;
+                            code = global::BS.ProtocolCode.ReceiveAchievementTitle;
                             break;
                         case 39404:
-                            _code = global::BS.ProtocolCode.ReceiveAchievementTitleFailed;
+                            code = global::BS.ProtocolCode.ReceiveAchievementTitleFailed;
                             break;
                         case 39405:
-                            _code = global::BS.ProtocolCode.ReceiveTitleSucceed;
+                            code = global::BS.ProtocolCode.ReceiveTitleSucceed;
                             break;
                         // 40001 stands alone. The values 40002..40099 throw.
                         case 40001:
-                            _code = global::BS.ProtocolCode.TelZhuangbei;
+                            code = global::BS.ProtocolCode.TelZhuangbei;
                             break;
                         // Short bands follow: 40100..40105, 40200..40201, 40300..40301 and
                         // 40400..40403.
                         case 40100:
-                            _code = global::BS.ProtocolCode.CallFaBao;
+                            code = global::BS.ProtocolCode.CallFaBao;
                             break;
                         case 40101:
-                            _code = global::BS.ProtocolCode.CallFaBaoFail;
+                            code = global::BS.ProtocolCode.CallFaBaoFail;
                             break;
                         case 40102:
-                            _code = global::BS.ProtocolCode.HideFaBao;
+                            code = global::BS.ProtocolCode.HideFaBao;
                             break;
                         case 40103:
-                            _code = global::BS.ProtocolCode.SyncFaBaoPosition;
+                            code = global::BS.ProtocolCode.SyncFaBaoPosition;
                             break;
                         case 40104:
-                            _code = global::BS.ProtocolCode.SyncFaBaoStat;
+                            code = global::BS.ProtocolCode.SyncFaBaoStat;
                             break;
                         case 40105:
-                            _code = global::BS.ProtocolCode.SyncFaBaoProgress;
+                            code = global::BS.ProtocolCode.SyncFaBaoProgress;
                             break;
                         case 40200:
-                            _code = global::BS.ProtocolCode.FaBaoUpgradeFailed;
+                            code = global::BS.ProtocolCode.FaBaoUpgradeFailed;
                             break;
                         case 40201:
-                            _code = global::BS.ProtocolCode.PushFaBaoSkillDamageToOwner;
+                            code = global::BS.ProtocolCode.PushFaBaoSkillDamageToOwner;
                             break;
                         case 40300:
-                            _code = global::BS.ProtocolCode.ActCheckStart;
+                            code = global::BS.ProtocolCode.ActCheckStart;
                             break;
                         case 40301:
-                            _code = global::BS.ProtocolCode.ActCheckStartFailed;
+                            code = global::BS.ProtocolCode.ActCheckStartFailed;
                             break;
                         case 40400:
-                            _code = global::BS.ProtocolCode.BerkonSentData;
+                            code = global::BS.ProtocolCode.BerkonSentData;
                             break;
                         case 40401:
-                            _code = global::BS.ProtocolCode.BerkonSentDataFailed;
+                            code = global::BS.ProtocolCode.BerkonSentDataFailed;
                             break;
                         case 40402:
-                            _code = global::BS.ProtocolCode.BerkonGetRewardsFailed;
+                            code = global::BS.ProtocolCode.BerkonGetRewardsFailed;
                             break;
                         case 40403:
-                            _code = global::BS.ProtocolCode.BerkonGetRewardsSucceed;
+                            code = global::BS.ProtocolCode.BerkonGetRewardsSucceed;
                             break;
                         // Band 40500..40511.
                         case 40500:
-                            _code = global::BS.ProtocolCode.RechargeRewardReceived;
+                            code = global::BS.ProtocolCode.RechargeRewardReceived;
                             break;
                         case 40501:
-                            _code = global::BS.ProtocolCode.accumuRecharReward;
+                            code = global::BS.ProtocolCode.accumuRecharReward;
                             break;
                         case 40502:
-                            _code = global::BS.ProtocolCode.CashConvertFailed;
+                            code = global::BS.ProtocolCode.CashConvertFailed;
                             break;
                         case 40503:
-                            _code = global::BS.ProtocolCode.CashConvertSucceed;
+                            code = global::BS.ProtocolCode.CashConvertSucceed;
                             break;
                         case 40504:
-                            _code = global::BS.ProtocolCode.CashQueryFailed;
+                            code = global::BS.ProtocolCode.CashQueryFailed;
                             break;
                         case 40505:
-                            _code = global::BS.ProtocolCode.CashQuerySucceed;
+                            code = global::BS.ProtocolCode.CashQuerySucceed;
                             break;
                         // 40510 and 40511 appear before 40506..40509. Together they complete the
                         // run 40500..40511 with no gap.
                         case 40510:
-                            _code = global::BS.ProtocolCode.UpdateNewSwitchAccounts;
+                            code = global::BS.ProtocolCode.UpdateNewSwitchAccounts;
                             break;
                         case 40511:
-                            _code = global::BS.ProtocolCode.UpdateNewRmbWelfare;
+                            code = global::BS.ProtocolCode.UpdateNewRmbWelfare;
                             break;
                         case 40506:
-                            _code = global::BS.ProtocolCode.RechargeNotify;
+                            code = global::BS.ProtocolCode.RechargeNotify;
                             break;
                         case 40507:
-                            _code = global::BS.ProtocolCode.InformationToCheck;
+                            code = global::BS.ProtocolCode.InformationToCheck;
                             break;
                         case 40508:
-                            _code = global::BS.ProtocolCode.customerAwardRequest;
+                            code = global::BS.ProtocolCode.customerAwardRequest;
                             break;
                         case 40509:
-                            _code = global::BS.ProtocolCode.customerLoginAward;
+                            code = global::BS.ProtocolCode.customerLoginAward;
                             break;
                         // Band 40610..40617. The values 40512..40609 throw.
                         case 40610:
-                            _code = global::BS.ProtocolCode.OpenNewSystem;
+                            code = global::BS.ProtocolCode.OpenNewSystem;
                             break;
                         case 40611:
-                            _code = global::BS.ProtocolCode.NotifyActivateEffect;
+                            code = global::BS.ProtocolCode.NotifyActivateEffect;
                             break;
                         case 40612:
-                            _code = global::BS.ProtocolCode.NoticeCanNotOpenFuwen;
+                            code = global::BS.ProtocolCode.NoticeCanNotOpenFuwen;
                             break;
                         case 40613:
-                            _code = global::BS.ProtocolCode.NoticeOpenFuwenFailed;
+                            code = global::BS.ProtocolCode.NoticeOpenFuwenFailed;
                             break;
                         case 40614:
-                            _code = global::BS.ProtocolCode.NoticeFuwenErrUnlockPartsError;
+                            code = global::BS.ProtocolCode.NoticeFuwenErrUnlockPartsError;
                             break;
                         case 40615:
-                            _code = global::BS.ProtocolCode.NoticeFuwenErrLevelNotSatisty;
+                            code = global::BS.ProtocolCode.NoticeFuwenErrLevelNotSatisty;
                             break;
                         case 40616:
-                            _code = global::BS.ProtocolCode.RefreshTitleAttr;
+                            code = global::BS.ProtocolCode.RefreshTitleAttr;
                             break;
                         case 40617:
-                            _code = global::BS.ProtocolCode.RefreshTitleTime;
+                            code = global::BS.ProtocolCode.RefreshTitleTime;
                             break;
                         // Pairs 40700..40701, 40800..40801, 40900..40901 and 41000..41001 follow.
                         // Every value between the pairs throws.
                         case 40700:
-                            _code = global::BS.ProtocolCode.RequestOpenLevelGift;
+                            code = global::BS.ProtocolCode.RequestOpenLevelGift;
                             break;
                         case 40701:
-                            _code = global::BS.ProtocolCode.AddOpenLevelGiftValue;
+                            code = global::BS.ProtocolCode.AddOpenLevelGiftValue;
                             break;
                         case 40800:
-                            _code = global::BS.ProtocolCode.ReceiveOpenLevelGift;
+                            code = global::BS.ProtocolCode.ReceiveOpenLevelGift;
                             break;
                         case 40801:
-                            _code = global::BS.ProtocolCode.ReceiveOpenLevelGiftFailed;
+                            code = global::BS.ProtocolCode.ReceiveOpenLevelGiftFailed;
                             break;
                         case 40900:
-                            _code = global::BS.ProtocolCode.GetNewDayGift;
+                            code = global::BS.ProtocolCode.GetNewDayGift;
                             break;
                         case 40901:
-                            _code = global::BS.ProtocolCode.GetNewDayGiftFailed;
+                            code = global::BS.ProtocolCode.GetNewDayGiftFailed;
                             break;
                         case 41000:
-                            _code = global::BS.ProtocolCode.GetUseRecommnStatus;
+                            code = global::BS.ProtocolCode.GetUseRecommnStatus;
                             break;
                         case 41001:
-                            _code = global::BS.ProtocolCode.UseRecommnReward;
+                            code = global::BS.ProtocolCode.UseRecommnReward;
                             break;
                         // Band 42001..42008.
                         case 42001:
-                            _code = global::BS.ProtocolCode.AttendWccMassSucceed;
+                            code = global::BS.ProtocolCode.AttendWccMassSucceed;
                             break;
                         case 42002:
-                            _code = global::BS.ProtocolCode.AttendWccMassFailed;
+                            code = global::BS.ProtocolCode.AttendWccMassFailed;
                             break;
                         case 42003:
-                            _code = global::BS.ProtocolCode.MarchWccGameLose_notice;
+                            code = global::BS.ProtocolCode.MarchWccGameLose_notice;
                             break;
                         case 42004:
-                            _code = global::BS.ProtocolCode.ReceivePlotInvite;
+                            code = global::BS.ProtocolCode.ReceivePlotInvite;
                             break;
                         case 42005:
-                            _code = global::BS.ProtocolCode.ReceiveArmamentInvite;
+                            code = global::BS.ProtocolCode.ReceiveArmamentInvite;
                             break;
                         case 42006:
-                            _code = global::BS.ProtocolCode.WccMassWinRewards;
+                            code = global::BS.ProtocolCode.WccMassWinRewards;
                             break;
                         case 42007:
-                            _code = global::BS.ProtocolCode.WccMassLoseRewards;
+                            code = global::BS.ProtocolCode.WccMassLoseRewards;
                             break;
                         case 42008:
-                            _code = global::BS.ProtocolCode.WccGameInfo_notice;
+                            code = global::BS.ProtocolCode.WccGameInfo_notice;
                             break;
                         // The band resumes at 42013, so 42009..42012 throw. It runs to 42021.
                         case 42013:
-                            _code = global::BS.ProtocolCode.ApplyLeagueGame;
+                            code = global::BS.ProtocolCode.ApplyLeagueGame;
                             break;
                         case 42014:
-                            _code = global::BS.ProtocolCode.ApplyLeagueGameFail;
+                            code = global::BS.ProtocolCode.ApplyLeagueGameFail;
                             break;
                         case 42015:
-                            _code = global::BS.ProtocolCode.ApplyLeagueBattle;
+                            code = global::BS.ProtocolCode.ApplyLeagueBattle;
                             break;
                         case 42016:
-                            _code = global::BS.ProtocolCode.ApplyLeagueBattleFail;
+                            code = global::BS.ProtocolCode.ApplyLeagueBattleFail;
                             break;
                         case 42017:
-                            _code = global::BS.ProtocolCode.WccGameLeagueInfo_notice;
+                            code = global::BS.ProtocolCode.WccGameLeagueInfo_notice;
                             break;
                         case 42018:
-                            _code = global::BS.ProtocolCode.BreakLeagueGame;
+                            code = global::BS.ProtocolCode.BreakLeagueGame;
                             break;
                         case 42019:
-                            _code = global::BS.ProtocolCode.BreakLeagueGameFail;
+                            code = global::BS.ProtocolCode.BreakLeagueGameFail;
                             break;
                         case 42020:
-                            _code = global::BS.ProtocolCode.AfterBreakLeagueGame;
+                            code = global::BS.ProtocolCode.AfterBreakLeagueGame;
                             break;
                         case 42021:
-                            _code = global::BS.ProtocolCode.QueryLeagueDonate;
+                            code = global::BS.ProtocolCode.QueryLeagueDonate;
                             break;
                         // Last band, 50001..50015. Any value above 50015, for example 50016,
                         // throws.
                         case 50001:
-                            _code = global::BS.ProtocolCode.OtherPlayerInfo__v50001;
+                            code = global::BS.ProtocolCode.OtherPlayerInfo__v50001;
                             break;
                         case 50002:
-                            _code = global::BS.ProtocolCode.GetOtherPlayerEverInfo;
+                            code = global::BS.ProtocolCode.GetOtherPlayerEverInfo;
                             break;
                         case 50003:
-                            _code = global::BS.ProtocolCode.ReceiveOtherPlayerEverInfo;
+                            code = global::BS.ProtocolCode.ReceiveOtherPlayerEverInfo;
                             break;
                         case 50004:
-                            _code = global::BS.ProtocolCode.ReceiveOtherPlayerEverInfoFailed;
+                            code = global::BS.ProtocolCode.ReceiveOtherPlayerEverInfoFailed;
                             break;
                         case 50005:
-                            _code = global::BS.ProtocolCode.GetOtherPlayerLuckDrawMagicPetInfo;
+                            code = global::BS.ProtocolCode.GetOtherPlayerLuckDrawMagicPetInfo;
                             break;
                         case 50006:
-                            _code = global::BS.ProtocolCode.ReceiveOtherPlayerLuckDrawMagicPetInfo;
+                            code = global::BS.ProtocolCode.ReceiveOtherPlayerLuckDrawMagicPetInfo;
                             break;
                         case 50007:
-                            _code = global::BS.ProtocolCode.ReceiveOtherPlayerLuckDrawMagicPetInfoFailed;
+                            code = global::BS.ProtocolCode.ReceiveOtherPlayerLuckDrawMagicPetInfoFailed;
                             break;
                         case 50008:
-                            _code = global::BS.ProtocolCode.GetOtherPlayerPetInfo;
+                            code = global::BS.ProtocolCode.GetOtherPlayerPetInfo;
                             break;
                         case 50009:
-                            _code = global::BS.ProtocolCode.ReceiveOtherPlayerPetInfo;
+                            code = global::BS.ProtocolCode.ReceiveOtherPlayerPetInfo;
                             break;
                         case 50010:
-                            _code = global::BS.ProtocolCode.ReceiveOtherPlayerPetInfoFailed;
+                            code = global::BS.ProtocolCode.ReceiveOtherPlayerPetInfoFailed;
                             break;
                         case 50011:
-                            _code = global::BS.ProtocolCode.GetOtherPlayerCTPInfo;
+                            code = global::BS.ProtocolCode.GetOtherPlayerCTPInfo;
                             break;
                         case 50012:
-                            _code = global::BS.ProtocolCode.ReceiveOtherPlayerCTPInfo;
+                            code = global::BS.ProtocolCode.ReceiveOtherPlayerCTPInfo;
                             break;
                         case 50013:
-                            _code = global::BS.ProtocolCode.ReceiveOtherPlayerCTPInfoFailed;
+                            code = global::BS.ProtocolCode.ReceiveOtherPlayerCTPInfoFailed;
                             break;
                         case 50014:
-                            _code = global::BS.ProtocolCode.GetOtherPlayerPackageInfo;
+                            code = global::BS.ProtocolCode.GetOtherPlayerPackageInfo;
                             break;
                         case 50015:
-                            _code = global::BS.ProtocolCode.ReceiveOtherPlayerPackageInfo;
+                            code = global::BS.ProtocolCode.ReceiveOtherPlayerPackageInfo;
                             break;
                         default:
                             // ThrowEnumException throws a ProtoException that carries the raw
@@ -1827,7 +1827,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     }
                     // The assignment happens only after a successful mapping. If field 1 never
                     // appears, obj.code is never written by this method.
-                    obj.code = _code;
+                    obj.code = code;
                     continue;
                 // Field 2 is a plain int32 varint, tag byte 0x10 ((2 << 3) | 0). The value is
                 // stored as read, with no range check.
@@ -1845,9 +1845,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BS.ReqStartDayOfWeek(), source);
                     // Existing items on a passed-in obj are kept, and the new values are appended
                     // after them rather than replacing them.
-                    global::System.Collections.Generic.List<int> tmp3964 = obj.ingameitems;
-                    if (tmp3964 == null) {
-                        tmp3964 = new global::System.Collections.Generic.List<int>();
+                    global::System.Collections.Generic.List<int> ingameitems = obj.ingameitems;
+                    if (ingameitems == null) {
+                        ingameitems = new global::System.Collections.Generic.List<int>();
                     }
                     // Any wire type other than length-delimited means one value per header, the
                     // unpacked form.
@@ -1862,20 +1862,20 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                             // number x. A different field is left in place for the outer loop.
                             // Interleaved occurrences, such as 3, 2, 3, re-enter this case through
                             // the outer loop and keep appending.
-                            tmp3964.Add(source.ReadInt32());
+                            ingameitems.Add(source.ReadInt32());
                         } while(source.TryReadFieldHeader(x));
                     } else {
                         // Length-delimited form is a packed block. StartSubItem limits reading to
                         // the block's length so that the loop below stops at the end of the block.
-                        SubItemToken tmp3964_token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue stays true while bytes remain in the block. A zero-length
                         // block adds no items.
                         while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
-                            tmp3964.Add(source.ReadInt32());
+                            ingameitems.Add(source.ReadInt32());
                         }
                         // Must be paired with the StartSubItem above, so that the reader returns
                         // to the outer message's bounds before the next header is read.
-                        ProtoBuf.ProtoReader.EndSubItem(tmp3964_token, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     continue;
                 // Every field number other than 1, 2 and 3 comes here.

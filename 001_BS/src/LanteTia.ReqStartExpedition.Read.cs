@@ -2,7 +2,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 {
     private static global::BS.ReqStartExpedition Read(global::BS.ReqStartExpedition instance, global::ProtoBuf.ProtoReader source)
     {
-        global::BS.ProtocolCode _code = default(global::BS.ProtocolCode);
+        global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
@@ -12,9 +12,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     if (instance == null) { instance = new global::BS.ReqStartExpedition(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     int _value = source.ReadInt32();
                     // Undefined codes throw rather than being stored.
-                    if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), _value)) _code = (global::BS.ProtocolCode)_value;
+                    if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), _value)) code = (global::BS.ProtocolCode)_value;
                     else source.ThrowEnumException(typeof(global::BS.ProtocolCode), _value);
-                    instance.code = _code;
+                    instance.code = code;
                     break;
                 case 2:
                     if (instance == null) { instance = new global::BS.ReqStartExpedition(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -22,8 +22,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     break;
                 case 3:
                     if (instance == null) { instance = new global::BS.ReqStartExpedition(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    var __store__charcodes = instance.charcodes;
-                    if (__store__charcodes == null) __store__charcodes = new global::System.Collections.Generic.List<int>();
+                    var charcodes = instance.charcodes;
+                    if (charcodes == null) charcodes = new global::System.Collections.Generic.List<int>();
                     // A length-delimited (String) wire type means the list arrived packed; any
                     // other wire type means each element carries its own field-3 header.
                     if (source.WireType != global::ProtoBuf.WireType.String)
@@ -33,7 +33,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // so adjacent unpacked elements are read in one pass.
                         do
                         {
-                            __store__charcodes.Add(source.ReadInt32());
+                            charcodes.Add(source.ReadInt32());
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                     }
@@ -42,7 +42,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                         // The packed values share one length prefix, and the sub-item token limits
                         // reading to that block.
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) __store__charcodes.Add(source.ReadInt32());
+                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) charcodes.Add(source.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     break;

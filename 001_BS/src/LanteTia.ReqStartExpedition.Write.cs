@@ -35,9 +35,9 @@ public sealed partial class LanteTia : TypeModel {
 			System.Collections.Generic.List<int>.Enumerator en = list.GetEnumerator();
 			while (en.MoveNext())
 			{
-				int obj1 = en.Current;
+				int current = en.Current;
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(obj1, dest);
+				ProtoWriter.WriteInt32(current, dest);
 			}
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);

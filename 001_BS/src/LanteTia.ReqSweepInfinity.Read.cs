@@ -32,9 +32,9 @@ public sealed partial class LanteTia : TypeModel
                         // track objects for reference-tracked reads. All four creation points pair
                         // the two calls, and any further creation point needs the same pairing.
                         if (instance == null) {
-                            global::BS.ReqSweepInfinity __newInstance = new global::BS.ReqSweepInfinity();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::BS.ReqSweepInfinity created = new global::BS.ReqSweepInfinity();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         };
                         // The value is read as a plain int32 before validation. If field 1 arrives
                         // with a wire type that ReadInt32 cannot handle, the reader throws here
@@ -1862,9 +1862,9 @@ public sealed partial class LanteTia : TypeModel
                         // order, so this branch also has to create the object when none exists
                         // yet.
                         if (instance == null) {
-                            global::BS.ReqSweepInfinity __newInstance = new global::BS.ReqSweepInfinity();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::BS.ReqSweepInfinity created = new global::BS.ReqSweepInfinity();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         };
                         // The value is taken as received: zero, negative and very large
                         // identifiers all pass, and a repeated field 2 leaves the last value.
@@ -1877,9 +1877,9 @@ public sealed partial class LanteTia : TypeModel
                         // An unknown field can be the first one seen. Extension data needs an
                         // object to hold it, so the instance is created here too before appending.
                         if (instance == null) {
-                            global::BS.ReqSweepInfinity __newInstance = new global::BS.ReqSweepInfinity();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-                            instance = __newInstance;
+                            global::BS.ReqSweepInfinity created = new global::BS.ReqSweepInfinity();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         };
                         // Field numbers other than 1 and 2 are copied, header and payload, into
                         // the instance's extension data instead of being dropped, so they survive
@@ -1897,9 +1897,9 @@ public sealed partial class LanteTia : TypeModel
             // ReqSweepInfinity rather than null. Its code and dungeoncode members then keep
             // whatever the type's construction gives them.
             if (instance == null) {
-                global::BS.ReqSweepInfinity __newInstance = new global::BS.ReqSweepInfinity();
-                global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-                instance = __newInstance;
+                global::BS.ReqSweepInfinity created = new global::BS.ReqSweepInfinity();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             };
             // This is the same reference that was passed in when instance was not null; otherwise
             // it is the object created in one of the branches above.

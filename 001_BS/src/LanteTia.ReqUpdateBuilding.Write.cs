@@ -634,7 +634,7 @@ public sealed partial class LanteTia : TypeModel {
         // only settled when EndSubItem runs. The finally block disposes the enumerator even when
         // writing an element throws. Changing the list while this loop runs makes the List
         // enumerator throw InvalidOperationException.
-        System.Collections.Generic.List<BS.BuildingPos> tmp1 = obj.buildings; if(tmp1 != null) { System.Collections.Generic.IEnumerator<BS.BuildingPos> tmp2 = tmp1.GetEnumerator(); try { while(tmp2.MoveNext()) { BS.BuildingPos tmp2val = tmp2.Current; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken tmp3token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp2val, dest); Write(tmp2val, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tmp3token, dest); }} finally { if(tmp2 != null) tmp2.Dispose(); }}
+        System.Collections.Generic.List<BS.BuildingPos> buildings = obj.buildings; if(buildings != null) { System.Collections.Generic.IEnumerator<BS.BuildingPos> tmp2 = buildings.GetEnumerator(); try { while(tmp2.MoveNext()) { BS.BuildingPos current = tmp2.Current; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest); Write(current, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest); }} finally { if(tmp2 != null) tmp2.Dispose(); }}
         // Extension data held by obj is written last, after field 1 and every field 2 entry. The
         // known fields therefore always come first in the output, followed by whatever extra
         // fields the object carries.

@@ -18,7 +18,7 @@ using ProtoBuf; using ProtoBuf.Meta;
             if (obj.GetType() != typeof(global::BS.ReqUpdateEntry)) ThrowUnexpectedSubtype(typeof(global::BS.ReqUpdateEntry), obj.GetType());
             // The code is read once into a local, so the default check and the table lookup see
             // the same value.
-            var __key = obj.code;
+            var code = obj.code;
             // Field 1 is left out when the code equals PC_REQ_INVITE_RANDOM_REMATCH_20, which this
             // model treats as the field's default. That member's wire number, 20011, is therefore
             // never sent from here. The decoder must apply the same default whenever field 1 is
@@ -27,7 +27,7 @@ using ProtoBuf; using ProtoBuf.Meta;
             // default changes here but not in every decoder, any message without field 1 changes
             // meaning with no error. PC_EMPTY is not the default, so an empty code is still
             // written out.
-            if (__key != global::BS.ProtocolCode.PC_REQ_INVITE_RANDOM_REMATCH_20)
+            if (code != global::BS.ProtocolCode.PC_REQ_INVITE_RANDOM_REMATCH_20)
             {
                 // Header for field 1 with varint wire type: one byte, 0x08, from (1 << 3) | 0. The
                 // value follows as a varint from the table below. The largest number in the table,
@@ -41,7 +41,7 @@ using ProtoBuf; using ProtoBuf.Meta;
                 // unchanged, while editing a number here changes the protocol. If two members were
                 // given the same number, a reader could not tell them apart. Case order has no
                 // effect on the bytes written.
-                switch ((global::BS.ProtocolCode)__key)
+                switch ((global::BS.ProtocolCode)code)
                 {
                     // PC_EMPTY is written as 0 and is still sent as the two bytes 08 00, because
                     // the member skipped by the default check is a different one.
@@ -642,20 +642,20 @@ using ProtoBuf; using ProtoBuf.Meta;
                     // already in the writer, so the output ends in a header with no value and
                     // cannot be read as a complete message. A new ProtocolCode member needs a case
                     // in this table, or sending it will throw.
-                    default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, __key); break;
+                    default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, code); break;
                 }
             }
             // Unlike code, mode has no default check, so field 2 is written on every call, even
             // for GM_EMPTY. The smallest output this method can produce is 10 00, two bytes. That
             // happens when code is at its default, seqs is null or empty, and there is no
             // extension data.
-            var __val = obj.mode;
+            var mode = obj.mode;
             // Header for field 2: tag byte 0x10, from (2 << 3) | 0. It is written before the table
             // lookup, so an unknown mode leaves this header with no value after it.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Same explicit mapping as for code. The numbers 0 to 10 below are what goes on the
             // wire, each fits in one varint byte, so field 2 always takes exactly two bytes.
-            switch ((global::BS.GameMode)__val)
+            switch ((global::BS.GameMode)mode)
             {
                 // GM_EMPTY is written as 10 00 rather than left out, because mode has no skip
                 // rule.
@@ -675,17 +675,17 @@ using ProtoBuf; using ProtoBuf.Meta;
                 // A mode outside the eleven listed members throws. By then field 1 (if it was
                 // written) and the field 2 header are already in the writer, so the partial output
                 // cannot be read as a complete message. A new GameMode member needs a case here.
-                default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, __val); break;
+                default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, mode); break;
             }
-            var __seqs = obj.seqs;
+            var seqs = obj.seqs;
             // A null list and an empty list both produce no field 3, so the receiving side cannot
             // tell them apart.
-            if (__seqs != null)
+            if (seqs != null)
             {
                 // Elements are written in the order the collection yields them, and duplicates are
                 // written as they stand. Nothing here sorts or removes entries, so the receiver
                 // gets exactly that sequence.
-                foreach (var __item in __seqs)
+                foreach (var __item in seqs)
                 {
                     // Each element gets its own header, tag byte 0x18 (field 3, varint type), so
                     // the list is written unpacked rather than as one length-delimited block. For

@@ -24,12 +24,12 @@ using BS;
                         // would throw NullReferenceException.
                         if (obj == default(BS.ReqUpdatePlayerName))
                         {
-                            BS.ReqUpdatePlayerName tmp = new BS.ReqUpdatePlayerName();
+                            BS.ReqUpdatePlayerName created = new BS.ReqUpdatePlayerName();
                             // The new instance is registered with the reader right after it is
                             // created and before any field is set on it. All four creation points
                             // do the same.
-                            global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            obj = tmp;
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
 
                         BS.ProtocolCode key = default(BS.ProtocolCode);
@@ -651,9 +651,9 @@ using BS;
                         // read.
                         if (obj == default(BS.ReqUpdatePlayerName))
                         {
-                            BS.ReqUpdatePlayerName tmp = new BS.ReqUpdatePlayerName();
-                            global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            obj = tmp;
+                            BS.ReqUpdatePlayerName created = new BS.ReqUpdatePlayerName();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
 
                         // The string is read length-prefixed as UTF-8. An empty string is not
@@ -670,9 +670,9 @@ using BS;
                         // read.
                         if (obj == default(BS.ReqUpdatePlayerName))
                         {
-                            BS.ReqUpdatePlayerName tmp = new BS.ReqUpdatePlayerName();
-                            global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            obj = tmp;
+                            BS.ReqUpdatePlayerName created = new BS.ReqUpdatePlayerName();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
 
                         // Field numbers other than 1 and 2 are not skipped. The field is appended
@@ -687,9 +687,9 @@ using BS;
             // keep whatever the constructor gives them.
             if (obj == default(BS.ReqUpdatePlayerName))
             {
-                BS.ReqUpdatePlayerName tmp = new BS.ReqUpdatePlayerName();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                obj = tmp;
+                BS.ReqUpdatePlayerName created = new BS.ReqUpdatePlayerName();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
 
             // At this point obj is either the caller's instance or the one created above.

@@ -49,9 +49,9 @@ public sealed partial class LanteTia : TypeModel {
             else ProtoWriter.ThrowEnumException(dest, code);
         }
         // Field 2 is written every time, even when seq is zero.
-        long tmp = obj.seq;
+        long seq = obj.seq;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(tmp, dest);
+        ProtoWriter.WriteInt64(seq, dest);
         ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
     }
 }

@@ -30,7 +30,7 @@ public sealed partial class LanteTia : TypeModel {
 					// repeats this check because any field may come first. NoteObject registers
 					// the new object with the reader before any of its fields are filled, so later
 					// references can resolve to it.
-					if (instance == null) { var tmp = new BS.ReqUseExpItem(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp; }
+					if (instance == null) { var created = new BS.ReqUseExpItem(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					// A negative or out-of-table number is read without complaint here. It is
 					// rejected only by the default branch of the table below.
 					int wireValue = source.ReadInt32();
@@ -634,21 +634,21 @@ public sealed partial class LanteTia : TypeModel {
 					break;
 				// Field 2 holds seq as a 64-bit integer. It is stored without any range check.
 				case 2:
-					if (instance == null) { var tmp = new BS.ReqUseExpItem(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp; }
+					if (instance == null) { var created = new BS.ReqUseExpItem(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long actTick = source.ReadInt64();
 					instance.seq = actTick;
 					break;
 				// Field 3 holds charSeq as a 64-bit integer. It is also stored as read, with no
 				// check against any known character.
 				case 3:
-					if (instance == null) { var tmp = new BS.ReqUseExpItem(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp; }
+					if (instance == null) { var created = new BS.ReqUseExpItem(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long csTick = source.ReadInt64();
 					instance.charSeq = csTick;
 					break;
 				// Field 4 holds count as an int32. No range check is applied, so zero, negative
 				// and large values are all stored as read.
 				case 4:
-					if (instance == null) { var tmp = new BS.ReqUseExpItem(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp; }
+					if (instance == null) { var created = new BS.ReqUseExpItem(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					int expValue = source.ReadInt32();
 					instance.count = expValue;
 					break;
@@ -657,13 +657,13 @@ public sealed partial class LanteTia : TypeModel {
 				// AppendExtensionData takes an IExtensible, so ReqUseExpItem must implement that
 				// interface for this to compile.
 				default:
-					if (instance == null) { var tmp = new BS.ReqUseExpItem(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp; }
+					if (instance == null) { var created = new BS.ReqUseExpItem(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					source.AppendExtensionData(instance);
 					break;
 			}
 			// Reached when the stream held no fields at all and no instance was passed in. The
 			// result is an instance with only its default values.
-			if (instance == null) { var tmp = new BS.ReqUseExpItem(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp; }
+			if (instance == null) { var created = new BS.ReqUseExpItem(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 			return instance;
 		}
 }

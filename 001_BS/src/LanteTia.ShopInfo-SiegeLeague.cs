@@ -9,12 +9,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ShopInfo), ((object)obj).GetType());
 		// Field 1 with wire type 0 gives the tag byte (1 << 3) | 0 = 0x08. A code of 300 then
 		// follows as 0xAC 0x02.
-		int tmp = obj.code;
+		int code = obj.code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
-		long tmp2 = obj.endtime;
+		ProtoBuf.ProtoWriter.WriteInt32(code, writer);
+		long endtime = obj.endtime;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(tmp2, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(endtime, writer);
 		// Extension data is appended last, so fields this type does not recognise are re-emitted
 		// after all known fields.
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -34,13 +34,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 					// NoteObject registers the new instance with the reader as soon as it exists,
 					// before any field is read into it.
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.ShopInfo(), reader);
-					int tmp = reader.ReadInt32();
-					obj.code = tmp;
+					int code = reader.ReadInt32();
+					obj.code = code;
 					continue;
 				case 2:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.ShopInfo(), reader);
-					long tmp2 = reader.ReadInt64();
-					obj.endtime = tmp2;
+					long endtime = reader.ReadInt64();
+					obj.endtime = endtime;
 					continue;
 				// Unknown field numbers are kept as extension data rather than dropped, so they go
 				// back out when the object is written again.
@@ -57,71 +57,71 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 	{
 		if(((object)obj).GetType() != typeof(BS.SiegeHistory))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.SiegeHistory), ((object)obj).GetType());
-		long tmp = obj.targetId;
+		long targetId = obj.targetId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
-		string tmp2 = obj.nickname;
+		ProtoBuf.ProtoWriter.WriteInt64(targetId, writer);
+		string nickname = obj.nickname;
 		// An empty nickname is still written as a zero-length field and reads back as an empty
 		// string. Only null is skipped.
-		if(tmp2 != null)
+		if(nickname != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp2, writer);
+			ProtoBuf.ProtoWriter.WriteString(nickname, writer);
 		}
-		int tmp3 = obj.level;
+		int level = obj.level;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
-		int tmp4 = obj.appellcode;
+		ProtoBuf.ProtoWriter.WriteInt32(level, writer);
+		int appellcode = obj.appellcode;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
-		int tmp5 = obj.icon;
+		ProtoBuf.ProtoWriter.WriteInt32(appellcode, writer);
+		int icon = obj.icon;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
-		int tmp6 = obj.frame;
+		ProtoBuf.ProtoWriter.WriteInt32(icon, writer);
+		int frame = obj.frame;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
-		int tmp7 = obj.grade;
+		ProtoBuf.ProtoWriter.WriteInt32(frame, writer);
+		int grade = obj.grade;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp7, writer);
-		int tmp8 = obj.point;
+		ProtoBuf.ProtoWriter.WriteInt32(grade, writer);
+		int point = obj.point;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
-		int tmp9 = obj.mypoint;
+		ProtoBuf.ProtoWriter.WriteInt32(point, writer);
+		int mypoint = obj.mypoint;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp9, writer);
-		int tmp10 = obj.gem;
+		ProtoBuf.ProtoWriter.WriteInt32(mypoint, writer);
+		int gem = obj.gem;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp10, writer);
-		int tmp11 = obj.iron;
+		ProtoBuf.ProtoWriter.WriteInt32(gem, writer);
+		int iron = obj.iron;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp11, writer);
-		int tmp12 = obj.food;
+		ProtoBuf.ProtoWriter.WriteInt32(iron, writer);
+		int food = obj.food;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp12, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(food, writer);
 		// A bool goes out as a one-byte varint, 0 or 1.
-		bool tmp13 = obj.win;
+		bool win = obj.win;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteBoolean(tmp13, writer);
+		ProtoBuf.ProtoWriter.WriteBoolean(win, writer);
 		// Negative int32 values on a Variant are sign-extended to 64 bits and take ten bytes. A
 		// diffpoint of -1 costs 10 bytes where 1 costs one.
-		int tmp14 = obj.diffpoint;
+		int diffpoint = obj.diffpoint;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp14, writer);
-		long tmp15 = obj.createtime;
+		ProtoBuf.ProtoWriter.WriteInt32(diffpoint, writer);
+		long createtime = obj.createtime;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(tmp15, writer);
-		string tmp16 = obj.guildName;
+		ProtoBuf.ProtoWriter.WriteInt64(createtime, writer);
+		string guildName = obj.guildName;
 		// Both null and empty names are left out of the stream, so on read an empty name cannot be
 		// told from an absent one and guildName keeps its constructed value. The nickname (field
 		// 2) works differently and is written even when empty.
-		if(tmp16 != null && tmp16 != "")
+		if(guildName != null && guildName != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp16, writer);
+			ProtoBuf.ProtoWriter.WriteString(guildName, writer);
 		}
-		int tmp17 = obj.guildIcon;
+		int guildIcon = obj.guildIcon;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp17, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(guildIcon, writer);
 		// A null list and an empty list both write nothing, so both read back the same way.
 		System.Collections.Generic.List<BS.SiegeHistoryCharacter> heroes = obj.heroes;
 		if (heroes != null)
@@ -140,13 +140,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		int tmp19 = obj.attackerHeroCount;
+		int attackerHeroCount = obj.attackerHeroCount;
 		// A zero count is not written, so on read the field keeps whatever the constructor gave
 		// it.
-		if(tmp19 != default(int))
+		if(attackerHeroCount != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp19, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(attackerHeroCount, writer);
 		}
 		System.Collections.Generic.List<BS.Minion> minions = obj.minions;
 		if (minions != null)
@@ -173,88 +173,88 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					long tmp = reader.ReadInt64();
-					obj.targetId = tmp;
+					long targetId = reader.ReadInt64();
+					obj.targetId = targetId;
 					continue;
 				case 2:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					string tmp2 = reader.ReadString();
-					if(tmp2 != null) obj.nickname = tmp2;
+					string nickname = reader.ReadString();
+					if(nickname != null) obj.nickname = nickname;
 					continue;
 				case 3:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					int tmp3 = reader.ReadInt32();
-					obj.level = tmp3;
+					int level = reader.ReadInt32();
+					obj.level = level;
 					continue;
 				case 4:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					int tmp4 = reader.ReadInt32();
-					obj.appellcode = tmp4;
+					int appellcode = reader.ReadInt32();
+					obj.appellcode = appellcode;
 					continue;
 				case 5:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					int tmp5 = reader.ReadInt32();
-					obj.icon = tmp5;
+					int icon = reader.ReadInt32();
+					obj.icon = icon;
 					continue;
 				case 6:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					int tmp6 = reader.ReadInt32();
-					obj.frame = tmp6;
+					int frame = reader.ReadInt32();
+					obj.frame = frame;
 					continue;
 				case 7:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					int tmp7 = reader.ReadInt32();
-					obj.grade = tmp7;
+					int grade = reader.ReadInt32();
+					obj.grade = grade;
 					continue;
 				case 8:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					int tmp8 = reader.ReadInt32();
-					obj.point = tmp8;
+					int point = reader.ReadInt32();
+					obj.point = point;
 					continue;
 				case 9:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					int tmp9 = reader.ReadInt32();
-					obj.mypoint = tmp9;
+					int mypoint = reader.ReadInt32();
+					obj.mypoint = mypoint;
 					continue;
 				case 10:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					int tmp10 = reader.ReadInt32();
-					obj.gem = tmp10;
+					int gem = reader.ReadInt32();
+					obj.gem = gem;
 					continue;
 				case 11:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					int tmp11 = reader.ReadInt32();
-					obj.iron = tmp11;
+					int iron = reader.ReadInt32();
+					obj.iron = iron;
 					continue;
 				case 12:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					int tmp12 = reader.ReadInt32();
-					obj.food = tmp12;
+					int food = reader.ReadInt32();
+					obj.food = food;
 					continue;
 				case 13:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					bool tmp13 = reader.ReadBoolean();
-					obj.win = tmp13;
+					bool win = reader.ReadBoolean();
+					obj.win = win;
 					continue;
 				case 14:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					int tmp14 = reader.ReadInt32();
-					obj.diffpoint = tmp14;
+					int diffpoint = reader.ReadInt32();
+					obj.diffpoint = diffpoint;
 					continue;
 				case 15:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					long tmp15 = reader.ReadInt64();
-					obj.createtime = tmp15;
+					long createtime = reader.ReadInt64();
+					obj.createtime = createtime;
 					continue;
 				case 16:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					string tmp16 = reader.ReadString();
-					if(tmp16 != null) obj.guildName = tmp16;
+					string guildName = reader.ReadString();
+					if(guildName != null) obj.guildName = guildName;
 					continue;
 				case 17:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					int tmp17 = reader.ReadInt32();
-					obj.guildIcon = tmp17;
+					int guildIcon = reader.ReadInt32();
+					obj.guildIcon = guildIcon;
 					continue;
 				case 18:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
@@ -275,8 +275,8 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 					continue;
 				case 19:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
-					int tmp19 = reader.ReadInt32();
-					obj.attackerHeroCount = tmp19;
+					int attackerHeroCount = reader.ReadInt32();
+					obj.attackerHeroCount = attackerHeroCount;
 					continue;
 				case 20:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistory(), reader);
@@ -301,23 +301,23 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 	{
 		if(((object)obj).GetType() != typeof(BS.SiegeHistoryCharacter))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.SiegeHistoryCharacter), ((object)obj).GetType());
-		int tmp = obj.code;
+		int code = obj.code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
-		int tmp2 = obj.level;
+		ProtoBuf.ProtoWriter.WriteInt32(code, writer);
+		int level = obj.level;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
-		bool tmp3 = obj.killed;
+		ProtoBuf.ProtoWriter.WriteInt32(level, writer);
+		bool killed = obj.killed;
 		// Field 3 is never written, so the numbering runs 1, 2, 4, 5, 6. A field 3 arriving on
 		// read falls to the default case and is kept as extension data.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteBoolean(tmp3, writer);
-		BS.Rarity tmp4 = obj.rarity;
+		ProtoBuf.ProtoWriter.WriteBoolean(killed, writer);
+		BS.Rarity rarity = obj.rarity;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 		// Rarity goes on the wire as 0 to 15 through this explicit table, not through the enum's
 		// own numeric values. Renumbering enum members leaves the wire values unchanged as long as
 		// this table and the read table stay in step.
-		switch(tmp4)
+		switch(rarity)
 		{
 			case BS.Rarity.Normal: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
 			case BS.Rarity.Uncommon: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
@@ -337,11 +337,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			case BS.Rarity.Fairy: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
 			// Any value outside the sixteen listed members, such as an integer cast to Rarity,
 			// throws rather than writing an unknown number.
-			default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp4); break;
+			default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, rarity); break;
 		}
-		int tmp5 = obj.stars;
+		int stars = obj.stars;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(stars, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 	}
 	static BS.SiegeHistoryCharacter Read(BS.SiegeHistoryCharacter obj, ProtoBuf.ProtoReader reader)
@@ -352,51 +352,51 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistoryCharacter(), reader);
-					int tmp = reader.ReadInt32();
-					obj.code = tmp;
+					int code = reader.ReadInt32();
+					obj.code = code;
 					continue;
 				case 2:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistoryCharacter(), reader);
-					int tmp2 = reader.ReadInt32();
-					obj.level = tmp2;
+					int level = reader.ReadInt32();
+					obj.level = level;
 					continue;
 				case 4:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistoryCharacter(), reader);
-					bool tmp3 = reader.ReadBoolean();
-					obj.killed = tmp3;
+					bool killed = reader.ReadBoolean();
+					obj.killed = killed;
 					continue;
 				case 5:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistoryCharacter(), reader);
 					int num4 = reader.ReadInt32();
-					BS.Rarity tmp4;
+					BS.Rarity rarity;
 					switch (num4)
 					{
-						case 0: tmp4 = BS.Rarity.Normal; break;
-						case 1: tmp4 = BS.Rarity.Uncommon; break;
-						case 2: tmp4 = BS.Rarity.Rare; break;
-						case 3: tmp4 = BS.Rarity.Epic; break;
-						case 4: tmp4 = BS.Rarity.Unique; break;
-						case 5: tmp4 = BS.Rarity.Legendary; break;
-						case 6: tmp4 = BS.Rarity.Ultimate; break;
-						case 7: tmp4 = BS.Rarity.Grand; break;
-						case 8: tmp4 = BS.Rarity.Great; break;
-						case 9: tmp4 = BS.Rarity.Mythical; break;
-						case 10: tmp4 = BS.Rarity.Epical; break;
-						case 11: tmp4 = BS.Rarity.Retro; break;
-						case 12: tmp4 = BS.Rarity.Origin; break;
-						case 13: tmp4 = BS.Rarity.Ruler; break;
-						case 14: tmp4 = BS.Rarity.Glory; break;
-						case 15: tmp4 = BS.Rarity.Fairy; break;
+						case 0: rarity = BS.Rarity.Normal; break;
+						case 1: rarity = BS.Rarity.Uncommon; break;
+						case 2: rarity = BS.Rarity.Rare; break;
+						case 3: rarity = BS.Rarity.Epic; break;
+						case 4: rarity = BS.Rarity.Unique; break;
+						case 5: rarity = BS.Rarity.Legendary; break;
+						case 6: rarity = BS.Rarity.Ultimate; break;
+						case 7: rarity = BS.Rarity.Grand; break;
+						case 8: rarity = BS.Rarity.Great; break;
+						case 9: rarity = BS.Rarity.Mythical; break;
+						case 10: rarity = BS.Rarity.Epical; break;
+						case 11: rarity = BS.Rarity.Retro; break;
+						case 12: rarity = BS.Rarity.Origin; break;
+						case 13: rarity = BS.Rarity.Ruler; break;
+						case 14: rarity = BS.Rarity.Glory; break;
+						case 15: rarity = BS.Rarity.Fairy; break;
 						// The assignment only satisfies definite assignment. ThrowEnumException
 						// throws, so an unknown rarity number fails the whole read.
-						default: reader.ThrowEnumException(typeof(BS.Rarity), num4); tmp4 = default(BS.Rarity); break;
+						default: reader.ThrowEnumException(typeof(BS.Rarity), num4); rarity = default(BS.Rarity); break;
 					}
-					obj.rarity = tmp4;
+					obj.rarity = rarity;
 					continue;
 				case 6:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistoryCharacter(), reader);
-					int tmp5 = reader.ReadInt32();
-					obj.stars = tmp5;
+					int stars = reader.ReadInt32();
+					obj.stars = stars;
 					continue;
 				default:
 					if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BS.SiegeHistoryCharacter(), reader);
@@ -411,66 +411,66 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		if(((object)obj).GetType() != typeof(BS.SiegeLeague))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.SiegeLeague), ((object)obj).GetType());
 		// League field numbering starts at 2, and this writer never emits field 1.
-		string tmp = obj.nickname;
-		if(tmp != null)
+		string nickname = obj.nickname;
+		if(nickname != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp, writer);
+			ProtoBuf.ProtoWriter.WriteString(nickname, writer);
 		}
-		int tmp2 = obj.level;
+		int level = obj.level;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
-		int tmp3 = obj.appellcode;
+		ProtoBuf.ProtoWriter.WriteInt32(level, writer);
+		int appellcode = obj.appellcode;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
-		int tmp4 = obj.icon;
+		ProtoBuf.ProtoWriter.WriteInt32(appellcode, writer);
+		int icon = obj.icon;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
-		int tmp5 = obj.frame;
+		ProtoBuf.ProtoWriter.WriteInt32(icon, writer);
+		int frame = obj.frame;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
-		int tmp6 = obj.leadercode;
+		ProtoBuf.ProtoWriter.WriteInt32(frame, writer);
+		int leadercode = obj.leadercode;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
-		int tmp7 = obj.grade;
+		ProtoBuf.ProtoWriter.WriteInt32(leadercode, writer);
+		int grade = obj.grade;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp7, writer);
-		int tmp8 = obj.point;
+		ProtoBuf.ProtoWriter.WriteInt32(grade, writer);
+		int point = obj.point;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
-		int tmp9 = obj.rnd;
+		ProtoBuf.ProtoWriter.WriteInt32(point, writer);
+		int rnd = obj.rnd;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp9, writer);
-		long tmp10 = obj.beginshieldtime;
+		ProtoBuf.ProtoWriter.WriteInt32(rnd, writer);
+		long beginshieldtime = obj.beginshieldtime;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(tmp10, writer);
-		long tmp11 = obj.shieldtime;
+		ProtoBuf.ProtoWriter.WriteInt64(beginshieldtime, writer);
+		long shieldtime = obj.shieldtime;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(tmp11, writer);
-		long tmp12 = obj.endsiegetime;
+		ProtoBuf.ProtoWriter.WriteInt64(shieldtime, writer);
+		long endsiegetime = obj.endsiegetime;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(tmp12, writer);
-		long tmp13 = obj.targetid;
+		ProtoBuf.ProtoWriter.WriteInt64(endsiegetime, writer);
+		long targetid = obj.targetid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(tmp13, writer);
-		long tmp14 = obj.attackerid;
+		ProtoBuf.ProtoWriter.WriteInt64(targetid, writer);
+		long attackerid = obj.attackerid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(tmp14, writer);
-		int tmp15 = obj.zone;
+		ProtoBuf.ProtoWriter.WriteInt64(attackerid, writer);
+		int zone = obj.zone;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp15, writer);
-		int tmp16 = obj.stage;
+		ProtoBuf.ProtoWriter.WriteInt32(zone, writer);
+		int stage = obj.stage;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp16, writer);
-		int tmp17 = obj.matchcount;
+		ProtoBuf.ProtoWriter.WriteInt32(stage, writer);
+		int matchcount = obj.matchcount;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp17, writer);
-		int tmp18 = obj.resetcount;
+		ProtoBuf.ProtoWriter.WriteInt32(matchcount, writer);
+		int resetcount = obj.resetcount;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp18, writer);
-		int tmp19 = obj.rewarded;
+		ProtoBuf.ProtoWriter.WriteInt32(resetcount, writer);
+		int rewarded = obj.rewarded;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp19, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(rewarded, writer);
 		// Targets come after the scalar fields up to 20 and before gem (22). Protobuf readers
 		// accept fields in any order, so this order is only what this writer happens to produce.
 		System.Collections.Generic.List<BS.TargetSiegeLeague> targets = obj.targets;
@@ -484,9 +484,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		int tmp21 = obj.gem;
+		int gem = obj.gem;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(tmp21, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(gem, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 	}
 }

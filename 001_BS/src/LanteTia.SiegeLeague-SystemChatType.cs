@@ -38,9 +38,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num6;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj2 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						instance = obj2;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num6 = source.ReadInt32();
 					instance.level = num6;
@@ -51,9 +51,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num7;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj3 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-						instance = obj3;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num7 = source.ReadInt32();
 					instance.appellcode = num7;
@@ -64,9 +64,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num8;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj4 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-						instance = obj4;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num8 = source.ReadInt32();
 					instance.icon = num8;
@@ -77,9 +77,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num9;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj5 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-						instance = obj5;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num9 = source.ReadInt32();
 					instance.frame = num9;
@@ -90,9 +90,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num10;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj6 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-						instance = obj6;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num10 = source.ReadInt32();
 					instance.leadercode = num10;
@@ -103,9 +103,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num11;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj7 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-						instance = obj7;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num11 = source.ReadInt32();
 					instance.grade = num11;
@@ -116,9 +116,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num12;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj8 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj8, source);
-						instance = obj8;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num12 = source.ReadInt32();
 					instance.point = num12;
@@ -129,9 +129,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num13;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj9 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj9, source);
-						instance = obj9;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num13 = source.ReadInt32();
 					instance.rnd = num13;
@@ -142,9 +142,9 @@ public sealed partial class LanteTia : TypeModel {
 					long num17;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj10 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj10, source);
-						instance = obj10;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					// Times and ids are plain varints. A small positive value takes one or two
 					// bytes, but a negative one such as -1 always costs ten.
@@ -157,9 +157,9 @@ public sealed partial class LanteTia : TypeModel {
 					long num18;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj11 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj11, source);
-						instance = obj11;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num18 = source.ReadInt64();
 					instance.shieldtime = num18;
@@ -170,9 +170,9 @@ public sealed partial class LanteTia : TypeModel {
 					long num19;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj12 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj12, source);
-						instance = obj12;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num19 = source.ReadInt64();
 					instance.endsiegetime = num19;
@@ -183,9 +183,9 @@ public sealed partial class LanteTia : TypeModel {
 					long num20;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj13 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj13, source);
-						instance = obj13;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num20 = source.ReadInt64();
 					instance.targetid = num20;
@@ -196,9 +196,9 @@ public sealed partial class LanteTia : TypeModel {
 					long num21;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj14 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj14, source);
-						instance = obj14;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num21 = source.ReadInt64();
 					instance.attackerid = num21;
@@ -209,9 +209,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num26;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj15 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj15, source);
-						instance = obj15;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num26 = source.ReadInt32();
 					instance.zone = num26;
@@ -222,9 +222,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num27;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj16 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj16, source);
-						instance = obj16;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num27 = source.ReadInt32();
 					instance.stage = num27;
@@ -235,9 +235,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num28;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj17 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj17, source);
-						instance = obj17;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num28 = source.ReadInt32();
 					instance.matchcount = num28;
@@ -248,9 +248,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num29;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj18 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj18, source);
-						instance = obj18;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num29 = source.ReadInt32();
 					instance.resetcount = num29;
@@ -261,9 +261,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num30;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj19 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj19, source);
-						instance = obj19;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num30 = source.ReadInt32();
 					instance.rewarded = num30;
@@ -274,9 +274,9 @@ public sealed partial class LanteTia : TypeModel {
 					int fieldNumber;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj20 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj20, source);
-						instance = obj20;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					List<global::BS.TargetSiegeLeague> list = instance.targets;
 					if (list == null)
@@ -311,9 +311,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num31;
 					if (instance == null)
 					{
-						global::BS.SiegeLeague obj23 = new global::BS.SiegeLeague();
-						global::ProtoBuf.ProtoReader.NoteObject(obj23, source);
-						instance = obj23;
+						global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num31 = source.ReadInt32();
 					instance.gem = num31;
@@ -325,18 +325,18 @@ public sealed partial class LanteTia : TypeModel {
 			// throws InvalidCastException.
 			if (instance == null)
 			{
-				global::BS.SiegeLeague obj24 = new global::BS.SiegeLeague();
-				global::ProtoBuf.ProtoReader.NoteObject(obj24, source);
-				instance = obj24;
+				global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
 		}
 		// An empty message still yields a new default instance, so this method never returns null.
 		if (instance == null)
 		{
-			global::BS.SiegeLeague obj25 = new global::BS.SiegeLeague();
-			global::ProtoBuf.ProtoReader.NoteObject(obj25, source);
-			instance = obj25;
+			global::BS.SiegeLeague created = new global::BS.SiegeLeague();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -398,9 +398,9 @@ public sealed partial class LanteTia : TypeModel {
 				{
 					if (instance == null)
 					{
-						global::BS.SoulShop obj2 = new global::BS.SoulShop();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						instance = obj2;
+						global::BS.SoulShop created = new global::BS.SoulShop();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					long lasttime = source.ReadInt64();
 					instance.lasttime = lasttime;
@@ -411,9 +411,9 @@ public sealed partial class LanteTia : TypeModel {
 					int fieldNumber;
 					if (instance == null)
 					{
-						global::BS.SoulShop obj3 = new global::BS.SoulShop();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-						instance = obj3;
+						global::BS.SoulShop created = new global::BS.SoulShop();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					// The existing slots list is the starting point, so a merge read adds to slots
 					// already present rather than replacing them.
@@ -437,17 +437,17 @@ public sealed partial class LanteTia : TypeModel {
 			}
 			if (instance == null)
 			{
-				global::BS.SoulShop obj6 = new global::BS.SoulShop();
-				global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-				instance = obj6;
+				global::BS.SoulShop created = new global::BS.SoulShop();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
 		}
 		if (instance == null)
 		{
-			global::BS.SoulShop obj7 = new global::BS.SoulShop();
-			global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-			instance = obj7;
+			global::BS.SoulShop created = new global::BS.SoulShop();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -490,9 +490,9 @@ public sealed partial class LanteTia : TypeModel {
 				{
 					if (instance == null)
 					{
-						global::BS.SoulShopSlot obj2 = new global::BS.SoulShopSlot();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						instance = obj2;
+						global::BS.SoulShopSlot created = new global::BS.SoulShopSlot();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					long endtime = source.ReadInt64();
 					instance.endtime = endtime;
@@ -503,9 +503,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num3;
 					if (instance == null)
 					{
-						global::BS.SoulShopSlot obj3 = new global::BS.SoulShopSlot();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-						instance = obj3;
+						global::BS.SoulShopSlot created = new global::BS.SoulShopSlot();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num3 = source.ReadInt32();
 					instance.herocode = num3;
@@ -514,17 +514,17 @@ public sealed partial class LanteTia : TypeModel {
 			}
 			if (instance == null)
 			{
-				global::BS.SoulShopSlot obj4 = new global::BS.SoulShopSlot();
-				global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-				instance = obj4;
+				global::BS.SoulShopSlot created = new global::BS.SoulShopSlot();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
 		}
 		if (instance == null)
 		{
-			global::BS.SoulShopSlot obj5 = new global::BS.SoulShopSlot();
-			global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-			instance = obj5;
+			global::BS.SoulShopSlot created = new global::BS.SoulShopSlot();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -574,9 +574,9 @@ public sealed partial class LanteTia : TypeModel {
 					string text3;
 					if (instance == null)
 					{
-						global::BS.StatField obj2 = new global::BS.StatField();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						instance = obj2;
+						global::BS.StatField created = new global::BS.StatField();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					text3 = source.ReadString();
 					if (text3 != null)
@@ -588,17 +588,17 @@ public sealed partial class LanteTia : TypeModel {
 			}
 			if (instance == null)
 			{
-				global::BS.StatField obj3 = new global::BS.StatField();
-				global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-				instance = obj3;
+				global::BS.StatField created = new global::BS.StatField();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
 		}
 		if (instance == null)
 		{
-			global::BS.StatField obj4 = new global::BS.StatField();
-			global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-			instance = obj4;
+			global::BS.StatField created = new global::BS.StatField();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -643,9 +643,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num4;
 					if (instance == null)
 					{
-						global::BS.SuddenAttack obj2 = new global::BS.SuddenAttack();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						instance = obj2;
+						global::BS.SuddenAttack created = new global::BS.SuddenAttack();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num4 = source.ReadInt32();
 					instance.win = num4;
@@ -656,9 +656,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num5;
 					if (instance == null)
 					{
-						global::BS.SuddenAttack obj3 = new global::BS.SuddenAttack();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-						instance = obj3;
+						global::BS.SuddenAttack created = new global::BS.SuddenAttack();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num5 = source.ReadInt32();
 					instance.lastindex = num5;
@@ -668,9 +668,9 @@ public sealed partial class LanteTia : TypeModel {
 				{
 					if (instance == null)
 					{
-						global::BS.SuddenAttack obj4 = new global::BS.SuddenAttack();
-						global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-						instance = obj4;
+						global::BS.SuddenAttack created = new global::BS.SuddenAttack();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					long lastplaytime = source.ReadInt64();
 					instance.lastplaytime = lastplaytime;
@@ -679,17 +679,17 @@ public sealed partial class LanteTia : TypeModel {
 			}
 			if (instance == null)
 			{
-				global::BS.SuddenAttack obj5 = new global::BS.SuddenAttack();
-				global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-				instance = obj5;
+				global::BS.SuddenAttack created = new global::BS.SuddenAttack();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
 		}
 		if (instance == null)
 		{
-			global::BS.SuddenAttack obj6 = new global::BS.SuddenAttack();
-			global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-			instance = obj6;
+			global::BS.SuddenAttack created = new global::BS.SuddenAttack();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -739,17 +739,17 @@ public sealed partial class LanteTia : TypeModel {
 				}
 				case 2:
 				{
-					string text2;
+					string nickname;
 					if (instance == null)
 					{
-						global::BS.SuggestedUser obj2 = new global::BS.SuggestedUser();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						instance = obj2;
+						global::BS.SuggestedUser created = new global::BS.SuggestedUser();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
-					text2 = source.ReadString();
-					if (text2 != null)
+					nickname = source.ReadString();
+					if (nickname != null)
 					{
-						instance.nickname = text2;
+						instance.nickname = nickname;
 					}
 					continue;
 				}
@@ -758,9 +758,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num4;
 					if (instance == null)
 					{
-						global::BS.SuggestedUser obj3 = new global::BS.SuggestedUser();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-						instance = obj3;
+						global::BS.SuggestedUser created = new global::BS.SuggestedUser();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num4 = source.ReadInt32();
 					instance.level = num4;
@@ -771,9 +771,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num5;
 					if (instance == null)
 					{
-						global::BS.SuggestedUser obj4 = new global::BS.SuggestedUser();
-						global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-						instance = obj4;
+						global::BS.SuggestedUser created = new global::BS.SuggestedUser();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num5 = source.ReadInt32();
 					instance.icon = num5;
@@ -784,9 +784,9 @@ public sealed partial class LanteTia : TypeModel {
 					int num6;
 					if (instance == null)
 					{
-						global::BS.SuggestedUser obj5 = new global::BS.SuggestedUser();
-						global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-						instance = obj5;
+						global::BS.SuggestedUser created = new global::BS.SuggestedUser();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					num6 = source.ReadInt32();
 					instance.frame = num6;
@@ -795,17 +795,17 @@ public sealed partial class LanteTia : TypeModel {
 			}
 			if (instance == null)
 			{
-				global::BS.SuggestedUser obj6 = new global::BS.SuggestedUser();
-				global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-				instance = obj6;
+				global::BS.SuggestedUser created = new global::BS.SuggestedUser();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
 		}
 		if (instance == null)
 		{
-			global::BS.SuggestedUser obj7 = new global::BS.SuggestedUser();
-			global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-			instance = obj7;
+			global::BS.SuggestedUser created = new global::BS.SuggestedUser();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -867,16 +867,16 @@ public sealed partial class LanteTia : TypeModel {
 				{
 					if (instance == null)
 					{
-						global::BS.SystemChatInfo obj2 = new global::BS.SystemChatInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						instance = obj2;
+						global::BS.SystemChatInfo created = new global::BS.SystemChatInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					// Same merge rule as chat: the existing type object is handed to the nested
 					// Read and replaced only by a non-null result.
 					global::BS.SystemChatTypeCodeAmount type = instance.type;
-					global::ProtoBuf.SubItemToken item2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::BS.SystemChatTypeCodeAmount systemChatTypeCodeAmount2 = Read(type, source);
-					global::ProtoBuf.ProtoReader.EndSubItem(item2, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					global::BS.SystemChatTypeCodeAmount systemChatTypeCodeAmount3 = systemChatTypeCodeAmount2;
 					if (systemChatTypeCodeAmount3 != null)
 					{
@@ -887,17 +887,17 @@ public sealed partial class LanteTia : TypeModel {
 			}
 			if (instance == null)
 			{
-				global::BS.SystemChatInfo obj3 = new global::BS.SystemChatInfo();
-				global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-				instance = obj3;
+				global::BS.SystemChatInfo created = new global::BS.SystemChatInfo();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
+				instance = created;
 			}
 			source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
 		}
 		if (instance == null)
 		{
-			global::BS.SystemChatInfo obj4 = new global::BS.SystemChatInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-			instance = obj4;
+			global::BS.SystemChatInfo created = new global::BS.SystemChatInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}

@@ -673,11 +673,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
                 // StartSubItem and EndSubItem must bracket exactly one nested Write. The token
                 // from StartSubItem is what EndSubItem uses to close the length-prefixed block.
                 // Writing other fields between them would place those fields inside the product.
-                ProtoBuf.SubItemToken st0 = ProtoBuf.ProtoWriter.StartSubItem(vr0, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(vr0, dest);
                 // This resolves to the ProductInfo overload of Write elsewhere in this partial
                 // class. The exact-type check applies to each element as well.
                 Write(vr0, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(st0, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // All three timestamps are 64-bit varints and are always written, even when zero. A value

@@ -680,10 +680,10 @@ public sealed partial class LanteTia : TypeModel
 					ProtoReader.NoteObject(userRank19, reader);
 					obj = userRank19;
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string guildName = reader.ReadString();
+				if (guildName != null)
 				{
-					obj.guildName = text2;
+					obj.guildName = guildName;
 				}
 			}
 			else if (num == 20)
