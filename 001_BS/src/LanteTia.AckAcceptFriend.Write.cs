@@ -18,13 +18,13 @@ public sealed partial class LanteTia : TypeModel
         if(obj.GetType() != typeof(global::BS.AckAcceptFriend)) TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckAcceptFriend), obj.GetType());
         {
             global::BS.ProtocolCode val = obj.code;
-            // ResetDefendTeamAck is the default for this field, so a message carrying it has no
+            // ACK_AcceptFriend is the default for this field, so a message carrying it has no
             // field 1 at all. Every reader of this message must treat a missing field 1 as
-            // ResetDefendTeamAck. If a reader assumed another member, such as the zero-valued
+            // ACK_AcceptFriend. If a reader assumed another member, such as the zero-valued
             // RegisterReq, an omitted code would decode as something else. If the default changes
             // here, it has to change on every reading side at the same time. Because the default
             // is not the member written as 0, RegisterReq is still written explicitly.
-            if(val != global::BS.ProtocolCode.ResetDefendTeamAck) /* don't write defaults */
+            if(val != global::BS.ProtocolCode.ACK_AcceptFriend) /* don't write defaults */
             {
                 // Field 1 is sent as a varint. Its one-byte header is 0x08, from (1 << 3) | 0.
                 // Worked example: code = AcceptFriend writes 08 followed by the varint of 21003.
@@ -43,7 +43,7 @@ public sealed partial class LanteTia : TypeModel
                 switch (val)
                 {
                     // Numbers 0 to 21 take one varint byte. RegisterReq writes 0 and is still
-                    // sent, because the skipped default is ResetDefendTeamAck, not the zero
+                    // sent, because the skipped default is ACK_AcceptFriend, not the zero
                     // member. RegisterReq therefore produces 08 00. Numbers 4 to 9 belong to no
                     // member in this switch.
                     case global::BS.ProtocolCode.RegisterReq:
@@ -1266,7 +1266,7 @@ public sealed partial class LanteTia : TypeModel
             }
         }
         // A null friend leaves field 2 out entirely; no header or empty body is written. A message
-        // with code ResetDefendTeamAck and friend null therefore writes no bytes of its own. Only
+        // with code ACK_AcceptFriend and friend null therefore writes no bytes of its own. Only
         // extension data, if any, is written.
         if(obj.friend != null)
         {

@@ -21,12 +21,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		}
 		// The default test and the switch both read this one copy of the code.
 		ProtocolCode code = value.code;
-		// REQ_CHANGE_AGE is treated as this message's default for code. When code holds it, field
+		// ACK_AddCharacter is treated as this message's default for code. When code holds it, field
 		// 1 is not written at all, and a reader that finds no field 1 is left with its own
 		// default. Every other value is written explicitly, including SYS_ERROR, which goes out as
 		// 0. Changing which member is skipped here changes what an absent field 1 means to
 		// readers, so it has to stay in step with the reading side's default.
-		if ((code != ProtocolCode.REQ_CHANGE_AGE))
+		if ((code != ProtocolCode.ACK_AddCharacter))
 		{
 			// The field 1 header for a varint is the single byte 0x08, that is (1 << 3) | 0. The
 			// header goes out before the code is checked. So when the default branch below throws,
@@ -43,7 +43,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			switch (code)
 			{
 				// Zero encodes as the single byte 0x00, so this field is 08 00 on the wire. It is
-				// still written, because the omitted default is REQ_CHANGE_AGE, not SYS_ERROR.
+				// still written, because the omitted default is ACK_AddCharacter, not SYS_ERROR.
 				case ProtocolCode.SYS_ERROR: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
 				case ProtocolCode.SYS_HEART: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
 				case ProtocolCode.PT_TEST: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;

@@ -24,13 +24,13 @@ public sealed partial class LanteTia : TypeModel {
         // The value is read once into a local, so the default check and the switch always see the
         // same value.
         BS.ProtocolCode code = obj.code;
-        // GUILD_RESTORE10000MIN is treated as the default for field 1. When code equals it,
+        // ACK_AddCharacterExp is treated as the default for field 1. When code equals it,
         // neither a tag nor a value is written, and a reader that finds field 1 absent has to fall
         // back to that same member. So this writer never puts 20102 on the wire. If the member
         // skipped here changes but the reader's default does not, such messages decode to a
         // different code. Every other member is always written explicitly, including the one
         // mapped to 0.
-        if (code != BS.ProtocolCode.GUILD_RESTORE10000MIN)
+        if (code != BS.ProtocolCode.ACK_AddCharacterExp)
         {
             // The tag is emitted before the switch resolves the value. For field 1 with wire type
             // Variant, the tag is the single byte 0x08, which is (1 << 3) | 0. Varint sizes for

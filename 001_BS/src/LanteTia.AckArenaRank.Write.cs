@@ -18,11 +18,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     // The code is read once into a local, so the skip test and the mapping below see the same
     // value.
     BS.ProtocolCode g = a.code;
-    // COMBAT_RESULT is the default and is never sent. A reader that finds no field 1 falls back to
-    // its default, which must therefore also be COMBAT_RESULT, or such replies would decode
+    // ACK_ArenaRank is the default and is never sent. A reader that finds no field 1 falls back to
+    // its default, which must therefore also be ACK_ArenaRank, or such replies would decode
     // differently. COMBAT_RESULT has no branch in the mapping below. If this test were removed, it
     // would fall through to the enum exception and every default reply would fail to serialize.
-    if (g != BS.ProtocolCode.COMBAT_RESULT)
+    if (g != BS.ProtocolCode.ACK_ArenaRank)
     {
       // The header goes out before the value is known to be mappable. If the code turns out to be
       // unknown, the exception below is raised with this header already in the buffer, so the
@@ -38,7 +38,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
       // order. For example, 20013 follows 20112, END's 30000 sits among the 209xx codes, and 40510
       // and 40511 come before 40506. Only the code-to-number pairs matter, so a new code can be
       // added anywhere as long as its number is unused. SC_ERROR is written explicitly as 0, even
-      // though 0 is the usual protobuf default, because the skipped default here is COMBAT_RESULT.
+      // though 0 is the usual protobuf default, because the skipped default here is ACK_ArenaRank.
       // As varints, 0 to 127 take one byte, up to 16383 take two, and the largest number here,
       // 50015, takes three. So SC_ERROR encodes as 08 00, INAPPPAY_TOKEN as 08 0A, and
       // MY_ARENA_RANK_ACK (20702) as 08 DE A1 01, since 94 + 33 * 128 + 1 * 16384 = 20702. Any

@@ -27,7 +27,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // as AckAuthTest. If it used any other default, such as the enum's zero member, it would
         // read those messages back with the wrong code. The comparison is on the enum value, so
         // every other member, Head included, is always written explicitly.
-        if (d != global::BS.ProtocolCode.AckAuthTest)
+        if (d != global::BS.ProtocolCode.ACK_AuthTest)
         {
             // The header for field 1 (tag byte 0x08: field 1, wire type varint) goes out before
             // the code is looked up. An unknown code therefore throws with this header already in

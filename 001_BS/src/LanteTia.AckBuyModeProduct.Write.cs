@@ -16,11 +16,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // The field is read once into a local. The skip test and the switch therefore see the same
         // value.
         BS.ProtocolCode val = instance.code;
-        // AckDClearAutoPlay is the one code left off the wire, so a message with that code has no
-        // field 1. A reader must map a missing field 1 back to AckDClearAutoPlay. The member
+        // ACK_BuyModeProduct is the one code left off the wire, so a message with that code has no
+        // field 1. A reader must map a missing field 1 back to ACK_BuyModeProduct. The member
         // written as 0 is AckSellRegUpgradeCard. If a reader fell back to wire 0 for a missing
         // field, it would get that member instead.
-        if (val != BS.ProtocolCode.AckDClearAutoPlay)
+        if (val != BS.ProtocolCode.ACK_BuyModeProduct)
         {
             // Field 1 is a varint. The tag byte is (1 << 3) | 0 = 0x08. The header goes out before
             // the switch checks the value. If the code has no case, the exception comes after this

@@ -25,7 +25,7 @@ public sealed partial class LanteTia : TypeModel
         // Field 1 is left out entirely when code equals AckBuyProduceBooster, so that value acts
         // as the field's default. A reader that finds no field 1 has to arrive at this same value.
         // If the default changes on one side only, this message decodes with a different code.
-        if (code != global::BS.ProtocolCode.AckBuyProduceBooster)
+        if (code != global::BS.ProtocolCode.ACK_BuyProduceBooster)
         {
             // The header (byte 08: field 1, varint) is written before the value is checked. If the
             // default branch throws, dest already holds this header with no value after it, so the

@@ -26,14 +26,14 @@ public sealed partial class LanteTia : TypeModel {
 		// The code is read once into a local, so the skip test and the switch act on the same
 		// value.
 		BS.ProtocolCode g = a.code;
-		// The skip test compares against the member UnauthenticatedPublisher, whose wire number is
+		// The skip test compares against the member ACK_ChapterRewardedInfo, whose wire number is
 		// 20708. It does not compare against whichever member maps to 0. A message carrying this
-		// code has no field 1 at all. A reader must therefore supply UnauthenticatedPublisher when
+		// code has no field 1 at all. A reader must therefore supply ACK_ChapterRewardedInfo when
 		// field 1 is absent. If reader and writer disagree on that default, an absent field
 		// decodes as a different code. Writing it would have cost four bytes (08 E4 A1 01), so
 		// skipping it saves those four bytes on every acknowledgment that carries it. Every other
 		// member, including the one mapped to 0, always writes field 1.
-		if(g != BS.ProtocolCode.UnauthenticatedPublisher) {
+		if(g != BS.ProtocolCode.ACK_ChapterRewardedInfo) {
 			// The field header goes out before the switch has checked the value. For field 1 with
 			// wire type Varint the header byte is (1 << 3) | 0 = 0x08. If the default branch
 			// throws, that header is already in the writer, so the partial output must be
@@ -48,7 +48,7 @@ public sealed partial class LanteTia : TypeModel {
 				// InvalidUnknown maps to wire number 0 but is still written, because the test
 				// above compares enum members, not wire numbers. It costs two bytes: header 0x08
 				// then value 0x00. If it were dropped the way zero fields often are, it would read
-				// back as the default UnauthenticatedPublisher instead of as InvalidUnknown.
+				// back as the default ACK_ChapterRewardedInfo instead of as InvalidUnknown.
 				case BS.ProtocolCode.InvalidUnknown: ProtoWriter.WriteInt32((int)0, b); break;
 				case BS.ProtocolCode.InvalidNotAvailable: ProtoWriter.WriteInt32((int)1, b); break;
 				case BS.ProtocolCode.InvalidVersion: ProtoWriter.WriteInt32((int)2, b); break;

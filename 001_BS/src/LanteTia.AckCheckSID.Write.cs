@@ -24,13 +24,13 @@ public sealed partial class LanteTia : TypeModel
 		// The code is read once into a local so that the default check and the switch test the
 		// same value.
 		BS.ProtocolCode code = instance.code;
-		// HoldActivityInfo is treated as this field's default. When the code equals it, neither
+		// ACK_CheckSID is treated as this field's default. When the code equals it, neither
 		// field 1's header nor its value is written, so the message carries no code at all. A
-		// reader can only get HoldActivityInfo back if its own default for field 1 is also
-		// HoldActivityInfo. If its default differs, the absent field decodes to that other value
+		// reader can only get ACK_CheckSID back if its own default for field 1 is also
+		// ACK_CheckSID. If its default differs, the absent field decodes to that other value
 		// instead. Every other value goes on to the switch, including numbers cast to ProtocolCode
 		// that name no member.
-		if (code != BS.ProtocolCode.HoldActivityInfo)
+		if (code != BS.ProtocolCode.ACK_CheckSID)
 		{
 			// The header is written before the switch has checked the value. If the code has no
 			// case and the default branch throws, the writer already holds field 1's header with
@@ -1819,8 +1819,8 @@ public sealed partial class LanteTia : TypeModel
 		// 0x01.
 		bool exist = instance.exist;
 		// Field 2 follows field 1, so the fields go out in ascending field-number order. With the
-		// code left out for HoldActivityInfo, the whole message is just this field. For example,
-		// exist = false with code HoldActivityInfo gives the two bytes 10 00. The same flag with
+		// code left out for ACK_CheckSID, the whole message is just this field. For example,
+		// exist = false with code ACK_CheckSID gives the two bytes 10 00. The same flag with
 		// code Ping gives 08 12 10 00.
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		// WriteBoolean writes true as 1 and false as 0 on the varint wire type set by the header

@@ -29,14 +29,14 @@ public sealed partial class LanteTia : TypeModel {
         // The code is read into a local once. The default test and the switch then see the same
         // value.
         BS.ProtocolCode code = message.code;
-        // The default test compares against AckCreateSocket, not against Tips or any member that
-        // maps to wire number 0. When the code equals AckCreateSocket, neither the field 1 header
+        // The default test compares against ACK_CheckWorldBoss, not against Tips or any member that
+        // maps to wire number 0. When the code equals ACK_CheckWorldBoss, neither the field 1 header
         // nor a value is written, and the message carries only fields 2 and 3 plus any extension
         // data. The reader then gets whatever default it applies for field 1. If this comparison
         // changes, the skipped member must match the default the reading side uses, or a round
-        // trip turns one code into another. Worked bytes: code AckCreateSocket, openindex 0 and
+        // trip turns one code into another. Worked bytes: code ACK_CheckWorldBoss, openindex 0 and
         // endtime 0 give 10 00 18 00, four bytes in all.
-        if (code != BS.ProtocolCode.AckCreateSocket) {
+        if (code != BS.ProtocolCode.ACK_CheckWorldBoss) {
             // The header goes out before the switch, so the varint value that follows must be
             // written by exactly one case. Field 1 with wire type Variant encodes as the single
             // tag byte (1 << 3) | 0 = 0x08. The value after it is the number hard-coded in the
@@ -50,7 +50,7 @@ public sealed partial class LanteTia : TypeModel {
             // would make the two codes identical on the wire.
             switch (code) {
             // Tips maps to wire number 0 and is still written explicitly, as 08 00. Only
-            // AckCreateSocket is left out, so a zero on the wire here means Tips was set, not that
+            // ACK_CheckWorldBoss is left out, so a zero on the wire here means Tips was set, not that
             // the field was skipped.
             case BS.ProtocolCode.Tips:
                 // Numbers 0 through 127 fit in one varint byte. The block from Tips to
@@ -1658,7 +1658,7 @@ public sealed partial class LanteTia : TypeModel {
             case BS.ProtocolCode.AckRefreshStarEq:
                 ProtoWriter.WriteInt32(40505, writer);
                 break;
-            // CreateSocket and AckCreateSocket, 40510 and 40511, are listed before 40506 to 40509,
+            // CreateSocket and ACK_CheckWorldBoss, 40510 and 40511, are listed before 40506 to 40509,
             // so case order and numeric order differ here too.
             case BS.ProtocolCode.CreateSocket:
                 ProtoWriter.WriteInt32(40510, writer);

@@ -31,12 +31,12 @@ public sealed partial class LanteTia : TypeModel
         {
             // code is read once into val, and both the skip test and the switch use that copy.
             var val = instance.code;
-            // Field 1 is left out, not written, when code equals kODInvalidItem. That makes it the
+            // Field 1 is left out, not written, when code equals ACK_ClaimSiegeDefenseReward. That makes it the
             // one member that produces no bytes for the field. A reader that finds no field 1
-            // falls back to its own default for it. The round trip returns kODInvalidItem only if
+            // falls back to its own default for it. The round trip returns ACK_ClaimSiegeDefenseReward only if
             // the reading side uses that same member as the default. kNone, which goes on the wire
             // as 0, is not the skipped value and is written like any other member.
-            if (val != global::BS.ProtocolCode.kODInvalidItem)
+            if (val != global::BS.ProtocolCode.ACK_ClaimSiegeDefenseReward)
             {
                 // The tag goes out before the switch picks the number. Field 1 with wire type
                 // Varint gives the single tag byte 0x08, that is (1 << 3) | 0. If the switch ends
@@ -55,7 +55,7 @@ public sealed partial class LanteTia : TypeModel
                 switch (val)
                 {
                     // kNone is written out as 0, giving the two bytes 0x08 0x00. Only
-                    // kODInvalidItem is suppressed above, so a reply carrying kNone always
+                    // ACK_ClaimSiegeDefenseReward is suppressed above, so a reply carrying kNone always
                     // includes field 1.
                     case global::BS.ProtocolCode.kNone:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);

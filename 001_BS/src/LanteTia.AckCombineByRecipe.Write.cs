@@ -30,11 +30,11 @@ public sealed partial class LanteTia : TypeModel {
         // same value.
         BS.ProtocolCode protocolCode = message.code;
         // The skip is keyed to this enum member, not to the wire value 0. UnknownRequest writes 0
-        // and is still sent, while AckEnterMonopolyPos (wire value 20526) is the only code left
+        // and is still sent, while ACK_CombineByRecipe (wire value 20526) is the only code left
         // off. When field 1 is absent the reader takes the field's declared default. This
         // comparison and that default must therefore name the same member; if they drift apart, an
-        // omitted AckEnterMonopolyPos is read back as whatever the default then is.
-        if (protocolCode != BS.ProtocolCode.AckEnterMonopolyPos) {
+        // omitted ACK_CombineByRecipe is read back as whatever the default then is.
+        if (protocolCode != BS.ProtocolCode.ACK_CombineByRecipe) {
             // The header for field 1 with varint wire type is (1 << 3) | 0 = 0x08. It must be
             // followed by exactly one varint value, which the switch supplies in every branch
             // except the throwing default.

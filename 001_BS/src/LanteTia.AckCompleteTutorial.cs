@@ -24,11 +24,11 @@ public sealed partial class LanteTia : TypeModel
 		}
 		// Read once into a local, so the default test and the switch both see the same value.
 		ProtocolCode code = a.code;
-		// CONNECT_ADD, not None, is the value this writer treats as the default and leaves off the
+		// ACK_CompleteTutorial, not None, is the value this writer treats as the default and leaves off the
 		// wire. When a.code equals it, no field 1 is written at all, so a reader has to fill in
-		// CONNECT_ADD when field 1 is absent. Changing the value tested here changes the bytes of
+		// ACK_CompleteTutorial when field 1 is absent. Changing the value tested here changes the bytes of
 		// every message that holds either the old or the new value.
-		if (code != ProtocolCode.CONNECT_ADD)
+		if (code != ProtocolCode.ACK_CompleteTutorial)
 		{
 			// Field 1 with wire type Variant gives the single key byte 0x08. The header goes out
 			// before the switch, so when the default branch throws, the key is already in the
@@ -42,7 +42,7 @@ public sealed partial class LanteTia : TypeModel
 			switch (code)
 			{
 			// None is written out explicitly as 0, giving the bytes 08 00. In this message an
-			// absent field stands for CONNECT_ADD, so None and a missing field decode to different
+			// absent field stands for ACK_CompleteTutorial, so None and a missing field decode to different
 			// codes and must not be merged.
 			case ProtocolCode.None:
 				ProtoWriter.WriteInt32(0, b);
@@ -1805,7 +1805,7 @@ public sealed partial class LanteTia : TypeModel
 				break;
 			}
 		}
-		// Runs whether or not field 1 was written. A message holding CONNECT_ADD therefore
+		// Runs whether or not field 1 was written. A message holding ACK_CompleteTutorial therefore
 		// consists of extension data alone, or is empty if the object carries none. Extension data
 		// goes after the known field, so fields read earlier but not declared on this type are
 		// passed on behind field 1.

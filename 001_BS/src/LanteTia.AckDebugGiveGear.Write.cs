@@ -23,7 +23,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // As an enum, the code can hold an integer that matches no named member. Such a value
         // passes the guard below and reaches the default branch of the switch.
         global::BS.ProtocolCode e = a.code;
-        // Field 1 is left out whenever the code equals PTC_ACK_DEBUG_GIVE_GEAR, the value this
+        // Field 1 is left out whenever the code equals ACK_DebugGiveGear, the value this
         // message treats as its default. In the protocol-buffers encoding an absent field reads
         // back as its default, so the common case costs zero bytes. A message whose code is at the
         // default, with no gear and no extension data, encodes as an empty body. This only works
@@ -31,7 +31,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // this comparison must change with it. Otherwise a code equal to the old default would be
         // dropped here and decoded on the far side as the new default, silently becoming a
         // different protocol code.
-        if(e != global::BS.ProtocolCode.PTC_ACK_DEBUG_GIVE_GEAR)
+        if(e != global::BS.ProtocolCode.ACK_DebugGiveGear)
         {
            // The header for field 1 is written before the switch, so every branch below must write
            // exactly one varint to complete it. With field number 1 and wire type Varint (0), the
@@ -51,7 +51,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         {
             // PTC_DEBUG_NONE is written explicitly as 0, giving the bytes 08 00. Zero is written
             // like any other value, because the only code the guard above leaves out is
-            // PTC_ACK_DEBUG_GIVE_GEAR.
+            // ACK_DebugGiveGear.
             case global::BS.ProtocolCode.PTC_DEBUG_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
             break;

@@ -31,14 +31,14 @@ public sealed partial class LanteTia : TypeModel {
         // The code is read once into a local. The default check and the switch both test this same
         // value.
         global::BS.ProtocolCode val = obj.code;
-        // NoEnoughFoodInCity is the default code and writes nothing, so field 1 is absent from the
+        // ACK_DeleteBuilding is the default code and writes nothing, so field 1 is absent from the
         // output whenever the result is that code. A decoder gets the value back only if it uses
         // the same default for a missing field 1. The default is chosen by member, not by wire
-        // number. NoEnoughFoodInCity has wire number 10010, so the absence of field 1 does not
+        // number. ACK_DeleteBuilding has wire number 10010, so the absence of field 1 does not
         // stand for wire value 0. Changing which member counts as the default changes the meaning
         // of every message that omits field 1. The default here and on the reading side must
         // always change together.
-        if(val != global::BS.ProtocolCode.NoEnoughFoodInCity) {
+        if(val != global::BS.ProtocolCode.ACK_DeleteBuilding) {
             // The field header goes out before the switch picks a value. If the default branch
             // throws, dest is left with a field 1 header and no value after it, so it then holds
             // an incomplete message. Field 1 uses the varint wire type, so its header is the
@@ -53,7 +53,7 @@ public sealed partial class LanteTia : TypeModel {
             // effect on the output, and the cases are not sorted by wire number.
             switch(val) {
                 // Wire number 0 is still written out in full as 0x08 0x00. The skip above tests
-                // the member NoEnoughFoodInCity, not the number zero, so PlayerNotLogin never
+                // the member ACK_DeleteBuilding, not the number zero, so PlayerNotLogin never
                 // counts as an omitted field.
                 case global::BS.ProtocolCode.PlayerNotLogin:
                     ProtoWriter.WriteInt32(0, dest);

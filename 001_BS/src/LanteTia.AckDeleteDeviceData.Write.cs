@@ -44,9 +44,9 @@ public sealed partial class LanteTia : TypeModel {
 				// Derived types are refused because only this type's fields are written.
 				if(obj.GetType() != typeof(global::BS.AckDeleteDeviceData)) ThrowUnexpectedSubtype(typeof(global::BS.AckDeleteDeviceData), obj.GetType());
 				global::BS.ProtocolCode val = obj.code;
-				// A code equal to ProtocolCode_AckDeleteDevice is left out, so field 1 only
+				// A code equal to ACK_DeleteDeviceData is left out, so field 1 only
 				// appears when the code differs from it.
-				if (val != global::BS.ProtocolCode.ProtocolCode_AckDeleteDevice)
+				if (val != global::BS.ProtocolCode.ACK_DeleteDeviceData)
 				{
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					if (IsAckDeleteDeviceProtocolCode((int)val)) ProtoWriter.WriteInt32((int)val, writer);

@@ -17,7 +17,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		// carrying that code has no field 1 at all. The reading side must apply the same default
 		// to get it back. Every other code is written, including PROTO_CODE_OK. For PROTO_CODE_OK
 		// the field takes two bytes, 0x08 then 0x00.
-		if(code != BS.ProtocolCode.PROTO_CODE_NOTIFICATION_CENTER_UPDATE_ACTION_VALUE_ERROR) {
+		if(code != BS.ProtocolCode.ACK_DenyJoinGuild) {
 			// The header goes out before the switch because protobuf-net refuses a value write
 			// when no field header is pending. Field 1 with wire type Variant (0) encodes as the
 			// single byte (1 << 3) | 0 = 0x08. Because this runs before the switch, an unknown

@@ -26,12 +26,12 @@ public sealed partial class LanteTia : TypeModel
             // The value is read once into a local, so the comparison below and the switch both see
             // the same value.
             global::BS.ProtocolCode value = obj.code;
-            // Field 1 is left out when code equals req_comtikun_life_taken, not when it equals
+            // Field 1 is left out when code equals ACK_EndCampaign, not when it equals
             // none. A reader that finds no field 1 must fall back to that same member, or the
             // message will not round-trip. The member compared here and the reader's default for
             // code therefore have to change together. Every other listed value, none included, is
             // always written.
-            if (value != global::BS.ProtocolCode.req_comtikun_life_taken)
+            if (value != global::BS.ProtocolCode.ACK_EndCampaign)
             {
                 // The header byte for field 1 as a varint is (1 << 3) | 0 = 0x08. It is written
                 // before the switch. If the value is not one of the listed members, the exception

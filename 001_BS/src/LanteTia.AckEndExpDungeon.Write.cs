@@ -23,11 +23,11 @@ public sealed partial class LanteTia : TypeModel
 		// The code is read once into a local, so the skip test and the switch below both see the
 		// same value.
 		global::BS.ProtocolCode code = obj.code;
-		// WardFlagResetPosition acts as the value that is never written. When the code equals it,
+		// ACK_EndExpDungeon acts as the value that is never written. When the code equals it,
 		// field 1 is absent from the output, with neither a header nor a value. A reader decodes
 		// it back only if it assumes that same member when field 1 is missing. The test compares
 		// against this member and not against zero, so CsNone, which maps to 0, is still written.
-		if (code != global::BS.ProtocolCode.WardFlagResetPosition) {
+		if (code != global::BS.ProtocolCode.ACK_EndExpDungeon) {
 		// The header goes out before the switch picks a number. If the switch throws on an
 		// unmapped code, dest already ends in a field-1 header with no value after it. The header
 		// byte is (1 << 3) | 0 = 0x08.

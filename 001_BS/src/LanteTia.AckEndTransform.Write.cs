@@ -24,13 +24,13 @@ public sealed partial class LanteTia : TypeModel
         // The code is read once into a local, so the default check and the switch see the same
         // value.
         global::BS.ProtocolCode code = a.code;
-        // UpdateCatchPokemonResult is the default for this field, so it is never put on the wire.
-        // A reader must fill in UpdateCatchPokemonResult when field 1 is missing; if it used zero
+        // ACK_EndTransform is the default for this field, so it is never put on the wire.
+        // A reader must fill in ACK_EndTransform when field 1 is missing; if it used zero
         // or Disconnect instead, the code would change between writing and reading. If the default
         // is changed here, the reading side must change with it in the same release. Every other
         // code is written, including Disconnect: its wire number is 0, but it is not the default,
         // so it is not skipped.
-        if (code != global::BS.ProtocolCode.UpdateCatchPokemonResult)
+        if (code != global::BS.ProtocolCode.ACK_EndTransform)
         {
             // The header for field 1 goes out before the switch picks the number. The wire type is
             // Variant and the tag byte is (1 << 3) | 0 = 8. If the switch ends in the default

@@ -18,12 +18,12 @@ using BS;
 			// throws here.
 			if(!object.ReferenceEquals(obj.GetType(), typeof(AckEndWorldBoss))) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AckEndWorldBoss), obj.GetType());}
 			ProtocolCode code = obj.code;
-			// GetMoneyPotTaskRes is the one code that writes nothing. Field 1 is left out of the
+			// ACK_EndWorldBoss is the one code that writes nothing. Field 1 is left out of the
 			// reply entirely, so on the wire this value looks the same as a reply that has no
 			// code. A reader gets this value back only if it treats a missing field 1 as
-			// GetMoneyPotTaskRes. Changing which value is skipped here changes what an absent
+			// ACK_EndWorldBoss. Changing which value is skipped here changes what an absent
 			// field 1 means to every peer.
-			if(code != BS.ProtocolCode.GetMoneyPotTaskRes)
+			if(code != BS.ProtocolCode.ACK_EndWorldBoss)
 			{
 				// The header for field 1 goes out before the code is looked up. If the switch
 				// below throws, the writer already holds this header with nothing after it. The

@@ -23,12 +23,12 @@ public sealed partial class LanteTia : TypeModel {
         global::BS.ProtocolCode val;
         // obj.code
         val = obj.code;
-        // AidRewardList is the default for field 1 and is not written at all. This saves the
+        // ACK_EquipGear is the default for field 1 and is not written at all. This saves the
         // header byte and the three varint bytes its number would take. A reader that finds no
         // field 1 must fall back to the same default. If only one side changes its default, a
-        // reply carrying AidRewardList decodes as a different code. Every other code is always
+        // reply carrying ACK_EquipGear decodes as a different code. Every other code is always
         // written, including Heartbeat, whose wire value is 0.
-        if (val != global::BS.ProtocolCode.AidRewardList)
+        if (val != global::BS.ProtocolCode.ACK_EquipGear)
         {
         // Field 1 is a varint, so its header byte is (1 << 3) | 0 = 0x08. The header sits inside
         // the if, so an omitted code leaves no bytes at all. protobuf-net expects exactly one

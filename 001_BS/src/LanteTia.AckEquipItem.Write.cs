@@ -24,11 +24,11 @@ public sealed partial class LanteTia
         // The code is read once into a local so the default check and the switch both act on the
         // same value.
         ProtocolCode code = a.code;
-        // The result code is left off the wire only when it equals REQ_COMMUNITY_RANK_SHADOW,
+        // The result code is left off the wire only when it equals ACK_EquipItem,
         // which acts as this message's default. A reader that finds no field 1 has to fill in that
         // same member, so this guard and the reading side must always name the same default. Every
         // other member is written, NONE included.
-        if (code != ProtocolCode.REQ_COMMUNITY_RANK_SHADOW) {
+        if (code != ProtocolCode.ACK_EquipItem) {
         // Field 1 is a varint, so its header byte is (1 << 3) | 0 = 0x08. The header is written
         // before the switch chooses a value. An unlisted code therefore throws after the header is
         // already in the writer, and output from a call that threw is incomplete and must not be
@@ -42,7 +42,7 @@ public sealed partial class LanteTia
         switch(code)
         {
             case ProtocolCode.NONE : 
-                // NONE is still sent, as the two bytes 08 00. Only REQ_COMMUNITY_RANK_SHADOW is
+                // NONE is still sent, as the two bytes 08 00. Only ACK_EquipItem is
                 // treated as the default here; zero gets no special treatment.
                 ProtoWriter.WriteInt32((int)(0),b);
             break;

@@ -21,12 +21,12 @@ public sealed partial class LanteTia : TypeModel {
 		// The code is copied to a local once, so the header decision and the switch both see the
 		// same value.
 		ProtocolCode d = a.code;
-		// EvolveItem_IgnoreIncreaseItemCount is the one member that is left out of the stream, and
+		// ACK_EvolveItem is the one member that is left out of the stream, and
 		// no header is written for it. Every other member gets the header here, before the switch,
 		// so each case below except the first must write exactly one varint. A case that wrote
 		// nothing would leave a header with no value, and the reader would take the next field's
 		// bytes as that value. Tag byte for field 1 as a varint is (1 << 3) | 0 = 0x08.
-		if (d != ProtocolCode.EvolveItem_IgnoreIncreaseItemCount) ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		if (d != ProtocolCode.ACK_EvolveItem) ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		// The number on the wire comes from each case's literal, not from casting `d` to int. The
 		// member names and their underlying enum values can change without changing the output,
 		// and the mapping stays fixed. If two cases wrote the same number, a reader could not tell

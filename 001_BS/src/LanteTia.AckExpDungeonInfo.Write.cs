@@ -17,12 +17,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         if (((object)obj).GetType() != typeof(BS.AckExpDungeonInfo)) Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckExpDungeonInfo), ((object)obj).GetType());
         // The code is read once, so the skip test and the switch both see the same value.
         BS.ProtocolCode code = obj.code;
-        // OP_AckGaiaEscape_GetHolyStone is treated as the default and produces no bytes at all,
+        // ACK_ExpDungeonInfo is treated as the default and produces no bytes at all,
         // not even a field header. A reader gets this code back only if it falls back to the same
         // member when field 1 is absent. Every other member is written, including
         // OP_AckKillMinion, whose wire value is 0. The test is on the enum member, not on the
         // number sent, so a wire value of 0 is not skipped here.
-        if(code != BS.ProtocolCode.OP_AckGaiaEscape_GetHolyStone) {
+        if(code != BS.ProtocolCode.ACK_ExpDungeonInfo) {
         // This is field 1 with wire type varint, so the header is the single byte 0x08, from (1 <<
         // 3) | 0. It is written before the switch runs. If the default branch throws, dest already
         // holds this header with no value after it.

@@ -81,9 +81,9 @@ public sealed partial class LanteTia : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckFindOtherUser), obj.GetType());
         }
         BS.ProtocolCode key = obj.code;
-        // Field 1 is left out when the code equals REQ_FIND_OTHER_MINIGAME_USER, so a reader gets
+        // Field 1 is left out when the code equals ACK_FindOtherUser, so a reader gets
         // that value by default.
-        if (key != BS.ProtocolCode.REQ_FIND_OTHER_MINIGAME_USER)
+        if (key != BS.ProtocolCode.ACK_FindOtherUser)
         {
             // The field header goes out before the code is checked, so an unknown code throws with
             // the header already written and the output left incomplete.

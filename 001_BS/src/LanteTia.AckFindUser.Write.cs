@@ -33,7 +33,7 @@ public sealed partial class LanteTia : TypeModel
         // written. For example, a reply whose code is AckFindUser and whose users list is null or
         // empty produces no bytes for fields 1 and 2; only extension data, if any, reaches the
         // stream.
-        if (code != ProtocolCode.AckFindUser)
+        if (code != ProtocolCode.ACK_FindUser)
         {
             // The header goes out only after the default test has passed, so a skipped code leaves
             // no trace. Field 1 with WireType.Variant encodes as the single byte (1 << 3) | 0 =

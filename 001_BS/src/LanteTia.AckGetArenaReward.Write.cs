@@ -12,7 +12,7 @@ public sealed partial class LanteTia : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(AckGetArenaReward), a.GetType());
         ProtocolCode code = a.code;
         // The default code is not written, so a reader must assume it when field 1 is absent.
-        if (code != ProtocolCode.AckGetArenaReward)
+        if (code != ProtocolCode.ACK_GetArenaReward)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             if (Enum.IsDefined(typeof(ProtocolCode), code))

@@ -24,7 +24,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // header and no value, and a reader sees the field as absent. Every other member is
         // written, including the one mapped to 0, so a zero result code still takes two bytes on
         // the wire (08 00).
-        if (code != global::BS.ProtocolCode.C_GACHA_EVENT_RESET_CHOICE_REQ)
+        if (code != global::BS.ProtocolCode.ACK_GetDarkArenaReward)
         {
             // The header goes out before the value is chosen. The header for field 1 with varint
             // type is (1 << 3) | 0 = 8, a single byte 08. If the switch below throws, that header

@@ -20,7 +20,7 @@ public sealed partial class LanteTia : TypeModel {
 		// all. A reader that defaults to a different member would decode a missing field 1 as that
 		// other value, so both sides must agree on this default. Every other member writes a
 		// header and a number.
-		if (e != BS.ProtocolCode.SUCCESS_INVALID_GU_TIME_ATTACK_PASSIVE_SKILLS) {
+		if (e != BS.ProtocolCode.ACK_GetDarkArenaTargetCharacters) {
 			// Field 1, varint wire type, gives the tag byte (1 << 3) | 0 = 0x08. The header goes
 			// out before the switch, so if the default case throws, the header is already in b and
 			// the partial output must be discarded.
@@ -1235,7 +1235,7 @@ public sealed partial class LanteTia : TypeModel {
 				default: {
 					ProtoWriter.ThrowEnumException(b, (object)e); break; }
 			} // switch
-		} // if (e != BS.ProtocolCode.SUCCESS_INVALID_GU_TIME_ATTACK_PASSIVE_SKILLS)
+		} // if (e != BS.ProtocolCode.ACK_GetDarkArenaTargetCharacters)
 		// Field 2 is written once per element. A null list and an empty list both produce no field
 		// 2 bytes, so the reader cannot tell them apart.
 		List<BS.LineupSimple> k = a.lineups;

@@ -23,14 +23,14 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // below, never from casting val to int. So the enum's own numbering and the wire
             // numbering can differ without affecting the output.
             var val = obj.code;
-            // Account_RemoteGarbage is the one value for which nothing is written, neither tag nor
-            // number. On the wire, a missing field 1 therefore means Account_RemoteGarbage. It
+            // ACK_GetFriendInfo is the one value for which nothing is written, neither tag nor
+            // number. On the wire, a missing field 1 therefore means ACK_GetFriendInfo. It
             // does not mean wire value 0, which belongs to Server_AckGetFriendInfo and is always
-            // written. Example: code = Account_RemoteGarbage with friend set produces a message
+            // written. Example: code = ACK_GetFriendInfo with friend set produces a message
             // whose first byte is the field-2 tag 0x12 instead of 0x08. Whoever decodes this
             // message must treat a missing field 1 the same way. Changing the member tested here
             // changes what every message without field 1 stands for.
-            if (val != BS.ProtocolCode.Account_RemoteGarbage)
+            if (val != BS.ProtocolCode.ACK_GetFriendInfo)
             {
             // This writes the field-1 tag, varint type, as one byte: (1 << 3) | 0 = 0x08. The tag
             // is written before the switch picks a number. If val has no case, the tag is already
@@ -48,7 +48,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             switch (val)
             {
                 // Wire number 0 is written explicitly as the bytes 08 00, because only
-                // Account_RemoteGarbage is skipped at 15. A reply carrying this code therefore
+                // ACK_GetFriendInfo is skipped at 15. A reply carrying this code therefore
                 // always contains field 1.
                 case BS.ProtocolCode.Server_AckGetFriendInfo: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
                 case BS.ProtocolCode.Server_AckEnterHome: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;

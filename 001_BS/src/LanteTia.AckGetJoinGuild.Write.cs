@@ -21,11 +21,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // The code is read once into a local so the default test and the switch see the same
         // value.
         global::BS.ProtocolCode val = a.code;
-        // The code field is left off the wire whenever it equals PChatBigBossChatOver, so this
+        // The code field is left off the wire whenever it equals ACK_GetJoinGuild, so this
         // member acts as the field's default. A reader that finds no field 1 must fall back to
         // that same member, or a reply carrying it decodes as something else. Any other value,
         // zero included, is written out in full.
-        if (val != global::BS.ProtocolCode.PChatBigBossChatOver)
+        if (val != global::BS.ProtocolCode.ACK_GetJoinGuild)
         {
             // The header goes out before the value is checked, so when the default branch throws,
             // the writer already holds a dangling field-1 tag. Output from a failed call must be
@@ -47,7 +47,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
                         break;
                     }
                 // default(ProtocolCode) is the zero member. The skip test compares against
-                // PChatBigBossChatOver instead, so a zero code still costs two bytes, 08 00.
+                // ACK_GetJoinGuild instead, so a zero code still costs two bytes, 08 00.
                 case default(global::BS.ProtocolCode):
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, b);

@@ -15,12 +15,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             // The code is copied to a local so that the equality test and the switch below see the
             // same value.
             BS.ProtocolCode val = obj.code;
-            // When code is M2SGetUserTransCountList, field 1 is left out of the output entirely,
+            // When code is ACK_GetProductList, field 1 is left out of the output entirely,
             // with no header and no value. A reader therefore sees no field 1 for that code. The
             // value only comes back on a round trip if the reading side treats a missing field 1
-            // as M2SGetUserTransCountList. Every other code, including NullProtocolCode, is always
+            // as ACK_GetProductList. Every other code, including NullProtocolCode, is always
             // written.
-            if (val != BS.ProtocolCode.M2SGetUserTransCountList)
+            if (val != BS.ProtocolCode.ACK_GetProductList)
             {
             // Field 1 uses the varint wire type, so its header is the single byte 0x08, from (1 <<
             // 3) | 0. The header goes out before the switch runs. If the switch reaches its
@@ -37,7 +37,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             switch (val)
             {
                 // NullProtocolCode is still written as an explicit 0 rather than skipped. Only
-                // M2SGetUserTransCountList is skipped, so field 1 with the bytes 0x08 0x00 is
+                // ACK_GetProductList is skipped, so field 1 with the bytes 0x08 0x00 is
                 // present on the wire.
                 case BS.ProtocolCode.NullProtocolCode:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);

@@ -28,14 +28,14 @@ public sealed partial class LanteTia : TypeModel
         // The code is read once into f, so the default test and the switch below always see the
         // same value.
         ProtocolCode f = a.code;
-        // NewbieProtocol_ReqStart is the value treated as the default here. When a.code holds it,
+        // ACK_GetQuestReward is the value treated as the default here. When a.code holds it,
         // field 1 is left out entirely and costs zero bytes. A reader must use the same member as
         // the default for an absent field 1, or this value will not survive a round trip. If
         // reward and metric are also null and no extension data is stored, the whole message body
         // is zero bytes long, which is still a legal protobuf message. Changing which member this
         // test skips changes what an absent field 1 means on the wire, so both sides would have to
         // change together.
-        if (f != ProtocolCode.NewbieProtocol_ReqStart)
+        if (f != ProtocolCode.ACK_GetQuestReward)
         {
             // Maps each ProtocolCode member to the number that goes on the wire. That number comes
             // from this table, not from casting f to int, so the enum's own underlying values play
@@ -49,7 +49,7 @@ public sealed partial class LanteTia : TypeModel
             // low group first, and sets the high bit on every byte except the last.
             switch (f)
             {
-                // The skip above tests for NewbieProtocol_ReqStart, not for zero. So
+                // The skip above tests for ACK_GetQuestReward, not for zero. So
                 // ELoginProtocol_Error, whose wire number is 0, is still written explicitly, as
                 // 0x08 0x00, where many protobuf encoders would omit a zero. Values 0 to 127 fit
                 // in one varint byte, so each login code takes two bytes in all: Report, number 3,

@@ -20,14 +20,14 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // The code is read once into a local, so the default test and the switch below always see
         // the same value.
         BS.ProtocolCode code = a.code;
-        // MSG_ACK_BUF_INFO_RESPONSE is treated as the default of field 1: for that code neither
+        // ACK_GetRanks is treated as the default of field 1: for that code neither
         // the header nor a value is emitted. Every other code is written out, including
         // THE_1ST_GAME_MODE, whose wire value is 0. A reader must therefore turn an absent field 1
-        // back into MSG_ACK_BUF_INFO_RESPONSE; if its default were anything else, that one code
+        // back into ACK_GetRanks; if its default were anything else, that one code
         // would change on a round trip. For all other codes the header is the single byte 0x08,
         // which is (1 << 3) | 0 for field 1 with wire type Variant, written before the switch
         // picks the value.
-        if (code != BS.ProtocolCode.MSG_ACK_BUF_INFO_RESPONSE)
+        if (code != BS.ProtocolCode.ACK_GetRanks)
         { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // Each case writes a wire number fixed in that case, not the numeric value of the enum
             // member. For this writer, reordering or renumbering ProtocolCode members leaves the

@@ -10,10 +10,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
         if ((object)(obj.GetType()) != (object)typeof(global::BS.AckGetSiegeIntermediateReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckGetSiegeIntermediateReward), obj.GetType());
         global::BS.ProtocolCode code = obj.code;
         // The code field is left out whenever it equals this message's own
-        // ACK_GET_SIEGE_INTERMEDIATE_REWARD, which acts as its default. A reader must supply that
+        // ACK_GetSiegeIntermediateReward, which acts as its default. A reader must supply that
         // same default when field 1 is absent, or a normal reply decodes with the wrong code.
         // Every other value is written, including PING.
-        if (code != global::BS.ProtocolCode.ACK_GET_SIEGE_INTERMEDIATE_REWARD) {
+        if (code != global::BS.ProtocolCode.ACK_GetSiegeIntermediateReward) {
             // The tag is written before the value is looked up. So when the default branch throws,
             // the tag is already in the output and the partial message has to be discarded. For
             // field 1 as a varint the tag is the single byte 0x08.
@@ -381,7 +381,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
                 case global::BS.ProtocolCode.REQ_SIEGE_INTERMEDIATE_REWARD_LIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)34009, dest); break;
                 case global::BS.ProtocolCode.ACK_SIEGE_INTERMEDIATE_REWARD_LIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)34010, dest); break;
                 case global::BS.ProtocolCode.REQ_SIEGE_INTERMEDIATE_REWARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)34011, dest); break;
-                // This is distinct from ACK_GET_SIEGE_INTERMEDIATE_REWARD (34036), which is the
+                // This is distinct from ACK_GetSiegeIntermediateReward (34036), which is the
                 // code this message omits as its default.
                 case global::BS.ProtocolCode.ACK_SIEGE_INTERMEDIATE_REWARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)34012, dest); break;
                 case global::BS.ProtocolCode.REQ_SIEGE_GLOBAL_REWARD: global::ProtoBuf.ProtoWriter.WriteInt32((int)34013, dest); break;

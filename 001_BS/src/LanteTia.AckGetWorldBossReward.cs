@@ -25,12 +25,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 
         // code
         global::BS.ProtocolCode code = a.code;
-        // Field 1 is left out only when code equals the INVALID_DUEL_ZONE member. Every other
+        // Field 1 is left out only when code equals the ACK_GetWorldBossReward member. Every other
         // value, DEFAULT included, gets a header and a number. So from this writer's side, an
-        // absent field 1 means the message carried INVALID_DUEL_ZONE. The test compares enum
+        // absent field 1 means the message carried ACK_GetWorldBossReward. The test compares enum
         // members, so changing that member's underlying C# value does not change which code is
         // skipped.
-        if (code != global::BS.ProtocolCode.INVALID_DUEL_ZONE)
+        if (code != global::BS.ProtocolCode.ACK_GetWorldBossReward)
         {
             // The header goes out before the code is mapped. If the chain below reaches its final
             // else and throws, the tag has already been written with no value after it. The output

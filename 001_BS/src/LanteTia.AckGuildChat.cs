@@ -24,12 +24,12 @@ public sealed partial class LanteTia : TypeModel
         // The code is read once into a local, so the default test and the switch always see the
         // same value.
         ProtocolCode e = a.code;
-        // ClassicFruit_EndSuperDragon is the value this writer treats as the field's default. For
+        // ACK_GuildChat is the value this writer treats as the field's default. For
         // that value no header and no number is written, so field 1 costs zero bytes. A reader
         // that finds no field 1 has to fall back to this same member, so changing the member here
         // without the same change on the reading side turns every absent field into a different
         // code. Every other code is written, including Chat_Nano even though its wire number is 0.
-        if (e != ProtocolCode.ClassicFruit_EndSuperDragon)
+        if (e != ProtocolCode.ACK_GuildChat)
         {
             // The header for field 1 with wire type Variant is the single byte 0x08, because (1 <<
             // 3) | 0 = 8. It goes out before the switch picks a number. A code with no case
@@ -1276,7 +1276,7 @@ public sealed partial class LanteTia : TypeModel
                     ProtoWriter.WriteInt32(36009, b);
                     break;
                 // The second ClassicFruit range starts at 37000. It includes 37039 for
-                // ClassicFruit_EndSuperDragon.
+                // ACK_GuildChat.
                 case ProtocolCode.ClassicFruit_Respond:
                     ProtoWriter.WriteInt32(37000, b);
                     break;

@@ -22,11 +22,11 @@ public sealed partial class LanteTia : TypeModel
 		// The code is read once into a local, so the skip test and the switch below always act on
 		// the same value.
 		BS.ProtocolCode code = a.code;
-		// The result code is left out entirely when it equals PLAY_CARD_NARA_NIDAL_AMBUSH_RESULT,
+		// The result code is left out entirely when it equals ACK_InfoDeployMinion,
 		// not when it equals SUCCESS or zero. A reader therefore has to treat that member as the
 		// default for field 1. If the default on either side changes without the other, an ambush
 		// result sent this way comes back as some other code.
-		if (code != BS.ProtocolCode.PLAY_CARD_NARA_NIDAL_AMBUSH_RESULT)
+		if (code != BS.ProtocolCode.ACK_InfoDeployMinion)
 		{
 			// The header is written once, before the switch, so every case below writes only the
 			// value. A case must never write a second header or a second value. Doing so would

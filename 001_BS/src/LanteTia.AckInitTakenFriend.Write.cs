@@ -22,12 +22,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		// type. A derived instance would lose whatever it adds, so it is rejected rather than
 		// written short.
 		if (val.GetType() != typeof(AckInitTakenFriend)) ThrowUnexpectedSubtype(typeof(AckInitTakenFriend), val.GetType());
-			// The skip value is REQ_SUCCESS_ATTACK, not NONE. When the code equals
-			// REQ_SUCCESS_ATTACK, field 1 is left out of the message entirely, so a missing field
-			// 1 means REQ_SUCCESS_ATTACK. The decoder for this message must assume that same
+			// The skip value is ACK_InitTakenFriend, not NONE. When the code equals
+			// ACK_InitTakenFriend, field 1 is left out of the message entirely, so a missing field
+			// 1 means ACK_InitTakenFriend. The decoder for this message must assume that same
 			// default; if it assumed 0 instead, every success reply would be read back as NONE.
 			// Changing this comparison changes what an absent field means on the wire.
-			ProtocolCode code = val.code; if (code != ProtocolCode.REQ_SUCCESS_ATTACK) {
+			ProtocolCode code = val.code; if (code != ProtocolCode.ACK_InitTakenFriend) {
 			    // The header goes out before the switch picks the value. If the switch throws in
 			    // its default branch, dest already holds a field 1 header with no value after it.
 			    // Output from a failed call is therefore truncated and must not be sent.
@@ -40,7 +40,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			switch (code) {
 				// NONE is written explicitly because the default here is not 0. NONE becomes the
 				// header byte 08 followed by the single varint byte 00. Leaving it out would make
-				// it decode as REQ_SUCCESS_ATTACK.
+				// it decode as ACK_InitTakenFriend.
 				case ProtocolCode.NONE: ProtoWriter.WriteInt32((int)0, dest); break;
 				case ProtocolCode.REQ_INIT_INFO: ProtoWriter.WriteInt32((int)1, dest); break;
 				case ProtocolCode.REQ_LOGIN__v2: ProtoWriter.WriteInt32((int)2, dest); break;

@@ -22,7 +22,7 @@ public sealed partial class LanteTia : TypeModel
     // value no bytes are written for field 1, and the value is carried only by the field's
     // absence. The test compares enum members, not wire numbers. RequestBossList, which maps to
     // wire number 0, is still written below.
-    if (code != BS.ProtocolCode.AckMyInfoSiege)
+    if (code != BS.ProtocolCode.ACK_MyInfoSiege)
     {
       // Field 1 uses the varint wire type, so the header is the single byte (1 << 3) | 0 = 0x08.
       // The header goes out before the switch. An unmapped code therefore throws with this header

@@ -28,11 +28,11 @@ if (((object)obj).GetType() != typeof(BS.AckPlaySuddenAttack)) ThrowUnexpectedSu
 // Reading code once into a local means the skip test and the switch always work on the same value,
 // whether code is a field or a property.
 BS.ProtocolCode code = obj.code;
-// VOTE_PAUSE_NTF is the value treated as the default here. When code holds it, field 1 is left out
+// ACK_PlaySuddenAttack is the value treated as the default here. When code holds it, field 1 is left out
 // entirely and a reader falls back to whatever default it assumes for the field. Every other
 // member is written, UNKNOWN included. A reader that assumes a different default would see a
 // different code for such a message.
-if(code != global::BS.ProtocolCode.VOTE_PAUSE_NTF)
+if(code != global::BS.ProtocolCode.ACK_PlaySuddenAttack)
 {
 // Field 1 with wire type Varint encodes as the single tag byte 0x08. The header is written before
 // the switch picks a number. If the default branch throws, the tag is already in the output with
@@ -47,7 +47,7 @@ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 switch(code)
 {
 // UNKNOWN goes out as 0, the one-byte varint 0x00. The field is present on the wire even though
-// its value is zero, because the skip test above only looks for VOTE_PAUSE_NTF.
+// its value is zero, because the skip test above only looks for ACK_PlaySuddenAttack.
 case global::BS.ProtocolCode.UNKNOWN: ProtoWriter.WriteInt32((int)0, writer); break;
 case global::BS.ProtocolCode.PING_REQ: ProtoWriter.WriteInt32((int)1, writer); break;
 case global::BS.ProtocolCode.PING_ACK: ProtoWriter.WriteInt32((int)2, writer); break;

@@ -25,11 +25,11 @@ public sealed partial class LanteTia : TypeModel
 		}
 		// The code is read once so the default check and the switch see the same value.
 		BS.ProtocolCode var_code = RuntimeType.code;
-		// The protocol treats NetplayNoShading_Ack as the default for this field. A message
+		// The protocol treats ACK_PromoteCharacterGrade as the default for this field. A message
 		// carrying it writes nothing for field 1, and the reader restores that value when the
 		// field is absent. Changing the compared value changes what an omitted field means to
 		// every peer, so it must match the reader's default.
-		if(var_code != ProtocolCode.NetplayNoShading_Ack)
+		if(var_code != ProtocolCode.ACK_PromoteCharacterGrade)
 		{
 			// Field 1 is a varint. Wire numbers below 128, like 19, take one byte. The largest
 			// here, 50015, takes three.
@@ -42,7 +42,7 @@ public sealed partial class LanteTia : TypeModel
 			switch(var_code)
 			{
 				// None is not the default here, so it is written out in full: tag 0x08, then
-				// varint 0x00, two bytes. Only NetplayNoShading_Ack produces no bytes for field 1.
+				// varint 0x00, two bytes. Only ACK_PromoteCharacterGrade produces no bytes for field 1.
 				case ProtocolCode.None:
 					ProtoWriter.WriteInt32((int)(0), ProtoWriterInstance);
 					break;

@@ -17,12 +17,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // The value is read into a local once, so the default check and the switch act on the same
         // value.
         global::BS.ProtocolCode val = obj.code;
-        // The member skipped here is TEST_ADD_STAGE_NUMBER, not the member that maps to zero, so
+        // The member skipped here is ACK_PurchaseProduct, not the member that maps to zero, so
         // field 1 is left out only when code holds that exact member. A reader that finds no field
         // 1 must fall back to the same member, or the value changes on a round trip. If the
         // default member is ever changed on the message type, this comparison has to change with
         // it.
-        if (val != global::BS.ProtocolCode.TEST_ADD_STAGE_NUMBER)
+        if (val != global::BS.ProtocolCode.ACK_PurchaseProduct)
         {
         // The field header goes out before the switch checks the value. If the value has no case,
         // the exception comes after the header is already in dest, so that writer holds a partial

@@ -78,8 +78,8 @@ public sealed partial class LanteTia : TypeModel
             }
             {
                 global::BS.ProtocolCode val = obj.code;
-                // A code equal to ACK_RECEIVE_STAMINA writes nothing, not even the field header.
-                if (val != global::BS.ProtocolCode.ACK_RECEIVE_STAMINA) {
+                // A code equal to ACK_ReceiveStamina writes nothing, not even the field header.
+                if (val != global::BS.ProtocolCode.ACK_ReceiveStamina) {
                     // The header is written before the range check, so an unknown code throws with
                     // the header already in the output.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

@@ -23,12 +23,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 		}
 		// Read once into a local so the default test and the switch below see the same value.
 		BS.ProtocolCode g = a.code;
-		// Field 1 is left out only when the code equals AckAreaStartUpgrade, so that member, not
+		// Field 1 is left out only when the code equals ACK_RecipeInfo, so that member, not
 		// the one written as 0, acts as this field's default. A reader must turn a missing field 1
-		// back into AckAreaStartUpgrade, or such messages come back with a different code after a
+		// back into ACK_RecipeInfo, or such messages come back with a different code after a
 		// round trip. Every other value is always written, including AccountLogin, which goes out
 		// as 0.
-		if(g!=BS.ProtocolCode.AckAreaStartUpgrade) {
+		if(g!=BS.ProtocolCode.ACK_RecipeInfo) {
 			// The tag byte is (1 << 3) | 0 = 0x08. It goes out before the switch, so if the switch
 			// reaches its default and throws, the writer is left holding a field header with no
 			// value after it. The output up to that point is not a complete message.

@@ -22,12 +22,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // The enum is read into a local once. The default test and the switch then both see the
         // same value, even if obj.code is a property with logic behind it.
         global::BS.ProtocolCode code = obj.code;
-        // Field 1 is omitted entirely when the code equals ACK_GuildShopOrderEvaluateReply, which
+        // Field 1 is omitted entirely when the code equals ACK_RecommendGuild, which
         // this serializer treats as the field's default. Whoever reads the message must apply that
         // same default to a missing field 1. Otherwise a reply carrying this code would decode as
         // whatever that side uses for an absent enum. Changing the member named here changes what
         // an empty field 1 means on the wire, so both ends have to change together.
-        if(code != global::BS.ProtocolCode.ACK_GuildShopOrderEvaluateReply)
+        if(code != global::BS.ProtocolCode.ACK_RecommendGuild)
         {
             // The header is field 1 with wire type Variant, which encodes as the single tag byte
             // (1 << 3) | 0 = 0x08. It is emitted before the switch picks a value. If the switch

@@ -18,10 +18,10 @@ public sealed partial class LanteTia : TypeModel
 		}
 		// The code is read once here. The skip test and the switch below then see the same value.
 		BS.ProtocolCode code = a.code;
-		// GUILDID_IS_ZERO is the one value this method never puts on the wire: field 1 is left out
+		// ACK_RecordClientError is the one value this method never puts on the wire: field 1 is left out
 		// entirely and the message carries nothing for it. Any other member is always written,
 		// including the one that maps to wire value 0.
-		if (code != BS.ProtocolCode.GUILDID_IS_ZERO)
+		if (code != BS.ProtocolCode.ACK_RecordClientError)
 		{
 			// The header for field 1 as a varint is the single byte 0x08, computed as (1 << 3) |
 			// 0. It is written before the value is known to be valid. If the switch ends in the

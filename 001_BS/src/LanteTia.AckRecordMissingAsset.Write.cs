@@ -24,7 +24,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		// Version and has no extension data comes out as zero bytes. A reader that finds no field
 		// 1 has to assume Version. If either side picks a different default, a Version code would
 		// read back as some other value, such as Undefine.
-		if (protocolCode != ProtocolCode.Version__v15)
+		if (protocolCode != ProtocolCode.ACK_RecordMissingAsset)
 		{
 			// The header must come before the value. Field 1 with WireType.Variant makes the
 			// header a single byte, (1 << 3) | 0 = 0x08. The int32 that follows is a varint: 0 to

@@ -24,12 +24,12 @@ public sealed partial class LanteTia : TypeModel
 		if((object)((object)a).GetType()!=typeof(global::BS.AckRefreshExpedition)){TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckRefreshExpedition), ((object)a).GetType());}
 		// The status is read once, so the default test and the switch always see the same value.
 		global::BS.ProtocolCode g = a.code;
-		// ITEM_IS_LACK is the default status for this message. When code equals it, field 1 is
+		// ACK_RefreshExpedition is the default status for this message. When code equals it, field 1 is
 		// left out entirely: no header and no value are written. Decoding is only lossless if the
-		// reading side also treats a missing field 1 as ITEM_IS_LACK. If the compared member here
+		// reading side also treats a missing field 1 as ACK_RefreshExpedition. If the compared member here
 		// changes and the reader does not, an absent field decodes to a different status. Every
 		// other member, SUCCESS included, is always written.
-		if (g != global::BS.ProtocolCode.ITEM_IS_LACK)
+		if (g != global::BS.ProtocolCode.ACK_RefreshExpedition)
 		{
 			// The header is written once, before the switch, so each case only supplies the value.
 			// Field 1 with wire type Variant is the single tag byte 0x08. The whole field then

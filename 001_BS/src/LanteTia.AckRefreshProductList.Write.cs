@@ -25,7 +25,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // take that same value as the default when field 1 is absent. If one side changes the
         // default and the other does not, the message decodes with a different code. Every other
         // value, including the ones that write 0, is written out.
-        if (field1 != global::BS.ProtocolCode.AckRefreshProductList)
+        if (field1 != global::BS.ProtocolCode.ACK_RefreshProductList)
         {
             // The header for field 1 as a varint is the single byte 0x08, which is (1 << 3) | 0.
             // The value that follows takes one to three bytes, depending on its size.

@@ -13,12 +13,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 if (obj.GetType() != typeof(BS.AckReinforceItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckReinforceItem), obj.GetType());
         // code is read once into a local, so the default test and the switch see the same value.
         BS.ProtocolCode code = obj.code;
-        // Field 1 is left out entirely when code equals LOGIC_BAG_RESET_TRAIN_NO_NEW_ATTR, which
+        // Field 1 is left out entirely when code equals ACK_ReinforceItem, which
         // serves as the field's default. Its wire number, shown by its case below, is 20034, not
         // 0. A reader gets this value back only if it applies the same default to a missing field
         // 1, so the default used on the reading side must stay in step with this comparison. Every
         // other member is written, including JG_BAG_SAVE_ITEM, which goes out as 0.
-        if (code != BS.ProtocolCode.LOGIC_BAG_RESET_TRAIN_NO_NEW_ATTR)
+        if (code != BS.ProtocolCode.ACK_ReinforceItem)
         {
         // The header is written before the value is looked up. When the switch reaches its default
         // branch and throws, a field-1 tag byte is already in dest with no value after it. That
@@ -34,7 +34,7 @@ if (obj.GetType() != typeof(BS.AckReinforceItem)) global::ProtoBuf.Meta.TypeMode
         {
             
             // This is the only case that writes wire number 0. It is still written, as 08 00,
-            // because the omitted default is LOGIC_BAG_RESET_TRAIN_NO_NEW_ATTR and not this
+            // because the omitted default is ACK_ReinforceItem and not this
             // member.
             case BS.ProtocolCode.JG_BAG_SAVE_ITEM: // JG_BAG_SAVE_ITEM
                 global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), dest);

@@ -22,12 +22,12 @@ public sealed partial class LanteTia : TypeModel
 		// The enum is read once into a local, so the skip test and the switch both work on the
 		// same value.
 		ProtocolCode code = obj.code;
-		// Shop_Payment_Completed_Item_List is the default member and is omitted from the output.
+		// ACK_RemoveFriend is the default member and is omitted from the output.
 		// The test compares enum members, not wire numbers, so the omitted member's wire value
 		// (20910) is not zero. For the value to survive a round trip, a decoder has to treat a
 		// missing field 1 as that member. Changing which member is skipped changes which messages
 		// carry field 1.
-		if (code != ProtocolCode.Shop_Payment_Completed_Item_List)
+		if (code != ProtocolCode.ACK_RemoveFriend)
 		{
 			// The header comes before the value and is fixed at field 1, wire type varint. It
 			// encodes as the single byte 0x08, which is (1 << 3) | 0. The header is written before

@@ -26,7 +26,7 @@ public sealed partial class LanteTia : TypeModel
 			// finds no field 1 uses its own default, so both sides must agree on which member that
 			// is. Otherwise an omitted code decodes as a different member. Every other value is
 			// written explicitly, including cODE_NONE.
-			if (code != ProtocolCode.cODE_REQ_GET_GUILD_RANKING_BY_CORP_NAME)
+			if (code != ProtocolCode.ACK_RequestFriendByPlatformId)
 			{
 				// Field 1 with varint wire type gives the single header byte 0x08, that is (1 <<
 				// 3) | 0. The header goes out before the value is checked. When the default branch

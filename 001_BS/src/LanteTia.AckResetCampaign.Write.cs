@@ -26,7 +26,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // agree on this default. If one side changes it, a reply written with the default code
         // reads back as a different code. Leaving it out saves four bytes per reply: the header
         // byte 08 plus 20728 as the varint F8 A1 01, since 20728 = 1*16384 + 33*128 + 120.
-        if (code != (BS.ProtocolCode.AckResetCampaign))
+        if (code != (BS.ProtocolCode.ACK_ResetCampaign))
         {
             // The field header goes out before the switch picks a number. If the default branch
             // throws, the writer already holds a header with no value after it. After any

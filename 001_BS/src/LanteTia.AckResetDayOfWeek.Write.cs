@@ -19,13 +19,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 
         // The code is read once into a local so the skip test and the switch see the same value.
         BS.ProtocolCode code = obj.code;
-        // Field 1 is left out entirely when code equals Bottle_Try_Use_On_Diff_Char, which this
+        // Field 1 is left out entirely when code equals ACK_ResetDayOfWeek, which this
         // writer treats as the field's default. Every other member is written, Normal included. A
         // reader must assume that same member when field 1 is absent. Otherwise a reply carrying
         // it decodes as whatever default the reader uses. Changing the skipped member here without
         // changing the reading side alters how existing replies decode. This single if governs the
         // whole switch below.
-        if (code != BS.ProtocolCode.Bottle_Try_Use_On_Diff_Char)
+        if (code != BS.ProtocolCode.ACK_ResetDayOfWeek)
         switch (code) {
         // Each member's wire number is spelled out in its case rather than taken from the enum's
         // underlying value, and the cases are not in numeric order. These numbers are the contract

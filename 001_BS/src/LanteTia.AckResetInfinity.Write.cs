@@ -33,7 +33,7 @@ public sealed partial class LanteTia: TypeModel {
         // per message: the header 08 plus the three-byte varint of 20726 (F6 A1 01). Any other
         // code, including the all-zero reserved0, has to be written. Otherwise the message would
         // look the same as one carrying the default.
-        if(d != BS.ProtocolCode.AckResetInfinity)
+        if(d != BS.ProtocolCode.ACK_ResetInfinity)
         {
             // The header goes out before the switch picks a value. If the default branch throws,
             // the writer is left holding a field-1 header with no value after it. Whatever was

@@ -20,15 +20,15 @@ public sealed partial class LanteTia : TypeModel {
 			// obj.code is read once into code, so the default check and the switch act on the same
 			// value.
 			BS.ProtocolCode code = obj.code;
-			// Field 1 is left out only when the code is AskForPlayerAllianceResCode, which this
+			// Field 1 is left out only when the code is ACK_ResetRoyalrumble, which this
 			// writer treats as the default. Every other member is always written, including
 			// ClientHelloCode with wire value 0. A receiver that finds no field 1 keeps its own
 			// initial value for this member, so this code only survives the round trip if that
-			// initial value is also AskForPlayerAllianceResCode. Worked example: with playcount 3,
+			// initial value is also ACK_ResetRoyalrumble. Worked example: with playcount 3,
 			// resetcount 0 and no resource, the message is just 10 03 18 00, four bytes. Changing
 			// the member compared here changes which code costs zero bytes, and it changes what an
 			// absent field 1 means to existing readers.
-			if (code != BS.ProtocolCode.AskForPlayerAllianceResCode) {
+			if (code != BS.ProtocolCode.ACK_ResetRoyalrumble) {
 			// The number for each code comes from this table, never from casting code to int, so the
 			// enum's underlying values have no effect on the bytes. Each case writes the same
 			// field 1 header with WireType.Variant and then one fixed number. The order of the

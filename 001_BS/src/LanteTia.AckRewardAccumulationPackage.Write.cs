@@ -64,7 +64,7 @@ public sealed partial class LanteTia : TypeModel
         BS.ProtocolCode code = value.code;
         // The default code is left out of the output, so a reader that gets no field 1 takes the
         // default back.
-        if (code != BS.ProtocolCode.RPC_RECORD_IMPORT)
+        if (code != BS.ProtocolCode.ACK_RewardAccumulationPackage)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             int number = (int)code;

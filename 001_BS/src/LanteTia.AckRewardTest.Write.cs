@@ -44,7 +44,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 
             global::BS.ProtocolCode code = obj.code;
             // The default code is left off the wire, so field 1 appears only for other codes.
-            if(code != global::BS.ProtocolCode.SUCCESST) { 
+            if(code != global::BS.ProtocolCode.ACK_RewardTest) { 
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 if(KnownProtocolCodes_AckRewardTestWrite.Contains((int) code))
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) code, writer);

@@ -27,11 +27,11 @@ public sealed partial class LanteTia : TypeModel
 		}
 		// code is read once, so the skip test and the switch always see the same value.
 		ProtocolCode code = a.code;
-		// Field 1 is left out entirely when code is YouTubeOAuth2Link, so a message with that code
+		// Field 1 is left out entirely when code is ACK_RoyalrumbleInfo, so a message with that code
 		// carries no field 1 bytes at all. The test compares enum members, not wire numbers, so
 		// PlayerInfoMessage is still written even though it maps to wire value 0. A reader can
-		// recover YouTubeOAuth2Link only by treating a missing field 1 as that member.
-		if (code != ProtocolCode.YouTubeOAuth2Link)
+		// recover ACK_RoyalrumbleInfo only by treating a missing field 1 as that member.
+		if (code != ProtocolCode.ACK_RoyalrumbleInfo)
 		{
 			// The header is written before the switch knows whether code has a wire value. For an
 			// unlisted member the default branch throws with this header already in the writer, so

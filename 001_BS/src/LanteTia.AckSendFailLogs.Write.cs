@@ -24,12 +24,12 @@ public sealed partial class LanteTia : TypeModel
 		}
 		// code is read once into key, so the skip test and the switch act on the same value.
 		ProtocolCode key = obj.code;
-		// When code equals ID_PLAYER_MSGLIST, field 1 is left out entirely, with neither header
+		// When code equals ACK_SendFailLogs, field 1 is left out entirely, with neither header
 		// nor value. Anyone decoding these bytes therefore has to read a missing field 1 as
-		// ID_PLAYER_MSGLIST for the value to round-trip. Comparing against a different member here
+		// ACK_SendFailLogs for the value to round-trip. Comparing against a different member here
 		// changes which value travels as absence and breaks that agreement. The test is on the
 		// enum member, not on zero, so a member whose wire number is 0 is still written.
-		if(key != ProtocolCode.ID_PLAYER_MSGLIST)
+		if(key != ProtocolCode.ACK_SendFailLogs)
 		{
 			// The header for field 1 is written once, before the switch, so each case supplies
 			// only the value. With field number 1 and wire type Variant the header is the single
@@ -47,7 +47,7 @@ public sealed partial class LanteTia : TypeModel
 			switch(key)
 			{
 				// Zero is still written, as 08 00, because the skip above is keyed on
-				// ID_PLAYER_MSGLIST and not on the number 0.
+				// ACK_SendFailLogs and not on the number 0.
 				case ProtocolCode.ID_BASE_REGISTER:
 					ProtoWriter.WriteInt32((Int32)(0), dest);
 					break;
@@ -1825,7 +1825,7 @@ public sealed partial class LanteTia : TypeModel
 			}
 		}
 		// This runs whether or not field 1 was written, so unknown fields held on obj always go
-		// out after field 1. Example: with code equal to ID_PLAYER_MSGLIST and no extension data,
+		// out after field 1. Example: with code equal to ACK_SendFailLogs and no extension data,
 		// the message body is zero bytes long. The cast needs AckSendFailLogs to implement
 		// IExtensible, or it fails at run time with InvalidCastException.
 		ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(obj), dest);

@@ -25,10 +25,10 @@ public sealed partial class LanteTia : TypeModel
 		}
 		// o.code is read once and every comparison below uses this copy.
 		BS.ProtocolCode obj = o.code;
-		// ACK_DoGuild is treated as the default value, so field 1 is left out entirely for it. A
+		// ACK_SendGroupChat is treated as the default value, so field 1 is left out entirely for it. A
 		// reader that finds no field 1 must fall back to that same member, or it will see some
 		// other code.
-		if (obj != BS.ProtocolCode.ACK_DoGuild)
+		if (obj != BS.ProtocolCode.ACK_SendGroupChat)
 		{
 			// The tag byte is (1 << 3) | 0 = 0x08. It goes into dest before the code is mapped, so
 			// if the mapping throws, dest already holds a header with no value and should be
@@ -41,7 +41,7 @@ public sealed partial class LanteTia : TypeModel
 			if (protocolCode == BS.ProtocolCode.ReqC2L_USER_LOGIN)
 			{
 				// Zero is written like any other value here, because the default skip applies to
-				// ACK_DoGuild, not to 0. This member costs two bytes on the wire: 08 00.
+				// ACK_SendGroupChat, not to 0. This member costs two bytes on the wire: 08 00.
 				ProtoWriter.WriteInt32(0, dest);
 			}
 			else if (protocolCode == BS.ProtocolCode.ACK_C2L_USER_LOGIN)

@@ -11,7 +11,7 @@ public sealed partial class LanteTia : TypeModel
 		ProtocolCode code = value.code;
 		// The code is omitted when it equals this default value, so readers recover it from its
 		// absence.
-		if (code != ProtocolCode.PC_SHOP_NOTICE_CASH_BUY_RESULT)
+		if (code != ProtocolCode.ACK_SendStamina)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			if (Enum.IsDefined(typeof(ProtocolCode), code))

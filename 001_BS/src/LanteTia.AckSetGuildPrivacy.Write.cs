@@ -25,11 +25,11 @@ public sealed partial class LanteTia : TypeModel
 		// The member is read once into a local, so the default test and the switch both see the
 		// same value.
 		BS.ProtocolCode code = a.code;
-		// CS_A_SETGUILDPRIVACY is the default and is left off the wire entirely. A protobuf reader
+		// ACK_SetGuildPrivacy is the default and is left off the wire entirely. A protobuf reader
 		// that finds no field 1 keeps its default for that member, so both ends must agree on this
 		// default. Because the member is filtered out here, it has no case below and never reaches
 		// the throwing default branch.
-		if (code != BS.ProtocolCode.CS_A_SETGUILDPRIVACY)
+		if (code != BS.ProtocolCode.ACK_SetGuildPrivacy)
 		{
 			// The header goes out before the value is known to be mappable. Tag byte for field 1
 			// with wire type Variant is (1 << 3) | 0 = 0x08. If the switch below throws, the

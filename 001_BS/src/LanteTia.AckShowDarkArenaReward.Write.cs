@@ -14,11 +14,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         if(message.GetType() != typeof(BS.AckShowDarkArenaReward)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckShowDarkArenaReward), message.GetType());
         // The code is read once, so the default test and the switch use the same value.
         BS.ProtocolCode code = message.code;
-        // Field 1 is left out whenever the code equals AC_SHOW_DARKARENA_REWARD_REQ, so that
+        // Field 1 is left out whenever the code equals ACK_ShowDarkArenaReward, so that
         // member acts as the field's default. A reader must restore that same member when field 1
         // is absent, or it will see another code. Checking against any other member, or against
         // zero, would change which messages carry field 1.
-        if(code != BS.ProtocolCode.AC_SHOW_DARKARENA_REWARD_REQ)
+        if(code != BS.ProtocolCode.ACK_ShowDarkArenaReward)
         {
             // The header is written before the switch picks a wire number. If the default branch
             // throws, the header is already in the stream with no value after it, so the writer

@@ -14,16 +14,16 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             // Read once into a local, so the skip check, the switch and the value passed to the
             // exception all use the same read of obj.code.
             global::BS.ProtocolCode val = obj.code;
-            // CloseHoroscopeResult is the one code this writer leaves off the wire. When code
+            // ACK_StartCampaign is the one code this writer leaves off the wire. When code
             // equals it, neither the field 1 header nor a value is written, and the switch below
-            // never runs. A reader then sees no field 1 at all. It recovers CloseHoroscopeResult
+            // never runs. A reader then sees no field 1 at all. It recovers ACK_StartCampaign
             // only if its own default for this field is that same member, so the value compared
             // here and the reading side's default must change together. Otherwise messages
-            // carrying that code decode as another code. Worked number: CloseHoroscopeResult maps
+            // carrying that code decode as another code. Worked number: ACK_StartCampaign maps
             // to 20706, which as field 1 would cost four bytes, 0x08 0xE2 0xA1 0x01, so skipping
             // it saves those four. Every other code is written explicitly, including
             // GetResourceData with its wire value 0.
-            if(val != global::BS.ProtocolCode.CloseHoroscopeResult)
+            if(val != global::BS.ProtocolCode.ACK_StartCampaign)
             {
                 // The header goes out before the switch chooses the value, so header and value
                 // form a complete field only when a case matches. If val has no case, the default

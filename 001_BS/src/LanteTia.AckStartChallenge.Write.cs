@@ -88,9 +88,9 @@ using System.Collections.Generic;
             {
                 // code
                 BS.ProtocolCode value = message.code;
-                // The code is omitted when it equals PROTOCOL_ACK_START_CHALLENGE, so a reader
+                // The code is omitted when it equals ACK_StartChallenge, so a reader
                 // must treat a missing field 1 as that value.
-                if (value != BS.ProtocolCode.PROTOCOL_ACK_START_CHALLENGE)
+                if (value != BS.ProtocolCode.ACK_StartChallenge)
                 {
                     // The header goes out before the value is checked, so an unknown code throws
                     // with a header already in dest.

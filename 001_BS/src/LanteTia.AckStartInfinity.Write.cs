@@ -28,13 +28,13 @@ public sealed partial class LanteTia : TypeModel
         // The code is read once into a local, so the default check and the switch below always see
         // the same value.
         var code = value.code;
-        // Field 1 is left out only when the code is Protocol_BroadCastObstacleCrashDropCoin. Every
+        // Field 1 is left out only when the code is ACK_StartInfinity. Every
         // other member is written, including the member mapped to wire value 0, so a zero code
         // still costs two bytes on the wire. A reader that finds no field 1 falls back to whatever
         // default it assumes for that field. A message with this member therefore round-trips as
         // that member only if the reading side uses the same default. Changing the member compared
         // here changes which code disappears from the wire, so both sides have to agree on it.
-        if (code != BS.ProtocolCode.Protocol_BroadCastObstacleCrashDropCoin)
+        if (code != BS.ProtocolCode.ACK_StartInfinity)
         {
             // The field header goes out before the value is known to be valid. Field 1 with wire
             // type Variant gives the key byte (1 << 3) | 0 = 0x08. An unmapped code in the default

@@ -32,7 +32,7 @@ public sealed partial class LanteTia : TypeModel
         // number zero. cs_obj_insert maps to wire value 0 and is still written, as the two bytes
         // 0x08 0x00. Naming a different member here changes the bytes of every message that
         // carries either member. It must match the default the reading side declares for field 1.
-        if (code != global::BS.ProtocolCode.cs_collaboration_work_space_disconnect)
+        if (code != global::BS.ProtocolCode.ACK_StartTransform)
         {
             // Header for field 1 with wire type Varint. The key is (1 << 3) | 0 = 8, written as
             // the single byte 0x08. It goes out before the switch picks a value. If the switch

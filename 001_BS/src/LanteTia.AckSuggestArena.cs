@@ -29,7 +29,7 @@ public sealed partial class LanteTia : TypeModel
             // This member is treated as the field's default, so field 1 is left out entirely. A
             // reader that finds no field 1 must fill in this same member, or the code changes
             // meaning in transit. Changing the default on only one side breaks that agreement.
-            if(code != global::BS.ProtocolCode.pk_SC_EXP_PASS_BANK_REWARD)
+            if(code != global::BS.ProtocolCode.ACK_SuggestArena)
             {
                 // Tag byte 0x08, which is field 1 shifted left by three with wire type 0 (varint).
                 // The header is written before the switch picks a value. When the default branch

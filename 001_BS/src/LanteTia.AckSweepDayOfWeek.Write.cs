@@ -9,7 +9,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             var code = obj.code;
             // The code is omitted when it equals AckSweepDayOfWeek, so a reader must treat a
             // missing field 1 as that value.
-            if (code != global::BS.ProtocolCode.AckSweepDayOfWeek)
+            if (code != global::BS.ProtocolCode.ACK_SweepDayOfWeek)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // The field header is already written, so an unknown code throws after leaving a

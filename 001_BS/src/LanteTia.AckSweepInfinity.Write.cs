@@ -18,13 +18,13 @@ public sealed partial class LanteTia : TypeModel {
         // fails on this line with a NullReferenceException, so callers must not pass null.
         if (((object)message).GetType() != typeof(AckSweepInfinity)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AckSweepInfinity), ((object)message).GetType());
         BS.ProtocolCode code = message.code;
-        // The member EC_SWEEP_INFINITY_TRIPLE_SHARE_INFO_NTY is treated as the default for field
+        // The member ACK_SweepInfinity is treated as the default for field
         // 1. When the message holds it, no header and no value are written, and the whole switch
         // is skipped. A reader gets this code back only by falling back to that same member when
         // field 1 is absent. Both sides must agree on which member is the default, or a round trip
         // turns this code into a different one. The test compares enum members, not wire numbers,
         // so no other member is ever dropped, including the one that maps to wire value 0.
-        if (code != BS.ProtocolCode.EC_SWEEP_INFINITY_TRIPLE_SHARE_INFO_NTY) {
+        if (code != BS.ProtocolCode.ACK_SweepInfinity) {
             // The header is written before the code is known to be valid. If the code has no case
             // below, the default branch raises after these header bytes are already in the writer.
             // On that exception the partly written output must be thrown away, not sent. Field 1

@@ -24,13 +24,13 @@ using BS;
       // The code is read once into a local, so the default test and the switch act on the same
       // value.
       global::BS.ProtocolCode code = obj.code;
-      // AlreadyInActivity is the one code that is never written. When it is set, field 1 is left
-      // out and the message starts at field 2. A reader that declares AlreadyInActivity as the
+      // ACK_Time is the one code that is never written. When it is set, field 1 is left
+      // out and the message starts at field 2. A reader that declares ACK_Time as the
       // field's default gets it back from the missing field; a reader with any other default does
       // not. This test and the reader's declared default therefore have to change together. Every
       // other code is written out with its header, including the one that maps to wire 0, so a
       // missing field 1 and an explicit 0 stay distinct.
-      if (code != global::BS.ProtocolCode.AlreadyInActivity) {
+      if (code != global::BS.ProtocolCode.ACK_Time) {
       // Each case writes a fixed wire number given as a literal, not the enum member's own numeric
       // value. Renumbering members in C# leaves the bytes unchanged, while changing a literal here
       // changes the protocol. The compiler rejects two case labels with the same constant value,

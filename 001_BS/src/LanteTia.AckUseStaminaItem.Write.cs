@@ -29,14 +29,14 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // Reading code once into a local means the default test and the switch both see the same
         // value, even if obj.code is a property that computes its result.
         var code = obj.code;
-        // battleAck_useitem is the one code never put on the wire. Leaving the field out when it
-        // holds that member treats battleAck_useitem as the default of field 1. The reply
+        // ACK_UseStaminaItem is the one code never put on the wire. Leaving the field out when it
+        // holds that member treats ACK_UseStaminaItem as the default of field 1. The reply
         // therefore comes back with the same code only if the reading side also fills in
-        // battleAck_useitem when field 1 is missing. Changing the member tested here, or the
+        // ACK_UseStaminaItem when field 1 is missing. Changing the member tested here, or the
         // default on one side only, makes replies with that code decode as a different code. The
         // test is against this member, not against zero, so a declared member whose value is 0 is
         // still written out, as 0x08 0x00.
-        if (code != BS.ProtocolCode.battleAck_useitem)
+        if (code != BS.ProtocolCode.ACK_UseStaminaItem)
         {
             // Field 1 with wire type Variant gives the one-byte tag (1 << 3) | 0 = 0x08. The
             // header has to come before the value because WriteInt32 encodes according to the wire

@@ -79,7 +79,7 @@ public sealed partial class LanteTia : TypeModel {
         BS.ProtocolCode code = a.code;
         // The default code is left off the wire entirely, so a reader gets it back as the field's
         // default value.
-        if(code != BS.ProtocolCode.SYNC_ACK)
+        if(code != BS.ProtocolCode.ACK_ViewSiegeDefenseLog)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             if (AckViewSiegeDefenseLogCodes.Contains((int)code))

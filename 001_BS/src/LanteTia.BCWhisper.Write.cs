@@ -6,8 +6,8 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::BS.BCWhisper obj, global::ProtoBuf.ProtoWriter dest) {
         if(obj.GetType() != typeof(global::BS.BCWhisper)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.BCWhisper), obj.GetType());
         var val = obj.code;
-        // Chaos is the default, so it is never written; a missing field 1 reads back as Chaos.
-        if(val != global::BS.ProtocolCode.Chaos) {
+        // BC_Whisper is the default, so it is never written; a missing field 1 reads back as BC_Whisper.
+        if(val != global::BS.ProtocolCode.BC_Whisper) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             var tmp = val;
             // Values outside the enum throw instead of going out as raw integers.

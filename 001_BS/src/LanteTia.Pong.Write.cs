@@ -29,12 +29,12 @@ public sealed partial class LanteTia
 			// The field is read once into a local. The default-value test and the switch then see
 			// the same value, even if pong.code changes during the call.
 			BS.ProtocolCode code = pong.code;
-			// Forward is treated as the default and costs no bytes on the wire. This only
-			// round-trips if the reader also falls back to Forward when field 1 is absent. If the
-			// reader's default is any other member, a Forward code reads back as that member.
+			// PONG is treated as the default and costs no bytes on the wire. This only
+			// round-trips if the reader also falls back to PONG when field 1 is absent. If the
+			// reader's default is any other member, a PONG code reads back as that member.
 			// Changing which member is skipped here changes how every message without field 1 is
 			// decoded.
-			if(code != global::BS.ProtocolCode.Forward)
+			if(code != global::BS.ProtocolCode.PONG)
 			{
 				// The header is written before the switch knows whether the code is valid. If the
 				// code hits the default branch, the tag byte 0x08 is already in the writer with no

@@ -22,14 +22,14 @@ using BS;
             // code is read once into a local, so the default check and the switch both act on the
             // same value.
             var code = obj.code;
-            // INFOUpload is the value this message treats as its default. When code equals it,
+            // REQ_AcceptJoinGuild is the value this message treats as its default. When code equals it,
             // neither the header nor the number is written, and field 1 is simply absent from the
-            // output. The reading side has to fall back to the same INFOUpload when field 1 is
+            // output. The reading side has to fall back to the same REQ_AcceptJoinGuild when field 1 is
             // absent. If the declared default ever changes, this comparison must change with it,
             // or messages built with the old default will be read back as a different code. The
             // test is on the enum member, not on zero. A code whose wire number is 0 is still
             // written, and an absent field 1 never stands for that code.
-            if (code != global::BS.ProtocolCode.INFOUpload)
+            if (code != global::BS.ProtocolCode.REQ_AcceptJoinGuild)
             {
                 // Field 1 uses wire type Variant, so its tag is (1 << 3) | 0 = 8, the single byte
                 // 0x08. ProtoWriter encodes the value that follows according to the wire type
@@ -37,7 +37,7 @@ using BS;
                 // Variant here. A different wire type would change the byte layout for every case
                 // in the table, and the reader must agree with it. The header sits inside the if
                 // so that a skipped default leaves no trace at all. Written above the if, it would
-                // leave a header without a value whenever code is INFOUpload.
+                // leave a header without a value whenever code is REQ_AcceptJoinGuild.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // The number sent for each code comes from this table, not from the enum's own
                 // underlying value, so the mapping here is the wire contract for ProtocolCode.
@@ -48,7 +48,7 @@ using BS;
                 switch (code)
                 {
                     // GUILDConstDive maps to wire number 0 and is still written, as 0x08 0x00,
-                    // because the default skip compares against INFOUpload rather than against
+                    // because the default skip compares against REQ_AcceptJoinGuild rather than against
                     // zero.
                     case global::BS.ProtocolCode.GUILDConstDive: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                     case global::BS.ProtocolCode.GUILDConstAfk: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;

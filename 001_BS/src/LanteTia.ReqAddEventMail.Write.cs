@@ -27,11 +27,11 @@ public sealed partial class LanteTia : TypeModel
 		// value.
 		ProtocolCode code = a.code;
 		// The protocol code is the only field left out when it holds its default, and that default
-		// is US_CONNECTOR_TO_PVP_USER_DESTROY_BY_ALL_CHANNEL_SERVER_DOWN, not NONE. A message
+		// is REQ_AddEventMail, not NONE. A message
 		// carrying that code has no field 1 at all. A reader gets the code back only by applying
 		// the same default, so if one side changes its default alone, those messages decode as a
 		// different code. NONE is not skipped and goes out as the two bytes 08 00.
-		if (code != ProtocolCode.US_CONNECTOR_TO_PVP_USER_DESTROY_BY_ALL_CHANNEL_SERVER_DOWN)
+		if (code != ProtocolCode.REQ_AddEventMail)
 		{
 			// The field 1 header (byte 0x08: field 1, varint) is written before the switch chooses
 			// a value. If the switch then throws, the writer already holds a header with no value

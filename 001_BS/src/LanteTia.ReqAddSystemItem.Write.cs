@@ -21,10 +21,10 @@ public sealed partial class LanteTia : TypeModel {
     // The code is read once and used for both the skip test and the switch, so both always see the
     // same value.
     BS.ProtocolCode code = message.code;
-    // Task_Stop is the value left off the wire, not the member that maps to 0, which is EnumInt
-    // and is written as 08 00. A reader must treat a missing field 1 as Task_Stop. If it fills in
-    // any other value, Task_Stop will not survive a write and read.
-    if (code != BS.ProtocolCode.Task_Stop) {
+    // REQ_AddSystemItem is the value left off the wire, not the member that maps to 0, which is EnumInt
+    // and is written as 08 00. A reader must treat a missing field 1 as REQ_AddSystemItem. If it fills in
+    // any other value, REQ_AddSystemItem will not survive a write and read.
+    if (code != BS.ProtocolCode.REQ_AddSystemItem) {
       // One header serves every case: field 1 with wire type 0 gives the key byte (1 << 3) | 0 =
       // 0x08. Each case then writes only its number.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -35,7 +35,7 @@ public sealed partial class LanteTia : TypeModel {
       // Varint size depends on the number: 0 to 127 takes one byte, 128 to 16383 two, and 16384 to
       // 2097151 three.
       switch (code) {
-        // EnumInt is written as an explicit 0 and is not omitted, because only Task_Stop is
+        // EnumInt is written as an explicit 0 and is not omitted, because only REQ_AddSystemItem is
         // skipped.
         case BS.ProtocolCode.EnumInt:
           ProtoWriter.WriteInt32(0, writer);

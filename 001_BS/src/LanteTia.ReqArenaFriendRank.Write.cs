@@ -24,12 +24,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		// The code is read once into a local so the default check and the switch test the same
 		// value.
 		global::BS.ProtocolCode code = obj.code;
-		// Field 1 is left out entirely when the code equals CLMSGS_CASH_SERVER_RES, so a message
+		// Field 1 is left out entirely when the code equals REQ_ArenaFriendRank, so a message
 		// carrying that member gets no bytes for this field. A reader has to take the same member
 		// when field 1 is absent. The omitted value is this enum member, not zero. Changing the
 		// member compared here changes which code disappears from the wire, and both sides must
 		// agree on it.
-		if (code != global::BS.ProtocolCode.CLMSGS_CASH_SERVER_RES)
+		if (code != global::BS.ProtocolCode.REQ_ArenaFriendRank)
 		{
 			// Field number 1 with wire type Variant gives the one-byte tag (1 << 3) | 0 = 0x08.
 			// The tag is written before the switch picks a value, so when the default branch
@@ -47,7 +47,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			// field is two bytes.
 			case global::BS.ProtocolCode.GET_SYSTEM_INFO_RES:
 				// Wire value 0 is still written, as the two bytes 08 00. This method treats only
-				// CLMSGS_CASH_SERVER_RES as the omitted default, so a zero code is never dropped
+				// REQ_ArenaFriendRank as the omitted default, so a zero code is never dropped
 				// here.
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;

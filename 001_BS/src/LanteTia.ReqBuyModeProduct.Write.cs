@@ -25,15 +25,15 @@ public sealed partial class LanteTia : TypeModel
         if(instance.GetType() != typeof(global::BS.ReqBuyModeProduct))
             ThrowUnexpectedSubtype(typeof(global::BS.ReqBuyModeProduct), instance.GetType()); global::BS.ProtocolCode val = instance.code;
 
-        // Field 1 is left out only when the code equals MsgBuyModeProduct, so a request sent for
+        // Field 1 is left out only when the code equals REQ_BuyModeProduct, so a request sent for
         // its usual purpose spends no bytes on the code. Every other value is written explicitly,
         // including General, whose wire number is 0. A reader of this message must therefore treat
-        // an absent field 1 as MsgBuyModeProduct, not as 0 or as the first enum member, and writer
+        // an absent field 1 as REQ_BuyModeProduct, not as 0 or as the first enum member, and writer
         // and reader must agree on that default. If the value compared here is changed, bytes from
         // writers that omitted the field will be read as whatever default the reader holds.
         // Example: with code MsgBuyModeInfo the field costs four bytes, 08 A2 F2 01 (the header,
-        // then 31010 as a varint); with MsgBuyModeProduct it costs none.
-        if(val != global::BS.ProtocolCode.MsgBuyModeProduct)
+        // then 31010 as a varint); with REQ_BuyModeProduct it costs none.
+        if(val != global::BS.ProtocolCode.REQ_BuyModeProduct)
         {
             // The field header is written before the switch has checked that the value is mapped.
             // If the default branch throws, the header byte 0x08 (field 1 shifted left by three,
@@ -51,7 +51,7 @@ public sealed partial class LanteTia : TypeModel
             switch(val)
             {
                 // General maps to 0 and is still written, as 08 00. The skip above compares
-                // against MsgBuyModeProduct, not against zero.
+                // against REQ_BuyModeProduct, not against zero.
                 case global::BS.ProtocolCode.General: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                 case global::BS.ProtocolCode.Login: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 case global::BS.ProtocolCode.Login2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
@@ -354,7 +354,7 @@ public sealed partial class LanteTia : TypeModel
                 case global::BS.ProtocolCode.MsgBonus7CascadeBaseChangeChild: ProtoBuf.ProtoWriter.WriteInt32(30016, dest); break;
                 case global::BS.ProtocolCode.MsgBonus7CascadeBaseDoubleChild: ProtoBuf.ProtoWriter.WriteInt32(30017, dest); break;
                 // The 31001 to 31028 block holds the buy-mode codes. MsgBuyModeInfo at 31010 is
-                // written as 08 A2 F2 01. MsgBuyModeProduct at 31011 is the value that the check
+                // written as 08 A2 F2 01. REQ_BuyModeProduct at 31011 is the value that the check
                 // above omits from the output.
                 case global::BS.ProtocolCode.MsgLoginReq: ProtoBuf.ProtoWriter.WriteInt32(31001, dest); break;
                 case global::BS.ProtocolCode.MsgOfflineReq: ProtoBuf.ProtoWriter.WriteInt32(31002, dest); break;

@@ -15,17 +15,17 @@ public sealed partial class LanteTia : TypeModel {
         // here, which would lose whatever the subclass adds. A null a fails even earlier, with
         // NullReferenceException from GetType, so callers must pass a non-null message.
         if ((object)a.GetType() != typeof(BS.ReqBuyRecipe)) ThrowUnexpectedSubtype(typeof(BS.ReqBuyRecipe), a.GetType());
-        // The code is read once into d, so the RES_SILVER comparison and the switch always act on
+        // The code is read once into d, so the REQ_BuyRecipe comparison and the switch always act on
         // the same value.
         BS.ProtocolCode d = a.code;
-        // Field 1 is left out entirely when the code is RES_SILVER, so such a request carries only
+        // Field 1 is left out entirely when the code is REQ_BuyRecipe, so such a request carries only
         // fields 2 and 3 and any extension data. An absent field reads back as whatever default
         // the reading side applies. This comparison and that default must therefore name the same
-        // member, or a RES_SILVER request would be read back as some other code. The skip depends
+        // member, or a REQ_BuyRecipe request would be read back as some other code. The skip depends
         // on the enum member, not on the number written: ERROR_MESSAGE writes 0 and is still sent.
-        // Leaving RES_SILVER out saves four bytes, the one-byte key plus the three-byte varint its
+        // Leaving REQ_BuyRecipe out saves four bytes, the one-byte key plus the three-byte varint its
         // number would need.
-        if (d != BS.ProtocolCode.RES_SILVER) {
+        if (d != BS.ProtocolCode.REQ_BuyRecipe) {
             // The key is written before the switch picks a value. When the default branch throws,
             // a field-1 key with no value behind it is already in b, so anything written to b
             // during a call that throws has to be discarded rather than sent. For field 1 with
@@ -38,7 +38,7 @@ public sealed partial class LanteTia : TypeModel {
             // cannot tell them apart. Case order has no effect on the output.
             switch (d) {
                 // ERROR_MESSAGE maps to 0, yet it is still written, as 08 00, because only
-                // RES_SILVER is left out. A reader that fills a missing field 1 with RES_SILVER
+                // REQ_BuyRecipe is left out. A reader that fills a missing field 1 with REQ_BuyRecipe
                 // still sees ERROR_MESSAGE in this case.
                 case BS.ProtocolCode.ERROR_MESSAGE: ProtoWriter.WriteInt32((int)0, b); break;
                 case BS.ProtocolCode.ARG_ERROR: ProtoWriter.WriteInt32((int)1, b); break;

@@ -8,9 +8,9 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqCancelBuild), request.GetType());
         }
         BS.ProtocolCode code = request.code;
-        // Field 1 is skipped when it equals REQ_CANCEL_BUILD, so readers fall back to that
+        // Field 1 is skipped when it equals REQ_CancelBuild, so readers fall back to that
         // default.
-        if (code != BS.ProtocolCode.REQ_CANCEL_BUILD) {
+        if (code != BS.ProtocolCode.REQ_CancelBuild) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Undefined codes throw rather than being written as raw integers.
             if (Enum.IsDefined(typeof(BS.ProtocolCode), code)) {

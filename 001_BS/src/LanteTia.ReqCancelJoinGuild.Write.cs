@@ -32,15 +32,15 @@ using BS;
               // act on the same value.
               ProtocolCode code = obj.code;
               
-              // REQ_ACTIVITY_EASTER_ROLLING is the default for field 1. When the code equals it,
+              // REQ_CancelJoinGuild is the default for field 1. When the code equals it,
               // field 1 is left out entirely and only extension data is written. Whatever reads
-              // these bytes must take an absent field 1 to mean REQ_ACTIVITY_EASTER_ROLLING; a
+              // these bytes must take an absent field 1 to mean REQ_CancelJoinGuild; a
               // reader that falls back to any other value, such as the member mapped to wire value
               // 0, would decode a different code. The test compares against this member, not
               // against 0. That is why UNDEFINE11111, which maps to wire value 0, is still written
               // out explicitly. Changing the member tested here changes the bytes of every message
               // that carries either the old default or the new one.
-              if (code != ProtocolCode.REQ_ACTIVITY_EASTER_ROLLING)
+              if (code != ProtocolCode.REQ_CancelJoinGuild)
               {
                 
                   // Field number 1 with wire type Varint gives the single header byte (1 << 3) | 0
@@ -64,7 +64,7 @@ using BS;
                   {
                     // Wire values 0 to 3 fit in one varint byte, so each of these fields takes two
                     // bytes with the header. UNDEFINE11111 maps to 0 and is still sent, because
-                    // the test above skips only REQ_ACTIVITY_EASTER_ROLLING. Its field is the two
+                    // the test above skips only REQ_CancelJoinGuild. Its field is the two
                     // bytes 0x08 0x00.
                     case ProtocolCode.UNDEFINE11111:
                       ProtoWriter.WriteInt32(0, writer);

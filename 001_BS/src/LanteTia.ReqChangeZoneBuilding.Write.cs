@@ -40,7 +40,7 @@ public sealed partial class LanteTia : TypeModel
         // number, so a code whose wire number is 0 is still written. Leaving out the default saves
         // three bytes: header 08 plus the two-byte varint F5 4E style encoding of a five-digit
         // number below 16384.
-        if (code != ProtocolCode.ERmvForResponseDeleteOffer)
+        if (code != ProtocolCode.REQ_ChangeZoneBuilding)
         {
             // Field 1 with wire type Varint gives the header byte (1 << 3) | 0 = 0x08. Every
             // number written below is non-negative and at most 50015, so the value takes one to

@@ -31,11 +31,11 @@
 
       // code
       global::BS.ProtocolCode instance_code = (global::BS.ProtocolCode)instance.code;
-      // PROTO_ACK_CHEAT is the only code that leaves field 1 off the wire entirely, so a message
+      // REQ_CheatKey is the only code that leaves field 1 off the wire entirely, so a message
       // carrying it is at least two bytes shorter. Any decoder has to treat an absent field 1 as
-      // PROTO_ACK_CHEAT, or the code is lost on the way back. If this comparison is changed, the
+      // REQ_CheatKey, or the code is lost on the way back. If this comparison is changed, the
       // decoding side's assumed value must change with it.
-      if((instance_code != global::BS.ProtocolCode.PROTO_ACK_CHEAT))
+      if((instance_code != global::BS.ProtocolCode.REQ_CheatKey))
       {
         // The header is written once, before the switch, so each case writes only the value and
         // never its own header. The header byte is (1 << 3) | 0 = 0x08: field 1, varint wire type.

@@ -17,12 +17,12 @@ public sealed partial class LanteTia : TypeModel {
         // An enum cast never checks range, so any integer in obj.code gets through this line. A
         // value outside the table is caught only by the switch's default branch.
         BS.ProtocolCode code = (BS.ProtocolCode)obj.code;
-        // C__CLEAR_BLOCK_CHECK (40510) is the field default and is left out of the stream, which
+        // REQ_CheckWorldBoss (40510) is the field default and is left out of the stream, which
         // saves 4 bytes (08 BE BC 02). A reader gets the same value back only if it also treats
         // 40510 as the default for an absent field 1. If the default changes on one side alone,
         // every omitted code turns into the other side's default. Zero is not the default here, so
         // a code of 0 is still written.
-        if (code != BS.ProtocolCode.C__CLEAR_BLOCK_CHECK) {
+        if (code != BS.ProtocolCode.REQ_CheckWorldBoss) {
             // The header goes out before the value is known to be valid. It is field 1 with wire
             // type Variant, one byte: 1 << 3 | 0 = 0x08. If the switch then throws for an unknown
             // code, dest already holds this header with no value after it, so the stream must be
@@ -2695,7 +2695,7 @@ public sealed partial class LanteTia : TypeModel {
                 ProtoBuf.ProtoWriter.WriteInt32((int)40505, dest);
                 break;
             }
-            // C__CLEAR_BLOCK_CHECK is also the value skipped before the switch, so it reaches this
+            // REQ_CheckWorldBoss is also the value skipped before the switch, so it reaches this
             // label only if that test names another default. Keeping the label keeps the table
             // complete whichever member is the default.
             case BS.ProtocolCode.C__CLEAR_BLOCK_CHECK:

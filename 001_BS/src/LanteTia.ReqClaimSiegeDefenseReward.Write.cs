@@ -13,7 +13,7 @@ public sealed partial class LanteTia : TypeModel
         }
         BS.ProtocolCode code = obj.code;
         // The default code is omitted, so a reader treats a missing field 1 as that default.
-        if (code != BS.ProtocolCode.REQ_CLAIM_SIEGE_DEFENSE_REWARD)
+        if (code != BS.ProtocolCode.REQ_ClaimSiegeDefenseReward)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Undefined codes throw rather than being sent as raw numbers.

@@ -22,11 +22,11 @@ public sealed partial class LanteTia : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ReqCombineByRecipe), message.GetType());
         }
         ProtocolCode code = message.code;
-        // MSG_20525 counts as this field's default and is left off the wire entirely, so a reader
+        // REQ_CombineByRecipe counts as this field's default and is left off the wire entirely, so a reader
         // sees no field 1 and has to fill in the same default itself. If the value tested here and
-        // the reader's default ever differ, a request carrying MSG_20525 decodes with whatever
+        // the reader's default ever differ, a request carrying REQ_CombineByRecipe decodes with whatever
         // code the reader assumes instead.
-        if (code != ProtocolCode.MSG_20525)
+        if (code != ProtocolCode.REQ_CombineByRecipe)
         {
             // Tag byte 0x08, from (1 << 3) | 0 for field 1 with varint wire type. The header goes
             // out before the switch checks the value, which is what leaves a dangling tag when the

@@ -23,12 +23,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     // The code is read once into a local, so the default test and the switch below are guaranteed
     // to see the same value.
     BS.ProtocolCode code = instance.code;
-    // req_combine_material is the default for field 1, so the whole field, header and value, is
+    // REQ_CombineMaterial is the default for field 1, so the whole field, header and value, is
     // skipped when the code equals it. A reader that finds no field 1 has to assume this same
     // member. Changing the default on one side only makes every request sent with that code decode
     // as a different code on the other side. The test compares against the enum member itself, not
     // the wire number it maps to below.
-    if (code != BS.ProtocolCode.req_combine_material)
+    if (code != BS.ProtocolCode.REQ_CombineMaterial)
     {
       // Field 1 uses wire type Variant, so the header is the single byte (1 << 3) | 0 = 0x08. The
       // header is emitted before the switch picks the number. If the code turns out not to be a
@@ -42,7 +42,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
       switch (code)
       {
         // The lowest wire number is 0, which goes out as the single byte 00 after the 08 header.
-        // It is still written, because only req_combine_material is skipped, not the number 0. A
+        // It is still written, because only REQ_CombineMaterial is skipped, not the number 0. A
         // message carrying det_connect is therefore two bytes longer than one carrying the default
         // code.
         case BS.ProtocolCode.det_connect:

@@ -16,11 +16,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
     // The code is read once into a local. The default test, the switch and the written number then
     // all work from the same value.
     BS.ProtocolCode code = obj.code;
-    // A code equal to ReqPlatformLockShowTV is treated as the default and produces no bytes at
+    // A code equal to REQ_ConnectGuestToPlatform is treated as the default and produces no bytes at
     // all, not even the field header. A reader sees field 1 as absent and gets the value back only
     // if it applies the same default. Changing which value is compared here changes the wire
     // output for every message that holds it, so the reading side has to change in step.
-    if (code != BS.ProtocolCode.ReqPlatformLockShowTV) {
+    if (code != BS.ProtocolCode.REQ_ConnectGuestToPlatform) {
       // The header goes out before the switch checks the value. If the code turns out to be
       // unknown, the header is already in the destination with no value after it. The output from
       // that writer is then incomplete and must be thrown away rather than sent. Field 1 with wire

@@ -28,12 +28,12 @@ public sealed partial class LanteTia : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqConnectPlatform), instance.GetType());
 		}
 		BS.ProtocolCode code = instance.code;
-		// FootProfileInfoReq is the default for field 1, so it is left off the wire, and a reader
+		// REQ_ConnectPlatform is the default for field 1, so it is left off the wire, and a reader
 		// with the same default restores it when field 1 is absent. This saves 3 bytes: header 08
 		// plus the two-byte varint for 10103. Only this member is skipped. CODE_General, whose
 		// wire number is 0, is still written as 08 00. Both sides must agree on the default,
 		// because an absent field 1 means whatever the reader's default is.
-		if (code != BS.ProtocolCode.FootProfileInfoReq)
+		if (code != BS.ProtocolCode.REQ_ConnectPlatform)
 		{
 			// The header is written before the switch resolves the value. If the code has no case,
 			// ThrowEnumException fires after header byte 08 is already in the writer. Output from

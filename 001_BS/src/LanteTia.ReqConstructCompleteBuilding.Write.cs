@@ -3,7 +3,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
     if(instance.GetType() != typeof(BS.ReqConstructCompleteBuilding)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqConstructCompleteBuilding), instance.GetType());
     BS.ProtocolCode code = instance.code;
     // The default code is omitted, so readers must assume it when field 1 is absent.
-    if (code != BS.ProtocolCode.ReqConstructCompleteBuilding) {
+    if (code != BS.ProtocolCode.REQ_ConstructCompleteBuilding) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // Undefined codes throw rather than going out as raw integers.
       if (global::System.Enum.IsDefined(typeof(BS.ProtocolCode), code)) {

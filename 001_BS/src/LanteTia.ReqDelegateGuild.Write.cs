@@ -25,11 +25,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		// The code is read once into a local, so the skip check and the switch both work on the
 		// same value.
 		var oneof = obj.code;
-		// Req_Guild_Delegate_C2S is the value this writer treats as the default, so it is never
+		// REQ_DelegateGuild is the value this writer treats as the default, so it is never
 		// put on the wire. A reader must assume the same default when field 1 is absent. If it
 		// does not, the absent field comes back as whatever default that reader uses instead. Any
 		// other value, including invalid, is written explicitly.
-		if(oneof != global::BS.ProtocolCode.Req_Guild_Delegate_C2S)
+		if(oneof != global::BS.ProtocolCode.REQ_DelegateGuild)
 		{
 			// The header goes out before the value is known to be mappable. If the switch below
 			// throws, the output already holds a field-1 tag with no value after it, so that
@@ -482,7 +482,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			case global::BS.ProtocolCode.Res_Guild_Kick_S2C: ProtoWriter.WriteInt32(37019, writer); break;
 			case global::BS.ProtocolCode.Req_Guild_Update_Recruit_C2S: ProtoWriter.WriteInt32(37020, writer); break;
 			case global::BS.ProtocolCode.Res_Guild_Update_Recruit_S2C: ProtoWriter.WriteInt32(37021, writer); break;
-			// Req_Guild_Delegate_C2S maps to 37022 here, but when the code holds this value the
+			// REQ_DelegateGuild maps to 37022 here, but when the code holds this value the
 			// check above has already skipped the whole field.
 			case global::BS.ProtocolCode.Req_Guild_Delegate_C2S: ProtoWriter.WriteInt32(37022, writer); break;
 			case global::BS.ProtocolCode.Res_Guild_Delegate_S2C: ProtoWriter.WriteInt32(37023, writer); break;

@@ -84,8 +84,8 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqDeleteCharacter), obj.GetType());
         }
         global::BS.ProtocolCode val = obj.code;
-        // A code equal to GetCharactersListRequest writes nothing for field 1.
-        if((val != global::BS.ProtocolCode.GetCharactersListRequest))
+        // A code equal to REQ_DeleteCharacter writes nothing for field 1.
+        if((val != global::BS.ProtocolCode.REQ_DeleteCharacter))
         {
             // The header goes out before the code is checked, so a rejected code leaves this
             // header already written.

@@ -19,10 +19,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 		// The member is read once into a local, so the value compared below is the same value that
 		// gets written.
 		var code = ((BS.ProtocolCode)obj.code);
-		// The skip value for field 1 is EVENT_SETUP_REQ_2721, not the zero-valued member. A
+		// The skip value for field 1 is REQ_DoneInfinity, not the zero-valued member. A
 		// message carrying that code is byte for byte the same as one with no code at all.
 		// Changing this comparison changes what a missing field 1 stands for.
-		if(code!=BS.ProtocolCode.EVENT_SETUP_REQ_2721) {
+		if(code!=BS.ProtocolCode.REQ_DoneInfinity) {
 		// The header byte is (1 << 3) | 0 = 0x08. It goes out before the switch, so if the switch
 		// throws, dest is left with a header that has no value.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

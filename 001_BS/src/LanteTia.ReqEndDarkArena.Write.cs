@@ -18,11 +18,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // obj.code
         var objClone = obj.code;
         {
-            // NTF_PanelOpenNotify is treated as the field's default. When code has that value,
+            // REQ_EndDarkArena is treated as the field's default. When code has that value,
             // field 1 is left out entirely, so a reader that finds no field 1 must take it to mean
-            // NTF_PanelOpenNotify. Every other member is written, including REQ_Auth, whose wire
+            // REQ_EndDarkArena. Every other member is written, including REQ_Auth, whose wire
             // number is 0.
-            if (objClone != BS.ProtocolCode.NTF_PanelOpenNotify)
+            if (objClone != BS.ProtocolCode.REQ_EndDarkArena)
             {
                 // The tag is written before the switch picks the value. Field 1 with wire type
                 // Variant gives the single tag byte 0x08. If the default branch throws, this tag

@@ -34,11 +34,11 @@ public sealed partial class LanteTia : TypeModel
 		// value.
 		ProtocolCode code = obj.code;
 		// The request code is optional on the wire. When it equals
-		// eptReqReceiveMissionReward_39104, no field 1 is written at all, so a reader has to fall
+		// REQ_EndExpedition, no field 1 is written at all, so a reader has to fall
 		// back to 39104 when the field is absent. Both sides must use that same value. If they
 		// differ, an omitted field decodes as whatever the reader's default is, not as 39104.
 		// Example: code 39104, index 0 and no extension data encode as just the two bytes 10 00.
-		if (code != ProtocolCode.eptReqReceiveMissionReward_39104)
+		if (code != ProtocolCode.REQ_EndExpedition)
 		{
 			// The field header goes out before the switch picks the value; its tag byte is (1 <<
 			// 3) | 0 = 0x08. If the switch then throws for an unlisted code, dest already holds

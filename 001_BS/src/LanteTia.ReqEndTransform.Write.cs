@@ -28,7 +28,7 @@ public sealed partial class LanteTia : TypeModel
 		// ReqEndTransform. Changing this default on one side only would silently change what an
 		// empty field 1 means to the other side. Leaving the field out saves the one-byte header
 		// plus the three-byte varint that 40616 would need.
-		if (code != ProtocolCode.ReqEndTransform)
+		if (code != ProtocolCode.REQ_EndTransform)
 		{
 			// The header goes out before the value is mapped. If the mapping below fails, dest
 			// already holds this header with no value after it, so output from a failed write must

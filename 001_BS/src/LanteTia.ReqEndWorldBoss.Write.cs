@@ -28,12 +28,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         }
         // Read once into a local so the comparison and the switch see the same value.
         BS.ProtocolCode code = obj.code;
-        // ReqMultiBuffBuy counts as this member's default, and for it field 1 is left out
+        // REQ_EndWorldBoss counts as this member's default, and for it field 1 is left out
         // entirely. A reader that finds no field 1 has only its own default to go on.
-        // ReqMultiBuffBuy therefore survives a round trip only if both sides use the same default.
+        // REQ_EndWorldBoss therefore survives a round trip only if both sides use the same default.
         // The omitted value is not wire value 0, since its table entry is 40504, so the absence of
         // field 1 is the only sign of it.
-        if (code != BS.ProtocolCode.ReqMultiBuffBuy)
+        if (code != BS.ProtocolCode.REQ_EndWorldBoss)
         {
             // Header for field 1 with wire type varint: (1 << 3) | 0 = 8, the single byte 0x08. It
             // is written before the switch, so if the default branch throws, dest already holds
@@ -46,7 +46,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // number against the whole table, not just its neighbours. Each number appears once.
             switch (code)
             {
-                // Numbers 0 to 3. 0 is written explicitly, because only ReqMultiBuffBuy is skipped
+                // Numbers 0 to 3. 0 is written explicitly, because only REQ_EndWorldBoss is skipped
                 // as a default. S2CLogin still costs two bytes, 08 00.
                 case BS.ProtocolCode.S2CLogin:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -1648,7 +1648,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32(40503, dest);
                     break;
                 // This case is never reached. The check before the switch already sends
-                // ReqMultiBuffBuy past this block, so this method never writes 40504.
+                // REQ_EndWorldBoss past this block, so this method never writes 40504.
                 case BS.ProtocolCode.ReqMultiBuffBuy:
                     ProtoBuf.ProtoWriter.WriteInt32(40504, dest);
                     break;

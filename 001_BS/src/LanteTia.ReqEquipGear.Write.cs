@@ -41,7 +41,7 @@ private static void Write(BS.ReqEquipGear obj, ProtoWriter dest)
 	var field_0 = obj.code;
 	// The request's own code is the default and is left off the wire; only a differing code is
 	// written.
-	if (field_0 != BS.ProtocolCode.EquipGear__v20053)
+	if (field_0 != BS.ProtocolCode.REQ_EquipGear)
 	{
 		// The header goes out before the code is checked, so an unknown code throws with a header
 		// already written to dest.

@@ -24,10 +24,10 @@ public sealed partial class LanteTia : TypeModel {
 
 		#pragma warning disable 1522;
 		BS.ProtocolCode code = obj.code;
-		// Field 1 is left out entirely when code equals REQ_QUERY_NUM_PAY, so such a message
+		// Field 1 is left out entirely when code equals REQ_EstablishGuild, so such a message
 		// carries no field 1 at all. Every other value gets a header and a number. Moving this
 		// member or changing this test changes which messages omit the field.
-		if(code != BS.ProtocolCode.REQ_QUERY_NUM_PAY) {
+		if(code != BS.ProtocolCode.REQ_EstablishGuild) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Each wire number comes from its case line, not from the enum member's numeric value
 			// or its position in the list. Renaming or reordering ProtocolCode members does not

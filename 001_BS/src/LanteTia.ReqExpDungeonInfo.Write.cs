@@ -21,12 +21,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 		}
 		// The code is read once, so the default test and the switch both see the same value.
 		global::BS.ProtocolCode code = a.code;
-		// ID_ReqExpDungeonInfo is the default for this message and is left off the wire entirely.
+		// REQ_ExpDungeonInfo is the default for this message and is left off the wire entirely.
 		// A reader that finds no field 1 fills in its own default, so both sides must agree on it:
 		// if one side changed its default, a message carrying the old default would decode as the
 		// other side's value. This value also has no case in the switch below, so without this
 		// test it would reach the default branch and throw.
-		if (code != global::BS.ProtocolCode.ID_ReqExpDungeonInfo)
+		if (code != global::BS.ProtocolCode.REQ_ExpDungeonInfo)
 		{
 			// Tag for field 1 with varint wire type, a single byte 0x08, which is (1 << 3) | 0. It
 			// is emitted before the value is chosen. If the switch throws on an unknown code, the
@@ -44,7 +44,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 			switch (code)
 			{
 			// ID_ChatMessageNtf maps to 0, and 0 is still written, because the skip test above
-			// compares against ID_ReqExpDungeonInfo and not against zero. The field comes out as
+			// compares against REQ_ExpDungeonInfo and not against zero. The field comes out as
 			// the two bytes 08 00.
 			case global::BS.ProtocolCode.ID_ChatMessageNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);

@@ -26,13 +26,13 @@ using BS;
 		}
 		// The code is read once into d, so the skip test and the switch both see the same value.
 		BS.ProtocolCode d = a.code;
-		// The code field is skipped only when it equals GAMBLE_FREE_REQ, not when its wire number
-		// is zero, so the default is tied to that member. A message whose code is GAMBLE_FREE_REQ
+		// The code field is skipped only when it equals REQ_GambleFree, not when its wire number
+		// is zero, so the default is tied to that member. A message whose code is REQ_GambleFree
 		// carries no field 1 at all, and the receiving side has to supply that value itself. If
 		// the default of this field ever changes, this comparison has to change with it, or
 		// messages will be read with the wrong code. Every other member is written explicitly,
 		// including LIN_ENTER_REQ, whose wire number is 0.
-		if (d != BS.ProtocolCode.GAMBLE_FREE_REQ) {
+		if (d != BS.ProtocolCode.REQ_GambleFree) {
 			// The tag for field 1 is the single byte 0x08: field number 1 shifted left by three,
 			// with wire type 0 for varint. It is written before the switch has checked the value.
 			// If the default branch throws, the writer already holds this tag with no value after
@@ -49,7 +49,7 @@ using BS;
 			// taken.
 			switch (c) {
 			// LIN_ENTER_REQ writes 0, a single 00 byte after the tag. It is still emitted because
-			// the skip above compares against GAMBLE_FREE_REQ, not against zero.
+			// the skip above compares against REQ_GambleFree, not against zero.
 			case BS.ProtocolCode.LIN_ENTER_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
 				break;

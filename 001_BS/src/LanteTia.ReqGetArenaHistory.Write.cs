@@ -17,10 +17,10 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
     {
       // The code is read once, so the default test and the switch see the same value.
       global::BS.ProtocolCode value = instance.code;
-      // RES_SYNC_SOUL_STORAGE is treated as the field's default, so nothing at all is written for
+      // REQ_GetArenaHistory is treated as the field's default, so nothing at all is written for
       // it. A reader that uses the same default gets it back from the missing field. Every other
       // member, including ERROR_CODE_SUCCESS at 0, is written out.
-      if (value != global::BS.ProtocolCode.RES_SYNC_SOUL_STORAGE) {
+      if (value != global::BS.ProtocolCode.REQ_GetArenaHistory) {
         // The field 1 header has to come before the value. It is written before the switch, so if
         // the switch throws for an unknown value, dest already holds a header with no value after
         // it. With field number 1 and wire type Variant, the header byte is (1 << 3) | 0 = 0x08.
@@ -1006,7 +1006,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
           case global::BS.ProtocolCode.RES_SYNC_SOUL_FEATURE_STORAGE:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)32010, dest);
             break;
-          // 33001–33020. RES_SYNC_SOUL_STORAGE's own number, 33011, is inside this block.
+          // 33001–33020. REQ_GetArenaHistory's own number, 33011, is inside this block.
           case global::BS.ProtocolCode.RES_SYNC_ENTER_GAMESERVER_COMPLETION:
             global::ProtoBuf.ProtoWriter.WriteInt32((int)33001, dest);
             break;

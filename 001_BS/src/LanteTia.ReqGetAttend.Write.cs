@@ -10,7 +10,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     }
     global::BS.ProtocolCode code = value.code;
     // The field is omitted when code equals ReqGetAttend, so that value adds no bytes.
-    if (code != global::BS.ProtocolCode.ReqGetAttend)
+    if (code != global::BS.ProtocolCode.REQ_GetAttend)
     {
       // The header is written before validation, so an undefined code throws after the header is
       // already written.

@@ -19,14 +19,14 @@ public sealed partial class LanteTia : TypeModel
 		// The code is read once into a local, so the default comparison and the switch both act on
 		// the same value.
 		global::BS.ProtocolCode val = message.code;
-		// Field 1 is left out entirely when the code equals BC_REQ_GET_CHAPTER_REWARD, so a
+		// Field 1 is left out entirely when the code equals REQ_GetChapterReward, so a
 		// request carrying its own code adds no bytes for it. This relies on the reading side
-		// treating an absent field 1 as BC_REQ_GET_CHAPTER_REWARD. If this comparison and the
+		// treating an absent field 1 as REQ_GetChapterReward. If this comparison and the
 		// reader's default ever differ, a message sent with the usual code would decode with a
 		// different code. As an example, with the usual code and difficulty 1, chapter 2, index 3,
 		// the known fields encode to the six bytes 10 01 18 02 20 03 in hex. The same message with
 		// code BC_PING gets 08 00 in front, making eight bytes.
-		if (val != global::BS.ProtocolCode.BC_REQ_GET_CHAPTER_REWARD)
+		if (val != global::BS.ProtocolCode.REQ_GetChapterReward)
 		{
 			// The field header goes out before the switch decides the value. If the default case
 			// throws, the header byte 08 (field 1 shifted left by 3, wire type 0) is already in

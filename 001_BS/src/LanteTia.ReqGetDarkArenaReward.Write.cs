@@ -34,13 +34,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // The code is read into a local once, so the default check, the switch and the fallback
         // all see the same value even if the field were changed concurrently.
         BS.ProtocolCode real_code = value.code;
-        // DARK_ARENA_GET_REWARD_REQ is this message's default code, and a value equal to its
+        // REQ_GetDarkArenaReward is this message's default code, and a value equal to its
         // default is not written at all. That is the usual protobuf rule for optional fields with
         // a declared default. With no extension data, a message carrying the default code
         // serialises to zero bytes. The reader must declare the same default for field 1. A reader
         // with a different default, or one that treats an absent field as zero, would decode such
         // a message to a different code than the sender held.
-        if (real_code != BS.ProtocolCode.DARK_ARENA_GET_REWARD_REQ)
+        if (real_code != BS.ProtocolCode.REQ_GetDarkArenaReward)
         {
             // The tag for field 1 with varint wire type, a single byte 0x08, goes out before the
             // value is checked. If the value then proves undefined and the enum exception is

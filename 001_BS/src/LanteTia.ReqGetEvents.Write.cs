@@ -22,7 +22,7 @@ using BS;
             // unchanged only while the reading side declares this same member as the default for
             // field 1. If the default changes on one side only, every message that carries it is
             // read as a different code on the other side.
-            if (d != BS.ProtocolCode.MW_RESP_MULTIPLY_VALUE) {
+            if (d != BS.ProtocolCode.REQ_GetEvents) {
                 // Field 1 with wire type varint gives the single tag byte (1 << 3) | 0 = 8. The
                 // header is written before the switch checks the value. So an unknown code throws
                 // with the tag already in the output and no value after it, and what this writer

@@ -23,12 +23,12 @@ public sealed partial class LanteTia : TypeModel
 			// happens only in the switch, where an unnamed value falls through to the default
 			// branch.
 			code = (ProtocolCode)(a.code);
-			// Field 1 is left out entirely when the code is ResGetJoinGuild, so that member acts
+			// Field 1 is left out entirely when the code is REQ_GetJoinGuild, so that member acts
 			// as this message's default. A reader that finds no field 1 must assume
-			// ResGetJoinGuild, not the enum's zero member; otherwise a message with this code
+			// REQ_GetJoinGuild, not the enum's zero member; otherwise a message with this code
 			// round-trips as some other code. In that case the message is only field 2 plus any
 			// extensions: guildId 5 gives the two bytes 10 05.
-			if (code != ProtocolCode.ResGetJoinGuild)
+			if (code != ProtocolCode.REQ_GetJoinGuild)
 			{
 				// The header is written before the switch checks the value. When the default
 				// branch throws, the writer already holds a field-1 header with no value after it,
@@ -45,7 +45,7 @@ public sealed partial class LanteTia : TypeModel
 				{
 					case ProtocolCode.EntityMessage: 
 						// EntityMessage is written as 0 with bytes 08 00. The skip test above
-						// compares against ResGetJoinGuild rather than zero, so a zero code still
+						// compares against REQ_GetJoinGuild rather than zero, so a zero code still
 						// goes on the wire.
 						ProtoBuf.ProtoWriter.WriteInt32(0, b);
 						break;

@@ -26,11 +26,11 @@ public sealed partial class LanteTia : TypeModel
 		// The code is read once into a local, so the default test and the switch both see the same
 		// value.
 		ProtocolCode code = a.code;
-		// CS_League_GetSet is the default for this field, and a message holding it carries no
-		// field 1 at all. A reader that finds field 1 missing must fill in CS_League_GetSet for
+		// REQ_GetMails is the default for this field, and a message holding it carries no
+		// field 1 at all. A reader that finds field 1 missing must fill in REQ_GetMails for
 		// the round trip to give back the same code. Every other value is written, including
 		// SSCMD_NULL, even though it maps to 0.
-		if (code != ProtocolCode.CS_League_GetSet)
+		if (code != ProtocolCode.REQ_GetMails)
 		{
 			// The field number and wire type must match what the reader expects for the code.
 			// Field 1 with WireType.Variant gives the tag byte (1 << 3) | 0 = 0x08, which always
@@ -43,7 +43,7 @@ public sealed partial class LanteTia : TypeModel
 			// to one fixed number.
 			switch (code)
 			{
-			// Zero is still emitted here, as the two bytes 08 00, because only CS_League_GetSet is
+			// Zero is still emitted here, as the two bytes 08 00, because only REQ_GetMails is
 			// left out. Protobuf's usual "omit zero" habit does not apply to this field.
 			case ProtocolCode.SSCMD_NULL:
 				ProtoWriter.WriteInt32(0, b);

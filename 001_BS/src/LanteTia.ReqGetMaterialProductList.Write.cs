@@ -8,9 +8,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqGetMaterialProductList),obj.GetType());
         }
         BS.ProtocolCode val = obj.code;
-        // A code equal to CCampMakeMaterialProdListReq is left off the wire, so the range check
+        // A code equal to REQ_GetMaterialProductList is left off the wire, so the range check
         // runs only for other codes.
-        if(val != BS.ProtocolCode.CCampMakeMaterialProdListReq)
+        if(val != BS.ProtocolCode.REQ_GetMaterialProductList)
         {
             // This header is already in dest when an unrecognised code reaches the exception
             // below.

@@ -6,7 +6,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 			// Subtypes are refused, since only this exact type's fields are written.
 			if(obj.GetType() != typeof(global::BS.ReqGetPackagePurchaseInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqGetPackagePurchaseInfo), obj.GetType());
 			global::BS.ProtocolCode code = obj.code;
-			if (code != global::BS.ProtocolCode.FirstItemPackage_Info) // the request's default code is not written
+			if (code != global::BS.ProtocolCode.REQ_GetPackagePurchaseInfo) // the request's default code is not written
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
 				// The header is already written, so an undefined code throws mid-field instead of

@@ -4,9 +4,9 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(global::BS.ReqGetQuestReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqGetQuestReward), obj.GetType());
         global::BS.ProtocolCode val = obj.code;
-        // Field 1 is written only when the code differs from PNC_CMD_GET_QUEST_REWARD_REQ; that
+        // Field 1 is written only when the code differs from REQ_GetQuestReward; that
         // value adds no bytes.
-        if(val != global::BS.ProtocolCode.PNC_CMD_GET_QUEST_REWARD_REQ)
+        if(val != global::BS.ProtocolCode.REQ_GetQuestReward)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Values not defined in ProtocolCode throw instead of being written as raw integers.

@@ -12,7 +12,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		}
 		BS.ProtocolCode e = a.code;
 		// The default code is not written; readers must assume it when field 1 is absent.
-		if (e != ProtocolCode.REQ_GET_SIEGE_LEAGUE)
+		if (e != ProtocolCode.REQ_GetSiegeLeague)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			if (Enum.IsDefined(typeof(ProtocolCode), e))

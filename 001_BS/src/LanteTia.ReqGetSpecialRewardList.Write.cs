@@ -25,7 +25,7 @@ public sealed partial class LanteTia : TypeModel
 		// fill in a missing field from its declared default. The reader's default must be this
 		// same member, or a message carrying it decodes as a different code. For this member,
 		// field 1 adds zero bytes.
-		if (code != ProtocolCode.DCS_PLC_UNIT_Z_CAR_INPUT_FAIL_DEL_REQ)
+		if (code != ProtocolCode.REQ_GetSpecialRewardList)
 		{
 			// The tag for field 1 with wire type Varint is (1 << 3) | 0 = 0x08. It is written
 			// once, ahead of the switch, so each case only has to write the value.

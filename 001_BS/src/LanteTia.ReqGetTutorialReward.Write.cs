@@ -77,7 +77,7 @@ public sealed partial class LanteTia : TypeModel
 		}
 		BS.ProtocolCode val = instance.code;
 		// The default code is left off the wire.
-		if (val != BS.ProtocolCode.SC_TUTORIAL_REWORK_GET_REWARD)
+		if (val != BS.ProtocolCode.REQ_GetTutorialReward)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			if (IsTutorialRewardCode((int)val))

@@ -27,11 +27,11 @@ public sealed partial class LanteTia : TypeModel
 		// The code is read once into a local. Both the default check and the switch then see the
 		// same value.
 		ProtocolCode protocolCode = a.code;
-		// RecHappyBirdSuccess counts as the default and is never put on the wire. An instance
+		// REQ_GetWorldBossInfo counts as the default and is never put on the wire. An instance
 		// holding it serializes to no field 1 at all, only the extension data. The reading side
-		// must therefore turn a missing field 1 back into RecHappyBirdSuccess. Changing which
+		// must therefore turn a missing field 1 back into REQ_GetWorldBossInfo. Changing which
 		// member is skipped here changes what an empty message means to the receiver.
-		if (protocolCode != ProtocolCode.RecHappyBirdSuccess)
+		if (protocolCode != ProtocolCode.REQ_GetWorldBossInfo)
 		{
 			// Field 1 with varint wire type. The header byte is (1 << 3) | 0 = 0x08. The header is
 			// written before the switch picks a value. A code that falls to the default case

@@ -21,11 +21,11 @@ public sealed partial class LanteTia : TypeModel {
 		}
 		// The code is read once. Both the default check and the mapping chain use this same value.
 		BS.ProtocolCode d = a.code;
-		// The code is written only when it differs from REQ_GIVE_SPECIAL_REWARD, so a message
+		// The code is written only when it differs from REQ_GiveSpecialReward, so a message
 		// carrying that code has no field 1 at all. Any reader must supply this same default when
 		// field 1 is absent, or it will see a different code. Changing the compared value here
 		// changes the wire format for every existing message.
-		if(d != BS.ProtocolCode.REQ_GIVE_SPECIAL_REWARD) {
+		if(d != BS.ProtocolCode.REQ_GiveSpecialReward) {
 			// The tag for field 1 with varint wire type is (1 << 3) | 0 = 0x08, one byte. The
 			// value written next is a varint whose length grows with its size. For example, 1
 			// takes one byte (0x08 0x01), 10101 takes two bytes, and 38002 takes three (0xF2 0xA8
@@ -40,7 +40,7 @@ public sealed partial class LanteTia : TypeModel {
 			// falls through to the throw at the end.
 			if(c == BS.ProtocolCode.NONE) {
 				// NONE is sent explicitly as 0 (bytes 0x08 0x00), because only
-				// REQ_GIVE_SPECIAL_REWARD is left out. A reader must therefore tell "field 1
+				// REQ_GiveSpecialReward is left out. A reader must therefore tell "field 1
 				// absent" apart from "field 1 = 0".
 				ProtoWriter.WriteInt32((Int32)(0), b);
 			}

@@ -32,7 +32,7 @@ if (((object)(a).GetType()) != (typeof(BS.ReqInfoDayOfWeek))) TypeModel.ThrowUne
 // follows gives the chain its own name for the same value; d and c always hold equal values, and
 // neither is assigned again after this point.
 BS.ProtocolCode d = a.code;
-if (d != BS.ProtocolCode.PROTOCOL_CODE_36004) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtocolCode c = d;
+if (d != BS.ProtocolCode.REQ_InfoDayOfWeek) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtocolCode c = d;
 if (c == BS.ProtocolCode.PROTOCOL_CODE_0) ProtoWriter.WriteInt32(((int) 0), b);
  else if (c == BS.ProtocolCode.PROTOCOL_CODE_1) ProtoWriter.WriteInt32(((int) 1), b);
  else if (c == BS.ProtocolCode.PROTOCOL_CODE_2) ProtoWriter.WriteInt32(((int) 2), b);

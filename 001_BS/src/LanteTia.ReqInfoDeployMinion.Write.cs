@@ -28,7 +28,7 @@ public sealed partial class LanteTia : TypeModel
     // is expected to fill it back in when field 1 is absent. The test is on the enum member, not
     // on the wire number. A default-code message with no extension data therefore encodes to zero
     // bytes.
-    if (code != BS.ProtocolCode.Client_GuardianExpedition_BagInfoLoadReq)
+    if (code != BS.ProtocolCode.REQ_InfoDeployMinion)
     {
       // Tag for field 1 with varint wire type is (1 << 3) | 0 = 0x08. The header is written before
       // the value is looked up, so it is already in the output when the default branch throws.

@@ -13,7 +13,7 @@ public sealed partial class LanteTia : TypeModel {
                 BS.ProtocolCode val = ser.code;
                 // Field 1 is left out when it holds this message's own code, so the reader falls
                 // back to that default.
-                if (val != BS.ProtocolCode.ReqJoinPublicGuild) {
+                if (val != BS.ProtocolCode.REQ_JoinPublicGuild) {
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     if (Enum.IsDefined(typeof(BS.ProtocolCode), val)) {
                         ProtoWriter.WriteInt32((int) val, dest);

@@ -18,13 +18,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // The code is read once into a local, so the default check and the switch see the same
         // value.
         global::BS.ProtocolCode val = obj.code;
-        // The default for field 1 is GM_GUILD_CROSS_BATTLE_FIGHT_MSG_CLEAR, not NONE. When the
+        // The default for field 1 is REQ_KickGuildMember, not NONE. When the
         // code equals that member, nothing is written for field 1, neither the header nor the
         // value. A reader that finds no field 1 has to restore that same member. A reader that
         // falls back to NONE or to the first member would see a different code. Both sides must
         // change the default together, or requests carrying it will be read as something else.
         // Leaving it out saves four bytes: one for the tag and three for the varint of 37014.
-        if (val != BS.ProtocolCode.GM_GUILD_CROSS_BATTLE_FIGHT_MSG_CLEAR)
+        if (val != BS.ProtocolCode.REQ_KickGuildMember)
         {
             // Field 1 with wire type Variant gives the one-byte tag 08. The value that must follow
             // it comes from the switch below. The tag is written before the switch has checked the

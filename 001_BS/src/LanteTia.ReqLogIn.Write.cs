@@ -21,10 +21,10 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqLogIn), ((object)___value).GetType());
 		}
 		BS.ProtocolCode value = ___value.code;  // code = 1
-		// Field 1 is skipped for HashCodeUnmatchSCCode, not for 0. A code of 0 is written like any
-		// other value. A reader that finds no field 1 has to assume HashCodeUnmatchSCCode (10003),
+		// Field 1 is skipped for REQ_LogIn, not for 0. A code of 0 is written like any
+		// other value. A reader that finds no field 1 has to assume REQ_LogIn (10003),
 		// or it will read the message as code 0.
-		if(value != BS.ProtocolCode.HashCodeUnmatchSCCode) {
+		if(value != BS.ProtocolCode.REQ_LogIn) {
 			// When the switch below throws, this header is already in dest, so the partial output
 			// holds a field 1 tag with no value after it.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);

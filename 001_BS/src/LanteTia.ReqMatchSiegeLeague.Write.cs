@@ -76,9 +76,9 @@ public sealed partial class LanteTia : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqMatchSiegeLeague), instance.GetType());
 		}
 		global::BS.ProtocolCode code = instance.code;
-		// A code equal to REQ_MATCH_SIEGE_LEAGUE writes nothing for field 1, so only non-default
+		// A code equal to REQ_MatchSiegeLeague writes nothing for field 1, so only non-default
 		// codes cost bytes.
-		if (code != global::BS.ProtocolCode.REQ_MATCH_SIEGE_LEAGUE)
+		if (code != global::BS.ProtocolCode.REQ_MatchSiegeLeague)
 		{
 			// The header is written before the range check, so a rejected code throws with the
 			// header already on the writer.

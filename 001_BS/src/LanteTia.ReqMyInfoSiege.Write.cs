@@ -22,11 +22,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 	    // The field is read once into a local, so the default check and the switch always test the
 	    // same value.
 	    BS.ProtocolCode code = source.code;
-	// EVT_SDK is treated as the default and is never written. A reader that finds no field 1 must
-	// fill in EVT_SDK, or the value does not survive a round trip. Which member gets this skip
+	// REQ_MyInfoSiege is treated as the default and is never written. A reader that finds no field 1 must
+	// fill in REQ_MyInfoSiege, or the value does not survive a round trip. Which member gets this skip
 	// must match on both sides: changing it changes the bytes for every message that holds the old
 	// or the new default.
-	if (code != BS.ProtocolCode.EVT_SDK) {
+	if (code != BS.ProtocolCode.REQ_MyInfoSiege) {
 	 // The field header goes out before the switch picks a number. If the default branch throws,
 	 // the header is already in the writer with no value after it, so a writer that saw an
 	 // exception should be discarded rather than flushed. Field 1 with wire type Variant encodes
@@ -40,7 +40,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
 	switch (code) {
 	 	case BS.ProtocolCode.UNKNOWN:
 	 		// UNKNOWN maps to wire value 0 and is still written, because the skip above is keyed
-	 		// on EVT_SDK and not on zero. The output is then the two bytes 0x08 0x00.
+	 		// on REQ_MyInfoSiege and not on zero. The output is then the two bytes 0x08 0x00.
 	 		ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 	 		break;
 	 	// The status members use 0–3 and then 10–21. Nothing in this switch uses 4–9.

@@ -21,11 +21,11 @@ public sealed partial class LanteTia : TypeModel {
 			// The code is read once into a local, so the default test and the switch both see the
 			// same value.
 			BS.ProtocolCode e = ((BS.ReqPromoteHero)a).code;
-			// REFRESH_INTERVAL_RSP is the one value left off the wire. The test compares the
+			// REQ_PromoteHero is the one value left off the wire. The test compares the
 			// enum's underlying integers, not the wire numbers below. When field 1 is absent, the
 			// reading side has to restore this same value. If only one side's default changes, a
 			// message carrying this code decodes as something else.
-			if((int)e != (int)BS.ProtocolCode.REFRESH_INTERVAL_RSP) {
+			if((int)e != (int)BS.ProtocolCode.REQ_PromoteHero) {
 				// The header is emitted only once the value is known not to be the default. Every
 				// case below then writes exactly one varint after it. Field 1 with wire type
 				// Varint gives the single header byte 0x08.
@@ -37,7 +37,7 @@ public sealed partial class LanteTia : TypeModel {
 				switch ((BS.ProtocolCode)(e))
 				{
 					// INITIALIZE_DATA maps to wire 0 and is still written, because the skip rule
-					// above is keyed to REFRESH_INTERVAL_RSP, not to zero. This message therefore
+					// above is keyed to REQ_PromoteHero, not to zero. This message therefore
 					// starts 0x08 0x00.
 					case BS.ProtocolCode.INITIALIZE_DATA:
 					{

@@ -19,11 +19,11 @@ TypeModel.ThrowUnexpectedSubtype(typeof (BS.ReqRecipeInfo), reqRecipeInfo.GetTyp
 // The field is read once into a local, so the default check and the switch both see the same
 // value.
 BS.ProtocolCode code = reqRecipeInfo.code;
-// The member PC_PROTOCOL_CODE_REQ_ITEM_PACK_COOK_ACTIVE is treated as the default, so field 1 is
+// The member REQ_RecipeInfo is treated as the default, so field 1 is
 // omitted entirely when code holds it. The reader must map a missing field 1 back to that same
 // member, or the value changes in transit. With no extension data present, such a message
 // serializes to zero bytes.
-if (code != BS.ProtocolCode.PC_PROTOCOL_CODE_REQ_ITEM_PACK_COOK_ACTIVE) {
+if (code != BS.ProtocolCode.REQ_RecipeInfo) {
 // The header must come before the value. Field number 1 with varint wire type encodes as the
 // single byte (1 << 3) | 0 = 0x08, and every case below writes the value that follows it.
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);

@@ -72,7 +72,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel {
         }
         BS.ProtocolCode val = message.code;
         // The default code is skipped, so a message carrying it costs no bytes for field 1.
-        if (val != BS.ProtocolCode.RecordTutorialStepChangeReq) {
+        if (val != BS.ProtocolCode.REQ_RecordTutorialStepChange) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if (IsKnownProtocolCode_ReqRecordTutorialStepChangeWrite((int)val)) {
                 ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);

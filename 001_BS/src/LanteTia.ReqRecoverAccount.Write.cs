@@ -8,7 +8,7 @@ if(a.GetType() != typeof(BS.ReqRecoverAccount)) TypeModel.ThrowUnexpectedSubtype
     BS.ProtocolCode va = a.code;
     // ReqRecoverAccount is this field's default and is left off the wire, so a reader that sees no
     // field 1 must assume that value.
-    if(va != BS.ProtocolCode.ReqRecoverAccount) {
+    if(va != BS.ProtocolCode.REQ_RecoverAccount) {
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, d);
     if(Enum.IsDefined(typeof(BS.ProtocolCode), va)) ProtoBuf.ProtoWriter.WriteInt32((int)va, d);
     else ProtoBuf.ProtoWriter.ThrowEnumException(d, va);

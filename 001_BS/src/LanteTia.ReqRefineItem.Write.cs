@@ -25,14 +25,14 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // The code is read once into a local, so the default test above and the switch below
         // always see the same value.
         BS.ProtocolCode code = request.code;
-        // RefineItemSuccess is treated as the default for field 1. When the code equals it, field
+        // REQ_RefineItem is treated as the default for field 1. When the code equals it, field
         // 1 is left out of the message entirely, which saves four bytes: the header 08 plus three
         // varint bytes for 20049. For the message to round-trip, the reading side has to fill a
-        // missing field 1 with RefineItemSuccess. A reader that falls back to 0 would get whatever
+        // missing field 1 with REQ_RefineItem. A reader that falls back to 0 would get whatever
         // 0 maps to, and in this table 0 is NetSuccess. Changing which member this test skips
         // changes what an absent field 1 means on the other end, so both sides have to change
         // together.
-        if (code != BS.ProtocolCode.RefineItemSuccess)
+        if (code != BS.ProtocolCode.REQ_RefineItem)
         {
             // Field 1 uses the varint wire type, and its header byte is (1 << 3) | 0 = 0x08. The
             // header goes out before the switch picks a value. If the switch then throws for an
@@ -52,7 +52,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             switch (code)
             {
                 // NetSuccess maps to wire value 0, which is the single byte 00. It is still sent
-                // explicitly, because the check above skips only RefineItemSuccess. So "field 1
+                // explicitly, because the check above skips only REQ_RefineItem. So "field 1
                 // present with value 0" and "field 1 absent" are different messages.
                 case BS.ProtocolCode.NetSuccess:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);

@@ -8,9 +8,9 @@ public sealed partial class LanteTia : TypeModel {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqReinforceItem), value.GetType());
         }
         ProtocolCode code = value.code;
-        // Field 1 is written only when the code differs from C_REQ_REINFORCE_ITEM, so the usual
+        // Field 1 is written only when the code differs from REQ_ReinforceItem, so the usual
         // code adds no bytes.
-        if (code != ProtocolCode.C_REQ_REINFORCE_ITEM) {
+        if (code != ProtocolCode.REQ_ReinforceItem) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Undefined enum values throw instead of reaching the wire.
             if (global::System.Enum.IsDefined(typeof(ProtocolCode), code)) {

@@ -18,10 +18,10 @@ public sealed partial class LanteTia : TypeModel
         // The code is read once into a local, so the default check and the switch below see the
         // same value.
         var code = obj.code;
-        // A code equal to ProtocolCode_BCodeMarchDungeonMigration is left out entirely, header
+        // A code equal to REQ_RejectFriend is left out entirely, header
         // included. That message then carries only field 2 and any extension data. A reader must
         // treat an absent field 1 as that code for the value to come back the same.
-        if(code != ProtocolCode.ProtocolCode_BCodeMarchDungeonMigration) {            
+        if(code != ProtocolCode.REQ_RejectFriend) {            
             // The header goes out before the value is chosen. Field 1 with wire type Varint
             // encodes as the tag byte (1 << 3) | 0 = 0x08. If the default case throws, the writer
             // already holds this header with no value after it, so the output of a failed write

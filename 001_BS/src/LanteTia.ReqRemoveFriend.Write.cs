@@ -15,9 +15,9 @@ public sealed partial class LanteTia : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqRemoveFriend), obj.GetType());
 		}
 		var code = obj.code;
-		// The default code is skipped, so a reader must assume REQ_REMOVE_FRIEND when field 1 is
+		// The default code is skipped, so a reader must assume REQ_RemoveFriend when field 1 is
 		// absent.
-		if (code != BS.ProtocolCode.REQ_REMOVE_FRIEND)
+		if (code != BS.ProtocolCode.REQ_RemoveFriend)
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			if (Enum.IsDefined(typeof(BS.ProtocolCode), code))

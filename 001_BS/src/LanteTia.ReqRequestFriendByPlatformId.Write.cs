@@ -27,13 +27,13 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         if((object)type != (object)typeof(BS.ReqRequestFriendByPlatformId)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqRequestFriendByPlatformId), type);
         // The code is read once into a local, so the skip test and the switch see the same value.
         var value = instance.code;
-        // When code equals ResRedPointCtr, no field 1 is written at all, and the message goes out
+        // When code equals REQ_RequestFriendByPlatformId, no field 1 is written at all, and the message goes out
         // with only fields 2 and 3. The receiving side can only recover the code from its own
         // default for field 1. Both ends must therefore agree that an absent field 1 means
-        // ResRedPointCtr, or such a message will decode as a different code. Every other code,
+        // REQ_RequestFriendByPlatformId, or such a message will decode as a different code. Every other code,
         // including defalutProto with number 0, is written explicitly. Changing the value compared
         // here changes which code disappears from the wire.
-        if (value != BS.ProtocolCode.ResRedPointCtr)
+        if (value != BS.ProtocolCode.REQ_RequestFriendByPlatformId)
         {
             // The field header is written before the switch decides whether the value is
             // acceptable. If the default branch throws, dest already holds a field 1 header with
@@ -51,7 +51,7 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
             {
                 case BS.ProtocolCode.defalutProto:
                     // defalutProto maps to 0 and is still written, as 08 00, because only
-                    // ResRedPointCtr is skipped by the check above. A reader therefore sees field
+                    // REQ_RequestFriendByPlatformId is skipped by the check above. A reader therefore sees field
                     // 1 present with value 0, not missing.
                     ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
                     break;

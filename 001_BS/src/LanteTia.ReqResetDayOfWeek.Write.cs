@@ -24,12 +24,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		// The code is read once into a local so the default test, the switch and the error in the
 		// default branch all see the same value.
 		global::BS.ProtocolCode val = obj.code;
-		// REQ_INTO_NEXT_COMPARE_TOWER is the default for field 1, so it is never put on the wire.
+		// REQ_ResetDayOfWeek is the default for field 1, so it is never put on the wire.
 		// A reader must fill a missing field 1 with that same member. A reader with a different
 		// default, such as the member mapped to 0, would decode this message as a different
 		// request. The test compares enum members, not wire numbers, so REQ_LOGIN still goes out
 		// as an explicit 0.
-		if(val != global::BS.ProtocolCode.REQ_INTO_NEXT_COMPARE_TOWER)
+		if(val != global::BS.ProtocolCode.REQ_ResetDayOfWeek)
 		{
 			// Field 1 with wire type Variant makes the single header byte 0x08. The header is
 			// written before the switch. If the default branch throws, the output already ends in
@@ -44,7 +44,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			switch(val)
 			{
 				// REQ_LOGIN maps to 0 and is still written, as 08 00, because only
-				// REQ_INTO_NEXT_COMPARE_TOWER is skipped. On the wire it therefore stays distinct
+				// REQ_ResetDayOfWeek is skipped. On the wire it therefore stays distinct
 				// from an absent field 1.
 				case global::BS.ProtocolCode.REQ_LOGIN: ProtoWriter.WriteInt32((int)0, writer); break;
 				case global::BS.ProtocolCode.REQ_PACKET: ProtoWriter.WriteInt32((int)1, writer); break;

@@ -9,8 +9,8 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // Only this exact type is written here; any subclass instance is rejected.
         if (obj.GetType() != typeof(BS.ReqResetExpDungeon)) ThrowUnexpectedSubtype(typeof(BS.ReqResetExpDungeon), obj.GetType());
         var field = obj.code;
-        // Code is omitted when it equals CSResetExpDungeon, so a missing field 1 means that value.
-        if (field != BS.ProtocolCode.CSResetExpDungeon)
+        // Code is omitted when it equals REQ_ResetExpDungeon, so a missing field 1 means that value.
+        if (field != BS.ProtocolCode.REQ_ResetExpDungeon)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             if (Enum.IsDefined(typeof(BS.ProtocolCode), field))

@@ -26,12 +26,12 @@ public sealed partial class LanteTia : TypeModel
         }
         // code is read into a local once, so the default check and the switch act on one value.
         ProtocolCode code = a.code;
-        // PC_DATA_STATISTICAL_INFO is treated as the default of field 1. When code equals it,
+        // REQ_RewardTest is treated as the default of field 1. When code equals it,
         // neither the header nor a value is written, and the message carries no field 1 at all.
         // Those bytes match a message whose code was never set, so a reader gets the value back
         // only by applying the same default. Changing which member is compared here changes the
         // encoded bytes of every request that used the old default.
-        if (code != ProtocolCode.PC_DATA_STATISTICAL_INFO)
+        if (code != ProtocolCode.REQ_RewardTest)
         {
             // The header is written before the switch checks the value. When the default branch
             // throws for an unknown code, b already holds the tag byte 0x08 for field 1 (field
@@ -49,7 +49,7 @@ public sealed partial class LanteTia : TypeModel
             {
                 case ProtocolCode.PC_START:
                     // 0 is written explicitly here because the value skipped above is
-                    // PC_DATA_STATISTICAL_INFO, not zero. PC_START therefore costs two bytes, 08
+                    // REQ_RewardTest, not zero. PC_START therefore costs two bytes, 08
                     // 00. Values 0 to 127 fit in one varint byte.
                     ProtoWriter.WriteInt32(0, b);
                     break;

@@ -25,14 +25,14 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
     // The enum is read once into a local, so the default test and the switch both see the same
     // value.
     global::BS.ProtocolCode field1 = obj.code;
-    // SHOP_GEAR_SELL_FAIL is treated as the default for this field. When code holds it, nothing
+    // REQ_SellGear is treated as the default for this field. When code holds it, nothing
     // for field 1 is written, neither header nor value, and the reader is left to fall back to its
     // own default. The skip depends on this enum member, not on the wire number being zero.
     // ILLEGAL_METHOD_INVOKED, which goes out as 0, is still written in full as the two bytes 08
-    // 00. Example: code = SELL_GEAR costs two bytes (08 0F), while code = SHOP_GEAR_SELL_FAIL
-    // costs nothing. A reader whose default for field 1 is anything other than SHOP_GEAR_SELL_FAIL
+    // 00. Example: code = SELL_GEAR costs two bytes (08 0F), while code = REQ_SellGear
+    // costs nothing. A reader whose default for field 1 is anything other than REQ_SellGear
     // will decode a skipped code as that other value, so both sides must agree on this default.
-    if(field1 != global::BS.ProtocolCode.SHOP_GEAR_SELL_FAIL) {
+    if(field1 != global::BS.ProtocolCode.REQ_SellGear) {
  // The field-1 header goes out before the switch picks a value. A code with no case therefore
  // throws only after this header byte is already in dest, and dest is left holding a message that
  // stops mid-field. Key 1 with wire type Variant encodes as the single byte 08, since (1 << 3) | 0

@@ -22,12 +22,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
     // The code is read once into a local. The skip test and the switch therefore both see the same
     // value, even if the message is changed on another thread during the write.
     BS.ProtocolCode code = message.code;
-    // Field 1 is left out only when the code equals req_composite_gift. It is not left out when
+    // Field 1 is left out only when the code equals REQ_SellItem. It is not left out when
     // the code is zero, so the comparison is against that member and not against none. Any reader
-    // must treat a missing field 1 as req_composite_gift for the value to survive a round trip. A
+    // must treat a missing field 1 as REQ_SellItem for the value to survive a round trip. A
     // reader whose default is the zero value would decode such a message as none. If this
     // comparison or the reader's default changes, the two must change together.
-    if (code != BS.ProtocolCode.req_composite_gift)
+    if (code != BS.ProtocolCode.REQ_SellItem)
     {
       // The header is written once, before the switch, for every code that is not skipped. (1 <<
       // 3) | 0 gives the tag byte 0x08, and the varint value follows from the case that matches.
@@ -39,7 +39,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
       switch (code)
       {
         // Zero is written explicitly, as 08 00, because the skip above only omits
-        // req_composite_gift. A message whose code is none still carries field 1 on the wire.
+        // REQ_SellItem. A message whose code is none still carries field 1 on the wire.
         case BS.ProtocolCode.none /*0*/:
           ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;

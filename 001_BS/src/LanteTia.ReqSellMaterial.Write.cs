@@ -28,11 +28,11 @@ public sealed partial class LanteTia : TypeModel
 			// The enum is read once, and both the default check and the switch work on that same
 			// value.
 			ProtocolCode code = reqSellMaterial.code;
-			// SyncDoAbsorbOnePartner is treated as the default and is left off the wire, so a
+			// REQ_SellMaterial is treated as the default and is left off the wire, so a
 			// message with that code has no field 1 at all. Any reader must map a missing field 1
-			// back to SyncDoAbsorbOnePartner, not to Invalid or 0. If the default here changes,
+			// back to REQ_SellMaterial, not to Invalid or 0. If the default here changes,
 			// the reading side has to change with it, or the code will be decoded wrongly.
-			if (code != ProtocolCode.SyncDoAbsorbOnePartner)
+			if (code != ProtocolCode.REQ_SellMaterial)
 			{
 				// The key is written before the value is known to be mappable. Field 1 with wire
 				// type Variant gives the single key byte 0x08 ((1 << 3) | 0). If the switch below
@@ -48,7 +48,7 @@ public sealed partial class LanteTia : TypeModel
 				switch (code)
 				{
 				// Invalid is written out as 0 and not skipped, because the skipped default is
-				// SyncDoAbsorbOnePartner and not the zero value.
+				// REQ_SellMaterial and not the zero value.
 				case ProtocolCode.Invalid:
 					// This is the only mapping that writes 0; with the 0x08 key, field 1 takes two
 					// bytes in total here.

@@ -29,11 +29,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		// The code is read once into a local, so the default check, the switch and the written
 		// value all see the same code.
 		BS.ProtocolCode c = a.code;
-		// Field 1 is left out entirely when the code equals ReqGetMyStudent, so that member acts
+		// Field 1 is left out entirely when the code equals REQ_SendChannelChat, so that member acts
 		// as the field's default. A reader must fill in the same member when field 1 is missing.
 		// If either side changes which member is the default, a message carrying that code decodes
 		// as a different code. Every other code is written.
-		if(c != global::BS.ProtocolCode.ReqGetMyStudent)
+		if(c != global::BS.ProtocolCode.REQ_SendChannelChat)
 		{
 			// The header must come before the value and be followed by exactly one varint. Every
 			// branch of the switch below either writes that varint or throws. Field 1 with the

@@ -15,12 +15,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
         // The code is read once into a local. The default-value test and the switch then see the
         // same value even if obj.code is a property rather than a plain field.
         global::BS.ProtocolCode code = obj.code;
-        // Field 1 is written only when the code differs from ReqSendTMsgToAllTeamMember. That
+        // Field 1 is written only when the code differs from REQ_SendWhisper. That
         // member is this message's default, not Void. A reader must therefore treat a missing
-        // field 1 as ReqSendTMsgToAllTeamMember. If the default is changed here but not on the
+        // field 1 as REQ_SendWhisper. If the default is changed here but not on the
         // reading side (or the other way round), messages with that code decode to a different
         // value. Every other code, including Void, is always written.
-        if (code != global::BS.ProtocolCode.ReqSendTMsgToAllTeamMember)
+        if (code != global::BS.ProtocolCode.REQ_SendWhisper)
         {
             // Field 1 uses wire type Variant, so its header is the single byte (1 << 3) | 0 =
             // 0x08. The header goes out before the value is chosen. If the switch below reaches

@@ -14,7 +14,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel  {
 		BS.ProtocolCode field = obj.code;
 		// Field 1 is left out when it holds this message's own code, so the usual message carries
 		// only the flag. Any other code is written out explicitly.
-		if(field != BS.ProtocolCode.OP_REQ_SET_CHANNEL_CHAT_OPEN_UI) {
+		if(field != BS.ProtocolCode.REQ_SetChannelChatOpenUI) {
 			// The header goes into the writer before the value is checked. An undefined code
 			// therefore throws with field 1's header already written and no value after it.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

@@ -24,12 +24,12 @@ public sealed partial class LanteTia : TypeModel {
     if ((object) value.GetType() != typeof(BS.ReqSetDateOffset))
       TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqSetDateOffset), value.GetType());
     BS.ProtocolCode code = value.code;
-    // USER_CHARACTER_LEVEL_UP_SOUL is the default for this field, so a message carrying it has no
+    // REQ_SetDateOffset is the default for this field, so a message carrying it has no
     // field 1 at all. The reading side must fall back to the same member when field 1 is absent.
     // If either side changes which member counts as the default, the same bytes decode to a
     // different code. This default is not the member whose wire number is 0: TEST is still written
     // explicitly, as the two bytes 08 00.
-    if (code != BS.ProtocolCode.USER_CHARACTER_LEVEL_UP_SOUL)
+    if (code != BS.ProtocolCode.REQ_SetDateOffset)
     {
       // Field 1 with wire type Variant gives the one-byte tag (1 << 3) | 0 = 0x08. This tag is
       // already in the writer when an unmapped code reaches the default branch and throws. After

@@ -18,7 +18,7 @@ public sealed partial class LanteTia : TypeModel {
 		// value.
 		BS.ProtocolCode code = obj.code;
 #pragma warning disable CS0612
-		if (code != BS.ProtocolCode.C2S_HEART) {
+		if (code != BS.ProtocolCode.REQ_SetPushBlocks) {
 #pragma warning restore CS0612
 			// The header for field 1 with varint wire type (byte 0x08) goes out before the switch
 			// picks a value. If the switch reaches the default and throws, dest already holds this
@@ -32,7 +32,7 @@ public sealed partial class LanteTia : TypeModel {
 			// 16383 takes two, and 16384 to 2097151 takes three.
 			switch (code) {
 				// This member's wire number is 0, yet it is still written explicitly, as bytes 08
-				// 00. Omission is decided by comparing against C2S_HEART, not by the value being
+				// 00. Omission is decided by comparing against REQ_SetPushBlocks, not by the value being
 				// zero.
 				case BS.ProtocolCode.C2S_SEND_SPORTS_RESULT: ProtoWriter.WriteInt32((int)(0), dest); break;
 				// Encoding of a one-byte case: header 0x08 followed by varint 0x01, two bytes in

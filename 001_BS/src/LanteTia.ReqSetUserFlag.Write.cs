@@ -22,13 +22,13 @@ using System;
       // code
       MELVANIA.ProtocolCode code = instance.code;
       // Field 1 is left out entirely when code has the same underlying integer as
-      // replyYZSetClientCache. The casts make this a comparison of int values, not of member
+      // REQ_SetUserFlag. The casts make this a comparison of int values, not of member
       // names. A receiver then finds no field 1 at all and sees whatever its own default for that
       // field is, not a transmitted value. Worked case: code equal to replyYZSetClientCache, a
       // null flag and no extension data make this method write zero bytes. Every other member,
       // including protocolIllegalCode, is written even when it maps to 0. Changing the member
       // named here changes which code vanishes from the output.
-      if((int)code != (int)(MELVANIA.ProtocolCode.replyYZSetClientCache))
+      if((int)code != (int)(MELVANIA.ProtocolCode.REQ_SetUserFlag))
       {
         // The header for field 1 is written before the switch picks a value. An unmapped code
         // therefore throws only after this header is already in the stream. Output from a failed

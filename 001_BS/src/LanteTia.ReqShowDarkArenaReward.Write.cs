@@ -18,11 +18,11 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel
 		// The enum is read once into a local so the default check and the mapping below see the
 		// same value.
 		global::BS.ProtocolCode code = obj.code;
-		// Req_dark_arena_reward is the field's default, so it is left off the wire entirely. A
+		// REQ_ShowDarkArenaReward is the field's default, so it is left off the wire entirely. A
 		// reader must supply that same default when field 1 is absent. If the two sides disagree
 		// on the default, an empty body decodes to a different code. Because of this check, a
 		// message holding the default code and no extension data serializes to zero bytes.
-		if (code != global::BS.ProtocolCode.Req_dark_arena_reward)
+		if (code != global::BS.ProtocolCode.REQ_ShowDarkArenaReward)
 		{
 			// The header is written before the value is mapped. If the value turns out to be
 			// unknown, the exception at the end of the chain comes after this header is already in

@@ -26,12 +26,12 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqSkillLevelUp), (a).GetType());
 		}
 		BS.ProtocolCode code = a.code;
-		// Field 1 is left out entirely when code equals WearupMasqueradeFaceRes, which acts as
+		// Field 1 is left out entirely when code equals REQ_SkillLevelUp, which acts as
 		// this message's default. Every other member is written, including responseCode with wire
-		// value 0. A reader must restore WearupMasqueradeFaceRes when field 1 is absent, or such
+		// value 0. A reader must restore REQ_SkillLevelUp when field 1 is absent, or such
 		// messages decode with a different code. Changing the member compared here changes which
 		// value disappears from the wire, so the writer and the reader have to change together.
-		if (code != BS.ProtocolCode.WearupMasqueradeFaceRes)
+		if (code != BS.ProtocolCode.REQ_SkillLevelUp)
 		{
 			// The header goes out before the switch: tag byte 08, which is field 1 with the varint
 			// wire type. Every case therefore has to write exactly one varint after it. A case
@@ -48,7 +48,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			switch (code)
 			{
 			// Wire value 0 is still written here because the omission check above compares against
-			// WearupMasqueradeFaceRes, not against zero. responseCode therefore encodes as 08 00.
+			// REQ_SkillLevelUp, not against zero. responseCode therefore encodes as 08 00.
 			case BS.ProtocolCode.responseCode:
 				ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
 				break;

@@ -22,12 +22,12 @@ public sealed partial class LanteTia : TypeModel
         // The code is read once into a local, so the default check and the switch see the same
         // value.
         ProtocolCode code = a.code;
-        // The value left out here is REQ_START_COMPENSATE_QUEST, not NONE. A request carrying that
+        // The value left out here is REQ_StartArena, not NONE. A request carrying that
         // code puts no field 1 on the wire, and the reading side has to supply
-        // REQ_START_COMPENSATE_QUEST itself when the field is absent. If the default is changed on
+        // REQ_StartArena itself when the field is absent. If the default is changed on
         // one side only, the same bytes decode to a different code. Every other member, NONE
         // included, is always written.
-        if (code != ProtocolCode.REQ_START_COMPENSATE_QUEST)
+        if (code != ProtocolCode.REQ_StartArena)
         {
             // The header is written before the switch so each arm only has to emit the value.
             // Field 1 with wire type Varint encodes as the single byte (1 << 3) | 0 = 0x08. Worked
@@ -42,7 +42,7 @@ public sealed partial class LanteTia : TypeModel
             switch (code)
             {
                 // NONE is written explicitly because it is not the default, which costs two bytes
-                // (08 00). A missing field 1 therefore means REQ_START_COMPENSATE_QUEST, while 08
+                // (08 00). A missing field 1 therefore means REQ_StartArena, while 08
                 // 00 means NONE. Decoders must not treat the two as the same.
                 case ProtocolCode.NONE:
                     ProtoWriter.WriteInt32(0, b);

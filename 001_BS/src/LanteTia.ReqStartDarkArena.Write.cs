@@ -23,12 +23,12 @@ public sealed partial class LanteTia : TypeModel {
         // The code is read once into a local. The skip test and the switch therefore see the same
         // value, even if the property could return different values on repeated reads.
         BS.ProtocolCode ProtocolCode = a.code;
-        // BattleInit is the one code that is omitted from the stream. Dropping field 1 only
-        // round-trips if the reading side treats a missing field 1 as BattleInit. If the skipped
+        // REQ_StartDarkArena is the one code that is omitted from the stream. Dropping field 1 only
+        // round-trips if the reading side treats a missing field 1 as REQ_StartDarkArena. If the skipped
         // value changes here, every reader's default has to change with it, or those messages
         // decode as a different code. Every other code, including Error (0), is written out in
         // full.
-        if(ProtocolCode != BS.ProtocolCode.BattleInit/*42003*/) {
+        if(ProtocolCode != BS.ProtocolCode.REQ_StartDarkArena/*42003*/) {
             // The header is written before the switch chooses a value. The tag byte is (1 << 3) |
             // 0 = 0x08, meaning field 1 with wire type varint. If the default branch throws later,
             // this header is already in b, and the partly written output should not be used.
@@ -39,7 +39,7 @@ public sealed partial class LanteTia : TypeModel {
             // bytes. The cases are not in numeric order, and a switch on an enum does not depend
             // on case order.
             switch(ProtocolCode) {
-                // Error is 0 and is still written, as 08 00, because only BattleInit is skipped. A
+                // Error is 0 and is still written, as 08 00, because only REQ_StartDarkArena is skipped. A
                 // reader therefore sees an explicit 0 in field 1 here, not an absent field.
                 case BS.ProtocolCode.Error/*0*/:
                     ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.Error, b);

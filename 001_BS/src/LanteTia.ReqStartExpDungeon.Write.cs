@@ -22,11 +22,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
         // The code is read once, so the default test and the switch work on the same value.
         var c = a.code;
 
-        // BS_MSG_28031 is the field's default, so it is the only code left off the wire, and a
-        // reader must take a missing field 1 as BS_MSG_28031. Every other code is written out,
+        // REQ_StartExpDungeon is the field's default, so it is the only code left off the wire, and a
+        // reader must take a missing field 1 as REQ_StartExpDungeon. Every other code is written out,
         // including PLAYER_INIT_REQ with wire number 0. Changing the compared value changes which
         // code costs no bytes and how payloads without field 1 are read.
-        if (c != BS.ProtocolCode.BS_MSG_28031)
+        if (c != BS.ProtocolCode.REQ_StartExpDungeon)
         {
             // Field 1 with wire type Varint gives the one-byte header (1 << 3) | 0 = 0x08. The
             // header is written before the switch, so each case only writes the value. For
@@ -43,7 +43,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // and three from 16384 up to 2097151.
             switch (c)
             {
-                // Wire number 0 is written explicitly because the omitted default is BS_MSG_28031,
+                // Wire number 0 is written explicitly because the omitted default is REQ_StartExpDungeon,
                 // not the zero value. With the header this case emits the two bytes 08 00, which a
                 // reader must treat as PLAYER_INIT_REQ and not as an absent field.
                 case BS.ProtocolCode.PLAYER_INIT_REQ:

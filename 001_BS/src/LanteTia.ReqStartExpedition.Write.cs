@@ -11,7 +11,7 @@ public sealed partial class LanteTia : TypeModel {
 		BS.ProtocolCode code = obj.code;
 		// Field 1 is omitted when it equals ReqStartExpedition, so readers must assume that value
 		// when it is absent.
-		if (code != BS.ProtocolCode.ReqStartExpedition)
+		if (code != BS.ProtocolCode.REQ_StartExpedition)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			BS.ProtocolCode val = code;

@@ -21,10 +21,10 @@ if (obj.GetType() != typeof(BS.ReqSweepDayOfWeek))
     // The enum is read once into a local, so the default check and the switch both see the same
     // value.
     BS.ProtocolCode val = obj.code;
-    // S_SEND_BACK_CIRCLE (36008) is the field's default, so it is left off the wire and a reader
+    // REQ_SweepDayOfWeek (36008) is the field's default, so it is left off the wire and a reader
     // restores it when field 1 is absent. A message whose code equals this default is therefore
     // only the dungeonCode and extension bytes.
-    if (val != BS.ProtocolCode.S_SEND_BACK_CIRCLE)
+    if (val != BS.ProtocolCode.REQ_SweepDayOfWeek)
     {
         // The tag for field 1 as a varint is (1 << 3) | 0 = 0x08, and it is written before the
         // switch chooses the value bytes.

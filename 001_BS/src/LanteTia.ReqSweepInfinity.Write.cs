@@ -31,13 +31,13 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
             // The code is read once into a local, so the default check and the switch see the same
             // value.
             ProtocolCode protocolCode0 = ref2.code;
-            // Default-value skip: when the code equals OK_REQCLEAREQUIPPEDWEAPONTIMER, neither the
+            // Default-value skip: when the code equals REQ_SweepInfinity, neither the
             // header nor the value for field 1 is written. The message then carries only field 2
             // and any extension data. A reader gets the held value back only if it takes
-            // OK_REQCLEAREQUIPPEDWEAPONTIMER as the default for field 1. If the default member is
+            // REQ_SweepInfinity as the default for field 1. If the default member is
             // changed here, the reader's default has to change with it, or a skipped field decodes
             // as a different code.
-            if (protocolCode0 != ProtocolCode.OK_REQCLEAREQUIPPEDWEAPONTIMER)
+            if (protocolCode0 != ProtocolCode.REQ_SweepInfinity)
             {
                 // The header for field 1 with wire type 0 (varint) is the single byte 08, since (1
                 // << 3) | 0 = 8. It is written before the switch picks a value. An unknown code

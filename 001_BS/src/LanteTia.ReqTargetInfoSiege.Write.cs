@@ -16,11 +16,11 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 		// The enum is read into a local once, so the default check and the switch both see the
 		// same value.
 		BS.ProtocolCode val = obj.code;
-		// The default for this field is E_LOG_HAIR_TARGET_ID, not the enum's zero member. Only
+		// The default for this field is REQ_TargetInfoSiege, not the enum's zero member. Only
 		// that value suppresses field 1. E_SYSTEM_STATUS_CHECK (wire 0) is still written as the
 		// bytes 08 00. If this default changes, the reader must change with it. Otherwise a
 		// message that omits field 1 decodes to a different code than the one that was set.
-		if (val != BS.ProtocolCode.E_LOG_HAIR_TARGET_ID) {
+		if (val != BS.ProtocolCode.REQ_TargetInfoSiege) {
 			// The header is (1 << 3) | 0 = 0x08. It goes out before the value is checked. When the
 			// default case throws, dest already holds this header with no value after it, so dest
 			// must not be used to finish the message.
@@ -33,7 +33,7 @@ public sealed partial class LanteTia : ProtoBuf.Meta.TypeModel
 			switch (val) {
 				case BS.ProtocolCode.E_SYSTEM_STATUS_CHECK: 
 					// The enum's zero member still reaches this line and is emitted as 08 00,
-					// because the skip above compares against E_LOG_HAIR_TARGET_ID, not zero.
+					// because the skip above compares against REQ_TargetInfoSiege, not zero.
 					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case BS.ProtocolCode.E_SYSTEM_USER_KICK: 

@@ -9,7 +9,7 @@ public sealed partial class LanteTia : TypeModel {
         if (obj.GetType() != typeof(BS.ReqTime)) TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqTime), obj.GetType());
         ProtocolCode code = obj.code;
         // ProtocolCode.none is the default, so field 1 is left out for it.
-        if (code != ProtocolCode.none__v10)
+        if (code != ProtocolCode.REQ_Time)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (Enum.IsDefined(typeof(ProtocolCode), code))

@@ -33,7 +33,7 @@ public sealed partial class LanteTia : TypeModel
 		// value. If this default changed on only one side, every default-valued message would
 		// decode as a different request. All other members are written explicitly, including the
 		// one whose wire number is 0.
-		if (code != ProtocolCode.ReqUnequipMultiItem)
+		if (code != ProtocolCode.REQ_UnequipMultiItem)
 		{
 			// The field header is written before the switch picks a number. If the code has no
 			// case and the default branch throws, dest already holds this header with no value

@@ -21,13 +21,13 @@ public sealed partial class LanteTia : TypeModel
         // The code is read into a local once. The default check and the switch then see the same
         // value even if the field changes on the message while it is being written.
         BS.ProtocolCode code = message.code;
-        // Only WMSC_GOD_DECISION_GUILD_DELEGATION counts as the default here, and for it no field
+        // Only REQ_UpdateCharacter counts as the default here, and for it no field
         // 1 is written at all. A reader that finds field 1 missing falls back to its own default
         // for the code. Both sides must therefore treat this same member as the default. If they
         // differ, a message sent with this code arrives as whatever the reader's default is.
         // Changing the member compared here changes which code is left off the wire. Every other
         // code, including the one written as zero, is always written.
-        if (code != BS.ProtocolCode.WMSC_GOD_DECISION_GUILD_DELEGATION)
+        if (code != BS.ProtocolCode.REQ_UpdateCharacter)
         {
             // The header goes out before the switch picks a value. If the switch throws on an
             // unknown code, the output already holds the header byte 0x08 with no value after it,

@@ -19,7 +19,7 @@ using ProtoBuf; using ProtoBuf.Meta;
             // The code is read once into a local, so the default check and the table lookup see
             // the same value.
             var code = obj.code;
-            // Field 1 is left out when the code equals PC_REQ_INVITE_RANDOM_REMATCH_20, which this
+            // Field 1 is left out when the code equals REQ_UpdateEntry, which this
             // model treats as the field's default. That member's wire number, 20011, is therefore
             // never sent from here. The decoder must apply the same default whenever field 1 is
             // missing, or it will read a different code. A decoder that falls back to the protobuf
@@ -27,7 +27,7 @@ using ProtoBuf; using ProtoBuf.Meta;
             // default changes here but not in every decoder, any message without field 1 changes
             // meaning with no error. PC_EMPTY is not the default, so an empty code is still
             // written out.
-            if (code != global::BS.ProtocolCode.PC_REQ_INVITE_RANDOM_REMATCH_20)
+            if (code != global::BS.ProtocolCode.REQ_UpdateEntry)
             {
                 // Header for field 1 with varint wire type: one byte, 0x08, from (1 << 3) | 0. The
                 // value follows as a varint from the table below. The largest number in the table,

@@ -18,12 +18,12 @@ public sealed partial class LanteTia : TypeModel
         // an exception here, before any byte is written.
         if (message.GetType() != typeof(BS.ReqUpdateGuild)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqUpdateGuild), message.GetType());
         BS.ProtocolCode code = message.code;
-        // PushGuildMi_Start matches the DefaultValue attribute on the code property, and it is the
+        // REQ_UpdateGuild matches the DefaultValue attribute on the code property, and it is the
         // only value left out of the stream. A missing field 1 therefore stands for
-        // PushGuildMi_Start. If either the attribute or this test changes, the other must change
+        // REQ_UpdateGuild. If either the attribute or this test changes, the other must change
         // with it. Leaving the field out saves four bytes: one header byte plus the three varint
         // bytes of 37024 (0xA0 0xA1 0x02).
-        if (code != BS.ProtocolCode.PushGuildMi_Start)
+        if (code != BS.ProtocolCode.REQ_UpdateGuild)
         {
             // The header is written before the value is known to be valid. When the switch reaches
             // its default and throws, the stream already ends in a field-1 header with no value
@@ -38,7 +38,7 @@ public sealed partial class LanteTia : TypeModel
             // accepted whatever its prefix; the writer does not limit field 1 to request codes.
             switch (code)
             {
-                // Null goes out as an explicit zero, 0x08 0x00. Because only PushGuildMi_Start is
+                // Null goes out as an explicit zero, 0x08 0x00. Because only REQ_UpdateGuild is
                 // omitted, a message carrying Null is still distinct on the wire from one with
                 // field 1 absent.
                 case BS.ProtocolCode.Null:

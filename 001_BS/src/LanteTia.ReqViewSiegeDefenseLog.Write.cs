@@ -24,12 +24,12 @@ public sealed partial class LanteTia : global::ProtoBuf.Meta.TypeModel {
 		// The code is read into a local once. The default test, the switch and the write then all
 		// see the same value.
 		global::BS.ProtocolCode val = obj.code;
-		// WB_SEND_FLOWER_RESP is treated as the default code: a message carrying it writes no
+		// REQ_ViewSiegeDefenseLog is treated as the default code: a message carrying it writes no
 		// field 1 at all, so the encoded message can be empty apart from extension data. This only
-		// round-trips if whoever reads the bytes also falls back to WB_SEND_FLOWER_RESP when field
+		// round-trips if whoever reads the bytes also falls back to REQ_ViewSiegeDefenseLog when field
 		// 1 is absent. Changing the default on one side alone silently turns an omitted code into
 		// a different code.
-		if ((val != global::BS.ProtocolCode.WB_SEND_FLOWER_RESP)) {
+		if ((val != global::BS.ProtocolCode.REQ_ViewSiegeDefenseLog)) {
 			// The header goes out before the switch checks the value. An unknown code therefore
 			// throws after the tag is already in dest, leaving a field header with no value behind
 			// it. The header is (1 << 3) | 0 = 8, one byte 0x08, and the varint value follows it.
