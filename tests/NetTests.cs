@@ -54,7 +54,7 @@ public class NetTests
     }
 
     [Fact]
-    public void AReplyWithoutAnAckMakesTheClassBookUpgradeReportFailure()
+    public void AReplyWithoutAnAckReportsFailure()
     {
         Boot.Game();
         Boot.Server.ReplyRaw("ReqUpgradeTagSkill", null);
@@ -64,6 +64,18 @@ public class NetTests
         Assert.True(Boot.RunUntil(() => result != null));
 
         Assert.False(result);
+
+        // The time request and a system item's use still answer their callers.
+        Boot.Server.ReplyRaw("ReqTime", null);
+        result = null;
+        ProtocolController.AsyncReqTime(r => result = r);
+        Assert.True(Boot.RunUntil(() => result != null));
+        Assert.False(result);
+
+        Boot.Server.ReplyRaw("ReqUseSystemItem", null);
+        bool answered = false;
+        ProtocolController.AsyncReqUseSystemItem(5, 1, item => answered = item == null);
+        Assert.True(Boot.RunUntil(() => answered));
     }
 
     [Fact]

@@ -424,7 +424,7 @@ public class WindowTests
         // Slot 1 of the hero takes the steel boots, which are crafted from two kinds of parts.
         GUICraftingWindow window = (GUICraftingWindow)GUIPopupWindow.Show("CraftingWindow", 1, lindel);
 
-        Assert.Equal("Steel Boots", window.InfoPane.ItemName.text);
+        Assert.Equal("강철 장화", window.InfoPane.ItemName.text);                // in the current language
         Assert.Equal("[ff0000]레벨 5 필요[-]", window.InfoPane.RequiresLevelLabel.text);
         Assert.Equal(new[] { "Hp Max +40", "Dodge Prob +0.02", "", "" }, window.InfoPane.StatLabels.Select(l => l.text));
         GUICraftRecipePane recipe = window.ScrollPanel.GetComponentInChildren<GUICraftRecipePane>();

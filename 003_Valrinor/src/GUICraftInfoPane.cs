@@ -220,8 +220,8 @@ public class GUICraftInfoPane : MonoBehaviour, GUICraftingWindow.ICraftingPane
 		
 		ItemIcon.gameObject.SetActive(true);
 		
-		ItemName.text = item.localizedNames[1];
-		ItemDescription.text = item.localizedDescs[1];				
+		ItemName.text = item.localizedNames[LanguageController.current];
+		ItemDescription.text = item.localizedDescs[LanguageController.current];				
 		DebugGiveItemButton.gameObject.SetActive(false);
 		
 		if (SellItemButton)

@@ -145,6 +145,10 @@ public partial class ProtocolController : UnityEngine.MonoBehaviour
 					result(true);
 				}
 			}
+			else if (result != null)
+			{
+				result(false);
+			}
 		}
 		else
 		{
@@ -1000,6 +1004,10 @@ public partial class ProtocolController : UnityEngine.MonoBehaviour
 						result(null);
 					}
 				}
+			}
+			else if(result != null)
+			{
+				result(null);
 			}
 		}
 		else
